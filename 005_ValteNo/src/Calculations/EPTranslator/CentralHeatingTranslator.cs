@@ -1,0 +1,71 @@
+using OpenStudio;
+using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
+using ValteNo.Project.AirSystems;
+
+namespace ValteNo.Calculations.EPTranslator
+{
+    /// <summary>
+    /// Builds the central heating coil of an air loop from the project's heating source.
+    /// HAPHeatingCoilInputInfo must be set before Translate is called.
+    /// </summary>
+    class CentralHeatingTranslator : HeatingCoilTranslator
+    {
+        private AS_HeatSys bqu;
+
+        public AS_HeatSys HAPHeatingCoilInputInfo
+        {
+            get
+            {
+                return bqu;
+            }
+            set
+            {
+                bqu = value;
+            }
+        }
+
+        public CentralHeatingTranslator()
+        {
+        }
+
+        public HVACComponent Translate()
+        {
+            HVACComponent _heatingCoil;
+            HeatingCoilData hapInputInfo = airSysDesignResults.Summary.Central.HeatingCoil;
+
+            // Sources that have no heating coil of their own, such as chilled water, TES and
+            // DoasWSHP, get an electric coil sized to the total heating load.
+            switch (HAPHeatingCoilInputInfo.Source)
+            {
+                case AS_HeatCoolSourceTypes.RawElec:
+                case AS_HeatCoolSourceTypes.ChilledWater:
+                case AS_HeatCoolSourceTypes.TES:
+                case AS_HeatCoolSourceTypes.DoasWSHP:
+                    _heatingCoil = TranslateElectricHeatingCoil(availabilitySchedule, "_ElecCoil_", hapInputInfo.TotalLoad);
+                    break;
+                case AS_HeatCoolSourceTypes.NatGas:
+                case AS_HeatCoolSourceTypes.Propane:
+                case AS_HeatCoolSourceTypes.FuelOil2:
+                    // Combustion fuels share one coil type; the capacity and efficiency come from
+                    // the design results, and the miscellaneous electric load comes from the
+                    // input.
+                    _heatingCoil = TranslateCombustionHeatingCoil(availabilitySchedule, "_CombustionHeatingCoil_", hapInputInfo.DirectHeatCapacity, hapInputInfo.DirectHeatEff, HAPHeatingCoilInputInfo.DirectHeatMiscElec);
+                    break;
+                case AS_HeatCoolSourceTypes.DX: //OK to be used with a central AHU, a unitary system will not check DX heating coils for the Heating coils field.
+                    _heatingCoil = TranslateDXSingleSpeedHeatingCoil(availabilitySchedule, "_DXHeatingCoil_", false);
+                    break;
+                case AS_HeatCoolSourceTypes.WSHP:
+                    // water source heat pump coil
+                    _heatingCoil = new CoilHeatingWaterToAirHeatPumpEquationFit(this.model);
+                    // connect the heat pump coil to the source water loop
+                    this.sourceWaterPlant.addDemandBranchForComponent(_heatingCoil);
+                    break;
+                default:
+                    // Unknown sources throw, so a newly added source type must get a case here.
+                    throw eDesign.UnexpectedValueException.Create(HAPHeatingCoilInputInfo.Source);
+            }
+
+            return _heatingCoil;
+        }
+    }
+}

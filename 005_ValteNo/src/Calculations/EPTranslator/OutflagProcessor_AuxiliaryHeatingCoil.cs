@@ -1,0 +1,48 @@
+using Telvovel.eDesign.UnitsOfMeasure;
+using ValteNo.Project.CalculationResults.AirSystemEnergy;
+
+namespace ValteNo.Calculations.EPTranslator
+{
+	internal class OutflagProcessor_AuxiliaryHeatingCoil : OutflagProcessor
+	{
+		protected override void IdentifyDataItems()
+		{
+			EPDataItem dataItem = new EPDataItem();
+			// An Outflags value not listed leaves variable null, and no item is added.
+			switch (Outflag)
+			{
+				case Outflags.AuxiliaryHeatingCoilThermal:
+				case Outflags.AirTerminalAuxHeatingCoilThermHSC:
+					dataItem.variable = "Heating Coil Heating Rate";
+					uom = UnitConversionIDs.Btu_per_h;
+					break;
+
+				case Outflags.AuxHeatingCoilElectric:
+				case Outflags.AuxHeatingCoilElectricVSC:
+				case Outflags.AirTerminalAuxHeatingCoilElectric:
+				case Outflags.AirTerminalAuxHeatingCoilElecHSC:
+					dataItem.variable = "Heating Coil Electricity Rate";
+					uom = UnitConversionIDs.kW;
+					break;
+				
+				// Gas and propane coils all read the NaturalGas rate variable.
+				case Outflags.AuxiliaryHeatingCoilGas:
+				case Outflags.AuxiliaryHeatingCoilGasVSC:
+				case Outflags.AuxiliaryHeatingCoilPropane:
+				case Outflags.AuxiliaryHeatingCoilPropaneVSC:
+				case Outflags.AirTerminalAuxHeatingCoilGas:
+				case Outflags.AirTerminalAuxHeatingCoilGasHSC:
+					dataItem.variable = "Heating Coil NaturalGas Rate";
+					uom = UnitConversionIDs.Btu_per_h;
+					break;
+			}
+
+			if (dataItem.variable != null)
+			{
+				dataItem.keyValue = dataRepository.GetAuxHeatingCoilName(airSystem.ID);
+				conversionFactor = 0.001;
+				_dataItems.Add(dataItem);
+			}
+		}
+	}
+}

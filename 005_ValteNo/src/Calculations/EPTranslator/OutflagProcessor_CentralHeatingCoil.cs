@@ -1,0 +1,59 @@
+using Telvovel.eDesign.UnitsOfMeasure;
+using ValteNo.Project.CalculationResults.AirSystemEnergy;
+
+namespace ValteNo.Calculations.EPTranslator
+{
+	/// <summary>
+	/// Maps each central heating coil Outflag to its EnergyPlus variable and unit; the coil name is
+	/// taken from the air system.
+	/// </summary>
+	internal class OutflagProcessor_CentralHeatingCoil : OutflagProcessor
+	{
+		protected override void IdentifyDataItems()
+		{
+			EPDataItem dataItem = new EPDataItem();
+			switch (Outflag)
+			{
+				case Outflags.CentralHeatingCoilLoad:
+				case Outflags.CentralHeatingCoilThermal:
+				case Outflags.CentralHeatingCoilHotWater:
+				case Outflags.CentralHeatingCoilThermalHSC:
+					dataItem.variable = "Heating Coil Heating Rate";
+					uom = UnitConversionIDs.Btu_per_h;
+					break;
+
+				case Outflags.CentralHeatingCoilHeatPump:
+					dataItem.variable = "Heating Coil Electricity Rate";
+					uom = UnitConversionIDs.kW;
+					break;
+
+				// Electric coils read the heating rate in kW, not the electricity rate that the
+				// heat pump and HSC cases read.
+				case Outflags.CentralHeatingCoilElectric:
+					dataItem.variable = "Heating Coil Heating Rate";
+					uom = UnitConversionIDs.kW;
+					break;
+
+				// Gas, propane and oil all read the NaturalGas rate variable.
+				case Outflags.CentralHeatingCoilGas:
+				case Outflags.CentralHeatingCoilPropane:
+				case Outflags.CentralHeatingCoilOil:
+					uom = UnitConversionIDs.Btu_per_h;
+					dataItem.variable = "Heating Coil NaturalGas Rate";
+					break;
+
+				case Outflags.CentralHeatingCoilElectricHSC:
+					dataItem.variable = "Heating Coil Electricity Rate";
+					uom = UnitConversionIDs.kW;
+					break;
+			}
+
+			if (dataItem.variable != null)
+			{
+				dataItem.keyValue = dataRepository.GetCentralHeatingCoilName(airSystem.ID);
+				conversionFactor = 0.001;
+				_dataItems.Add(dataItem);
+			}
+		}
+	}
+}

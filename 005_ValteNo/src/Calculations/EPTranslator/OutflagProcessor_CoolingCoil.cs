@@ -1,0 +1,40 @@
+using Telvovel.eDesign.UnitsOfMeasure;
+using ValteNo.Project.CalculationResults.AirSystemEnergy;
+
+namespace ValteNo.Calculations.EPTranslator
+{
+	/// <summary>
+	/// Both the central and the precool cooling-coil groups read the same total cooling rate and
+	/// differ only in the coil name.
+	/// </summary>
+	internal class OutflagProcessor_CoolingCoil : OutflagProcessor
+	{
+		protected override void IdentifyDataItems()
+		{
+			EPDataItem dataItem = new EPDataItem();
+			switch (Outflag)
+			{
+				case Outflags.CentralCoolingCoilLoad:
+				case Outflags.CentralCoolingCoilThermal:
+				case Outflags.CentralCoolingCoilThermalHSC:
+					dataItem.keyValue = dataRepository.GetCentralCoolingCoilName(airSystem.ID);
+					break;
+
+				case Outflags.PrecoolCoilLoad:
+				case Outflags.PrecoolCoilThermal:
+				case Outflags.PrecoolCoilThermalHSC:
+					dataItem.keyValue = dataRepository.GetPreCoolingCoilName(airSystem.ID);
+					break;
+			}
+
+			// A null coil name, or an Outflag not listed, means no item is added.
+			if (dataItem.keyValue != null)
+			{
+				dataItem.variable = "Cooling Coil Total Cooling Rate";
+				uom = UnitConversionIDs.Btu_per_h;
+				conversionFactor = 0.001;
+				_dataItems.Add(dataItem);
+			}
+		}
+	}
+}

@@ -1,0 +1,89 @@
+using Telvovel.eDesign;
+using ValteNo.Project.CalculationResults.AirSystemDesign;
+using ValteNo.Project.AirSystems;
+
+using OS = OpenStudio;
+
+namespace ValteNo.Calculations.EPTranslator
+{
+	/// <summary>
+	/// Translates the preheat coil of an air system into a heating component chosen by its source
+	/// type.
+	/// </summary>
+	internal class PreheatCoilTranslator : HeatingCoilTranslator
+	{
+		private AS_PreHeatCoil m_hapPreheatCoil;
+		public AS_PreHeatCoil hapPreheatCoil
+		{
+			get { return m_hapPreheatCoil; }
+			set { m_hapPreheatCoil = value; }
+		}
+
+		private AS_DXConfigTypes m_DXCoilConfig;
+		public AS_DXConfigTypes DXCoilConfig
+		{
+			get { return m_DXCoilConfig; }
+			set { m_DXCoilConfig = value; }
+		}
+
+		public PreheatCoilTranslator()
+		{
+		}
+
+		public OS.HVACComponent Translate()
+		{
+			OS.HVACComponent translatedCoil;
+			AirSysDesignResults.SummaryData.CentralData.CoilData preheatCoilResults = airSysDesignResults.Summary.Central.PreheatCoil;
+			switch (hapPreheatCoil.Source)
+			{
+				// Hot water, steam and hydronic sources are modeled as electric coils sized to the
+				// preheat coil's total load.
+				case AS_HeatCoolSourceTypes.Electric:
+				case AS_HeatCoolSourceTypes.Hotwater:
+				case AS_HeatCoolSourceTypes.Steam:
+				case AS_HeatCoolSourceTypes.HydronicBased:
+					translatedCoil = TranslateElectricHeatingCoil(availabilitySchedule,
+						"_ElecCoil_Preheat_",
+						preheatCoilResults.TotalLoad);
+					break;
+				case AS_HeatCoolSourceTypes.NaturalGas:
+				case AS_HeatCoolSourceTypes.FuelOil2:
+				case AS_HeatCoolSourceTypes.Propane:
+					// Combustion sources use the direct-heat capacity, efficiency and
+					// miscellaneous electric load from the design results.
+					translatedCoil = TranslateCombustionHeatingCoil(availabilitySchedule,
+						"_GasCoil_Preheat_",
+						preheatCoilResults.DirectHeatCapacity,
+						preheatCoilResults.DirectHeatEff,
+						hapPreheatCoil.DirectHeatMiscElec);
+					break;
+				case AS_HeatCoolSourceTypes.WSHP:
+					translatedCoil = TranslateWSHPHeatingCoil(HeatingCoilPosition.PreHeatingCoil, 0);
+					// A water-source heat pump coil must also be placed on the demand side of the
+					// source water loop.
+					sourceWaterPlant.addDemandBranchForComponent(translatedCoil);
+					break;
+				case AS_HeatCoolSourceTypes.DX:
+					// During system sizing a DX preheat coil is replaced by an electric coil at
+					// the total load; later steps use a single-speed DX coil.
+					if (step == TranslatorStep.SystemSizing)
+					{
+						translatedCoil = TranslateElectricHeatingCoil(availabilitySchedule,
+																	  "_ElecCoil_Preheat_",
+						                                              preheatCoilResults.TotalLoad);
+					}
+					else
+					{
+						translatedCoil = TranslateDXSingleSpeedHeatingCoil(availabilitySchedule,
+							"_Preheat_", true);
+					}
+
+					break;
+				default:
+					throw UnexpectedValueException.Create<AS_HeatCoolSourceTypes>(hapPreheatCoil.Source);
+			}
+
+			return translatedCoil;
+		}
+	}
+}

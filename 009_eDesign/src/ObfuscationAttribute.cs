@@ -1,0 +1,46 @@
+using System;
+
+/// <summary>
+/// May appear several times on one target and is not inherited by derived types.
+/// </summary>
+[AttributeUsage(AttributeTargets.Assembly | AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Enum | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event | AttributeTargets.Interface | AttributeTargets.Parameter | AttributeTargets.Delegate, AllowMultiple = true, Inherited = false)]
+public sealed class ObfuscationAttribute : Attribute
+{
+    public ObfuscationAttribute()
+    {
+        // Defaults: every flag is true and Feature is "all" until set by a named argument.
+        m_applyToMembers = true;
+        m_exclude = true;
+        m_feature = "all";
+        m_strip = true;
+    }
+
+    public bool ApplyToMembers
+    {
+        get { return m_applyToMembers; }
+        set { m_applyToMembers = value; }
+    }
+
+    public bool Exclude
+    {
+        get { return m_exclude; }
+        set { m_exclude = value; }
+    }
+
+    public string? Feature
+    {
+        get { return m_feature; }
+        set { m_feature = value; }
+    }
+
+    public bool StripAfterObfuscation
+    {
+        get { return m_strip; }
+        set { m_strip = value; }
+    }
+
+    private bool m_applyToMembers;
+    private bool m_exclude;
+    private string? m_feature;
+    private bool m_strip;
+}

@@ -1,0 +1,94 @@
+using Telvovel.eDesign.Geometry.Search;
+using System;
+using System.Linq;
+
+namespace Telvovel.eDesign.Geometry.Geometry2D
+{
+   /// <summary>
+   /// A segment between two integer points. Equality ignores direction, so A to B equals B to A.
+   /// </summary>
+   public class IntegerLine : IProvidesBoundingBox, ISearchTreeProvidesBoundingBox<IntegerBoundingBox>
+   {
+      private readonly Lazy<IntegerBoundingBox> bounds;
+
+      public IntegerLine()
+      {
+         // The bounds are computed on first use and then cached. Setting StartPoint or EndPoint
+         // afterwards leaves GetBounds returning the old box.
+         this.bounds = new Lazy<IntegerBoundingBox>(CreateBounds);
+      }
+
+      public IntegerLine(IntegerPoint p1, IntegerPoint p2)
+      {
+         StartPoint = p1;
+         EndPoint = p2;
+
+         this.bounds = new Lazy<IntegerBoundingBox>(CreateBounds);
+      }
+
+      public IntegerLine(double x1, double y1, double x2, double y2) : this(new IntegerPoint(x1, y1), new IntegerPoint(x2, y2))
+      {
+
+      }
+
+      public IntegerPoint StartPoint { get; set; }
+
+      public IntegerPoint EndPoint { get; set; }
+
+      public override string ToString()
+      {
+         return string.Format("({0}), ({1})", StartPoint, EndPoint);
+      }
+
+      private IntegerBoundingBox CreateBounds()
+      {
+         return new IntegerBoundingBox(Math.Min(StartPoint.X, EndPoint.X),
+                                       Math.Min(StartPoint.Y, EndPoint.Y),
+                                       Math.Abs(checked(StartPoint.X - EndPoint.X)),
+                                       Math.Abs(checked(StartPoint.Y - EndPoint.Y)));
+      }
+
+      public IntegerBoundingBox GetBounds()
+      {
+         return this.bounds.Value;
+      }
+
+      public IntegerPoint GetMidpoint()
+      {
+         // The sum is checked before halving. Integer division truncates toward zero, so a sum of
+         // -3 gives -1, and (1,1)-(2,2) gives (1,1).
+         return new IntegerPoint(checked(StartPoint.X + EndPoint.X) / 2, checked(StartPoint.Y + EndPoint.Y) / 2);
+      }
+
+      public static bool operator ==(IntegerLine a, IntegerLine b)
+      {
+         if (ReferenceEquals(a, b))
+            return true;
+         if (ReferenceEquals(a, null) || ReferenceEquals(b, null))
+            return false;
+
+         return ((a.StartPoint == b.StartPoint) && (a.EndPoint == b.EndPoint))
+             || ((a.StartPoint == b.EndPoint) && (a.EndPoint == b.StartPoint));
+      }
+
+      public static bool operator !=(IntegerLine a, IntegerLine b)
+      {
+         return !(a == b);
+      }
+
+      public override bool Equals(object obj)
+      {
+         if (!(obj is IntegerLine))
+            return false;
+
+         return this == (IntegerLine)obj;
+      }
+
+      public override int GetHashCode()
+      {
+         // The hash depends on point order, while equality does not, so two lines that are equal
+         // but reversed can hash differently.
+         return HashCode.Combine(StartPoint, EndPoint);
+      }
+   }
+}

@@ -1,0 +1,175 @@
+namespace OpenStudio {
+using System;
+using System.Runtime.InteropServices;
+/// <summary>
+/// Wraps a native field enumeration. When swigCMemOwn is true, this object deletes the native value
+/// on Dispose or finalization.
+/// </summary>
+public class AirLoopHVAC_Unitary_Furnace_HeatCoolFields : IDisposable
+{
+    private HandleRef swigCPtr;
+    protected bool swigCMemOwn;
+
+    /// <summary>
+    /// cMemoryOwn decides who frees cPtr. True makes this wrapper delete it; false leaves it to the
+    /// native side.
+    /// </summary>
+    internal AirLoopHVAC_Unitary_Furnace_HeatCoolFields(IntPtr cPtr, bool cMemoryOwn)
+    {
+        swigCMemOwn = cMemoryOwn;
+        swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    internal static HandleRef getCPtr(AirLoopHVAC_Unitary_Furnace_HeatCoolFields obj)
+    {
+        // A null wrapper maps to a zero handle, so native calls get a null pointer instead of this
+        // throwing.
+        return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    /// <summary>
+    /// Hands ownership of the native value to the caller. Throws if this wrapper does not own it,
+    /// and returns a zero handle for null.
+    /// </summary>
+    internal static HandleRef swigRelease(AirLoopHVAC_Unitary_Furnace_HeatCoolFields obj)
+    {
+        if (obj != null)
+        {
+            if (!obj.swigCMemOwn)
+                throw new ApplicationException("Cannot release ownership as memory is not owned");
+            HandleRef ptr = obj.swigCPtr;
+            // Clearing the flag before Dispose means Dispose only zeroes the handle, so the
+            // returned pointer stays live.
+            obj.swigCMemOwn = false;
+            obj.Dispose();
+            return ptr;
+        }
+        else
+        {
+            return new HandleRef(null, IntPtr.Zero);
+        }
+    }
+
+    /// <summary>
+    /// Frees the native value if Dispose was never called.
+    /// </summary>
+    ~AirLoopHVAC_Unitary_Furnace_HeatCoolFields()
+    {
+      Dispose(false);
+    }
+
+    public void Dispose()
+    {
+      Dispose(true);
+      // The native value is already released, so the finalizer has nothing left to do.
+      GC.SuppressFinalize(this);
+    }
+
+    protected virtual void Dispose(bool disposing)
+    {
+      // The lock stops Dispose and the finalizer, or two Dispose calls, from deleting the same
+      // native value twice.
+      lock(this) {
+        if(swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            // Clearing the flag before the delete, and zeroing the handle after, makes any later
+            // Dispose a no-op.
+            swigCMemOwn = false;
+            OpenStudioUtilitiesIddPINVOKE.delete_AirLoopHVAC_Unitary_Furnace_HeatCoolFields(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+      }
+    }
+
+    public AirLoopHVAC_Unitary_Furnace_HeatCoolFields() : this(OpenStudioUtilitiesIddPINVOKE.new_AirLoopHVAC_Unitary_Furnace_HeatCoolFields__SWIG_0(), true) {
+      // Native errors are recorded, not thrown across the call boundary. Without this check a
+      // failed construction would go unnoticed.
+      if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    public AirLoopHVAC_Unitary_Furnace_HeatCoolFields(int v) : this(OpenStudioUtilitiesIddPINVOKE.new_AirLoopHVAC_Unitary_Furnace_HeatCoolFields__SWIG_1(v), true) {
+      if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    public AirLoopHVAC_Unitary_Furnace_HeatCoolFields(string n) : this(OpenStudioUtilitiesIddPINVOKE.new_AirLoopHVAC_Unitary_Furnace_HeatCoolFields__SWIG_2(n), true) {
+      if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    public string valueName() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_Unitary_Furnace_HeatCoolFields_valueName(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+    public int value() {
+    int ret = OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_Unitary_Furnace_HeatCoolFields_value(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+    public string valueDescription() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_Unitary_Furnace_HeatCoolFields_valueDescription(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+    public bool EqualEqual(AirLoopHVAC_Unitary_Furnace_HeatCoolFields other) {
+    // A null other is passed as a null pointer.
+    bool ret = OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_Unitary_Furnace_HeatCoolFields_EqualEqual(swigCPtr, AirLoopHVAC_Unitary_Furnace_HeatCoolFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+    public bool NotEqual(AirLoopHVAC_Unitary_Furnace_HeatCoolFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_Unitary_Furnace_HeatCoolFields_NotEqual(swigCPtr, AirLoopHVAC_Unitary_Furnace_HeatCoolFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+    public bool GreaterThan(AirLoopHVAC_Unitary_Furnace_HeatCoolFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_Unitary_Furnace_HeatCoolFields_GreaterThan(swigCPtr, AirLoopHVAC_Unitary_Furnace_HeatCoolFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+    public bool GreaterThanEqual(AirLoopHVAC_Unitary_Furnace_HeatCoolFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_Unitary_Furnace_HeatCoolFields_GreaterThanEqual(swigCPtr, AirLoopHVAC_Unitary_Furnace_HeatCoolFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+    public bool LessThan(AirLoopHVAC_Unitary_Furnace_HeatCoolFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_Unitary_Furnace_HeatCoolFields_LessThan(swigCPtr, AirLoopHVAC_Unitary_Furnace_HeatCoolFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+    public bool LessThanEqual(AirLoopHVAC_Unitary_Furnace_HeatCoolFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_Unitary_Furnace_HeatCoolFields_LessThanEqual(swigCPtr, AirLoopHVAC_Unitary_Furnace_HeatCoolFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+    public static string enumName() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_Unitary_Furnace_HeatCoolFields_enumName();
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+    public static IntSet getValues() {
+    // Passing true gives the returned IntSet ownership, so disposing it frees the native set.
+    IntSet ret = new IntSet(OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_Unitary_Furnace_HeatCoolFields_getValues(), true);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+    public string __str__() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_Unitary_Furnace_HeatCoolFields___str__(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+}
+
+}

@@ -1,0 +1,110 @@
+namespace OpenStudio {
+  using System;
+  using System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps a native pointer without owning it, and nothing in this class frees it. The other handle
+/// types in this file follow the same pattern.
+/// </summary>
+public class SWIGTYPE_p_ComboHighlightBridge {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_ComboHighlightBridge(IntPtr cPtr, bool futureUse) {
+    // The wrapper is stored as the handle owner so the garbage collector keeps it alive until a
+    // platform invoke call that takes this handle returns.
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_ComboHighlightBridge() {
+    // Derived types start with a null native pointer.
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_ComboHighlightBridge obj) {
+    // A null wrapper is passed to native code as a zero pointer, so callers may pass null without
+    // a check.
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class SWIGTYPE_p_QCloseEvent {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_QCloseEvent(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_QCloseEvent() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_QCloseEvent obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class SWIGTYPE_p_QShowEvent {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_QShowEvent(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_QShowEvent() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_QShowEvent obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class SWIGTYPE_p_QSize {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_QSize(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_QSize() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_QSize obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class SWIGTYPE_p_std__shared_ptrT_ModelObjectSelectorDialog_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_std__shared_ptrT_ModelObjectSelectorDialog_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_std__shared_ptrT_ModelObjectSelectorDialog_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_std__shared_ptrT_ModelObjectSelectorDialog_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class SWIGTYPE_p_openstudio__model__ThermalZone {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_openstudio__model__ThermalZone(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_openstudio__model__ThermalZone() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_openstudio__model__ThermalZone obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

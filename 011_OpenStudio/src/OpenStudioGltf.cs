@@ -1,0 +1,10 @@
+namespace OpenStudio {
+/// <summary>
+/// Empty module class that holds the namespace-level entry points for this library.
+/// </summary>
+public class OpenStudioGltf {
+  public OpenStudioGltf() {
+  }
+}
+
+}

@@ -1,0 +1,10 @@
+namespace OpenStudio {
+/// <summary>
+/// Has no members, and its constructor does nothing.
+/// </summary>
+public class OpenStudioUtilitiesPlot {
+  public OpenStudioUtilitiesPlot() {
+  }
+}
+
+}

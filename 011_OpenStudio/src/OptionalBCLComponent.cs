@@ -1,0 +1,119 @@
+namespace OpenStudio {
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Holds a pointer to a native optional BCLComponent; the native object is deleted here only while
+/// swigCMemOwn is true.
+/// </summary>
+public class OptionalBCLComponent : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal OptionalBCLComponent(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(OptionalBCLComponent obj) {
+    // A null wrapper maps to a zero handle, so native code receives a null pointer instead of the
+    // call throwing.
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  /// <summary>
+  /// Hands the native pointer to a new owner: ownership is dropped before Dispose, so Dispose
+  /// clears the handle without deleting the object.
+  /// </summary>
+  internal static HandleRef swigRelease(OptionalBCLComponent obj) {
+    if (obj != null) {
+      // Releasing memory this wrapper does not own would give the same pointer two owners.
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  ~OptionalBCLComponent() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    // The finalizer and an explicit Dispose can run on different threads; the lock and the zero
+    // check make the delete happen at most once.
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          // Cleared before the delete so a repeated call cannot free the same pointer twice.
+          swigCMemOwn = false;
+          OpenStudioUtilitiesBCLPINVOKE.delete_OptionalBCLComponent(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public OptionalBCLComponent() : this(OpenStudioUtilitiesBCLPINVOKE.new_OptionalBCLComponent__SWIG_0(), true) {
+    // Errors raised natively are parked in a pending slot and rethrown here, after the call
+    // returns.
+    if (OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public OptionalBCLComponent(BCLComponent t) : this(OpenStudioUtilitiesBCLPINVOKE.new_OptionalBCLComponent__SWIG_1(BCLComponent.getCPtr(t)), true) {
+    if (OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public OptionalBCLComponent(OptionalBCLComponent t) : this(OpenStudioUtilitiesBCLPINVOKE.new_OptionalBCLComponent__SWIG_2(OptionalBCLComponent.getCPtr(t)), true) {
+    if (OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void reset() {
+    OpenStudioUtilitiesBCLPINVOKE.OptionalBCLComponent_reset(swigCPtr);
+    if (OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public BCLComponent __ref__() {
+    // The returned BCLComponent is marked as owning its pointer and will delete it when disposed.
+    BCLComponent ret = new BCLComponent(OpenStudioUtilitiesBCLPINVOKE.OptionalBCLComponent___ref__(swigCPtr), true);
+    if (OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool is_initialized() {
+    bool ret = OpenStudioUtilitiesBCLPINVOKE.OptionalBCLComponent_is_initialized(swigCPtr);
+    if (OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool isNull() {
+    bool ret = OpenStudioUtilitiesBCLPINVOKE.OptionalBCLComponent_isNull(swigCPtr);
+    if (OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public BCLComponent get() {
+    // As with __ref__, the result owns its native pointer; what an empty optional does here is
+    // decided natively and any error surfaces through the pending-exception check.
+    BCLComponent ret = new BCLComponent(OpenStudioUtilitiesBCLPINVOKE.OptionalBCLComponent_get(swigCPtr), true);
+    if (OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void set(BCLComponent t) {
+    OpenStudioUtilitiesBCLPINVOKE.OptionalBCLComponent_set(swigCPtr, BCLComponent.getCPtr(t));
+    if (OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesBCLPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+}
+
+}

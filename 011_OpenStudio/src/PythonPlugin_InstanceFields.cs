@@ -1,0 +1,169 @@
+namespace OpenStudio {
+
+/// <summary>
+/// Wraps a native field enumeration object behind a handle; the native object is freed either by
+/// Dispose or by the finalizer, whichever runs first.
+/// </summary>
+public class PythonPlugin_InstanceFields : System.IDisposable {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal PythonPlugin_InstanceFields(global::System.IntPtr cPtr, bool cMemoryOwn) {
+    // swigCMemOwn decides whether Dispose deletes the native object; a wrapper built with false
+    // only borrows the pointer.
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(PythonPlugin_InstanceFields obj) {
+    // A null wrapper maps to a zero handle so native calls receive a null pointer instead of
+    // throwing here.
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef swigRelease(PythonPlugin_InstanceFields obj) {
+    if (obj != null) {
+      // Releasing is refused for borrowed memory, since handing out a pointer this wrapper never
+      // owned would let two owners delete it.
+      if (!obj.swigCMemOwn)
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+      global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+      // Ownership is cleared before Dispose so the native object is not deleted and the caller
+      // becomes its only owner.
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    }
+  }
+
+  ~PythonPlugin_InstanceFields() {
+    // Runs on the finalizer thread with disposing false; the cleanup touches only the handle, so
+    // it is the same in both paths.
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    // After an explicit Dispose the finalizer has nothing left to free, so it is skipped.
+    global::System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    // The lock keeps a concurrent Dispose and finalizer from both seeing a live handle and
+    // deleting the native object twice.
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          // The flag is cleared before the delete so a repeated call cannot free the same pointer
+          // again.
+          swigCMemOwn = false;
+          OpenStudioUtilitiesIddPINVOKE.delete_PythonPlugin_InstanceFields(swigCPtr);
+        }
+        // Zeroing the handle makes later Dispose calls do nothing.
+        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
+  public PythonPlugin_InstanceFields() : this(OpenStudioUtilitiesIddPINVOKE.new_PythonPlugin_InstanceFields__SWIG_0(), true) {
+    // Native errors are stored as a pending exception instead of crossing the boundary, so each
+    // call checks and rethrows it here.
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Builds the value from its number; an unknown number surfaces as the pending exception below.
+  /// </summary>
+  public PythonPlugin_InstanceFields(int v) : this(OpenStudioUtilitiesIddPINVOKE.new_PythonPlugin_InstanceFields__SWIG_1(v), true) {
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Builds the value from its name; an unknown name surfaces as the pending exception below.
+  /// </summary>
+  public PythonPlugin_InstanceFields(string n) : this(OpenStudioUtilitiesIddPINVOKE.new_PythonPlugin_InstanceFields__SWIG_2(n), true) {
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public string valueName() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.PythonPlugin_InstanceFields_valueName(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int value() {
+    int ret = OpenStudioUtilitiesIddPINVOKE.PythonPlugin_InstanceFields_value(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public string valueDescription() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.PythonPlugin_InstanceFields_valueDescription(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool EqualEqual(PythonPlugin_InstanceFields other) {
+    // A null argument is passed as a zero handle through getCPtr, and the native side decides the
+    // result.
+    bool ret = OpenStudioUtilitiesIddPINVOKE.PythonPlugin_InstanceFields_EqualEqual(swigCPtr, PythonPlugin_InstanceFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool NotEqual(PythonPlugin_InstanceFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.PythonPlugin_InstanceFields_NotEqual(swigCPtr, PythonPlugin_InstanceFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Ordering is decided by the native side, not by comparing the managed wrappers.
+  /// </summary>
+  public bool GreaterThan(PythonPlugin_InstanceFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.PythonPlugin_InstanceFields_GreaterThan(swigCPtr, PythonPlugin_InstanceFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool GreaterThanEqual(PythonPlugin_InstanceFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.PythonPlugin_InstanceFields_GreaterThanEqual(swigCPtr, PythonPlugin_InstanceFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool LessThan(PythonPlugin_InstanceFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.PythonPlugin_InstanceFields_LessThan(swigCPtr, PythonPlugin_InstanceFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool LessThanEqual(PythonPlugin_InstanceFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.PythonPlugin_InstanceFields_LessThanEqual(swigCPtr, PythonPlugin_InstanceFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static string enumName() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.PythonPlugin_InstanceFields_enumName();
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static IntSet getValues() {
+    // The returned set owns its native copy, so disposing it frees that copy.
+    IntSet ret = new IntSet(OpenStudioUtilitiesIddPINVOKE.PythonPlugin_InstanceFields_getValues(), true);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public string __str__() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.PythonPlugin_InstanceFields___str__(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+}
+
+}

@@ -1,0 +1,25 @@
+namespace OpenStudio {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque handle only: no Dispose and no finalizer, so the native object is never freed from here.
+/// </summary>
+public class SWIGTYPE_p_boost__optionalT_openstudio__model__FanConstantVolume_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_boost__optionalT_openstudio__model__FanConstantVolume_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_boost__optionalT_openstudio__model__FanConstantVolume_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_boost__optionalT_openstudio__model__FanConstantVolume_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

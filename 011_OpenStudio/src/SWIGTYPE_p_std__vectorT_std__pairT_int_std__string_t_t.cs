@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace OpenStudio {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque pointer with no Dispose or finalizer. It never frees the native vector, so the vector's
+/// owner must outlive every use of this handle.
+/// </summary>
+public class SWIGTYPE_p_std__vectorT_std__pairT_int_std__string_t_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_std__vectorT_std__pairT_int_std__string_t_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_std__vectorT_std__pairT_int_std__string_t_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_std__vectorT_std__pairT_int_std__string_t_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

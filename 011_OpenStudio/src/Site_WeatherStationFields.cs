@@ -1,0 +1,178 @@
+namespace OpenStudio {
+/// <summary>
+/// Wraps one native field-list entry through a handle; the native object is freed here only while
+/// swigCMemOwn is true.
+/// </summary>
+public class Site_WeatherStationFields : System.IDisposable {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  /// <summary>
+  /// cMemoryOwn says whether this wrapper deletes the native object on dispose; pass false when the
+  /// native side keeps ownership.
+  /// </summary>
+  internal Site_WeatherStationFields(System.IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  /// <summary>
+  /// A null wrapper maps to a zero handle, so native calls receive a null pointer instead of the
+  /// managed side throwing.
+  /// </summary>
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(Site_WeatherStationFields obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  /// <summary>
+  /// Hands the native object over to the caller: ownership is cleared before Dispose, so Dispose
+  /// only zeroes the handle and never deletes.
+  /// </summary>
+  internal static System.Runtime.InteropServices.HandleRef swigRelease(Site_WeatherStationFields obj) {
+    if (obj != null) {
+      // Releasing a wrapper that never owned its memory would let two sides believe they own it,
+      // so this throws instead.
+      if (!obj.swigCMemOwn)
+        throw new System.ApplicationException("Cannot release ownership as memory is not owned");
+      System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+    }
+  }
+
+  /// <summary>
+  /// Finalizer path for wrappers never disposed; it still deletes owned native memory.
+  /// </summary>
+  ~Site_WeatherStationFields() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    System.GC.SuppressFinalize(this);
+  }
+
+  /// <summary>
+  /// The lock and the zero-handle check make repeated or concurrent Dispose calls delete the native
+  /// object at most once.
+  /// </summary>
+  protected virtual void Dispose(bool disposing)
+  {
+    lock(this) {
+      if(swigCPtr.Handle != System.IntPtr.Zero) {
+        if(swigCMemOwn) {
+          // The flag is cleared before the delete call so a second pass cannot delete again.
+          swigCMemOwn = false;
+          OpenStudioUtilitiesIddPINVOKE.delete_Site_WeatherStationFields(swigCPtr);
+        }
+        // The handle is zeroed even when not owned, so later calls pass a null pointer.
+        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+      }
+    }
+  }
+
+  /// <summary>
+  /// Each native call may leave a pending exception; it is rethrown here before the wrapper is
+  /// used.
+  /// </summary>
+  public Site_WeatherStationFields() : this(OpenStudioUtilitiesIddPINVOKE.new_Site_WeatherStationFields__SWIG_0(), true) {
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public Site_WeatherStationFields(int v) : this(OpenStudioUtilitiesIddPINVOKE.new_Site_WeatherStationFields__SWIG_1(v), true) {
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Builds the entry from its name; an unknown name surfaces as the pending exception thrown
+  /// below.
+  /// </summary>
+  public Site_WeatherStationFields(string n) : this(OpenStudioUtilitiesIddPINVOKE.new_Site_WeatherStationFields__SWIG_2(n), true) {
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public string valueName() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.Site_WeatherStationFields_valueName(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int value() {
+    int ret = OpenStudioUtilitiesIddPINVOKE.Site_WeatherStationFields_value(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public string valueDescription() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.Site_WeatherStationFields_valueDescription(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// A null other is passed as a zero handle; how the native comparison treats that is up to the
+  /// native side.
+  /// </summary>
+  public bool EqualEqual(Site_WeatherStationFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.Site_WeatherStationFields_EqualEqual(swigCPtr, Site_WeatherStationFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool NotEqual(Site_WeatherStationFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.Site_WeatherStationFields_NotEqual(swigCPtr, Site_WeatherStationFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool GreaterThan(Site_WeatherStationFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.Site_WeatherStationFields_GreaterThan(swigCPtr, Site_WeatherStationFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool GreaterThanEqual(Site_WeatherStationFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.Site_WeatherStationFields_GreaterThanEqual(swigCPtr, Site_WeatherStationFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool LessThan(Site_WeatherStationFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.Site_WeatherStationFields_LessThan(swigCPtr, Site_WeatherStationFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool LessThanEqual(Site_WeatherStationFields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.Site_WeatherStationFields_LessThanEqual(swigCPtr, Site_WeatherStationFields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static string enumName() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.Site_WeatherStationFields_enumName();
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The returned set owns its native copy, so the caller should dispose it.
+  /// </summary>
+  public static IntSet getValues() {
+    IntSet ret = new IntSet(OpenStudioUtilitiesIddPINVOKE.Site_WeatherStationFields_getValues(), true);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public string __str__() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.Site_WeatherStationFields___str__(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+}
+
+}

@@ -1,0 +1,1056 @@
+namespace OpenStudio
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    public class PlanarSurfaceVector : IDisposable, global::System.Collections.IEnumerable, global::System.Collections.Generic.IEnumerable<PlanarSurface>
+    {
+        /// <summary>
+        /// True only when this wrapper must delete the native vector. Borrowed pointers arrive with
+        /// false and are never freed here.
+        /// </summary>
+        protected bool swigCMemOwn;
+        private HandleRef swigCPtr;
+        internal PlanarSurfaceVector(IntPtr cPtr, bool cMemoryOwn)
+        {
+            this.swigCMemOwn = cMemoryOwn;
+            this.swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        public void Clear()
+        {
+            OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_Clear(this.swigCPtr);
+            // Native errors are not thrown across the interop boundary. They are recorded as
+            // pending and rethrown here, so each native call is followed by this check.
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public void Add(PlanarSurface x)
+        {
+            OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_Add(this.swigCPtr, PlanarSurface.getCPtr(x));
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        private uint size()
+        {
+            uint num = OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_size(this.swigCPtr);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return num;
+        }
+
+        private uint capacity()
+        {
+            uint num = OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_capacity(this.swigCPtr);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return num;
+        }
+
+        private void reserve(uint n)
+        {
+            OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_reserve(this.swigCPtr, n);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public PlanarSurfaceVector() : this(OpenStudioModelGeometryPINVOKE.new_PlanarSurfaceVector__SWIG_0(), true)
+        {
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public PlanarSurfaceVector(PlanarSurfaceVector other) : this(OpenStudioModelGeometryPINVOKE.new_PlanarSurfaceVector__SWIG_1(getCPtr(other)), true)
+        {
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public PlanarSurfaceVector(int capacity) : this(OpenStudioModelGeometryPINVOKE.new_PlanarSurfaceVector__SWIG_2(capacity), true)
+        {
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        /// <summary>
+        /// Returns an owning wrapper (true) over a separate native copy. CopyTo and ToArray use
+        /// this so that the array elements can be disposed independently of the vector.
+        /// </summary>
+        private PlanarSurface getitemcopy(int index)
+        {
+            PlanarSurface ret = new PlanarSurface(OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_getitemcopy(this.swigCPtr, index), true);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// The wrapper is created with cMemoryOwn false, so disposing it never frees the element.
+        /// Its native pointer comes from this vector, so it should not be used once the vector has
+        /// been disposed.
+        /// </summary>
+        private PlanarSurface getitem(int index)
+        {
+            PlanarSurface ret = new PlanarSurface(OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_getitem(this.swigCPtr, index), false);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        private void setitem(int index, PlanarSurface val)
+        {
+            OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_setitem(this.swigCPtr, index, PlanarSurface.getCPtr(val));
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public void AddRange(PlanarSurfaceVector values)
+        {
+            OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_AddRange(this.swigCPtr, getCPtr(values));
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public PlanarSurfaceVector GetRange(int index, int count)
+        {
+            IntPtr cPtr = OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_GetRange(this.swigCPtr, index, count);
+            // A zero pointer is surfaced as null rather than as a wrapper around nothing. A
+            // non-null result owns a new native vector and must be disposed by the caller.
+            PlanarSurfaceVector ret = (cPtr == IntPtr.Zero) ? null : new PlanarSurfaceVector(cPtr, true);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public void Insert(int index, PlanarSurface x)
+        {
+            OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_Insert(this.swigCPtr, index, PlanarSurface.getCPtr(x));
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public void InsertRange(int index, PlanarSurfaceVector values)
+        {
+            OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_InsertRange(this.swigCPtr, index, getCPtr(values));
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public void RemoveAt(int index)
+        {
+            OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_RemoveAt(this.swigCPtr, index);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public void RemoveRange(int index, int count)
+        {
+            OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_RemoveRange(this.swigCPtr, index, count);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public static PlanarSurfaceVector Repeat(PlanarSurface value, int count)
+        {
+            IntPtr cPtr = OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_Repeat(PlanarSurface.getCPtr(value), count);
+            // Like GetRange, this returns null for a zero pointer and otherwise an owning wrapper.
+            PlanarSurfaceVector ret = (cPtr == IntPtr.Zero) ? null : new PlanarSurfaceVector(cPtr, true);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public void Reverse()
+        {
+            OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_Reverse__SWIG_0(this.swigCPtr);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public void Reverse(int index, int count)
+        {
+            OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_Reverse__SWIG_1(this.swigCPtr, index, count);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public void SetRange(int index, PlanarSurfaceVector values)
+        {
+            OpenStudioModelGeometryPINVOKE.PlanarSurfaceVector_SetRange(this.swigCPtr, index, getCPtr(values));
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        /// <summary>
+        /// A null wrapper becomes a zero HandleRef, so the native side receives a null pointer
+        /// instead of a NullReferenceException being raised here.
+        /// </summary>
+        internal static HandleRef getCPtr(PlanarSurfaceVector obj)
+        {
+            return ((obj != null) ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero));
+        }
+
+        /// <summary>
+        /// Hands the native pointer to a new owner. It throws when this wrapper does not own the
+        /// memory, because it would otherwise give away something it may not free. The flag is
+        /// cleared before Dispose, so Dispose only zeroes the handle and deletes nothing. The
+        /// returned HandleRef still carries the original pointer. A null argument yields a zero
+        /// handle.
+        /// </summary>
+        internal static HandleRef swigRelease(PlanarSurfaceVector obj)
+        {
+            if (obj != null)
+            {
+                if (!obj.swigCMemOwn)
+                {
+                    throw new ApplicationException("Cannot release ownership as memory is not owned");
+                }
+                HandleRef ptr = obj.swigCPtr;
+                obj.swigCMemOwn = false;
+                obj.Dispose();
+                return ptr;
+            }
+            return new HandleRef(null, IntPtr.Zero);
+        }
+
+        /// <summary>
+        /// The finalizer path frees the native memory only if Dispose was never called. Dispose
+        /// suppresses this finalizer once it has run.
+        /// </summary>
+        ~PlanarSurfaceVector()
+        {
+            this.Dispose(false);
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The lock and the zero-handle check make repeated calls do nothing, including a finalizer
+        /// run after an explicit Dispose. The flag is cleared before the native delete, so a second
+        /// entry cannot free the vector twice. The handle is zeroed whether or not this wrapper
+        /// owned the memory.
+        /// </summary>
+        protected virtual void Dispose(bool disposing)
+        {
+            lock (this)
+            {
+                if (this.swigCPtr.Handle != IntPtr.Zero)
+                {
+                    if (this.swigCMemOwn)
+                    {
+                        this.swigCMemOwn = false;
+                        OpenStudioModelGeometryPINVOKE.delete_PlanarSurfaceVector(this.swigCPtr);
+                    }
+                    this.swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+            }
+        }
+
+        /// <summary>
+        /// foreach casts every element to PlanarSurface, so an element of any other type throws
+        /// InvalidCastException part-way through. Elements added before it stay in the vector.
+        /// </summary>
+        public PlanarSurfaceVector(global::System.Collections.IEnumerable c) : this()
+        {
+            if (c == null)
+            {
+                throw new ArgumentNullException("c");
+            }
+            foreach (PlanarSurface element in c)
+            {
+                this.Add(element);
+            }
+        }
+
+        /// <summary>
+        /// Throws on a null source before anything is added. Elements are appended in enumeration
+        /// order.
+        /// </summary>
+        public PlanarSurfaceVector(global::System.Collections.Generic.IEnumerable<PlanarSurface> c) : this()
+        {
+            if (c == null)
+            {
+                throw new ArgumentNullException("c");
+            }
+            foreach (PlanarSurface element in c)
+            {
+                this.Add(element);
+            }
+        }
+
+        public bool IsFixedSize
+        {
+            get
+            {
+                return false;
+            }
+        }
+
+        public bool IsReadOnly
+        {
+            get
+            {
+                return false;
+            }
+        }
+
+        public PlanarSurface this[int index]
+        {
+            get
+            {
+                return this.getitem(index);
+            }
+            set
+            {
+                this.setitem(index, value);
+            }
+        }
+
+        public int Capacity
+        {
+            get
+            {
+                // The native capacity is unsigned, and this cast assumes it fits in an int.
+                return (int) this.capacity();
+            }
+            set
+            {
+                // Negative values and values below the current Count are rejected. Testing value <
+                // 0 first keeps the uint cast from wrapping. For example, with Count 10, setting 8
+                // throws and setting 16 reserves room for 16.
+                if ((value < 0) || (((uint) value) < this.size()))
+                {
+                    throw new ArgumentOutOfRangeException("Capacity");
+                }
+                this.reserve((uint) value);
+            }
+        }
+
+        public int Count
+        {
+            get
+            {
+                // The unsigned native size is cast to int.
+                return (int) this.size();
+            }
+        }
+
+        public bool IsSynchronized
+        {
+            get
+            {
+                return false;
+            }
+        }
+
+        public void CopyTo(PlanarSurface[] array)
+        {
+            this.CopyTo(0, array, 0, this.Count);
+        }
+
+        public void CopyTo(PlanarSurface[] array, int arrayIndex)
+        {
+            this.CopyTo(0, array, arrayIndex, this.Count);
+        }
+
+        public void CopyTo(int index, PlanarSurface[] array, int arrayIndex, int count)
+        {
+            if (array == null)
+            {
+                throw new ArgumentNullException("array");
+            }
+            if (index < 0)
+            {
+                throw new ArgumentOutOfRangeException("index", "Value is less than zero");
+            }
+            if (arrayIndex < 0)
+            {
+                throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
+            }
+            if (count < 0)
+            {
+                throw new ArgumentOutOfRangeException("count", "Value is less than zero");
+            }
+            if (array.Rank > 1)
+            {
+                throw new ArgumentException("Multi dimensional array.", "array");
+            }
+            // For example, with Count 5, index 3 and count 3 gives 6 > 5 and throws. With count 2,
+            // elements 3 and 4 are copied to array[arrayIndex] and array[arrayIndex + 1].
+            if ((index + count) > this.Count || (arrayIndex + count) > array.Length)
+            {
+                throw new ArgumentException("Number of elements to copy is too large.");
+            }
+            for (int i = 0; i < count; i++)
+            {
+                // Each slot receives its own owning copy rather than a borrowed view into the
+                // vector.
+                array.SetValue(this.getitemcopy(index + i), arrayIndex + i);
+            }
+        }
+
+        public PlanarSurface[] ToArray()
+        {
+            // Sized from Count at this moment. The copy then reads Count again, so the vector must
+            // not change size in between.
+            PlanarSurface[] array = new PlanarSurface[this.Count];
+            this.CopyTo(array);
+            return array;
+        }
+
+        global::System.Collections.Generic.IEnumerator<PlanarSurface> global::System.Collections.Generic.IEnumerable<PlanarSurface>.GetEnumerator()
+        {
+            return new PlanarSurfaceVectorEnumerator(this);
+        }
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
+        {
+            return new PlanarSurfaceVectorEnumerator(this);
+        }
+
+        public PlanarSurfaceVectorEnumerator GetEnumerator()
+        {
+            return new PlanarSurfaceVectorEnumerator(this);
+        }
+
+        /// <summary>
+        /// Detects modification only by comparing the live Count with a size snapshot taken at
+        /// construction. An element replaced in place through the indexer keeps Count the same and
+        /// is not detected.
+        /// </summary>
+        public sealed class PlanarSurfaceVectorEnumerator : global::System.Collections.IEnumerator, global::System.Collections.Generic.IEnumerator<PlanarSurface>, IDisposable
+        {
+            private PlanarSurfaceVector collectionRef;
+            private int currentIndex;
+            private object currentObject;
+            private int currentSize;
+
+            public PlanarSurfaceVectorEnumerator(PlanarSurfaceVector collection)
+            {
+                this.collectionRef = collection;
+                this.currentIndex = -1;
+                this.currentObject = null;
+                // This snapshot bounds the enumeration, and every MoveNext and Reset is compared
+                // against it.
+                this.currentSize = this.collectionRef.Count;
+            }
+
+            public PlanarSurface Current
+            {
+                get
+                {
+                    if (this.currentIndex == -1)
+                    {
+                        throw new InvalidOperationException("Enumeration not started.");
+                    }
+                    if (this.currentIndex > (this.currentSize - 1))
+                    {
+                        throw new InvalidOperationException("Enumeration finished.");
+                    }
+                    if (this.currentObject == null)
+                    {
+                        throw new InvalidOperationException("Collection modified.");
+                    }
+                    return (PlanarSurface) this.currentObject;
+                }
+            }
+
+            object global::System.Collections.IEnumerator.Current
+            {
+                get
+                {
+                    return this.Current;
+                }
+            }
+
+            public bool MoveNext()
+            {
+                int count = this.collectionRef.Count;
+                // Advances only while the next index is inside the snapshot and Count still equals
+                // it. For example, with a snapshot of 3 and Count now 4, this returns false at
+                // once.
+                bool flag = ((this.currentIndex + 1) < count) && (count == this.currentSize);
+                if (flag)
+                {
+                    this.currentIndex++;
+                    // This is the borrowed, non-owning wrapper from the indexer, not a copy.
+                    this.currentObject = this.collectionRef[this.currentIndex];
+                    return flag;
+                }
+                // A null currentObject makes Current throw after a failed MoveNext.
+                this.currentObject = null;
+                return flag;
+            }
+
+            /// <summary>
+            /// The index and object are cleared before the size check, so the enumerator is back at
+            /// its start even when this throws.
+            /// </summary>
+            public void Reset()
+            {
+                this.currentIndex = -1;
+                this.currentObject = null;
+                if (this.collectionRef.Count != this.currentSize)
+                {
+                    throw new InvalidOperationException("Collection modified.");
+                }
+            }
+
+            /// <summary>
+            /// Only resets the position. The vector itself is neither disposed nor released.
+            /// </summary>
+            public void Dispose()
+            {
+                this.currentIndex = -1;
+                this.currentObject = null;
+            }
+        }
+    }
+
+    public class ShadingSurface : PlanarSurface
+    {
+        private HandleRef swigCPtr;
+
+        /// <summary>
+        /// The base class gets the upcast pointer, and this class keeps the derived pointer for
+        /// calls specific to ShadingSurface. Both wrappers share the one inherited ownership flag,
+        /// passed in as cMemoryOwn.
+        /// </summary>
+        internal ShadingSurface(IntPtr cPtr, bool cMemoryOwn) : base(OpenStudioModelGeometryPINVOKE.ShadingSurface_SWIGUpcast(cPtr), cMemoryOwn)
+        {
+            this.swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        public ShadingSurface(Point3dVector vertices, Model model) : this(OpenStudioModelGeometryPINVOKE.new_ShadingSurface__SWIG_0(Point3dVector.getCPtr(vertices), Model.getCPtr(model)), true)
+        {
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public ShadingSurface(ShadingSurface other) : this(OpenStudioModelGeometryPINVOKE.new_ShadingSurface__SWIG_1(getCPtr(other)), true)
+        {
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public ShadingSurface Equal(ShadingSurface arg0)
+        {
+            // The result wraps the pointer the native call returns with cMemoryOwn false, so
+            // disposing it deletes nothing.
+            ShadingSurface ret = new ShadingSurface(OpenStudioModelGeometryPINVOKE.ShadingSurface_Equal__SWIG_0(this.swigCPtr, getCPtr(arg0)), false);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// Static, and the result is an owning wrapper that the caller disposes.
+        /// </summary>
+        public static IddObjectType iddObjectType()
+        {
+            IddObjectType ret = new IddObjectType(OpenStudioModelGeometryPINVOKE.ShadingSurface_iddObjectType(), true);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// Returned as an owning optional wrapper. An unset group is reported through the optional,
+        /// not as null.
+        /// </summary>
+        public OptionalShadingSurfaceGroup shadingSurfaceGroup()
+        {
+            OptionalShadingSurfaceGroup ret = new OptionalShadingSurfaceGroup(OpenStudioModelGeometryPINVOKE.ShadingSurface_shadingSurfaceGroup(this.swigCPtr), true);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public OptionalSchedule transmittanceSchedule()
+        {
+            OptionalSchedule ret = new OptionalSchedule(OpenStudioModelGeometryPINVOKE.ShadingSurface_transmittanceSchedule(this.swigCPtr), true);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public OptionalDouble numberofVertices()
+        {
+            OptionalDouble ret = new OptionalDouble(OpenStudioModelGeometryPINVOKE.ShadingSurface_numberofVertices(this.swigCPtr), true);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// Defaulted and autocalculated are separate queries. resetNumberofVertices and
+        /// autocalculateNumberofVertices are the matching setters.
+        /// </summary>
+        public bool isNumberofVerticesDefaulted()
+        {
+            bool ret = OpenStudioModelGeometryPINVOKE.ShadingSurface_isNumberofVerticesDefaulted(this.swigCPtr);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public bool isNumberofVerticesAutocalculated()
+        {
+            bool ret = OpenStudioModelGeometryPINVOKE.ShadingSurface_isNumberofVerticesAutocalculated(this.swigCPtr);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// The native bool is returned unchanged. A null group is passed as a zero handle.
+        /// </summary>
+        public bool setShadingSurfaceGroup(ShadingSurfaceGroup shadingSurfaceGroup)
+        {
+            bool ret = OpenStudioModelGeometryPINVOKE.ShadingSurface_setShadingSurfaceGroup(this.swigCPtr, ShadingSurfaceGroup.getCPtr(shadingSurfaceGroup));
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// Clears the group link. Pending native errors are rethrown as in every other call.
+        /// </summary>
+        public void resetShadingSurfaceGroup()
+        {
+            OpenStudioModelGeometryPINVOKE.ShadingSurface_resetShadingSurfaceGroup(this.swigCPtr);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        /// <summary>
+        /// The bool is the native result. This wrapper throws only for pending native errors, so a
+        /// false result must be checked by the caller.
+        /// </summary>
+        public bool setTransmittanceSchedule(Schedule transmittanceSchedule)
+        {
+            bool ret = OpenStudioModelGeometryPINVOKE.ShadingSurface_setTransmittanceSchedule(this.swigCPtr, Schedule.getCPtr(transmittanceSchedule));
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public void resetTransmittanceSchedule()
+        {
+            OpenStudioModelGeometryPINVOKE.ShadingSurface_resetTransmittanceSchedule(this.swigCPtr);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        /// <summary>
+        /// This overload takes an optional value, while the double overload below passes a plain
+        /// number. Both return the native bool unchanged.
+        /// </summary>
+        public bool setNumberofVertices(OptionalDouble numberofVertices)
+        {
+            bool ret = OpenStudioModelGeometryPINVOKE.ShadingSurface_setNumberofVertices__SWIG_0(this.swigCPtr, OptionalDouble.getCPtr(numberofVertices));
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public bool setNumberofVertices(double numberofVertices)
+        {
+            bool ret = OpenStudioModelGeometryPINVOKE.ShadingSurface_setNumberofVertices__SWIG_1(this.swigCPtr, numberofVertices);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public void resetNumberofVertices()
+        {
+            OpenStudioModelGeometryPINVOKE.ShadingSurface_resetNumberofVertices(this.swigCPtr);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public void autocalculateNumberofVertices()
+        {
+            OpenStudioModelGeometryPINVOKE.ShadingSurface_autocalculateNumberofVertices(this.swigCPtr);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public OptionalDaylightingDeviceShelf daylightingDeviceShelf()
+        {
+            OptionalDaylightingDeviceShelf ret = new OptionalDaylightingDeviceShelf(OpenStudioModelGeometryPINVOKE.ShadingSurface_daylightingDeviceShelf(this.swigCPtr), true);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        internal static HandleRef getCPtr(ShadingSurface obj)
+        {
+            return ((obj != null) ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero));
+        }
+
+        /// <summary>
+        /// Same ownership handoff as PlanarSurfaceVector.swigRelease. Clearing the shared flag
+        /// first means neither this Dispose nor the base Dispose deletes the native object.
+        /// </summary>
+        internal static HandleRef swigRelease(ShadingSurface obj)
+        {
+            if (obj != null)
+            {
+                if (!obj.swigCMemOwn)
+                {
+                    throw new ApplicationException("Cannot release ownership as memory is not owned");
+                }
+                HandleRef ptr = obj.swigCPtr;
+                obj.swigCMemOwn = false;
+                obj.Dispose();
+                return ptr;
+            }
+            return new HandleRef(null, IntPtr.Zero);
+        }
+
+        /// <summary>
+        /// swigCMemOwn here is the field inherited from PlanarSurface. Clearing it before
+        /// base.Dispose runs stops the base class from deleting the same native object a second
+        /// time through its upcast pointer. Keep the flag reset ahead of the base call.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            lock (this)
+            {
+                if (this.swigCPtr.Handle != IntPtr.Zero)
+                {
+                    if (this.swigCMemOwn)
+                    {
+                        this.swigCMemOwn = false;
+                        OpenStudioModelGeometryPINVOKE.delete_ShadingSurface(this.swigCPtr);
+                    }
+                    this.swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                base.Dispose(disposing);
+            }
+        }
+    }
+
+    public class ShadingSurfaceGroup : PlanarSurfaceGroup
+    {
+        private HandleRef swigCPtr;
+
+        /// <summary>
+        /// Same split as ShadingSurface: the base wrapper holds the upcast pointer and this one
+        /// holds the derived pointer. Both read the inherited ownership flag.
+        /// </summary>
+        internal ShadingSurfaceGroup(IntPtr cPtr, bool cMemoryOwn) : base(OpenStudioModelGeometryPINVOKE.ShadingSurfaceGroup_SWIGUpcast(cPtr), cMemoryOwn)
+        {
+            this.swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        public ShadingSurfaceGroup(Model model) : this(OpenStudioModelGeometryPINVOKE.new_ShadingSurfaceGroup__SWIG_0(Model.getCPtr(model)), true)
+        {
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public ShadingSurfaceGroup(ShadingSurfaceGroup other) : this(OpenStudioModelGeometryPINVOKE.new_ShadingSurfaceGroup__SWIG_1(getCPtr(other)), true)
+        {
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public ShadingSurfaceGroup Equal(ShadingSurfaceGroup arg0)
+        {
+            // The wrapper is non-owning (false), so disposing the returned object frees no native
+            // memory.
+            ShadingSurfaceGroup ret = new ShadingSurfaceGroup(OpenStudioModelGeometryPINVOKE.ShadingSurfaceGroup_Equal__SWIG_0(this.swigCPtr, getCPtr(arg0)), false);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public static IddObjectType iddObjectType()
+        {
+            IddObjectType ret = new IddObjectType(OpenStudioModelGeometryPINVOKE.ShadingSurfaceGroup_iddObjectType(), true);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// Static list of the strings meant for setShadingSurfaceType.
+        /// </summary>
+        public static StringVector validShadingSurfaceTypeValues()
+        {
+            StringVector ret = new StringVector(OpenStudioModelGeometryPINVOKE.ShadingSurfaceGroup_validShadingSurfaceTypeValues(), true);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public string shadingSurfaceType()
+        {
+            string ret = OpenStudioModelGeometryPINVOKE.ShadingSurfaceGroup_shadingSurfaceType(this.swigCPtr);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// The string is passed to the native call as is. The native bool is returned, and this
+        /// method does not throw on false.
+        /// </summary>
+        public bool setShadingSurfaceType(string shadingSurfaceType)
+        {
+            bool ret = OpenStudioModelGeometryPINVOKE.ShadingSurfaceGroup_setShadingSurfaceType(this.swigCPtr, shadingSurfaceType);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public OptionalSpace space()
+        {
+            OptionalSpace ret = new OptionalSpace(OpenStudioModelGeometryPINVOKE.ShadingSurfaceGroup_space(this.swigCPtr), true);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// A null space is passed on as a zero handle through Space.getCPtr, and the native result
+        /// decides acceptance.
+        /// </summary>
+        public bool setSpace(Space space)
+        {
+            bool ret = OpenStudioModelGeometryPINVOKE.ShadingSurfaceGroup_setSpace(this.swigCPtr, Space.getCPtr(space));
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public void resetSpace()
+        {
+            OpenStudioModelGeometryPINVOKE.ShadingSurfaceGroup_resetSpace(this.swigCPtr);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        /// <summary>
+        /// The vector is returned as an owning wrapper, so the caller must dispose it.
+        /// </summary>
+        public ShadingSurfaceVector shadingSurfaces()
+        {
+            ShadingSurfaceVector ret = new ShadingSurfaceVector(OpenStudioModelGeometryPINVOKE.ShadingSurfaceGroup_shadingSurfaces(this.swigCPtr), true);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public OptionalSubSurface shadedSubSurface()
+        {
+            OptionalSubSurface ret = new OptionalSubSurface(OpenStudioModelGeometryPINVOKE.ShadingSurfaceGroup_shadedSubSurface(this.swigCPtr), true);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public OptionalSurface shadedSurface()
+        {
+            OptionalSurface ret = new OptionalSurface(OpenStudioModelGeometryPINVOKE.ShadingSurfaceGroup_shadedSurface(this.swigCPtr), true);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// A sub-surface and a surface are set through separate methods, but resetShadedObject is
+        /// the single reset for the shaded link.
+        /// </summary>
+        public bool setShadedSubSurface(SubSurface subSurface)
+        {
+            bool ret = OpenStudioModelGeometryPINVOKE.ShadingSurfaceGroup_setShadedSubSurface(this.swigCPtr, SubSurface.getCPtr(subSurface));
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public bool setShadedSurface(Surface surface)
+        {
+            bool ret = OpenStudioModelGeometryPINVOKE.ShadingSurfaceGroup_setShadedSurface(this.swigCPtr, Surface.getCPtr(surface));
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// Clears the shaded link whichever of the two setters established it.
+        /// </summary>
+        public void resetShadedObject()
+        {
+            OpenStudioModelGeometryPINVOKE.ShadingSurfaceGroup_resetShadedObject(this.swigCPtr);
+            if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        internal static HandleRef getCPtr(ShadingSurfaceGroup obj)
+        {
+            return ((obj != null) ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero));
+        }
+
+        /// <summary>
+        /// Ownership handoff: this throws unless the memory is owned, and the returned handle keeps
+        /// the pointer while this wrapper is emptied without a delete.
+        /// </summary>
+        internal static HandleRef swigRelease(ShadingSurfaceGroup obj)
+        {
+            if (obj != null)
+            {
+                if (!obj.swigCMemOwn)
+                {
+                    throw new ApplicationException("Cannot release ownership as memory is not owned");
+                }
+                HandleRef ptr = obj.swigCPtr;
+                obj.swigCMemOwn = false;
+                obj.Dispose();
+                return ptr;
+            }
+            return new HandleRef(null, IntPtr.Zero);
+        }
+
+        /// <summary>
+        /// The inherited ownership flag is cleared before base.Dispose runs, so only
+        /// delete_ShadingSurfaceGroup frees the native object. The base pass then only zeroes its
+        /// own handle.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            lock (this)
+            {
+                if (this.swigCPtr.Handle != IntPtr.Zero)
+                {
+                    if (this.swigCMemOwn)
+                    {
+                        this.swigCMemOwn = false;
+                        OpenStudioModelGeometryPINVOKE.delete_ShadingSurfaceGroup(this.swigCPtr);
+                    }
+                    this.swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                base.Dispose(disposing);
+            }
+        }
+    }
+}

@@ -1,0 +1,258 @@
+namespace OpenStudio
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Wraps a native field-list enumeration; this object either owns the native instance and
+    /// deletes it on dispose, or only borrows it.
+    /// </summary>
+    public class SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields : IDisposable
+    {
+        private HandleRef swigCPtr;
+        protected bool swigCMemOwn;
+        /// <summary>
+        /// cMemoryOwn decides whether Dispose deletes the native instance; passing true for a
+        /// pointer owned elsewhere would delete it twice.
+        /// </summary>
+        internal SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields(IntPtr cPtr, bool cMemoryOwn)
+        {
+            this.swigCMemOwn = cMemoryOwn;
+            this.swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        internal static HandleRef getCPtr(SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields obj)
+        {
+            // A null wrapper maps to a zero handle, so native calls receive a null pointer instead
+            // of the managed side throwing.
+            return ((obj != null) ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero));
+        }
+
+        /// <summary>
+        /// Hands native ownership to the caller: the wrapper is emptied and the returned handle
+        /// must then be deleted by whoever takes it.
+        /// </summary>
+        internal static HandleRef swigRelease(SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields obj)
+        {
+            if (obj != null)
+            {
+                // Ownership can only be given away once; a borrowing wrapper has nothing to hand
+                // over.
+                if (!obj.swigCMemOwn)
+                {
+                    throw new ApplicationException("Cannot release ownership as memory is not owned");
+                }
+                HandleRef swigCPtr = obj.swigCPtr;
+                // Cleared before Dispose so the native instance survives and only the handle is
+                // dropped.
+                obj.swigCMemOwn = false;
+                obj.Dispose();
+                return swigCPtr;
+            }
+            return new HandleRef(null, IntPtr.Zero);
+        }
+
+        /// <summary>
+        /// Runs only when Dispose was never called, since Dispose suppresses finalization.
+        /// </summary>
+        ~SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields()
+        {
+            this.Dispose(false);
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Safe to call more than once: after the first call the handle is zero and nothing further
+        /// happens.
+        /// </summary>
+        protected virtual void Dispose(bool disposing)
+        {
+            // The lock keeps a finalizer and an explicit Dispose from both reaching the delete
+            // call.
+            lock (this)
+            {
+                if (this.swigCPtr.Handle != IntPtr.Zero)
+                {
+                    if (this.swigCMemOwn)
+                    {
+                        // Ownership is cleared before deleting so a re-entrant call cannot delete
+                        // the same instance again.
+                        this.swigCMemOwn = false;
+                        OpenStudioUtilitiesIddPINVOKE.delete_SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields(this.swigCPtr);
+                    }
+                    // The handle is zeroed even when not owned, so later calls on this wrapper
+                    // pass a null pointer.
+                    this.swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+            }
+        }
+
+        public SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields() : this(OpenStudioUtilitiesIddPINVOKE.new_SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields__SWIG_0(), true)
+        {
+            // Native errors are parked as a pending exception and rethrown here, after the base
+            // constructor has stored the pointer.
+            if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        /// <summary>
+        /// An int that is not a valid field value is rejected on the native side and surfaces as
+        /// the pending exception.
+        /// </summary>
+        public SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields(int v) : this(OpenStudioUtilitiesIddPINVOKE.new_SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields__SWIG_1(v), true)
+        {
+            if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        /// <summary>
+        /// Looks the value up by its field name; an unknown name fails the same way as a bad int.
+        /// </summary>
+        public SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields(string n) : this(OpenStudioUtilitiesIddPINVOKE.new_SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields__SWIG_2(n), true)
+        {
+            if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+
+        public string valueName()
+        {
+            string ret = OpenStudioUtilitiesIddPINVOKE.SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields_valueName(this.swigCPtr);
+            // Every native call is followed by this check so a native error is thrown here rather
+            // than lost.
+            if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public int value()
+        {
+            int ret = OpenStudioUtilitiesIddPINVOKE.SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields_value(this.swigCPtr);
+            if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public string valueDescription()
+        {
+            string ret = OpenStudioUtilitiesIddPINVOKE.SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields_valueDescription(this.swigCPtr);
+            if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public bool EqualEqual(SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields other)
+        {
+            // A null other is passed as a zero handle; how that compares is decided natively.
+            bool ret = OpenStudioUtilitiesIddPINVOKE.SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields_EqualEqual(this.swigCPtr, getCPtr(other));
+            if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public bool NotEqual(SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields other)
+        {
+            bool ret = OpenStudioUtilitiesIddPINVOKE.SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields_NotEqual(this.swigCPtr, getCPtr(other));
+            if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// Ordering follows the integer field values, as listed by getValues.
+        /// </summary>
+        public bool GreaterThan(SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields other)
+        {
+            bool ret = OpenStudioUtilitiesIddPINVOKE.SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields_GreaterThan(this.swigCPtr, getCPtr(other));
+            if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public bool GreaterThanEqual(SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields other)
+        {
+            bool ret = OpenStudioUtilitiesIddPINVOKE.SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields_GreaterThanEqual(this.swigCPtr, getCPtr(other));
+            if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public bool LessThan(SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields other)
+        {
+            bool ret = OpenStudioUtilitiesIddPINVOKE.SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields_LessThan(this.swigCPtr, getCPtr(other));
+            if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public bool LessThanEqual(SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields other)
+        {
+            bool ret = OpenStudioUtilitiesIddPINVOKE.SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields_LessThanEqual(this.swigCPtr, getCPtr(other));
+            if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// Static: names the enumeration itself, not the current value.
+        /// </summary>
+        public static string enumName()
+        {
+            string ret = OpenStudioUtilitiesIddPINVOKE.SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields_enumName();
+            if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public static IntSet getValues()
+        {
+            // The returned set owns its native copy (true) and frees it when disposed.
+            IntSet ret = new IntSet(OpenStudioUtilitiesIddPINVOKE.SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields_getValues(), true);
+            if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+
+        public string __str__()
+        {
+            string ret = OpenStudioUtilitiesIddPINVOKE.SurfaceContaminantSourceAndSink_Generic_DepositionVelocitySinkFields___str__(this.swigCPtr);
+            if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending)
+            {
+                throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+            }
+            return ret;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+using ValteNo.Project.Doors;
+using ValteNo.Project.Lights;
+using ValteNo.Project.People;
+
+namespace ValteNo.Project.Alternatives
+{
+}

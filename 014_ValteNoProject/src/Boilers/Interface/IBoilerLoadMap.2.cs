@@ -1,0 +1,6 @@
+using Telvovel.eDesign.Compute;
+using Telvovel.eDesign.Enums;
+
+namespace ValteNo.Project.Boilers.Interface
+{
+}

@@ -1,0 +1,6 @@
+using Telvovel.eDesign.Compute;
+using Telvovel.Server.Mod.SimpleDataBoiler;
+
+namespace ValteNo.Project.Boilers.Interface
+{
+}

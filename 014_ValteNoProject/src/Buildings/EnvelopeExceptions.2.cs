@@ -1,0 +1,6 @@
+using Telvovel.eDesign.UnitsOfMeasure;
+ 
+
+namespace ValteNo.Project.Buildings
+{
+}

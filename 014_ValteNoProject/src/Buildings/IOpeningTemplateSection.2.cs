@@ -1,0 +1,23 @@
+using ValteNo.Project.Windows;
+using ValteNo.Project.NumberedItems;
+using Telvovel.eDesign.UnitsOfMeasure;
+using Telvovel.eDesign.Commands;
+
+namespace ValteNo.Project.Buildings
+{
+    /// <summary>
+    /// Spacing, size and total dimensions are DimensionedQuantity values, so they carry units
+    /// rather than bare numbers.
+    /// </summary>
+    public interface IOpeningTemplateSection
+    {
+        DimensionedQuantity BottomSpacing { get; }
+        ItemID ExteriorShadeID { get; }
+        DimensionedQuantity Height { get; }
+        int ID { get; }
+        DimensionedQuantity LeftSpacing { get; }
+        DimensionedQuantity TotalHeight { get; }
+        DimensionedQuantity TotalWidth { get; }
+        DimensionedQuantity Width { get; }
+    }
+}

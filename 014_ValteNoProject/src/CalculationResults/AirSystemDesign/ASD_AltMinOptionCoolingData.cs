@@ -1,0 +1,5 @@
+using ValteNo.Project.People;
+
+namespace ValteNo.Project.CalculationResults.AirSystemDesign
+{
+}

@@ -1,0 +1,5 @@
+using Telvovel.eDesign.Enums; 
+
+namespace ValteNo.Project.CalculationResults.AirSystemDesign
+{
+}

@@ -1,0 +1,6 @@
+using Telvovel.eDesign.Enums;
+
+
+namespace ValteNo.Project.CalculationResults.AirSystemDesign
+{
+}

@@ -1,0 +1,3 @@
+namespace ValteNo.Project.Chillers
+{ 
+}

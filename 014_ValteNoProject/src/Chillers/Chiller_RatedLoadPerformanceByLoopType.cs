@@ -1,0 +1,5 @@
+ 
+
+namespace ValteNo.Project.Chillers
+{
+}

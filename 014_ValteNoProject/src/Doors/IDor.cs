@@ -1,0 +1,5 @@
+using Telvovel.eDesign.UnitsOfMeasure;
+
+namespace ValteNo.Project.Doors
+{
+}

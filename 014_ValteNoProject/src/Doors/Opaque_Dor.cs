@@ -1,0 +1,11 @@
+using Telvovel.eDesign.Commands;
+using Telvovel.eDesign.Compute;
+using Telvovel.eDesign.Enums;
+using Telvovel.eDesign.Support;
+using Telvovel.eDesign.UnitsOfMeasure;
+using ValteNo.Project.Support;
+using DeedleGenerated;
+
+namespace ValteNo.Project.Doors
+{
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ValteNo.Project.Plants
+{
+    [ComVisible(true)]
+    [Guid("53F8AB3F-7C31-3BA6-82C6-351C3DE2796E")]
+    public enum PLT_SHW_STORED_HW_PRIO_RULE
+    {
+        /// <summary>
+        /// The values are spaced by ten, starting at ten.
+        /// </summary>
+        PRIORITY_BY_OAT_BELOW = 10,
+        PRIORITY_BY_OAT_ABOVE = 20,
+        PRIORITY_BY_SCHEDULE = 30
+    }
+}

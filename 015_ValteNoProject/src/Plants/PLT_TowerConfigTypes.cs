@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ValteNo.Project.Plants
+{
+    [ComVisible(true)]
+    [Guid("C80E9554-CD8F-349A-B8AA-6B0408D1FABE")]
+    public enum PLT_TowerConfigTypes
+    {
+        /// <summary>
+        /// Zero gives each condenser water chiller its own tower.
+        /// </summary>
+        CTC_ONE_TOWER_PER_CW_CHILLER = 0,
+        CTC_ONE_TOWER_SHARED_BY_CW_CHILLER_IN_PLANT = 1
+    }
+}

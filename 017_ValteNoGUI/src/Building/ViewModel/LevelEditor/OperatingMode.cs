@@ -1,0 +1,17 @@
+using ValteNo.GUI.Scene;
+
+namespace ValteNo.GUI.Building.ViewModel.LevelEditor
+{
+  /// <summary>
+  /// Scene mode that keeps the building view model it works on.
+  /// </summary>
+  internal abstract class OperatingMode : SceneOperatingMode
+  {
+    private readonly BuildingViewModel _buildingViewModel;
+
+    public BuildingViewModel BuildingViewModel
+    {
+      get => this._buildingViewModel;
+    }
+  }
+}

@@ -1,0 +1,19 @@
+using Telvovel.eDesign.UnitsOfMeasure;
+
+namespace ValteNo.GUI.Reports
+{
+    /// <summary>
+    /// Temperature column uses the change conversion from Celsius; both unit systems show one
+    /// decimal.
+    /// </summary>
+    public class ColumnDefinition_Temperature : ColumnDefinition
+    {
+        public ColumnDefinition_Temperature(ColumnName name, string headerText, int width = 12, string mergedRange = "", string mergedText = "")
+            : base(name, headerText, width, mergedRange, mergedText)
+        {
+            this.UnitConversionID = UnitConversionIDs.TemperatureChangeFromC;
+            this.EnglishFormat = "##0.0";
+            this.MetricFormat = "##0.0";
+        }
+    }
+}

@@ -1,0 +1,378 @@
+using ValteNo.Project;
+using ValteNo.Project.AirSystems;
+
+namespace ValteNo.Configuration.AirSystems
+{
+	/// <summary>
+	/// Default template for one air-system type: each Populate override fills one component of a
+	/// new system with fixed starting values for the user to edit.
+	/// </summary>
+	internal class AS_Dflt_04_3DMZ : AS_Dflt_Base
+	{
+		public override void PopulateAirSystem(AS_AirSystem AirSystem)
+		{
+			AirSystem.EquipClass = AS_EquipmentTypes.StdAirSys_Commercial;
+			AirSystem.SystemType = AS_SystemTypes.VAVZoneTerm;
+		}
+
+		public override void PopulateCoolSys(AS_CoolSys CoolSys)
+		{
+			CoolSys.Used = true;
+			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.TotalMinAirExceptHCAir;
+			CoolSys.SupAirVal = 55f;
+			CoolSys.SupAirReset = AS_SupplyAirTempTypes.SATReset;
+			CoolSys.FanCycled = false;
+			CoolSys.ResetTemp = 65f;
+			CoolSys.OAMinTemp = 95f;
+			// OAMinTemp is higher than OAMaxTemp here (95 vs 30); the code keeps this order, so do
+			// not swap the two when editing.
+			CoolSys.OAMaxTemp = 30f;
+			CoolSys.Source = AS_HeatCoolSourceTypes.ElectricChillerAndCondBldgW;
+			// The local alias points to the same object as CoolSys, so the lines after the
+			// schedule call still change the passed-in coil.
+			AS_CoolSys aS_CoolSys = CoolSys;
+			// The schedule is set up after the control fields above and before the coil and
+			// design-performance fields below; keep new fields in their group if the helper reads
+			// or resets any of them.
+			AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
+			aS_CoolSys.CoilBypass = 0.1f;
+			aS_CoolSys.UnoccCool = true;
+			aS_CoolSys.AutoSize = true;
+			aS_CoolSys.SizingFactor = 0;
+			aS_CoolSys.DesignET = 95f;
+			aS_CoolSys.DesignEWB = 67f;
+			aS_CoolSys.DesignCapacity = 1f;
+			aS_CoolSys.DesignPower = 11f;
+			aS_CoolSys.DesignPowerUnits = AS_DesignPowerUOM.TonPerKW;
+			aS_CoolSys.DesignPowerOption = AS_PerformanceTypes.Design;
+			aS_CoolSys.DXConfig = AS_DXConfigTypes.Unknown;
+			aS_CoolSys.CutoffOAT2 = 0f;
+		}
+
+		public override void PopulateHeatSys(AS_HeatSys HeatSys)
+		{
+			HeatSys.Used = true;
+			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.TotalMinAirExceptHCAir;
+			HeatSys.SupAirVal = 95f;
+			HeatSys.SupAirReset = AS_SupplyAirTempTypes.SATReset;
+			HeatSys.FanCycled = false;
+			HeatSys.ResetTemp = 90f;
+			HeatSys.OAMinTemp = 50f;
+			// As in cooling, OAMinTemp (50) is above OAMaxTemp (10); keep the pair as given.
+			HeatSys.OAMaxTemp = 10f;
+			HeatSys.Source = AS_HeatCoolSourceTypes.BoilerPlantAndHeatingI_R_W;
+			AS_HeatSys aS_HeatSys = HeatSys;
+			// Same order as cooling: schedule set up between the control fields and the coil
+			// fields.
+			AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
+			aS_HeatSys.AutoSize = true;
+			aS_HeatSys.SizingFactor = 0;
+			aS_HeatSys.DesignET = 47f;
+			aS_HeatSys.DesignEDB = 70f;
+			aS_HeatSys.DesignCapacity = 1f;
+			aS_HeatSys.DesignPower = 3.3f;
+			aS_HeatSys.DesignPowerUnits = AS_DesignPowerUOM.Btu_h;
+			aS_HeatSys.DesignPowerOption = AS_PerformanceTypes.Design;
+			aS_HeatSys.DXConfig = AS_DXConfigTypes.Unknown;
+			aS_HeatSys.CutoffOAT = -15f;
+			aS_HeatSys.DirectHeatType = AS_DirectHeatTypes.Electric;
+			aS_HeatSys.DirectHeatCapacity = 1f;
+			aS_HeatSys.DirectHeatEff = 0.85f;
+			aS_HeatSys.DirectHeatOption = AS_PerformanceTypes.Known;
+			aS_HeatSys.DirectHeatMiscElec = 0f;
+			aS_HeatSys.AuxHeatUpperCutoff = 40f;
+		}
+
+		public override void PopulateOutVent(AS_OutdoorVent OutVent)
+		{
+			// Ventilation uses demand control; the CO2 bounds below (100 to 700) only matter for
+			// that control type.
+			OutVent.VentType = AS_VentilationControlTypes.DCV;
+			OutVent.DOASType = AS_DOASType.DOAS;
+			OutVent.MinCO2 = 100;
+			OutVent.MaxCO2 = 700;
+			OutVent.SizingMethod = AS_VentSizingMethods.Simplified;
+			OutVent.MinVentRate = 0f;
+			OutVent.Schedule = ItemID.Empty;
+			OutVent.DampersOn = false;
+			OutVent.LeakRate = 0;
+		}
+
+		public override void PopulateSupplyDuct(AS_SupplyDuct SupplyDuct)
+		{
+			SupplyDuct.LeakRate = 0;
+		}
+
+		public override void PopulateRetPlenum(AS_ReturnPlenum RetPlenum)
+		{
+			RetPlenum.Used = false;
+		}
+
+		public override void PopulateSupplyFan(AS_Fan SupplyFan)
+		{
+			SupplyFan.Used = true;
+			SupplyFan.FanType = AS_FanTypes.Forward;
+			SupplyFan.PerfUnits = AS_FanPerfUOM.kW_CFM;
+			SupplyFan.Value = 0f;
+			SupplyFan.Efficiency = 0.54f;
+			SupplyFan.Configuration = AS_FanConfigTypes.DrawThruCondenser;
+			AS_Fan aS_Fan = SupplyFan;
+			// KWvalues is filled from index 1 to 11, and index 0 is never written here. The values
+			// rise to 1.0 at index 11, so each entry reads as a fraction of full load. Example:
+			// index 6 gives 0.54.
+			aS_Fan.KWvalues[1] = 0.21f;
+			aS_Fan.KWvalues[2] = 0.27f;
+			aS_Fan.KWvalues[3] = 0.33f;
+			aS_Fan.KWvalues[4] = 0.4f;
+			aS_Fan.KWvalues[5] = 0.46f;
+			aS_Fan.KWvalues[6] = 0.54f;
+			aS_Fan.KWvalues[7] = 0.61f;
+			aS_Fan.KWvalues[8] = 0.72f;
+			aS_Fan.KWvalues[9] = 0.81f;
+			aS_Fan.KWvalues[10] = 0.91f;
+			aS_Fan.KWvalues[11] = 1f;
+			aS_Fan.FanControl = AS_FanControlTypes.Off_Off;
+			aS_Fan.LowSpeedFlow = 100;
+			aS_Fan.MidSpeedFlow = 0;
+			// Called last so the A-factor helper sees the fan type, units and curve set above.
+			AS_Defaulter.SetAFactorDefaults(SupplyFan);
+		}
+
+		/// <summary>
+		/// The return fan is turned off but still gets a full set of values, so turning it on later
+		/// starts from sensible numbers. It is a backward-curved fan, while the supply fan is
+		/// forward-curved.
+		/// </summary>
+		public override void PopulateReturnFan(AS_Fan ReturnFan)
+		{
+			ReturnFan.Used = false;
+			ReturnFan.FanType = AS_FanTypes.BackwardCurved;
+			ReturnFan.PerfUnits = AS_FanPerfUOM.kW_CFM;
+			ReturnFan.Value = 0f;
+			ReturnFan.Efficiency = 0.54f;
+			ReturnFan.Configuration = AS_FanConfigTypes.DrawThruCondenser;
+			AS_Fan aS_Fan = ReturnFan;
+			aS_Fan.KWvalues[1] = 0.21f;
+			aS_Fan.KWvalues[2] = 0.27f;
+			aS_Fan.KWvalues[3] = 0.33f;
+			aS_Fan.KWvalues[4] = 0.4f;
+			aS_Fan.KWvalues[5] = 0.46f;
+			aS_Fan.KWvalues[6] = 0.54f;
+			aS_Fan.KWvalues[7] = 0.61f;
+			aS_Fan.KWvalues[8] = 0.72f;
+			aS_Fan.KWvalues[9] = 0.81f;
+			aS_Fan.KWvalues[10] = 0.91f;
+			aS_Fan.KWvalues[11] = 1f;
+			aS_Fan.FanControl = AS_FanControlTypes.Off_Off;
+			aS_Fan.LowSpeedFlow = 100;
+			aS_Fan.MidSpeedFlow = 0;
+			// Like the supply fan, the A-factor defaults are applied after all other fields.
+			AS_Defaulter.SetAFactorDefaults(ReturnFan);
+		}
+
+		/// <summary>
+		/// The second supply fan is off by default and has the same curve and control as the return
+		/// fan.
+		/// </summary>
+		public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
+		{
+			SupplyFan2.Used = false;
+			SupplyFan2.FanType = AS_FanTypes.BackwardCurved;
+			SupplyFan2.PerfUnits = AS_FanPerfUOM.kW_CFM;
+			SupplyFan2.Value = 0f;
+			SupplyFan2.Efficiency = 0.54f;
+			SupplyFan2.Configuration = AS_FanConfigTypes.DrawThruCondenser;
+			AS_Fan aS_Fan = SupplyFan2;
+			aS_Fan.KWvalues[1] = 0.21f;
+			aS_Fan.KWvalues[2] = 0.27f;
+			aS_Fan.KWvalues[3] = 0.33f;
+			aS_Fan.KWvalues[4] = 0.4f;
+			aS_Fan.KWvalues[5] = 0.46f;
+			aS_Fan.KWvalues[6] = 0.54f;
+			aS_Fan.KWvalues[7] = 0.61f;
+			aS_Fan.KWvalues[8] = 0.72f;
+			aS_Fan.KWvalues[9] = 0.81f;
+			aS_Fan.KWvalues[10] = 0.91f;
+			aS_Fan.KWvalues[11] = 1f;
+			aS_Fan.FanControl = AS_FanControlTypes.Off_Off;
+			aS_Fan.LowSpeedFlow = 100;
+			aS_Fan.MidSpeedFlow = 0;
+			// As above, the A-factor defaults come after all other fields.
+			AS_Defaulter.SetAFactorDefaults(SupplyFan2);
+		}
+
+		public override void PopulateEconomizer(AS_Economizer Economizer)
+		{
+			// The economizer is off by default, but its dry-bulb cutoffs are filled in so turning
+			// it on needs no other edits.
+			Economizer.Used = false;
+			Economizer.EconomizerType = AS_EconomizerControlTypes.Drybulb;
+			Economizer.UpCutoff = 73f;
+			Economizer.LoCutoff = -60f;
+		}
+
+		/// <summary>
+		/// The preheat coil is off but filled in like the main heating coil. Its DesignET of 68
+		/// differs from the heating coil's 47.
+		/// </summary>
+		public override void PopulatePreHeat(AS_PreHeatCoil PreHeat)
+		{
+			PreHeat.Used = false;
+			PreHeat.Setpoint = 50f;
+			PreHeat.DownStream = true;
+			PreHeat.Source = AS_HeatCoolSourceTypes.BoilerPlantAndHeatingI_R_W;
+			AS_PreHeatCoil aS_PreHeatCoil = PreHeat;
+			// Both pre-coils set up their schedule with the shared coil-data helper before setting
+			// the coil values below.
+			AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
+			aS_PreHeatCoil.CoilBypass = 0f;
+			aS_PreHeatCoil.AutoSize = true;
+			aS_PreHeatCoil.SizingFactor = 0;
+			aS_PreHeatCoil.DesignET = 68f;
+			aS_PreHeatCoil.DesignEDB = 70f;
+			aS_PreHeatCoil.DesignCapacity = 1f;
+			aS_PreHeatCoil.DesignPower = 4.2f;
+			aS_PreHeatCoil.DesignPowerUnits = AS_DesignPowerUOM.Btu_h;
+			aS_PreHeatCoil.DesignPowerOption = AS_PerformanceTypes.Design;
+			aS_PreHeatCoil.DXConfig = AS_DXConfigTypes.Unknown;
+			aS_PreHeatCoil.CutoffOAT2 = 0f;
+			aS_PreHeatCoil.DirectHeatType = AS_DirectHeatTypes.Electric;
+			aS_PreHeatCoil.DirectHeatCapacity = 1f;
+			aS_PreHeatCoil.DirectHeatEff = 0.85f;
+			aS_PreHeatCoil.DirectHeatOption = AS_PerformanceTypes.Known;
+			aS_PreHeatCoil.DirectHeatMiscElec = 0f;
+		}
+
+		/// <summary>
+		/// The precool coil copies the main cooling coil's design values (95/67, 11 ton/kW, 0.1
+		/// bypass) and has no direct heat.
+		/// </summary>
+		public override void PopulatePreCool(AS_PreCoolCoil PreCool)
+		{
+			PreCool.Used = false;
+			PreCool.Setpoint = 60f;
+			PreCool.DownStream = true;
+			PreCool.Source = AS_HeatCoolSourceTypes.ElectricChillerAndCondBldgW;
+			AS_PreCoolCoil aS_PreCoolCoil = PreCool;
+			AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
+			aS_PreCoolCoil.CoilBypass = 0.1f;
+			aS_PreCoolCoil.AutoSize = true;
+			aS_PreCoolCoil.SizingFactor = 0;
+			aS_PreCoolCoil.DesignET = 95f;
+			aS_PreCoolCoil.DesignEWB = 67f;
+			aS_PreCoolCoil.DesignCapacity = 1f;
+			aS_PreCoolCoil.DesignPower = 11f;
+			aS_PreCoolCoil.DesignPowerUnits = AS_DesignPowerUOM.TonPerKW;
+			aS_PreCoolCoil.DesignPowerOption = AS_PerformanceTypes.Design;
+			aS_PreCoolCoil.DXConfig = AS_DXConfigTypes.Unknown;
+			aS_PreCoolCoil.CutoffOAT2 = 0f;
+			aS_PreCoolCoil.DirectHeatType = AS_DirectHeatTypes.None;
+			aS_PreCoolCoil.DirectHeatCapacity = 0f;
+			aS_PreCoolCoil.DirectHeatEff = 0f;
+			aS_PreCoolCoil.DirectHeatOption = AS_PerformanceTypes.Known;
+			aS_PreCoolCoil.DirectHeatMiscElec = 0f;
+		}
+
+		public override void PopulateHumidity(AS_Humidifier Humidity)
+		{
+			Humidity.Used = false;
+			// Setpoints are fractions, not percent: 0.3 means 30% humidity, and dehumidification's
+			// 0.6 means 60%.
+			Humidity.Setpoint = 0.3f;
+			Humidity.DeviceType = AS_HumidificationDeviceTypes.Steam;
+			Humidity.HeatSource = AS_HeatCoolSourceTypes.ElectricChillerAndCondBldgW;
+			Humidity.DevicePower = 0.327f;
+		}
+
+		public override void PopulateDehumid(AS_Dehumidifier Dehumid)
+		{
+			Dehumid.Used = false;
+			Dehumid.Setpoint = 0.6f;
+		}
+
+		public override void PopulateVentRec(AS_VentReclaim VentRec)
+		{
+			// Heat-recovery defaults come from the shared helper; only the reclaim type is chosen
+			// here.
+			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.Passive);
+		}
+
+		public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)
+		{
+			// Zero safety factors mean no extra capacity is added at sizing.
+			SafetyFac.Sensible = 0f;
+			SafetyFac.Latent = 0f;
+			SafetyFac.Heating = 0f;
+		}
+
+		public override void PopulateWCSystemData(AS_WCVPACSystem WCSystem)
+		{
+			WCSystem.TowerID = ItemID.Empty;
+			WCSystem.BoilerID = ItemID.Empty;
+			WCSystem.LoopType = AS_WaterLoopType.Double;
+			WCSystem.MinimumFlow = 30;
+			WCSystem.ControlHead = 0f;
+			WCSystem.LoopMaxSetpt = 86f;
+			WCSystem.LoopMinSetpt = 68f;
+			WCSystem.FreeCoolingUsed = false;
+			WCSystem.FreeCoolingType = AS_CoolingTypes.Plate;
+			WCSystem.HXApproach = 3f;
+			WCSystem.CondPumpPerf = 19f;
+			WCSystem.CondPumpUnits = 2;
+			WCSystem.CondPumpMechEff = 70f;
+			WCSystem.CondPumpElecEff = 94f;
+		}
+
+		public override void PopulateSplitSystem(AS_SplitSystem SplitSystem)
+		{
+			SplitSystem.AutoSize = true;
+			SplitSystem.ClgSizingFactor = 0;
+			SplitSystem.HtgSizingFactor = 0;
+			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.SingleSpeed;
+			SplitSystem.HeatRecoveryUsed = false;
+			SplitSystem.MinimumLoad = 10;
+			SplitSystem.PipeLength = 0f;
+			SplitSystem.PipeHeight = 0f;
+			SplitSystem.DesignPowerOption = AS_PerformanceTypes.Design;
+			SplitSystem.ClgDesignOADB = 95f;
+			SplitSystem.ClgDesignEWB = 67f;
+			SplitSystem.ClgDesignCapacity = 1f;
+			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.TonPerKW;
+			// Split-system cooling power is 10.8 ton/kW, a little under the 11 used for the main
+			// cooling coil.
+			SplitSystem.ClgDesignPower = 10.8f;
+			SplitSystem.HtgDesignOADB = 47f;
+			SplitSystem.HtgDesignEDB = 70f;
+			SplitSystem.HtgDesignCapacity = 1f;
+			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.Btu_h;
+			SplitSystem.HtgDesignPower = 3.3f;
+			// The split-system heating cutoff is -4, while the main heating system's CutoffOAT is
+			// -15.
+			SplitSystem.HtgCutoffOADB = -4f;
+			SplitSystem.DirectHeatType = AS_DirectHeatTypes.Electric;
+			SplitSystem.AuxHeatUpperCutoff = 40f;
+		}
+
+		public override void PopulateChangeover(AS_ChangeoverControl ChangeoverControl)
+		{
+			// The flag passed to the shared helper picks this system type's changeover defaults.
+			AS_Defaulter.PopulateChangeoverData(ChangeoverControl, false);
+		}
+
+		public override void PopulateASD(AS_AirflowSizing ASD)
+		{
+			// Zero supply temperatures and airflows here mean the sizing step has not yet filled
+			// them in.
+			ASD.CoolingSupplyTemp = 0f;
+			ASD.HeatingSupplyTemp = 0f;
+			ASD.SupplyFan1CFM = 0f;
+			ASD.SupplyFan2CFM = 0f;
+			ASD.VentCFM = 0f;
+			ASD.SizingMethod = AS_SizingMethodTypes.ASHRAE_62_1_2001;
+			ASD.CWDeltaT = 10f;
+			ASD.HWDeltaT = 20f;
+			ASD.CWSupplyTemp = 44f;
+			ASD.HWSupplyTemp = 140f;
+		}
+	}
+}

@@ -1,0 +1,389 @@
+namespace ValteNo.Configuration.AirSystems
+{
+	/// <summary>
+	/// These are defaults for one equipment class and system type. Each Populate override fills one
+	/// part of a new air system, including parts that start disabled.
+	/// </summary>
+	internal class AS_Dflt_06_MUADOAS : AS_Dflt_Base
+	{
+		public override void PopulateAirSystem(ValteNo.Project.AirSystems.AS_AirSystem AirSystem)
+		{
+			// The class and type are cast from raw numbers. The other Populate defaults here are
+			// chosen to match this pairing.
+			AirSystem.EquipClass = (ValteNo.Project.AirSystems.AS_EquipmentTypes)2;
+			AirSystem.SystemType = (ValteNo.Project.AirSystems.AS_SystemTypes)6;
+		}
+
+		public override void PopulateCoolSys(ValteNo.Project.AirSystems.AS_CoolSys CoolSys)
+		{
+			ValteNo.Project.AirSystems.AS_CoolSys cs;
+			// Cooling starts unused, but every field below is still filled, so turning it on
+			// starts from these values instead of zeros.
+			CoolSys.Used = false;
+			CoolSys.SupAirSpec = (ValteNo.Project.AirSystems.AS_SupplyAirSizingTypes)0;
+			// The cooling supply air value is 55, against 95 for heating.
+			CoolSys.SupAirVal = 55f;
+			CoolSys.SupAirReset = (ValteNo.Project.AirSystems.AS_SupplyAirTempTypes)3;
+			CoolSys.FanCycled = false;
+			CoolSys.ResetTemp = 65f;
+			CoolSys.OAMinTemp = 95f;
+			CoolSys.OAMaxTemp = 30f;
+			CoolSys.Source = (ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes)0;
+			cs = CoolSys;
+			// This runs between the supply-air and source fields and the sizing fields. Moving it
+			// changes which values it can read and which later assignments could overwrite what it
+			// writes.
+			ValteNo.Configuration.AirSystems.AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
+			cs.CoilBypass = 0.1f;
+			cs.UnoccCool = true;
+			cs.AutoSize = true;
+			cs.SizingFactor = 0;
+			cs.DesignET = 95f;
+			cs.DesignEWB = 67f;
+			// DesignCapacity 1 with DesignPower 11 states performance per unit of capacity. The
+			// power units are set on the next lines.
+			cs.DesignCapacity = 1f;
+			cs.DesignPower = 11f;
+			cs.DesignPowerUnits = (ValteNo.Project.AirSystems.AS_DesignPowerUOM)2;
+			cs.DesignPowerOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)1;
+			cs.DXConfig = (ValteNo.Project.AirSystems.AS_DXConfigTypes)0;
+			cs.CutoffOAT2 = 0f;
+		}
+
+		public override void PopulateHeatSys(ValteNo.Project.AirSystems.AS_HeatSys HeatSys)
+		{
+			ValteNo.Project.AirSystems.AS_HeatSys hs;
+			// Heating also starts unused with all fields filled, so enabling it later starts from
+			// these values.
+			HeatSys.Used = false;
+			HeatSys.SupAirSpec = (ValteNo.Project.AirSystems.AS_SupplyAirSizingTypes)0;
+			HeatSys.SupAirVal = 95f;
+			HeatSys.SupAirReset = (ValteNo.Project.AirSystems.AS_SupplyAirTempTypes)3;
+			HeatSys.FanCycled = false;
+			HeatSys.ResetTemp = 90f;
+			HeatSys.OAMinTemp = 50f;
+			HeatSys.OAMaxTemp = 10f;
+			HeatSys.Source = (ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes)0;
+			hs = HeatSys;
+			// This keeps the same place as the cooling schedule call. It runs after Source and
+			// before the sizing fields.
+			ValteNo.Configuration.AirSystems.AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
+			hs.AutoSize = true;
+			hs.SizingFactor = 0;
+			hs.DesignET = 47f;
+			hs.DesignEDB = 70f;
+			hs.DesignCapacity = 1f;
+			// This is 3.3 per unit capacity in its own power units, which are set differently from
+			// cooling's.
+			hs.DesignPower = 3.3f;
+			hs.DesignPowerUnits = (ValteNo.Project.AirSystems.AS_DesignPowerUOM)0;
+			hs.DesignPowerOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)1;
+			hs.DXConfig = (ValteNo.Project.AirSystems.AS_DXConfigTypes)0;
+			// The heating cutoff is -15, while the auxiliary heat upper cutoff below is 40.
+			hs.CutoffOAT = -15f;
+			hs.DirectHeatType = (ValteNo.Project.AirSystems.AS_DirectHeatTypes)3;
+			hs.DirectHeatCapacity = 1f;
+			hs.DirectHeatEff = 0.85f;
+			hs.DirectHeatOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)0;
+			hs.DirectHeatMiscElec = 0f;
+			hs.AuxHeatUpperCutoff = 40f;
+		}
+
+		public override void PopulateOutVent(ValteNo.Project.AirSystems.AS_OutdoorVent OutVent)
+		{
+			OutVent.VentType = (ValteNo.Project.AirSystems.AS_VentilationControlTypes)2;
+			OutVent.DOASType = (ValteNo.Project.AirSystems.AS_DOASType)1;
+			// With MinCO2 100 and MaxCO2 700 the range is 600 wide.
+			OutVent.MinCO2 = 100;
+			OutVent.MaxCO2 = 700;
+			OutVent.SizingMethod = (ValteNo.Project.AirSystems.AS_VentSizingMethods)0;
+			// The minimum ventilation rate is zero and no schedule is assigned by default.
+			OutVent.MinVentRate = 0f;
+			OutVent.Schedule = ValteNo.Project.ItemID.Empty;
+			OutVent.DampersOn = false;
+			OutVent.LeakRate = 0;
+		}
+
+		public override void PopulateSupplyDuct(ValteNo.Project.AirSystems.AS_SupplyDuct SupplyDuct)
+		{
+			SupplyDuct.LeakRate = 0;
+		}
+
+		public override void PopulateRetPlenum(ValteNo.Project.AirSystems.AS_ReturnPlenum RetPlenum)
+		{
+			RetPlenum.Used = false;
+		}
+
+		public override void PopulateSupplyFan(ValteNo.Project.AirSystems.AS_Fan SupplyFan)
+		{
+			ValteNo.Project.AirSystems.AS_Fan sf;
+			// Only the primary supply fan starts enabled. The return fan and the second supply fan
+			// are filled in but stay off.
+			SupplyFan.Used = true;
+			SupplyFan.FanType = (ValteNo.Project.AirSystems.AS_FanTypes)1;
+			SupplyFan.PerfUnits = (ValteNo.Project.AirSystems.AS_FanPerfUOM)1;
+			SupplyFan.Value = 2f;
+			SupplyFan.Efficiency = 0.54f;
+			SupplyFan.Configuration = (ValteNo.Project.AirSystems.AS_FanConfigTypes)1;
+			sf = SupplyFan;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[1] = 0.21f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[2] = 0.27f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[3] = 0.33f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[4] = 0.4f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[5] = 0.46f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[6] = 0.54f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[7] = 0.61f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[8] = 0.72f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[9] = 0.81f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[10] = 0.91f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[11] = 1f;
+			sf.FanControl = (ValteNo.Project.AirSystems.AS_FanControlTypes)0;
+			// LowSpeedFlow is 100 and MidSpeedFlow is 0, the same on every fan here.
+			sf.LowSpeedFlow = 100;
+			sf.MidSpeedFlow = 0;
+			// This runs after every other fan field is set, so it sees the finished fan. Setting a
+			// field after this call would leave that field out of what it sees.
+			ValteNo.Configuration.AirSystems.AS_Defaulter.SetAFactorDefaults(SupplyFan);
+		}
+
+		public override void PopulateReturnFan(ValteNo.Project.AirSystems.AS_Fan ReturnFan)
+		{
+			ValteNo.Project.AirSystems.AS_Fan rf;
+			ReturnFan.Used = false;
+			ReturnFan.FanType = (ValteNo.Project.AirSystems.AS_FanTypes)0;
+			ReturnFan.PerfUnits = (ValteNo.Project.AirSystems.AS_FanPerfUOM)1;
+			ReturnFan.Value = 0f;
+			ReturnFan.Efficiency = 0.54f;
+			ReturnFan.Configuration = (ValteNo.Project.AirSystems.AS_FanConfigTypes)0;
+			rf = ReturnFan;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[1] = 0.21f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[2] = 0.27f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[3] = 0.33f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[4] = 0.4f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[5] = 0.46f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[6] = 0.54f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[7] = 0.61f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[8] = 0.72f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[9] = 0.81f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[10] = 0.91f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[11] = 1f;
+			rf.FanControl = (ValteNo.Project.AirSystems.AS_FanControlTypes)0;
+			rf.LowSpeedFlow = 100;
+			rf.MidSpeedFlow = 0;
+			ValteNo.Configuration.AirSystems.AS_Defaulter.SetAFactorDefaults(ReturnFan);
+		}
+
+		public override void PopulateSupplyFan2(ValteNo.Project.AirSystems.AS_Fan SupplyFan2)
+		{
+			ValteNo.Project.AirSystems.AS_Fan sf;
+			SupplyFan2.Used = false;
+			SupplyFan2.FanType = (ValteNo.Project.AirSystems.AS_FanTypes)0;
+			SupplyFan2.PerfUnits = (ValteNo.Project.AirSystems.AS_FanPerfUOM)1;
+			SupplyFan2.Value = 0f;
+			SupplyFan2.Efficiency = 0.54f;
+			SupplyFan2.Configuration = (ValteNo.Project.AirSystems.AS_FanConfigTypes)0;
+			sf = SupplyFan2;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[1] = 0.21f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[2] = 0.27f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[3] = 0.33f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[4] = 0.4f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[5] = 0.46f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[6] = 0.54f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[7] = 0.61f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[8] = 0.72f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[9] = 0.81f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[10] = 0.91f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[11] = 1f;
+			sf.FanControl = (ValteNo.Project.AirSystems.AS_FanControlTypes)0;
+			sf.LowSpeedFlow = 100;
+			sf.MidSpeedFlow = 0;
+			ValteNo.Configuration.AirSystems.AS_Defaulter.SetAFactorDefaults(SupplyFan2);
+		}
+
+		public override void PopulateEconomizer(ValteNo.Project.AirSystems.AS_Economizer Economizer)
+		{
+			Economizer.Used = false;
+			Economizer.EconomizerType = (ValteNo.Project.AirSystems.AS_EconomizerControlTypes)0;
+			// The economizer starts unused. Its cutoffs of 73 and -60 only apply once it is
+			// enabled.
+			Economizer.UpCutoff = 73f;
+			Economizer.LoCutoff = -60f;
+		}
+
+		public override void PopulatePreHeat(ValteNo.Project.AirSystems.AS_PreHeatCoil PreHeat)
+		{
+			ValteNo.Project.AirSystems.AS_PreHeatCoil pc;
+			((ValteNo.Project.AirSystems.AS_PreCoil)PreHeat).Used = true;
+			((ValteNo.Project.AirSystems.AS_PreCoil)PreHeat).Setpoint = 70f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)PreHeat).DownStream = true;
+			((ValteNo.Project.AirSystems.AS_PreCoil)PreHeat).Source = (ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes)3;
+			pc = PreHeat;
+			// This is called after Used, Setpoint, DownStream and Source are set, and before the
+			// sizing fields.
+			ValteNo.Configuration.AirSystems.AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).CoilBypass = 0f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).AutoSize = true;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).SizingFactor = 0;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignET = 68f;
+			// DesignEDB is assigned without the AS_PreCoil cast, unlike the fields around it. It
+			// is set through the AS_PreHeatCoil type itself.
+			pc.DesignEDB = 70f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignCapacity = 1f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPower = 4.2f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerUnits = (ValteNo.Project.AirSystems.AS_DesignPowerUOM)0;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)1;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DXConfig = (ValteNo.Project.AirSystems.AS_DXConfigTypes)0;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).CutoffOAT2 = 0f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatType = (ValteNo.Project.AirSystems.AS_DirectHeatTypes)3;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatCapacity = 1f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatEff = 0.85f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)0;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatMiscElec = 0f;
+		}
+
+		public override void PopulatePreCool(ValteNo.Project.AirSystems.AS_PreCoolCoil PreCool)
+		{
+			ValteNo.Project.AirSystems.AS_PreCoolCoil pc;
+			((ValteNo.Project.AirSystems.AS_PreCoil)PreCool).Used = true;
+			((ValteNo.Project.AirSystems.AS_PreCoil)PreCool).Setpoint = 75f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)PreCool).DownStream = true;
+			((ValteNo.Project.AirSystems.AS_PreCoil)PreCool).Source = (ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes)1;
+			pc = PreCool;
+			ValteNo.Configuration.AirSystems.AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).CoilBypass = 0.1f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).AutoSize = true;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).SizingFactor = 0;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignET = 95f;
+			// DesignEWB is likewise set through AS_PreCoolCoil, not through the AS_PreCoil cast
+			// used for the shared fields.
+			pc.DesignEWB = 67f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignCapacity = 1f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPower = 11f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerUnits = (ValteNo.Project.AirSystems.AS_DesignPowerUOM)2;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)1;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DXConfig = (ValteNo.Project.AirSystems.AS_DXConfigTypes)0;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).CutoffOAT2 = 0f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatType = (ValteNo.Project.AirSystems.AS_DirectHeatTypes)0;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatCapacity = 0f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatEff = 0f;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)0;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatMiscElec = 0f;
+		}
+
+		public override void PopulateHumidity(ValteNo.Project.AirSystems.AS_Humidifier Humidity)
+		{
+			Humidity.Used = false;
+			// The humidify setpoint of 0.3 sits below the dehumidify setpoint of 0.6, which leaves
+			// a 0.3 band where neither device acts.
+			Humidity.Setpoint = 0.3f;
+			Humidity.DeviceType = (ValteNo.Project.AirSystems.AS_HumidificationDeviceTypes)0;
+			Humidity.HeatSource = (ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes)3;
+			Humidity.DevicePower = 0.327f;
+		}
+
+		public override void PopulateDehumid(ValteNo.Project.AirSystems.AS_Dehumidifier Dehumid)
+		{
+			Dehumid.Used = false;
+			Dehumid.Setpoint = 0.6f;
+		}
+
+		public override void PopulateVentRec(ValteNo.Project.AirSystems.AS_VentReclaim VentRec)
+		{
+			// Vent reclaim defaults come from the shared helper, passing reclaim type 0.
+			ValteNo.Configuration.AirSystems.AS_Defaulter.PopulateVentRec_Common(VentRec, (ValteNo.Project.AirSystems.AS_VentilationReclaimTypes)0);
+		}
+
+		public override void PopulateSafetyFac(ValteNo.Project.AirSystems.AS_SafetyFactors SafetyFac)
+		{
+			// All three safety factors start at zero.
+			SafetyFac.Sensible = 0f;
+			SafetyFac.Latent = 0f;
+			SafetyFac.Heating = 0f;
+		}
+
+		public override void PopulateWCSystemData(ValteNo.Project.AirSystems.AS_WCVPACSystem WCSystem)
+		{
+			WCSystem.TowerID = ValteNo.Project.ItemID.Empty;
+			WCSystem.BoilerID = ValteNo.Project.ItemID.Empty;
+			// Tower and boiler start unassigned, so this loop refers to no plant item until one is
+			// chosen.
+			WCSystem.LoopType = (ValteNo.Project.AirSystems.AS_WaterLoopType)1;
+			WCSystem.MinimumFlow = 30;
+			WCSystem.ControlHead = 0f;
+			// The loop setpoints span 68 to 86, an 18-degree band. Keep LoopMinSetpt below
+			// LoopMaxSetpt.
+			WCSystem.LoopMaxSetpt = 86f;
+			WCSystem.LoopMinSetpt = 68f;
+			WCSystem.FreeCoolingUsed = false;
+			WCSystem.FreeCoolingType = (ValteNo.Project.AirSystems.AS_CoolingTypes)0;
+			WCSystem.HXApproach = 3f;
+			// Pump performance is 19 in the units chosen by CondPumpUnits. The efficiencies are
+			// given as percentages (70 and 94), not fractions.
+			WCSystem.CondPumpPerf = 19f;
+			WCSystem.CondPumpUnits = 2;
+			WCSystem.CondPumpMechEff = 70f;
+			WCSystem.CondPumpElecEff = 94f;
+		}
+
+		public override void PopulateSplitSystem(ValteNo.Project.AirSystems.AS_SplitSystem SplitSystem)
+		{
+			SplitSystem.AutoSize = true;
+			SplitSystem.ClgSizingFactor = 0;
+			SplitSystem.HtgSizingFactor = 0;
+			SplitSystem.CompressorType = (ValteNo.Project.AirSystems.AS_SplitSystemCompressorTypes)0;
+			SplitSystem.HeatRecoveryUsed = false;
+			SplitSystem.MinimumLoad = 10;
+			SplitSystem.PipeLength = 0f;
+			SplitSystem.PipeHeight = 0f;
+			SplitSystem.DesignPowerOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)1;
+			SplitSystem.ClgDesignOADB = 95f;
+			SplitSystem.ClgDesignEWB = 67f;
+			SplitSystem.ClgDesignCapacity = 1f;
+			SplitSystem.ClgDesignPowerUnits = (ValteNo.Project.AirSystems.AS_DesignPowerUOM)2;
+			// Split cooling power is 10.8 per unit capacity, close to the coil's 11. Heating
+			// repeats the coil's 3.3 at 47 and 70.
+			SplitSystem.ClgDesignPower = 10.8f;
+			SplitSystem.HtgDesignOADB = 47f;
+			SplitSystem.HtgDesignEDB = 70f;
+			SplitSystem.HtgDesignCapacity = 1f;
+			SplitSystem.HtgDesignPowerUnits = (ValteNo.Project.AirSystems.AS_DesignPowerUOM)0;
+			SplitSystem.HtgDesignPower = 3.3f;
+			// The split heating cutoff is -4, while the heating system above uses -15.
+			SplitSystem.HtgCutoffOADB = -4f;
+			SplitSystem.DirectHeatType = (ValteNo.Project.AirSystems.AS_DirectHeatTypes)3;
+			SplitSystem.AuxHeatUpperCutoff = 40f;
+		}
+
+		public override void PopulateChangeover(ValteNo.Project.AirSystems.AS_ChangeoverControl ChangeoverControl)
+		{
+			// Changeover data comes from the shared helper with false passed in.
+			ValteNo.Configuration.AirSystems.AS_Defaulter.PopulateChangeoverData(ChangeoverControl, false);
+		}
+
+		public override void PopulateZoneTerminalUnit(ValteNo.Project.AirSystems.AS_ZoneDefinition.ZoneSupplyTerminal terminalUnit)
+		{
+			// The base defaults run first and AirDistribution is replaced afterwards. Calling base
+			// last would let it overwrite the value set here.
+			base.PopulateZoneTerminalUnit(terminalUnit);
+			terminalUnit.AirDistribution = (ValteNo.Project.AirSystems.AS_ZoneAirDistribution)8;
+		}
+
+		public override void PopulateASD(ValteNo.Project.AirSystems.AS_AirflowSizing ASD)
+		{
+			// The supply temperatures and airflows start at zero here. Only the sizing method and
+			// water temperatures get real values.
+			ASD.CoolingSupplyTemp = 0f;
+			ASD.HeatingSupplyTemp = 0f;
+			ASD.SupplyFan1CFM = 0f;
+			ASD.SupplyFan2CFM = 0f;
+			ASD.VentCFM = 0f;
+			ASD.SizingMethod = (ValteNo.Project.AirSystems.AS_SizingMethodTypes)4;
+			// Chilled water at 44 with a delta of 10 returns at 54. Hot water at 140 with a delta
+			// of 20 returns at 120.
+			ASD.CWDeltaT = 10f;
+			ASD.HWDeltaT = 20f;
+			ASD.CWSupplyTemp = 44f;
+			ASD.HWSupplyTemp = 140f;
+		}
+	}
+}

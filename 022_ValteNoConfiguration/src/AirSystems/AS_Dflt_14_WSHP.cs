@@ -1,0 +1,399 @@
+using Telvovel.eDesign.DataStructures;
+using ValteNo.Project;
+using ValteNo.Project.AirSystems;
+using ValteNo.Project.Equipment;
+using ValteNo.Project.WaterSystems;
+
+namespace ValteNo.Configuration.AirSystems
+{
+	/// <summary>
+	/// Factory defaults for the water-source heat pump air system type. Each Populate method fills
+	/// one section of a new system, and every value set here is the one a new system of this type
+	/// starts with.
+	/// </summary>
+	internal class AS_Dflt_14_WSHP : AS_Dflt_Base
+	{
+		public override void PopulateAirSystem(AS_AirSystem AirSystem)
+		{
+			// The equipment class and the system type are both set to WSHP for this system.
+			AirSystem.EquipClass = AS_EquipmentTypes.WSHP;
+			AirSystem.SystemType = AS_SystemTypes.WSHP;
+		}
+
+		public override void PopulateCoolSys(AS_CoolSys CoolSys)
+		{
+			CoolSys.Used = true;
+			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.TempSetpoint;
+			CoolSys.SupAirVal = 58f;
+			CoolSys.SupAirReset = AS_SupplyAirTempTypes.Control;
+			CoolSys.FanCycled = false;
+			CoolSys.ResetTemp = 75f;
+			CoolSys.OAMinTemp = 95f;
+			CoolSys.OAMaxTemp = 30f;
+			// Cooling draws from the water loop. Its loop parameters come from
+			// PopulateWCSystemData.
+			CoolSys.Source = AS_HeatCoolSourceTypes.WaterLoop;
+			AS_CoolSys coolSys = CoolSys;
+			// CoolSys and coolSys refer to the same object. The schedule is initialized after the
+			// header fields are set, so those values are already in place when the helper runs.
+			// Any field the helper also sets is overwritten by the assignments that follow, so
+			// moving this call would change which value survives.
+			AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
+			coolSys.CoilBypass = 0.1f;
+			coolSys.UnoccCool = true;
+			coolSys.AutoSize = true;
+			coolSys.SizingFactor = 0;
+			coolSys.DesignET = 95f;
+			coolSys.DesignEWB = 67f;
+			coolSys.DesignCapacity = 1f;
+			coolSys.DesignPower = 11f;
+			coolSys.DesignPowerUnits = AS_DesignPowerUOM.KW;
+			coolSys.DesignPowerOption = AS_PerformanceTypes.EER;
+			coolSys.DXConfig = AS_DXConfigTypes.None;
+			coolSys.CutoffOAT2 = 15f;
+		}
+
+		public override void PopulateHeatSys(AS_HeatSys HeatSys)
+		{
+			HeatSys.Used = true;
+			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.TempSetpoint;
+			HeatSys.SupAirVal = 95f;
+			HeatSys.SupAirReset = AS_SupplyAirTempTypes.Control;
+			HeatSys.FanCycled = false;
+			HeatSys.ResetTemp = 70f;
+			HeatSys.OAMinTemp = 50f;
+			HeatSys.OAMaxTemp = 10f;
+			// Heating uses the same water loop as cooling.
+			HeatSys.Source = AS_HeatCoolSourceTypes.WaterLoop;
+			AS_HeatSys heatSys = HeatSys;
+			// Same ordering as the cooling section: the schedule is initialized after the header
+			// fields, and the design values below take precedence over anything the helper assigns
+			// to the same fields.
+			AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
+			heatSys.AutoSize = true;
+			heatSys.SizingFactor = 0;
+			heatSys.DesignET = 47f;
+			heatSys.DesignEDB = 70f;
+			heatSys.DesignCapacity = 1f;
+			heatSys.DesignPower = 3.3f;
+			heatSys.DesignPowerUnits = AS_DesignPowerUOM.Btuh;
+			heatSys.DesignPowerOption = AS_PerformanceTypes.EER;
+			heatSys.DXConfig = AS_DXConfigTypes.None;
+			heatSys.CutoffOAT = -15f;
+			heatSys.DirectHeatType = AS_DirectHeatTypes.Unknown;
+			heatSys.DirectHeatCapacity = 1f;
+			heatSys.DirectHeatEff = 0.85f;
+			heatSys.DirectHeatOption = AS_PerformanceTypes.Efficiency;
+			heatSys.DirectHeatMiscElec = 0f;
+			heatSys.AuxHeatUpperCutoff = 40f;
+		}
+
+		public override void PopulateOutVent(AS_OutdoorVent OutVent)
+		{
+			OutVent.VentType = AS_VentilationControlTypes.FixedQuantity;
+			OutVent.DOASType = AS_DOASType.DOASnoHeatCool;
+			OutVent.MinCO2 = 100;
+			OutVent.MaxCO2 = 700;
+			OutVent.SizingMethod = AS_VentSizingMethods.USstd;
+			OutVent.MinVentRate = 0f;
+			// ItemID.Empty leaves the ventilation schedule unlinked.
+			OutVent.Schedule = ItemID.Empty;
+			OutVent.DampersOn = false;
+			OutVent.LeakRate = 0;
+		}
+
+		public override void PopulateSupplyDuct(AS_SupplyDuct SupplyDuct)
+		{
+			SupplyDuct.LeakRate = 0;
+		}
+
+		public override void PopulateRetPlenum(AS_ReturnPlenum RetPlenum)
+		{
+			RetPlenum.Used = false;
+		}
+
+		public override void PopulateSupplyFan(AS_Fan SupplyFan)
+		{
+			// The fan is off, but its data is still filled in, so turning Used on starts from a
+			// complete set of values.
+			SupplyFan.Used = false;
+			SupplyFan.FanType = AS_FanTypes.VarVol;
+			SupplyFan.PerfUnits = AS_FanPerfUOM.BHP;
+			SupplyFan.Value = 2f;
+			SupplyFan.Efficiency = 0.54f;
+			SupplyFan.Configuration = AS_FanConfigTypes.SupplyOnly;
+			// The kW table uses keys 1 to 11, with values rising to 1 at key 11. Each key is
+			// written exactly once, so running this again produces the same table. The same table
+			// is repeated for every fan below.
+			AS_Fan supplyFan = SupplyFan;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[1] = 0.21f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[2] = 0.27f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[3] = 0.33f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[4] = 0.4f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[5] = 0.46f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[6] = 0.54f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[7] = 0.61f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[8] = 0.72f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[9] = 0.81f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[10] = 0.91f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[11] = 1f;
+			supplyFan.FanControl = AS_FanControlTypes.Normal;
+			supplyFan.LowSpeedFlow = 100;
+			supplyFan.MidSpeedFlow = 0;
+			// This runs after every fan field is assigned, so it sees the final type, control and
+			// kW table. If it were called earlier, the assignments above could overwrite whatever
+			// it sets.
+			AS_Defaulter.SetAFactorDefaults(SupplyFan);
+		}
+
+		public override void PopulateReturnFan(AS_Fan ReturnFan)
+		{
+			ReturnFan.Used = false;
+			ReturnFan.FanType = AS_FanTypes.ConstVol;
+			ReturnFan.PerfUnits = AS_FanPerfUOM.BHP;
+			ReturnFan.Value = 0f;
+			ReturnFan.Efficiency = 0.54f;
+			ReturnFan.Configuration = AS_FanConfigTypes.ReturnOnly;
+			AS_Fan returnFan = ReturnFan;
+			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[1] = 0.21f;
+			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[2] = 0.27f;
+			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[3] = 0.33f;
+			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[4] = 0.4f;
+			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[5] = 0.46f;
+			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[6] = 0.54f;
+			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[7] = 0.61f;
+			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[8] = 0.72f;
+			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[9] = 0.81f;
+			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[10] = 0.91f;
+			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[11] = 1f;
+			returnFan.FanControl = AS_FanControlTypes.Normal;
+			returnFan.LowSpeedFlow = 100;
+			returnFan.MidSpeedFlow = 0;
+			// Same ordering as the supply fan: the A-factor defaults are applied after all return
+			// fan fields are set.
+			AS_Defaulter.SetAFactorDefaults(ReturnFan);
+		}
+
+		public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
+		{
+			SupplyFan2.Used = false;
+			SupplyFan2.FanType = AS_FanTypes.ConstVol;
+			SupplyFan2.PerfUnits = AS_FanPerfUOM.BHP;
+			SupplyFan2.Value = 0f;
+			SupplyFan2.Efficiency = 0.54f;
+			SupplyFan2.Configuration = AS_FanConfigTypes.ReturnOnly;
+			AS_Fan supplyFan = SupplyFan2;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[1] = 0.21f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[2] = 0.27f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[3] = 0.33f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[4] = 0.4f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[5] = 0.46f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[6] = 0.54f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[7] = 0.61f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[8] = 0.72f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[9] = 0.81f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[10] = 0.91f;
+			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[11] = 1f;
+			supplyFan.FanControl = AS_FanControlTypes.Normal;
+			supplyFan.LowSpeedFlow = 100;
+			supplyFan.MidSpeedFlow = 0;
+			// Same ordering as the supply fan: the A-factor defaults are applied after all second
+			// supply fan fields are set.
+			AS_Defaulter.SetAFactorDefaults(SupplyFan2);
+		}
+
+		public override void PopulateEconomizer(AS_Economizer Economizer)
+		{
+			// The economizer is off, but its cutoffs are still set, so enabling it starts from
+			// defined limits.
+			Economizer.Used = false;
+			Economizer.EconomizerType = AS_EconomizerControlTypes.None;
+			Economizer.UpCutoff = 73f;
+			Economizer.LoCutoff = -60f;
+		}
+
+		public override void PopulatePreHeat(AS_PreHeatCoil PreHeat)
+		{
+			PreHeat.Used = false;
+			PreHeat.Setpoint = 70f;
+			PreHeat.DownStream = true;
+			PreHeat.Source = AS_HeatCoolSourceTypes.HotWater;
+			AS_PreHeatCoil preHeat = PreHeat;
+			// The coil schedule is initialized before the remaining coil fields, so those
+			// assignments take precedence over anything the helper sets.
+			AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
+			preHeat.CoilBypass = 0f;
+			preHeat.AutoSize = true;
+			preHeat.SizingFactor = 0;
+			preHeat.DesignET = 68f;
+			preHeat.DesignEDB = 70f;
+			preHeat.DesignCapacity = 1f;
+			preHeat.DesignPower = 4.2f;
+			preHeat.DesignPowerUnits = AS_DesignPowerUOM.Btuh;
+			preHeat.DesignPowerOption = AS_PerformanceTypes.EER;
+			preHeat.DXConfig = AS_DXConfigTypes.None;
+			preHeat.CutoffOAT2 = 0f;
+			preHeat.DirectHeatType = AS_DirectHeatTypes.Unknown;
+			preHeat.DirectHeatCapacity = 1f;
+			preHeat.DirectHeatEff = 0.85f;
+			preHeat.DirectHeatOption = AS_PerformanceTypes.Efficiency;
+			preHeat.DirectHeatMiscElec = 0f;
+		}
+
+		public override void PopulatePreCool(AS_PreCoolCoil PreCool)
+		{
+			PreCool.Used = false;
+			PreCool.Setpoint = 75f;
+			PreCool.DownStream = true;
+			PreCool.Source = AS_HeatCoolSourceTypes.ChilledWater;
+			AS_PreCoolCoil preCool = PreCool;
+			// Same ordering as the preheat coil: the remaining fields override anything the
+			// schedule helper assigns.
+			AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
+			preCool.CoilBypass = 0.1f;
+			preCool.AutoSize = true;
+			preCool.SizingFactor = 0;
+			preCool.DesignET = 95f;
+			preCool.DesignEWB = 67f;
+			preCool.DesignCapacity = 1f;
+			preCool.DesignPower = 11f;
+			preCool.DesignPowerUnits = AS_DesignPowerUOM.KW;
+			preCool.DesignPowerOption = AS_PerformanceTypes.EER;
+			preCool.DXConfig = AS_DXConfigTypes.None;
+			preCool.CutoffOAT2 = 0f;
+			preCool.DirectHeatType = AS_DirectHeatTypes.None;
+			preCool.DirectHeatCapacity = 0f;
+			preCool.DirectHeatEff = 0f;
+			preCool.DirectHeatOption = AS_PerformanceTypes.Efficiency;
+			preCool.DirectHeatMiscElec = 0f;
+		}
+
+		public override void PopulateHumidity(AS_Humidifier Humidity)
+		{
+			Humidity.Used = false;
+			Humidity.Setpoint = 0.3f;
+			Humidity.DeviceType = AS_HumidificationDeviceTypes.SteamJet;
+			Humidity.HeatSource = AS_HeatCoolSourceTypes.HotWater;
+			Humidity.DevicePower = 0.327f;
+		}
+
+		public override void PopulateDehumid(AS_Dehumidifier Dehumid)
+		{
+			Dehumid.Used = false;
+			Dehumid.Setpoint = 0.6f;
+			Dehumid.Source = AS_HeatCoolSourceTypes.HotWater;
+		}
+
+		public override void PopulateVentRec(AS_VentReclaim VentRec)
+		{
+			// The common reclaim defaults are used, with reclaim type None.
+			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.None);
+		}
+
+		public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)
+		{
+			// All safety factors start at zero, so loads are used as calculated.
+			SafetyFac.Sensible = 0f;
+			SafetyFac.Latent = 0f;
+			SafetyFac.Heating = 0f;
+		}
+
+		public override void PopulateWCSystemData(AS_WCVPACSystem WCSystem)
+		{
+			// No tower or boiler is linked by default, so the loop starts with no equipment
+			// reference.
+			WCSystem.TowerID = ItemID.Empty;
+			WCSystem.BoilerID = ItemID.Empty;
+			WCSystem.LoopType = AS_WaterLoopType.Return;
+			WCSystem.MinimumFlow = 30;
+			WCSystem.ControlHead = 0f;
+			// The loop is held between 68 and 86, an 18 degree band. The maximum must stay above
+			// the minimum.
+			WCSystem.LoopMaxSetpt = 86f;
+			WCSystem.LoopMinSetpt = 68f;
+			WCSystem.FreeCoolingUsed = false;
+			WCSystem.FreeCoolingType = AS_CoolingTypes.DryCooler;
+			WCSystem.HXApproach = 3f;
+			WCSystem.CondPumpPerf = 19f;
+			WCSystem.CondPumpUnits = 2;
+			WCSystem.CondPumpMechEff = 70f;
+			WCSystem.CondPumpElecEff = 94f;
+		}
+
+		public override void PopulateSplitSystem(AS_SplitSystem SplitSystem)
+		{
+			SplitSystem.AutoSize = true;
+			SplitSystem.ClgSizingFactor = 0;
+			SplitSystem.HtgSizingFactor = 0;
+			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.Single;
+			SplitSystem.HeatRecoveryUsed = false;
+			SplitSystem.MinimumLoad = 10;
+			SplitSystem.PipeLength = 0f;
+			SplitSystem.PipeHeight = 0f;
+			SplitSystem.DesignPowerOption = AS_PerformanceTypes.EER;
+			SplitSystem.ClgDesignOADB = 95f;
+			SplitSystem.ClgDesignEWB = 67f;
+			SplitSystem.ClgDesignCapacity = 1f;
+			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.KW;
+			SplitSystem.ClgDesignPower = 10.8f;
+			SplitSystem.HtgDesignOADB = 47f;
+			SplitSystem.HtgDesignEDB = 70f;
+			SplitSystem.HtgDesignCapacity = 1f;
+			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.Btuh;
+			SplitSystem.HtgDesignPower = 3.3f;
+			SplitSystem.HtgCutoffOADB = -4f;
+			SplitSystem.DirectHeatType = AS_DirectHeatTypes.Unknown;
+			SplitSystem.AuxHeatUpperCutoff = 40f;
+		}
+
+		public override void PopulateChangeover(AS_ChangeoverControl ChangeoverControl)
+		{
+			AS_Defaulter.PopulateChangeoverData(ChangeoverControl, UseDefaults: false);
+		}
+
+		public override void PopulateZoneTerminalUnit(AS_ZoneDefinition.ZoneSupplyTerminal terminalUnit)
+		{
+			// The base defaults are applied first, so the terminal type set on the next line
+			// replaces any type the base assigns.
+			base.PopulateZoneTerminalUnit(terminalUnit);
+			terminalUnit.TermType = AS_SupplyTerminalTypes.WaterSourceHeatPumpConstAir;
+		}
+
+		public override void PopulateZoneTermCoolingEquip(AS_ZoneDefinition.ZoneTerminalCooling termClgEquip)
+		{
+			// The base is called first, and only the design temperature and power are then
+			// overridden for this system type.
+			base.PopulateZoneTermCoolingEquip(termClgEquip);
+			termClgEquip.ClgDesignET = 86f;
+			termClgEquip.ClgDesignPower = 12f;
+		}
+
+		public override void PopulateZoneTermHeatingEquip(AS_ZoneDefinition.ZoneTerminalHeating termHtgEquip)
+		{
+			// The base is called first, and only the design temperature, power and cutoff are then
+			// overridden.
+			base.PopulateZoneTermHeatingEquip(termHtgEquip);
+			termHtgEquip.HtgDesignET = 68f;
+			termHtgEquip.HtgDesignPower = 4.2f;
+			termHtgEquip.HtgCutoffOAT = 0f;
+		}
+
+		public override void PopulateASD(AS_AirflowSizing ASD)
+		{
+			// The supply temperatures and airflows start at zero. The sizing method is set to part
+			// load.
+			ASD.CoolingSupplyTemp = 0f;
+			ASD.HeatingSupplyTemp = 0f;
+			ASD.SupplyFan1CFM = 0f;
+			ASD.SupplyFan2CFM = 0f;
+			ASD.VentCFM = 0f;
+			ASD.SizingMethod = AS_SizingMethodTypes.AS_Part_load;
+			// With a 44 degree chilled water supply and a 10 degree rise, the return is 54. With a
+			// 140 degree hot water supply and a 20 degree drop, the return is 120.
+			ASD.CWDeltaT = 10f;
+			ASD.HWDeltaT = 20f;
+			ASD.CWSupplyTemp = 44f;
+			ASD.HWSupplyTemp = 140f;
+		}
+	}
+}

@@ -1,0 +1,381 @@
+using ValteNo.Project;
+using ValteNo.Project.AirSystems;
+
+namespace ValteNo.Configuration.AirSystems
+{
+	/// <summary>
+	/// Factory defaults for one air-system type. Each Populate method overwrites the fields it sets
+	/// on the object passed in and leaves every other field as it was.
+	/// </summary>
+	internal class AS_Dflt_22_ACB : AS_Dflt_Base
+	{
+		public override void PopulateAirSystem(AS_AirSystem AirSystem)
+		{
+			AirSystem.EquipClass = AS_EquipmentTypes.eAS_RESIBSPLITUnitary;
+			AirSystem.SystemType = AS_SystemTypes.eAS_ResiBalGasHP;
+		}
+
+		public override void PopulateCoolSys(AS_CoolSys CoolSys)
+		{
+			CoolSys.Used = true;
+			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.eAS_AirflowRate;
+			CoolSys.SupAirVal = 58f;
+			CoolSys.SupAirReset = AS_SupplyAirTempTypes.eAS_NoReset;
+			CoolSys.FanCycled = false;
+			CoolSys.ResetTemp = 75f;
+			CoolSys.OAMinTemp = 95f;
+			CoolSys.OAMaxTemp = 30f;
+			CoolSys.Source = AS_HeatCoolSourceTypes.eAS_Electric;
+			// The alias refers to the same object as CoolSys, so values set through it land on the
+			// passed-in instance. The schedule initializer runs between the two groups of
+			// assignments, so anything it sets among the later fields is overwritten here.
+			AS_CoolSys aS_CoolSys = CoolSys;
+			AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
+			aS_CoolSys.CoilBypass = 0.1f;
+			aS_CoolSys.UnoccCool = true;
+			aS_CoolSys.AutoSize = true;
+			aS_CoolSys.SizingFactor = 0;
+			aS_CoolSys.DesignET = 95f;
+			aS_CoolSys.DesignEWB = 67f;
+			aS_CoolSys.DesignCapacity = 1f;
+			aS_CoolSys.DesignPower = 11f;
+			// With EER units, 11 means 11 Btu/h of cooling per watt of input at the 95 °F / 67 °F
+			// rating point.
+			aS_CoolSys.DesignPowerUnits = AS_DesignPowerUOM.eAS_EER;
+			aS_CoolSys.DesignPowerOption = AS_PerformanceTypes.eAS_PlantData;
+			aS_CoolSys.DXConfig = AS_DXConfigTypes.eAS_CondFansCyclingWithCompressor;
+			aS_CoolSys.CutoffOAT2 = 15f;
+		}
+
+		public override void PopulateHeatSys(AS_HeatSys HeatSys)
+		{
+			HeatSys.Used = true;
+			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.eAS_AirflowRate;
+			HeatSys.SupAirVal = 95f;
+			HeatSys.SupAirReset = AS_SupplyAirTempTypes.eAS_NoReset;
+			HeatSys.FanCycled = false;
+			HeatSys.ResetTemp = 70f;
+			HeatSys.OAMinTemp = 50f;
+			HeatSys.OAMaxTemp = 10f;
+			HeatSys.Source = AS_HeatCoolSourceTypes.eAS_HeatPump;
+			AS_HeatSys aS_HeatSys = HeatSys;
+			// Runs after Source and the other headline fields are set and before the sizing
+			// fields, so the sizing values below win over anything the initializer assigns to
+			// them.
+			AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
+			aS_HeatSys.AutoSize = true;
+			aS_HeatSys.SizingFactor = 0;
+			aS_HeatSys.DesignET = 47f;
+			aS_HeatSys.DesignEDB = 70f;
+			aS_HeatSys.DesignCapacity = 1f;
+			aS_HeatSys.DesignPower = 3.3f;
+			// With COPh units, 3.3 means 3.3 units of heat delivered per unit of electric input at
+			// the 47 °F rating point set above.
+			aS_HeatSys.DesignPowerUnits = AS_DesignPowerUOM.eAS_COPh;
+			aS_HeatSys.DesignPowerOption = AS_PerformanceTypes.eAS_PlantData;
+			aS_HeatSys.DXConfig = AS_DXConfigTypes.eAS_CondFansCyclingWithCompressor;
+			aS_HeatSys.CutoffOAT = -15f;
+			aS_HeatSys.DirectHeatType = AS_DirectHeatTypes.eAS_NoDirectHeat;
+			aS_HeatSys.DirectHeatCapacity = 1f;
+			aS_HeatSys.DirectHeatEff = 0.85f;
+			aS_HeatSys.DirectHeatOption = AS_PerformanceTypes.eAS_ManufacturerData;
+			aS_HeatSys.DirectHeatMiscElec = 0f;
+			aS_HeatSys.AuxHeatUpperCutoff = 40f;
+		}
+
+		public override void PopulateOutVent(AS_OutdoorVent OutVent)
+		{
+			OutVent.VentType = AS_VentilationControlTypes.eAS_InSystemControl;
+			OutVent.DOASType = AS_DOASType.eAS_ConstantFlow;
+			OutVent.MinCO2 = 100;
+			OutVent.MaxCO2 = 700;
+			OutVent.SizingMethod = AS_VentSizingMethods.eAS_OutdoorAir;
+			OutVent.MinVentRate = 0f;
+			OutVent.Schedule = ItemID.Empty;
+			OutVent.DampersOn = false;
+			OutVent.LeakRate = 0;
+		}
+
+		public override void PopulateSupplyDuct(AS_SupplyDuct SupplyDuct)
+		{
+			SupplyDuct.LeakRate = 0;
+		}
+
+		public override void PopulateRetPlenum(AS_ReturnPlenum RetPlenum)
+		{
+			RetPlenum.Used = false;
+		}
+
+		public override void PopulateSupplyFan(AS_Fan SupplyFan)
+		{
+			SupplyFan.Used = true;
+			SupplyFan.FanType = AS_FanTypes.eAS_Cubic;
+			SupplyFan.PerfUnits = AS_FanPerfUOM.eAS_HP;
+			SupplyFan.Value = 5f;
+			SupplyFan.Efficiency = 0.54f;
+			SupplyFan.Configuration = AS_FanConfigTypes.eAS_BIFURCATED;
+			AS_Fan aS_Fan = SupplyFan;
+			// Fan power curve, one entry per index 1 to 11, rising to 1.0 at the top entry. Index
+			// 0 is never written here and keeps whatever the fan object already holds. The same
+			// eleven values are used for all three fans.
+			aS_Fan.KWvalues[1] = 0.21f;
+			aS_Fan.KWvalues[2] = 0.27f;
+			aS_Fan.KWvalues[3] = 0.33f;
+			aS_Fan.KWvalues[4] = 0.4f;
+			aS_Fan.KWvalues[5] = 0.46f;
+			aS_Fan.KWvalues[6] = 0.54f;
+			aS_Fan.KWvalues[7] = 0.61f;
+			aS_Fan.KWvalues[8] = 0.72f;
+			aS_Fan.KWvalues[9] = 0.81f;
+			aS_Fan.KWvalues[10] = 0.91f;
+			aS_Fan.KWvalues[11] = 1f;
+			aS_Fan.FanControl = AS_FanControlTypes.eAS_ConstantVolume;
+			aS_Fan.UnoccFanControl = AS_UnoccFanControl.eAS_Cycling;
+			aS_Fan.LowSpeedFlow = 100;
+			aS_Fan.MidSpeedFlow = 0;
+			aS_Fan.UnoccFlow = 1f;
+			// Called last, after fan type, control and curve are in place, so the A-factor
+			// defaults are set on a fully populated fan.
+			AS_Defaulter.SetAFactorDefaults(SupplyFan);
+		}
+
+		public override void PopulateReturnFan(AS_Fan ReturnFan)
+		{
+			ReturnFan.Used = true;
+			ReturnFan.FanType = AS_FanTypes.eAS_Cubic;
+			ReturnFan.PerfUnits = AS_FanPerfUOM.eAS_HP;
+			ReturnFan.Value = 1.5f;
+			ReturnFan.Efficiency = 0.54f;
+			ReturnFan.Configuration = AS_FanConfigTypes.eAS_UPBLAST;
+			AS_Fan aS_Fan = ReturnFan;
+			aS_Fan.KWvalues[1] = 0.21f;
+			aS_Fan.KWvalues[2] = 0.27f;
+			aS_Fan.KWvalues[3] = 0.33f;
+			aS_Fan.KWvalues[4] = 0.4f;
+			aS_Fan.KWvalues[5] = 0.46f;
+			aS_Fan.KWvalues[6] = 0.54f;
+			aS_Fan.KWvalues[7] = 0.61f;
+			aS_Fan.KWvalues[8] = 0.72f;
+			aS_Fan.KWvalues[9] = 0.81f;
+			aS_Fan.KWvalues[10] = 0.91f;
+			aS_Fan.KWvalues[11] = 1f;
+			aS_Fan.FanControl = AS_FanControlTypes.eAS_ConstantVolume;
+			aS_Fan.LowSpeedFlow = 100;
+			aS_Fan.MidSpeedFlow = 0;
+			// The return fan sets no unoccupied control or unoccupied flow, so those keep whatever
+			// values the fan object already had.
+			AS_Defaulter.SetAFactorDefaults(ReturnFan);
+		}
+
+		public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
+		{
+			// Left disabled. The remaining fields are still filled in so that the values are
+			// consistent if a user turns this fan on.
+			SupplyFan2.Used = false;
+			SupplyFan2.FanType = AS_FanTypes.eAS_Dependent;
+			SupplyFan2.PerfUnits = AS_FanPerfUOM.eAS_HP;
+			SupplyFan2.Value = 0f;
+			SupplyFan2.Efficiency = 0.54f;
+			SupplyFan2.Configuration = AS_FanConfigTypes.eAS_UPBLAST;
+			AS_Fan aS_Fan = SupplyFan2;
+			aS_Fan.KWvalues[1] = 0.21f;
+			aS_Fan.KWvalues[2] = 0.27f;
+			aS_Fan.KWvalues[3] = 0.33f;
+			aS_Fan.KWvalues[4] = 0.4f;
+			aS_Fan.KWvalues[5] = 0.46f;
+			aS_Fan.KWvalues[6] = 0.54f;
+			aS_Fan.KWvalues[7] = 0.61f;
+			aS_Fan.KWvalues[8] = 0.72f;
+			aS_Fan.KWvalues[9] = 0.81f;
+			aS_Fan.KWvalues[10] = 0.91f;
+			aS_Fan.KWvalues[11] = 1f;
+			aS_Fan.FanControl = AS_FanControlTypes.eAS_ConstantVolume;
+			aS_Fan.LowSpeedFlow = 100;
+			aS_Fan.MidSpeedFlow = 0;
+			AS_Defaulter.SetAFactorDefaults(SupplyFan2);
+		}
+
+		public override void PopulateEconomizer(AS_Economizer Economizer)
+		{
+			// Economizer is off by default. The cutoffs are preset for use if it is enabled.
+			Economizer.Used = false;
+			Economizer.EconomizerType = AS_EconomizerControlTypes.eAS_DryBulbEnthalpy;
+			Economizer.UpCutoff = 73f;
+			Economizer.LoCutoff = -60f;
+		}
+
+		public override void PopulatePreHeat(AS_PreHeatCoil PreHeat)
+		{
+			PreHeat.Used = true;
+			PreHeat.Setpoint = 55f;
+			PreHeat.UnoccSetpoint = 51f;
+			PreHeat.DownStream = true;
+			PreHeat.Source = AS_HeatCoolSourceTypes.eAS_HeatPump;
+			AS_PreHeatCoil aS_PreHeatCoil = PreHeat;
+			// The same coil-schedule initializer serves both the preheat and precool coils. It
+			// runs before the coil-specific fields, which overwrite anything it sets among them.
+			AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
+			aS_PreHeatCoil.CoilBypass = 0f;
+			aS_PreHeatCoil.AutoSize = true;
+			aS_PreHeatCoil.SizingFactor = 0;
+			aS_PreHeatCoil.DesignET = 68f;
+			aS_PreHeatCoil.DesignEDB = 70f;
+			aS_PreHeatCoil.DesignCapacity = 1f;
+			aS_PreHeatCoil.DesignPower = 4.2f;
+			aS_PreHeatCoil.DesignPowerUnits = AS_DesignPowerUOM.eAS_COPh;
+			aS_PreHeatCoil.DesignPowerOption = AS_PerformanceTypes.eAS_PlantData;
+			aS_PreHeatCoil.DXConfig = AS_DXConfigTypes.eAS_CondFansCyclingWithCompressor;
+			aS_PreHeatCoil.CutoffOAT2 = 0f;
+			aS_PreHeatCoil.DirectHeatType = AS_DirectHeatTypes.eAS_NoDirectHeat;
+			aS_PreHeatCoil.DirectHeatCapacity = 1f;
+			aS_PreHeatCoil.DirectHeatEff = 0.85f;
+			aS_PreHeatCoil.DirectHeatOption = AS_PerformanceTypes.eAS_ManufacturerData;
+			aS_PreHeatCoil.DirectHeatMiscElec = 0f;
+		}
+
+		public override void PopulatePreCool(AS_PreCoolCoil PreCool)
+		{
+			PreCool.Used = true;
+			PreCool.Setpoint = 55f;
+			PreCool.UnoccSetpoint = 59f;
+			PreCool.DownStream = true;
+			PreCool.Source = AS_HeatCoolSourceTypes.eAS_Electric;
+			AS_PreCoolCoil aS_PreCoolCoil = PreCool;
+			AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
+			aS_PreCoolCoil.CoilBypass = 0.1f;
+			aS_PreCoolCoil.AutoSize = true;
+			aS_PreCoolCoil.SizingFactor = 0;
+			aS_PreCoolCoil.DesignET = 95f;
+			aS_PreCoolCoil.DesignEWB = 67f;
+			aS_PreCoolCoil.DesignCapacity = 1f;
+			aS_PreCoolCoil.DesignPower = 11f;
+			aS_PreCoolCoil.DesignPowerUnits = AS_DesignPowerUOM.eAS_EER;
+			aS_PreCoolCoil.DesignPowerOption = AS_PerformanceTypes.eAS_PlantData;
+			aS_PreCoolCoil.DXConfig = AS_DXConfigTypes.eAS_CondFansCyclingWithCompressor;
+			aS_PreCoolCoil.CutoffOAT2 = 0f;
+			// Electric direct heat is selected, but capacity and efficiency are zero, so no heat
+			// output comes from this default.
+			aS_PreCoolCoil.DirectHeatType = AS_DirectHeatTypes.eAS_ElectricHeat;
+			aS_PreCoolCoil.DirectHeatCapacity = 0f;
+			aS_PreCoolCoil.DirectHeatEff = 0f;
+			aS_PreCoolCoil.DirectHeatOption = AS_PerformanceTypes.eAS_ManufacturerData;
+			aS_PreCoolCoil.DirectHeatMiscElec = 0f;
+		}
+
+		public override void PopulateHumidity(AS_Humidifier Humidity)
+		{
+			// Humidification is off by default, unlike dehumidification below. The setpoint is a
+			// fraction of relative humidity, here 30 %.
+			Humidity.Used = false;
+			Humidity.Setpoint = 0.3f;
+			Humidity.DeviceType = AS_HumidificationDeviceTypes.eAS_Steam;
+			Humidity.HeatSource = AS_HeatCoolSourceTypes.eAS_Electric;
+			Humidity.DevicePower = 0.327f;
+		}
+
+		public override void PopulateDehumid(AS_Dehumidifier Dehumid)
+		{
+			Dehumid.Used = true;
+			// 0.6 is a fraction of relative humidity, here 60 %.
+			Dehumid.Setpoint = 0.6f;
+			Dehumid.Source = AS_HeatCoolSourceTypes.eAS_HeatPump;
+		}
+
+		public override void PopulateVentRec(AS_VentReclaim VentRec)
+		{
+			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.eAS_OutdoorAirOnly);
+		}
+
+		public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)
+		{
+			SafetyFac.Sensible = 0f;
+			SafetyFac.Latent = 0f;
+			SafetyFac.Heating = 0f;
+		}
+
+		/// <summary>
+		/// Water-loop data is filled in even though this air system uses an electric and heat-pump
+		/// split. Tower and boiler stay unlinked (ItemID.Empty) until a user assigns them.
+		/// </summary>
+		public override void PopulateWCSystemData(AS_WCVPACSystem WCSystem)
+		{
+			WCSystem.TowerID = ItemID.Empty;
+			WCSystem.BoilerID = ItemID.Empty;
+			WCSystem.LoopType = AS_WaterLoopType.eAS_CondenserWaterLoop;
+			WCSystem.MinimumFlow = 30;
+			WCSystem.ControlHead = 0f;
+			WCSystem.LoopMaxSetpt = 86f;
+			WCSystem.LoopMinSetpt = 68f;
+			WCSystem.FreeCoolingUsed = false;
+			WCSystem.FreeCoolingType = AS_CoolingTypes.eAS_TowerCooling;
+			WCSystem.HXApproach = 3f;
+			WCSystem.CondPumpPerf = 19f;
+			WCSystem.CondPumpUnits = 2;
+			WCSystem.CondPumpMechEff = 70f;
+			WCSystem.CondPumpElecEff = 94f;
+		}
+
+		public override void PopulateSplitSystem(AS_SplitSystem SplitSystem)
+		{
+			SplitSystem.AutoSize = true;
+			SplitSystem.ClgSizingFactor = 0;
+			SplitSystem.HtgSizingFactor = 0;
+			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.eAS_1Stage;
+			SplitSystem.HeatRecoveryUsed = false;
+			SplitSystem.MinimumLoad = 10;
+			SplitSystem.PipeLength = 0f;
+			SplitSystem.PipeHeight = 0f;
+			SplitSystem.DesignPowerOption = AS_PerformanceTypes.eAS_PlantData;
+			SplitSystem.ClgDesignOADB = 95f;
+			SplitSystem.ClgDesignEWB = 67f;
+			SplitSystem.ClgDesignCapacity = 1f;
+			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.eAS_EER;
+			// The rated efficiency here (10.8 EER) differs slightly from the cooling-system value
+			// of 11, so each object keeps its own figure.
+			SplitSystem.ClgDesignPower = 10.8f;
+			SplitSystem.HtgDesignOADB = 47f;
+			SplitSystem.HtgDesignEDB = 70f;
+			SplitSystem.HtgDesignCapacity = 1f;
+			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.eAS_COPh;
+			SplitSystem.HtgDesignPower = 3.3f;
+			// Heat-pump heating cutoff is -4 °F, while the heating system above uses -15 °F. The
+			// two are separate settings and are not synchronized.
+			SplitSystem.HtgCutoffOADB = -4f;
+			SplitSystem.DirectHeatType = AS_DirectHeatTypes.eAS_NoDirectHeat;
+			SplitSystem.AuxHeatUpperCutoff = 40f;
+		}
+
+		public override void PopulateChangeover(AS_ChangeoverControl ChangeoverControl)
+		{
+			// The false flag selects the multi-zone changeover defaults in the shared helper.
+			AS_Defaulter.PopulateChangeoverData(ChangeoverControl, single_Zone: false);
+		}
+
+		public override void PopulateZoneTerminalUnit(AS_ZoneDefinition.ZoneSupplyTerminal terminalUnit)
+		{
+			// The base defaults are applied first, and then only the terminal type and airflow
+			// ratio are replaced. Reordering these calls would let the base values overwrite both.
+			base.PopulateZoneTerminalUnit(terminalUnit);
+			terminalUnit.TermType = AS_SupplyTerminalTypes.eAS_Terminal_WC_Radiator;
+			terminalUnit.AirflowRatio = 3f;
+		}
+
+		public override void PopulateASD(AS_AirflowSizing ASD)
+		{
+			// Zero temperatures and airflows here serve as unset values before sizing, not as
+			// design values. Sizing is by floor area.
+			ASD.CoolingSupplyTemp = 0f;
+			ASD.HeatingSupplyTemp = 0f;
+			ASD.SupplyFan1CFM = 0f;
+			ASD.SupplyFan2CFM = 0f;
+			ASD.VentCFM = 0f;
+			ASD.SizingMethod = AS_SizingMethodTypes.eAS_FloorArea;
+			// Chilled water 44 °F supply with a 10 °F rise returns at 54 °F. Hot water 140 °F
+			// supply with a 20 °F drop returns at 120 °F.
+			ASD.CWDeltaT = 10f;
+			ASD.HWDeltaT = 20f;
+			ASD.CWSupplyTemp = 44f;
+			ASD.HWSupplyTemp = 140f;
+		}
+	}
+}

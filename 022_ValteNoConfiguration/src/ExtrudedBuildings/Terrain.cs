@@ -1,0 +1,15 @@
+using Telvovel.eDesign.Geometry.PointObjects;
+
+using Telvovel.eDesign.Geometry.Surfaces;
+
+using ValteNo.Project;
+
+namespace ValteNo.Configuration.ExtrudedBuildings
+{
+	/// <summary>
+	/// Empty placeholder type; it holds no state or members.
+	/// </summary>
+	public class Terrain
+	{
+	}
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Holds no members at all.
+/// </summary>
+internal class Module1
+{
+}
