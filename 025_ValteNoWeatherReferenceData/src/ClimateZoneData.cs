@@ -1,4 +1,3 @@
-using ValteNo.ClimateData;
 using Dapper;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;

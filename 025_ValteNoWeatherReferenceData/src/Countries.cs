@@ -1,5 +1,3 @@
-using ValteNo.WeatherReferenceData.Raw;
-using ValteNo.WeatherReferenceData.Raw.Dataset;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

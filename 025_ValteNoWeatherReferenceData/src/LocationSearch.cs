@@ -237,8 +237,8 @@ namespace ValteNo.WeatherReferenceData
             // Uses a cheap rectangle filter on latitude and longitude before the per-row distance
             // function. ORDER BY and LIMIT then keep only the nearest rows.
             double minLatitude, maxLatitude, minLongitude, maxLongitude;
-            Utilities.CalcBoundingRectangle(startLatitude, startLongitude, maxDistance, out minLatitude, out maxLatitude,
-                                            out minLongitude, out maxLongitude);
+            Utilities.CalcBoundingRectangle(startLatitude, startLongitude, maxDistance, out minLongitude, out maxLongitude,
+                                            out minLatitude, out maxLatitude);
 
             using (var db = WeatherDatabaseConnector.DbConnection())
             {

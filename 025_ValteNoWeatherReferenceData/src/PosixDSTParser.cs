@@ -282,9 +282,9 @@ namespace ValteNo.WeatherReferenceData
         /// <returns>The Timezone date in hours</returns>
         public int GetDateInHours()
         {
-            // Counts hours from January 1 using the formula (days in earlier months + (week − 1) ×
-            // 7 + weekday) × 24 + hour. It does not use the actual Day. For M3.2.0/2: (59 + 7 + 0)
-            // × 24 + 2 = 1586.
+            // Counts hours from January 1 using the formula (days in earlier months + Day − 1) × 24
+            // + hour, with the Day that GetDay found. For M3.2.0/2 in a year starting on a Sunday
+            // (March 12): (59 + 11) × 24 + 2 = 1682.
             int monthHours = 0;
             for (int index = 0; index < dayCountInMonth.Count; index++)
             {
@@ -293,13 +293,12 @@ namespace ValteNo.WeatherReferenceData
             }
             monthHours *= 24; //Convert months days to hours
 
-            int weekHours = (WeekOfMonth - 1) * 7 * 24; //Weeks to Hours
-            int dayHours = ((int)DayOfWeek) * 24;  //Days to Hours
+            int dayHours = (Day - 1) * 24;  //Days to Hours
             // Integer division means minutes below 60 and seconds below 3600 add nothing. So
             // "/2:30" gives the same result as "/2".
             int minuteHours = Minute > 0 ? Minute / 60 : 0;  //Minutes to Hours(Less than 60 minutes are not considered)
             int secondHours = Second > 0 ? Second / 3600 : 0; //Seconds to Hours(Less than 3600 Seconds are not considered)
-            return monthHours + weekHours + dayHours + Hour + minuteHours + secondHours;
+            return monthHours + dayHours + Hour + minuteHours + secondHours;
         }
 
         /// <summary>

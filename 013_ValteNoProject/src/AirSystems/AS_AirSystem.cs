@@ -12,8 +12,6 @@ using VBA = Microsoft.VisualBasic.CompilerServices;
 using ValteNo.Project.Outflags;
 using static Microsoft.VisualBasic.FileSystem;
 using Microsoft.Office.Interop.Access.Dao;
-using ValteNo.Project.PlantSystems;
-using ValteNo.Project.General;
 using ValteNo.Project.Schedules;
 
 namespace ValteNo.Project.AirSystems

@@ -1,7 +1,5 @@
-using ValteNoService;
 
 using ValteNo.Project.Schedules;
-using ValteNo.Project.ZoneLoads;
 
 namespace ValteNo.Project.AirSystems
 {

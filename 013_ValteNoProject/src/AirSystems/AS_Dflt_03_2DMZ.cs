@@ -274,7 +274,7 @@ namespace ValteNo.Project.AirSystems
             // Uses the PreCool coefficient initializer, not the CoolSys one, although the inputs
             // above match the central cooling coil.
             AS_Defaulter.Initialize_ACDX_Coefficients_PreCool(PreCool);
-            obj1.DirectHeatType = AS_DirectHeatTypes.DHT_OFF;
+            obj1.DirectHeatType = AS_DirectHeatTypes.DHT_NONE;
             obj1.DirectHeatCapacity = 0f;
             obj1.DirectHeatEff = 0f;
             obj1.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;

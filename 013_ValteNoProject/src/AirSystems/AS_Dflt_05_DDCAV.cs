@@ -53,8 +53,7 @@ namespace ValteNo.Project.AirSystems
             CoolSys.BypassFlowRate = 0;
             CoolSys.ChangeoverTime = 0;
             CoolSys.AutoSize = true;
-            // Casting 0 to the enum picks its first member, whatever that member is named.
-            CoolSys.SizingFactor = (AS_CoolingSizingFactors)0;
+            CoolSys.SizingFactor = 0;
             CoolSys.DesignET = 95.0f;
             // Design capacity 1.0 and power 11.0 with EER units describe a packaged DX rating;
             // these fields stay populated so that switching the source to DX has sane starting
@@ -91,7 +90,7 @@ namespace ValteNo.Project.AirSystems
             HeatSys.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
             AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
             HeatSys.AutoSize = true;
-            HeatSys.SizingFactor = (AS_HeatingSizingFactors)0;
+            HeatSys.SizingFactor = 0;
             HeatSys.DesignET = 47.0f;
             HeatSys.DesignCapacity = 1.0f;
             HeatSys.DesignPower = 3.3f;
@@ -250,7 +249,7 @@ namespace ValteNo.Project.AirSystems
             PreHeat.AutoSize = true;
             // Preheat reuses the cooling sizing-factor enum type, as the shared central-coil class
             // requires.
-            PreHeat.SizingFactor = (AS_CoolingSizingFactors)0;
+            PreHeat.SizingFactor = 0;
             PreHeat.DesignET = 68.0f;
             PreHeat.DesignCapacity = 1.0f;
             PreHeat.DesignPower = 4.2f;
@@ -281,7 +280,7 @@ namespace ValteNo.Project.AirSystems
             AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
             PreCool.CoilBypass = 0.1f;
             PreCool.AutoSize = true;
-            PreCool.SizingFactor = (AS_CoolingSizingFactors)0;
+            PreCool.SizingFactor = 0;
             PreCool.DesignET = 95.0f;
             PreCool.DesignCapacity = 1.0f;
             PreCool.DesignPower = 11.0f;
@@ -400,8 +399,8 @@ namespace ValteNo.Project.AirSystems
         public override void PopulateSplitSystem(AS_SplitSystem SplitSystem)
         {
             SplitSystem.AutoSize = true;
-            SplitSystem.ClgSizingFactor = (AS_CoolingSizingFactors)0;
-            SplitSystem.HtgSizingFactor = (AS_HeatingSizingFactors)0;
+            SplitSystem.ClgSizingFactor = 0;
+            SplitSystem.HtgSizingFactor = 0;
             SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
             SplitSystem.HeatRecoveryUsed = false;
             SplitSystem.MinimumLoad = 10;
@@ -469,7 +468,7 @@ namespace ValteNo.Project.AirSystems
             ZoneData.TermSupTemp = 95.0f;
             ZoneData.AllZoneTermClgSame = true;
             ZoneData.ClgAutoSize = true;
-            ZoneData.ClgDesignSizingFactor = (AS_CoolingSizingFactors)0;
+            ZoneData.ClgDesignSizingFactor = 0;
             ZoneData.ClgDesignET = 95.0f;
             ZoneData.ClgDesignCapacity = 1.0f;
             ZoneData.ClgDesignPower = 11.0f;
@@ -478,7 +477,7 @@ namespace ValteNo.Project.AirSystems
             ZoneData.ClgCutoffOAT = 0.0f;
             ZoneData.AllZoneTermHtgSame = true;
             ZoneData.HtgAutoSize = true;
-            ZoneData.HtgDesignSizingFactor = (AS_HeatingSizingFactors)0;
+            ZoneData.HtgDesignSizingFactor = 0;
             ZoneData.HtgDesignET = 47.0f;
             ZoneData.HtgDesignCapacity = 1.0f;
             ZoneData.HtgDesignPower = 3.3f;

@@ -1,10 +1,4 @@
 using ValteNo.Project.Schedules;
-using HAP.Data;
-using HAP.Data.AirSystem;
-using HAP.Data.AirSystems;
-using HAP.Data.ESP.Component;
-using HAP.Data.WaterLoop.Component;
-using HAP.DataAccess;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace ValteNo.Project.AirSystems
@@ -448,7 +442,7 @@ namespace ValteNo.Project.AirSystems
 			ZoneData.AllZoneTermsSame = true;
 			// The induction unit terminal is what makes this a four-pipe induction system.
 			// ReheatCoil = true and TermClgSource = chilled water supply the second pipe pair.
-			ZoneData.TermType = AS_SupplyTerminalTypes.TY_INDUCTION_UNIT;
+			ZoneData.TermType = AS_SupplyTerminalTypes.STT_FOUR_PIPE_INDUCTION;
 			// This must run after TermType is set, if the air distribution effectiveness defaults
 			// depend on the terminal type.
 			AS_Defaulter.SetAirDistEffectivenessDefaults(ZoneData);

@@ -1,17 +1,6 @@
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.Facility;
 using ValteNo.Project.Schedules;
 using ValteNo.Project.Weather;
-using eDesign;
-using eDesign.Conditions;
-using eDesign.ProjectFoldersStructure;
-using eDesign.Units;
-using eDesign.Units.Atmospheric;
-using eDesign.Units.Calculators;
-using eDesign.Units.Calculators.Atmospheric;
-using eDesign.Units.Calculators.Thermodynamics;
-using eDesign.Units.Thermodynamics;
-using ValteNo.Defaults;
 
 namespace ValteNo.Project.AirSystems
 {

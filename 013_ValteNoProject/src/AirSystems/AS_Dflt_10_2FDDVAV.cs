@@ -1,12 +1,6 @@
 using ValteNo.Project;
-using ValteNo.Project.AirLoop;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.Spaces;
-using ValteNo.Project.Zone;
-using eDesign.DataAccess;
-using eDesign.LoadCalc.LCResultHandler;
-using eDesign.System;
-using HAPDataProperty.DataTypes;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Runtime.CompilerServices;
@@ -125,7 +119,7 @@ namespace ValteNo.Project.AirSystems
 			OutVent.OutdoorCO2 = 400;
 			OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
 			OutVent.MinVentRate = 0f;
-			OutVent.Schedule = 0L;
+			OutVent.Schedule = 0;
 			OutVent.DampersOn = false;
 			OutVent.LeakRate = default(int);
 		}
@@ -383,8 +377,8 @@ namespace ValteNo.Project.AirSystems
 			// The water-loop and split-system defaults are filled in even though this system is
 			// chilled-water, so those objects hold consistent values.
 			WCSystem.LoopConfig = AS_LoopConfigTypes.LC_OPEN_WSHP;
-			WCSystem.TowerID = 0L;
-			WCSystem.BoilerID = 0L;
+			WCSystem.TowerID = 0;
+			WCSystem.BoilerID = 0;
 			WCSystem.LoopMaxSetpt = 86f;
 			WCSystem.LoopMinSetpt = 68f;
 			WCSystem.FreeCoolingUsed = false;

@@ -341,7 +341,7 @@ namespace ValteNo.Project.AirSystems
             AS_Defaulter.Initialize_ACDX_Coefficients_PreCool(PreCool);
             // Pre-cool has no direct heat, so its direct-heat fields are zero and the option value
             // is a placeholder.
-            PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_Notused;
+            PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_NONE;
             PreCool.DirectHeatCapacity = 0.0f;
             PreCool.DirectHeatEff = 0.0f;
             PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;

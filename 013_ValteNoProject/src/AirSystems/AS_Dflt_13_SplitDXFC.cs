@@ -316,7 +316,7 @@ namespace ValteNo.Project.AirSystems
             CC.PerfModelType = AS_PerformanceModelTypes.PMT_COMPUTER_GENERATED;
 
             AS_Defaulter.Initialize_ACDX_Coefficients_PreCool(PreCool);
-            CC.DirectHeatType = AS_DirectHeatTypes.DHT_UNUSED;
+            CC.DirectHeatType = AS_DirectHeatTypes.DHT_NONE;
             CC.DirectHeatCapacity = 0;
             CC.DirectHeatEff = 0;
             CC.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;

@@ -1,6 +1,3 @@
-using ValteNo.HAPData;
-using ValteNo.HAPLoadData;
-using ValteNo.Utils;
 using ValteNo.Project.Schedules;
 
 namespace ValteNo.Project.AirSystems

@@ -159,8 +159,8 @@ namespace ValteNo.Project.AirSystems
             SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             // With a one-speed fan control, LowSpeedFlow at 100 and MidSpeedFlow at 0 leave the
             // fan on a single full-flow speed.
-            SupplyFan.LowSpeedFlow = 100.0f;
-            SupplyFan.MidSpeedFlow = 0.0f;
+            SupplyFan.LowSpeedFlow = 100;
+            SupplyFan.MidSpeedFlow = 0;
             // The A factor defaults are applied last in each fan method, after the other fan
             // fields are assigned.
             AS_Defaulter.SetAFactorDefaults(SupplyFan);
@@ -185,8 +185,8 @@ namespace ValteNo.Project.AirSystems
             ReturnFan.KWValue[10] = 0.91f;
             ReturnFan.KWValue[11] = 1.0f;
             ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-            ReturnFan.LowSpeedFlow = 100.0f;
-            ReturnFan.MidSpeedFlow = 0.0f;
+            ReturnFan.LowSpeedFlow = 100;
+            ReturnFan.MidSpeedFlow = 0;
             AS_Defaulter.SetAFactorDefaults(ReturnFan);
         }
         public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
@@ -209,8 +209,8 @@ namespace ValteNo.Project.AirSystems
             SupplyFan2.KWValue[10] = 0.91f;
             SupplyFan2.KWValue[11] = 1.0f;
             SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-            SupplyFan2.LowSpeedFlow = 100.0f;
-            SupplyFan2.MidSpeedFlow = 0.0f;
+            SupplyFan2.LowSpeedFlow = 100;
+            SupplyFan2.MidSpeedFlow = 0;
             AS_Defaulter.SetAFactorDefaults(SupplyFan2);
         }
         public override void PopulateEconomizer(AS_Economizer Economizer)

@@ -177,8 +177,8 @@ namespace ValteNo.Project.AirSystems
             SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             // A LowSpeedFlow of 100 and a MidSpeedFlow of 0 go with single-speed control, where no
             // low or mid stage is used.
-            SupplyFan.LowSpeedFlow = (float)100.0;
-            SupplyFan.MidSpeedFlow = (float)0.0;
+            SupplyFan.LowSpeedFlow = 100;
+            SupplyFan.MidSpeedFlow = 0;
             // This is called after FanControl and the flows are set, so the A-factor defaults see
             // the final fan setup.
             AS_Defaulter.SetAFactorDefaults(SupplyFan);      // sets the A Factor defaults
@@ -204,8 +204,8 @@ namespace ValteNo.Project.AirSystems
             ReturnFan.KWValue[10] = 0.91f;
             ReturnFan.KWValue[11] = 1f;
             ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-            ReturnFan.LowSpeedFlow = (float)100.0;
-            ReturnFan.MidSpeedFlow = (float)0.0;
+            ReturnFan.LowSpeedFlow = 100;
+            ReturnFan.MidSpeedFlow = 0;
             AS_Defaulter.SetAFactorDefaults(ReturnFan);      // set the a-factor defaults
         }
         public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
@@ -228,8 +228,8 @@ namespace ValteNo.Project.AirSystems
             SupplyFan2.KWValue[10] = 0.91f;
             SupplyFan2.KWValue[11] = 1f;
             SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-            SupplyFan2.LowSpeedFlow = (float)100.0;
-            SupplyFan2.MidSpeedFlow = (float)0.0;
+            SupplyFan2.LowSpeedFlow = 100;
+            SupplyFan2.MidSpeedFlow = 0;
             AS_Defaulter.SetAFactorDefaults(SupplyFan2);         // sets the a-factor defaults
         }
         public override void PopulateEconomizer(AS_Economizer Economizer)

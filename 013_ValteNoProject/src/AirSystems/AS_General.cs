@@ -234,7 +234,7 @@ namespace ValteNo.Project.AirSystems
                     // flag cleared. NumOutputs and HourlySimData are not touched on this path.
                     if (!dbChiller.EOF)
                     {
-                        // The fuel type is read as a short and later compared against AS_FuelTypes
+                        // The fuel type is read as a short and later compared against BLR_FuelTypes
                         // values.
                         nBoilerFuelType = Convert.ToInt16(dbChiller.Fields["nFuelType"].Value);
                     }
@@ -316,7 +316,7 @@ namespace ValteNo.Project.AirSystems
                             m_Struct.nOutputFlags[nFlagIdx] = 42; // HWP off during occ
                             break;
                         }
-                    case AS_HeatCoolSourceTypes.ST_ELECTRIC:
+                    case AS_HeatCoolSourceTypes.ST_ELEC_RESIST:
                         {
                             nFlagIdx = nFlagIdx + 1;
                             m_Struct.nOutputFlags[nFlagIdx] = 41; // HWP cont
@@ -324,9 +324,9 @@ namespace ValteNo.Project.AirSystems
                             m_Struct.nOutputFlags[nFlagIdx] = 252; // elect pre-htg
                             break;
                         }
-                    case AS_HeatCoolSourceTypes.ST_GAS_HOTWATER:
-                    case AS_HeatCoolSourceTypes.ST_OIL_HOTWATER:
-                    case AS_HeatCoolSourceTypes.ST_PROPANE_HOTWATER:
+                    case AS_HeatCoolSourceTypes.ST_COMBUST_NAT_GAS:
+                    case AS_HeatCoolSourceTypes.ST_COMBUST_FUEL_OIL:
+                    case AS_HeatCoolSourceTypes.ST_COMBUST_PROPANE:
                         {
                             nFlagIdx = nFlagIdx + 1;
                             m_Struct.nOutputFlags[nFlagIdx] = 41; // HWP cont
@@ -437,7 +437,7 @@ namespace ValteNo.Project.AirSystems
 
                             break;
                         }
-                    case AS_HeatCoolSourceTypes.ST_ELECTRIC:
+                    case AS_HeatCoolSourceTypes.ST_ELEC_RESIST:
                         {
                             nFlagIdx = nFlagIdx + 1;
                             m_Struct.nOutputFlags[nFlagIdx] = 31; // HWP-cont
@@ -445,9 +445,9 @@ namespace ValteNo.Project.AirSystems
                             m_Struct.nOutputFlags[nFlagIdx] = 251; // electric Htg
                             break;
                         }
-                    case AS_HeatCoolSourceTypes.ST_GAS_HOTWATER:
-                    case AS_HeatCoolSourceTypes.ST_OIL_HOTWATER:
-                    case AS_HeatCoolSourceTypes.ST_PROPANE_HOTWATER:
+                    case AS_HeatCoolSourceTypes.ST_COMBUST_NAT_GAS:
+                    case AS_HeatCoolSourceTypes.ST_COMBUST_FUEL_OIL:
+                    case AS_HeatCoolSourceTypes.ST_COMBUST_PROPANE:
                         {
                             nFlagIdx = nFlagIdx + 1;
                             m_Struct.nOutputFlags[nFlagIdx] = 31; // HWP-cont
@@ -566,7 +566,7 @@ namespace ValteNo.Project.AirSystems
 
                             break;
                         }
-                    case AS_HeatCoolSourceTypes.ST_CHILLED_WATER:
+                    case AS_HeatCoolSourceTypes.ST_WATERSOURCE_HEAT_PUMP:
                         {
                             nFlagIdx = nFlagIdx + 1;
                             m_Struct.nOutputFlags[nFlagIdx] = 54; // HWP-Cont
@@ -583,7 +583,7 @@ namespace ValteNo.Project.AirSystems
 
                             break;
                         }
-                    case AS_HeatCoolSourceTypes.ST_ELECTRIC:
+                    case AS_HeatCoolSourceTypes.ST_ELEC_RESIST:
                         {
                             nFlagIdx = nFlagIdx + 1;
                             m_Struct.nOutputFlags[nFlagIdx] = 51; // HWP cont
@@ -591,9 +591,9 @@ namespace ValteNo.Project.AirSystems
                             m_Struct.nOutputFlags[nFlagIdx] = 253; // electric Htg
                             break;
                         }
-                    case AS_HeatCoolSourceTypes.ST_GAS_HOTWATER:
-                    case AS_HeatCoolSourceTypes.ST_OIL_HOTWATER:
-                    case AS_HeatCoolSourceTypes.ST_PROPANE_HOTWATER:
+                    case AS_HeatCoolSourceTypes.ST_COMBUST_NAT_GAS:
+                    case AS_HeatCoolSourceTypes.ST_COMBUST_FUEL_OIL:
+                    case AS_HeatCoolSourceTypes.ST_COMBUST_PROPANE:
                         {
                             nFlagIdx = nFlagIdx + 1;
                             m_Struct.nOutputFlags[nFlagIdx] = 51; // HWP-cont
@@ -717,7 +717,7 @@ namespace ValteNo.Project.AirSystems
                             m_Struct.nOutputFlags[nFlagIdx] = 52; // HWP off during occ
                             break;
                         }
-                    case AS_HeatCoolSourceTypes.ST_ELECTRIC:
+                    case AS_HeatCoolSourceTypes.ST_ELEC_RESIST:
                         {
                             nFlagIdx = nFlagIdx + 1;
                             m_Struct.nOutputFlags[nFlagIdx] = 51; // HWP cont
@@ -754,7 +754,7 @@ namespace ValteNo.Project.AirSystems
                             m_Struct.nOutputFlags[nFlagIdx] = 62; // HWP off during occ
                             break;
                         }
-                    case AS_HeatCoolSourceTypes.ST_ELECTRIC:
+                    case AS_HeatCoolSourceTypes.ST_ELEC_RESIST:
                         {
                             nFlagIdx = nFlagIdx + 1;
                             m_Struct.nOutputFlags[nFlagIdx] = 61; // HWP cont
@@ -906,7 +906,7 @@ namespace ValteNo.Project.AirSystems
             {
                 // A closed loop adds 801, 721, 312 and then a boiler fuel flag. Any other loop
                 // configuration adds only 721.
-                if ((int)WcVpacSys.LoopConfig == (int)AS_LoopConfigTypes.LC_CLOSED)
+                if ((int)WcVpacSys.LoopConfig == (int)AS_LoopConfigTypes.LC_CLOSED_IWSHP)
                 {
                     nFlagIdx = nFlagIdx + 1;
                     m_Struct.nOutputFlags[nFlagIdx] = 801;
@@ -918,15 +918,15 @@ namespace ValteNo.Project.AirSystems
                     // read, no boiler flag is added.
                     switch (nBoilerFuelType)
                     {
-                        case (int)AS_FuelTypes.FT_ELECTRIC:
+                        case (int)Boilers.BLR_FuelTypes.BFT_ELECTRIC_RESISTANCE:
                             {
                                 nFlagIdx = nFlagIdx + 1;
                                 m_Struct.nOutputFlags[nFlagIdx] = 501;
                                 break;
                             }
-                        case (int)AS_FuelTypes.FT_GAS:
-                        case (int)AS_FuelTypes.FT_OIL:
-                        case (int)AS_FuelTypes.FT_PROPANE:
+                        case (int)Boilers.BLR_FuelTypes.BFT_NATURAL_GAS:
+                        case (int)Boilers.BLR_FuelTypes.BFT_FUEL_OIL:
+                        case (int)Boilers.BLR_FuelTypes.BFT_PROPANE:
                             {
                                 nFlagIdx = nFlagIdx + 1;
                                 // The code is 503 + 2 × the fuel type's enum number, always

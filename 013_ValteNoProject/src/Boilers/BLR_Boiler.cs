@@ -116,9 +116,9 @@ namespace ValteNo.Project.Boilers
             }
             set
             {
-                // Only values from BLRF_STEAM to BLRF_WATER, inclusive, are accepted; this relies
+                // Only values from BFT_ELECTRIC_RESISTANCE to BFT_REMOTE_SOURCE_STEAM, inclusive, are accepted; this relies
                 // on those enum members bounding the valid range numerically.
-                if (((int)value < (int)BLR_FuelTypes.BLRF_STEAM) || ((int)value > (int)BLR_FuelTypes.BLRF_WATER))
+                if (((int)value < (int)BLR_FuelTypes.BFT_ELECTRIC_RESISTANCE) || ((int)value > (int)BLR_FuelTypes.BFT_REMOTE_SOURCE_STEAM))
                 {
                     throw new Exception("Invalid value for FuelType: " + Convert.ToString((BLR_FuelTypes)value));
                 }
@@ -147,9 +147,9 @@ namespace ValteNo.Project.Boilers
             }
             set
             {
-                // Accepts only values from BLRM_TELVOVEL to BLRM_DOE_2, inclusive, by numeric order
+                // Accepts only values from MM_CONSTANT_EFFICIENCY to MM_NON_CONDENSING_BOILER, inclusive, by numeric order
                 // of the enum.
-                if (((int)value < (int)BLR_ModelingMethods.BLRM_TELVOVEL) || ((int)value > (int)BLR_ModelingMethods.BLRM_DOE_2))
+                if (((int)value < (int)BLR_ModelingMethods.MM_CONSTANT_EFFICIENCY) || ((int)value > (int)BLR_ModelingMethods.MM_NON_CONDENSING_BOILER))
                 {
                     throw new Exception("Invalid value for PartLoadModel: " + Convert.ToString((BLR_ModelingMethods)value));
                 }

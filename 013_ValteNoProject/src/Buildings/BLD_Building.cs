@@ -1,5 +1,3 @@
-using ValteNo.COM;
-using ValteNo.Project.Systems;
 using Dapper;
 using Microsoft.Office.Interop.Access.Dao;
 using System;
@@ -581,7 +579,7 @@ namespace ValteNo.Project.Buildings
 
                 if (GetBuildingGeneral().Simulated & !HasChanged)
                 {
-                    if ((Section & BLD_ConstituentMasks.FS_HOURLYRESULTS) != 0)
+                    if ((Section & BLD_ConstituentMasks.FS_POWERPROFILE) != 0)
                     {
                         // get general data
                         nOffset = 1 + GetBuildingGeneral().GetDataLen() + GetBuildingInputs().GetDataLen();
@@ -592,7 +590,7 @@ namespace ValteNo.Project.Buildings
                         }
                     }
 
-                    if ((Section & BLD_ConstituentMasks.FS_BINRESULTS) != 0)
+                    if ((Section & BLD_ConstituentMasks.FS_SIMRESULTS) != 0)
                     {
                         nOffset = 1 + GetBuildingGeneral().GetDataLen() + GetBuildingInputs().GetDataLen() + GetBuildingProfile(0).GetDataLen() * (int)GetBuildingGeneral().NumProfiles;
                         GetBuildingResults().Load(fNum, nOffset);
@@ -882,7 +880,7 @@ namespace ValteNo.Project.Buildings
                 // save the profiles
                 if ((Section & (BLD_ConstituentMasks.FS_ENVELOPE | BLD_ConstituentMasks.FS_INTERNALLOAD)) != 0)
                 {
-                    if ((Section & BLD_ConstituentMasks.FS_HOURLYRESULTS) != 0)
+                    if ((Section & BLD_ConstituentMasks.FS_POWERPROFILE) != 0)
                     {
                         nOffset = 1 + GetBuildingGeneral().GetDataLen() + GetBuildingInputs().GetDataLen();
                         for (int i = 1; i <= (int)GetBuildingGeneral().NumProfiles; i++)
@@ -893,7 +891,7 @@ namespace ValteNo.Project.Buildings
                     }
 
                     // save the results
-                    if ((Section & BLD_ConstituentMasks.FS_BINRESULTS) != 0)
+                    if ((Section & BLD_ConstituentMasks.FS_SIMRESULTS) != 0)
                     {
                         try
                         {

@@ -2,7 +2,7 @@ namespace ValteNo.Project.Buildings
 {
 	/// <summary>
 	/// These values are bits. FS_STANDARD (3) includes the FS_HEADERONLY bit (1), and FS_ALL (0xF)
-	/// is 1|2|4|8. Bit 2 is only reached through FS_STANDARD or FS_ALL.
+	/// is 1|2|4|8. Bit 2 (the inputs) is FS_ENVELOPE and FS_INTERNALLOAD.
 	/// </summary>
 	public enum BLD_ConstituentMasks
 	{
@@ -10,7 +10,9 @@ namespace ValteNo.Project.Buildings
 		FS_STANDARD = 3,
 		FS_SIMRESULTS = 4,
 		FS_POWERPROFILE = 8,
-		FS_ALL = 0xF
+		FS_ALL = 0xF,
+		FS_ENVELOPE = 2,
+		FS_INTERNALLOAD = 2
 	}
 
 	public enum BLD_Meters

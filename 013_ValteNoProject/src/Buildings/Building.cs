@@ -1,5 +1,3 @@
-using Boomer;
-using ValteNo.eDesignRules;
 using Dapper;
 using System;
 using System.Data;

@@ -333,8 +333,8 @@ namespace ValteNo.Project.Chillers
             get
             {
                 return new IndexedProperty_int_float(
-                    pGet: row => m_Struct.fDXFCDeltaT[row - 1],
-                    pSet: (row, val) => m_Struct.fDXFCDeltaT[row - 1] = val
+                    row => m_Struct.fDXFCDeltaT[row - 1],
+                    (row, val) => m_Struct.fDXFCDeltaT[row - 1] = val
                 );
             }
         }
@@ -344,8 +344,8 @@ namespace ValteNo.Project.Chillers
             get
             {
                 return new IndexedProperty_int_float(
-                    pGet: row => m_Struct.fDXFCCapacity[row - 1],
-                    pSet: (row, val) => m_Struct.fDXFCCapacity[row - 1] = val
+                    row => m_Struct.fDXFCCapacity[row - 1],
+                    (row, val) => m_Struct.fDXFCCapacity[row - 1] = val
                 );
             }
         }
@@ -355,8 +355,8 @@ namespace ValteNo.Project.Chillers
             get
             {
                 return new IndexedProperty_int_float(
-                    pGet: row => m_Struct.fDXFCPower[row - 1],
-                    pSet: (row, val) => m_Struct.fDXFCPower[row - 1] = val
+                    row => m_Struct.fDXFCPower[row - 1],
+                    (row, val) => m_Struct.fDXFCPower[row - 1] = val
                 );
             }
         }

@@ -201,8 +201,8 @@ namespace ValteNo.Project.Chillers
             {
                 // Row is 1-based; row 1 maps to array slot 0.
                 return new IndexedProperty_int_float(
-                    pGet: Row => m_Struct.fMapRowHeading[Row - 1],
-                    pSet: (Row, val) => m_Struct.fMapRowHeading[Row - 1] = val
+                    Row => m_Struct.fMapRowHeading[Row - 1],
+                    (Row, val) => m_Struct.fMapRowHeading[Row - 1] = val
                 );
             }
         }
@@ -212,8 +212,8 @@ namespace ValteNo.Project.Chillers
             get
             {
                 return new IndexedProperty_int_short(
-                    pGet: Column => m_Struct.nMapColumnHeading[Column - 1],
-                    pSet: (Column, val) => m_Struct.nMapColumnHeading[Column - 1] = val
+                    Column => m_Struct.nMapColumnHeading[Column - 1],
+                    (Column, val) => m_Struct.nMapColumnHeading[Column - 1] = val
                 );
             }
         }
@@ -230,8 +230,8 @@ namespace ValteNo.Project.Chillers
             {
                 // Row and Column are both 1-based; (1,1) maps to slot [0,0].
                 return new DoublyIndexedProperty_int_int_float(
-                    pGet: (Row, Column) => m_Struct.fMapCapacity[Row - 1, Column - 1],
-                    pSet: (Row, Column, val) => m_Struct.fMapCapacity[Row - 1, Column - 1] = val
+                    (Row, Column) => m_Struct.fMapCapacity[Row - 1, Column - 1],
+                    (Row, Column, val) => m_Struct.fMapCapacity[Row - 1, Column - 1] = val
                 );
             }
         }
@@ -245,8 +245,8 @@ namespace ValteNo.Project.Chillers
                 // checked has no effect on reading a float element, so out-of-range indexes throw
                 // the same way as in MapCapacity.
                 return new DoublyIndexedProperty_int_int_float(
-                    pGet: (Row, Column) => checked(m_Struct.fMapPower[Row - 1, Column - 1]),
-                    pSet: (Row, Column, val) => m_Struct.fMapPower[Row - 1, Column - 1] = val
+                    (Row, Column) => checked(m_Struct.fMapPower[Row - 1, Column - 1]),
+                    (Row, Column, val) => m_Struct.fMapPower[Row - 1, Column - 1] = val
                 );
             }
         }

@@ -63,8 +63,8 @@ namespace ValteNo.Project.ConstructionAssemblies
         public IndexedProperty_int_float BTrans
         {
             get { return new IndexedProperty_int_float
-                              (      get_val:  nIndex => m_RoofStruct.BTrans[nIndex - 1],
-                                     set_val:  (nIndex, val) => {m_RoofStruct.BTrans[nIndex - 1] = val;}); }
+                              (      nIndex => m_RoofStruct.BTrans[nIndex - 1],
+                                     (nIndex, val) => {m_RoofStruct.BTrans[nIndex - 1] = val;}); }
         }
 
         /// <summary>
@@ -92,8 +92,8 @@ namespace ValteNo.Project.ConstructionAssemblies
             get
             {
                 return new IndexedProperty_int_float
-                              (get_val: nIndex => m_RoofStruct.DTrans[nIndex - 1],
-                                     set_val: (nIndex, val) => { m_RoofStruct.DTrans[nIndex - 1] = val; });
+                              (nIndex => m_RoofStruct.DTrans[nIndex - 1],
+                                     (nIndex, val) => { m_RoofStruct.DTrans[nIndex - 1] = val; });
             }
         }
 

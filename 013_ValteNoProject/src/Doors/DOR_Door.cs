@@ -3,7 +3,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Office.Interop.Access.Dao;
 using System;
 using System.Collections.Generic;
-using UpgradeHelpers.DB;
 using System.Runtime.InteropServices;
 
 
@@ -272,7 +271,7 @@ namespace ValteNo.Project.Doors
         {
             set
             {
-                m_Struct.sName = Upgrade_v1.Utils.PadToFixedLength(value, 255);
+                m_Struct.sName = Utils.PadToFixedLength(value, 255);
             }
             get
             {
@@ -316,7 +315,7 @@ namespace ValteNo.Project.Doors
                 // default door.
                 FileSystem.Seek(fileHandle, (long)(recordNumber * Strings.Len(m_Struct) + 1));
 
-                Upgrade_v1.Utils.FileGet<DOR_Structs.DOOR_STRUCT>(fileHandle, ref m_Struct);
+                Utils.FileGet<DOR_Structs.DOOR_STRUCT>(fileHandle, ref m_Struct);
 
                 if (m_bCloning)
                 {
@@ -370,7 +369,7 @@ namespace ValteNo.Project.Doors
 
                 // The name is prepared before the index row is written, so the row and the record
                 // file both get the same stored name.
-                Name = Upgrade_v1.Utils.PrepNameForSave( Name, "Door", m_nIndex );
+                Name = Utils.PrepNameForSave( Name, "Door", m_nIndex );
                 rsDoorIndex.Fields["szName"].Value = Name;
                 rsDoorIndex.Fields["fSolidUValue"].Value = SolidUValue;
                 rsDoorIndex.Fields["fGlassUValue"].Value = GlassUValue;
@@ -421,7 +420,7 @@ namespace ValteNo.Project.Doors
                 fileHandle = FileSystem.FreeFile();
                 FileSystem.FileOpen(fileHandle, FileName, OpenMode.Binary, OpenAccess.Default, OpenShare.Default, -1);
 
-                Upgrade_v1.Utils.FileGet<DOR_Structs.DOOR_STRUCT>(fileHandle, ref m_Struct);
+                Utils.FileGet<DOR_Structs.DOOR_STRUCT>(fileHandle, ref m_Struct);
                 m_nIndex = 0;
             }
             finally

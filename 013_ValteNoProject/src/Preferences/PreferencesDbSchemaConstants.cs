@@ -12,7 +12,9 @@ namespace ValteNo.Project.Preferences
 		/// The 999 value lies outside the 0 to 5 ordinal range, so it stays fixed if standards are
 		/// added.
 		/// </summary>
-		AHSRA3_STD_90_1_ANY = 999
+		AHSRA3_STD_90_1_ANY = 999,
+		Title24_2013 = 1000,
+		Title24_2016
 	}
 
 	public enum PRF_LEEDVersions

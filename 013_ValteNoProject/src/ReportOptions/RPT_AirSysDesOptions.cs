@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
-using ValteNo.eDesign.Core01;
 
 namespace ValteNo.Project.ReportOptions
 {

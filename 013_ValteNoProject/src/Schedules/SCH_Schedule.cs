@@ -6,7 +6,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Office.Interop.Access.Dao;
 using DAO = Microsoft.Office.Interop.Access.Dao;
 
-using ValteNo.eDesign.Core01;
 
 namespace ValteNo.Project.Schedules
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;
 using Microsoft.Office.Interop.Access.Dao;
-using UpgradeStubs;
 using ValteNo.Project.Shades;
 
 namespace ValteNo.Project.Shades

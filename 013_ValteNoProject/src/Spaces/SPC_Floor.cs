@@ -1,4 +1,3 @@
-using ValteNo.Project.Structs;
 using System.Runtime.InteropServices;
 using static ValteNo.Project.Spaces.SPC_Structs;
 

@@ -1,5 +1,4 @@
 using ValteNo.Project.Spaces;
-using ValteNo.Project.Structs;
 using System;
 using System.Runtime.InteropServices;
 

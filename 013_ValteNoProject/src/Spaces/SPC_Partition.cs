@@ -1,4 +1,3 @@
-using ValteNo.Project.Structs;
 using System.Runtime.InteropServices;
 
 namespace ValteNo.Project.Spaces

@@ -1,6 +1,4 @@
 using System;
-using HAPInterfaces;
-using ValteNo.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 

@@ -108,6 +108,10 @@ namespace Telvovel.eDesign
     {
         private static string Summarize(Exception e) 
             => "CLR Exception:\r\n" + e.ToString();
+
+        public WrappedForVB6Exception(Exception e) : base(Summarize(e), e)
+        {
+        }
     }
 
     /// <summary>

@@ -205,6 +205,8 @@ namespace Telvovel.eDesign
             {
                 Expression = Convert.ToString(Expression);
             }
+            // oleaut32's VarFormat exists only on Windows; elsewhere the VB runtime's Format reads the same styles.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT) return Strings.Format(Expression, Style);
             string? sb = null;
             // 24 bytes holds a VARIANT in both 32-bit and 64-bit processes.
             IntPtr intPtr = Marshal.AllocCoTaskMem(24);
@@ -282,6 +284,15 @@ namespace Telvovel.eDesign
                     ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
                     ProjectData.ClearProjectError();
+                }
+                // Outside Windows there is no user32/gdi32 device context: the screen's resolution comes from GDI+.
+                if (m_TwipsPerPixelX == 0.0 && Environment.OSVersion.Platform != PlatformID.Win32NT)
+                {
+                    using (Graphics graphics = Graphics.FromHwnd(NullIntPtr))
+                    {
+                        m_TwipsPerPixelX = 1440.0 / graphics.DpiX;
+                        m_TwipsPerPixelY = 1440.0 / graphics.DpiY;
+                    }
                 }
                 // Marked as set up before the check. After a failure, this call throws, but later
                 // calls without Force silently return the fallback of 15.

@@ -170,6 +170,18 @@ namespace Telvovel.eDesign
             InitializeControls();
         }
 
+        /// <summary>
+        /// Applies the stored properties to the text box and the combo: the text and unit list are
+        /// redrawn, then the blanked, enabled and locked states are set through their properties.
+        /// </summary>
+        private void InitializeControls()
+        {
+            LocalRefresh();
+            Blanked = mb_Blanked;
+            Enabled = mb_Enabled;
+            Locked = mb_Locked;
+        }
+
         internal virtual System.Windows.Forms.ComboBox Combo1
         {
             get
@@ -1928,6 +1940,12 @@ namespace Telvovel.eDesign
         {
         }
 
+        private void csUnitDrop_GotFocus(object eventSender, EventArgs eventArgs)
+        {
+            // Focus given to the control goes on to its text box.
+            Text1.Focus();
+        }
+
         private void UserControl_Initialize()
         {
             {
@@ -2194,6 +2212,40 @@ namespace Telvovel.eDesign
             }
 
             return function;
+        }
+
+        /// <summary>
+        /// Checks the typed text: it must be numeric and, unless Min and Max are both 0, lie between
+        /// them in English units. The tooltip tells what is wrong, or shows the limits.
+        /// </summary>
+        private new bool Validate()
+        {
+            bool valid = true;
+            if (!Versioned.IsNumeric(Text1.Text))
+            {
+                ToolTip1.SetToolTip(Text1, ms_Invalid);
+                valid = false;
+            }
+            else
+            {
+                double fValue = UnitsOfMeasure.CurrentUnits.CnvCurrentToEnglish(Conversions.ToDouble(Text1.Text), (UnitsOfMeasure.UnitConversionIDs)ml_Units);
+                bool bCheckMaxMin = !(mf_Min == 0 & mf_Max == 0);
+                if (bCheckMaxMin && fValue < mf_Min)
+                {
+                    ToolTip1.SetToolTip(Text1, ms_TooLow + FormatValue(mf_Min));
+                    valid = false;
+                }
+                else if (bCheckMaxMin && fValue > mf_Max)
+                {
+                    ToolTip1.SetToolTip(Text1, ms_TooHigh + FormatValue(mf_Max));
+                    valid = false;
+                }
+                else
+                {
+                    ToolTip1.SetToolTip(Text1, sMaxMinText());
+                }
+            }
+            return valid;
         }
         #endregion
 #region "Public Properties"

@@ -118,6 +118,13 @@ namespace Telvovel.eDesign
 			base.Height = 255;
 		}
 
+		private void csUnitLabel_Resize(object eventSender, EventArgs eventArgs)
+		{
+			// The label fills the control.
+			this.Label1.Height = base.Height;
+			this.Label1.Width = base.Width;
+		}
+
 		private void UserControl_ReadProperties(ref object PropBag)
 		{
 			// A missing "Units" entry reads as 0.

@@ -692,6 +692,24 @@ namespace Telvovel.eDesign
 			}
 		}
 
+		private void csUnitNum_GotFocus(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			// Focus given to the control goes on to its text box.
+			Text1.Focus();
+		}
+
+		private void csUnitNum_Resize(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			// As in csUnitDrop: the label keeps LabelWidth, the text box takes what is left after
+			// the gap, and the label follows the text box.
+			Label1.Width = ml_LabelWidth;
+			if (Width - ml_LabelWidth - ml_LabelSpace > 0)
+			{
+				Text1.Width = Width - ml_LabelWidth - ml_LabelSpace;
+			}
+			Label1.Left = Text1.Left + Text1.Width + ml_LabelSpace;
+		}
+
 		private void UserControl_Initialize()
 		{
 			ms_Max = "Max = ";
@@ -723,6 +741,18 @@ namespace Telvovel.eDesign
 			ml_Units = ml_DEF_UNITS;
 			mf_Value = 0;
 			InitializeControls();
+		}
+
+		/// <summary>
+		/// Applies the stored properties to the text box and label: the text and unit label are
+		/// redrawn, then the blanked, enabled and locked states are set through their properties.
+		/// </summary>
+		private void InitializeControls()
+		{
+			LocalRefresh();
+			Blanked = mb_Blanked;
+			Enabled = mb_Enabled;
+			Locked = mb_Locked;
 		}
 
 		private void UserControl_ReadProperties(ref object PropBag)
@@ -820,6 +850,40 @@ namespace Telvovel.eDesign
 
 			}
 			return tmp_result;
+		}
+
+		/// <summary>
+		/// Checks the typed text: it must be numeric and, unless Min and Max are both 0, lie between
+		/// them in English units. The tooltip tells what is wrong, or shows the limits.
+		/// </summary>
+		private new bool Validate()
+		{
+			bool valid = true;
+			if (!Versioned.IsNumeric(Text1.Text))
+			{
+				ToolTip1.SetToolTip(Text1, ms_Invalid);
+				valid = false;
+			}
+			else
+			{
+				double fValue = CurrentUnits.CnvCurrentToEnglish(Conversions.ToDouble(Text1.Text), (UnitConversionIDs)ml_Units);
+				bool bCheckMaxMin = !(mf_Min == 0 & mf_Max == 0);
+				if (bCheckMaxMin && fValue < mf_Min)
+				{
+					ToolTip1.SetToolTip(Text1, ms_TooLow + FormatValue(mf_Min));
+					valid = false;
+				}
+				else if (bCheckMaxMin && fValue > mf_Max)
+				{
+					ToolTip1.SetToolTip(Text1, ms_TooHigh + FormatValue(mf_Max));
+					valid = false;
+				}
+				else
+				{
+					ToolTip1.SetToolTip(Text1, sMaxMinText());
+				}
+			}
+			return valid;
 		}
 
 		private string sMaxMinText()

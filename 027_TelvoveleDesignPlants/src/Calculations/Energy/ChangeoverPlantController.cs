@@ -1,7 +1,6 @@
 using Telvovel.eDesign.Plants.Calculations.Design;
 using Telvovel.eDesign.Plants.Inputs.Project;
 
-using Telvovel.eDesign.Plants.OpConds.EnergyPlantOutputs;
 using System;
 
 namespace Telvovel.eDesign.Plants.Calculations.Energy

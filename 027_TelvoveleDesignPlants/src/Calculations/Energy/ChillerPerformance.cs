@@ -1,6 +1,5 @@
 using System;
 using Telvovel.eDesign.UnitsOfMeasure;
-using Telvovel.eDesign.ReferenceDataTypes.ReferenceData01.Interpolation;
 namespace Telvovel.eDesign.Plants.Calculations.Energy
 {
 

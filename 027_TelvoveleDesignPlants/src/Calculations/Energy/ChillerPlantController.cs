@@ -1,18 +1,13 @@
-using Telvovel.eDesign.Exceptions;
 using Telvovel.eDesign.Plants.Configuration.Plants;
 using Telvovel.eDesign.Plants.Inputs.Boilers;
 using Telvovel.eDesign.Plants.Inputs.Chillers;
-using Telvovel.eDesign.Plants.Inputs.DistributionSystems;
-using Telvovel.eDesign.Plants.Inputs.Electricity;
 using Telvovel.eDesign.Plants.Inputs.HeatRejection;
 using Telvovel.eDesign.Plants.Inputs.Plants;
 using Telvovel.eDesign.Plants.Inputs.Project;
-using Telvovel.eDesign.Plants.Results.Energy;
 using Telvovel.eDesign.UnitsOfMeasure;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Telvovel.eDesign.Plants.Inputs.EnergySources;
 using Telvovel.eDesign.Plants.Calculations.Design;
 
 namespace Telvovel.eDesign.Plants.Calculations.Energy

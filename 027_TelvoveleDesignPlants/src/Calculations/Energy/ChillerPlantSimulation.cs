@@ -4,11 +4,9 @@ using System.Linq;
 using Telvovel.eDesign.Plants.Inputs;
 using Telvovel.eDesign.Plants.Inputs.Chillers;
 using Telvovel.eDesign.Plants.Inputs.Plants;
-using Telvovel.eDesign.Plants.DataAccess;
 using Telvovel.eDesign.UnitsOfMeasure;
 using Telvovel.eDesign.Plants.Configuration;
 using Telvovel.eDesign.Plants.Configuration.Plants;
-using Telvovel.eDesign.Plants.Configuration.Loads;
 
 namespace Telvovel.eDesign.Plants.Calculations.Energy
 {

@@ -1,4 +1,3 @@
-using Telvovel.eDesign.ReferenceData.Geographic;
 
 
 namespace Telvovel.eDesign.Plants.Calculations.Energy

@@ -1,5 +1,4 @@
 using Telvovel.eDesign.UnitsOfMeasure;
-using Telvovel.eDesign.ReferenceData.Geographic;
 using Telvovel.eDesign.Plants.Inputs.Chillers;
 using Telvovel.eDesign.Plants.Inputs.Plants;
 

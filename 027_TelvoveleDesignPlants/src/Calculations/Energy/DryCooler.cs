@@ -1,5 +1,4 @@
 using System;
-using Telvovel.eDesign.ReferenceData.Geographic;
 using Telvovel.eDesign.Plants.Inputs.HeatRejection;
 using Telvovel.eDesign.Plants.Inputs.Plants;
 using Telvovel.eDesign.UnitsOfMeasure;

@@ -1,5 +1,4 @@
 using System;
-using Telvovel.eDesign.Common.Helpers;
 using Telvovel.eDesign.Plants.Inputs.Plants;
 using Telvovel.eDesign.UnitsOfMeasure;
 using System.Collections;

@@ -1,5 +1,4 @@
 using System;
-using Telvovel.eDesign.ReferenceData.Geographic;
 
 namespace Telvovel.eDesign.Plants.Calculations.Energy
 {

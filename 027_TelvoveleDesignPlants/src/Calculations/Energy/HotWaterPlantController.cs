@@ -1,4 +1,3 @@
-using Telvovel.eDesign.Core.Reports;
 using Telvovel.eDesign.Plants.Configuration.Plants;
 using Telvovel.eDesign.Plants.Inputs.Boilers;
 using Telvovel.eDesign.Plants.Inputs.Chillers;

@@ -1,7 +1,6 @@
 namespace Telvovel.eDesign.Plants.Calculations.Energy
 {
     using System;
-    using Telvovel.eDesign.Plants.Calculations.LCCA;
     using Telvovel.eDesign.Plants.Configuration.Plants;
     using Telvovel.eDesign.Plants.Inputs;
     using Telvovel.eDesign.Plants.Inputs.Chillers;

@@ -3,7 +3,6 @@ using Telvovel.eDesign.Plants.Inputs.Boilers;
 using Telvovel.eDesign.Plants.Inputs.Plants;
 using System;
 using System.Linq;
-using Telvovel.eDesign.Core;
 using Telvovel.eDesign.Plants.Inputs.Project;
 using Telvovel.eDesign.Plants.Calculations.Design;
 

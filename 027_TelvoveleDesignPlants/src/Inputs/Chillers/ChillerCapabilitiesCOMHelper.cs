@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 using Telvovel.eDesign.Plants.Inputs.Plants;
-using Telvovel.eDesign.Plants.Inputs.Chillers.EquipmentValidation;
-using Telvovel.eDesign.Plants.Inputs.Chillers.CapacityPrincipals;
 using Telvovel.eDesign.Plants.Inputs.Chillers.OperatingModes;
 using Telvovel.eDesign.Plants.Inputs.Project;
 

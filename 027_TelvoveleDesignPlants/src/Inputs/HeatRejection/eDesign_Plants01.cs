@@ -22,8 +22,8 @@ namespace Telvovel.eDesign.Plants.Inputs.HeatRejection
         /// There is one value per month, read and written through the Months enum. AvgECWTCount
         /// reports how many values are held.
         /// </summary>
-        Telvovel.eDesign.UnitsOfMeasure.Temperature GetAvgECWT(Telvovel.eDesign.ReferenceData.Months m);
-        void SetAvgECWT(Telvovel.eDesign.ReferenceData.Months m, Telvovel.eDesign.UnitsOfMeasure.Temperature avgECWT);
+        Telvovel.eDesign.UnitsOfMeasure.Temperature GetAvgECWT(Telvovel.eDesign.Months m);
+        void SetAvgECWT(Telvovel.eDesign.Months m, Telvovel.eDesign.UnitsOfMeasure.Temperature avgECWT);
         int AvgECWTCount { get; }
     }
 }

@@ -21,6 +21,7 @@ namespace Telvovel.eDesign.GBXML.Reader
 			Warning,
 			Error,
 			Note,
+			Fatal,
 		}
 
 		public class LogMessage

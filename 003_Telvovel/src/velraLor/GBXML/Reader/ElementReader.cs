@@ -1,10 +1,10 @@
-using Telvovel.velraLor.GBXML.Elements;
+using Telvovel.eDesign.GBXML.Elements;
 using System.Linq;
 using System.Xml;
 using System;
 using System.Collections.Generic;
 
-namespace Telvovel.velraLor.GBXML.Reader
+namespace Telvovel.eDesign.GBXML.Reader
 {
     internal class ElementReader
     {
@@ -63,28 +63,43 @@ namespace Telvovel.velraLor.GBXML.Reader
                 return null;
             }
 
-            // Enum.TryParse writes its out argument even when it fails. On failure the field holds
-            // the enum's zero value, not the constructor default, and that zero value is what the
-            // note reports. The parse is case-sensitive, and it also accepts a numeric string such
-            // as "1". A missing attribute reads as "", which always fails.
-            if (!Enum.TryParse<TemperatureUnits>(docElement.GetAttribute("temperatureUnit"), out tempUnit)) 
+            // A unit is taken only when it parses; otherwise the field keeps the constructor default,
+            // which the note reports. The parse is case-sensitive, and it also accepts a numeric
+            // string such as "1". A missing attribute reads as "", which always fails.
+            if (!Enum.TryParse<TemperatureUnits>(docElement.GetAttribute("temperatureUnit"), out TemperatureUnits declaredTempUnit)) 
             {
                 logger.Log(docElement, string.Format("No temperature unit declared. Default '{0}' used.", tempUnit), Logger.ProcessingStages.Interpreting, Logger.Severity.Note);
             }
+            else
+            {
+                tempUnit = declaredTempUnit;
+            }
 
-            if (!Enum.TryParse<LengthUnits>(docElement.GetAttribute("lengthUnit"), out lengthUnit)) 
+            if (!Enum.TryParse<LengthUnits>(docElement.GetAttribute("lengthUnit"), out LengthUnits declaredLengthUnit)) 
             {
                 logger.Log(docElement, string.Format("No length unit declared. Default '{0}' used.", lengthUnit), Logger.ProcessingStages.Interpreting, Logger.Severity.Note);
             }
+            else
+            {
+                lengthUnit = declaredLengthUnit;
+            }
             
-            if (!Enum.TryParse<AreaUnits>(docElement.GetAttribute("areaUnit"), out areaUnit)) 
+            if (!Enum.TryParse<AreaUnits>(docElement.GetAttribute("areaUnit"), out AreaUnits declaredAreaUnit)) 
             {
                 logger.Log(docElement, string.Format("No area unit declared. Default '{0}' used.", areaUnit), Logger.ProcessingStages.Interpreting, Logger.Severity.Note);
             }
+            else
+            {
+                areaUnit = declaredAreaUnit;
+            }
             
-            if (!Enum.TryParse<VolumeUnits>(docElement.GetAttribute("volumeUnit"), out volumeUnit)) 
+            if (!Enum.TryParse<VolumeUnits>(docElement.GetAttribute("volumeUnit"), out VolumeUnits declaredVolumeUnit)) 
             {
                 logger.Log(docElement, string.Format("No volume unit declared. Default '{0}' used.", volumeUnit), Logger.ProcessingStages.Interpreting, Logger.Severity.Note);
+            }
+            else
+            {
+                volumeUnit = declaredVolumeUnit;
             }
 
             if (TryCreateCampusObject(docElement["Campus"], out Elements.Campus campus)) 
@@ -113,12 +128,10 @@ namespace Telvovel.velraLor.GBXML.Reader
 
             Location location = CreateLocationObject(campusElement["Location"]);
 
-            // This query is lazy. Any() below builds the first Building, and the foreach builds
-            // every Building again, so log entries for the first building can be written twice.
-            // Each enumeration also produces fresh objects.
+            // Each Building is built, and its log entries written, once.
             var buildings = campusNonAggregatedChildElements
                 .Where(element => element.Name == "Building")
-                .Select(CreateBuildingObject);
+                .Select(CreateBuildingObject).ToList();
 
             // A campus without buildings is rejected as a whole, even if it has surfaces.
             if (!buildings.Any()) 
@@ -514,9 +527,7 @@ namespace Telvovel.velraLor.GBXML.Reader
 
             PolyLoop polyLoop = new PolyLoop(ID: polyLoopElement.GetIDAttribute(), linePosition: CreateLinePosition((PositionXmlElement)polyLoopElement));
 
-            // Points that fail to parse come back as null and are still added to the loop. The
-            // number of entries therefore matches the number of CartesianPoint elements, not the
-            // number of valid points.
+            // Points that fail to parse come back as null; AddCartesianPoint leaves them out.
             var cartesianPoints = polyLoopElement.ChildNodesByName("CartesianPoint")
                 .Select(CreateCartesianPoint);
 

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Xml;
-using Telvovel.velraLor.GBXML.Elements;
+using Telvovel.eDesign.GBXML.Elements;
 
-namespace Telvovel.velraLor.GBXML.Reader
+namespace Telvovel.eDesign.GBXML.Reader
 {
     /// <summary>
     /// Builds the element object tree from a loaded gbXML document, filling in default units and
@@ -455,7 +455,7 @@ namespace Telvovel.velraLor.GBXML.Reader
                 return null;
             }
 
-            // Points are added in document order, and points that fail to build are added as null.
+            // Points are added in document order; points that fail to build come as null and are left out.
             Elements.PolyLoop tempPolyLoop = new Elements.PolyLoop(polyLoopElement.GetIDAttribute(), CreateLinePosition(polyLoopElement));
 
             foreach (XmlElement node in polyLoopElement.ChildNodesByName("CartesianPoint"))

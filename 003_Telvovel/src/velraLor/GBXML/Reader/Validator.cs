@@ -1,8 +1,8 @@
 using System.IO;
 using System.Xml;
-using static Telvovel.velraLor.GBXML.Reader.Logger;
+using static Telvovel.eDesign.GBXML.Reader.Logger;
 
-namespace Telvovel.velraLor.GBXML.Reader
+namespace Telvovel.eDesign.GBXML.Reader
 {
     /// <summary>
     /// Checks a loaded document against the gbXML schema and reports findings through the logger.
@@ -28,7 +28,7 @@ namespace Telvovel.velraLor.GBXML.Reader
             // The embedded schema text is written to a temporary file because Schemas.Add is given
             // a file path here.
             string tempPath = Path.GetTempFileName();
-            File.WriteAllText(tempPath, Telvovel.velraLor.GBXML.Properties.Resources.GreenBuildingXML_Ver7_03);
+            File.WriteAllText(tempPath, Telvovel.eDesign.GBXML.Properties.Resources.GreenBuildingXML_Ver7_03);
             document.Schemas.Add("http://www.gbxml.org/schema", tempPath);
             // Because a handler is supplied, schema errors are logged instead of thrown. All of
             // them are logged as notes, so a schema failure never stops interpreting.

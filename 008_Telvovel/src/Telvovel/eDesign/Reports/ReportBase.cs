@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Linq;
 using System.Runtime.InteropServices;
-using Telvovel.eDesign.Common;
 using Telvovel.eDesign.UnitsOfMeasure;
 using stdole;
 using TERPT34;
@@ -414,7 +413,7 @@ namespace Telvovel.eDesign.Reports
 
             // An underline border is drawn only on request. Otherwise the sub-heading has no
             // border, unlike section headings, which always get a bottom border.
-            TextBorderStyles bdStyle = underline ? TextBorderStyles.TB_UNDERLINE : TextBorderStyles.TB_NONE;
+            TextBorderStyles bdStyle = underline ? TextBorderStyles.TB_BOTTOM : TextBorderStyles.TB_NONE;
 
             /*
              * The ShortHand Notation for Styles
@@ -560,8 +559,8 @@ namespace Telvovel.eDesign.Reports
                         , sValue
                         , sTag
                         , true
-                        , TabAlignConstants.tab_right
-                        , TabLeadConstants.tl_dot
+                        , TabAlignConstants.TT_RIGHT
+                        , TabLeadConstants.TL_DOT
                         , fTabDefPos
                         , System.Type.Missing
                         , System.Type.Missing

@@ -1,5 +1,3 @@
-using Telvovel.eDesign.Core01.My.Resources;
-using Telvovel.eDesign.Resources;
 using System;
 using System.Linq;
 

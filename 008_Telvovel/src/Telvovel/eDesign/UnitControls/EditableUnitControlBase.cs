@@ -1,6 +1,3 @@
-using Telvovel.eDesign.Core01.My;
-using Telvovel.eDesign.Core01.My.Resources;
-using Telvovel.eDesign.Resources;
 using Telvovel.eDesign.UnitsOfMeasure;
 using System;
 using System.ComponentModel;

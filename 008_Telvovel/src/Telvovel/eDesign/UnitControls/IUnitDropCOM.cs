@@ -172,3 +172,18 @@ public enum OnUnitsChange
     USE_DEFAULT,
     MULTIPLY_VALUE_BY_DEFAULT
 }
+
+/// <summary>
+/// Events of UnitDrop as COM hosts receive them, called late-bound through IDispatch.
+/// </summary>
+[Guid("B2C5D0F6-6B1E-4E5A-9D7C-3A1F6E2B8C41")]
+[ComVisible(true)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+public interface IUnitDropActiveXCtrlEvents
+{
+    [DispId(1)]
+    void Change();
+
+    [DispId(2)]
+    void UnitsChange();
+}

@@ -1,5 +1,4 @@
 using Telvovel.eDesign.ActiveX;
-using Telvovel.eDesign.Resources;
 using Telvovel.eDesign.UnitsOfMeasure;
 using System;
 using System.ComponentModel;

@@ -1,4 +1,3 @@
-using Telvovel.eDesign.Core01.My.Resources;
 using System;
 using System.Collections.Generic;
 using System.Linq;

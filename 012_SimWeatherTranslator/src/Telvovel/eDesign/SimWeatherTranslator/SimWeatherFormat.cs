@@ -99,7 +99,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             Btu_per_hr_ft2 = 3
         }
         public int Solar1Units;
-        public int Solar1Multiplier;
+        public float Solar1Multiplier;
         public string Solar1_BADDATA;
         public enum Solar2Specifications
         {
@@ -110,7 +110,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
         public int Solar2End;
         public int Solar2Specification;
         public int Solar2Units;
-        public int Solar2Multiplier;
+        public float Solar2Multiplier;
         public string Solar2_BADDATA;
 
         public int WindSpeedStart;

@@ -2179,8 +2179,9 @@ namespace Telvovel.eDesign.SimWeatherTranslator
         }
 
         /// <summary>
-        /// Converts a temperature to degrees F. Specification must be 1; unit codes are 1 Kelvin, 2
-        /// F, 3 C and 4 Rankine. Any other code returns 0, which still passes the range checks.
+        /// Converts a temperature to degrees F. Specification must be 1; unit codes are those of
+        /// SimWeatherFormat.DryBulbUnitsOfMeasure: 1 C, 2 F, 3 Kelvin and 4 Rankine. Any other code
+        /// returns 0, which still passes the range checks.
         /// </summary>
         private float SourceDryBulb_To_HAPDryBulb(int intSpecification, int intUnits, float sngValue)
         {
@@ -2190,11 +2191,11 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                 // Source value
                 switch (intUnits)
                 {
-                    // Kelvin
+                    // C
                     case 1:
                         {
                             //HAP value
-                            var argConversionNumber = UnitConversionIDs.K2F;
+                            var argConversionNumber = UnitConversionIDs.C2F;
                             result = (float)Units.MetricToEnglishF(sngValue, argConversionNumber);
                             break;
                         }
@@ -2205,11 +2206,11 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                             result = sngValue;
                             break;
                         }
-                    // C
+                    // Kelvin
                     case 3:
                         {
                             //HAP value
-                            var argConversionNumber1 = UnitConversionIDs.C2F;
+                            var argConversionNumber1 = UnitConversionIDs.K2F;
                             result = (float)Units.MetricToEnglishF(sngValue, argConversionNumber1);
                             break;
                         }
@@ -3234,7 +3235,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             elE = sf.ElevationEnd;
             elD = sf.ElevationUnits;
             TranslationResults.SourceIDType = sf.IDType;
-            if (sf.IDType != SimWeatherData.IDTypes.None)
+            if (sf.IDType != SourceIDType.NONE)
             {
                 // A numeric ID is read only when the format defines one; non-numeric text throws.
                 TranslationResults.ID = Convert.ToInt32(Microsoft.VisualBasic.Strings.Mid(strCurrentLine, sf.IDStart, (sf.IDEnd - sf.IDStart + 1)));
@@ -3354,7 +3355,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             }
             TranslationResults.SourceIDType = sf.IDType;
             // ID 
-            if (sf.IDType != SimWeatherData.IDTypes.None)
+            if (sf.IDType != SourceIDType.NONE)
             {
                 TranslationResults.ID = Convert.ToInt32(Microsoft.VisualBasic.Strings.Trim(GetOrDefault(sa, sf.IDStart - 1)));
             }

@@ -209,9 +209,9 @@ namespace Telvovel.eDesign.CD5
 
             if (bEnabled == true)
             {
-                // TEMP_PLR maps need at least two columns, while every other column data type
+                // PERCENT_LOAD maps need at least two columns, while every other column data type
                 // needs at least one.
-                int nMinCols = (int)perfdata.ColumnDataType == (int)CD5Perf.CD5_COLUMN_DATATYPE.TEMP_PLR ? 2 : 1;
+                int nMinCols = (int)perfdata.ColumnDataType == (int)CD5Perf.CD5_MAP_COLUMN_FORMAT.PERCENT_LOAD ? 2 : 1;
 
                 if (perfdata.NumRows < 1 || perfdata.NumRows > 14)
                 {
@@ -227,7 +227,7 @@ namespace Telvovel.eDesign.CD5
 
                 // Enum checks compare the integer values against the first and last members, so
                 // they depend on those members keeping a contiguous order.
-                if ((int)perfdata.ColumnDataType < (int)CD5Perf.CD5_COLUMN_DATATYPE.TEMP_CAP || (int)perfdata.ColumnDataType > (int)CD5Perf.CD5_COLUMN_DATATYPE.PLR_CAP)
+                if ((int)perfdata.ColumnDataType < (int)CD5Perf.CD5_MAP_COLUMN_FORMAT.PERCENT_LOAD || (int)perfdata.ColumnDataType > (int)CD5Perf.CD5_MAP_COLUMN_FORMAT.STAGES)
                 {
                     bValid = false;
                     ValidationError = ValidationError + "> (" + sMode + ") Data type for performance map is invalid: [" + ((int)perfdata.ColumnDataType).ToString() + "]\r\n";
@@ -249,12 +249,12 @@ namespace Telvovel.eDesign.CD5
                     ValidationError = ValidationError + "> (" + sMode + ") Entering / source flow rate is out of range: [" + dValue.ToString() + "]\r\n";
                 }
 
-                if ((int)perfdata.SupplyFlowRateUnits < (int)CD5Perf.CD5_FLOW_UOM.USGPM || (int)perfdata.SupplyFlowRateUnits > (int)CD5Perf.CD5_FLOW_UOM.LPS)
+                if ((int)perfdata.SupplyFlowRateUnits < (int)CD5Perf.CD5_FLOW_RATE_UOM.GPM || (int)perfdata.SupplyFlowRateUnits > (int)CD5Perf.CD5_FLOW_RATE_UOM.DELTA_T)
                 {
                     bValid = false;
                     ValidationError = ValidationError + "> (" + sMode + ") Supply flow rate UOM is out of range: [" + ((int)perfdata.SupplyFlowRateUnits).ToString() + "]\r\n";
                 }
-                if ((int)perfdata.SourceFlowRateUnits < (int)CD5Perf.CD5_FLOW_UOM.USGPM || (int)perfdata.SourceFlowRateUnits > (int)CD5Perf.CD5_FLOW_UOM.LPS)
+                if ((int)perfdata.SourceFlowRateUnits < (int)CD5Perf.CD5_FLOW_RATE_UOM.GPM || (int)perfdata.SourceFlowRateUnits > (int)CD5Perf.CD5_FLOW_RATE_UOM.DELTA_T)
                 {
                     bValid = false;
                     ValidationError = ValidationError + "> (" + sMode + ") Source flow rate UOM is out of range: [" + ((int)perfdata.SourceFlowRateUnits).ToString() + "]\r\n";
@@ -330,7 +330,7 @@ namespace Telvovel.eDesign.CD5
                 // ValidationError was just cleared above.
                 ValidationError = "Chiller name is empty\r\n";
             }
-            if ((int)General.ChillerType < (int)CD5General.CD5_CHILLER_TYPE.CENTRIFUGAL || (int)General.ChillerType > (int)CD5General.CD5_CHILLER_TYPE.AIR_COOLER)
+            if ((int)General.ChillerType < (int)CD5General.CD5_CHILLER_TYPE.WC_CENTR || (int)General.ChillerType > (int)CD5General.CD5_CHILLER_TYPE.AC_PKG_SCROLL)
             {
                 bValid = false;
                 ValidationError = ValidationError + "> Chiller type is invalid: [" + ((int)General.ChillerType).ToString() + "]\r\n";
@@ -340,13 +340,13 @@ namespace Telvovel.eDesign.CD5
             // types may hold any fuel value.
             if (General.ChillerType == CD5General.CD5_CHILLER_TYPE.DIRECT_FIRED_ABS || General.ChillerType == CD5General.CD5_CHILLER_TYPE.ENGINE)
             {
-                if ((int)General.FuelType < (int)CD5General.CD5_FUEL_TYPE.NATURAL_GAS || (int)General.FuelType > (int)CD5General.CD5_FUEL_TYPE.PROPANE)
+                if ((int)General.FuelType < (int)CD5General.CD5_INPUT_ENERGY.NATURAL_GAS || (int)General.FuelType > (int)CD5General.CD5_INPUT_ENERGY.PROPANE)
                 {
                     bValid = false;
                     ValidationError = ValidationError + "> Energy source is invalid: [" + ((int)General.FuelType).ToString() + "]\r\n";
                 }
             }
-            if ((int)General.FreeCooling < (int)CD5General.CD5_FC_TYPE.NONE || (int)General.FreeCooling > (int)CD5General.CD5_FC_TYPE.MRC_CHILLED_WATER)
+            if ((int)General.FreeCooling < (int)CD5General.CD5_FC.FC_NONE || (int)General.FreeCooling > (int)CD5General.CD5_FC.FC_AC_MODULAR)
             {
                 bValid = false;
                 ValidationError = ValidationError + "> Free cooling type is invalid: [" + ((int)General.FreeCooling).ToString() + "]\r\n";

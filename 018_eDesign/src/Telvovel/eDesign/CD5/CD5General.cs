@@ -490,9 +490,9 @@ namespace Telvovel.eDesign.CD5
             PumpPower = Conversions.ToDouble(obj);
             bpf.Retrieve(1700, out obj);
             IPLV = Conversions.ToDouble(obj);
-            // Heat recovery mode (key 205) is absent from CD5 files, so those load as HREC_NONE.
+            // Heat recovery mode (key 205) is absent from CD50 files, so those load as HREC_NONE.
             // Every other version must contain key 205.
-            if (version != CD5Data.CD5_FILE_VERSIONS.CD5)
+            if (version != CD5Data.CD5_FILE_VERSIONS.CD50)
             {
                 bpf.Retrieve(205, out obj);
                 Cooling_HRecMode = (CD5_HREC_TYPE)obj;

@@ -44,6 +44,18 @@ namespace Telvovel.eDesign.CD5
             PERCENT_LOAD = 0,
             STAGES = 1,
         }
+        /// <summary>
+        /// Which map a set of fields belongs to; CD5Data passes it as the catCode added to every field key, so the
+        /// values stay below 100 and must not change.
+        /// </summary>
+        [ComVisible(true)]
+        [Guid("CEA1867D-8E0F-4A20-BC93-A74B50C09193")]
+        public enum CD5_MODE_FOR_COLUMN_HEADING
+        {
+            SHOW_CONDENSER_FLOW_RATES = 0,
+            SHOW_EVAPORATOR_FLOW_RATES = 1,
+            SHOW_HEAT_RECOVERY_FLOW_RATES = 2,
+        }
         private double m_FLSupplyTemp;
         private double m_FLSourceTemp;
         private double m_SupplyFlowRate;
