@@ -520,7 +520,7 @@ namespace ValteNo.GUI
                 {
                     // The label is the same for every zone. The zone names themselves appear in
                     // the second header row.
-                    sfld = "Zone Design Airflow (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Flow) + ")";
+                    sfld = "Zone Design Airflow (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.CFM_TO_LPS) + ")";
                     csv.WriteField(sfld);
                 }
             }
@@ -529,7 +529,7 @@ namespace ValteNo.GUI
             {
                 foreach (var z in zones)
                 {
-                    sfld = "Zone Minimum Airflow (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Flow) + ")";
+                    sfld = "Zone Minimum Airflow (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.CFM_TO_LPS) + ")";
                     csv.WriteField(sfld);
                 }
             }
@@ -538,7 +538,7 @@ namespace ValteNo.GUI
             {
                 foreach (var z in zones)
                 {
-                    sfld = "Zone FCU Clg Capacity (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.TotalLd_kW) + ")";
+                    sfld = "Zone FCU Clg Capacity (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.KW_TO_KW) + ")";
                     csv.WriteField(sfld);
                 }
             }
@@ -547,7 +547,7 @@ namespace ValteNo.GUI
             {
                 foreach (var z in zones)
                 {
-                    sfld = "Zone FCU Htg Capacity (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.TotalLd_kW) + ")";
+                    sfld = "Zone FCU Htg Capacity (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.KW_TO_KW) + ")";
                     csv.WriteField(sfld);
                 }
             }
@@ -556,7 +556,7 @@ namespace ValteNo.GUI
             {
                 foreach (var z in zones)
                 {
-                    sfld = "Zone RH Coil Capacity (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.TotalLd_kW) + ")";
+                    sfld = "Zone RH Coil Capacity (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.KW_TO_KW) + ")";
                     csv.WriteField(sfld);
                 }
             }
@@ -565,7 +565,7 @@ namespace ValteNo.GUI
             {
                 foreach (var z in zones)
                 {
-                    sfld = "Zone Htg Unit Capacity (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.TotalLd_kW) + ")";
+                    sfld = "Zone Htg Unit Capacity (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.KW_TO_KW) + ")";
                     csv.WriteField(sfld);
                 }
             }
@@ -574,7 +574,7 @@ namespace ValteNo.GUI
             {
                 foreach (var z in zones)
                 {
-                    sfld = "Zone Sensible Cooling (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.TotalLd_kW) + ")";
+                    sfld = "Zone Sensible Cooling (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.KW_TO_KW) + ")";
                     csv.WriteField(sfld);
                 }
             }
@@ -583,7 +583,7 @@ namespace ValteNo.GUI
             {
                 foreach (var z in zones)
                 {
-                    sfld = "Zone Sensible Heating (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.TotalLd_kW) + ")";
+                    sfld = "Zone Sensible Heating (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.KW_TO_KW) + ")";
                     csv.WriteField(sfld);
                 }
             }
@@ -599,8 +599,8 @@ namespace ValteNo.GUI
 
             // The unit labels are built once and shared by all load and airflow columns in this
             // row.
-            string sLdfld = " (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.TotalLd_kW) + ")";
-            string sFlowfld = " (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Flow) + ")";
+            string sLdfld = " (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.KW_TO_KW) + ")";
+            string sFlowfld = " (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.CFM_TO_LPS) + ")";
 
             if (SysDesignDataFlags.Contains(DesignDataFlags.Central_CoolingCoil))
             {
@@ -634,7 +634,7 @@ namespace ValteNo.GUI
             }
             if (SysDesignDataFlags.Contains(DesignDataFlags.Central_Humidifier))
             {
-                string sSteamfld = "Maximum Steam Flow (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Steam) + ")";
+                string sSteamfld = "Maximum Steam Flow (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.LBHR_KGHR) + ")";
                 csv.WriteField(sSteamfld);
             }
             if (SysDesignDataFlags.Contains(DesignDataFlags.Central_SupplyFan))
@@ -741,7 +741,7 @@ namespace ValteNo.GUI
                     // Loads are divided by 1000 before conversion and formatted with one decimal,
                     // to match the TotalLd_kW label. For example, 52300 becomes 52.3 before unit
                     // conversion.
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.CoolingCoil.TotalLoad / 1000f, UnitConversionIDs.TotalLd_kW).ToString("####0.0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.CoolingCoil.TotalLoad / 1000f, UnitConversionIDs.KW_TO_KW).ToString("####0.0");
                     csv.WriteField(sfld);
                     // A missing peak time is written as an empty field so the airflow value stays
                     // in its own column.
@@ -750,7 +750,7 @@ namespace ValteNo.GUI
                     else
                         csv.WriteField(adr.Summary.Central.CoolingCoil.PeakTime);
 
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.CoolingCoil.Airflow, UnitConversionIDs.Flow).ToString("#######0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.CoolingCoil.Airflow, UnitConversionIDs.CFM_TO_LPS).ToString("#######0");
                     csv.WriteField(sfld);
                 }
                 else
@@ -766,13 +766,13 @@ namespace ValteNo.GUI
             {
                 if (adr.Summary.Central.HeatingCoil.Used)
                 {
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.HeatingCoil.TotalLoad / 1000f, UnitConversionIDs.TotalLd_kW).ToString("####0.0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.HeatingCoil.TotalLoad / 1000f, UnitConversionIDs.KW_TO_KW).ToString("####0.0");
                     csv.WriteField(sfld);
                     if (adr.Summary.Central.HeatingCoil.PeakTime == null)
                         csv.WriteField("");
                     else
                         csv.WriteField(adr.Summary.Central.HeatingCoil.PeakTime);
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.HeatingCoil.Airflow, UnitConversionIDs.Flow).ToString("#######0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.HeatingCoil.Airflow, UnitConversionIDs.CFM_TO_LPS).ToString("#######0");
                     csv.WriteField(sfld);
                 }
                 else
@@ -786,13 +786,13 @@ namespace ValteNo.GUI
             {
                 if (adr.Summary.Central.PrecoolCoil.Used)
                 {
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.PrecoolCoil.TotalLoad / 1000f, UnitConversionIDs.TotalLd_kW).ToString("####0.0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.PrecoolCoil.TotalLoad / 1000f, UnitConversionIDs.KW_TO_KW).ToString("####0.0");
                     csv.WriteField(sfld);
                     if (adr.Summary.Central.PrecoolCoil.PeakTime == null)
                         csv.WriteField("");
                     else
                         csv.WriteField(adr.Summary.Central.PrecoolCoil.PeakTime);
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.PrecoolCoil.Airflow, UnitConversionIDs.Flow).ToString("#######0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.PrecoolCoil.Airflow, UnitConversionIDs.CFM_TO_LPS).ToString("#######0");
                     csv.WriteField(sfld);
                 }
                 else
@@ -806,13 +806,13 @@ namespace ValteNo.GUI
             {
                 if (adr.Summary.Central.PreheatCoil.Used)
                 {
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.PreheatCoil.TotalLoad / 1000f, UnitConversionIDs.TotalLd_kW).ToString("####0.0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.PreheatCoil.TotalLoad / 1000f, UnitConversionIDs.KW_TO_KW).ToString("####0.0");
                     csv.WriteField(sfld);
                     if (adr.Summary.Central.PreheatCoil.PeakTime == null)
                         csv.WriteField("");
                     else
                         csv.WriteField(adr.Summary.Central.PreheatCoil.PeakTime);
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.PreheatCoil.Airflow, UnitConversionIDs.Flow).ToString("#######0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.PreheatCoil.Airflow, UnitConversionIDs.CFM_TO_LPS).ToString("#######0");
                     csv.WriteField(sfld);
                 }
                 else
@@ -826,13 +826,13 @@ namespace ValteNo.GUI
             {
                 if (adr.Summary.Central.ReheatCoil.Used)
                 {
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.ReheatCoil.TotalLoad / 1000f, UnitConversionIDs.TotalLd_kW).ToString("####0.0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.ReheatCoil.TotalLoad / 1000f, UnitConversionIDs.KW_TO_KW).ToString("####0.0");
                     csv.WriteField(sfld);
                     if (adr.Summary.Central.ReheatCoil.PeakTime == null)
                         csv.WriteField("");
                     else
                         csv.WriteField(adr.Summary.Central.ReheatCoil.PeakTime);
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.ReheatCoil.Airflow, UnitConversionIDs.Flow).ToString("#######0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.ReheatCoil.Airflow, UnitConversionIDs.CFM_TO_LPS).ToString("#######0");
                     csv.WriteField(sfld);
                 }
                 else
@@ -847,7 +847,7 @@ namespace ValteNo.GUI
                 if (adr.Summary.Central.Humidifier.Used)
                 {
                     // Steam flow is formatted with two decimals, unlike the other values.
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.Humidifier.PeakSteamFlow, UnitConversionIDs.Steam).ToString("####0.00");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.Humidifier.PeakSteamFlow, UnitConversionIDs.LBHR_KGHR).ToString("####0.00");
                     csv.WriteField(sfld);
                 }
                 else
@@ -859,7 +859,7 @@ namespace ValteNo.GUI
             {
                 if (adr.Summary.Central.SupplyFan.Used)
                 {
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.Flow).ToString("#######0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS).ToString("#######0");
                     csv.WriteField(sfld);
                     if (adr.Summary.Central.SupplyFan.PeakTime == null)
                         csv.WriteField("");
@@ -876,7 +876,7 @@ namespace ValteNo.GUI
             {
                 if (adr.Summary.Central.ReturnFan.Used)
                 {
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.ReturnFan.Airflow, UnitConversionIDs.Flow).ToString("#######0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.ReturnFan.Airflow, UnitConversionIDs.CFM_TO_LPS).ToString("#######0");
                     csv.WriteField(sfld);
                     if (adr.Summary.Central.ReturnFan.PeakTime == null)
                         csv.WriteField("");
@@ -893,7 +893,7 @@ namespace ValteNo.GUI
             {
                 if (adr.Summary.Central.OutdoorVentilation.Used)
                 {
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.OutdoorVentilation.Airflow, UnitConversionIDs.Flow).ToString("#######0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.OutdoorVentilation.Airflow, UnitConversionIDs.CFM_TO_LPS).ToString("#######0");
                     csv.WriteField(sfld);
                 }
                 else
@@ -903,9 +903,9 @@ namespace ValteNo.GUI
             // flag is present.
             if (SysDesignDataFlags.Contains(DesignDataFlags.Central_VRFOutdoorUnit))
             {
-                sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.VRFOutdoorUnit.CoolingPeakCoincidentLoad / 1000f, UnitConversionIDs.TotalLd_kW).ToString("####0.0");
+                sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.VRFOutdoorUnit.CoolingPeakCoincidentLoad / 1000f, UnitConversionIDs.KW_TO_KW).ToString("####0.0");
                 csv.WriteField(sfld);
-                sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.VRFOutdoorUnit.HeatingPeakCoincidentLoad / 1000f, UnitConversionIDs.TotalLd_kW).ToString("####0.0");
+                sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Central.VRFOutdoorUnit.HeatingPeakCoincidentLoad / 1000f, UnitConversionIDs.KW_TO_KW).ToString("####0.0");
                 csv.WriteField(sfld);
             }
 
@@ -917,7 +917,7 @@ namespace ValteNo.GUI
                 foreach (int iz in iZones)
                 {
                     // Airflow values are rounded to whole units in the current flow unit.
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).MaxAirflow, UnitConversionIDs.Flow).ToString("#######0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).MaxAirflow, UnitConversionIDs.CFM_TO_LPS).ToString("#######0");
                     csv.WriteField(sfld);
                 }
             }
@@ -925,7 +925,7 @@ namespace ValteNo.GUI
             {
                 foreach (int iz in iZones)
                 {
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).MinAirflow, UnitConversionIDs.Flow).ToString("#######0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).MinAirflow, UnitConversionIDs.CFM_TO_LPS).ToString("#######0");
                     csv.WriteField(sfld);
                 }
             }
@@ -935,7 +935,7 @@ namespace ValteNo.GUI
                 {
                     // Zone loads use the "0.0" format, which always shows a leading digit. For
                     // example, 0.04 prints as "0.0".
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).CoolingPeak.CoolingCoilTotalLoad / 1000f, UnitConversionIDs.TotalLd_kW).ToString("0.0"); 
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).CoolingPeak.CoolingCoilTotalLoad / 1000f, UnitConversionIDs.KW_TO_KW).ToString("0.0"); 
                     csv.WriteField(sfld);
                 }
             }
@@ -943,7 +943,7 @@ namespace ValteNo.GUI
             {
                 foreach (int iz in iZones)
                 {
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).HeatingPeak.HeatingCoilTotalLoad / 1000f, UnitConversionIDs.TotalLd_kW).ToString("0.0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).HeatingPeak.HeatingCoilTotalLoad / 1000f, UnitConversionIDs.KW_TO_KW).ToString("0.0");
                     csv.WriteField(sfld);
                 }
             }
@@ -951,7 +951,7 @@ namespace ValteNo.GUI
             {
                 foreach (int iz in iZones)
                 {
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).ReheatCapacity / 1000f, UnitConversionIDs.TotalLd_kW).ToString("0.0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).ReheatCapacity / 1000f, UnitConversionIDs.KW_TO_KW).ToString("0.0");
                     csv.WriteField(sfld);
                 }
             }
@@ -959,7 +959,7 @@ namespace ValteNo.GUI
             {
                 foreach (int iz in iZones)
                 {
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).SpaceHeatingCapacity / 1000f, UnitConversionIDs.TotalLd_kW).ToString("0.0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).SpaceHeatingCapacity / 1000f, UnitConversionIDs.KW_TO_KW).ToString("0.0");
                     csv.WriteField(sfld);
                 }
             }
@@ -967,7 +967,7 @@ namespace ValteNo.GUI
             {
                 foreach (int iz in iZones)
                 {
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).MaxCooling / 1000f, UnitConversionIDs.TotalLd_kW).ToString("0.0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).MaxCooling / 1000f, UnitConversionIDs.KW_TO_KW).ToString("0.0");
                     csv.WriteField(sfld);
                 }
             }
@@ -975,7 +975,7 @@ namespace ValteNo.GUI
             {
                 foreach (int iz in iZones)
                 {
-                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).MaxHeating / 1000f, UnitConversionIDs.TotalLd_kW).ToString("0.0");
+                    sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).MaxHeating / 1000f, UnitConversionIDs.KW_TO_KW).ToString("0.0");
                     csv.WriteField(sfld);
                 }
             }

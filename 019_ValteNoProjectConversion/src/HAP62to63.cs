@@ -143,7 +143,7 @@ namespace ValteNo.ProjectConversion
         private static DimensionedQuantity CheckDirectExhaustUnits(DimensionedQuantity exhaust)
         {
             var u = exhaust.UnitsOfMeasure;
-            if (u == UnitConversionIDs.CFM || u == UnitConversionIDs.CFME)
+            if (u == UnitConversionIDs.CFM_TO_LPS || u == UnitConversionIDs.CFME)
             {
                 return exhaust;
             }

@@ -23,8 +23,11 @@ namespace ValteNo.WeatherReferenceData
             var csb = new SQLiteConnectionStringBuilder { DataSource = dbFile };
 
             // The boolean argument parses the connection string exactly as given.
-            var conn = WrappedDbConnection.Create(new SQLiteConnection(csb.ConnectionString, true)) as IDbConnection;
+            var sqlite = new SQLiteConnection(csb.ConnectionString, true);
+            var conn = WrappedDbConnection.Create(sqlite) as IDbConnection;
             conn.Open();
+            // The location searches call LATLONGDISTANCE, so it is bound to every connection.
+            sqlite.BindFunction(new ProximitySearchSQLiteFunction());
             // An exclusive lock stops other processes from opening the file while this connection
             // is open, and turning off sync speeds up reads at the cost of crash durability.
             conn.Execute("PRAGMA locking_mode=EXCLUSIVE;");

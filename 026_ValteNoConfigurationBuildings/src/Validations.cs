@@ -292,17 +292,17 @@ namespace ValteNo.Configuration.Buildings
             }
             switch (roof.PitchUnits)
             {
-                case UnitConversionIDs.PitchPercent:
+                case UnitConversionIDs.PCT_TO_PCT:
                     CheckMinMax($"{nameof(RoofSection.PitchA)}", FieldInfo.RoofPitchPercent, roof.PitchA);
                     CheckMinMax($"{nameof(RoofSection.PitchB)}", FieldInfo.RoofPitchPercent, roof.PitchB);
                     break;
-                case UnitConversionIDs.PitchRiseRun:
+                case UnitConversionIDs.NONDIMENSIONAL:
                     CheckMinMax($"{nameof(RoofSection.PitchRiseA)}", FieldInfo.RoofPitchRiseRun, roof.PitchRiseA);
                     CheckMinMax($"{nameof(RoofSection.PitchRiseB)}", FieldInfo.RoofPitchRiseRun, roof.PitchRiseB);
                     CheckMinMax($"{nameof(RoofSection.PitchRunA)}", FieldInfo.RoofPitchRiseRun, roof.PitchRunA);
                     CheckMinMax($"{nameof(RoofSection.PitchRunB)}", FieldInfo.RoofPitchRiseRun, roof.PitchRunB);
                     break;
-                case UnitConversionIDs.DecimalDegrees:
+                case UnitConversionIDs.ANGLE_DEGREES:
                     CheckMinMax($"{nameof(RoofSection.PitchA)}", FieldInfo.RoofPitchDegrees, roof.PitchA);
                     CheckMinMax($"{nameof(RoofSection.PitchB)}", FieldInfo.RoofPitchDegrees, roof.PitchB);
                     break;

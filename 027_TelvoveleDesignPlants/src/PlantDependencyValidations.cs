@@ -834,17 +834,17 @@ namespace Telvovel.eDesign.Plants
 
             switch (flow.UnitsOfMeasure)
             {
-                case UnitConversionIDs.GPM:
+                case UnitConversionIDs.GPM_TO_LPS:
                     calcedFlow = flow.Quantity;
                     break;
                 // Flow per ton is scaled by full-load capacity. For example, 3 GPM/ton × 100 tons
                 // = 300 GPM.
-                case UnitConversionIDs.GPM_PER_TON: // heat rejection in Tons
+                case UnitConversionIDs.GPMTON_TO_LSKW: // heat rejection in Tons
                     calcedFlow = flow.Quantity * opmode.FLCapacity.Quantity;
                     break;
                 // A temperature-difference entry means flow is derived from heat rejection: GPM =
                 // MBH / (0.500448 × ΔT°F). For example, 1200 MBH at 10 °F gives about 239.8 GPM.
-                case UnitConversionIDs.DegF_delta: // heat rejection in MBH
+                case UnitConversionIDs.DELTA_T: // heat rejection in MBH
                     // A ΔT of about zero leaves the flow at 0 instead of dividing by zero.
                     if (Math.Abs(flow.Quantity) > 1e-3)
                     {
@@ -873,7 +873,7 @@ namespace Telvovel.eDesign.Plants
                 // let's give a little leeway...
                 if (Math.Abs(chillerFlowGPM - chlFlow) > 20)
                 {
-                    UnitConversionIDs conversionID = UnitConversionIDs.GPM;
+                    UnitConversionIDs conversionID = UnitConversionIDs.GPM_TO_LPS;
                     string units = CurrentUnits.LabelInCurrentUnits(conversionID) ?? "";
                     string plantFlowText = string.Format("{0:#.0}", CurrentUnits.ConvertEnglishToCurrent(chillerFlowGPM, conversionID));
                     string heatrejFlowText = string.Format("{0:#.0}", CurrentUnits.ConvertEnglishToCurrent(chlFlow, conversionID));
@@ -909,13 +909,13 @@ namespace Telvovel.eDesign.Plants
             // per ton, or a temperature difference.
             switch (heatRej.CondPumpFlow.UnitsOfMeasure)
             {
-                case UnitConversionIDs.GPM:
+                case UnitConversionIDs.GPM_TO_LPS:
                     c = heatRej.CondPumpFlow.Quantity;
                     break;
-                case UnitConversionIDs.GPM_PER_TON:
+                case UnitConversionIDs.GPMTON_TO_LSKW:
                     c = heatRej.CondPumpFlow.Quantity * chillerCapacityTons;
                     break;
-                case UnitConversionIDs.DegF_delta:
+                case UnitConversionIDs.DELTA_T:
                     if (Math.Abs(heatRej.CondPumpFlow.Quantity) > 1e-3)
                     {
                         c = (float)(sourceHeatXferMBH / (0.500448 * heatRej.CondPumpFlow.Quantity));
@@ -957,7 +957,7 @@ namespace Telvovel.eDesign.Plants
                 return;
             }
 
-            UnitConversionIDs conversionID = UnitConversionIDs.DegF_delta;
+            UnitConversionIDs conversionID = UnitConversionIDs.DELTA_T;
             string condRangeText = string.Format("{0:#.0} {1}",
                 CurrentUnits.ConvertEnglishToCurrent(condRange, conversionID),
                 CurrentUnits.LabelInCurrentUnits(conversionID));
@@ -995,7 +995,7 @@ namespace Telvovel.eDesign.Plants
 
                 if (condRangeRatio > 1.3 || condRangeRatio < 0.7)
                 {
-                    UnitConversionIDs conversionID = UnitConversionIDs.DegF_delta;
+                    UnitConversionIDs conversionID = UnitConversionIDs.DELTA_T;
                     string units = CurrentUnits.LabelInCurrentUnits(conversionID) ?? "";
                     string condenserRangeText = string.Format("{0:#.0}", CurrentUnits.ConvertEnglishToCurrent(condRange, conversionID));
                     string designRangeText = string.Format("{0:#.0}", CurrentUnits.ConvertEnglishToCurrent(heatRej.DesignRange.Quantity, conversionID));
@@ -1013,12 +1013,12 @@ namespace Telvovel.eDesign.Plants
 
             // Capacity may be in tons or kBtu/h. 1 ton = 12 kBtu/h, so 100 tons gives power = 1200
             // MBH. Other units leave both at 0.
-            if (opmode.FLCapacity.UnitsOfMeasure == UnitConversionIDs.TON)
+            if (opmode.FLCapacity.UnitsOfMeasure == UnitConversionIDs.TONS_TO_KW)
             {
                 tons = opmode.FLCapacity.Quantity;
                 power = tons * 12f;
             }
-            else if (opmode.FLCapacity.UnitsOfMeasure == UnitConversionIDs.KBTU_PER_H)
+            else if (opmode.FLCapacity.UnitsOfMeasure == UnitConversionIDs.MBH_TO_KW)
             {
                 power = opmode.FLCapacity.Quantity;
                 tons = power / 12f;
@@ -1035,17 +1035,17 @@ namespace Telvovel.eDesign.Plants
                 case ChillerTypes.WATER_COOLED_PACKAGED_SCROLL:
                     srcHt = power;
 
-                    if (opmode.FLPower.UnitsOfMeasure == UnitConversionIDs.W_PER_TON)
+                    if (opmode.FLPower.UnitsOfMeasure == UnitConversionIDs.KWTON_TO_IKWKW)
                     {
                         // W/ton × tons gives watts. For example, 100 tons × 600 W/ton × 3.412121 ≈
                         // 204,727 added. That figure is in Btu/h units relative to power in MBH.
                         srcHt += tons * opmode.FLPower.Quantity * 3.412121f;
                     }
-                    else if (opmode.FLPower.UnitsOfMeasure == UnitConversionIDs.W_PER_KBTU_PER_H)
+                    else if (opmode.FLPower.UnitsOfMeasure == UnitConversionIDs.KWMBH_TO_IKWKW)
                     {
                         srcHt += power * opmode.FLPower.Quantity * 3.412121f;
                     }
-                    else if (opmode.FLPower.UnitsOfMeasure == UnitConversionIDs.COEFF_OF_PERF)
+                    else if (opmode.FLPower.UnitsOfMeasure == UnitConversionIDs.COP)
                     {
                         // With COP, input = load / COP. For example, 1200 MBH / 6 = 200 MBH, so
                         // 1400 MBH is rejected.
@@ -1060,7 +1060,7 @@ namespace Telvovel.eDesign.Plants
                 case ChillerTypes.WATER_COOLED_SINGLEEFFECT_ABSORPTION:
                 case ChillerTypes.WATER_COOLED_DOUBLEEFFECT_ABSORPTION:
                     srcHt = power + chl.UnitElectric.Quantity * 3.412121f;
-                    if (opmode.FLPower.UnitsOfMeasure == UnitConversionIDs.THOU_BTU_PER_TON_HR)
+                    if (opmode.FLPower.UnitsOfMeasure == UnitConversionIDs.MBHTON_TO_IKWKW)
                     {
                         // Steam input is rate × tons × steam heat content, scaled by 1e-3. It is
                         // added to the cooling load and the pump electrical power.
@@ -1076,7 +1076,7 @@ namespace Telvovel.eDesign.Plants
                     // internal direct-fired losses treated as part of source load
                     // not the same as effic = source heat xfer/power * 100 for these
                     srcHt = power + chl.UnitElectric.Quantity * 1.0e-03f;
-                    if (opmode.FLPower.UnitsOfMeasure == UnitConversionIDs.KBTU_PER_TON_HR)
+                    if (opmode.FLPower.UnitsOfMeasure == UnitConversionIDs.MBHTON_TO_IKWKW)
                     {
                         srcHt += tons * opmode.FLPower.Quantity;
                     }
@@ -1089,7 +1089,7 @@ namespace Telvovel.eDesign.Plants
                 case ChillerTypes.WATER_COOLED_ENGINE:
                     // give the cooling effectiveness in percent
                     srcHt = power + chl.UnitElectric.Quantity * 1.0e-03f;
-                    if (opmode.FLPower.UnitsOfMeasure == UnitConversionIDs.KBTU_PER_TON_HR)
+                    if (opmode.FLPower.UnitsOfMeasure == UnitConversionIDs.MBHTON_TO_IKWKW)
                     {
                         // Engine fuel input is scaled by the engine efficiency percentage, so 50
                         // means half of the input is added.

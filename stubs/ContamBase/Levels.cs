@@ -12,8 +12,8 @@ namespace ContamBase.nsLevel
         int nr { get; }
         string Name { get; }
         /// <summary>Height of the level's floor above ground, and the level's height.</summary>
-        double Refht { get; }
-        double Delht { get; }
+        float Refht { get; }
+        float Delht { get; }
         ILevel LevelAbove { get; }
         ILevel LevelBelow { get; }
         List<clsIcon> Icons { get; }
@@ -23,8 +23,8 @@ namespace ContamBase.nsLevel
     {
         public int nr { get; internal set; }
         public string Name { get; internal set; }
-        public double Refht { get; internal set; }
-        public double Delht { get; internal set; }
+        public float Refht { get; internal set; }
+        public float Delht { get; internal set; }
         public ILevel LevelAbove { get; internal set; }
         public ILevel LevelBelow { get; internal set; }
         public List<clsIcon> Icons { get; } = new List<clsIcon>();

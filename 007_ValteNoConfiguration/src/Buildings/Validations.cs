@@ -403,7 +403,7 @@ namespace ValteNo.Configuration.Buildings
 
             //Actual height of occupiable level
             info.Height = Utility.Round(Units.EnglishToMetric(Building.GetEffectiveLevelHeights(l).LevelToLevelHeight.Quantity,
-                UnitConversionIDs.Feet));
+                UnitConversionIDs.FT_TO_MM));
 
             //Gxt shell.
             OccupiableLevelConfigurator lc = BuildingConfigurator.ConfiguratorForLevel(l);
@@ -463,7 +463,7 @@ namespace ValteNo.Configuration.Buildings
 
                 //Z-position of the bottom of the level
                 ZBottom = Utility.Round(Units.EnglishToMetric(Building.GetEffectiveHeightAboveGrade(l).Quantity,
-                    UnitConversionIDs.Feet))
+                    UnitConversionIDs.FT_TO_MM))
             };
         }
 
@@ -771,17 +771,17 @@ namespace ValteNo.Configuration.Buildings
 
             switch (roof.PitchUnits)
             {
-                case UnitConversionIDs.Percent:
+                case UnitConversionIDs.PCT_TO_PCT:
                     CheckMinMax("PitchA", FieldInfo.RoofPitchPercent, roof.PitchA);
                     CheckMinMax("PitchB", FieldInfo.RoofPitchPercent, roof.PitchB);
                     break;
-                case UnitConversionIDs.RiseRun:
+                case UnitConversionIDs.NONDIMENSIONAL:
                     CheckMinMax("PitchRiseA", FieldInfo.RoofPitchRiseRun, roof.PitchRiseA);
                     CheckMinMax("PitchRiseB", FieldInfo.RoofPitchRiseRun, roof.PitchRiseB);
                     CheckMinMax("PitchRunA", FieldInfo.RoofPitchRiseRun, roof.PitchRunA);
                     CheckMinMax("PitchRunB", FieldInfo.RoofPitchRiseRun, roof.PitchRunB);
                     break;
-                case UnitConversionIDs.DegPoint:
+                case UnitConversionIDs.ANGLE_DEGREES:
                     CheckMinMax("PitchA", FieldInfo.RoofPitchDegrees, roof.PitchA);
                     CheckMinMax("PitchB", FieldInfo.RoofPitchDegrees, roof.PitchB);
                     break;

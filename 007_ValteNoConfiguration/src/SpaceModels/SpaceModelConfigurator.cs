@@ -1526,8 +1526,8 @@ namespace ValteNo.Configuration.SpaceModels
 			{
 				// Reference loads are in BTU/h per person and are converted to the current display
 				// units for the grid.
-				spaceInfo.PeopleSensible = (float)CurrentUnits.ConvertEnglishToCurrent(data.Sensible, UnitConversionIDs.BTUhPerPerson, default(double?));
-				spaceInfo.PeopleLatent = (float)CurrentUnits.ConvertEnglishToCurrent(data.Latent, UnitConversionIDs.BTUhPerPerson, default(double?));
+				spaceInfo.PeopleSensible = (float)CurrentUnits.ConvertEnglishToCurrent(data.Sensible, UnitConversionIDs.BTUHR_PERSON, default(double?));
+				spaceInfo.PeopleLatent = (float)CurrentUnits.ConvertEnglishToCurrent(data.Latent, UnitConversionIDs.BTUHR_PERSON, default(double?));
 			}
 		}
 
@@ -1898,7 +1898,7 @@ namespace ValteNo.Configuration.SpaceModels
 			if (extrudedBuilding?.Spaces.ContainsKey(bldgSpace.ID) == true)
 			{
 				var extrudedSpace = extrudedBuilding.Spaces[bldgSpace.ID];
-				spmSpace.FloorArea = Units.MetricToEnglish(extrudedSpace.Floors.Sum(x => x.Area), UnitConversionIDs.M2ToSF);
+				spmSpace.FloorArea = Units.MetricToEnglish(extrudedSpace.Floors.Sum(x => x.Area), UnitConversionIDs.SQFT_TO_SQM);
 			}
 			else
 			{

@@ -130,7 +130,7 @@ namespace ValteNo.Configuration.SpaceModels
                 ZoneID = space.ZoneID,
                 LevelName = space.LevelName,
                 SpaceName = space.SpaceName,
-                FloorArea = CurrentUnits.ConvertEnglishToCurrent(space.FloorArea, UnitConversionIDs.Area),
+                FloorArea = CurrentUnits.ConvertEnglishToCurrent(space.FloorArea, UnitConversionIDs.SQFT_TO_SQM),
                 SpaceTypeID = space.SpaceTypeID.Value,
                 // Ventilation Info
                 VentSpaceUsage = space.Ventilation.SpaceUsageID,

@@ -486,7 +486,7 @@ namespace ValteNo.Configuration.SpaceTypes
             // Converts between total watts and W/sq ft. For example, 500 W over 250 sq ft gives 2
             // W/sq ft, and the reverse multiplies. An area below 1 would give a huge or infinite
             // density, so 1e7 is used instead.
-            if (unitID == (int)UnitConversionIDs.Power_WSQFT)
+            if (unitID == (int)UnitConversionIDs.WSQFT_TO_WSQM)
             {
                 if (floorarea >= 1)
                     value = value / (float)floorarea;
@@ -886,8 +886,8 @@ namespace ValteNo.Configuration.SpaceTypes
             var gainData = new SpaceTypeDataRepository().GetActivityLevelRecord(spaceInfo.ActivityLevel);
             if (gainData != null)
             {
-                spaceInfo.PeopleSensible = (float)CurrentUnits.ConvertEnglishToCurrent(gainData.Sensible, UnitConversionIDs.Power_BTUhPerPerson);
-                spaceInfo.PeopleLatent = (float)CurrentUnits.ConvertEnglishToCurrent(gainData.Latent, UnitConversionIDs.Power_BTUhPerPerson);
+                spaceInfo.PeopleSensible = (float)CurrentUnits.ConvertEnglishToCurrent(gainData.Sensible, UnitConversionIDs.BTUHR_PERSON);
+                spaceInfo.PeopleLatent = (float)CurrentUnits.ConvertEnglishToCurrent(gainData.Latent, UnitConversionIDs.BTUHR_PERSON);
             }
         }
         #endregion
@@ -1074,15 +1074,15 @@ namespace ValteNo.Configuration.SpaceTypes
             space.People.Schedule = ItemID.Create(info.PeopleSchedule);
             // People and misc gains have fixed units, BTU/h per person and BTU/h, so no unit ID is
             // read from the row for them.
-            space.People.SensibleHeat = new Power_BTUhPerPerson((float)CurrentUnits.CnvCurrentToEnglish(info.PeopleSensible, UnitConversionIDs.Power_BTUhPerPerson));
-            space.People.LatentHeat = new Power_BTUhPerPerson((float)CurrentUnits.CnvCurrentToEnglish(info.PeopleLatent, UnitConversionIDs.Power_BTUhPerPerson));
+            space.People.SensibleHeat = new Power_BTUhPerPerson((float)CurrentUnits.CnvCurrentToEnglish(info.PeopleSensible, UnitConversionIDs.BTUHR_PERSON));
+            space.People.LatentHeat = new Power_BTUhPerPerson((float)CurrentUnits.CnvCurrentToEnglish(info.PeopleLatent, UnitConversionIDs.BTUHR_PERSON));
             space.People.ActivityLevel = (STM_People.ActivityLevels)info.ActivityLevel;
 
             space.OtherLoads.ElecEqptPower = DimensionedQuantity.FromEnglish((float)CurrentUnits.CnvCurrentToEnglish(info.ElecWattage, (UnitConversionIDs)info.ElecUnits), (UnitConversionIDs)info.ElecUnits);
             space.OtherLoads.ElecEqptSchedule = ItemID.Create(info.ElecSchedule);
-            space.OtherLoads.MiscSensibleHeat = new Power_BTUh((float)CurrentUnits.CnvCurrentToEnglish(info.MiscSensible, UnitConversionIDs.Power_BTUh));
+            space.OtherLoads.MiscSensibleHeat = new Power_BTUh((float)CurrentUnits.CnvCurrentToEnglish(info.MiscSensible, UnitConversionIDs.BTUHR_TO_W));
             space.OtherLoads.MiscSensibleSchedule = ItemID.Create(info.MiscSensibleSchedule);
-            space.OtherLoads.MiscLatentHeat = new Power_BTUh((float)CurrentUnits.CnvCurrentToEnglish(info.MiscLatent, UnitConversionIDs.Power_BTUh));
+            space.OtherLoads.MiscLatentHeat = new Power_BTUh((float)CurrentUnits.CnvCurrentToEnglish(info.MiscLatent, UnitConversionIDs.BTUHR_TO_W));
             space.OtherLoads.MiscLatentSchedule = ItemID.Create(info.MiscLatentSchedule);
 
             space.Infiltration.CoolAirflow = DimensionedQuantity.FromEnglish((float)CurrentUnits.CnvCurrentToEnglish(info.InfilCoolAirflow, (UnitConversionIDs)info.InfilCoolAirflowUnits), (UnitConversionIDs)info.InfilCoolAirflowUnits);

@@ -74,7 +74,7 @@ namespace ValteNo.Project.CalculationResults
             /// Hourly and monthly units are set together so the pair stays consistent for every
             /// BTU-style entry.
             /// </summary>
-            public OutflagInfoBTU() { HourUnits = UnitConversionIDs.FlowLoadBTUh; MonthUnits = UnitConversionIDs.FlowLoadMBUm; }
+            public OutflagInfoBTU() { HourUnits = UnitConversionIDs.BTUHR_TO_W; MonthUnits = UnitConversionIDs.KBTU_TO_KWH; }
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace ValteNo.Project.CalculationResults
             /// <summary>
             /// Electric entries report kW per hour and kWh per month.
             /// </summary>
-            public OutflagInfoKW() { HourUnits = UnitConversionIDs.PowerKW; MonthUnits = UnitConversionIDs.EnergyUseKWHm; }
+            public OutflagInfoKW() { HourUnits = UnitConversionIDs.KW_TO_KW; MonthUnits = UnitConversionIDs.KWH_TO_KWH; }
         }
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace ValteNo.Project.CalculationResults
             [Outflags.ZoneHeatingCoilLoadDirect] = new OutflagInfoBTU { Description = "Zone Heating Coil Load - Direct", DisplayText = "Zone Heating Coil Load", SortKey = 610, IsZoneLevel = true },
             [Outflags.ZoneHeatingCoilLoadHW] = new OutflagInfoBTU { Description = "Zone Heating Coil Load - HW", DisplayText = "Zone Heating Coil Load", SortKey = 620, IsZoneLevel = true },
             [Outflags.ZoneHeatingCoilLoadSTEAM] = new OutflagInfoBTU { Description = "Zone Heating Coil Load - STEAM", DisplayText = "Zone Heating Coil Load", SortKey = 630, IsZoneLevel = true },
-            [Outflags.HumidifierLoadDirect] =  new OutflagInfo { Description = "Humidifier Load - Direct", DisplayText = "Humidifier Load", SortKey = 710, HourUnits = UnitConversionIDs.FlowLoadbhp, MonthUnits = UnitConversionIDs.Powerbhp, IsZoneLevel = false },
+            [Outflags.HumidifierLoadDirect] =  new OutflagInfo { Description = "Humidifier Load - Direct", DisplayText = "Humidifier Load", SortKey = 710, HourUnits = UnitConversionIDs.LBHR_KGHR, MonthUnits = UnitConversionIDs.LB_TO_KG, IsZoneLevel = false },
             [Outflags.HumidifierLoadHW] = new OutflagInfoBTU { Description = "Humidifier Load - HW", DisplayText = "Humidifier Load", SortKey = 720, IsZoneLevel = false },
             [Outflags.HumidifierLoadSTEAM] = new OutflagInfoBTU { Description = "Humidifier Load - STEAM", DisplayText = "Humidifier Load", SortKey = 730, IsZoneLevel = false },
             [Outflags.CentralHeatPumpAuxHtgLoadDirect] = new OutflagInfoBTU { Description = "Central Heat Pump Aux. Htg. Load - Direct", DisplayText = "Central Unit Aux. Htg. Load", SortKey = 810, IsZoneLevel = false },

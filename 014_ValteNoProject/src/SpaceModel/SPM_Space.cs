@@ -36,9 +36,9 @@ namespace ValteNo.Project.SpaceModel
         {
             switch(People.Occupants.UnitsOfMeasure)
             {
-                case UnitConversionIDs.People_Unit:
+                case UnitConversionIDs.PEOPLE:
                     return People.Occupants.Quantity;
-                case UnitConversionIDs.AreaPerPerson:
+                case UnitConversionIDs.SQFT_PERSON:
                     // Example: 1000 sq-ft at 200 sq-ft per person gives 5 occupants. Values under
                     // 0.1 give 0 rather than dividing by zero or a tiny number.
                     return People.Occupants.Quantity >= 0.1 ? (float)FloorArea / People.Occupants.Quantity : 0;// can't have less than 0.1 sq-ft per person

@@ -11,7 +11,7 @@ namespace ValteNo.GUI.Reports
         public ColumnDefinition_Airflow(ColumnName name, string headerText, int width = 12, string mergedRange = "", string mergedText = "")
             : base(name, headerText, width, mergedRange, mergedText)
         {
-            this.UnitConversionID = UnitConversionIDs.AirflowFromCMS;
+            this.UnitConversionID = UnitConversionIDs.CFM_TO_LPS;
             this.EnglishFormat = "#######0";
             this.MetricFormat = "#######0";
         }

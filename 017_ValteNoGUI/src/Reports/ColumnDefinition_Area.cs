@@ -11,7 +11,7 @@ namespace ValteNo.GUI.Reports
         public ColumnDefinition_Area(ColumnName name, string headerText, int width = 12, string mergedRange = "", string mergedText = "")
             : base(name, headerText, width, mergedRange, mergedText)
         {
-            this.UnitConversionID = UnitConversionIDs.AreaFromM2;
+            this.UnitConversionID = UnitConversionIDs.SQFT_TO_SQM;
             this.EnglishFormat = "######0.0";
             this.MetricFormat = "######0.00";
         }

@@ -10,7 +10,7 @@ namespace ValteNo.GUI.Reports
         public ColumnDefinition_BTUPerHrSqft(ColumnName name, string headerText, int width = 12, string mergedRange = "", string mergedText = "")
             : base(name, headerText, width, mergedRange, mergedText)
         {
-            this.UnitConversionID = UnitConversionIDs.AreaLoadFromBTUHM2;
+            this.UnitConversionID = UnitConversionIDs.BTUHRSQFT_TO_WSQM;
             this.EnglishFormat = "####0.00";
             this.MetricFormat = "####0.00";
         }

@@ -10,7 +10,7 @@ namespace ValteNo.GUI.Reports
         public ColumnDefinition_CFMPerSqft(ColumnName name, string headerText, int width = 12, string mergedRange = "", string mergedText = "")
             : base(name, headerText, width, mergedRange, mergedText)
         {
-            this.UnitConversionID = UnitConversionIDs.AreaLoadFromM3SM2;
+            this.UnitConversionID = UnitConversionIDs.CFMSQFT_TO_LSSQM;
             this.EnglishFormat = "####0.00";
             this.MetricFormat = "####0.00";
         }

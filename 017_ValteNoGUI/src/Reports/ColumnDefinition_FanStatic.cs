@@ -11,7 +11,7 @@ namespace ValteNo.GUI.Reports
         public ColumnDefinition_FanStatic(ColumnName name, string headerText, int width = 12, string mergedRange = "", string mergedText = "")
             : base(name, headerText, width, mergedRange, mergedText)
         {
-            this.UnitConversionID = UnitConversionIDs.PressureChangeFromPA;
+            this.UnitConversionID = UnitConversionIDs.INWG_TO_PA;
             this.EnglishFormat = "#####0.00";
             this.MetricFormat = "#####0";
         }

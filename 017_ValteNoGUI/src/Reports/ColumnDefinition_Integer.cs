@@ -10,7 +10,7 @@ namespace ValteNo.GUI.Reports
         public ColumnDefinition_Integer(ColumnName name, string headerText, int width = 12, string mergedRange = "", string mergedText = "")
             : base(name, headerText, width, mergedRange, mergedText)
         {
-            this.UnitConversionID = UnitConversionIDs.NullConversion;
+            this.UnitConversionID = UnitConversionIDs.NO_CONV;
             this.EnglishFormat = "######0";
             this.MetricFormat = "######0";
         }

@@ -10,7 +10,7 @@ namespace ValteNo.GUI.Reports
         public ColumnDefinition_Load_BTUHR(ColumnName name, string headerText, int width = 12, string mergedRange = "", string mergedText = "")
             : base(name, headerText, width, mergedRange, mergedText)
         {
-            this.UnitConversionID = UnitConversionIDs.LoadFromBTUH;
+            this.UnitConversionID = UnitConversionIDs.BTUHR_TO_W;
             this.EnglishFormat = "######0";
             this.MetricFormat = "######0";
         }

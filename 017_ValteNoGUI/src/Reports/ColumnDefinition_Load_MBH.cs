@@ -11,7 +11,7 @@ namespace ValteNo.GUI.Reports
         public ColumnDefinition_Load_MBH(ColumnName name, string headerText, int width = 12, string mergedRange = "", string mergedText = "")
             : base(name, headerText, width, mergedRange, mergedText)
         {
-            this.UnitConversionID = UnitConversionIDs.LoadFromKW;
+            this.UnitConversionID = UnitConversionIDs.MBH_TO_KW;
             this.EnglishFormat = "######0.0";
             this.MetricFormat = "######0.0";
         }

@@ -11,7 +11,7 @@ namespace ValteNo.GUI.Reports
         public ColumnDefinition_Moisture(ColumnName name, string headerText, int width = 12, string mergedRange = "", string mergedText = "")
             : base(name, headerText, width, mergedRange, mergedText)
         {
-            this.UnitConversionID = UnitConversionIDs.MassFromKG;
+            this.UnitConversionID = UnitConversionIDs.LB_TO_KG;
             this.EnglishFormat = "#####.####0";
             this.MetricFormat = "#####.####0";
         }

@@ -10,7 +10,7 @@ namespace ValteNo.GUI.Reports
         public ColumnDefinition_Percent(ColumnName name, string headerText, int width = 12, string mergedRange = "", string mergedText = "")
             : base(name, headerText, width, mergedRange, mergedText)
         {
-            this.UnitConversionID = UnitConversionIDs.PercentageFromPercentAction;
+            this.UnitConversionID = UnitConversionIDs.PCT_TO_PCT;
             this.EnglishFormat = "####0.0";
             this.MetricFormat = "####0.0";
         }

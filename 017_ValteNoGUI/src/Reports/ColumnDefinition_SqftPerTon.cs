@@ -10,7 +10,7 @@ namespace ValteNo.GUI.Reports
         public ColumnDefinition_SqftPerTon(ColumnName name, string headerText, int width = 12, string mergedRange = "", string mergedText = "")
             : base(name, headerText, width, mergedRange, mergedText)
         {
-            this.UnitConversionID = UnitConversionIDs.AreaLoadFromM2SW;
+            this.UnitConversionID = UnitConversionIDs.SQFTTON_TO_SQMKW;
             this.EnglishFormat = "####0.00";
             this.MetricFormat = "####0.00";
         }

@@ -9,7 +9,7 @@ namespace ValteNo.GUI.Reports
         public ColumnDefinition_Steamflow(ColumnName name, string headerText, int width = 12, string mergedRange = "", string mergedText = "")
             : base(name, headerText, width, mergedRange, mergedText)
         {
-            this.UnitConversionID = UnitConversionIDs.MassFlowFromKgS;
+            this.UnitConversionID = UnitConversionIDs.LBHR_TO_KGS;
             this.EnglishFormat = "####0.00";
             this.MetricFormat = "####0.00";
         }

@@ -11,7 +11,7 @@ namespace ValteNo.GUI.Reports
         public ColumnDefinition_Temperature(ColumnName name, string headerText, int width = 12, string mergedRange = "", string mergedText = "")
             : base(name, headerText, width, mergedRange, mergedText)
         {
-            this.UnitConversionID = UnitConversionIDs.TemperatureChangeFromC;
+            this.UnitConversionID = UnitConversionIDs.F_TO_C;
             this.EnglishFormat = "##0.0";
             this.MetricFormat = "##0.0";
         }

@@ -11,7 +11,7 @@ namespace ValteNo.GUI.Reports
         public ColumnDefinition_Waterflow(ColumnName name, string headerText, int width = 12, string mergedRange = "", string mergedText = "")
             : base(name, headerText, width, mergedRange, mergedText)
         {
-            this.UnitConversionID = UnitConversionIDs.FlowFromM3S;
+            this.UnitConversionID = UnitConversionIDs.GPM_TO_LPS;
             this.EnglishFormat = "####0.00";
             this.MetricFormat = "####0.00";
         }

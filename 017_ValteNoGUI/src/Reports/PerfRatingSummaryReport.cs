@@ -64,10 +64,10 @@ namespace ValteNo.GUI.Reports
             {
                 // The unit label follows the current unit system, so headers and values always use
                 // the same units.
-                var unitsLbl = $"({UnitsOfMeasure.CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Area)})";
-                th.AddColData(UnitConversionIDs.Blank, "", TextAlignStyles.TA_LEFT, 3.0);
-                th.AddColData(UnitConversionIDs.Blank, "", TextAlignStyles.TA_MIDDLE, 3.0);
-                th.AddColData(UnitConversionIDs.Blank, "", TextAlignStyles.TA_MIDDLE, 3.0);
+                var unitsLbl = $"({UnitsOfMeasure.CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.SQFT_TO_SQM)})";
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 3.0);
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_MIDDLE, 3.0);
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_MIDDLE, 3.0);
                 // The last argument pair to AddHeaderRowData is the header's column position.
                 // Column 2 is baseline and column 3 is proposed, and each data row below must list
                 // its values in that order.
@@ -81,10 +81,10 @@ namespace ValteNo.GUI.Reports
                     // the header.
                     for (var c = 0; c < th.ColData.Rows.Count; c++)
                         dTable.Columns.Add(new DataColumn());
-                    dTable.Rows.Add("Net Exterior Wall Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.Area, exteriorWallArea, "#0.0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.Area, proposedExteriorWallArea, "#0.0"));
-                    dTable.Rows.Add("Net Roof Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.Area, netRoofArea, "#0.0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.Area, proposedNetRoofArea, "#0.0"));
-                    dTable.Rows.Add("Window Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.Area, windowArea, "#0.0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.Area, proposedWindowArea, "#0.0"));
-                    dTable.Rows.Add("Skylight Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.Area, skylightArea, "#0.0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.Area, proposedSkylightArea, "#0.0"));
+                    dTable.Rows.Add("Net Exterior Wall Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, exteriorWallArea, "#0.0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, proposedExteriorWallArea, "#0.0"));
+                    dTable.Rows.Add("Net Roof Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, netRoofArea, "#0.0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, proposedNetRoofArea, "#0.0"));
+                    dTable.Rows.Add("Window Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, windowArea, "#0.0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, proposedWindowArea, "#0.0"));
+                    dTable.Rows.Add("Skylight Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, skylightArea, "#0.0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, proposedSkylightArea, "#0.0"));
 
                     CreateTable(th, dTable, Document.PageWidth);
                 }
@@ -142,10 +142,10 @@ namespace ValteNo.GUI.Reports
 
             using (var th = new TableHeader())
             {
-                var unitsLbl = $"({UnitsOfMeasure.CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Area)})";
-                th.AddColData(UnitConversionIDs.Blank, "", TextAlignStyles.TA_LEFT, 3.0);
-                th.AddColData(UnitConversionIDs.Blank, "", TextAlignStyles.TA_MIDDLE, 3.5);
-                th.AddColData(UnitConversionIDs.Blank, "", TextAlignStyles.TA_MIDDLE, 3.5);
+                var unitsLbl = $"({UnitsOfMeasure.CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.SQFT_TO_SQM)})";
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 3.0);
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_MIDDLE, 3.5);
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_MIDDLE, 3.5);
                 th.AddHeaderRowData(1, "", 1, true, true, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
                 // This table has the opposite column order from the envelope table: proposed is
                 // column 2 and baseline is column 3. Row values below follow the same order.
@@ -158,9 +158,9 @@ namespace ValteNo.GUI.Reports
                         dTable.Columns.Add(new DataColumn());
                     // Floor areas are formatted with no decimals, while envelope areas use one
                     // decimal place.
-                    dTable.Rows.Add("Conditioned Floor Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.Area, proposedConditonedArea, "#0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.Area, conditonedArea, "#0"));
-                    dTable.Rows.Add("Unconditioned Floor Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.Area, proposedUnconditonedArea, "#0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.Area, unconditonedArea, "#0"));
-                    dTable.Rows.Add("Total Floor Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.Area, proposedTotalArea, "#0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.Area, totalArea, "#0"));
+                    dTable.Rows.Add("Conditioned Floor Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, proposedConditonedArea, "#0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, conditonedArea, "#0"));
+                    dTable.Rows.Add("Unconditioned Floor Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, proposedUnconditonedArea, "#0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, unconditonedArea, "#0"));
+                    dTable.Rows.Add("Total Floor Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, proposedTotalArea, "#0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, totalArea, "#0"));
 
                     CreateTable(th, dTable, 0.7f * Document.PageWidth);
                 }

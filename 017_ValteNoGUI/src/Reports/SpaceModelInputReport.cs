@@ -152,7 +152,7 @@ namespace ValteNo.GUI.Reports
             using (var t = new Telvovel.eDesign.Reports.TableHeader())
             {
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     2.8,
@@ -176,7 +176,7 @@ namespace ValteNo.GUI.Reports
             var count = viewmodel.SpaceModel.Spaces.Count();
             var area = viewmodel.SpaceModel.Spaces.Values.Sum((x) => x.FloorArea);
 
-            var areaString = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Area);
+            var areaString = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.SQFT_TO_SQM);
             // When the linked building fails validation the count and area sentence is replaced,
             // and the ventilation table shows "-" for each area.
             string spaceInfo = viewmodel.BuildingValidationPassed(viewmodel.SpaceModel.BuildingID)
@@ -230,73 +230,73 @@ namespace ValteNo.GUI.Reports
             using (var t = new Telvovel.eDesign.Reports.TableHeader())
             {
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_MIDDLE,
                     .45,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.1,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     .7,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.Area,
+                    UnitConversionIDs.SQFT_TO_SQM,
                     "f1",
                     TextAlignStyles.TA_TOP,
                     .7,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.1,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     2.3,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_TOP,
                     .7,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     .7,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_TOP,
                     .7,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     .7,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_TOP,
                     .7,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     .6,
@@ -304,7 +304,7 @@ namespace ValteNo.GUI.Reports
 
                 // Despite the name, this is the area label in parentheses for the Floor Area
                 // header.
-                var flowLabel = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Area) + ")";
+                var flowLabel = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.SQFT_TO_SQM) + ")";
 
                 t.AddHeaderRowData(1, "", 1, true, false, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
                 t.AddHeaderRowData(1, "", 2, true, false, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
@@ -415,55 +415,55 @@ namespace ValteNo.GUI.Reports
             using (var t = new Telvovel.eDesign.Reports.TableHeader())
             {
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_MIDDLE,
                     .45,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.1,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     .9,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.8,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_TOP,
                     .7,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     .5,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.3,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     .7,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "f2",
                     TextAlignStyles.TA_TOP,
                     .5,
@@ -473,19 +473,19 @@ namespace ValteNo.GUI.Reports
                 if (ValteNo.GUI.HAPVersions.InHAPMode)
                 {
                     t.AddColData(
-                        UnitConversionIDs.None,
+                        UnitConversionIDs.NO_CONV,
                         "",
                         TextAlignStyles.TA_LEFT,
                         1.1,
                         "");
                     t.AddColData(
-                        UnitConversionIDs.None,
+                        UnitConversionIDs.NO_CONV,
                         "",
                         TextAlignStyles.TA_TOP,
                         .55,
                         "");
                     t.AddColData(
-                        UnitConversionIDs.None,
+                        UnitConversionIDs.NO_CONV,
                         "",
                         TextAlignStyles.TA_LEFT,
                         .75,
@@ -614,49 +614,49 @@ namespace ValteNo.GUI.Reports
             using (var t = new Telvovel.eDesign.Reports.TableHeader())
             {
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_MIDDLE,
                     .45,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.1,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_TOP,
                     .8,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     .6,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.2,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_TOP,
                     .8,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     .6,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.2,
@@ -664,31 +664,31 @@ namespace ValteNo.GUI.Reports
                 // Miscellaneous sensible and latent gains are passed raw and converted to power
                 // units by the column's unit setting, unlike the other values formatted here.
                 t.AddColData(
-                    UnitConversionIDs.Power,
+                    UnitConversionIDs.BTUHR_TO_W,
                     FieldInfo.MiscHeatGainInfo.NumericFormat,
                     TextAlignStyles.TA_TOP,
                     .65,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.2,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.Power,
+                    UnitConversionIDs.BTUHR_TO_W,
                     FieldInfo.MiscHeatGainInfo.NumericFormat,
                     TextAlignStyles.TA_TOP,
                     .65,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.2,
                     "");
 
-                var powerLabel = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Power) + ")";
+                var powerLabel = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.BTUHR_TO_W) + ")";
 
                 // "Index", "Space", "Task Lighting", "Electric Equipment", "Miscellaneous Heat Gain"
                 t.AddHeaderRowData(1, "Index", 1, true, false, TextAlignStyles.TA_BOTTOM, TextAlignStyles.TA_MIDDLE);
@@ -766,49 +766,49 @@ namespace ValteNo.GUI.Reports
             using (var t = new Telvovel.eDesign.Reports.TableHeader())
             {
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_MIDDLE,
                     .45,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.1,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_TOP,
                     .8,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     .7,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.2,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.PeopleLoad,
+                    UnitConversionIDs.BTUHR_PERSON,
                     FieldInfo.PeopleLoadInfo.NumericFormat,
                     TextAlignStyles.TA_TOP,
                     1.05,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.PeopleLoad,
+                    UnitConversionIDs.BTUHR_PERSON,
                     FieldInfo.PeopleLoadInfo.NumericFormat,
                     TextAlignStyles.TA_TOP,
                     1.05,
@@ -819,13 +819,13 @@ namespace ValteNo.GUI.Reports
                 if (configurator.SpaceModel.InfilModel == InfiltrationModels.Constant)
                 {
                     t.AddColData(
-                        UnitConversionIDs.None,
+                        UnitConversionIDs.NO_CONV,
                         "",
                         TextAlignStyles.TA_TOP,
                         .7,
                         "");
                     t.AddColData(
-                        UnitConversionIDs.None,
+                        UnitConversionIDs.NO_CONV,
                         "",
                         TextAlignStyles.TA_TOP,
                         .7,
@@ -833,7 +833,7 @@ namespace ValteNo.GUI.Reports
                     if(ValteNo.GUI.HAPVersions.InHAPMode)
                     {
                         t.AddColData(
-                            UnitConversionIDs.None,
+                            UnitConversionIDs.NO_CONV,
                             "",
                             TextAlignStyles.TA_TOP,
                             .7,
@@ -843,26 +843,26 @@ namespace ValteNo.GUI.Reports
                 else
                 {
                     t.AddColData(
-                        UnitConversionIDs.None,
+                        UnitConversionIDs.NO_CONV,
                         "",
                         TextAlignStyles.TA_TOP,
                         .7,
                         "");
                 }
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     .6,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     .7,
                     "");
 
-                var powerLabel = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.PeopleLoad) + ")";
+                var powerLabel = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.BTUHR_PERSON) + ")";
 
                 // "Index", "Space", "Occupants", "Infiltration"
                 t.AddHeaderRowData(1, "Index", 1, true, false, TextAlignStyles.TA_BOTTOM, TextAlignStyles.TA_MIDDLE);
@@ -1011,24 +1011,24 @@ namespace ValteNo.GUI.Reports
                 return;
             }
 
-            var label1 = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Area);
+            var label1 = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.SQFT_TO_SQM);
             uint zoneColor = 0;
             using (var t = new Telvovel.eDesign.Reports.TableHeader())
             {
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     2,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     2,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     2,
@@ -1136,19 +1136,19 @@ namespace ValteNo.GUI.Reports
             using (var t = new Telvovel.eDesign.Reports.TableHeader())
             {
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.5,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     3,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     3,
@@ -1203,25 +1203,25 @@ namespace ValteNo.GUI.Reports
             using (var t = new Telvovel.eDesign.Reports.TableHeader())
             {
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.5,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.5,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     1.5,
                     "");
                 t.AddColData(
-                    UnitConversionIDs.None,
+                    UnitConversionIDs.NO_CONV,
                     "",
                     TextAlignStyles.TA_LEFT,
                     3,
@@ -1282,8 +1282,8 @@ namespace ValteNo.GUI.Reports
 
             var summary = ShellSummarizer.Run(ProjectConfigurator, viewmodel.SpaceModel, building);
 
-            var label = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Area);
-            var label2 = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Ratio);
+            var label = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.SQFT_TO_SQM);
+            var label2 = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.NONDIMENSIONAL);
 
             var areaGlassWindow = CurrentUnits.FormatQuantity("####0.0", summary.TotalVerticalWindowGlazingArea);
             var areaGlassDoor = CurrentUnits.FormatQuantity("####0.0", summary.TotalVerticalDoorGlazingArea);

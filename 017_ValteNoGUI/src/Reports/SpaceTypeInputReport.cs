@@ -116,14 +116,14 @@ namespace ValteNo.GUI.Reports
             using (TableHeader th = new TableHeader())
             {
                 // Column widths are 1.1 + 3.5 + 6 × 0.9 = 10.0.
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.1, "Space Type");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 3.5, stdText + " Space Usage");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_TOP, 0.9, "OA Req.1 ");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 0.9, "Units");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_TOP, 0.9, "OA Req. 2");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 0.9, "Units");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_TOP, 0.9, "Exhaust Airflow");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 0.9, "Units");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.1, "Space Type");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 3.5, stdText + " Space Usage");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_TOP, 0.9, "OA Req.1 ");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 0.9, "Units");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_TOP, 0.9, "OA Req. 2");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 0.9, "Units");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_TOP, 0.9, "Exhaust Airflow");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 0.9, "Units");
 
                 // In header rows, column indices are 1-based. A string such as "2, 3, 4" makes one
                 // cell span those columns.
@@ -200,21 +200,21 @@ namespace ValteNo.GUI.Reports
                 // Widths without daylighting: 1.1 + 0.9 + 2.05 + 0.7 + 0.5 + 1.3 + 0.7 + 0.4 =
                 // 7.65. The three HAP-mode columns add 1.1 + 0.5 + 0.75 = 2.35, for a total of
                 // 10.0.
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.1, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 0.9, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 2.05, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_TOP, 0.7, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 0.5, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.3, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 0.7, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.1, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 0.9, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 2.05, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_TOP, 0.7, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 0.5, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.3, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 0.7, "");
                 // The fixture multiplier column carries its own "f2" format, so its value is added
                 // below without formatting.
-                th.AddColData(UnitConversionIDs.None, "f2", TextAlignStyles.TA_TOP, 0.4, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "f2", TextAlignStyles.TA_TOP, 0.4, "");
                 if (HAPVersions.InHAPMode)
                 {
-                    th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.1, "");
-                    th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_TOP, 0.5, "");
-                    th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 0.75, "");
+                    th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.1, "");
+                    th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_TOP, 0.5, "");
+                    th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 0.75, "");
                 }
 
                 // Setup column spanning data
@@ -326,23 +326,23 @@ namespace ValteNo.GUI.Reports
             {
                 // Widths: 1.1 + 0.8 + 0.6 + 1.2 + 0.8 + 0.6 + 1.2 + 0.65 + 1.2 + 0.65 + 1.2 =
                 // 10.0.
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.1, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_TOP, 0.8, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 0.6, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.2, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_TOP, 0.8, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 0.6, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.2, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.1, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_TOP, 0.8, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 0.6, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.2, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_TOP, 0.8, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 0.6, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.2, "");
                 // The miscellaneous sensible and latent columns carry the Sigma unit and the
                 // MiscHeatGainInfo format. Their values are passed in raw below, while the task
                 // and equipment values are preformatted strings.
-                th.AddColData(UnitConversionIDs.Sigma, MiscHeatGainInfo.NumericFormat, TextAlignStyles.TA_TOP, .65, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.2, "");
-                th.AddColData(UnitConversionIDs.Sigma, MiscHeatGainInfo.NumericFormat, TextAlignStyles.TA_TOP, .65, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.2, "");
+                th.AddColData(UnitConversionIDs.BTUHR_TO_W, MiscHeatGainInfo.NumericFormat, TextAlignStyles.TA_TOP, .65, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.2, "");
+                th.AddColData(UnitConversionIDs.BTUHR_TO_W, MiscHeatGainInfo.NumericFormat, TextAlignStyles.TA_TOP, .65, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.2, "");
 
                 // Setup column spanning data
-                var kwUnits = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Sigma) + ")";
+                var kwUnits = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.BTUHR_TO_W) + ")";
                 // The unit label for the misc gain columns appears in the row 2 headers, for
                 // example "Sens. (label)", built from the same Sigma unit as the columns.
                 th.AddHeaderRowData(1, "Space Type", 1, true, false, TextAlignStyles.TA_BOTTOM, TextAlignStyles.TA_MIDDLE);
@@ -400,25 +400,25 @@ namespace ValteNo.GUI.Reports
             {
                 // Widths: 1.1 + 0.8 + 0.7 + 1.2 + 1.0 + 0.9 + 0.9 + 0.7 × 3 + 0.6 + 0.7 = 10.0.
                 // HAP mode adds another 0.7, for 10.7.
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.1, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_TOP, .8, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, .7, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.2, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.0, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.1, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_TOP, .8, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, .7, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.2, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.0, "");
                 // The people sensible and latent columns carry the PERSON unit and the
                 // PeopleLoadInfo format. Their values are added raw below.
-                th.AddColData(UnitConversionIDs.PERSON, PeopleLoadInfo.NumericFormat, TextAlignStyles.TA_TOP, .9, "");
-                th.AddColData(UnitConversionIDs.PERSON, PeopleLoadInfo.NumericFormat, TextAlignStyles.TA_TOP, .9, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_TOP, .7, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_TOP, .7, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_TOP, .7, "");
+                th.AddColData(UnitConversionIDs.PEOPLE, PeopleLoadInfo.NumericFormat, TextAlignStyles.TA_TOP, .9, "");
+                th.AddColData(UnitConversionIDs.PEOPLE, PeopleLoadInfo.NumericFormat, TextAlignStyles.TA_TOP, .9, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_TOP, .7, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_TOP, .7, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_TOP, .7, "");
                 if (HAPVersions.InHAPMode)
-                    th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_TOP, .7, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, .60, "");
-                th.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, .70, "");
+                    th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_TOP, .7, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, .60, "");
+                th.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, .70, "");
 
                 // Setup column spanning data
-                string kwUnits = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.PERSON) + ")";
+                string kwUnits = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.PEOPLE) + ")";
                 th.AddHeaderRowData(1, "Space Type", 1, true, false, TextAlignStyles.TA_BOTTOM, TextAlignStyles.TA_MIDDLE);
                 th.AddHeaderRowData(1, "Occupants", "2, 3, 4, 5, 6, 7", true, false, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
                 // The infiltration span covers columns 8 to 12, or 8 to 13 in HAP mode.

@@ -150,18 +150,18 @@ namespace ValteNo.GUI.Reports
       {
         // Column widths are passed as the fourth argument. The nine plenum columns sum to 7.4, and
         // the table is laid out across the full page width.
-        tableHeader.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.3, "");
-        tableHeader.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.2, "");
-        tableHeader.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.0, "");
-        tableHeader.AddColData(UnitConversionIDs.Temperature_DryBulb, "f1", TextAlignStyles.TA_MIDDLE, 0.4, "");
-        tableHeader.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_MIDDLE, 0.85, "");
-        tableHeader.AddColData(UnitConversionIDs.None, "f0", TextAlignStyles.TA_MIDDLE, 0.7, "");
-        tableHeader.AddColData(UnitConversionIDs.Temperature_DryBulb, "f1", TextAlignStyles.TA_MIDDLE, 0.4, "");
-        tableHeader.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_MIDDLE, 0.85, "");
-        tableHeader.AddColData(UnitConversionIDs.None, "f0", TextAlignStyles.TA_MIDDLE, 0.7, "");
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.3, "");
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.2, "");
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.0, "");
+        tableHeader.AddColData(UnitConversionIDs.F_TO_C, "f1", TextAlignStyles.TA_MIDDLE, 0.4, "");
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_MIDDLE, 0.85, "");
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "f0", TextAlignStyles.TA_MIDDLE, 0.7, "");
+        tableHeader.AddColData(UnitConversionIDs.F_TO_C, "f1", TextAlignStyles.TA_MIDDLE, 0.4, "");
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_MIDDLE, 0.85, "");
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "f0", TextAlignStyles.TA_MIDDLE, 0.7, "");
         // The unit label is read once per table, so every temperature column shows the units
         // active when the report is built.
-        string str = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Temperature_DryBulb) + ")";
+        string str = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.F_TO_C) + ")";
         // Row-1 cells over the name columns are blank, so the row-2 captions stand alone under the
         // grouped max and min headings.
         tableHeader.AddHeaderRowData(1, "", 1, true, false, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
@@ -202,8 +202,8 @@ namespace ValteNo.GUI.Reports
             // Result temperatures are held in English units and are converted to the user's
             // current units here. The converted values then go through the table's "f1" dry-bulb
             // column format.
-            double num1 = CurrentUnits.ConvertEnglishToCurrent(result.MaxSpaceTemperature, UnitConversionIDs.Temperature_DryBulb, new double?());
-            double num2 = CurrentUnits.ConvertEnglishToCurrent(result.MinSpaceTemperature, UnitConversionIDs.Temperature_DryBulb, new double?());
+            double num1 = CurrentUnits.ConvertEnglishToCurrent(result.MaxSpaceTemperature, UnitConversionIDs.F_TO_C, new double?());
+            double num2 = CurrentUnits.ConvertEnglishToCurrent(result.MinSpaceTemperature, UnitConversionIDs.F_TO_C, new double?());
             // The air system's display name comes from the project by ID for each row. Plenum
             // results can belong to different systems, so the name is looked up per result.
             string name = ((MultiCategoryItem) ProjectConfigurator.RetrieveAirSystem(result.AirSystemID, true)).Name;
@@ -229,15 +229,15 @@ namespace ValteNo.GUI.Reports
         return;
       using (TableHeader tableHeader = new TableHeader())
       {
-        tableHeader.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.5, "");
-        tableHeader.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.0, "");
-        tableHeader.AddColData(UnitConversionIDs.Temperature_DryBulb, "f1", TextAlignStyles.TA_MIDDLE, 0.5, "");
-        tableHeader.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_MIDDLE, 0.8, "");
-        tableHeader.AddColData(UnitConversionIDs.None, "f0", TextAlignStyles.TA_MIDDLE, 0.61, "");
-        tableHeader.AddColData(UnitConversionIDs.Temperature_DryBulb, "f1", TextAlignStyles.TA_MIDDLE, 0.5, "");
-        tableHeader.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_MIDDLE, 0.8, "");
-        tableHeader.AddColData(UnitConversionIDs.None, "f0", TextAlignStyles.TA_MIDDLE, 0.61, "");
-        string str = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Temperature_DryBulb) + ")";
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.5, "");
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.0, "");
+        tableHeader.AddColData(UnitConversionIDs.F_TO_C, "f1", TextAlignStyles.TA_MIDDLE, 0.5, "");
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_MIDDLE, 0.8, "");
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "f0", TextAlignStyles.TA_MIDDLE, 0.61, "");
+        tableHeader.AddColData(UnitConversionIDs.F_TO_C, "f1", TextAlignStyles.TA_MIDDLE, 0.5, "");
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_MIDDLE, 0.8, "");
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "f0", TextAlignStyles.TA_MIDDLE, 0.61, "");
+        string str = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.F_TO_C) + ")";
         tableHeader.AddHeaderRowData(1, "", 1, true, false, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
         tableHeader.AddHeaderRowData(1, "", 2, true, false, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
         tableHeader.AddHeaderRowData(1, "Maximum Temperature", "3,4,5", true, true, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
@@ -263,8 +263,8 @@ namespace ValteNo.GUI.Reports
             new DSTHandling().ShiftHourOfYearFromSDTtoDST(ref hourOfYear2);
             string str1 = SimulationTime.DateTimeStringFromHourOfYear(hourOfYear1);
             string str2 = SimulationTime.DateTimeStringFromHourOfYear(hourOfYear2);
-            double num1 = CurrentUnits.ConvertEnglishToCurrent(result.MaxSpaceTemperature, UnitConversionIDs.Temperature_DryBulb, new double?());
-            double num2 = CurrentUnits.ConvertEnglishToCurrent(result.MinSpaceTemperature, UnitConversionIDs.Temperature_DryBulb, new double?());
+            double num1 = CurrentUnits.ConvertEnglishToCurrent(result.MaxSpaceTemperature, UnitConversionIDs.F_TO_C, new double?());
+            double num2 = CurrentUnits.ConvertEnglishToCurrent(result.MinSpaceTemperature, UnitConversionIDs.F_TO_C, new double?());
             dataTable.Rows.Add((object) result.ReportingSpaceName, (object) constLocation, (object) num1, (object) str1, (object) result.RHMaxSpaceTemperature, (object) num2, (object) str2, (object) result.RHMinSpaceTemperature);
           }
           this.CreateTable(tableHeader, dataTable, this.Document.PageWidth, 0.0f, true, true);
@@ -288,13 +288,13 @@ namespace ValteNo.GUI.Reports
       {
         // The two wide name and level columns leave room for long space names, because this table
         // has only six columns.
-        tableHeader.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 2.0, "");
-        tableHeader.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_LEFT, 1.5, "");
-        tableHeader.AddColData(UnitConversionIDs.Temperature_DryBulb, "f1", TextAlignStyles.TA_MIDDLE, 0.5, "");
-        tableHeader.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_MIDDLE, 0.8, "");
-        tableHeader.AddColData(UnitConversionIDs.Temperature_DryBulb, "f1", TextAlignStyles.TA_MIDDLE, 0.5, "");
-        tableHeader.AddColData(UnitConversionIDs.None, "", TextAlignStyles.TA_MIDDLE, 0.8, "");
-        string str = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Temperature_DryBulb) + ")";
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 2.0, "");
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_LEFT, 1.5, "");
+        tableHeader.AddColData(UnitConversionIDs.F_TO_C, "f1", TextAlignStyles.TA_MIDDLE, 0.5, "");
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_MIDDLE, 0.8, "");
+        tableHeader.AddColData(UnitConversionIDs.F_TO_C, "f1", TextAlignStyles.TA_MIDDLE, 0.5, "");
+        tableHeader.AddColData(UnitConversionIDs.NO_CONV, "", TextAlignStyles.TA_MIDDLE, 0.8, "");
+        string str = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.F_TO_C) + ")";
         tableHeader.AddHeaderRowData(1, "", 1, true, false, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
         tableHeader.AddHeaderRowData(1, "", 2, true, false, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
         tableHeader.AddHeaderRowData(1, "Maximum Temperature", "3,4", true, true, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
@@ -318,8 +318,8 @@ namespace ValteNo.GUI.Reports
             new DSTHandling().ShiftHourOfYearFromSDTtoDST(ref hourOfYear2);
             string str1 = SimulationTime.DateTimeStringFromHourOfYear(hourOfYear1);
             string str2 = SimulationTime.DateTimeStringFromHourOfYear(hourOfYear2);
-            double num1 = CurrentUnits.ConvertEnglishToCurrent(result.MaxSpaceTemperature, UnitConversionIDs.Temperature_DryBulb, new double?());
-            double num2 = CurrentUnits.ConvertEnglishToCurrent(result.MinSpaceTemperature, UnitConversionIDs.Temperature_DryBulb, new double?());
+            double num1 = CurrentUnits.ConvertEnglishToCurrent(result.MaxSpaceTemperature, UnitConversionIDs.F_TO_C, new double?());
+            double num2 = CurrentUnits.ConvertEnglishToCurrent(result.MinSpaceTemperature, UnitConversionIDs.F_TO_C, new double?());
             // The six values must match the six columns declared above. RH is left out here, so it
             // must not be added to the row without adding a column as well.
             dataTable.Rows.Add((object) result.ReportingSpaceName, (object) constLocation, (object) num1, (object) str1, (object) num2, (object) str2);

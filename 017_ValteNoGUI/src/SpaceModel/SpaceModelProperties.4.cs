@@ -519,11 +519,11 @@ namespace ValteNo.GUI.SpaceModel
             space.People.SensibleHeat =
                 new Power_BTUhPerPerson(
                                         Convert.ToSingle(CurrentUnits.CnvCurrentToEnglish(info.PeopleSensible,
-                                                                                          (UnitConversionIDs.Power_Btuh_p))));
+                                                                                          (UnitConversionIDs.BTUHR_PERSON))));
             space.People.LatentHeat =
                 new Power_BTUhPerPerson(Convert.ToSingle(CurrentUnits.CnvCurrentToEnglish(info.PeopleLatent,
                                                                                           (UnitConversionIDs.
-                                                                                               Power_Btuh_p))));
+                                                                                               BTUHR_PERSON))));
             space.People.ActivityLevel = (STM_People.ActivityLevels) info.ActivityLevel;
 
             /*
@@ -538,12 +538,12 @@ namespace ValteNo.GUI.SpaceModel
             space.OtherLoads.MiscSensibleHeat =
                 new Power_BTUh(
                                Convert.ToSingle(CurrentUnits.CnvCurrentToEnglish(info.MiscSensible,
-                                                                                 UnitConversionIDs.Power_Btuh)));
+                                                                                 UnitConversionIDs.BTUHR_TO_W)));
             space.OtherLoads.MiscSensibleSchedule = ItemID.Create(info.MiscSensibleSchedule);
             space.OtherLoads.MiscLatentHeat =
                 new Power_BTUh(
                                Convert.ToSingle(CurrentUnits.CnvCurrentToEnglish(info.MiscLatent,
-                                                                                 UnitConversionIDs.Power_Btuh)));
+                                                                                 UnitConversionIDs.BTUHR_TO_W)));
             space.OtherLoads.MiscLatentSchedule = ItemID.Create(info.MiscLatentSchedule);
 
             /*

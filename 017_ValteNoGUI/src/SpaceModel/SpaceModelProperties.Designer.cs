@@ -158,7 +158,7 @@ namespace ValteNo.GUI.SpaceModel
             uncInfilRefPressDiff.TabIndex = 17;
             uncInfilRefPressDiff.Text = "csUnitNum1";
             uncInfilRefPressDiff.TextBoxWidth = 100;
-            uncInfilRefPressDiff.Units = eDesign.UnitsOfMeasure.UnitConversionIDs.Pressure;
+            uncInfilRefPressDiff.Units = eDesign.UnitsOfMeasure.UnitConversionIDs.INWG_TO_PA;
             uncInfilRefPressDiff.Value = 0D;
             uncInfilRefPressDiff.Enter += uncInfilRefPressDiff_Enter;
             // 

@@ -383,7 +383,7 @@ namespace ValteNo.GUI.SpaceModel
                 ZoneID = space.ZoneID,
                 LevelName = space.LevelName,
                 SpaceName = space.SpaceName,
-                FloorArea = CurrentUnits.ConvertEnglishToCurrent( space.FloorArea, UnitConversionIDs.AreaInFt2 ),
+                FloorArea = CurrentUnits.ConvertEnglishToCurrent( space.FloorArea, UnitConversionIDs.SQFT_TO_SQM ),
                 SpaceTypeID = space.SpaceTypeID.Value,
                 ContainExteriorSurface = true,
 
@@ -650,8 +650,8 @@ namespace ValteNo.GUI.SpaceModel
                     // The " mm" suffix is only added in metric. Otherwise the size is shown
                     // without a unit.
                     sUnits = CurrentUnits.InMetric ? " mm" : "";
-                    strSizeInfo = window.Name + " (" + CurrentUnits.FormatQuantity( UnitConversionIDs.LengthInMM, window.Width, "#0" );
-                    strSizeInfo += sUnits + " x " + CurrentUnits.FormatQuantity( UnitConversionIDs.LengthInMM, window.Height, "#0" ) + sUnits + ")";
+                    strSizeInfo = window.Name + " (" + CurrentUnits.FormatQuantity( UnitConversionIDs.FT_TO_MM, window.Width, "#0" );
+                    strSizeInfo += sUnits + " x " + CurrentUnits.FormatQuantity( UnitConversionIDs.FT_TO_MM, window.Height, "#0" ) + sUnits + ")";
                 }
                 else
                 {
@@ -914,8 +914,8 @@ namespace ValteNo.GUI.SpaceModel
 
             if (record != null)
             {
-                spaceInfo.PeopleSensible = ( float )CurrentUnits.ConvertEnglishToCurrent( record.Sensible, UnitConversionIDs.HeatFluxRate );
-                spaceInfo.PeopleLatent = ( float )CurrentUnits.ConvertEnglishToCurrent( record.Latent, UnitConversionIDs.HeatFluxRate );
+                spaceInfo.PeopleSensible = ( float )CurrentUnits.ConvertEnglishToCurrent( record.Sensible, UnitConversionIDs.BTUHR_PERSON );
+                spaceInfo.PeopleLatent = ( float )CurrentUnits.ConvertEnglishToCurrent( record.Latent, UnitConversionIDs.BTUHR_PERSON );
             }
         }
 

@@ -1434,7 +1434,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F1";
             SpacesColumns.Add(3, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.AirflowSpecInfo.GetIDsAndText(UnitConversionIDs.OutdoorAirflowVolume));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.AirflowSpecInfo.GetIDsAndText(UnitConversionIDs.CFM_TO_LPS));
             colInfo.MappingName = "Req1Units";
             SpacesColumns.Add(4, colInfo);
 
@@ -1446,7 +1446,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(5, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.AirflowSpecInfo.GetIDsAndText(UnitConversionIDs.OutdoorAirflowVolume));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.AirflowSpecInfo.GetIDsAndText(UnitConversionIDs.CFM_TO_LPS));
             colInfo.MappingName = "Req2Units";
             SpacesColumns.Add(6, colInfo);
 
@@ -1456,7 +1456,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F1";
             SpacesColumns.Add(7, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.AirflowSpecInfo.GetIDsAndText(UnitConversionIDs.ExhaustAirflowVolume));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.AirflowSpecInfo.GetIDsAndText(UnitConversionIDs.CFM_TO_LPS));
             colInfo.MappingName = "ExhaustAirUnits";
             SpacesColumns.Add(8, colInfo);
 
@@ -1474,7 +1474,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(11, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.PowerSpecInfo.GetIDsAndText(UnitConversionIDs.Power));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.PowerSpecInfo.GetIDsAndText(UnitConversionIDs.BTUHR_TO_W));
             colInfo.MappingName = "OverheadUnits";
             SpacesColumns.Add(12, colInfo);
 
@@ -1502,7 +1502,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(17, colInfo);
 
-            colInfo = new TableColumnInfo("Setpoint Units", TableColumnTypes.DROPDOWN, FieldInfo.IllumSpecInfo.GetIDsAndText(UnitConversionIDs.Illumination));
+            colInfo = new TableColumnInfo("Setpoint Units", TableColumnTypes.DROPDOWN, FieldInfo.IllumSpecInfo.GetIDsAndText(UnitConversionIDs.FOOT_CANDLE));
             colInfo.MappingName = "DaylightingSetpointUnits";
             SpacesColumns.Add(18, colInfo);
 
@@ -1512,7 +1512,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(20, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.PowerSpecInfo.GetIDsAndText(UnitConversionIDs.Power));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.PowerSpecInfo.GetIDsAndText(UnitConversionIDs.BTUHR_TO_W));
             colInfo.MappingName = "TaskUnits";
             SpacesColumns.Add(21, colInfo);
 
@@ -1526,7 +1526,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(23, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.PowerSpecInfo.GetIDsAndText(UnitConversionIDs.Power));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.PowerSpecInfo.GetIDsAndText(UnitConversionIDs.BTUHR_TO_W));
             colInfo.MappingName = "ElecUnits";
             SpacesColumns.Add(24, colInfo);
 
@@ -1539,7 +1539,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(26, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.OccupantsSpecInfo.GetIDsAndText(UnitConversionIDs.PopulationDensity));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.OccupantsSpecInfo.GetIDsAndText(UnitConversionIDs.SQFT_PERSON));
             colInfo.MappingName = "OccupancyUnits";
             SpacesColumns.Add(27, colInfo);
 
@@ -1598,7 +1598,7 @@ namespace ValteNo.GUI.SpaceTypes
             // The cool and heat units columns stay hidden. Their values follow
             // InfilEnergySimAirflowUnits (see HandleCellChangeInSpacesTable), so only one units
             // selector is shown for infiltration.
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.InfiltrationSpecInfo.GetIDsAndText(UnitConversionIDs.InfilCoolAirflowVolume));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.InfiltrationSpecInfo.GetIDsAndText(UnitConversionIDs.CFM_TO_LPS));
             colInfo.MappingName = "InfilCoolAirflowUnits";
             colInfo.Show = false;
             SpacesColumns.Add(37, colInfo);
@@ -1609,7 +1609,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(38, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.InfiltrationSpecInfo.GetIDsAndText(UnitConversionIDs.InfilCoolAirflowVolume));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.InfiltrationSpecInfo.GetIDsAndText(UnitConversionIDs.CFM_TO_LPS));
             colInfo.MappingName = "InfilHeatAirflowUnits";
             colInfo.Show = false;
             SpacesColumns.Add(39, colInfo);
@@ -1620,7 +1620,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(40, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.InfiltrationSpecInfo.GetIDsAndText(UnitConversionIDs.InfilCoolAirflowVolume));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.InfiltrationSpecInfo.GetIDsAndText(UnitConversionIDs.CFM_TO_LPS));
             colInfo.MappingName = "InfilEnergySimAirflowUnits";
             SpacesColumns.Add(41, colInfo);
 

@@ -435,9 +435,9 @@ namespace ValteNo.GUI.SpaceTypes
                     // units for display; CopyDataToSpaceType converts them back with the same
                     // units code.
                     spaceInfo.PeopleSensible = (float)CurrentUnits.ConvertEnglishToCurrent(
-                        vActLvlRcd.Sensible, UnitConversionIDs.Btu_hr__person, null);
+                        vActLvlRcd.Sensible, UnitConversionIDs.BTUHR_PERSON, null);
                     spaceInfo.PeopleLatent = (float)CurrentUnits.ConvertEnglishToCurrent(
-                        vActLvlRcd.Latent, UnitConversionIDs.Btu_hr__person, null);
+                        vActLvlRcd.Latent, UnitConversionIDs.BTUHR_PERSON, null);
                 }
             }
         }
@@ -548,10 +548,10 @@ namespace ValteNo.GUI.SpaceTypes
             // units field from the row, so only the value is converted back.
             space.People.SensibleHeat = new Power_BTUhPerPerson((float)
                 CurrentUnits.CnvCurrentToEnglish(info.PeopleSensible, 
-                Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Btu_hr__person));
+                Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.BTUHR_PERSON));
             space.People.LatentHeat = new Power_BTUhPerPerson((float)
                 CurrentUnits.CnvCurrentToEnglish(info.PeopleLatent, 
-                    Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Btu_hr__person));
+                    Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.BTUHR_PERSON));
 
             space.People.ActivityLevel = 
                 (STM_People.ActivityLevels)info.ActivityLevel;  
@@ -565,13 +565,13 @@ namespace ValteNo.GUI.SpaceTypes
 
             space.OtherLoads.MiscSensibleHeat = new Power_BTUh((float)
                 CurrentUnits.CnvCurrentToEnglish(
-                info.MiscSensible, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Btuh));
+                info.MiscSensible, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.BTUHR_TO_W));
             
             space.OtherLoads.MiscSensibleSchedule = ItemID.Create(info.MiscSensibleSchedule);
 
             space.OtherLoads.MiscLatentHeat = new Power_BTUh((float)
                 CurrentUnits.CnvCurrentToEnglish(
-                info.MiscLatent, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Btuh));
+                info.MiscLatent, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.BTUHR_TO_W));
             
             space.OtherLoads.MiscLatentSchedule = ItemID.Create(info.MiscLatentSchedule);
 

@@ -20,7 +20,7 @@ namespace ValteNo.GUI.WPFUnitControls
 			{
                 // English lengths are parsed as feet and inches first, giving a value in inches. A
                 // plain number is only tried if that fails.
-                if((unitsOfMeasure == UnitConversionIDs.Feet || unitsOfMeasure == UnitConversionIDs.Inches) &&
+                if((unitsOfMeasure == UnitConversionIDs.FT_TO_MM || unitsOfMeasure == UnitConversionIDs.INCH_TO_MM) &&
 				    CurrentUnits.InEnglish && 
 				    FeetInches.TryParse(value as string, out var inches))
 			    {
@@ -78,7 +78,7 @@ namespace ValteNo.GUI.WPFUnitControls
 			if(format == null)
 				format = "0000.0000";
 
-			if((dqInput.UnitsOfMeasure == UnitConversionIDs.Feet || dqInput.UnitsOfMeasure == UnitConversionIDs.Inches) && CurrentUnits.InEnglish)
+			if((dqInput.UnitsOfMeasure == UnitConversionIDs.FT_TO_MM || dqInput.UnitsOfMeasure == UnitConversionIDs.INCH_TO_MM) && CurrentUnits.InEnglish)
 				return FeetInches.FormatAsFeetAndInches((double)dqInput.Quantity);
 
 			var dq = CurrentUnits.CnvEnglishToCurrent(dqInput);
@@ -131,8 +131,8 @@ namespace ValteNo.GUI.WPFUnitControls
 
 			if(CurrentUnits.InEnglish)
 			{
-				if(dq.UnitsOfMeasure == UnitConversionIDs.Inches || 
-                   dq.UnitsOfMeasure == UnitConversionIDs.Feet )
+				if(dq.UnitsOfMeasure == UnitConversionIDs.INCH_TO_MM || 
+                   dq.UnitsOfMeasure == UnitConversionIDs.FT_TO_MM )
                    return "";
 			}
 

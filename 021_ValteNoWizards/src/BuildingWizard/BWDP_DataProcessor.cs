@@ -333,7 +333,7 @@ public class BWDP_DataProcessor
                         // narrower than its wall. The width is then converted to feet, because
                         // templates are matched and stored in feet.
                         winWidth = (segment.Start.ToPoint2D() - segment.End.ToPoint2D()).Length - 8;
-                        winWidth = Units.MetricToEnglish(winWidth, UnitConversionIDs.MM_FT);
+                        winWidth = Units.MetricToEnglish(winWidth, UnitConversionIDs.FT_TO_MM);
                         // Templates are shared across segments and levels whose widths match
                         // within 0.0001 ft, so a new one is made only for a width not seen before.
                         // SingleOrDefault throws if two templates already match the same width.

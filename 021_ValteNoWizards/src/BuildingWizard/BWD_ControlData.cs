@@ -565,7 +565,7 @@ namespace ValteNo.Wizards.BuildingWizard
         public void SetSpaceUsageTypes(PRF_VentilationStandards ventStandardID)
         {
             sVentSpace.Clear();
-            sVentSpace.Add( "<User-defined>", 0, 0.0f, UnitConversionIDs.CFM_Per_Person, 0.0f, UnitConversionIDs.CFM_PerSQFT );
+            sVentSpace.Add( "<User-defined>", 0, 0.0f, UnitConversionIDs.CFM_PERSON, 0.0f, UnitConversionIDs.CFMSQFT_TO_LSSQM );
             if ( ventStandardID != PRF_VentilationStandards.UserDefined )
             {
                 foreach( var usageTypePair in SpaceUsageTypes.GetSpaceUsages( ventStandardID, CurrentUnits.CurrentUnitOfMeasureSystem ) )

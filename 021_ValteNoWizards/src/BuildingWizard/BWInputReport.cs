@@ -173,37 +173,37 @@ namespace ValteNo.Wizards.BuildingWizard
             // BuildReport later hides any whose formatted text reads as 0, so a value that rounds
             // below 0.05 is dropped as well. For example, 0.04 ft formats as "0.0" and is not
             // shown.
-            strPerimeter = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fPeriZone, UnitConversionIDs.UC_LENGTH), "###0.0");
-            msngX1 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fX1, UnitConversionIDs.UC_LENGTH), "###0.0");
-            msngX2 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fX2, UnitConversionIDs.UC_LENGTH), "###0.0");
-            msngX3 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fX3, UnitConversionIDs.UC_LENGTH), "###0.0");
-            msngY1 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fY1, UnitConversionIDs.UC_LENGTH), "###0.0");
-            msngY2 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fY2, UnitConversionIDs.UC_LENGTH), "###0.0");
-            msngY3 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fY3, UnitConversionIDs.UC_LENGTH), "###0.0");
-            msngY4 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fY4, UnitConversionIDs.UC_LENGTH), "###0.0");
-            msngY5 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fY5, UnitConversionIDs.UC_LENGTH), "###0.0");
-            strFloorToCeiling = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitFlrToCeil, UnitConversionIDs.UC_LENGTH), "###0.0");
-            strFlrToFlr = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitFlrToFlr, UnitConversionIDs.UC_LENGTH), "####0.0");
+            strPerimeter = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fPeriZone, UnitConversionIDs.FT_TO_M), "###0.0");
+            msngX1 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fX1, UnitConversionIDs.FT_TO_M), "###0.0");
+            msngX2 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fX2, UnitConversionIDs.FT_TO_M), "###0.0");
+            msngX3 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fX3, UnitConversionIDs.FT_TO_M), "###0.0");
+            msngY1 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fY1, UnitConversionIDs.FT_TO_M), "###0.0");
+            msngY2 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fY2, UnitConversionIDs.FT_TO_M), "###0.0");
+            msngY3 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fY3, UnitConversionIDs.FT_TO_M), "###0.0");
+            msngY4 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fY4, UnitConversionIDs.FT_TO_M), "###0.0");
+            msngY5 = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fY5, UnitConversionIDs.FT_TO_M), "###0.0");
+            strFloorToCeiling = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitFlrToCeil, UnitConversionIDs.FT_TO_M), "###0.0");
+            strFlrToFlr = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitFlrToFlr, UnitConversionIDs.FT_TO_M), "####0.0");
             // Formatted as a whole number and printed with a "%" suffix, so 32.6 shows as "33".
-            strGEWper = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitWinArea, UnitConversionIDs.UC_GROUNDLEVEL_WINDOW_TO_FLOOR_AREA), "###0");
-            strTotalFlrArea = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitTotBuildFlrArea, UnitConversionIDs.UC_AREA), "####0.0");
-            strFloorArea = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitFlrAreaByFlr, UnitConversionIDs.UC_AREA), "####0.0");
-            strWallArea = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitGrossWallArea, UnitConversionIDs.UC_AREA), "####0.0");
-            strTotalWindowArea = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitTotWinArea, UnitConversionIDs.UC_AREA), "####0.0");
+            strGEWper = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitWinArea, UnitConversionIDs.PCT_TO_PCT), "###0");
+            strTotalFlrArea = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitTotBuildFlrArea, UnitConversionIDs.SQFT_TO_SQM), "####0.0");
+            strFloorArea = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitFlrAreaByFlr, UnitConversionIDs.SQFT_TO_SQM), "####0.0");
+            strWallArea = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitGrossWallArea, UnitConversionIDs.SQFT_TO_SQM), "####0.0");
+            strTotalWindowArea = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitTotWinArea, UnitConversionIDs.SQFT_TO_SQM), "####0.0");
             strSpaceUsge = GetSpaceUsage(this.ControlData.sVentSpace, inputData.nSpaceUsage);
             strOAReq1Unit = CurrentUnits.LabelInCurrentUnits(inputData.nOAReq1Units);
             strOAReq2Unit = CurrentUnits.LabelInCurrentUnits(inputData.nOAReq2Units);
             // Occupancy is floor area per person, so the label is the area unit plus "/person",
             // for example "ft²/person".
-            strOccuUnit = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.UC_AREA) + "/person";
+            strOccuUnit = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.SQFT_TO_SQM) + "/person";
             strVntlStd = this.ControlData.sVentFraCaption;
-            strOccupancy = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fOccupancy, UnitConversionIDs.UC_AREA), "####0.00");
-            strPower = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitPower, UnitConversionIDs.UC_POWER), "####0.00");
+            strOccupancy = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fOccupancy, UnitConversionIDs.SQFT_TO_SQM), "####0.00");
+            strPower = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitPower, UnitConversionIDs.WSQFT_TO_WSQM), "####0.00");
             strSchedule = GetItemText(ControlData.ElectricalSchedules, inputData.nElectricalSched);
             strActivityLevel = GetItemText(ControlData.sActivityLevel, inputData.nActivityLevel);
             strFixtureType = GetItemText(ControlData.sOverheadFixture, inputData.nFixtureType);
-            strInfiltrationRate = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitDesignCool, UnitConversionIDs.UC_AIR_CHANGE_RATE), "###0.00");
-            strLightDensity = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitDensity, UnitConversionIDs.UC_POWER), "####0.00");
+            strInfiltrationRate = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitDesignCool, UnitConversionIDs.ACH), "###0.00");
+            strLightDensity = Strings.Format(CurrentUnits.ConvertEnglishToCurrent(inputData.fUnitDensity, UnitConversionIDs.WSQFT_TO_WSQM), "####0.00");
             strLightSchedule = GetItemText(ControlData.ElectricalSchedules, inputData.nOverheadSched);
             strOccupSchedule = GetItemText(ControlData.OccupancySchedules, inputData.nOccupancySched);
             // Each OA requirement is converted with its own stored unit, and that same unit then
@@ -228,10 +228,10 @@ namespace ValteNo.Wizards.BuildingWizard
             float spLength;
             BWD_ListItem listItem;
 
-            string pStrTempUnit = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.UC_LENGTH);
-            string squareUnit = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.UC_AREA);
-            string powerUnit = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.UC_POWER);
-            string rvaluestr = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.UC_UVALUE_IP);
+            string pStrTempUnit = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.FT_TO_M);
+            string squareUnit = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.SQFT_TO_SQM);
+            string powerUnit = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.WSQFT_TO_WSQM);
+            string rvaluestr = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.BTUHRSQFTF_TO_WSQMK);
             // Tab stop for the dotted leader in the two-column part. It widens to 4.5 once the
             // layout is a single column.
             spLength = 2.85f;
@@ -379,7 +379,7 @@ namespace ValteNo.Wizards.BuildingWizard
                 nWallIndex = listItem.OriginalIndex;
                 // The U-value is converted from IP units and shown with three decimals. Its unit
                 // label comes from rvaluestr, which holds the current U-value unit.
-                objDoc.TypeTextEx("Wall U-Value", Strings.Format(CurrentUnits.ConvertEnglishToCurrent(ControlData.GetWallOverallUValue(nWallIndex), UnitConversionIDs.UC_UVALUE_IP), "0.000"), rvaluestr, true, TabAlignConstants.TT_RIGHT, TabLeadConstants.TL_DOT, spLength, "Arial", 9, TextStyles.TS_USEDEFAULT, TextStyles.TS_USEDEFAULT, "Arial", 9, null, TextStyles.TS_BOLD, 0);
+                objDoc.TypeTextEx("Wall U-Value", Strings.Format(CurrentUnits.ConvertEnglishToCurrent(ControlData.GetWallOverallUValue(nWallIndex), UnitConversionIDs.BTUHRSQFTF_TO_WSQMK), "0.000"), rvaluestr, true, TabAlignConstants.TT_RIGHT, TabLeadConstants.TL_DOT, spLength, "Arial", 9, TextStyles.TS_USEDEFAULT, TextStyles.TS_USEDEFAULT, "Arial", 9, null, TextStyles.TS_BOLD, 0);
                 string layers = ControlData.GetWallLayers(nWallIndex);
                 if (Strings.Len(layers) > 0)
                 {
@@ -403,7 +403,7 @@ namespace ValteNo.Wizards.BuildingWizard
             if (!listItem.LibDataExists)
             {
                 nRoofIndex = listItem.OriginalIndex;
-                objDoc.TypeTextEx("Roof U-Value", Strings.Format(CurrentUnits.ConvertEnglishToCurrent(ControlData.GetRoofOverallUValue(nRoofIndex), UnitConversionIDs.UC_UVALUE_IP), "0.000"), rvaluestr, true, TabAlignConstants.TT_RIGHT, TabLeadConstants.TL_DOT, spLength, "Arial", 9, TextStyles.TS_USEDEFAULT, TextStyles.TS_USEDEFAULT, "Arial", 9, null, TextStyles.TS_BOLD, 0);
+                objDoc.TypeTextEx("Roof U-Value", Strings.Format(CurrentUnits.ConvertEnglishToCurrent(ControlData.GetRoofOverallUValue(nRoofIndex), UnitConversionIDs.BTUHRSQFTF_TO_WSQMK), "0.000"), rvaluestr, true, TabAlignConstants.TT_RIGHT, TabLeadConstants.TL_DOT, spLength, "Arial", 9, TextStyles.TS_USEDEFAULT, TextStyles.TS_USEDEFAULT, "Arial", 9, null, TextStyles.TS_BOLD, 0);
                 string layers = ControlData.GetRoofLayers(nRoofIndex);
                 if (Strings.Len(layers) > 0)
                 {
@@ -424,7 +424,7 @@ namespace ValteNo.Wizards.BuildingWizard
             if (!listItem.LibDataExists)
             {
                 nWindowIndex = listItem.OriginalIndex;
-                objDoc.TypeTextEx("Window U-Value", Strings.Format(CurrentUnits.ConvertEnglishToCurrent(ControlData.GetWindowOverallUValue(nWindowIndex), UnitConversionIDs.UC_UVALUE_IP), "0.000"), rvaluestr, true, TabAlignConstants.TT_RIGHT, TabLeadConstants.TL_DOT, spLength, "Arial", 9, TextStyles.TS_USEDEFAULT, TextStyles.TS_USEDEFAULT, "Arial", 9, null, TextStyles.TS_BOLD, 0);
+                objDoc.TypeTextEx("Window U-Value", Strings.Format(CurrentUnits.ConvertEnglishToCurrent(ControlData.GetWindowOverallUValue(nWindowIndex), UnitConversionIDs.BTUHRSQFTF_TO_WSQMK), "0.000"), rvaluestr, true, TabAlignConstants.TT_RIGHT, TabLeadConstants.TL_DOT, spLength, "Arial", 9, TextStyles.TS_USEDEFAULT, TextStyles.TS_USEDEFAULT, "Arial", 9, null, TextStyles.TS_BOLD, 0);
                 objDoc.TypeTextEx("Window SHGC", Strings.Format(ControlData.GetWindowOverallShadeCoefficient(nWindowIndex), "0.000"), null, true, TabAlignConstants.TT_RIGHT, TabLeadConstants.TL_DOT, spLength, "Arial", 9, TextStyles.TS_USEDEFAULT, TextStyles.TS_USEDEFAULT, "Arial", 9, null, TextStyles.TS_BOLD, 0);
             }
             objDoc.TypeText();

@@ -50,10 +50,10 @@ namespace ValteNo.Wizards.WeatherWizard
 
             this.Document.SetMargins(0.5f, 0.25f, 0.5f, 0.25f, 0.5f, 0.5f);
 
-            var OATLabel = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.DesignTemperature);
-            var LatLabel = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Latitude);
-            var LngLabel = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Longitude);
-            var ElevLabel = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Elevation);
+            var OATLabel = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.F_TO_C);
+            var LatLabel = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.LATITUDE);
+            var LngLabel = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.LONGITUDE);
+            var ElevLabel = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.FT_TO_M);
 
             // FirstOrDefault on an empty condition list gives null, so the .DB access would throw;
             // the first entry is taken as the 99.6% heating case.
@@ -67,21 +67,21 @@ namespace ValteNo.Wizards.WeatherWizard
 
             // Station values are held in English units and converted to the user's units here; for
             // example, with Celsius output 95.0 becomes 35.0.
-            var coldyear2 = CurrentUnits.ConvertEnglishToCurrent(designstation.CoolingDesignConditions.FirstOrDefault().DB, UnitConversionIDs.DesignTemperature);
+            var coldyear2 = CurrentUnits.ConvertEnglishToCurrent(designstation.CoolingDesignConditions.FirstOrDefault().DB, UnitConversionIDs.F_TO_C);
             AddLabelValueTagLine("0.4% Summer Design Dry-Bulb", coldyear2.ToString("f1"), OATLabel);
 
             // The wet-bulb uses the design-temperature conversion and label, the same as dry-bulb.
-            var coldyear4 = CurrentUnits.ConvertEnglishToCurrent(designstation.CoolingDesignConditions.FirstOrDefault().MCWB, UnitConversionIDs.DesignTemperature);
+            var coldyear4 = CurrentUnits.ConvertEnglishToCurrent(designstation.CoolingDesignConditions.FirstOrDefault().MCWB, UnitConversionIDs.F_TO_C);
             AddLabelValueTagLine("Summer Mean Coincident Wet-Bulb", coldyear4.ToString("f1"), OATLabel);
 
-            var coldyear6 = CurrentUnits.ConvertEnglishToCurrent(designOAT, UnitConversionIDs.DesignTemperature);
+            var coldyear6 = CurrentUnits.ConvertEnglishToCurrent(designOAT, UnitConversionIDs.F_TO_C);
             AddLabelValueTagLine("99.6% Winter Design Dry-Bulb", coldyear6.ToString("f1"), OATLabel);
 
-            AddLabelValueTagLine("Elevation", CurrentUnits.ConvertEnglishToCurrentF(designstation.Elevation, UnitConversionIDs.Elevation).ToString("f1"), ElevLabel);
+            AddLabelValueTagLine("Elevation", CurrentUnits.ConvertEnglishToCurrentF(designstation.Elevation, UnitConversionIDs.FT_TO_M).ToString("f1"), ElevLabel);
             AddLabelValueTagLine("Climate Zone", designstation.ClimateZone.FullDescription);
             // Latitude and longitude print with two decimals; the other values print with one.
-            AddLabelValueTagLine("Latitude", CurrentUnits.ConvertEnglishToCurrentF(designstation.Latitude, UnitConversionIDs.Latitude).ToString("f2"), LatLabel);
-            AddLabelValueTagLine("Longitude", CurrentUnits.ConvertEnglishToCurrentF(designstation.Longitude, UnitConversionIDs.Longitude).ToString("f2"), LngLabel);
+            AddLabelValueTagLine("Latitude", CurrentUnits.ConvertEnglishToCurrentF(designstation.Latitude, UnitConversionIDs.LATITUDE).ToString("f2"), LatLabel);
+            AddLabelValueTagLine("Longitude", CurrentUnits.ConvertEnglishToCurrentF(designstation.Longitude, UnitConversionIDs.LONGITUDE).ToString("f2"), LngLabel);
         }
     }
 }

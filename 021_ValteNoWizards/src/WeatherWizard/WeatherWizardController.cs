@@ -305,10 +305,10 @@ namespace ValteNo.Wizards.WeatherWizard
                 // Assumes the selected ID is present in DesignStationList; GetByID's result is
                 // used without a null check.
                 WeatherWizardViewState.StationInfo stationInfo = (WeatherWizardViewState.StationInfo) this.ViewData.DesignStationList.GetByID (Convert.ToInt32 (this.ViewData.SelectedDesignStationID)).ConvertToCurrentUnits();
-                string tempLabel1 = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Temperature);
-                string tempLabel2 = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.DegLatitude);
-                string tempLabel3 = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.DegLongitude);
-                string tempLabel4 = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.WeatherStationElevation);
+                string tempLabel1 = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.F_TO_C);
+                string tempLabel2 = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.LATITUDE);
+                string tempLabel3 = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.LONGITUDE);
+                string tempLabel4 = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.FT_TO_M);
 
                 targetText += stationInfo.Name + "\r\n\r\n";
                 targetText += stationInfo.FullNameAndLocation + "\r\n\r\n";

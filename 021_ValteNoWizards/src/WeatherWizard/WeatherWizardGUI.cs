@@ -79,14 +79,14 @@ namespace ValteNo.Wizards.WeatherWizard
     {
       // The column indices must match the designer column order. Column 0 (station) and column 6
       // (climate zone) have no unit label.
-      string latUnit = " (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Degrees) + ")";
-      string lonUnit = " (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.WeatherLongitude) + ")";
+      string latUnit = " (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.ANGLE_DEGREES) + ")";
+      string lonUnit = " (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.LONGITUDE) + ")";
 
-      StationListView.Columns[1].Text = "Distance (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.WeatherDistance) + ")";
-      StationListView.Columns[2].Text = "Summer DB" + " (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Temperature) + ")";
-      StationListView.Columns[3].Text = "Summer WB" + " (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Temperature) + ")";
-      StationListView.Columns[4].Text = "Winter DB" + " (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Temperature) + ")";
-      StationListView.Columns[5].Text = "Elevation (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.Length) + ")";
+      StationListView.Columns[1].Text = "Distance (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.MILE_TO_KM) + ")";
+      StationListView.Columns[2].Text = "Summer DB" + " (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.F_TO_C) + ")";
+      StationListView.Columns[3].Text = "Summer WB" + " (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.F_TO_C) + ")";
+      StationListView.Columns[4].Text = "Winter DB" + " (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.F_TO_C) + ")";
+      StationListView.Columns[5].Text = "Elevation (" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.FT_TO_M) + ")";
       StationListView.Columns[7].Text = "Latitude" + latUnit;
       StationListView.Columns[8].Text = "Longitude" + lonUnit;
 
@@ -108,12 +108,12 @@ namespace ValteNo.Wizards.WeatherWizard
 
       // These settings replace the designer values with the unit IDs, format and valid ranges in
       // degrees.
-      unLatitude.Units = UnitConversionIDs.Degrees;
+      unLatitude.Units = UnitConversionIDs.ANGLE_DEGREES;
       unLatitude.Min = -90.0;
       unLatitude.FormatString = "##0.00";
       unLatitude.Max = 90.0;
 
-      unLongitude.Units = UnitConversionIDs.WeatherLongitude;
+      unLongitude.Units = UnitConversionIDs.LONGITUDE;
       unLongitude.FormatString = "##0.00";
       unLongitude.Min = -180.0;
       unLongitude.Max = 180.0;
@@ -1075,7 +1075,7 @@ namespace ValteNo.Wizards.WeatherWizard
       this.unLongitude.TabIndex = 5;
       this.unLongitude.Text = "csUnitNum1";
       this.unLongitude.TextBoxWidth = 125;
-      this.unLongitude.Units = Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.None;
+      this.unLongitude.Units = Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.NO_CONV;
       this.unLongitude.Value = 0;
       this.unLongitude.Leave += new global::System.EventHandler(this.unLongitude_Leave);
       // 
@@ -1183,7 +1183,7 @@ namespace ValteNo.Wizards.WeatherWizard
       this.unLatitude.TabIndex = 4;
       this.unLatitude.Text = "csUnitNum1";
       this.unLatitude.TextBoxWidth = 125;
-      this.unLatitude.Units = Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.None;
+      this.unLatitude.Units = Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.NO_CONV;
       this.unLatitude.Value = 0;
       this.unLatitude.Leave += new global::System.EventHandler(this.unLatitude_Leave);
       // 

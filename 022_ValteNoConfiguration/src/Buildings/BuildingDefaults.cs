@@ -121,7 +121,7 @@ namespace ValteNo.Configuration.Buildings
             // so only one pitch form is ever set at a time.
             if ( roof.Shape == RoofShapes.Flat )
             {
-                roof.PitchUnits = UnitConversionIDs.DegreeAngle;
+                roof.PitchUnits = UnitConversionIDs.ANGLE_DEGREES;
                 roof.PitchA = new AngleDegrees( 0 );
                 roof.PitchB = new AngleDegrees( 0 );
                 SetPitchXRiseRunNull( roof );
@@ -144,21 +144,21 @@ namespace ValteNo.Configuration.Buildings
                 roof.PitchUnits = pitchUnits;
                 switch ( roof.PitchUnits )
                 {
-                    case UnitConversionIDs.PercentageTangent:
+                    case UnitConversionIDs.PCT_TO_PCT:
                         roof.PitchA = new Percentage( 25 );
                         roof.PitchB = new Percentage( 25 );
                         SetPitchXRiseRunNull( roof );
                         break;
                     // Rise over a run of 12: side A is 3 in 12 and side B is 2 in 12; the angle
                     // fields are cleared since this form uses rise and run instead.
-                    case UnitConversionIDs.Xrise12run:
+                    case UnitConversionIDs.NONDIMENSIONAL:
                         roof.PitchRiseA = new Nondimensional( 3 );
                         roof.PitchRiseB = new Nondimensional( 2 );
                         roof.PitchRunA = new Nondimensional( 12 );
                         roof.PitchRunB = new Nondimensional( 12 );
                         SetPitchXNull( roof );
                         break;
-                    case UnitConversionIDs.DegreeAngle:
+                    case UnitConversionIDs.ANGLE_DEGREES:
                         roof.PitchA = new AngleDegrees( 14 );
                         roof.PitchB = new AngleDegrees( 14 );
                         SetPitchXRiseRunNull( roof );

@@ -1061,7 +1061,7 @@ namespace ValteNo.Configuration.Buildings
                 // Net area is the region's own area less the areas of regions it directly
                 // encloses, e.g. 20 minus an enclosed 6 gives 14; deeper descendants are not
                 // subtracted again because they are already inside the enclosed child.
-                s.NetCenterlineArea = Units.MetricToEnglishDQ(area, UnitConversionIDs.Area);
+                s.NetCenterlineArea = Units.MetricToEnglishDQ(area, UnitConversionIDs.SQFT_TO_SQM);
             }
         }
 

@@ -53,11 +53,11 @@ namespace ValteNo.Configuration.Buildings
             DimensionedQuantity pitchRun)
         {
             switch(units) {
-                case UnitConversionIDs.DimensionlessOverallToProjectionPercent:
+                case UnitConversionIDs.PCT_TO_PCT:
                     return PercentAsAngle(pitch);
-                case UnitConversionIDs.DimensionlessProjectionPercentSmallAngle:
+                case UnitConversionIDs.NONDIMENSIONAL:
                     return RiseRunAsAngle(pitchRise, pitchRun);
-                case UnitConversionIDs.PitchRadians:
+                case UnitConversionIDs.ANGLE_DEGREES:
                     // Despite the unit name, the quantity is treated as degrees and turned into
                     // radians: 30 gives about 0.5236.
                     return pitch.Quantity * (Math.PI/180);

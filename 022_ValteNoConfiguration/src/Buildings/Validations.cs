@@ -448,17 +448,17 @@ namespace ValteNo.Configuration.Buildings
             // Only the fields belonging to the selected pitch units are range-checked. Any other
             // unit value throws.
             switch (roof.PitchUnits) {
-                case UnitConversionIDs.DegPerDeg:
+                case UnitConversionIDs.PCT_TO_PCT:
                     CheckMinMax("PitchA", FieldInfo.RoofPitchPercent, roof.PitchA);
                     CheckMinMax("PitchB", FieldInfo.RoofPitchPercent, roof.PitchB);
                     break;
-                case UnitConversionIDs.FtPerFt:
+                case UnitConversionIDs.NONDIMENSIONAL:
                     CheckMinMax("PitchRiseA", FieldInfo.RoofPitchRiseRun, roof.PitchRiseA);
                     CheckMinMax("PitchRiseB", FieldInfo.RoofPitchRiseRun, roof.PitchRiseB);
                     CheckMinMax("PitchRunA", FieldInfo.RoofPitchRiseRun, roof.PitchRunA);
                     CheckMinMax("PitchRunB", FieldInfo.RoofPitchRiseRun, roof.PitchRunB);
                     break;
-                case UnitConversionIDs.DegPerHalfBase:
+                case UnitConversionIDs.ANGLE_DEGREES:
                     CheckMinMax("PitchA", FieldInfo.RoofPitchDegrees, roof.PitchA);
                     CheckMinMax("PitchB", FieldInfo.RoofPitchDegrees, roof.PitchB);
                     break;

@@ -330,7 +330,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 		/// <summary>
 		/// Shade dimensions are stored in inches, while the model geometry is in millimetres.
 		/// </summary>
-		private double InToMM(double inches) => Units.EnglishToMetric(inches, UnitConversionIDs.InchesToMillimeters);
+		private double InToMM(double inches) => Units.EnglishToMetric(inches, UnitConversionIDs.INCH_TO_MM);
 
 		private (bool Created, ExtrudedWallOpening Opening) TryCreateExtrudedWallOpening(OpeningTypes type, int openingTemplateID, int openingTemplateSectionID, IntegerPolygon polygon)
 		{

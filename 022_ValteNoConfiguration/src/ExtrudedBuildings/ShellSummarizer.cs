@@ -61,7 +61,7 @@ public class ShellSummarizer
 		var exposure = ClassifyDirection(surface.Plane.Normal);
 		// Surface area arrives in square meters and is stored in square feet; every quantity in
 		// the summary is in square feet.
-		var area = (float) Units.MetricToEnglishF(surface.Area, UnitConversionIDs.SquareMetersToSquareFeet);
+		var area = (float) Units.MetricToEnglishF(surface.Area, UnitConversionIDs.SQFT_TO_SQM);
 
 		if (exposure == ExposureDirection.HORZ)
 		{
@@ -83,7 +83,7 @@ public class ShellSummarizer
 		// Openings don't report their grade-contact status. The exposure
 		// is dependent only on orientation, so that's all we use.
 		var exposure = ClassifyDirection(opening.Plane.Normal);
-		var area = (float) Units.MetricToEnglishF(opening.Area, UnitConversionIDs.SquareMetersToSquareFeet);
+		var area = (float) Units.MetricToEnglishF(opening.Area, UnitConversionIDs.SQFT_TO_SQM);
 
 		if (exposure == ExposureDirection.HORZ)
 		{

@@ -51,13 +51,13 @@ namespace ValteNo.Configuration.GBXMLImport
                 case LengthUnits.Centimeters:
                     // The centimeter factor is 1e6, which is above the 1e3 used for decimeters.
                     // The ratios between metric cases do not follow the ones between the units.
-                    return new eDesign.UnitsOfMeasure.Length_Foot_MM(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 1e6f, eDesign.UnitsOfMeasure.UnitConversionIDs.Length_Foot_MM));
+                    return new eDesign.UnitsOfMeasure.Length_Foot_MM(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 1e6f, eDesign.UnitsOfMeasure.UnitConversionIDs.FT_TO_MM));
                 case LengthUnits.Decimeters:
-                    return new eDesign.UnitsOfMeasure.Length_Foot_MM(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 1e3f, eDesign.UnitsOfMeasure.UnitConversionIDs.Length_Foot_MM));
+                    return new eDesign.UnitsOfMeasure.Length_Foot_MM(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 1e3f, eDesign.UnitsOfMeasure.UnitConversionIDs.FT_TO_MM));
                 case LengthUnits.Millimeters:
-                    return new eDesign.UnitsOfMeasure.Length_Foot_MM(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 10f, eDesign.UnitsOfMeasure.UnitConversionIDs.Length_Foot_MM));
+                    return new eDesign.UnitsOfMeasure.Length_Foot_MM(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 10f, eDesign.UnitsOfMeasure.UnitConversionIDs.FT_TO_MM));
                 case LengthUnits.Meters:
-                    return new eDesign.UnitsOfMeasure.Length_Foot_MM(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value, eDesign.UnitsOfMeasure.UnitConversionIDs.Length_Foot_MM));
+                    return new eDesign.UnitsOfMeasure.Length_Foot_MM(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value, eDesign.UnitsOfMeasure.UnitConversionIDs.FT_TO_MM));
                 case LengthUnits.Miles:
                     return new eDesign.UnitsOfMeasure.Length_Foot_MM(value * 5280f);
                 case LengthUnits.Yards:
@@ -90,13 +90,13 @@ namespace ValteNo.Configuration.GBXMLImport
             switch (areaUnit)
             {
                 case AreaUnits.SquareCentimeters:
-                    return new eDesign.UnitsOfMeasure.Area(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 1e6f, eDesign.UnitsOfMeasure.UnitConversionIDs.Area));
+                    return new eDesign.UnitsOfMeasure.Area(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 1e6f, eDesign.UnitsOfMeasure.UnitConversionIDs.SQFT_TO_SQM));
                 case AreaUnits.SquareDecimeters:
-                    return new eDesign.UnitsOfMeasure.Area(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value, eDesign.UnitsOfMeasure.UnitConversionIDs.Area));
+                    return new eDesign.UnitsOfMeasure.Area(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value, eDesign.UnitsOfMeasure.UnitConversionIDs.SQFT_TO_SQM));
                 case AreaUnits.SquareMillimeters:
-                    return new eDesign.UnitsOfMeasure.Area(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value / 1e4f, eDesign.UnitsOfMeasure.UnitConversionIDs.Area));
+                    return new eDesign.UnitsOfMeasure.Area(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value / 1e4f, eDesign.UnitsOfMeasure.UnitConversionIDs.SQFT_TO_SQM));
                 case AreaUnits.SquareMeters:
-                    return new eDesign.UnitsOfMeasure.Area(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value / 1e6f, eDesign.UnitsOfMeasure.UnitConversionIDs.Area));
+                    return new eDesign.UnitsOfMeasure.Area(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value / 1e6f, eDesign.UnitsOfMeasure.UnitConversionIDs.SQFT_TO_SQM));
                 case AreaUnits.SquareMiles:
                     // Square miles use 5280 squared, which is 2.78784e7 square feet.
                     return new eDesign.UnitsOfMeasure.Area(value * 2.78784e7f);
@@ -124,13 +124,13 @@ namespace ValteNo.Configuration.GBXMLImport
             switch (volumeUnit)
             {
                 case VolumeUnits.CubicCentimeters:
-                    return new eDesign.UnitsOfMeasure.Volume(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 1e9f, eDesign.UnitsOfMeasure.UnitConversionIDs.Volume));
+                    return new eDesign.UnitsOfMeasure.Volume(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 1e9f, eDesign.UnitsOfMeasure.UnitConversionIDs.CUFT_TO_M3));
                 case VolumeUnits.CubicDecimeters:
-                    return new eDesign.UnitsOfMeasure.Volume(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value, eDesign.UnitsOfMeasure.UnitConversionIDs.Volume));
+                    return new eDesign.UnitsOfMeasure.Volume(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value, eDesign.UnitsOfMeasure.UnitConversionIDs.CUFT_TO_M3));
                 case VolumeUnits.CubicMillimeters:
-                    return new eDesign.UnitsOfMeasure.Volume(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value / 1e6f, eDesign.UnitsOfMeasure.UnitConversionIDs.Volume));
+                    return new eDesign.UnitsOfMeasure.Volume(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value / 1e6f, eDesign.UnitsOfMeasure.UnitConversionIDs.CUFT_TO_M3));
                 case VolumeUnits.CubicMeters:
-                    return new eDesign.UnitsOfMeasure.Volume(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value / 1e9f, eDesign.UnitsOfMeasure.UnitConversionIDs.Volume));
+                    return new eDesign.UnitsOfMeasure.Volume(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value / 1e9f, eDesign.UnitsOfMeasure.UnitConversionIDs.CUFT_TO_M3));
                 case VolumeUnits.CubicMiles:
                     // Cubic miles use 5280 cubed, which is about 1.47198e11 cubic feet.
                     return new eDesign.UnitsOfMeasure.Volume(value * 1.4719795E+11f);

@@ -528,7 +528,7 @@ namespace ValteNo.Configuration.SpaceModels
             if (extrudedBuilding?.Spaces.ContainsKey(bldgSpace.ID) == true)
             {
 				var extrudedSpace = extrudedBuilding.Spaces[bldgSpace.ID];
-                spmSpace.FloorArea = Units.MetricToEnglish(extrudedSpace.TotalFloorArea, UnitConversionIDs.Area_SquareMetersToSquareFeet);
+                spmSpace.FloorArea = Units.MetricToEnglish(extrudedSpace.TotalFloorArea, UnitConversionIDs.SQFT_TO_SQM);
             }
 			else
             {

@@ -283,7 +283,7 @@ namespace ValteNo.Configuration.Buildings.Extruder
 
       double InToMM(double inches)
       {
-         return Units.EnglishToMetric(inches, UnitConversionIDs.Inches);
+         return Units.EnglishToMetric(inches, UnitConversionIDs.INCH_TO_MM);
       }
 
       ExtrudedWallOpening CreateExtrudedWallOpening(OpeningTypes type, int openingTemplateID, int openingTemplateSectionID, IntegerPolygon polygon)

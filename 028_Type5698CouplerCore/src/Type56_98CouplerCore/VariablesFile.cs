@@ -2,16 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using ContamBase;
-using ContamBase.nsWeather;
-using ContamBase.nsSysparams;
 using ContamBase.nsElements.nsAirflowElements;
 using ContamBase.nsControls;
-using ContamBase.nsTaskProcessor;
-using ContamBase.nsTaskProcessor.nsCmfProcessor;
 using System.Runtime.InteropServices;
 using System.IO.IsolatedStorage;
 using ContamBase.nsIcons;
-using ContamBase.nsStandard;
 
 namespace Type56_98CouplerCore
 {
@@ -43,7 +38,7 @@ namespace Type56_98CouplerCore
             for (int i = 1; i <= ctmProject.CtrlList.Count; i++)
             {
                 baseControl control = ctmProject.CtrlList[i];
-                if (control.control_type == baseControl.controlType.T98_Output && control.Name.Length > 0 && control.Name != "<none>")
+                if (control.control_type == baseControl.controlType.output && control.Name.Length > 0 && control.Name != "<none>")
                     fileVars.Add("O CTRL_O" + '_' + control.Name + " cto " + control.Name);
             }
 
@@ -173,37 +168,37 @@ namespace Type56_98CouplerCore
                 // match afeType to reach dd.
                 switch (d.dfe.afeType)
                 {
-                    case typed_afe.enumAfe_type.Duct_DeltaPressure:
+                    case typed_afe.enumAfe_type.DD_DWC:
                         di = (d.dfe as dd_dwc).dd;
                         break;
-                    case typed_afe.enumAfe_type.PowerLaw_ORFC:
+                    case typed_afe.enumAfe_type.PL_ORFC:
                         di = (d.dfe as pl_orfc).dd;
                         break;
-                    case typed_afe.enumAfe_type.PowerLaw_FCN:
+                    case typed_afe.enumAfe_type.PL_FCN:
                         di = (d.dfe as pl_fcn).dd;
                         break;
-                    case typed_afe.enumAfe_type.PowerLaw_QCN:
+                    case typed_afe.enumAfe_type.PL_QCN:
                         di = (d.dfe as pl_qcn).dd;
                         break;
-                    case typed_afe.enumAfe_type.Fan_Fan:
+                    case typed_afe.enumAfe_type.FN_FAN:
                         di = (d.dfe as fn_fan).dd;
                         break;
-                    case typed_afe.enumAfe_type.Fan_CMF:
+                    case typed_afe.enumAfe_type.FN_CMF:
                         di = (d.dfe as fn_cmf).dd;
                         break;
-                    case typed_afe.enumAfe_type.Fan_CVF:
+                    case typed_afe.enumAfe_type.FN_CVF:
                         di = (d.dfe as fn_cvf).dd;
                         break;
-                    case typed_afe.enumAfe_type.PowerLaw_BDQ:
+                    case typed_afe.enumAfe_type.PL_BDQ:
                         di = (d.dfe as pl_bdq).dd;
                         break;
-                    case typed_afe.enumAfe_type.PowerLaw_BDF:
+                    case typed_afe.enumAfe_type.PL_BDF:
                         di = (d.dfe as pl_bdf).dd;
                         break;
-                    case typed_afe.enumAfe_type.af_hor:
-                    case typed_afe.enumAfe_type.af_dor:
-                    case typed_afe.enumAfe_type.af_ahs:
-                    case typed_afe.enumAfe_type.af_ahs_un:
+                    case typed_afe.enumAfe_type.CS_CdAA:
+                    case typed_afe.enumAfe_type.CS_CdA:
+                    case typed_afe.enumAfe_type.CS_FMax:
+                    case typed_afe.enumAfe_type.CS_Manufacturer:
                         di = (d.dfe as cs_afe).dd;
                         break;
                     default:
@@ -227,7 +222,7 @@ namespace Type56_98CouplerCore
                 j = ctmProject.JctList[i];
                 // Only normal junctions get leak lines; terminal junctions are reported by the
                 // terminal outputs.
-                if (j.jtype == Junction.jct_type.normal && j.colorflg != 0)
+                if (j.jtype == Junction.jct_type.regular && j.colorflg != 0)
                 {
                     fileVars.Add("O LEAK_" + j.nr.ToString() + "_" + j.zn.pld.nr.ToString() + "_" + j.zn.nr.ToString() +
                         " dlk " + j.nr.ToString() + " " + j.zn.pld.nr.ToString() + " " + j.zn.Name);
@@ -307,7 +302,7 @@ namespace Type56_98CouplerCore
                 baseControl control = ctmProject.CtrlList[i];
                 // Same naming rule as the control outputs, so input and output control names stay
                 // consistent.
-                if (control.control_type == baseControl.controlType.T98_Input && control.Name.Length > 0 && control.Name != "<none>")
+                if (control.control_type == baseControl.controlType.sensor && control.Name.Length > 0 && control.Name != "<none>")
                     fileVars.Add("I CTRL_I_" + control.Name + " cti " + control.Name);
             }
             return fileVars; 

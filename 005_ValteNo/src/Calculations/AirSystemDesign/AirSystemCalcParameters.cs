@@ -238,16 +238,16 @@ namespace ValteNo.Calculations.AirSystemDesign
         {
             switch (ventilation.UnitsOfMeasure)
             {
-                case UnitConversionIDs.CFM:
+                case UnitConversionIDs.CFM_TO_LPS:
                     spcDetails.RequiredVentCFM += ventilation.Quantity;
                     break;
-                case UnitConversionIDs.CFM_Area:
+                case UnitConversionIDs.CFMSQFT_TO_LSSQM:
                     spcDetails.RequiredVentCFMSqft += ventilation.Quantity;
                     break;
-                case UnitConversionIDs.PPL_RP_P:
+                case UnitConversionIDs.CFM_PERSON:
                     spcDetails.RequiredVentCFMPerson += ventilation.Quantity;
                     break;
-                case UnitConversionIDs.PCT_RP_PCT:
+                case UnitConversionIDs.PCT_SUPPLY_AIR:
                     spcDetails.RequiredVentPct += ventilation.Quantity;
                     break;
                 case UnitConversionIDs.ACH:
@@ -262,19 +262,19 @@ namespace ValteNo.Calculations.AirSystemDesign
         {
             switch (SpaceExhaustAirSpec.UnitsOfMeasure)
             {
-                case UnitConversionIDs.CFM:
+                case UnitConversionIDs.CFM_TO_LPS:
                         // Unlike the vent requirements, exhaust is assigned rather than
                         // accumulated, so only one exhaust specification counts. The PPL_RP_P case
                         // uses MaxOccupancy, which is set before this call.
                         spcDetails.DirectExhaustFlow = SpaceExhaustAirSpec.Quantity;
                     break;
-                case UnitConversionIDs.CFM_Area:
+                case UnitConversionIDs.CFMSQFT_TO_LSSQM:
                         spcDetails.DirectExhaustFlow = SpaceExhaustAirSpec.Quantity * spcDetails.FloorArea;
                     break;
                 case UnitConversionIDs.ACH:
                         spcDetails.DirectExhaustFlow = SpaceExhaustAirSpec.Quantity * spcDetails.SpaceVolume / 60.0;
                     break;
-                case UnitConversionIDs.PPL_RP_P:
+                case UnitConversionIDs.CFM_PERSON:
                         spcDetails.DirectExhaustFlow = SpaceExhaustAirSpec.Quantity * spcDetails.MaxOccupancy;
                     break;
                 default:

@@ -199,7 +199,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             foreach( int S in Parameters.SpaceModel.SpaceIDsInZone( Z ) )
             { // convert from m3 to imperial
-               SysInfo.SpaceInfo[Z][S].Volume = Units.MetricToEnglishF(RuntimeData.SubjectBuilding.Spaces[S].CenterlineVolume, UnitConversionIDs.VOLUMETRIC_FLOW );
+               SysInfo.SpaceInfo[Z][S].Volume = Units.MetricToEnglishF(RuntimeData.SubjectBuilding.Spaces[S].CenterlineVolume, UnitConversionIDs.CUFT_TO_M3 );
                SysInfo.ZoneVolume[Z] += SysInfo.SpaceInfo[Z][S].Volume;
             }
          }

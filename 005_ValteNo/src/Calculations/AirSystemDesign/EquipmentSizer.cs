@@ -2102,8 +2102,8 @@ namespace ValteNo.Calculations.AirSystemDesign
             LoadACDXCoolingCoilDataTable(DXConfig, out var CAPFT_TDB, out var CAPFT_TWB, out var CAPFT,
                 out var EIRFT_TDB, out var EIRFT_TWB, out var EIRFT);
 
-            var dT_OADB_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_OADB_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
-            var wb_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_EAWB_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+            var dT_OADB_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_OADB_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
+            var wb_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_EAWB_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
 
             capacityRatio = (float)Interpolate2D(CAPFT, CAPFT_TWB, CAPFT_TDB, wb_design, dT_OADB_design);
             powerRatio = (float)Interpolate2D(EIRFT, EIRFT_TWB, EIRFT_TDB, wb_design, dT_OADB_design);
@@ -2119,8 +2119,8 @@ namespace ValteNo.Calculations.AirSystemDesign
             LoadASHPCoilDataTable(DXConfig, out var CAPFT_TDB, out var CAPFT_TWB, out var CAPFT,
                 out var EIRFT_TDB, out var EIRFT_TWB, out var EIRFT);
 
-            var dT_OADB_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_OADB_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
-            var dT_EADB_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_EADB_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+            var dT_OADB_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_OADB_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
+            var dT_EADB_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_EADB_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
 
             capacityRatio = (float)Interpolate2D(CAPFT, CAPFT_TWB, CAPFT_TDB, dT_EADB_design, dT_OADB_design);
             powerRatio = (float)Interpolate2D(EIRFT, EIRFT_TWB, EIRFT_TDB, dT_EADB_design, dT_OADB_design);
@@ -2177,9 +2177,9 @@ namespace ValteNo.Calculations.AirSystemDesign
             ratedCFMperTon = 400;
 
 
-            var dEAWBd = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_EAWB_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
-            var dWsd = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_w_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
-            var dWE = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_w_EER, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+            var dEAWBd = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_EAWB_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
+            var dWsd = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_w_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
+            var dWE = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_w_EER, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
 
             // The first guess assumes rated airflow. The loop then refines the airflow ratio until
             // the rated capacity changes by less than 0.1%, with at most 20 passes.
@@ -2271,9 +2271,9 @@ namespace ValteNo.Calculations.AirSystemDesign
             ratedCFMperTon = 400;
 
 
-            var dEADBd = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_EADB_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
-            var dWsd = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_w_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
-            var dW_COP = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_w_COP, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+            var dEADBd = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_EADB_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
+            var dWsd = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_w_design, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
+            var dW_COP = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(T_w_COP, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
 
             double total_heating_capacity_ratio = CalcWSHPCurve(CT_COEF, dEADBd, dWsd, 1, 1);
 
@@ -2323,8 +2323,8 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             LoadVRFDataTable(VRFCompressorType, true, out var CAPFT_Tout, out var CAPFT_Tindoor, out var CAPFT,
                 out var EIRFT_Tout, out var EIRFT_Tindoor, out var EIRFT);
-            var dT_OADB_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(TdesignOADB, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
-            var wb_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(TdesignEAWB, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+            var dT_OADB_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(TdesignOADB, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
+            var wb_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(TdesignEAWB, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
 
             fCapacityRatio = (float)Interpolate2D(CAPFT, CAPFT_Tindoor, CAPFT_Tout, wb_design, dT_OADB_design);
             fPowerRatio = (float)Interpolate2D(EIRFT, EIRFT_Tindoor, EIRFT_Tout, wb_design, dT_OADB_design);
@@ -2340,8 +2340,8 @@ namespace ValteNo.Calculations.AirSystemDesign
             LoadVRFDataTable(VRFCompressorType, false, out var CAPFT_Tout, out var CAPFT_Tindoor, out var CAPFT,
                 out var EIRFT_Tout, out var EIRFT_Tindoor, out var EIRFT);
 
-            var dT_OADB_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(TdesignOADB, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
-            var dT_EDB_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(TdesignEDB, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+            var dT_OADB_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(TdesignOADB, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
+            var dT_EDB_design = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(TdesignEDB, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
 
             fCapacityRatio = (float)Interpolate2D(CAPFT, CAPFT_Tindoor, CAPFT_Tout, dT_EDB_design, dT_OADB_design);
             fPowerRatio = (float)Interpolate2D(EIRFT, EIRFT_Tindoor, EIRFT_Tout, dT_EDB_design, dT_OADB_design);
@@ -2457,19 +2457,19 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                     for (int t1 = 0; t1 < CAPFT_TDB.Length; t1++)
                     {
-                        CAPFT_TDB[t1] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[CAPFT_TDB_Start + t1][0].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+                        CAPFT_TDB[t1] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[CAPFT_TDB_Start + t1][0].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
                     }
                     for (int t2 = 0; t2 < CAPFT_TWB.Length; t2++)
                     {
-                        CAPFT_TWB[t2] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[CAPFT_TDB_Start - 1][t2 + 1].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+                        CAPFT_TWB[t2] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[CAPFT_TDB_Start - 1][t2 + 1].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
                     }
                     for (int t1 = 0; t1 < EIRFT_TDB.Length; t1++)
                     {
-                        EIRFT_TDB[t1] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[EIRFT_TDB_Start + t1][0].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+                        EIRFT_TDB[t1] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[EIRFT_TDB_Start + t1][0].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
                     }
                     for (int t2 = 0; t2 < EIRFT_TWB.Length; t2++)
                     {
-                        EIRFT_TWB[t2] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[EIRFT_TDB_Start - 1][t2 + 1].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+                        EIRFT_TWB[t2] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[EIRFT_TDB_Start - 1][t2 + 1].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
                     }
 
                     Read2DTableData(excelWorksheet, CAPFT_TDB_Start, CAPFT_TDB_End, CAPFT_TWB_End, CAPFT);
@@ -2525,19 +2525,19 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                     for (int t1 = 0; t1 < CAPFT_TDB.Length; t1++)
                     {
-                        CAPFT_TDB[t1] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[CAPFT_TDB_Start + t1][0].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+                        CAPFT_TDB[t1] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[CAPFT_TDB_Start + t1][0].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
                     }
                     for (int t2 = 0; t2 < CAPFT_TWB.Length; t2++)
                     {
-                        CAPFT_TWB[t2] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[CAPFT_TDB_Start - 1][t2 + 1].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+                        CAPFT_TWB[t2] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[CAPFT_TDB_Start - 1][t2 + 1].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
                     }
                     for (int t1 = 0; t1 < EIRFT_TDB.Length; t1++)
                     {
-                        EIRFT_TDB[t1] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[EIRFT_TDB_Start + t1][0].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+                        EIRFT_TDB[t1] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[EIRFT_TDB_Start + t1][0].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
                     }
                     for (int t2 = 0; t2 < EIRFT_TWB.Length; t2++)
                     {
-                        EIRFT_TWB[t2] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[EIRFT_TDB_Start - 1][t2 + 1].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+                        EIRFT_TWB[t2] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(excelWorksheet.Rows[EIRFT_TDB_Start - 1][t2 + 1].ToString()), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
                     }
 
                     Read2DTableData(excelWorksheet, CAPFT_TDB_Start, CAPFT_TDB_End, CAPFT_TWB_End, CAPFT);

@@ -479,8 +479,8 @@ namespace ValteNo.Calculations.AirSystemDesign
             // Condenser heat from the electric coils on the loop is turned into compressor work
             // using the fixed ratios and the unit conversion below. The cooling and heating ratios
             // differ, so the two work terms are not interchangeable.
-            clgCoilCompWork = Units.MetricToEnglishF(clgCoilCond / 16.26f, UnitConversionIDs.BTUPerHPHour_To_Watts);
-            htgCoilCompWork = Units.MetricToEnglishF(htgCoilCond / 17.34f, UnitConversionIDs.BTUPerHPHour_To_Watts);
+            clgCoilCompWork = Units.MetricToEnglishF(clgCoilCond / 16.26f, UnitConversionIDs.BTUHR_TO_W);
+            htgCoilCompWork = Units.MetricToEnglishF(htgCoilCond / 17.34f, UnitConversionIDs.BTUHR_TO_W);
 
             // A positive net value means heat is rejected to the water loop and a negative value
             // means heat is drawn from it. Exactly one of the two hourly fields below is non-zero.

@@ -46,8 +46,8 @@ namespace ValteNo.Calculations.AirSystemDesign
         /// <returns>Corrections</returns>
         static double CapacityCorrection_Cooling(double pipeLength, double height)
         {
-            var dPipeLength_m = Units.EnglishToMetric(pipeLength, UnitConversionIDs.Length_ft); // equation assumes SI
-            var dHeight_m = Units.EnglishToMetric(height, UnitConversionIDs.Length_ft);
+            var dPipeLength_m = Units.EnglishToMetric(pipeLength, UnitConversionIDs.FT_TO_M); // equation assumes SI
+            var dHeight_m = Units.EnglishToMetric(height, UnitConversionIDs.FT_TO_M);
 
            // The cubic in metres is clamped to [0.001, 1]. The lower bound keeps the division by
            // the correction finite.

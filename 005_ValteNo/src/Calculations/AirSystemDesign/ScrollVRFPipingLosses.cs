@@ -32,7 +32,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             return (float)((double)htgLoad / dCapacityCorrection) - htgLoad;
         }
 
-        static double FtToM(double ft) { return Units.EnglishToMetric(ft, UnitConversionIDs.Length_ft); }
+        static double FtToM(double ft) { return Units.EnglishToMetric(ft, UnitConversionIDs.FT_TO_M); }
 
         /// <summary>
         /// Cooling corrections computed as a function of the equivalent pipe length.

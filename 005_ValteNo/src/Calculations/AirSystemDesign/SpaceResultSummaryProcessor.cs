@@ -212,7 +212,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 // safety factors so it reflects the factored energy change.
                 shg.AirDeltaT = -shg.AirInternalEnergyChange.Sensible / RuntimeData.RhoCpK /
                         Units.MetricToEnglishF(RuntimeData.SubjectBuilding.Spaces[spaceID].CenterlineVolume,
-                           UnitConversionIDs.M3) * 60;
+                           UnitConversionIDs.CUFT_TO_M3) * 60;
             }
         }
 
@@ -258,7 +258,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             var spd = adr.Summary.Zone[zoneID].Space[spaceID];
             ExtrudedSpace sp = RuntimeData.SubjectBuilding.Spaces[spaceID];
 
-            spd.SpaceVolume = (float)Units.MetricToEnglish(sp.CenterlineVolume, UnitConversionIDs.M3);
+            spd.SpaceVolume = (float)Units.MetricToEnglish(sp.CenterlineVolume, UnitConversionIDs.CUFT_TO_M3);
             spd.ShadedWindow = false;
             spd.ShadedSkylight = false;
             spd.ShadedWindowArea = spd.ShadedSkylightArea = spd.WallArea = spd.PartitionArea = 0f;
@@ -267,10 +267,10 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             foreach (ExtrudedSurface s in sp.Surfaces)
             {
-                float grArea = Units.MetricToEnglishF(s.Area, UnitConversionIDs.M2);
-                float glArea = Units.MetricToEnglishF(s.TotalWindowArea, UnitConversionIDs.M2);
-                float skArea = Units.MetricToEnglishF(s.TotalSkylightArea, UnitConversionIDs.M2);
-                float drArea = Units.MetricToEnglishF(s.TotalDoorArea, UnitConversionIDs.M2);
+                float grArea = Units.MetricToEnglishF(s.Area, UnitConversionIDs.SQFT_TO_SQM);
+                float glArea = Units.MetricToEnglishF(s.TotalWindowArea, UnitConversionIDs.SQFT_TO_SQM);
+                float skArea = Units.MetricToEnglishF(s.TotalSkylightArea, UnitConversionIDs.SQFT_TO_SQM);
+                float drArea = Units.MetricToEnglishF(s.TotalDoorArea, UnitConversionIDs.SQFT_TO_SQM);
                 // Opaque area is gross surface area minus its window, door and skylight openings.
                 float opArea = grArea - glArea - drArea - skArea;
 
@@ -313,7 +313,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     if (Parameters.ProjectConfigurator.RetrieveWindow(w.ConstructionAssemblyID).ShadeTypeID != (int)ShadeType.Unshaded)
                     {
                         spd.ShadedWindow = true;
-                        spd.ShadedWindowArea += Units.MetricToEnglishF(w.Area, UnitConversionIDs.M2);
+                        spd.ShadedWindowArea += Units.MetricToEnglishF(w.Area, UnitConversionIDs.SQFT_TO_SQM);
                     }
                 }
 
@@ -323,7 +323,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     if (Parameters.ProjectConfigurator.RetrieveWindow(sl.ConstructionAssemblyID).ShadeTypeID != (int)ShadeType.Unshaded)
                     {
                         spd.ShadedSkylight = true;
-                        spd.ShadedSkylightArea += Units.MetricToEnglishF(sl.Area, UnitConversionIDs.M2);
+                        spd.ShadedSkylightArea += Units.MetricToEnglishF(sl.Area, UnitConversionIDs.SQFT_TO_SQM);
                     }
                 }
             }
@@ -375,16 +375,16 @@ namespace ValteNo.Calculations.AirSystemDesign
         {
             switch (Parameters.SubjectBuilding_SpaceModel.Spaces[spaceID].Ventilation.ExhaustAir.UnitsOfMeasure)
             {
-                case UnitConversionIDs.CFM:
+                case UnitConversionIDs.CFM_TO_LPS:
                     return Parameters.SubjectBuilding_SpaceModel.Spaces[spaceID].Ventilation.ExhaustAir.Quantity;
-                case UnitConversionIDs.CFMperSF:
+                case UnitConversionIDs.CFMSQFT_TO_LSSQM:
                     // Quantity is multiplied by floor area for per-area units, by centreline
                     // volume for air changes and by maximum occupants for per-person units; an
                     // unknown unit throws.
                     return Parameters.SubjectBuilding_SpaceModel.Spaces[spaceID].Ventilation.ExhaustAir.Quantity * (float)Parameters.SubjectBuilding_SpaceModel.Spaces[spaceID].FloorArea;
-                case UnitConversionIDs.AirChgsPerHour:
+                case UnitConversionIDs.ACH:
                     return Parameters.SubjectBuilding_SpaceModel.Spaces[spaceID].Ventilation.ExhaustAir.Quantity * RuntimeData.SubjectBuilding.Spaces[spaceID].CenterlineVolume;
-                case UnitConversionIDs.CFMperPerson:
+                case UnitConversionIDs.CFM_PERSON:
                     return Parameters.SubjectBuilding_SpaceModel.Spaces[spaceID].Ventilation.ExhaustAir.Quantity * (float)Parameters.SubjectBuilding_SpaceModel.Spaces[spaceID].MaxOccupants();
                 default:
                     throw UnexpectedValueException.Create(Parameters.SubjectBuilding_SpaceModel.Spaces[spaceID].Ventilation.ExhaustAir.UnitsOfMeasure);
@@ -521,19 +521,19 @@ namespace ValteNo.Calculations.AirSystemDesign
         {
             switch (ventilation.UnitsOfMeasure)
             {
-                case UnitConversionIDs.CFM:
+                case UnitConversionIDs.CFM_TO_LPS:
                     spcDetails.RequiredVentCFM += ventilation.Quantity;
                     break;
-                case UnitConversionIDs.CFMperSF:
+                case UnitConversionIDs.CFMSQFT_TO_LSSQM:
                     spcDetails.RequiredVentCFMSqft += ventilation.Quantity;
                     break;
-                case UnitConversionIDs.CFMperPerson:
+                case UnitConversionIDs.CFM_PERSON:
                     spcDetails.RequiredVentCFMPerson += ventilation.Quantity;
                     break;
-                case UnitConversionIDs.PercentageOfAirflow:
+                case UnitConversionIDs.PCT_SUPPLY_AIR:
                     spcDetails.RequiredVentPct += ventilation.Quantity;
                     break;
-                case UnitConversionIDs.AirChgsPerHour:
+                case UnitConversionIDs.ACH:
                     spcDetails.RequiredVentACH += ventilation.Quantity;
                     break;
                 default:

@@ -214,7 +214,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                     float fSpaceArea = spcD.FloorArea;
                     float fSpaceDesignOccupancy = spcD.MaxOccupancy;
-                    float blindSpaceVolume = Units.MetricToEnglishF(RuntimeData.SubjectBuilding.Spaces[spaceDefinition.SpaceID].CenterlineVolume, UnitConversionIDs.ft2Tom2);
+                    float blindSpaceVolume = Units.MetricToEnglishF(RuntimeData.SubjectBuilding.Spaces[spaceDefinition.SpaceID].CenterlineVolume, UnitConversionIDs.CUFT_TO_M3);
                     float breathZnRa = CalcRa(spaceDefinition, blindSpaceVolume);
                     float breathZnRp = CalcRp(spaceDefinition);
                     float breathZnVbzDesign = BreathingZone(breathZnRp, breathZnRa, fSpaceDesignOccupancy, fSpaceArea, 1.0f);
@@ -259,7 +259,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                     float fSpaceArea = spcD.FloorArea;
                     float fSpaceDesignOccupancy = spcD.MaxOccupancy;
-                    float blindSpaceVolume = Units.MetricToEnglishF(RuntimeData.SubjectBuilding.Spaces[spaceDefinition.SpaceID].CenterlineVolume, UnitConversionIDs.ft2Tom2);
+                    float blindSpaceVolume = Units.MetricToEnglishF(RuntimeData.SubjectBuilding.Spaces[spaceDefinition.SpaceID].CenterlineVolume, UnitConversionIDs.CUFT_TO_M3);
                     float breathZnRa = CalcRa(spaceDefinition, blindSpaceVolume);
                     float breathZnRp = CalcRp(spaceDefinition);
                     float spcFHtgTimeAvgOcc;
@@ -453,7 +453,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             // Occ and Area parts of OA requirements, on the most general form.
 
             float retSum = 0;
-            if (spc.Ventilation.OAReq1.UnitsOfMeasure == UnitConversionIDs.cfm_ft2)
+            if (spc.Ventilation.OAReq1.UnitsOfMeasure == UnitConversionIDs.CFMSQFT_TO_LSSQM)
                 retSum = spc.Ventilation.OAReq1.Quantity;
             else if (spc.Ventilation.OAReq1.UnitsOfMeasure == UnitConversionIDs.ACH)
             {
@@ -461,7 +461,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 retSum += (float)dTemp;
             }
 
-            if (spc.Ventilation.OAReq2.UnitsOfMeasure == UnitConversionIDs.cfm_ft2)
+            if (spc.Ventilation.OAReq2.UnitsOfMeasure == UnitConversionIDs.CFMSQFT_TO_LSSQM)
                 retSum += spc.Ventilation.OAReq2.Quantity;
             else if (spc.Ventilation.OAReq2.UnitsOfMeasure == UnitConversionIDs.ACH)
             {
@@ -480,8 +480,8 @@ namespace ValteNo.Calculations.AirSystemDesign
         {
             // Occ and Area parts of OA requirements, on the most general form.
             double dRetValue;
-            dRetValue = (spc.Ventilation.OAReq1.UnitsOfMeasure == UnitConversionIDs.cfm_Person ? spc.Ventilation.OAReq1.Quantity : 0.0);
-            dRetValue = dRetValue + (spc.Ventilation.OAReq2.UnitsOfMeasure == UnitConversionIDs.cfm_Person ? spc.Ventilation.OAReq2.Quantity : 0.0);
+            dRetValue = (spc.Ventilation.OAReq1.UnitsOfMeasure == UnitConversionIDs.CFM_PERSON ? spc.Ventilation.OAReq1.Quantity : 0.0);
+            dRetValue = dRetValue + (spc.Ventilation.OAReq2.UnitsOfMeasure == UnitConversionIDs.CFM_PERSON ? spc.Ventilation.OAReq2.Quantity : 0.0);
 
             return (float)dRetValue;
         }
@@ -501,7 +501,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             float retValue;
             if (fDesignOccupancy > 0.0)
             {
-                float blindSpaceVolume = Units.MetricToEnglishF(RuntimeData.SubjectBuilding.Spaces[space.SpaceID].CenterlineVolume, UnitConversionIDs.ft2Tom2);
+                float blindSpaceVolume = Units.MetricToEnglishF(RuntimeData.SubjectBuilding.Spaces[space.SpaceID].CenterlineVolume, UnitConversionIDs.CUFT_TO_M3);
                 short nRuns = Convert.ToInt16(3.0 * blindSpaceVolume / fVbz / 60.0);
                 if (nRuns < 1)
                     return fDesignOccupancy;

@@ -103,7 +103,7 @@ namespace ValteNo.Calculations.CalculationControl {
         }
       }
     }
-    bool OAUnitsOKfor621(UnitConversionIDs id) { return id == UnitConversionIDs.M2_P_PERSON || id == UnitConversionIDs.CFM_P_FT2 || id == UnitConversionIDs.CFM_PER_PERSON; }
+    bool OAUnitsOKfor621(UnitConversionIDs id) { return id == UnitConversionIDs.SQFT_PERSON || id == UnitConversionIDs.CFMSQFT_TO_LSSQM || id == UnitConversionIDs.CFM_PERSON; }
     /// <summary>
     /// Reports each occupiable level holding a zone space whose ceiling space is not used, once per
     /// level after Distinct, only when the system uses a return plenum.
@@ -125,7 +125,7 @@ namespace ValteNo.Calculations.CalculationControl {
       if (system.SizingDataSource != AS_SizingSourceTypes.GlobalAirflow) return;
       if (system.SpaceModelID.IsEmpty) return;
       var spaceModel = ProjectConfigurator.RetrieveSpaceModel(system.SpaceModelID, true);
-      var units = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.CFM);
+      var units = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.CFM_TO_LPS);
       if (system.IsTerminalSystem() && (system.OutdoorVent.DOASType == AS_DOASType.No)) {
         foreach (var zone in system.ZoneComponents.Zones.Values) {
           var directExhaust = SumDirectExhaust(spaceModel.SpacesInZone(zone.ZoneID));
@@ -152,10 +152,10 @@ namespace ValteNo.Calculations.CalculationControl {
     /// Exhaust in CFM, taking any other unit as zero. Per area units are scaled by floor area, for
     /// example 0.5 CFM/ft2 over 400 ft2 gives 200 CFM.
     /// </summary>
-    static internal float SumDirectExhaust(System.Collections.Generic.IEnumerable<SPM_Space> spaces) { return spaces.Sum(s => s.Ventilation.ExhaustAir.UnitsOfMeasure == UnitConversionIDs.CFM ? s.Ventilation.ExhaustAir.Quantity : (s.Ventilation.ExhaustAir.UnitsOfMeasure == UnitConversionIDs.CFM_P_FT2 ? s.Ventilation.ExhaustAir.Quantity * (float)s.FloorArea : 0f)); }
+    static internal float SumDirectExhaust(System.Collections.Generic.IEnumerable<SPM_Space> spaces) { return spaces.Sum(s => s.Ventilation.ExhaustAir.UnitsOfMeasure == UnitConversionIDs.CFM_TO_LPS ? s.Ventilation.ExhaustAir.Quantity : (s.Ventilation.ExhaustAir.UnitsOfMeasure == UnitConversionIDs.CFMSQFT_TO_LSSQM ? s.Ventilation.ExhaustAir.Quantity * (float)s.FloorArea : 0f)); }
     /// <summary>
     /// Values are kept in CFM and converted only for display in messages.
     /// </summary>
-    static internal double ConvertToICU(float value) { return CurrentUnits.ConvertEnglishToCurrent(value, UnitConversionIDs.CFM); }
+    static internal double ConvertToICU(float value) { return CurrentUnits.ConvertEnglishToCurrent(value, UnitConversionIDs.CFM_TO_LPS); }
   }
 }

@@ -459,11 +459,11 @@ namespace ValteNo.Calculations.EPTranslator
 				// tiny airflow result from the design calculation is raised to that floor.
 				if (this.airSystemDesign.Summary.Central.SupplyFan.Airflow < 2.5)
 				{
-					osAirLoop.setDesignSupplyAirFlowRate(Units.EnglishToMetric(2.5, UnitConversionIDs.CFM));
+					osAirLoop.setDesignSupplyAirFlowRate(Units.EnglishToMetric(2.5, UnitConversionIDs.CFM_TO_LPS));
 				}
 				else
 				{
-					osAirLoop.setDesignSupplyAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM));
+					osAirLoop.setDesignSupplyAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
 				}
 			}
 		}
@@ -478,19 +478,19 @@ namespace ValteNo.Calculations.EPTranslator
 			OS.SizingSystem os_sizingSystem = osAirLoop.sizingSystem();
 			os_sizingSystem.setTypeofLoadtoSizeOn("Sensible");
 
-			os_sizingSystem.setDesignOutdoorAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.OutdoorVentilation.SizingAirflow, UnitConversionIDs.CFM));
-			os_sizingSystem.setPreheatDesignTemperature(Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.DT));
-			os_sizingSystem.setPrecoolDesignTemperature(Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.DT));
-			os_sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.DT));
+			os_sizingSystem.setDesignOutdoorAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.OutdoorVentilation.SizingAirflow, UnitConversionIDs.CFM_TO_LPS));
+			os_sizingSystem.setPreheatDesignTemperature(Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.F_TO_C));
+			os_sizingSystem.setPrecoolDesignTemperature(Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.F_TO_C));
+			os_sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_TO_C));
 			os_sizingSystem.setSizingOption("NonCoincident");
 			os_sizingSystem.setAllOutdoorAirinCooling(false);
 			os_sizingSystem.setAllOutdoorAirinHeating(false);
 
 			os_sizingSystem.setCoolingDesignAirFlowMethod("Flow/System");
-			os_sizingSystem.setCoolingDesignAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM));
+			os_sizingSystem.setCoolingDesignAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
 
 			os_sizingSystem.setHeatingDesignAirFlowMethod("Flow/System");
-			os_sizingSystem.setHeatingDesignAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM));
+			os_sizingSystem.setHeatingDesignAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
 			os_sizingSystem.setSystemOutdoorAirMethod("ZoneSum");
 			// A maximum outdoor air fraction of 1 allows a zone to require up to 100 % outdoor air
 			// under ZoneSum.
@@ -771,9 +771,9 @@ namespace ValteNo.Calculations.EPTranslator
 					osUnitary_Preheat = new OS.AirLoopHVACUnitarySystem(osmodel);
 					(osUnitary_Preheat as OS.AirLoopHVACUnitarySystem).setHeatingCoil(osPreHeatCoil);
 					osUnitary_Preheat.setString(2, "SetPoint");
-					(osUnitary_Preheat as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringHeatingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM));
-					(osUnitary_Preheat as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringCoolingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM));
-					(osUnitary_Preheat as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM));
+					(osUnitary_Preheat as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringHeatingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
+					(osUnitary_Preheat as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringCoolingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
+					(osUnitary_Preheat as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
 					osUnitary_Preheat.addToNode(boundaryInletNode);
 				}
 				else
@@ -798,9 +798,9 @@ namespace ValteNo.Calculations.EPTranslator
 					(osUnitary_Precool as OS.AirLoopHVACUnitarySystem).setCoolingCoil(osPreCoolCoil);
 					osUnitary_Precool.setString(2, "SetPoint");
 					osUnitary_Precool.addToNode(boundaryInletNode);
-					(osUnitary_Precool as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringHeatingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM));
-					(osUnitary_Precool as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringCoolingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM));
-					(osUnitary_Precool as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM));
+					(osUnitary_Precool as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringHeatingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
+					(osUnitary_Precool as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringCoolingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
+					(osUnitary_Precool as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
 				}
 				else
 				{
@@ -907,7 +907,7 @@ namespace ValteNo.Calculations.EPTranslator
 			// Config Preheat coil setpoint management
 			if (airSystem.PreheatCoil.Used)
 			{
-				this.AddConstantSetpointManager(airSystem.Name, "PreheatCoilSetpointManager", Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.DT), this.preheatCoilOutletNode);
+				this.AddConstantSetpointManager(airSystem.Name, "PreheatCoilSetpointManager", Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.F_TO_C), this.preheatCoilOutletNode);
 				// An electric preheat coil is given its outlet node explicitly, so it controls to
 				// the constant setpoint placed there.
 				if (osPreHeatCoil is OS.CoilHeatingElectric)
@@ -918,7 +918,7 @@ namespace ValteNo.Calculations.EPTranslator
 			// Config Precool coil setpoint management
 			if (this.airSystem.PrecoolCoil.Used)
 			{
-				this.AddConstantSetpointManager(airSystem.Name, "PrecoolCoilSetpointManager", Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.DT), this.precoolCoilOutletNode);
+				this.AddConstantSetpointManager(airSystem.Name, "PrecoolCoilSetpointManager", Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.F_TO_C), this.precoolCoilOutletNode);
 			}
 
 			// Config Heat reclaim setpoint Management
@@ -1059,8 +1059,8 @@ namespace ValteNo.Calculations.EPTranslator
 			// Converts the changeover threshold from °F to °C as an absolute temperature (DT),
 			// while the deadband uses DeltaT because it is a span. Mixing the two conversions
 			// would shift the band by 32 °F worth of offset.
-			double oATThreshold_C = Units.EnglishToMetric((double)airSystem.ChangeoverControl.OATThreshold, UnitConversionIDs.DT);
-			double changeOverDeadband_C = Units.EnglishToMetric((double)airSystem.ChangeoverControl.Deadband, UnitConversionIDs.DeltaT);
+			double oATThreshold_C = Units.EnglishToMetric((double)airSystem.ChangeoverControl.OATThreshold, UnitConversionIDs.F_TO_C);
+			double changeOverDeadband_C = Units.EnglishToMetric((double)airSystem.ChangeoverControl.Deadband, UnitConversionIDs.DELTA_T);
 			// The deadband is split evenly around the threshold. For example, a threshold of 10 °C
 			// with a 2 °C deadband gives a high limit of 11 °C and a low limit of 9 °C.
 			double hightempThreshold_C = oATThreshold_C + 0.5 * changeOverDeadband_C;

@@ -47,7 +47,7 @@ namespace ValteNo.Calculations.EPTranslator
             // "VT" is passed unchanged as the central cooling capacity control method of the
             // sizing object.
             sizingSystem.setCentralCoolingCapacityControlMethod("VT");
-            sizingSystem.setCentralHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal, UnitConversionIDs.DT));
+            sizingSystem.setCentralHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal, UnitConversionIDs.F_TO_C));
             // A ratio of 1.0 means heating uses the full design airflow, which fits a
             // constant-volume unit.
             sizingSystem.setCentralHeatingMaximumSystemAirFlowRatio(1.0);
@@ -128,7 +128,7 @@ namespace ValteNo.Calculations.EPTranslator
                         this.unitarySystem.setSupplementalHeatingCoil(this.osAuxiliaryHeatingCoil);
                         // The auxiliary heater is locked out above this outdoor temperature, which
                         // is converted from the English value with the DT conversion.
-                        this.unitarySystem.setMaximumOutdoorDryBulbTemperatureforSupplementalHeaterOperation(Units.EnglishToMetric(this.airSystem.HeatSys.AuxHeatUpperCutoff, UnitConversionIDs.DT));      
+                        this.unitarySystem.setMaximumOutdoorDryBulbTemperatureforSupplementalHeaterOperation(Units.EnglishToMetric(this.airSystem.HeatSys.AuxHeatUpperCutoff, UnitConversionIDs.F_TO_C));      
                     }
                 }
             }
@@ -171,13 +171,13 @@ namespace ValteNo.Calculations.EPTranslator
 
                     this.unitarySystem.setSupplyAirFlowRateDuringCoolingOperation(
                             Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow,
-                            UnitConversionIDs.Flow));
+                            UnitConversionIDs.CFM_TO_M3S));
                     this.unitarySystem.setSupplyAirFlowRateDuringHeatingOperation(
                             Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow,
-                            UnitConversionIDs.Flow));
+                            UnitConversionIDs.CFM_TO_M3S));
                     this.unitarySystem.setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(
                             Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow,
-                            UnitConversionIDs.Flow));
+                            UnitConversionIDs.CFM_TO_M3S));
                     break;
                 //Two Speed Fan    
                 case AS_FanControlTypes.Two:
@@ -210,10 +210,10 @@ namespace ValteNo.Calculations.EPTranslator
 
                     this.unitarySystem.setSupplyAirFlowRateDuringCoolingOperation(
                             Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow,
-                            UnitConversionIDs.Flow));
+                            UnitConversionIDs.CFM_TO_M3S));
                     this.unitarySystem.setSupplyAirFlowRateDuringHeatingOperation(
                             Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow,
-                            UnitConversionIDs.Flow));
+                            UnitConversionIDs.CFM_TO_M3S));
 
                     // During sizing the no-load flow equals the full design flow. In whole-year
                     // runs it drops to the low-speed percentage.
@@ -222,7 +222,7 @@ namespace ValteNo.Calculations.EPTranslator
                         //For SystemSizing Sizing, No Cooling/Heating stage capacity is same as Cooling/Heating stage flow rates
                         this.unitarySystem.setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(
                             Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow,
-                            UnitConversionIDs.Flow));
+                            UnitConversionIDs.CFM_TO_M3S));
                     }
                     else
                     {
@@ -232,7 +232,7 @@ namespace ValteNo.Calculations.EPTranslator
                         this.unitarySystem.setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(
                         Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow *
                         this.airSystem.SupplyFan.LowSpeedFlow * 0.01,
-                        UnitConversionIDs.Flow));
+                        UnitConversionIDs.CFM_TO_M3S));
                     }
                     break;
                 //Three Speed Fan
@@ -267,16 +267,16 @@ namespace ValteNo.Calculations.EPTranslator
 
                     this.unitarySystem.setSupplyAirFlowRateDuringCoolingOperation(
                             Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow,
-                            UnitConversionIDs.Flow));
+                            UnitConversionIDs.CFM_TO_M3S));
                     this.unitarySystem.setSupplyAirFlowRateDuringHeatingOperation(
                             Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow,
-                            UnitConversionIDs.Flow));
+                            UnitConversionIDs.CFM_TO_M3S));
                     if (this.step == TranslatorStep.SystemSizing)
                     {
                         //For System Sizing, No Cooling/Heating stage capacity is same as Cooling/Heating stage flow rates
                         this.unitarySystem.setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(
                             Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow,
-                            UnitConversionIDs.Flow));
+                            UnitConversionIDs.CFM_TO_M3S));
                     }
                     else
                     {
@@ -285,7 +285,7 @@ namespace ValteNo.Calculations.EPTranslator
                         this.unitarySystem.setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(
                         Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow *
                         this.airSystem.SupplyFan.LowSpeedFlow * 0.01,
-                        UnitConversionIDs.Flow));
+                        UnitConversionIDs.CFM_TO_M3S));
                     }
                 break;
                 default:
@@ -859,7 +859,7 @@ namespace ValteNo.Calculations.EPTranslator
                         // always-off schedule below.
                         tempIndHeatCoilStageData.setNominalCapacity(Units.EnglishToMetric(Math.Max(
                             this.airSystemDesign.Summary.Central.HeatingCoil.DirectHeatCapacity, 1.0f),
-                            UnitConversionIDs.HeatingCapacity));
+                            UnitConversionIDs.BTUHR_TO_W));
 
                         if (this.airSystemDesign.Summary.Central.HeatingCoil.DirectHeatCapacity <= 0.0f)
                         {
@@ -874,7 +874,7 @@ namespace ValteNo.Calculations.EPTranslator
                         // efficiency of 1.0, with the same floor and the same always-off rule.
                         tempIndHeatCoilStageData.setNominalCapacity(Units.EnglishToMetric(Math.Max(
                             this.airSystemDesign.Summary.Central.HeatingCoil.TotalLoad, 1.0f),
-                            UnitConversionIDs.HeatingCapacity));
+                            UnitConversionIDs.BTUHR_TO_W));
 
                         if (this.airSystemDesign.Summary.Central.HeatingCoil.TotalLoad <= 0.0f)
                         {
@@ -893,10 +893,10 @@ namespace ValteNo.Calculations.EPTranslator
                     var tempIndHeatCoil = new OpenStudio.CoilHeatingDXVariableSpeed(this.osmodel);
                     tempIndHeatCoil.setNominalSpeedLevel(1);
                     tempIndHeatCoil.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric
-                    (this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.Flow));
+                    (this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
                     tempIndHeatCoil.setRatedHeatingCapacityAtSelectedNominalSpeedLevel(Units.EnglishToMetric
                         (Math.Max(this.airSystemDesign.Summary.Central.HeatingCoil.CompressorCapacity, 1.0f), 
-                        UnitConversionIDs.HeatingCapacity));
+                        UnitConversionIDs.BTUHR_TO_W));
 
                     var tempVSDXHeatingCoilSpeed = new OpenStudio.CoilHeatingDXVariableSpeedSpeedData(this.osmodel);
 
@@ -922,21 +922,21 @@ namespace ValteNo.Calculations.EPTranslator
 
                     tempVSDXHeatingCoilSpeed.setReferenceUnitGrossRatedHeatingCapacity(Units.EnglishToMetric
                         (Math.Max(this.airSystemDesign.Summary.Central.HeatingCoil.CompressorCapacity, 1.0f), 
-                        UnitConversionIDs.HeatingCapacity));
+                        UnitConversionIDs.BTUHR_TO_W));
                     // COP is the converted compressor capacity divided by CompressorPower. This
                     // line uses the raw capacity, not the floored value used for rated capacity.
                     tempVSDXHeatingCoilSpeed.setReferenceUnitGrossRatedHeatingCOP(Units.EnglishToMetric
                         (this.airSystemDesign.Summary.Central.HeatingCoil.CompressorCapacity,
-                        UnitConversionIDs.HeatingCapacity) / 
+                        UnitConversionIDs.BTUHR_TO_W) / 
                         this.airSystemDesign.Summary.Central.HeatingCoil.CompressorPower);
                     tempVSDXHeatingCoilSpeed.setReferenceUnitRatedAirFlowRate
                         (Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow,
-                        UnitConversionIDs.Flow));
+                        UnitConversionIDs.CFM_TO_M3S));
                     tempIndHeatCoil.addSpeed(tempVSDXHeatingCoilSpeed);
 
                     // Below this outdoor temperature the compressor stops.
                     tempIndHeatCoil.setMinimumOutdoorDryBulbTemperatureforCompressorOperation(Units.EnglishToMetric(
-                        this.airSystem.HeatSys.CutoffOAT, UnitConversionIDs.DT));
+                        this.airSystem.HeatSys.CutoffOAT, UnitConversionIDs.F_TO_C));
                     this.osCentralHeatingCoil = tempIndHeatCoil;
                 }
             }
@@ -949,7 +949,7 @@ namespace ValteNo.Calculations.EPTranslator
             // The fan information is stored in metric units. FanKW × 1000 gives the design power
             // in watts.
             supplyFanInfo.DesignFlow = Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.
-                Airflow, UnitConversionIDs.Flow);
+                Airflow, UnitConversionIDs.CFM_TO_M3S);
             supplyFanInfo.DesignPower = this.airSystemDesign.Summary.Central.SupplyFan.FanKW * 1000;
 
             // During sizing the fan is always recorded as one stage, which matches the single 1.0

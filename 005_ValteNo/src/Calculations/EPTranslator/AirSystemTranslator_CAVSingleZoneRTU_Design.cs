@@ -39,7 +39,7 @@ namespace ValteNo.Calculations.EPTranslator
             SizingSystem sizing = osAirLoop.sizingSystem();
             // VT names the central cooling capacity control method for the sizing system.
             sizing.setCentralCoolingCapacityControlMethod("VT");  // per 90.1, hap uses central heating/cooling
-            sizing.setCentralHeatingDesignSupplyAirTemperature(eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.HeatSys.SupAirVal, UnitConversionIDs.Temperature));
+            sizing.setCentralHeatingDesignSupplyAirTemperature(eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.HeatSys.SupAirVal, UnitConversionIDs.F_TO_C));
             // A ratio of 1 keeps heating airflow equal to full design airflow, as a
             // constant-volume system requires.
             sizing.setCentralHeatingMaximumSystemAirFlowRatio(1);
@@ -62,11 +62,11 @@ namespace ValteNo.Calculations.EPTranslator
                     ((AirLoopHVACUnitarySystem)osUnitary_CentralCool).autosizeSupplyAirFlowRateDuringHeatingOperation();
                     ((AirLoopHVACUnitarySystem)osUnitary_CentralCool).autosizeSupplyAirFlowRateWhenNoCoolingorHeatingisRequired();
                     ((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateMethodDuringCoolingOperation("SupplyAirFlowRate");
-                    ((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateDuringCoolingOperation(eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow,UnitConversionIDs.Volume));
+                    ((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateDuringCoolingOperation(eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow,UnitConversionIDs.CFM_TO_M3S));
                     ((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateMethodDuringHeatingOperation("SupplyAirFlowRate");
-                    ((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateDuringHeatingOperation(eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow , UnitConversionIDs.Volume));
+                    ((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateDuringHeatingOperation(eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow , UnitConversionIDs.CFM_TO_M3S));
                     ((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateMethodWhenNoCoolingorHeatingisRequired("SupplyAirFlowRate");
-                    ((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow , UnitConversionIDs.Volume));
+                    ((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow , UnitConversionIDs.CFM_TO_M3S));
                     ((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setControlType("SetPoint");
                 }
                 else //Chiller-based analysis (no unitary system)
@@ -250,7 +250,7 @@ namespace ValteNo.Calculations.EPTranslator
             // RhoCpK of 1.08, supply at 95 and winter at 5 gives 2 * 1000 * 1.08 * 90 = 194400
             // Btuh before conversion to metric.
             double heatCap = 2 * airSystemDesign.Summary.Central.SupplyFan.Airflow * airSystemDesign.Site.RhoCpK * Math.Abs(airSystem.HeatSys.SupAirVal - Parameters.DesignWeather.WinterDB);
-            ((CoilHeatingElectric)osCentralHeatingCoil).setNominalCapacity(eDesign.UnitsOfMeasure.Units.EnglishToMetric(heatCap, UnitConversionIDs.Btuh));
+            ((CoilHeatingElectric)osCentralHeatingCoil).setNominalCapacity(eDesign.UnitsOfMeasure.Units.EnglishToMetric(heatCap, UnitConversionIDs.BTUHR_TO_W));
             return;
         }
 

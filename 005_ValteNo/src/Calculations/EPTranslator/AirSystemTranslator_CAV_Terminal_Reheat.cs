@@ -52,7 +52,7 @@ namespace ValteNo.Calculations.EPTranslator
 					var supplyAirflow =
 						Units.EnglishToMetric(
 							airSystemDesign.Summary.Central.SupplyFan.Airflow,
-							UnitConversionIDs.AirFlow);
+							UnitConversionIDs.CFM_TO_M3S);
 					osUnitary_CentralCool.setSupplyAirFlowRateMethodDuringCoolingOperation("SupplyAirFlowRate");
 					osUnitary_CentralCool.setSupplyAirFlowRateMethodDuringHeatingOperation("SupplyAirFlowRate");
 					osUnitary_CentralCool.setSupplyAirFlowRateMethodWhenNoCoolingorHeatingisRequired("SupplyAirFlowRate");
@@ -209,7 +209,7 @@ namespace ValteNo.Calculations.EPTranslator
 			sizingSys.setCentralCoolingCapacityControlMethod("OnOff");
 			sizingSys.setCentralHeatingDesignSupplyAirTemperature(
 				Units.EnglishToMetric(airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature,
-					UnitConversionIDs.Temperature));
+					UnitConversionIDs.F_TO_C));
 
 			// The zone minimum airflows are added up in the same units as the fan airflow, so
 			// their ratio needs no conversion.
@@ -240,7 +240,7 @@ namespace ValteNo.Calculations.EPTranslator
 					var clgSchedule = scheduleTranslator.TranslateConstantSchedule(
 						Units.EnglishToMetric(
 							airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature,
-							UnitConversionIDs.Temperature));
+							UnitConversionIDs.F_TO_C));
 					osSetpointManager = new SetpointManagerScheduled(osmodel, clgSchedule);
 					break;
 				// Return and zone reset both map to the warmest-zone manager, which moves between
@@ -250,10 +250,10 @@ namespace ValteNo.Calculations.EPTranslator
 					osSetpointManager = new SetpointManagerWarmest(osmodel);
 					var swosSetpointManager = ((SetpointManagerWarmest)osSetpointManager);
 					swosSetpointManager.setMaximumSetpointTemperature(Units.EnglishToMetric(airSystem.CoolSys.ResetTemp,
-						UnitConversionIDs.Temperature));
+						UnitConversionIDs.F_TO_C));
 					swosSetpointManager.setMinimumSetpointTemperature(Units.EnglishToMetric(
 						airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature,
-						UnitConversionIDs.Temperature));
+						UnitConversionIDs.F_TO_C));
 					break;
 				case AS_SupplyAirTempTypes.OutdoorAir:
 					osSetpointManager = new SetpointManagerOutdoorAirReset(osmodel);
@@ -262,15 +262,15 @@ namespace ValteNo.Calculations.EPTranslator
 					// OAMaxTemp, so the design supply temperature applies at OAMinTemp and the
 					// reset temperature at OAMaxTemp.
 					oaResetSPManager.setOutdoorHighTemperature(Units.EnglishToMetric(airSystem.CoolSys.OAMinTemp,
-						UnitConversionIDs.Temperature));
+						UnitConversionIDs.F_TO_C));
 					oaResetSPManager.setSetpointatOutdoorHighTemperature(Units.EnglishToMetric(
 						airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature,
-						UnitConversionIDs.Temperature));
+						UnitConversionIDs.F_TO_C));
 					oaResetSPManager.setOutdoorLowTemperature(
-						Units.EnglishToMetric(airSystem.CoolSys.OAMaxTemp, UnitConversionIDs.Temperature));
+						Units.EnglishToMetric(airSystem.CoolSys.OAMaxTemp, UnitConversionIDs.F_TO_C));
 					oaResetSPManager.setSetpointatOutdoorLowTemperature(Units.EnglishToMetric(
 						airSystem.CoolSys.ResetTemp,
-						UnitConversionIDs.Temperature));
+						UnitConversionIDs.F_TO_C));
 					break;
 				default:
 					throw UnexpectedValueException.Create(airSystem.CoolSys.SupAirReset);

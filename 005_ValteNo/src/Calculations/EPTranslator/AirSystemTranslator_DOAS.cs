@@ -272,7 +272,7 @@ namespace ValteNo.Calculations.EPTranslator
             sizingSystem.setAllOutdoorAirinHeating(true);
             sizingSystem.setCentralCoolingCapacityControlMethod("VAV");
             // Setpoints are held in °F and converted to °C for the model.
-            sizingSystem.setCentralHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.DegF_C));
+            sizingSystem.setCentralHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.F_TO_C));
             if (airSystem.Dehumidifier.Used)
             {
                 // When dehumidifying, the cooling design supply temperature is the dew point at
@@ -281,16 +281,16 @@ namespace ValteNo.Calculations.EPTranslator
                 var dewptTemp = Psychrometrics.DewPointFromDBRH(airSystem.PrecoolCoil.Setpoint, airSystem.Dehumidifier.Setpoint);
                 if (airSystem.IsCWUsedPrecooling == true)
                 {
-                    sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(Math.Max(dewptTemp, airSystem.AirflowSizing.CWSupplyTemp + 0.3), UnitConversionIDs.DegF_C));
+                    sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(Math.Max(dewptTemp, airSystem.AirflowSizing.CWSupplyTemp + 0.3), UnitConversionIDs.F_TO_C));
                 }
                 else
                 {
-                    sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(dewptTemp, UnitConversionIDs.DegF_C));
+                    sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(dewptTemp, UnitConversionIDs.F_TO_C));
                 }
             }
             else
             {
-                sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.DegF_C));
+                sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.F_TO_C));
             }
 
             #region Ratio of the central heating maximum system air flow in the sizing system
@@ -311,12 +311,12 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 // PSZ induction systems switch between occupied and unoccupied setpoints through a
                 // thermostat-based schedule. Other systems use one constant setpoint.
-                var coolingSetpointScheduleOS = scheduleTranslator.CreateSetpointScheduleWithThermoStat(airSystem.Name, "CoolSptSch", Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.DegF_C), Units.EnglishToMetric(airSystem.PrecoolCoil.UnoccSetpoint, UnitConversionIDs.DegF_C));
+                var coolingSetpointScheduleOS = scheduleTranslator.CreateSetpointScheduleWithThermoStat(airSystem.Name, "CoolSptSch", Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.F_TO_C), Units.EnglishToMetric(airSystem.PrecoolCoil.UnoccSetpoint, UnitConversionIDs.F_TO_C));
                 coolingSetpoint = new OpenStudio.SetpointManagerScheduled(osmodel, coolingSetpointScheduleOS);
             }
             else
             {
-                OpenStudio.ScheduleConstant coolingSetpointScheduleOS = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.DegF_C));
+                OpenStudio.ScheduleConstant coolingSetpointScheduleOS = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.F_TO_C));
                 coolingSetpoint = new OpenStudio.SetpointManagerScheduled(osmodel, coolingSetpointScheduleOS);
             }
             coolingSetpoint.CreateNameWithID(airSystem.Name, "CoolingSetpoint");
@@ -383,12 +383,12 @@ namespace ValteNo.Calculations.EPTranslator
                     airSystem.SystemType == AS_SystemTypes.FPIU_PSZ_DOAS ||
                     airSystem.SystemType == AS_SystemTypes.VRF_PSZ_DOAS)
             {
-                var heatingSetpointScheduleOS = scheduleTranslator.CreateSetpointScheduleWithThermoStat(airSystem.Name, "HeatSptSch", Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.DegF_C), Units.EnglishToMetric(airSystem.PreheatCoil.UnoccSetpoint, UnitConversionIDs.DegF_C));
+                var heatingSetpointScheduleOS = scheduleTranslator.CreateSetpointScheduleWithThermoStat(airSystem.Name, "HeatSptSch", Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.F_TO_C), Units.EnglishToMetric(airSystem.PreheatCoil.UnoccSetpoint, UnitConversionIDs.F_TO_C));
                 heatingSetpoint = new OpenStudio.SetpointManagerScheduled(osmodel, heatingSetpointScheduleOS);
             }
             else
             {
-                var heatingSetpointScheduleOS = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.DegF_C));
+                var heatingSetpointScheduleOS = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.F_TO_C));
                 heatingSetpoint = new OpenStudio.SetpointManagerScheduled(osmodel, heatingSetpointScheduleOS);
             }
             heatingSetpoint.CreateNameWithID(airSystem.Name, "HeatingSetpoint");
@@ -527,7 +527,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             //Calculate the design mass flow rate for the program
             var zone = Parameters.ProjectConfigurator.RetrieveDesignWeather(false);
-            var elevationSI = Units.EnglishToMetric(zone.Elevation, UnitConversionIDs.Feet_Meter);
+            var elevationSI = Units.EnglishToMetric(zone.Elevation, UnitConversionIDs.FT_TO_M);
             // Standard barometric pressure at the site elevation. At 0 m this gives 101325 Pa; at
             // 1000 m, about 89,880 Pa.
             var stdBaropress = 101325 * Math.Pow(1 - (elevationSI * 2.25577E-5), 5.25590);
@@ -536,7 +536,7 @@ namespace ValteNo.Calculations.EPTranslator
             var standardAirDensity = stdBaropress / 84148.7075;
             // The design outdoor airflow is converted from CFM to m³/s, then to kg/s using that
             // density.
-            double designMassflow = Units.EnglishToMetric(airSystemDesign.Summary.Central.OutdoorVentilation.SizingAirflow, UnitConversionIDs.CFM_CMS) * standardAirDensity;
+            double designMassflow = Units.EnglishToMetric(airSystemDesign.Summary.Central.OutdoorVentilation.SizingAirflow, UnitConversionIDs.CFM_TO_M3S) * standardAirDensity;
 
             var calculatedfantotalMassflow = new OpenStudio.EnergyManagementSystemActuator(osAirLoop, "Fan", "Fan Air Mass Flow Rate");
             calculatedfantotalMassflow.setActuatedComponent(osSupplyFan);
@@ -595,7 +595,7 @@ namespace ValteNo.Calculations.EPTranslator
             OpenStudio.EnergyManagementSystemProgram capacityOverride;
 
             // The cutoff is written in °C with two decimals. For example, 50 °F becomes "10.00".
-            var auxHeatCutoffTemp = Units.EnglishToMetric(airSystem.PreheatCoil.AuxHeatUpperCutoff, UnitConversionIDs.DegF_C).ToString("0.00");
+            var auxHeatCutoffTemp = Units.EnglishToMetric(airSystem.PreheatCoil.AuxHeatUpperCutoff, UnitConversionIDs.F_TO_C).ToString("0.00");
 
             //Create OAT Sensor
             if (osmodel.getEnergyManagementSystemSensorsByName("Sensor_OAT", true).Count == 0)
@@ -655,7 +655,7 @@ namespace ValteNo.Calculations.EPTranslator
                 case AS_DirectHeatTypes.Electric:
                     {
                         var auxHeatAuxElec = new CoilHeatingElectric(osmodel, osAuxiliaryHeatingCoilSchedule);
-                        auxHeatAuxElec.setNominalCapacity((Units.EnglishToMetric(airSystemDesign.Summary.Central.PreheatCoil.TotalLoad, UnitConversionIDs.BTUpH_W)));
+                        auxHeatAuxElec.setNominalCapacity((Units.EnglishToMetric(airSystemDesign.Summary.Central.PreheatCoil.TotalLoad, UnitConversionIDs.BTUHR_TO_W)));
 
                         auxHeatAuxElec.CreateNameWithID(airSystem.Name, "AuxHeatingCoil");
                         return auxHeatAuxElec;
@@ -677,13 +677,13 @@ namespace ValteNo.Calculations.EPTranslator
                         {
                             // When autosized, the capacity is the design preheat load converted
                             // from BTU/h to W and rounded to 0.1.
-                            auxHeatPropane.setNominalCapacity(Math.Round(Units.EnglishToMetric(airSystemDesign.Summary.Central.PreheatCoil.TotalLoad, UnitConversionIDs.BTUpH_W), 1));
+                            auxHeatPropane.setNominalCapacity(Math.Round(Units.EnglishToMetric(airSystemDesign.Summary.Central.PreheatCoil.TotalLoad, UnitConversionIDs.BTUHR_TO_W), 1));
                         }
                         else
                         {
                             // When set by the user, the capacity is converted, rounded, then
                             // multiplied by 1000.
-                            auxHeatPropane.setNominalCapacity(Math.Round(Units.EnglishToMetric(airSystem.PreheatCoil.DirectHeatCapacity, UnitConversionIDs.BTUpH_W), 1) * 1000);
+                            auxHeatPropane.setNominalCapacity(Math.Round(Units.EnglishToMetric(airSystem.PreheatCoil.DirectHeatCapacity, UnitConversionIDs.BTUHR_TO_W), 1) * 1000);
                         }
 
                         auxHeatPropane.CreateNameWithID(airSystem.Name, "AuxHeatingCoil");

@@ -183,7 +183,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             // The preheat setpoint is used for the design heating supply temperature even when the
             // preheat coil is not in use.
-            sizingSystem.setCentralHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(((AS_PreCoil)airSystem.PreheatCoil).Setpoint, UnitConversionIDs.T));
+            sizingSystem.setCentralHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(((AS_PreCoil)airSystem.PreheatCoil).Setpoint, UnitConversionIDs.F_TO_C));
 
             if (airSystem.Dehumidifier.Used)
             {
@@ -196,16 +196,16 @@ namespace ValteNo.Calculations.EPTranslator
                     // With chilled water precooling the design supply temperature is kept at least
                     // 0.3 degrees above the chilled water supply temperature, matching the floor
                     // applied to the dehumidification setpoint.
-                    sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(Math.Max(dewPointTemp, airSystem.AirflowSizing.CWSupplyTemp + 0.3), UnitConversionIDs.T));
+                    sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(Math.Max(dewPointTemp, airSystem.AirflowSizing.CWSupplyTemp + 0.3), UnitConversionIDs.F_TO_C));
                 }
                 else
                 {
-                    sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(dewPointTemp, UnitConversionIDs.T));
+                    sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(dewPointTemp, UnitConversionIDs.F_TO_C));
                 }
             }
             else
             {
-                sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(((AS_PreCoil)airSystem.PrecoolCoil).Setpoint, UnitConversionIDs.T));
+                sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(((AS_PreCoil)airSystem.PrecoolCoil).Setpoint, UnitConversionIDs.F_TO_C));
             }
             sizingSystem.setCentralHeatingMaximumSystemAirFlowRatio(1.0d);
             // The system supplies only outdoor air, in both cooling and heating sizing.
@@ -224,7 +224,7 @@ namespace ValteNo.Calculations.EPTranslator
         private void AddCentralCoolingSetpointManager()
         {
             SetpointManager setpointManager;
-            var supplySetpoint = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(((AS_PreCoil)airSystem.PrecoolCoil).Setpoint, UnitConversionIDs.T));
+            var supplySetpoint = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(((AS_PreCoil)airSystem.PrecoolCoil).Setpoint, UnitConversionIDs.F_TO_C));
             setpointManager = new SetpointManagerScheduled(osmodel, supplySetpoint) as SetpointManager;
             setpointManager.CreateNameWithID(airSystem.Name, "CoolingSetpoint");
             setpointManager.addToNode(osAirLoop.supplyOutletNode());
@@ -288,7 +288,7 @@ namespace ValteNo.Calculations.EPTranslator
         private void AddCentralHeatingSetpointManager()
         {
             SetpointManager setpointManager;
-            var supplySetpoint = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(((AS_PreCoil)airSystem.PreheatCoil).Setpoint, UnitConversionIDs.T));
+            var supplySetpoint = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(((AS_PreCoil)airSystem.PreheatCoil).Setpoint, UnitConversionIDs.F_TO_C));
             setpointManager = new SetpointManagerScheduled(osmodel, supplySetpoint) as SetpointManager;
             setpointManager.CreateNameWithID(airSystem.Name, "HeatingSetpoint");
             // With precooling but no humidity control, heating is controlled at the demand inlet,

@@ -130,7 +130,7 @@ namespace ValteNo.Calculations.EPTranslator
 					if (airSystem.PreheatCoil.Source == AS_HeatCoolSourceTypes.FossilFuel || airSystem.PreheatCoil.Source == AS_HeatCoolSourceTypes.WatttoHeat)
 					{
 						unitarySystem.setSupplementalHeatingCoil(osAuxiliaryHeatingCoil);
-						unitarySystem.setMaximumOutdoorDryBulbTemperatureforSupplementalHeaterOperation(Units.EnglishToMetric(airSystem.HeatSys.AuxHeatUpperCutoff, UnitConversionIDs.Temp_F));
+						unitarySystem.setMaximumOutdoorDryBulbTemperatureforSupplementalHeaterOperation(Units.EnglishToMetric(airSystem.HeatSys.AuxHeatUpperCutoff, UnitConversionIDs.F_TO_C));
 					}
 				}
 			}
@@ -146,9 +146,9 @@ namespace ValteNo.Calculations.EPTranslator
 				unitarySystem.setSupplyAirFlowRateMethodDuringCoolingOperation("SupplyAirFlowRate");
 				unitarySystem.setSupplyAirFlowRateMethodDuringHeatingOperation("SupplyAirFlowRate");
 				unitarySystem.setSupplyAirFlowRateMethodWhenNoCoolingorHeatingisRequired("SupplyAirFlowRate");
-				unitarySystem.setSupplyAirFlowRateDuringCoolingOperation(Units.EnglishToMetric(airSystem.AirflowSizing.SupplyFan1CFM, UnitConversionIDs.Flow_CFM));
-				unitarySystem.setSupplyAirFlowRateDuringHeatingOperation(Units.EnglishToMetric(airSystem.AirflowSizing.SupplyFan1CFM, UnitConversionIDs.Flow_CFM));
-				unitarySystem.setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(Units.EnglishToMetric(airSystem.AirflowSizing.SupplyFan1CFM, UnitConversionIDs.Flow_CFM));
+				unitarySystem.setSupplyAirFlowRateDuringCoolingOperation(Units.EnglishToMetric(airSystem.AirflowSizing.SupplyFan1CFM, UnitConversionIDs.CFM_TO_M3S));
+				unitarySystem.setSupplyAirFlowRateDuringHeatingOperation(Units.EnglishToMetric(airSystem.AirflowSizing.SupplyFan1CFM, UnitConversionIDs.CFM_TO_M3S));
+				unitarySystem.setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(Units.EnglishToMetric(airSystem.AirflowSizing.SupplyFan1CFM, UnitConversionIDs.CFM_TO_M3S));
 				break;
 			case AS_FanControlTypes.MultiSpeed:
 				// Multi-speed fans are rejected. Any other value raises an unexpected-value error.
@@ -210,8 +210,8 @@ namespace ValteNo.Calculations.EPTranslator
 			sizingSystem.setAllOutdoorAirinCooling(true);
 			sizingSystem.setAllOutdoorAirinHeating(true);
 			sizingSystem.setCentralCoolingCapacityControlMethod("VAV");
-			sizingSystem.setCentralHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.Temp_F));
-			sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.Temp_F));
+			sizingSystem.setCentralHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.F_TO_C));
+			sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.F_TO_C));
 			sizingSystem.setCentralHeatingMaximumSystemAirFlowRatio(1.0);
 		}
 
@@ -227,13 +227,13 @@ namespace ValteNo.Calculations.EPTranslator
 			case AS_SystemTypes.DOASSP090EnthalpyExchanger:
 			case AS_SystemTypes.DOASSP090FreeCooling:
 				{
-					ScheduleYear setpointSchedule = scheduleTranslator.CreateSetpointScheduleWithThermoStat(airSystem.Name, "CoolSptSch", Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.Temp_F), Units.EnglishToMetric(airSystem.PrecoolCoil.UnoccSetpoint, UnitConversionIDs.Temp_F));
+					ScheduleYear setpointSchedule = scheduleTranslator.CreateSetpointScheduleWithThermoStat(airSystem.Name, "CoolSptSch", Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.F_TO_C), Units.EnglishToMetric(airSystem.PrecoolCoil.UnoccSetpoint, UnitConversionIDs.F_TO_C));
 					setpointManager = new SetpointManagerScheduled(osmodel, setpointSchedule);
 					break;
 				}
 			default:
 				{
-					ScheduleConstant constantSchedule = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.Temp_F));
+					ScheduleConstant constantSchedule = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.F_TO_C));
 					setpointManager = new SetpointManagerScheduled(osmodel, constantSchedule);
 					break;
 				}
@@ -256,13 +256,13 @@ namespace ValteNo.Calculations.EPTranslator
 			case AS_SystemTypes.DOASSP090EnthalpyExchanger:
 			case AS_SystemTypes.DOASSP090FreeCooling:
 				{
-					ScheduleYear setpointSchedule = scheduleTranslator.CreateSetpointScheduleWithThermoStat(airSystem.Name, "HeatSptSch", Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.Temp_F), Units.EnglishToMetric(airSystem.PreheatCoil.UnoccSetpoint, UnitConversionIDs.Temp_F));
+					ScheduleYear setpointSchedule = scheduleTranslator.CreateSetpointScheduleWithThermoStat(airSystem.Name, "HeatSptSch", Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.F_TO_C), Units.EnglishToMetric(airSystem.PreheatCoil.UnoccSetpoint, UnitConversionIDs.F_TO_C));
 					setpointManager = new SetpointManagerScheduled(osmodel, setpointSchedule);
 					break;
 				}
 			default:
 				{
-					ScheduleConstant constantSchedule = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.Temp_F));
+					ScheduleConstant constantSchedule = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.F_TO_C));
 					setpointManager = new SetpointManagerScheduled(osmodel, constantSchedule);
 					break;
 				}

@@ -46,11 +46,11 @@ namespace ValteNo.Calculations.EPTranslator
 					((AirLoopHVACUnitarySystem)osUnitary_CentralCool).autosizeSupplyAirFlowRateDuringHeatingOperation();
 					((AirLoopHVACUnitarySystem)osUnitary_CentralCool).autosizeSupplyAirFlowRateWhenNoCoolingorHeatingisRequired();
 					((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateMethodDuringCoolingOperation("SupplyAirFlowRate");
-					((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateDuringCoolingOperation(Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_m3s));
+					((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateDuringCoolingOperation(Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
 					((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateMethodDuringHeatingOperation("SupplyAirFlowRate");
-					((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateDuringHeatingOperation(Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_m3s));
+					((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateDuringHeatingOperation(Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
 					((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateMethodWhenNoCoolingorHeatingisRequired("SupplyAirFlowRate");
-					((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_m3s));
+					((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
 					((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setControlType("SetPoint");
 				}
 				else
@@ -187,7 +187,7 @@ namespace ValteNo.Calculations.EPTranslator
 			sizingSystem.setSizingOption("Coincident");
 			// The central heating design supply temperature is set to the cooling coil supply
 			// temperature.
-			sizingSystem.setCentralHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_C));
+			sizingSystem.setCentralHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_TO_C));
 			double sum_minAirFlow = 0;
 			// Only the zones that the ID tracker lists for this air system count toward the
 			// minimum airflow.
@@ -208,22 +208,22 @@ namespace ValteNo.Calculations.EPTranslator
 			switch (airSystem.CoolSys.SupAirReset)
 			{
 				case AS_SupplyAirTempTypes.Constant:
-					var constantSch = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_C));
+					var constantSch = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_TO_C));
 					osSetpointmanagerAirloopcoolingHTG = new SetpointManagerScheduled(osmodel, constantSch);
 					break;
 				// Zone reheat uses the same warmest-zone reset as WarmestZoneFirst.
 				case AS_SupplyAirTempTypes.ZoneReheat:
 				case AS_SupplyAirTempTypes.WarmestZoneFirst:
 					osSetpointmanagerAirloopcoolingHTG = new SetpointManagerWarmest(osmodel);
-					((SetpointManagerWarmest)osSetpointmanagerAirloopcoolingHTG).setMaximumSetpointTemperature(Units.EnglishToMetric(airSystem.CoolSys.ResetTemp, UnitConversionIDs.F_C));
-					((SetpointManagerWarmest)osSetpointmanagerAirloopcoolingHTG).setMinimumSetpointTemperature(Units.EnglishToMetric(airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_C));
+					((SetpointManagerWarmest)osSetpointmanagerAirloopcoolingHTG).setMaximumSetpointTemperature(Units.EnglishToMetric(airSystem.CoolSys.ResetTemp, UnitConversionIDs.F_TO_C));
+					((SetpointManagerWarmest)osSetpointmanagerAirloopcoolingHTG).setMinimumSetpointTemperature(Units.EnglishToMetric(airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_TO_C));
 					break;
 				case AS_SupplyAirTempTypes.OutsideAir_HotDayColdDay:
 					osSetpointmanagerAirloopcoolingHTG = new SetpointManagerOutdoorAirReset(osmodel);
-					((SetpointManagerOutdoorAirReset)osSetpointmanagerAirloopcoolingHTG).setOutdoorHighTemperature(Units.EnglishToMetric(airSystem.CoolSys.OAMinTemp, UnitConversionIDs.F_C));
-					((SetpointManagerOutdoorAirReset)osSetpointmanagerAirloopcoolingHTG).setSetpointatOutdoorHighTemperature(Units.EnglishToMetric(airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_C));
-					((SetpointManagerOutdoorAirReset)osSetpointmanagerAirloopcoolingHTG).setOutdoorLowTemperature(Units.EnglishToMetric(airSystem.CoolSys.OAMaxTemp, UnitConversionIDs.F_C));
-					((SetpointManagerOutdoorAirReset)osSetpointmanagerAirloopcoolingHTG).setSetpointatOutdoorLowTemperature(Units.EnglishToMetric(airSystem.CoolSys.ResetTemp, UnitConversionIDs.F_C));
+					((SetpointManagerOutdoorAirReset)osSetpointmanagerAirloopcoolingHTG).setOutdoorHighTemperature(Units.EnglishToMetric(airSystem.CoolSys.OAMinTemp, UnitConversionIDs.F_TO_C));
+					((SetpointManagerOutdoorAirReset)osSetpointmanagerAirloopcoolingHTG).setSetpointatOutdoorHighTemperature(Units.EnglishToMetric(airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_TO_C));
+					((SetpointManagerOutdoorAirReset)osSetpointmanagerAirloopcoolingHTG).setOutdoorLowTemperature(Units.EnglishToMetric(airSystem.CoolSys.OAMaxTemp, UnitConversionIDs.F_TO_C));
+					((SetpointManagerOutdoorAirReset)osSetpointmanagerAirloopcoolingHTG).setSetpointatOutdoorLowTemperature(Units.EnglishToMetric(airSystem.CoolSys.ResetTemp, UnitConversionIDs.F_TO_C));
 					break;
 				default:
 					throw UnexpectedValueException.Create(airSystem.CoolSys.SupAirReset);
@@ -329,7 +329,7 @@ namespace ValteNo.Calculations.EPTranslator
 			IDFTools.CreateName(osActuatorNewVentRatio, "NewVentRatio", IDGenerator.NewID_NoBrackets);
 			// The design flow is written into the program text as a literal with three decimals,
 			// so smaller differences in flow are rounded away.
-			string designVentFlow = Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_m3s).ToString("0.000");
+			string designVentFlow = Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S).ToString("0.000");
 			var osProgramSetVentFlowRatio = new EnergyManagementSystemProgram(osmodel);
 			IDFTools.CreateName(osProgramSetVentFlowRatio, "SetVentFlowRatio", IDGenerator.NewID_NoBrackets);
 			// With no loop flow the division cannot be made, so the actuator is released and the
@@ -362,11 +362,11 @@ namespace ValteNo.Calculations.EPTranslator
 			// Any preheat coil that is not electric is cast to a gas coil.
 			if (osPreHeatCoil is CoilHeatingElectric)
 			{
-				((CoilHeatingElectric)osPreHeatCoil).setNominalCapacity(Units.EnglishToMetric(mHeatquantity, UnitConversionIDs.BtuPerHr_W));
+				((CoilHeatingElectric)osPreHeatCoil).setNominalCapacity(Units.EnglishToMetric(mHeatquantity, UnitConversionIDs.BTUHR_TO_W));
 			}
 			else
 			{
-				((CoilHeatingGas)osPreHeatCoil).setNominalCapacity(Units.EnglishToMetric(mHeatquantity, UnitConversionIDs.BtuPerHr_W));
+				((CoilHeatingGas)osPreHeatCoil).setNominalCapacity(Units.EnglishToMetric(mHeatquantity, UnitConversionIDs.BTUHR_TO_W));
 			}
 		}
 	}

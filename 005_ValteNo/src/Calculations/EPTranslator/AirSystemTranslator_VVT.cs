@@ -50,7 +50,7 @@ namespace ValteNo.Calculations.EPTranslator
 			// "VT" sizes central cooling as variable temperature, matching the changeover bypass
 			// control.
 			sizingSystem.setCentralCoolingCapacityControlMethod("VT");
-			sizingSystem.setCentralHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(airSystem.HeatSys.SupAirVal, UnitConversionIDs.TemperatureDifferencedT));
+			sizingSystem.setCentralHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(airSystem.HeatSys.SupAirVal, UnitConversionIDs.F_TO_C));
 			sizingSystem.setCentralHeatingMaximumSystemAirFlowRatio(1.0);
 		}
 		
@@ -136,9 +136,9 @@ namespace ValteNo.Calculations.EPTranslator
 			// Heating outlet air is capped at the heating supply temperature, and cooling outlet
 			// air is limited by the design cooling coil supply temperature.
 			unitarySystemVVT.setMaximumOutletAirTemperatureDuringHeatingOperation(
-				Units.EnglishToMetric(airSystem.HeatSys.SupAirVal, UnitConversionIDs.TemperatureDifferencedT));
+				Units.EnglishToMetric(airSystem.HeatSys.SupAirVal, UnitConversionIDs.F_TO_C));
 			unitarySystemVVT.setMinimumOutletAirTemperatureDuringCoolingOperation(
-				Units.EnglishToMetric(airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.TemperatureDifferencedT));
+				Units.EnglishToMetric(airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_TO_C));
 
 			// Outdoor air through the unit is zero in every mode, so ventilation must come from
 			// elsewhere on the loop.
@@ -148,11 +148,11 @@ namespace ValteNo.Calculations.EPTranslator
 
 			// All three operating modes use the same design supply fan airflow.
 			unitarySystemVVT.setSystemAirFlowRateDuringCoolingOperation(
-				Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.VolumeFlow));
+				Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
 			unitarySystemVVT.setSystemAirFlowRateDuringHeatingOperation(
-				Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.VolumeFlow));
+				Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
 			unitarySystemVVT.setSystemAirFlowRateWhenNoCoolingorHeatingisNeeded(
-				Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.VolumeFlow));
+				Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
 
 			// The fan mode follows the fan's own availability schedule. This cast throws unless
 			// the supply fan is a FanOnOff.

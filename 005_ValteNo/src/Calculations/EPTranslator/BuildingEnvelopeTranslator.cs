@@ -1072,7 +1072,7 @@ namespace ValteNo.Calculations.EPTranslator
                 return winterDDayHeatLoss;
             }
 
-            double winterDBTempInMetric = Units.EnglishToMetric(Parameters.DesignWeather.WinterDB, UnitConversionIDs.F2C);
+            double winterDBTempInMetric = Units.EnglishToMetric(Parameters.DesignWeather.WinterDB, UnitConversionIDs.F_TO_C);
 
             // Defaults to 20 °C when the space is in no zone. Otherwise the zone's occupied
             // heating setpoint is used, and Single() throws unless exactly one air system serves
@@ -1085,10 +1085,10 @@ namespace ValteNo.Calculations.EPTranslator
 
                 var returnAirSystem = RuntimeData.AirSystemInfo.Keys.ToList().Where(a => RuntimeData.AirSystemInfo[a].System.ZoneIDs.Contains(ZoneID)).Single();
 
-                indoorFloorSurfaceTemp = Units.EnglishToMetric(RuntimeData.AirSystemInfo[returnAirSystem].System.ZoneComponents.Zones[ZoneID].Thermostat.OccHeatSetpt, UnitConversionIDs.F2C);
+                indoorFloorSurfaceTemp = Units.EnglishToMetric(RuntimeData.AirSystemInfo[returnAirSystem].System.ZoneComponents.Zones[ZoneID].Thermostat.OccHeatSetpt, UnitConversionIDs.F_TO_C);
             }
 
-            double deepSoilConductivityInMetric = Units.EnglishToMetric(Parameters.DesignWeather.SoilConductivity, UnitConversionIDs.BtuPerFtHrF2WattPerMK);
+            double deepSoilConductivityInMetric = Units.EnglishToMetric(Parameters.DesignWeather.SoilConductivity, UnitConversionIDs.BTUHRFTF_TO_WMK);
             double floorSurfaceConvectiveCoefficient = 34.1;
             double soilDiffusivity = 0.289;
 
@@ -1098,19 +1098,19 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 if (Assembly.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.FullCoverage)
                 {
-                    floorInsulationResistance = Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HrFt2FPerBtu2MK);
+                    floorInsulationResistance = Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HRSQFTFBTU_TO_SQMKW);
                 }
                 else if (Assembly.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.Wall)
                 {
-                    floorInsulationResistance = Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HrFt2FPerBtu2MK);
+                    floorInsulationResistance = Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HRSQFTFBTU_TO_SQMKW);
                 }
                 else if (Assembly.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.PerimeterHorizontalBeyondWalls)
                 {
                     // Insulation placed horizontally beyond the walls counts at twice its R-value.
-                    floorInsulationResistance = 2 * Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HrFt2FPerBtu2MK);
+                    floorInsulationResistance = 2 * Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HRSQFTFBTU_TO_SQMKW);
                 }
             }
-            double totalFloorThermalResistance = Units.EnglishToMetric(Assembly.OverallThermalResistance, UnitConversionIDs.HrFt2FPerBtu2MK);
+            double totalFloorThermalResistance = Units.EnglishToMetric(Assembly.OverallThermalResistance, UnitConversionIDs.HRSQFTFBTU_TO_SQMKW);
             // Floor area per metre of perimeter: 100 m² with 20 m exposed gives 5 m.
             double centerlineFloorAreaoverPerimeter = hapSpace.TotalFloorArea / TotalExposedPerimeter;
             //In KW
@@ -1160,7 +1160,7 @@ namespace ValteNo.Calculations.EPTranslator
                 return winterDDayHeatLoss;
             }
 
-            double winterDBTempInMetric = Units.EnglishToMetric(Parameters.DesignWeather.WinterDB, UnitConversionIDs.F2C);
+            double winterDBTempInMetric = Units.EnglishToMetric(Parameters.DesignWeather.WinterDB, UnitConversionIDs.F_TO_C);
 
             double indoorFloorSurfaceTemp = 20;
             var ZoneIDsInSpace1 = Parameters.SubjectBuilding_SpaceModel.Zones.Select(z => z.ZoneID).Where(z => Parameters.SubjectBuilding_SpaceModel.SpaceIDsInZone(z).Contains(hapSpace.ID));
@@ -1170,10 +1170,10 @@ namespace ValteNo.Calculations.EPTranslator
 
                 var returnAirSystem = RuntimeData.AirSystemInfo.Keys.ToList().Where(a => RuntimeData.AirSystemInfo[a].System.ZoneIDs.Contains(ZoneID)).Single();
 
-                indoorFloorSurfaceTemp = Units.EnglishToMetric(RuntimeData.AirSystemInfo[returnAirSystem].System.ZoneComponents.Zones[ZoneID].Thermostat.OccHeatSetpt, UnitConversionIDs.F2C);
+                indoorFloorSurfaceTemp = Units.EnglishToMetric(RuntimeData.AirSystemInfo[returnAirSystem].System.ZoneComponents.Zones[ZoneID].Thermostat.OccHeatSetpt, UnitConversionIDs.F_TO_C);
             }
 
-            double deepSoilConductivityInMetric = Units.EnglishToMetric(Parameters.DesignWeather.SoilConductivity, UnitConversionIDs.BtuPerFtHrF2WattPerMK);
+            double deepSoilConductivityInMetric = Units.EnglishToMetric(Parameters.DesignWeather.SoilConductivity, UnitConversionIDs.BTUHRFTF_TO_WMK);
             double floorSurfaceConvectiveCoefficient = 34.1;
 
             ConstructionAssembly Assembly = projectData.RetrieveConstructionAssembly(kivaFloorConstructionID);
@@ -1182,18 +1182,18 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 if (Assembly.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.FullCoverage)
                 {
-                    floorInsulationResistance = Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HrFt2FPerBtu2MK);
+                    floorInsulationResistance = Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HRSQFTFBTU_TO_SQMKW);
                 }
                 else if (Assembly.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.Wall)
                 {
-                    floorInsulationResistance = Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HrFt2FPerBtu2MK);
+                    floorInsulationResistance = Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HRSQFTFBTU_TO_SQMKW);
                 }
                 else if (Assembly.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.PerimeterHorizontalBeyondWalls)
                 {
-                    floorInsulationResistance = 2 * Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HrFt2FPerBtu2MK);
+                    floorInsulationResistance = 2 * Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HRSQFTFBTU_TO_SQMKW);
                 }
             }
-            double totalFloorThermalResistance = Units.EnglishToMetric(Assembly.OverallThermalResistance, UnitConversionIDs.HrFt2FPerBtu2MK);
+            double totalFloorThermalResistance = Units.EnglishToMetric(Assembly.OverallThermalResistance, UnitConversionIDs.HRSQFTFBTU_TO_SQMKW);
             double centerlineFloorAreaoverPerimeter = hapSpace.TotalFloorArea / TotalExposedPerimeter;
             // The depth adds π·H/(2k) to the resistance: 2.5 m in soil with k = 1.0 adds about
             // 3.93.
@@ -1244,7 +1244,7 @@ namespace ValteNo.Calculations.EPTranslator
             }
 
 
-            double winterDBTempInMetric = Units.EnglishToMetric(Parameters.DesignWeather.WinterDB, UnitConversionIDs.F2C);
+            double winterDBTempInMetric = Units.EnglishToMetric(Parameters.DesignWeather.WinterDB, UnitConversionIDs.F_TO_C);
 
 
             double indoorFloorSurfaceTemp = 20;
@@ -1255,9 +1255,9 @@ namespace ValteNo.Calculations.EPTranslator
 
                 var returnAirSystem = RuntimeData.AirSystemInfo.Keys.ToList().Where(a=>RuntimeData.AirSystemInfo[a].System.ZoneIDs.Contains(ZoneID)).Single();
 
-                indoorFloorSurfaceTemp = Units.EnglishToMetric(RuntimeData.AirSystemInfo[returnAirSystem].System.ZoneComponents.Zones[ZoneID].Thermostat.OccHeatSetpt, UnitConversionIDs.F2C);
+                indoorFloorSurfaceTemp = Units.EnglishToMetric(RuntimeData.AirSystemInfo[returnAirSystem].System.ZoneComponents.Zones[ZoneID].Thermostat.OccHeatSetpt, UnitConversionIDs.F_TO_C);
             }
-            double deepSoilConductivityInMetric = Units.EnglishToMetric(Parameters.DesignWeather.SoilConductivity, UnitConversionIDs.BtuPerFtHrF2WattPerMK);
+            double deepSoilConductivityInMetric = Units.EnglishToMetric(Parameters.DesignWeather.SoilConductivity, UnitConversionIDs.BTUHRFTF_TO_WMK);
             double floorSurfaceConvectiveCoefficient = 34.1;
 
             ConstructionAssembly Assembly = projectData.RetrieveConstructionAssembly(kivaWallConstructionID);
@@ -1266,21 +1266,21 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 if (Assembly.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.FullCoverage)
                 {
-                    wallInsulationResistance = Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HrFt2FPerBtu2MK);
+                    wallInsulationResistance = Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HRSQFTFBTU_TO_SQMKW);
                 }
                 else if (Assembly.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.Wall)
                 {
-                    wallInsulationResistance = Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HrFt2FPerBtu2MK);
+                    wallInsulationResistance = Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HRSQFTFBTU_TO_SQMKW);
                 }
                 else if (Assembly.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.PerimeterHorizontalBeyondWalls)
                 {
-                    wallInsulationResistance = 2 * Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HrFt2FPerBtu2MK);
+                    wallInsulationResistance = 2 * Units.EnglishToMetric(Assembly.ExteriorInsulation.Layer.ThermalResistance, UnitConversionIDs.HRSQFTFBTU_TO_SQMKW);
                 }
             }
 
             // ExtendsVertically is used as the insulated depth in metres, with no unit conversion.
             double wallInsulationDepth = Assembly.ExteriorInsulation.ExtendsVertically;
-            double totalWallThermalResistance = Units.EnglishToMetric(Assembly.OverallThermalResistance, UnitConversionIDs.HrFt2FPerBtu2MK);
+            double totalWallThermalResistance = Units.EnglishToMetric(Assembly.OverallThermalResistance, UnitConversionIDs.HRSQFTFBTU_TO_SQMKW);
             //In KW
             winterDDayHeatLoss = Math.Min(TotalExposedPerimeter * (winterDBTempInMetric - indoorFloorSurfaceTemp) * deepSoilConductivityInMetric *
                 (Math.Log(1 / floorSurfaceConvectiveCoefficient + (Math.PI * wallInsulationDepth / deepSoilConductivityInMetric) / 2 + wallInsulationResistance + totalWallThermalResistance)

@@ -74,7 +74,7 @@ namespace ValteNo.Calculations.EPTranslator
             IDFTools.CreateNameWithID(dGlassMaterial, new string[] { door.Name, "GlassMaterial" });
             // The glass U-factor is converted to metric, while SHGC and visible transmittance have
             // no units and pass through unchanged.
-            dGlassMaterial.setUFactor(Units.EnglishToMetric(door.GlassUValue, UnitConversionIDs.WindowUFactor));
+            dGlassMaterial.setUFactor(Units.EnglishToMetric(door.GlassUValue, UnitConversionIDs.BTUHRSQFTF_TO_WSQMK));
             dGlassMaterial.setSolarHeatGainCoefficient(door.GlassSHGC);
             dGlassMaterial.setVisibleTransmittance(door.GlassVT);
 
@@ -97,7 +97,7 @@ namespace ValteNo.Calculations.EPTranslator
             // The U-value is inverted to get R, which is then converted. For example, U = 0.5
             // gives R = 2 before conversion. A zero OpaqueUValue would give an infinite
             // resistance.
-            opaqueMaterial.setThermalResistance(Units.EnglishToMetric(1.0 / door.OpaqueUValue, UnitConversionIDs.Frame_Section_Resistance));
+            opaqueMaterial.setThermalResistance(Units.EnglishToMetric(1.0 / door.OpaqueUValue, UnitConversionIDs.HRSQFTFBTU_TO_SQMKW));
 
             OpaqueMaterialVector doorMaterials = new OpaqueMaterialVector();
             doorMaterials.Add(opaqueMaterial);

@@ -73,7 +73,7 @@ namespace ValteNo.Calculations.EPTranslator
                     IDFTools.CreateNameWithID(materialAir, new string[] { hapConstructionAssembly.Name, cl.Name });
                     // Air gaps get no absorptance, so a gap in the first or last layer leaves the
                     // surface properties unset.
-                    materialAir.setThermalResistance(Units.EnglishToMetric(cl.ThermalResistance, UnitConversionIDs.Frame_Section_Resistance));
+                    materialAir.setThermalResistance(Units.EnglishToMetric(cl.ThermalResistance, UnitConversionIDs.HRSQFTFBTU_TO_SQMKW));
                     vector.Add(materialAir);
                 }
                 else
@@ -103,12 +103,12 @@ namespace ValteNo.Calculations.EPTranslator
             material.setRoughness("MediumRough");
 
             //assign specific properties to the material
-            material.setThickness(Units.EnglishToMetric(wallLayer.Thickness, UnitConversionIDs.WindowThickness));
-            material.setConductivity(Units.EnglishToMetric(wallLayer.Conductivity, UnitConversionIDs.Btu_hr_ft_F_Conductivity));
+            material.setThickness(Units.EnglishToMetric(wallLayer.Thickness, UnitConversionIDs.IN_TO_M));
+            material.setConductivity(Units.EnglishToMetric(wallLayer.Conductivity, UnitConversionIDs.BTUHRFTF_TO_WMK));
             // Density is converted and then divided by the converted unit mass to give kg/m3.
-            material.setDensity(Units.EnglishToMetric(wallLayer.Density, UnitConversionIDs.Btu_ft_Density) / Units.EnglishToMetric(1, UnitConversionIDs.MassUnits));
+            material.setDensity(Units.EnglishToMetric(wallLayer.Density, UnitConversionIDs.LBCUFT_TO_KGM3) / Units.EnglishToMetric(1, UnitConversionIDs.LB_TO_KG));
             // The conversion result is multiplied by 1000 to give J/kg-K.
-            material.setSpecificHeat(Units.EnglishToMetric(wallLayer.SpecificHeat, UnitConversionIDs.JKilogramKelvin_BtuPoundFarenheit) * 1000);
+            material.setSpecificHeat(Units.EnglishToMetric(wallLayer.SpecificHeat, UnitConversionIDs.BTULBF_TO_KJKGK) * 1000);
 
             //Insert construction materials
             if (hapConstructionAssembly.Layers.IndexOf(wallLayer) == 0)
@@ -154,7 +154,7 @@ namespace ValteNo.Calculations.EPTranslator
             if ((hapConstructionAssembly.Layers.Count == 1) && (hapConstructionAssembly.Symmetrical == false))
             {
                 //use an assumed nominal midpoint like other AE products
-                material.setThickness(Units.EnglishToMetric(wallLayer.Thickness * 0.5, UnitConversionIDs.WindowThickness));
+                material.setThickness(Units.EnglishToMetric(wallLayer.Thickness * 0.5, UnitConversionIDs.IN_TO_M));
                 StandardOpaqueMaterial material2 = new StandardOpaqueMaterial(this.model);
                 // The second half gets the same name parts as the first, and CreateNameWithID must
                 // keep the two names apart.
@@ -162,10 +162,10 @@ namespace ValteNo.Calculations.EPTranslator
                 material2.setRoughness("MediumRough");
 
                 //assign specific properties to the material
-                material2.setThickness(Units.EnglishToMetric(wallLayer.Thickness * 0.5, UnitConversionIDs.WindowThickness));
-                material2.setConductivity(Units.EnglishToMetric(wallLayer.Conductivity, UnitConversionIDs.Btu_hr_ft_F_Conductivity));
-                material2.setDensity(Units.EnglishToMetric(wallLayer.Density, UnitConversionIDs.Btu_ft_Density) / Units.EnglishToMetric(1, UnitConversionIDs.MassUnits));
-                material2.setSpecificHeat(Units.EnglishToMetric(wallLayer.SpecificHeat, UnitConversionIDs.JKilogramKelvin_BtuPoundFarenheit) * 1000);
+                material2.setThickness(Units.EnglishToMetric(wallLayer.Thickness * 0.5, UnitConversionIDs.IN_TO_M));
+                material2.setConductivity(Units.EnglishToMetric(wallLayer.Conductivity, UnitConversionIDs.BTUHRFTF_TO_WMK));
+                material2.setDensity(Units.EnglishToMetric(wallLayer.Density, UnitConversionIDs.LBCUFT_TO_KGM3) / Units.EnglishToMetric(1, UnitConversionIDs.LB_TO_KG));
+                material2.setSpecificHeat(Units.EnglishToMetric(wallLayer.SpecificHeat, UnitConversionIDs.BTULBF_TO_KJKGK) * 1000);
 
                 // The second half is the far face from layer one, so it gets the opposite side's
                 // absorptance from the first half.

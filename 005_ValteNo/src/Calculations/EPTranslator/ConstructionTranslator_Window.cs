@@ -77,7 +77,7 @@ namespace ValteNo.Calculations.EPTranslator
             // HAP gives U in Btu/hr·ft²·°F and OpenStudio expects W/m²·°C; for example 0.5
             // converts to about 2.84.
             simpleGlazingMaterial.setUFactor(
-                Units.EnglishToMetric(window.OverallUValue, UnitConversionIDs.BTU_HR_FT2_F_2_WATTS_M2_C));
+                Units.EnglishToMetric(window.OverallUValue, UnitConversionIDs.BTUHRSQFTF_TO_WSQMK));
             simpleGlazingMaterial.setSolarHeatGainCoefficient(window.OverallSHGC);
             simpleGlazingMaterial.setVisibleTransmittance(window.OverallVT);
 
@@ -414,9 +414,9 @@ namespace ValteNo.Calculations.EPTranslator
             OpenStudio.StandardGlazing osGlazing = new OpenStudio.StandardGlazing(model, "SpectralAverage");  // must have parameters to be intialized
 
             // Glazing
-            osGlazing.setThickness(Units.EnglishToMetric(hapGlazing.Thickness, UnitConversionIDs.IN_2_M) / 1000.0);  // warning: glass thickness in OSM is in meter, but HAP is millimeter. so /1000.
+            osGlazing.setThickness(Units.EnglishToMetric(hapGlazing.Thickness, UnitConversionIDs.IN_TO_MM) / 1000.0);  // warning: glass thickness in OSM is in meter, but HAP is millimeter. so /1000.
             // The conductivity is converted from Btu·in/hr·ft²·°F to W/m·°C.
-            osGlazing.setThermalConductivity(Units.EnglishToMetric(hapGlazing.Conductivity, UnitConversionIDs.BTU_IN_HR_FT2_F_2_WATTS_M_C));
+            osGlazing.setThermalConductivity(Units.EnglishToMetric(hapGlazing.Conductivity, UnitConversionIDs.BTUHRFTF_TO_WMK));
             // One HAP transmissivity is used for both the solar and the visible transmittance. One
             // reflectivity is used for front and back, solar and visible.
             osGlazing.setSolarTransmittanceatNormalIncidence(hapGlazing.Transmissivity);

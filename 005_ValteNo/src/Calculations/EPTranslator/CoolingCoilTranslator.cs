@@ -74,8 +74,8 @@ namespace ValteNo.Calculations.EPTranslator
                 CWCoilInletOutletCondition(precool, coolCFM, out inletDryBulb, out inletHumRatio, out outletDryBulb, out outletHumRatio);
                 
                 coolingCoilWater.autosizeDesignWaterFlowRate();
-                coolingCoilWater.setDesignInletAirTemperature(Units.EnglishToMetric(inletDryBulb, UnitConversionIDs.Temperature));
-                coolingCoilWater.setDesignOutletAirTemperature(Units.EnglishToMetric(outletDryBulb, UnitConversionIDs.Temperature));
+                coolingCoilWater.setDesignInletAirTemperature(Units.EnglishToMetric(inletDryBulb, UnitConversionIDs.F_TO_C));
+                coolingCoilWater.setDesignOutletAirTemperature(Units.EnglishToMetric(outletDryBulb, UnitConversionIDs.F_TO_C));
 
                 coolingCoilWater.setDesignInletAirHumidityRatio(inletHumRatio);
                 // An outlet humidity of 0 means it was not computed, so the coil's own value is
@@ -83,35 +83,35 @@ namespace ValteNo.Calculations.EPTranslator
                 if (outletHumRatio != 0) {
                     coolingCoilWater.setDesignOutletAirHumidityRatio(outletHumRatio);
                 }
-                coolingCoilWater.setDesignInletWaterTemperature(Units.EnglishToMetric(calcCHWTemp, UnitConversionIDs.Temperature));
+                coolingCoilWater.setDesignInletWaterTemperature(Units.EnglishToMetric(calcCHWTemp, UnitConversionIDs.F_TO_C));
                 
                 coolingCoilWater.autosizeDesignAirFlowRate();
             }
             else {
                 //Calculate water flow from design air-side calcs
                 if (coilResults.TotalLoad > 0) {
-                    coolingCoilWater.setDesignInletAirTemperature(Units.EnglishToMetric(coilResults.AirStateIn.DB, UnitConversionIDs.Temperature));
-                    coolingCoilWater.setDesignInletWaterTemperature(Units.EnglishToMetric(calcCHWTemp, UnitConversionIDs.Temperature));
-                    coolingCoilWater.setDesignOutletAirTemperature(Units.EnglishToMetric(coilResults.AirStateOut.DB, UnitConversionIDs.Temperature));
+                    coolingCoilWater.setDesignInletAirTemperature(Units.EnglishToMetric(coilResults.AirStateIn.DB, UnitConversionIDs.F_TO_C));
+                    coolingCoilWater.setDesignInletWaterTemperature(Units.EnglishToMetric(calcCHWTemp, UnitConversionIDs.F_TO_C));
+                    coolingCoilWater.setDesignOutletAirTemperature(Units.EnglishToMetric(coilResults.AirStateOut.DB, UnitConversionIDs.F_TO_C));
                     // GPM is converted and then divided by 1000, giving cubic meters per second.
-                    coolingCoilWater.setDesignWaterFlowRate(Units.EnglishToMetric(coilResults.WaterFlow, UnitConversionIDs.GPM) / 1000.0);
+                    coolingCoilWater.setDesignWaterFlowRate(Units.EnglishToMetric(coilResults.WaterFlow, UnitConversionIDs.GPM_TO_LPS) / 1000.0);
 
                     coolingCoilWater.setDesignInletAirHumidityRatio(coilResults.AirStateIn.SH);
                     coolingCoilWater.setDesignOutletAirHumidityRatio(coilResults.AirStateOut.SH);
 
-                    coolingCoilWater.setDesignAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM));
+                    coolingCoilWater.setDesignAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
                 }
                 else // Non-cooling mode
                 {
-                    coolingCoilWater.setDesignInletAirTemperature(Units.EnglishToMetric(airSystem.AirflowSizing.CWSupplyTemp + 30.0, UnitConversionIDs.Temperature));
-                    coolingCoilWater.setDesignOutletAirTemperature(Units.EnglishToMetric(airSystem.AirflowSizing.CWSupplyTemp + 20.0, UnitConversionIDs.Temperature));
-                    coolingCoilWater.setDesignInletWaterTemperature(Units.EnglishToMetric(calcCHWTemp, UnitConversionIDs.Temperature));
-                    coolingCoilWater.setDesignWaterFlowRate(Units.EnglishToMetric(coilResults.WaterFlow, UnitConversionIDs.GPM) / 1000.0);
+                    coolingCoilWater.setDesignInletAirTemperature(Units.EnglishToMetric(airSystem.AirflowSizing.CWSupplyTemp + 30.0, UnitConversionIDs.F_TO_C));
+                    coolingCoilWater.setDesignOutletAirTemperature(Units.EnglishToMetric(airSystem.AirflowSizing.CWSupplyTemp + 20.0, UnitConversionIDs.F_TO_C));
+                    coolingCoilWater.setDesignInletWaterTemperature(Units.EnglishToMetric(calcCHWTemp, UnitConversionIDs.F_TO_C));
+                    coolingCoilWater.setDesignWaterFlowRate(Units.EnglishToMetric(coilResults.WaterFlow, UnitConversionIDs.GPM_TO_LPS) / 1000.0);
 
                     coolingCoilWater.setDesignInletAirHumidityRatio(0.008);
                     coolingCoilWater.setDesignOutletAirHumidityRatio(0.008);
 
-                    coolingCoilWater.setDesignAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM));
+                    coolingCoilWater.setDesignAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
                     // This replaces the availability schedule set above, so a coil with no load
                     // never runs.
                     coolingCoilWater.setAvailabilitySchedule(model.alwaysOffDiscreteSchedule());
@@ -354,28 +354,28 @@ namespace ValteNo.Calculations.EPTranslator
             coolingCoilDX.setPartLoadFractionCorrelationCurve(partLoadCurve);
 
             if (step == TranslatorStep.SystemSizing) {
-                coolingCoilDX.setRatedTotalCoolingCapacity(Units.EnglishToMetric(ratedCapacity, UnitConversionIDs.BtuPerHr));
+                coolingCoilDX.setRatedTotalCoolingCapacity(Units.EnglishToMetric(ratedCapacity, UnitConversionIDs.BTUHR_TO_W));
                 // The rated sensible heat ratio is taken from the last speed in the single-stage
                 // table.
                 coolingCoilDX.setRatedSensibleHeatRatio(performanceTable.ACDXCoolingCoilSpeedList[performanceTable.NSpeeds - 1].RatedSHR);
                 coolingCoilDX.setRatedCOP(new OpenStudio.OptionalDouble(3.0));
-                coolingCoilDX.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM));
+                coolingCoilDX.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
                 coolingCoilDX.setMinimumOutdoorDryBulbTemperatureforCompressorOperation(-60.0);
             } else {
                 coolingCoilDX.setRatedSensibleHeatRatio(performanceTable.ACDXCoolingCoilSpeedList[performanceTable.NSpeeds - 1].RatedSHR);
                 // COP is rated watts over rated power, so a ratedPower of 0 gives an infinite COP.
-                coolingCoilDX.setRatedCOP(Units.EnglishToMetric(ratedCapacity, UnitConversionIDs.BtuPerHr) / ratedPower);
-                coolingCoilDX.setMinimumOutdoorDryBulbTemperatureforCompressorOperation(Units.EnglishToMetric(lowerCutoffTemp, UnitConversionIDs.Temperature));
+                coolingCoilDX.setRatedCOP(Units.EnglishToMetric(ratedCapacity, UnitConversionIDs.BTUHR_TO_W) / ratedPower);
+                coolingCoilDX.setMinimumOutdoorDryBulbTemperatureforCompressorOperation(Units.EnglishToMetric(lowerCutoffTemp, UnitConversionIDs.F_TO_C));
                 // Design flows under 2.5 CFM get a fixed minimal rating of 22 W and 2.5 CFM, so
                 // the coil object still has usable nonzero rated values.
                 if(coolCFM < 2.5) {
                     coolingCoilDX.setRatedTotalCoolingCapacity(22.0);
-                    coolingCoilDX.setRatedAirFlowRate(Units.EnglishToMetric(2.5, UnitConversionIDs.CFM));
+                    coolingCoilDX.setRatedAirFlowRate(Units.EnglishToMetric(2.5, UnitConversionIDs.CFM_TO_LPS));
                 } else {
                     // Capacity is floored at 1 W. A coil rated under 0.1 Btu/hr is then scheduled
                     // always off, so it never runs during simulation.
-                    coolingCoilDX.setRatedTotalCoolingCapacity(Math.Max(Units.EnglishToMetric(ratedCapacity, UnitConversionIDs.BtuPerHr), 1.0));
-                    coolingCoilDX.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM));
+                    coolingCoilDX.setRatedTotalCoolingCapacity(Math.Max(Units.EnglishToMetric(ratedCapacity, UnitConversionIDs.BTUHR_TO_W), 1.0));
+                    coolingCoilDX.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
 
                     if(ratedCapacity < 0.1) {
                         coolingCoilDX.setAvailabilitySchedule(model.alwaysOffDiscreteSchedule());
@@ -404,17 +404,17 @@ namespace ValteNo.Calculations.EPTranslator
             ACDXCoolingCoilPerformanceTables performanceTable = new ACDXCoolingCoilPerformanceTables();
 
             IDFTools.CreateNameWithID(coolingCoilDX, new string[] { airSystem.Name, coilName });
-            coolingCoilDX.setMinimumOutdoorDryBulbTemperatureforCompressorOperation(Units.EnglishToMetric(lowerCutoffTemp, UnitConversionIDs.Temperature));
+            coolingCoilDX.setMinimumOutdoorDryBulbTemperatureforCompressorOperation(Units.EnglishToMetric(lowerCutoffTemp, UnitConversionIDs.F_TO_C));
            
             if (step == TranslatorStep.SystemSizing) {
                 // During sizing, capacity comes from 250 CFM per ton: 1000 CFM becomes 4 tons,
                 // about 14,070 W.
-                refCapacity = Units.EnglishToMetric(coolCFM/250.0, UnitConversionIDs.Ton)*1000.0;           // Estimate from CFM per ton rule of thumb
+                refCapacity = Units.EnglishToMetric(coolCFM/250.0, UnitConversionIDs.TONS_TO_KW)*1000.0;           // Estimate from CFM per ton rule of thumb
             } else if (step == TranslatorStep.WholeYearSimulation) {
                 // Capacity is floored at 0.1 W. COP, however, is computed from the unfloored
                 // value.
-                refCapacity = Math.Max(0.1, Units.EnglishToMetric(ratedCapacity, UnitConversionIDs.BtuPerHr));                  // watts
-                refCOP = Units.EnglishToMetric(ratedCapacity, UnitConversionIDs.BtuPerHr)/ratedPower;
+                refCapacity = Math.Max(0.1, Units.EnglishToMetric(ratedCapacity, UnitConversionIDs.BTUHR_TO_W));                  // watts
+                refCOP = Units.EnglishToMetric(ratedCapacity, UnitConversionIDs.BTUHR_TO_W)/ratedPower;
             }
 
             // This nominal speed reads NSpeeds from the placeholder table and is reset inside the
@@ -424,7 +424,7 @@ namespace ValteNo.Calculations.EPTranslator
             // Setting total cooling capacity in high speed speed level
             coolingCoilDX.setGrossRatedTotalCoolingCapacityAtSelectedNominalSpeedLevel(refCapacity); //per manual recommendation
             
-            coolingCoilDX.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(designCFM,UnitConversionIDs.CFM));
+            coolingCoilDX.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(designCFM,UnitConversionIDs.CFM_TO_LPS));
 
             // Creating a part load curve for this object
             OpenStudio.CurveQuadratic partLoadCurve = new OpenStudio.CurveQuadratic(model);
@@ -477,7 +477,7 @@ namespace ValteNo.Calculations.EPTranslator
                 coolingCoilSpeedDataDX.setReferenceUnitGrossRatedCoolingCOP(refCOP*performanceTable.ACDXCoolingCoilSpeedList[speedIndex-1].RatedCOPRatio);
                 // Each speed's airflow is scaled by its capacity ratio, so the air flow per unit
                 // of capacity is the same at every speed.
-                coolingCoilSpeedDataDX.setReferenceUnitRatedAirFlowRate(Units.EnglishToMetric(designCFM*performanceTable.ACDXCoolingCoilSpeedList[speedIndex-1].RatedCapacityRatio,UnitConversionIDs.CFM));
+                coolingCoilSpeedDataDX.setReferenceUnitRatedAirFlowRate(Units.EnglishToMetric(designCFM*performanceTable.ACDXCoolingCoilSpeedList[speedIndex-1].RatedCapacityRatio,UnitConversionIDs.CFM_TO_LPS));
 
                 coolingCoilSpeedDataDX.setTotalCoolingCapacityFunctionofTemperatureCurve(performanceTable.ACDXCoolingCoilSpeedList[speedIndex-1].CAPFT_OSObj);
                 coolingCoilSpeedDataDX.setTotalCoolingCapacityFunctionofAirFlowFractionCurve(performanceTable.ACDXCoolingCoilSpeedList[speedIndex-1].CAPFF_OSObj);
@@ -493,7 +493,7 @@ namespace ValteNo.Calculations.EPTranslator
                     coolingCoilDX.setNominalSpeedLevel(speedIndex);
                     // Setting total cooling capacity in high speed speed level
                     coolingCoilDX.setGrossRatedTotalCoolingCapacityAtSelectedNominalSpeedLevel(refCapacity); //per manual recommendation
-                    coolingCoilDX.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(designCFM*performanceTable.ACDXCoolingCoilSpeedList[speedIndex-1].RatedCapacityRatio,UnitConversionIDs.CFM));
+                    coolingCoilDX.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(designCFM*performanceTable.ACDXCoolingCoilSpeedList[speedIndex-1].RatedCapacityRatio,UnitConversionIDs.CFM_TO_LPS));
                 }
             }
 
@@ -516,19 +516,19 @@ namespace ValteNo.Calculations.EPTranslator
             coolingCoilDX.setMinimumOutdoorDryBulbTemperatureforCompressorOperation(-60.0);
             // Capacity is the smaller of 150 CFM per ton and the passed estimate: 1500 CFM allows
             // at most 10 tons, about 35,170 W.
-            refCapacity = Math.Min((Units.EnglishToMetric(coolCFM/150.0, UnitConversionIDs.Ton)*1000.0), Units.EnglishToMetric(ratedCapacity,UnitConversionIDs.BtuPerHr)) ;     // Estimate from CFM per ton rule of thumb
+            refCapacity = Math.Min((Units.EnglishToMetric(coolCFM/150.0, UnitConversionIDs.TONS_TO_KW)*1000.0), Units.EnglishToMetric(ratedCapacity,UnitConversionIDs.BTUHR_TO_W)) ;     // Estimate from CFM per ton rule of thumb
             coolingCoilDX.setNominalSpeedLevel(10);
 
             // Setting total cooling capacity in high speed speed level
             coolingCoilDX.setGrossRatedTotalCoolingCapacityAtSelectedNominalSpeedLevel(refCapacity); //per manual recommendation
-            coolingCoilDX.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(designCFM,UnitConversionIDs.CFM));
+            coolingCoilDX.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(designCFM,UnitConversionIDs.CFM_TO_LPS));
 
             // Translation logic for coolingCoilSpeedDataDX is following E+ manual recommendation
             for (int speedIndex=1; speedIndex <= 10; speedIndex++) {
                 OpenStudio.CoilCoolingDXVariableSpeedSpeedData coolingCoilSpeedDataDX = new OpenStudio.CoilCoolingDXVariableSpeedSpeedData(model);
                 coolingCoilSpeedDataDX.setReferenceUnitGrossRatedTotalCoolingCapacity(refCapacity*speedIndex*0.1);
                 coolingCoilSpeedDataDX.setReferenceUnitGrossRatedCoolingCOP(refCOP);
-                coolingCoilSpeedDataDX.setReferenceUnitRatedAirFlowRate(Units.EnglishToMetric(designCFM*speedIndex*0.1,UnitConversionIDs.CFM));
+                coolingCoilSpeedDataDX.setReferenceUnitRatedAirFlowRate(Units.EnglishToMetric(designCFM*speedIndex*0.1,UnitConversionIDs.CFM_TO_LPS));
                 
                 coolingCoilDX.addSpeed(coolingCoilSpeedDataDX);
             }
@@ -613,21 +613,21 @@ namespace ValteNo.Calculations.EPTranslator
             waterCooledCoilPerf.setCoolingPowerConsumptionCurve(dataRepository.WSHPCoolingCoilPerformance_1Speed.PowerCoeff);
 
             if (step == TranslatorStep.SystemSizing) {
-                waterCooledCoilPerf.setRatedTotalCoolingCapacity(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BtuPerHr));
+                waterCooledCoilPerf.setRatedTotalCoolingCapacity(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BTUHR_TO_W));
                 waterCooledCoilPerf.setRatedCoolingCoefficientofPerformance(5.19);
                 // Sizing assumes 400 CFM and 3 GPM per ton, a rated COP of 5.19, and a sensible
                 // capacity of 79% of total, which is also used in the else branch.
-                waterCooledCoilPerf.setRatedAirFlowRate(Units.EnglishToMetric(ratingCapacity / 12000 * 400, UnitConversionIDs.CFM));
+                waterCooledCoilPerf.setRatedAirFlowRate(Units.EnglishToMetric(ratingCapacity / 12000 * 400, UnitConversionIDs.CFM_TO_LPS));
                 // Water flow in GPM is converted and then divided by 1000, so the value is passed
                 // in cubic meters per second.
-                waterCooledCoilPerf.setRatedWaterFlowRate(Units.EnglishToMetric(ratingCapacity / 12000.0 * 3.0, UnitConversionIDs.GPM) / 1000);
-                waterCooledCoilPerf.setRatedSensibleCoolingCapacity(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BtuPerHr) * 0.79);
+                waterCooledCoilPerf.setRatedWaterFlowRate(Units.EnglishToMetric(ratingCapacity / 12000.0 * 3.0, UnitConversionIDs.GPM_TO_LPS) / 1000);
+                waterCooledCoilPerf.setRatedSensibleCoolingCapacity(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BTUHR_TO_W) * 0.79);
             } else {
-                waterCooledCoilPerf.setRatedTotalCoolingCapacity(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BtuPerHr));
-                waterCooledCoilPerf.setRatedCoolingCoefficientofPerformance(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BtuPerHr) / ratingPower);
-                waterCooledCoilPerf.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM));
-                waterCooledCoilPerf.setRatedWaterFlowRate(Units.EnglishToMetric(ratingWaterFlow, UnitConversionIDs.GPM) / 1000);
-                waterCooledCoilPerf.setRatedSensibleCoolingCapacity(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BtuPerHr) * 0.79);
+                waterCooledCoilPerf.setRatedTotalCoolingCapacity(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BTUHR_TO_W));
+                waterCooledCoilPerf.setRatedCoolingCoefficientofPerformance(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BTUHR_TO_W) / ratingPower);
+                waterCooledCoilPerf.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
+                waterCooledCoilPerf.setRatedWaterFlowRate(Units.EnglishToMetric(ratingWaterFlow, UnitConversionIDs.GPM_TO_LPS) / 1000);
+                waterCooledCoilPerf.setRatedSensibleCoolingCapacity(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BTUHR_TO_W) * 0.79);
             }
 
             return waterCooledCoilPerf;
@@ -662,32 +662,32 @@ namespace ValteNo.Calculations.EPTranslator
             IDFTools.CreateNameWithID(coolingCoilWSHP, new string[] { coilName });
 
             coolingCoilWSHP.setNominalSpeedLevel(1);
-            coolingCoilWSHP.setGrossRatedTotalCoolingCapacityAtSelectedNominalSpeedLevel(Units.EnglishToMetric(refCapacity, UnitConversionIDs.BtuPerHr));
-            coolingCoilWSHP.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM));
+            coolingCoilWSHP.setGrossRatedTotalCoolingCapacityAtSelectedNominalSpeedLevel(Units.EnglishToMetric(refCapacity, UnitConversionIDs.BTUHR_TO_W));
+            coolingCoilWSHP.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
             if (step == TranslatorStep.SystemSizing) {
-                coolingCoilWSHP.setRatedWaterFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(refCapacity / 12000.0 * 3.0, UnitConversionIDs.GPM) / 1000.0);
+                coolingCoilWSHP.setRatedWaterFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(refCapacity / 12000.0 * 3.0, UnitConversionIDs.GPM_TO_LPS) / 1000.0);
             } else {
-                coolingCoilWSHP.setRatedWaterFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(ratingWaterFlow, UnitConversionIDs.GPM) / 1000.0);
+                coolingCoilWSHP.setRatedWaterFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(ratingWaterFlow, UnitConversionIDs.GPM_TO_LPS) / 1000.0);
             }
             double refCOP1;
             if (step == TranslatorStep.SystemSizing) {
                 refCOP1 = 5.19;
             } else {
-                refCOP1 = Units.EnglishToMetric(refCapacity, UnitConversionIDs.BtuPerHr) / ratingPower;
+                refCOP1 = Units.EnglishToMetric(refCapacity, UnitConversionIDs.BTUHR_TO_W) / ratingPower;
             }
 
             OpenStudio.CoilCoolingWaterToAirHeatPumpVariableSpeedEquationFitSpeedData FitSpeedData1 = new OpenStudio.CoilCoolingWaterToAirHeatPumpVariableSpeedEquationFitSpeedData(model);
             double designCapacity1, designWaterFlow1;
             
-            designCapacity1 = Units.EnglishToMetric(refCapacity, UnitConversionIDs.BtuPerHr)*performanceTable.WSHPCoolingCoilSpeedList[1].RatedCapacityRatio;  //Reference Gross cooling capacity ratio for 100% rated cooling capacity 
+            designCapacity1 = Units.EnglishToMetric(refCapacity, UnitConversionIDs.BTUHR_TO_W)*performanceTable.WSHPCoolingCoilSpeedList[1].RatedCapacityRatio;  //Reference Gross cooling capacity ratio for 100% rated cooling capacity 
             // Water flow is the table's GPM-per-ton value times capacity in tons. The /1000
             // factors convert W to kW for the ton conversion and then L/s to m3/s.
-            designWaterFlow1 = Units.EnglishToMetric(performanceTable.WSHPCoolingCoilSpeedList[1].RatedCondWaterFlow*Units.MetricToEnglish(designCapacity1, UnitConversionIDs.Ton)/1000.0, UnitConversionIDs.GPM)/1000.0; // Use 3 GPM/ton rule of thumb
+            designWaterFlow1 = Units.EnglishToMetric(performanceTable.WSHPCoolingCoilSpeedList[1].RatedCondWaterFlow*Units.MetricToEnglish(designCapacity1, UnitConversionIDs.TONS_TO_KW)/1000.0, UnitConversionIDs.GPM_TO_LPS)/1000.0; // Use 3 GPM/ton rule of thumb
 
             FitSpeedData1.setReferenceUnitGrossRatedSensibleHeatRatio(performanceTable.WSHPCoolingCoilSpeedList[1].RatedSHR);   // EnergyPlus default
             FitSpeedData1.setReferenceUnitGrossRatedTotalCoolingCapacity(designCapacity1);
             FitSpeedData1.setReferenceUnitGrossRatedCoolingCOP(refCOP1*performanceTable.WSHPCoolingCoilSpeedList[1].RatedCOPRatio);  // Scaling reference cooling COP to percentage
-            FitSpeedData1.setReferenceUnitRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM));
+            FitSpeedData1.setReferenceUnitRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
             FitSpeedData1.setReferenceUnitRatedWaterFlowRate(designWaterFlow1);
 
             FitSpeedData1.setTotalCoolingCapacityFunctionofTemperatureCurve(performanceTable.WSHPCoolingCoilSpeedList[1].CAPFT_OSObj);
@@ -727,12 +727,12 @@ namespace ValteNo.Calculations.EPTranslator
             IDFTools.CreateNameWithID(coolingCoilWSHP, new string[] { coilName });
 
             coolingCoilWSHP.setNominalSpeedLevel(performanceTable.NSpeeds);
-            coolingCoilWSHP.setGrossRatedTotalCoolingCapacityAtSelectedNominalSpeedLevel(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BtuPerHr));
-            coolingCoilWSHP.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM));
-            coolingCoilWSHP.setRatedWaterFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(ratingWaterFlow, UnitConversionIDs.GPM)/1000.0);
+            coolingCoilWSHP.setGrossRatedTotalCoolingCapacityAtSelectedNominalSpeedLevel(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BTUHR_TO_W));
+            coolingCoilWSHP.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
+            coolingCoilWSHP.setRatedWaterFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(ratingWaterFlow, UnitConversionIDs.GPM_TO_LPS)/1000.0);
 
             // COP is rated watts over rated power, so a ratingPower of 0 gives an infinite COP.
-            double refCOP1 = Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BtuPerHr)/ratingPower;
+            double refCOP1 = Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BTUHR_TO_W)/ratingPower;
             
             for (int speedIndex=1; speedIndex <= performanceTable.NSpeeds; speedIndex++) {
                 OpenStudio.CoilCoolingWaterToAirHeatPumpVariableSpeedEquationFitSpeedData FitSpeedData = new OpenStudio.CoilCoolingWaterToAirHeatPumpVariableSpeedEquationFitSpeedData(model);
@@ -740,11 +740,11 @@ namespace ValteNo.Calculations.EPTranslator
                 double designAirFlow;
                 double designWaterFlow;
                 
-                designCapacity = Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BtuPerHr)*performanceTable.WSHPCoolingCoilSpeedList[speedIndex-1].RatedCapacityRatio;  //Reference Gross cooling capacity ratio for 100% rated cooling capacity 
+                designCapacity = Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BTUHR_TO_W)*performanceTable.WSHPCoolingCoilSpeedList[speedIndex-1].RatedCapacityRatio;  //Reference Gross cooling capacity ratio for 100% rated cooling capacity 
                 // Airflow per speed is the table's CFM-per-ton value times that speed's capacity
                 // in tons.
-                designAirFlow = Units.EnglishToMetric(performanceTable.WSHPCoolingCoilSpeedList[speedIndex-1].RatedEvapAirFlow*Units.MetricToEnglish(designCapacity, UnitConversionIDs.Ton)/1000.0, UnitConversionIDs.CFM);  // Use 400 CFM/ton rule of thumb
-                designWaterFlow = Units.EnglishToMetric(performanceTable.WSHPCoolingCoilSpeedList[speedIndex-1].RatedCondWaterFlow*Units.MetricToEnglish(designCapacity, UnitConversionIDs.Ton)/1000.0, UnitConversionIDs.GPM)/1000.0; // Use 3 GPM/ton rule of thumb
+                designAirFlow = Units.EnglishToMetric(performanceTable.WSHPCoolingCoilSpeedList[speedIndex-1].RatedEvapAirFlow*Units.MetricToEnglish(designCapacity, UnitConversionIDs.TONS_TO_KW)/1000.0, UnitConversionIDs.CFM_TO_LPS);  // Use 400 CFM/ton rule of thumb
+                designWaterFlow = Units.EnglishToMetric(performanceTable.WSHPCoolingCoilSpeedList[speedIndex-1].RatedCondWaterFlow*Units.MetricToEnglish(designCapacity, UnitConversionIDs.TONS_TO_KW)/1000.0, UnitConversionIDs.GPM_TO_LPS)/1000.0; // Use 3 GPM/ton rule of thumb
 
                 FitSpeedData.setReferenceUnitGrossRatedSensibleHeatRatio(performanceTable.WSHPCoolingCoilSpeedList[speedIndex-1].RatedSHR);   // EnergyPlus default
                 FitSpeedData.setReferenceUnitGrossRatedTotalCoolingCapacity(designCapacity);
@@ -1072,7 +1072,7 @@ namespace ValteNo.Calculations.EPTranslator
             InletAirSH = Psychrometrics.SpecHumFromDBWB(Parameters.ProjectConfigurator.RetrieveDesignWeather(false).BaromPress, InletAirTdb, SH, Parameters.ProjectConfigurator.RetrieveDesignWeather(false).SummerWB);
 
             // Calc assumptions
-            double defaultCoilTDBRISE = Units.MetricToEnglish(airSysDesignResults.Summary.Central.SupplyFan.FanKW, UnitConversionIDs.BtuPerHr) * 1000.0 / coilCFM / airSysDesignResults.Site.RhoCpK;
+            double defaultCoilTDBRISE = Units.MetricToEnglish(airSysDesignResults.Summary.Central.SupplyFan.FanKW, UnitConversionIDs.BTUHR_TO_W) * 1000.0 / coilCFM / airSysDesignResults.Site.RhoCpK;
             
             // Calc Outlet Air
             if (airSystem.EquipClass == AS_EquipmentTypes.DedceticalOSA || airSystem.SystemType == AS_SystemTypes.DOAS) {

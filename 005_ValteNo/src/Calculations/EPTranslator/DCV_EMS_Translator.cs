@@ -161,7 +161,7 @@ namespace ValteNo.Calculations.EPTranslator
             // Converts sizing airflow from CFM to m3/s so it matches the EMS units, e.g. 1000 CFM
             // becomes about 0.4719.
             string maxOAFlow = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystemDesign.Summary.Central.OutdoorVentilation.SizingAirflow,
-                            Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.CFMtoM3_s).ToString("0.0000");
+                            Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.CFM_TO_M3S).ToString("0.0000");
 
             OpenStudio.EnergyManagementSystemProgram DCVprogram = new OpenStudio.EnergyManagementSystemProgram(model);
             IDFTools.CreateName(DCVprogram, new string[] { "DCV_Prgm", IDGenerator.NewID_NoBrackets });

@@ -193,13 +193,13 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 // Axis temperatures are stored in °F on the sheet and converted to metric here.
                 // Column A of each table row holds its dry-bulb value.
-                SpeedData.Tdb[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(Double.Parse(ExcelSheet.Rows[CAPFT_row1 + i][0].ToString()), UnitConversionIDs.Temperature);
+                SpeedData.Tdb[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(Double.Parse(ExcelSheet.Rows[CAPFT_row1 + i][0].ToString()), UnitConversionIDs.F_TO_C);
             }
             for (int i = 0; i < SpeedData.Twb.Length; i++)
             {
                 // The wet-bulb axis is read from the row just above the CAPFT data, starting at
                 // column B.
-                SpeedData.Twb[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(Double.Parse((ExcelSheet.Rows[CAPFT_row1 - 1][i + 1]).ToString()), UnitConversionIDs.Temperature);
+                SpeedData.Twb[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(Double.Parse((ExcelSheet.Rows[CAPFT_row1 - 1][i + 1]).ToString()), UnitConversionIDs.F_TO_C);
             }
             for (int i = 0; i < SpeedData.FlowRatio.Length; i++)
             {

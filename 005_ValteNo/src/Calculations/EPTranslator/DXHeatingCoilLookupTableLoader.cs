@@ -121,11 +121,11 @@ namespace ValteNo.Calculations.EPTranslator
 
             for (int i = 0; i < SpeedData.Tdb_od.Length; i++)
             {
-                SpeedData.Tdb_od[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(Double.Parse(ExcelSheet.Rows[CAPFT_row1 + i][0].ToString()), UnitConversionIDs.Temperature);
+                SpeedData.Tdb_od[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(Double.Parse(ExcelSheet.Rows[CAPFT_row1 + i][0].ToString()), UnitConversionIDs.F_TO_C);
             }
             for (int i = 0; i < SpeedData.Tdb_id.Length; i++)
             {
-                SpeedData.Tdb_id[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(Double.Parse((ExcelSheet.Rows[CAPFT_row1 - 1][i + 1]).ToString()), UnitConversionIDs.Temperature);
+                SpeedData.Tdb_id[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(Double.Parse((ExcelSheet.Rows[CAPFT_row1 - 1][i + 1]).ToString()), UnitConversionIDs.F_TO_C);
             }
             for (int i = 0; i < SpeedData.FlowRatio.Length; i++)
             {
@@ -133,13 +133,13 @@ namespace ValteNo.Calculations.EPTranslator
             }
             for (int i = 0; i < SpeedData.Tdb_od_Defrost.Length; i++)
             {
-                SpeedData.Tdb_od_Defrost[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(Double.Parse(ExcelSheet.Rows[EIRFT_Defrost_Row1 + i][0].ToString()), UnitConversionIDs.Temperature);
+                SpeedData.Tdb_od_Defrost[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(Double.Parse(ExcelSheet.Rows[EIRFT_Defrost_Row1 + i][0].ToString()), UnitConversionIDs.F_TO_C);
             }
             for (int i = 0; i < SpeedData.Twb_id_Defrost.Length; i++)
             {
                 // The defrost indoor wet-bulb axis is read from the row just above the defrost
                 // data.
-                SpeedData.Twb_id_Defrost[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(Double.Parse((ExcelSheet.Rows[EIRFT_Defrost_Row1 - 1][i + 1]).ToString()), UnitConversionIDs.Temperature);
+                SpeedData.Twb_id_Defrost[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(Double.Parse((ExcelSheet.Rows[EIRFT_Defrost_Row1 - 1][i + 1]).ToString()), UnitConversionIDs.F_TO_C);
             }
             // Allocate 2D arrays for the CAPFT, EIRFT, and defrost EIRFT performance data
             SpeedData.CAPFT = new double[SpeedData.Tdb_od.Length, SpeedData.Tdb_id.Length];

@@ -17,7 +17,7 @@ namespace ValteNo.Calculations.EPTranslator
 
 		protected DesignDayLoadOutputProcessor() : base()
 		{
-			uom = UnitConversionIDs.Btu_per_hr;
+			uom = UnitConversionIDs.BTUHR_TO_W;
 			// Subclasses must set zoneIndex, spaceIndex and zoneSpaceId before their data items
 			// are identified.
 			_numResultsExpected = 312;
@@ -170,7 +170,7 @@ namespace ValteNo.Calculations.EPTranslator
 			// Outdoor air density is a site-wide value, so it is read from the environment and
 			// stored per hour with no zone or space.
 			AddDataItem("Environment", "Site Outdoor Air Density");
-			uom = UnitConversionIDs.lb_per_ft3;
+			uom = UnitConversionIDs.LBCUFT_TO_KGM3;
 		}
 
 		protected override void StoreDesignResult(DesignTime time, float value)
@@ -194,7 +194,7 @@ namespace ValteNo.Calculations.EPTranslator
 			if (time.MonthName == "Design Heating")
 			{
 				airSystemDesign.Hourly[time].Zone[zoneIndex].Space[zoneSpaceId].Walls.Sensible = 
-					value + (float)Units.MetricToEnglish(dataRepository.spaceNameMap1[zoneSpaceId].GroundContactingWallWinterDesigndayHeatLoss, UnitConversionIDs.Btu_per_hr);
+					value + (float)Units.MetricToEnglish(dataRepository.spaceNameMap1[zoneSpaceId].GroundContactingWallWinterDesigndayHeatLoss, UnitConversionIDs.BTUHR_TO_W);
 			}
 			else
 			{
@@ -242,7 +242,7 @@ namespace ValteNo.Calculations.EPTranslator
 			{
 				airSystemDesign.Hourly[time].Zone[zoneIndex].Space[zoneSpaceId].Floor.Sensible = value +
 					(float)Units.MetricToEnglish(dataRepository.spaceNameMap1[spaceIndex].SlabonGradeFloorWinterDesigndayHeatLoss + 
-					                             dataRepository.spaceNameMap1[spaceIndex].SlabBelowGradeFloorWinterDesigndayHeatLoss, UnitConversionIDs.Btu_per_hr);
+					                             dataRepository.spaceNameMap1[spaceIndex].SlabBelowGradeFloorWinterDesigndayHeatLoss, UnitConversionIDs.BTUHR_TO_W);
 			}
 			else
 			{

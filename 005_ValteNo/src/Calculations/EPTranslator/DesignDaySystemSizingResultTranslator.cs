@@ -975,7 +975,7 @@ namespace ValteNo.Calculations.EPTranslator
 		{
             protected DesignDaySysSizingResultProcessor()
 			{
-				uom = UnitConversionIDs.Undefined;
+				uom = UnitConversionIDs.NO_CONV;
 				// 52 * 6 = 312 results expected.
 				_numResultsExpected = 52 * 6; // 52 Weeks * 6 days per week.
 			}
@@ -993,7 +993,7 @@ namespace ValteNo.Calculations.EPTranslator
 
 			protected DesignDayZoneSizingResultProcessor()
 			{
-				uom = UnitConversionIDs.Undefined;
+				uom = UnitConversionIDs.NO_CONV;
 				// 52 * 6 = 312 results expected, the same as the central base.
 				_numResultsExpected = 52 * 6; // 52 Weeks * 6 days per week.
 			}
@@ -1011,7 +1011,7 @@ namespace ValteNo.Calculations.EPTranslator
                 AddDataItem(dataRepository.GetVentilationAirInletNode(airSystem.ID), "System Node Temperature");
                 // The unit is set after AddDataItem. The other processors that set uom follow the
                 // same order.
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -1049,7 +1049,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetVentilationAirInletNode(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -1088,7 +1088,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // Reads the outlet node of the ventilation heat reclaim device, so this is the air
                 // state leaving the device, stored in AirStateOut.
                 AddDataItem(dataRepository.GetVentilationHeatReclaimOuletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -1124,7 +1124,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetVentilationHeatReclaimOuletNode(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 
 			}
 
@@ -1165,7 +1165,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // is stored. Cooling is positive and heating negative.
                 AddDataItem(dataRepository.GetVentilationReclaimName(airSystem.ID), "Heat Exchanger Sensible Cooling Rate", 1);
                 AddDataItem(dataRepository.GetVentilationReclaimName(airSystem.ID), "Heat Exchanger Sensible Heating Rate", -1);
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 
 			}
 
@@ -1190,7 +1190,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // elsewhere.
                 AddDataItem(dataRepository.GetVentilationReclaimName(airSystem.ID), "Heat Exchanger Latent Cooling Rate");
                 AddDataItem(dataRepository.GetVentilationReclaimName(airSystem.ID), "Heat Exchanger Latent Gain Rate", -1);
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 
 			}
 
@@ -1219,7 +1219,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetPrecoolCoilInletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -1257,7 +1257,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetPrecoolCoilOutletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -1295,7 +1295,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetPrecoolCoilOutletNode(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 
 			}
 
@@ -1335,7 +1335,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // The coil's reported sensible rate is requested in every case, but
                 // StoreDesignResult ignores it for water-source heat pump coils.
                 AddDataItem(dataRepository.GetPreCoolingCoilName(airSystem.ID), "Cooling Coil Sensible Cooling Rate");
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 
             }
 
@@ -1376,13 +1376,13 @@ namespace ValteNo.Calculations.EPTranslator
                 if (dataRepository.WSHPCoolingCoilList.Contains(dataRepository.GetPreCoolingCoilName(airSystem.ID)))
                 {
                     AddDataItem(dataRepository.GetPreCoolingCoilName(airSystem.ID), "Cooling Coil Total Cooling Rate", 1);
-                    this.uom = UnitConversionIDs.PowerMBH;
+                    this.uom = UnitConversionIDs.MBH_TO_KW;
                 }
                 else
                 {
                     AddDataItem(dataRepository.GetPreCoolingCoilName(airSystem.ID), "Cooling Coil Total Cooling Rate");
                     AddDataItem(dataRepository.GetPreCoolingCoilName(airSystem.ID), "Cooling Coil Sensible Cooling Rate", -1);
-                    this.uom = UnitConversionIDs.PowerMBH;
+                    this.uom = UnitConversionIDs.MBH_TO_KW;
                 }
             }
 
@@ -1426,7 +1426,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetPreheatCoilOutletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -1447,7 +1447,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetPreheatCoilOutletNode(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 
 			}
 
@@ -1489,7 +1489,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // heating rate output.
                 var preheatCoilType = dataRepository.GetPreheatCoilType(airSystem.ID);
                 AddDataItem(dataRepository.GetPreHeatingCoilName(airSystem.ID),  "Heating Coil Heating Rate");
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 
 			}
 
@@ -1514,7 +1514,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // Reads the reheat coil inlet node. All the other reheat processors read the
                 // outlet node.
                 AddDataItem(dataRepository.GetDehumidReheatCoilInletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -1549,7 +1549,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetDehumidReheatCoilOutletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -1569,7 +1569,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetDehumidReheatCoilOutletNode(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -1607,7 +1607,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
 
                 AddDataItem(dataRepository.GetDehumidificationReheatCoilName(airSystem.ID), "Heating Coil Heating Rate");
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -1631,7 +1631,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetMixedAirOutletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -1670,7 +1670,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetMixedAirOutletNode(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 
 			}
 
@@ -1711,7 +1711,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetCentralCoolingCoilInletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -1749,7 +1749,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetCentralCoolingCoilOutletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -1787,7 +1787,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetCentralCoolingCoilOutletNode(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 
 			}
 
@@ -1826,7 +1826,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 // Weight 1 keeps the reported sensible cooling rate positive.
                 AddDataItem(dataRepository.GetCentralCoolingCoilName(airSystem.ID), "Cooling Coil Sensible Cooling Rate", 1);
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 
             }
 
@@ -1864,13 +1864,13 @@ namespace ValteNo.Calculations.EPTranslator
                 if (dataRepository.WSHPCoolingCoilList.Contains(dataRepository.GetCentralCoolingCoilName(airSystem.ID)))
                 {
                     AddDataItem(dataRepository.GetCentralCoolingCoilName(airSystem.ID), "Cooling Coil Total Cooling Rate", 1);
-                    this.uom = UnitConversionIDs.PowerMBH;
+                    this.uom = UnitConversionIDs.MBH_TO_KW;
                 }
                 else
                 {
                     AddDataItem(dataRepository.GetCentralCoolingCoilName(airSystem.ID), "Cooling Coil Total Cooling Rate", 1);
                     AddDataItem(dataRepository.GetCentralCoolingCoilName(airSystem.ID), "Cooling Coil Sensible Cooling Rate", -1);
-                    this.uom = UnitConversionIDs.PowerMBH;
+                    this.uom = UnitConversionIDs.MBH_TO_KW;
                 }
             }
 
@@ -1901,7 +1901,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetCentralHeatingCoilInletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -1922,7 +1922,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetCentralHeatingCoilOutletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -1958,7 +1958,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetCentralHeatingCoilOutletNode(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 
 			}
 
@@ -1999,7 +1999,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // every central heating coil type.
                 var heatingCoil = dataRepository.GetCentralHeatCoilType(airSystem.ID);
                 AddDataItem(dataRepository.GetCentralHeatingCoilName(airSystem.ID),  "Heating Coil Heating Rate");
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -2020,7 +2020,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetSupplyFanOutletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
             }
 
@@ -2073,7 +2073,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetSupplyFanOutletNode(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
             }
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -2095,7 +2095,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // Fan electric power is stored as the fan's sensible heat exchange, converted to
                 // MBH.
                 AddDataItem(dataRepository.GetSupplyFanName(airSystem.ID), "Fan Electricity Rate");
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 
 			}
 
@@ -2111,8 +2111,8 @@ namespace ValteNo.Calculations.EPTranslator
                     // The airflow is converted to metric before the power calculation, and the
                     // result is converted back to MBH. SupplyFan.Airflow must already hold this
                     // hour's value.
-                    double flowMetric = Units.EnglishToMetric(airSystemDesign.Hourly[time].Central.SupplyFan.Airflow, UnitConversionIDs.Airflow);
-                    airSystemDesign.Hourly[time].Central.SupplyFan.SensibleHeatExchange = (float)Units.MetricToEnglish(RecalculateSZCAVSupplyFanPower(fan, flowMetric), UnitConversionIDs.PowerMBH);
+                    double flowMetric = Units.EnglishToMetric(airSystemDesign.Hourly[time].Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S);
+                    airSystemDesign.Hourly[time].Central.SupplyFan.SensibleHeatExchange = (float)Units.MetricToEnglish(RecalculateSZCAVSupplyFanPower(fan, flowMetric), UnitConversionIDs.MBH_TO_KW);
                 }
                 else
                     airSystemDesign.Hourly[time].Central.SupplyFan.SensibleHeatExchange = value;
@@ -2136,7 +2136,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetHumidifierInletNodeName(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -2174,7 +2174,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetHumidifierOutletNodeName(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -2228,7 +2228,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetHumidifierOutletNodeName(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 
 			}
 
@@ -2249,7 +2249,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // The output read is a water volume flow, though the unit set is power.
                 // StoreDesignResult turns the flow into a latent rate.
                 AddDataItem(dataRepository.GetHumidifierName(airSystem.ID), "Humidifier Water Volume Flow Rate");
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 
 			}
 
@@ -2277,7 +2277,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetColdSupplyDuctOutletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -2300,7 +2300,7 @@ namespace ValteNo.Calculations.EPTranslator
                 AddDataItem(dataRepository.GetColdSupplyDuctOutletNode(airSystem.ID), "System Node Humidity Ratio");
                 // Sets Undefined explicitly, which matches the base default, so the humidity ratio
                 // is stored unconverted.
-                this.uom = UnitConversionIDs.Undefined;
+                this.uom = UnitConversionIDs.NO_CONV;
 
 			}
 
@@ -2335,7 +2335,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetColdSupplyDuctOutletNode(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
             }
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -2360,7 +2360,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // Reads the supply inlet node, the same node the return duct processors read, so
                 // plenum and return duct states are taken from one node.
                 AddDataItem(dataRepository.GetSupplyInletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -2398,7 +2398,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetSupplyInletNode(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 
 			}
 
@@ -2446,7 +2446,7 @@ namespace ValteNo.Calculations.EPTranslator
                         // giving one signed value across all listed zones.
                         AddDataItem(zoneName, "Zone Air System Sensible Cooling Rate");
                         AddDataItem(zoneName, "Zone Air System Sensible Heating Rate", -1);
-                        this.uom = UnitConversionIDs.PowerMBH;
+                        this.uom = UnitConversionIDs.MBH_TO_KW;
 
 			        }
                 }
@@ -2474,7 +2474,7 @@ namespace ValteNo.Calculations.EPTranslator
                         // listed plenum zone.
                         AddDataItem(zoneName, "Zone Air System Latent Cooling Rate");
                         AddDataItem(zoneName, "Zone Air System Latent Heating Rate", -1);
-                        this.uom = UnitConversionIDs.PowerMBH;
+                        this.uom = UnitConversionIDs.MBH_TO_KW;
 
 			        }
                 }
@@ -2498,7 +2498,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetSupplyInletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -2536,7 +2536,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetSupplyInletNode(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -2576,7 +2576,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetReturnFanOutletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -2613,7 +2613,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetReturnFanOutletNode(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 
 			}
 
@@ -2654,7 +2654,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // Return fan electric power is stored as its sensible heat exchange, in MBH, with
                 // no recalculation.
                 AddDataItem(dataRepository.GetReturnFanName(airSystem.ID),  "Fan Electricity Rate");
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -2675,7 +2675,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneMixerOutletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -2713,7 +2713,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneMixerOutletNode(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 
 			}
 
@@ -2754,7 +2754,7 @@ namespace ValteNo.Calculations.EPTranslator
             /// </summary>
             protected override void IdentifyDataItems()
             {
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -2777,7 +2777,7 @@ namespace ValteNo.Calculations.EPTranslator
             /// </summary>
             protected override void IdentifyDataItems()
             {
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -2801,7 +2801,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetCentralExhaustOutletNode(airSystem.ID), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -2839,7 +2839,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetCentralExhaustOutletNode(airSystem.ID), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 
 			}
 
@@ -2880,7 +2880,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetSourceWaterLoopHeatRejectionName(airSystem.ID), "Plant Temperature Source Component Heat Transfer Rate");
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 
 			}
 
@@ -2901,7 +2901,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetSourceWaterLoopHeatSinkName(airSystem.ID), "District Cooling Water Rate");
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -2919,7 +2919,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetSourceWaterLoopHeatSourceName(airSystem.ID), "District Heating Water Rate");
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -2939,7 +2939,7 @@ namespace ValteNo.Calculations.EPTranslator
                 AddDataItem(dataRepository.GetSourceWaterLoopPumpOutletNodeName(airSystem.ID), "System Node Standard Density Volume Flow Rate");
                 // Requested in US gallons. StoreDesignResult multiplies by 1000 before storing the
                 // GPM field. Example: 0.25 becomes 250.
-                this.uom = UnitConversionIDs.VolumeFlow_USGallons;
+                this.uom = UnitConversionIDs.GPM_TO_LPS;
 
             }
 
@@ -2963,7 +2963,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneName(airSystem.ID, zoneIndex), "Zone Air Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -3020,7 +3020,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // Zone airflow is read at the terminal unit outlet node, the same node and output
                 // that ZoneSupplyAirFlowProcessor reads.
                 AddDataItem(dataRepository.GetZoneTerminalUnitOutletNodeName(airSystem.ID,zoneIndex), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 
 			}
 
@@ -3041,7 +3041,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneTerminalUnitOutletNodeName(airSystem.ID, zoneIndex), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -3093,7 +3093,7 @@ namespace ValteNo.Calculations.EPTranslator
                 protected override void IdentifyDataItems()
                 {
                     AddDataItem(dataRepository.GetZoneTerminalUnitOutletNodeName(airSystem.ID, zoneIndex), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 			}
 
                 protected override void StoreDesignResult(DesignTime time, float value)
@@ -3112,7 +3112,7 @@ namespace ValteNo.Calculations.EPTranslator
                 AddDataItem(dataRepository.GetZoneName(airSystem.ID, zoneIndex), "Zone Air System Sensible Cooling Rate");
                 // Cooling counts positive and heating negative.
                 AddDataItem(dataRepository.GetZoneName(airSystem.ID, zoneIndex), "Zone Air System Sensible Heating Rate", -1);
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -3135,7 +3135,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // Weight -1 flips the sign of the predicted load to setpoint. ZoneOpModeProcessor
                 // reads the same output unflipped.
                 AddDataItem(dataRepository.GetZoneName(airSystem.ID,zoneIndex), "Zone Predicted Sensible Load to Setpoint Heat Transfer Rate", -1);
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 
 			}
 
@@ -3188,7 +3188,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneName(airSystem.ID, zoneIndex), "Zone Air Heat Balance Air Energy Storage Rate");
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -3230,7 +3230,7 @@ namespace ValteNo.Calculations.EPTranslator
                         throw UnexpectedValueException.Create(heatCoilForZone);
                 }
 
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -3251,7 +3251,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // Sensible cooling only. TermCoolLatentProcessor forms latent as total minus this
                 // sensible rate.
                 AddDataItem(dataRepository.GetZoneTerminalUnitCoolingCoilName(airSystem.ID, zoneIndex), "Cooling Coil Sensible Cooling Rate");
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -3271,7 +3271,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 AddDataItem(dataRepository.GetZoneTerminalUnitCoolingCoilName(airSystem.ID, zoneIndex), "Cooling Coil Total Cooling Rate");
                 AddDataItem(dataRepository.GetZoneTerminalUnitCoolingCoilName(airSystem.ID, zoneIndex), "Cooling Coil Sensible Cooling Rate", -1);
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -3304,7 +3304,7 @@ namespace ValteNo.Calculations.EPTranslator
                     default:
                         throw UnexpectedValueException.Create(zoneHeatingUnitCoil);
                 }
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -3323,7 +3323,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneHeatingUnitFanName(airSystem.ID, zoneIndex), "Fan Electricity Rate");
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 			}
             protected override void StoreDesignResult(DesignTime time, float value)
             {
@@ -3340,7 +3340,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneReturnAirNodeName(airSystem.ID,zoneIndex), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -3377,7 +3377,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneReturnAirNodeName(airSystem.ID,zoneIndex), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 
 			}
 
@@ -3415,7 +3415,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneDirectExhaustOutletNodeName(airSystem.ID, zoneIndex), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -3452,7 +3452,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneDirectExhaustOutletNodeName(airSystem.ID, zoneIndex),  "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 
 			}
 
@@ -3489,7 +3489,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneTerminalUnitCoolingCoilInletNodeName(airSystem.ID, zoneIndex), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 
@@ -3527,7 +3527,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneTerminalUnitCoolingCoilOutletNodeName(airSystem.ID, zoneIndex), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -3564,7 +3564,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneTerminalUnitCoolingCoilOutletNodeName(airSystem.ID,zoneIndex),  "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -3601,7 +3601,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneTerminalUnitHeatingCoilInletNodeName(airSystem.ID, zoneIndex),"System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -3646,7 +3646,7 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     AddDataItem(dataRepository.GetZoneTerminalUnitHeatingCoilOutletNodeName(airSystem.ID, zoneIndex), "System Node Temperature");
                 }
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -3683,7 +3683,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneTerminalUnitHeatingCoilOutletNodeName(airSystem.ID,zoneIndex),  "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 			}
 
             protected override void StoreDesignResult(DesignTime time, float value)
@@ -3720,7 +3720,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneTerminalFanName(airSystem.ID, zoneIndex), "Fan Electricity Rate");
-                this.uom = UnitConversionIDs.PowerMBH;
+                this.uom = UnitConversionIDs.MBH_TO_KW;
 
 			}
 
@@ -3731,8 +3731,8 @@ namespace ValteNo.Calculations.EPTranslator
                 // the reported value is stored unchanged.
                 if ((dataRepository.MultiSpeedFanList.Count > 0) && (dataRepository.GetZoneTerminalFanName(airSystem.ID, zoneIndex) != null)&& (dataRepository.MultiSpeedFanList.Keys.Contains(dataRepository.GetZoneTerminalFanName(airSystem.ID, zoneIndex))))
                 {
-                    double fanMetric = Units.EnglishToMetric(value, UnitConversionIDs.PowerMBH);
-                    airSystemDesign.Hourly[time].Zone[zoneIndex].ZoneTerminalUnitFanPower = (float)Units.MetricToEnglish(RecalculateFCUFanPower(dataRepository.MultiSpeedFanList[dataRepository.GetZoneTerminalFanName(airSystem.ID, zoneIndex)], fanMetric), UnitConversionIDs.PowerMBH);
+                    double fanMetric = Units.EnglishToMetric(value, UnitConversionIDs.MBH_TO_KW);
+                    airSystemDesign.Hourly[time].Zone[zoneIndex].ZoneTerminalUnitFanPower = (float)Units.MetricToEnglish(RecalculateFCUFanPower(dataRepository.MultiSpeedFanList[dataRepository.GetZoneTerminalFanName(airSystem.ID, zoneIndex)], fanMetric), UnitConversionIDs.MBH_TO_KW);
                 }
                 else
                     airSystemDesign.Hourly[time].Zone[zoneIndex].ZoneTerminalUnitFanPower = value;
@@ -3750,7 +3750,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // Zone ventilation airflow, temperature and humidity all come from the zone's
                 // ventilation air inlet node.
                 AddDataItem(dataRepository.GetZoneVentilationAirInletNodeName(airSystem.ID, zoneIndex), "System Node Standard Density Volume Flow Rate");
-                this.uom = UnitConversionIDs.Airflow;
+                this.uom = UnitConversionIDs.CFM_TO_M3S;
 
 			}
 
@@ -3770,7 +3770,7 @@ namespace ValteNo.Calculations.EPTranslator
             protected override void IdentifyDataItems()
             {
                 AddDataItem(dataRepository.GetZoneVentilationAirInletNodeName(airSystem.ID, zoneIndex), "System Node Temperature");
-                this.uom = UnitConversionIDs.DryBulb;
+                this.uom = UnitConversionIDs.F_TO_C;
 
 			}
 

@@ -101,7 +101,7 @@ namespace ValteNo.Calculations.EPTranslator
             osSite.setLongitude(Parameters.DesignWeather.Longitude);
             osSite.setTimeZone(Parameters.DesignWeather.TimeZoneOffset);
             osSite.setElevation(eDesign.UnitsOfMeasure.Units.EnglishToMetric(
-                Parameters.DesignWeather.Elevation, eDesign.UnitsOfMeasure.UnitConversionIDs.FeetToMeter));
+                Parameters.DesignWeather.Elevation, eDesign.UnitsOfMeasure.UnitConversionIDs.FT_TO_M));
 
             Parameters.Progress.Increment();
         }
@@ -146,18 +146,18 @@ namespace ValteNo.Calculations.EPTranslator
                 // zero range the temperature stays at that value all day.
                 osHeatingDesignDay.setMaximumDryBulbTemperature(
                     eDesign.UnitsOfMeasure.Units.EnglishToMetric(Parameters.DesignWeather.WinterDB,
-                    eDesign.UnitsOfMeasure.UnitConversionIDs.FtoC));
+                    eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C));
                 osHeatingDesignDay.setDailyDryBulbTemperatureRange(DailyDryBulbTemperatureRange);
                 osHeatingDesignDay.setDryBulbTemperatureRangeModifierType(DefaultMultipliers);
                 osHeatingDesignDay.setHumidityIndicatingType(Wetbulb);
                 osHeatingDesignDay.setHumidityIndicatingConditionsAtMaximumDryBulb(
                     eDesign.UnitsOfMeasure.Units.EnglishToMetric(Parameters.DesignWeather.WinterWB,
-                    eDesign.UnitsOfMeasure.UnitConversionIDs.FtoC));
+                    eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C));
                 osHeatingDesignDay.setBarometricPressure(
                     eDesign.UnitsOfMeasure.Units.EnglishToMetric(Parameters.DesignWeather.BaromPress,
                     eDesign.UnitsOfMeasure.UnitConversionIDs.InHgToKPa) * 1000); //OS Bug#1533
                 osHeatingDesignDay.setWindSpeed(eDesign.UnitsOfMeasure.Units.EnglishToMetric(HeatingWindSpeed,
-                    eDesign.UnitsOfMeasure.UnitConversionIDs.FpsToMs));
+                    eDesign.UnitsOfMeasure.UnitConversionIDs.FTS_TO_MS));
                 osHeatingDesignDay.setWindDirection(WindDirection);
                 osHeatingDesignDay.setRainIndicator(RainIndicator);
                 osHeatingDesignDay.setSnowIndicator(SnowIndicator);
@@ -211,19 +211,19 @@ namespace ValteNo.Calculations.EPTranslator
                 osCoolingDesignDay.setDayType(SummerDesignDay);
                 osCoolingDesignDay.setMaximumDryBulbTemperature(
                     eDesign.UnitsOfMeasure.Units.EnglishToMetric(Parameters.DesignWeather[displayMonth].MaximumDB, 
-                    eDesign.UnitsOfMeasure.UnitConversionIDs.FtoC));
+                    eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C));
                 osCoolingDesignDay.setDryBulbTemperatureRangeModifierType(DifferenceSchedule);
                 osCoolingDesignDay.setHumidityIndicatingType(WetBulbProfileDifferenceSchedule);
                 osCoolingDesignDay.setHumidityIndicatingConditionsAtMaximumDryBulb(
                     eDesign.UnitsOfMeasure.Units.EnglishToMetric(Parameters.DesignWeather[displayMonth].MaximumWB, 
-                    eDesign.UnitsOfMeasure.UnitConversionIDs.FtoC));
+                    eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C));
                 osCoolingDesignDay.setBarometricPressure(
                     eDesign.UnitsOfMeasure.Units.EnglishToMetric(Parameters.DesignWeather.BaromPress, 
                     eDesign.UnitsOfMeasure.UnitConversionIDs.InHgToKPa) * 1000); //OS Bug#1533
 
                 osCoolingDesignDay.setWindSpeed(
                     eDesign.UnitsOfMeasure.Units.EnglishToMetric(CoolingWindSpeed, 
-                    eDesign.UnitsOfMeasure.UnitConversionIDs.FpsToMs));
+                    eDesign.UnitsOfMeasure.UnitConversionIDs.FTS_TO_MS));
                 osCoolingDesignDay.setWindDirection(WindDirection);
                 osCoolingDesignDay.setRainIndicator(RainIndicator);
                 osCoolingDesignDay.setSnowIndicator(SnowIndicator);

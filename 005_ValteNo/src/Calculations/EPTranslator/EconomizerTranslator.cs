@@ -50,18 +50,18 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     case AS_EconomizerControlTypes.DifferentialEnthalpy:
                         outdoorAirController.setEconomizerControlType("DifferentialEnthalpy");
-                        outdoorAirController.setEconomizerMaximumLimitDryBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(economizer.UpCutoff, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature));
+                        outdoorAirController.setEconomizerMaximumLimitDryBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(economizer.UpCutoff, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C));
                         break;
                     case AS_EconomizerControlTypes.DifferentialTemp:
                         outdoorAirController.setEconomizerControlType("DifferentialDrybulb");
-                        outdoorAirController.setEconomizerMaximumLimitDryBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(economizer.UpCutoff, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature));
+                        outdoorAirController.setEconomizerMaximumLimitDryBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(economizer.UpCutoff, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C));
                         break;
                     case AS_EconomizerControlTypes.FixedTemp:
                         outdoorAirController.setEconomizerControlType("FixedDrybulb");
                         // Fixed dry-bulb control uses the design cooling coil supply temperature
                         // as its upper limit, not UpCutoff. This case therefore needs
                         // airSysDesignResults to be set.
-                        outdoorAirController.setEconomizerMaximumLimitDryBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSysDesignResults.Summary.Central.CoolingCoil.SupplyTemperature, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature));
+                        outdoorAirController.setEconomizerMaximumLimitDryBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSysDesignResults.Summary.Central.CoolingCoil.SupplyTemperature, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C));
                         break;
                     // Even with no economizer type, the lower limit and enthalpy reset below still
                     // run.
@@ -71,7 +71,7 @@ namespace ValteNo.Calculations.EPTranslator
                         throw eDesign.UnexpectedValueException.Create<AS_EconomizerControlTypes>(economizer.EconomizerType);                }
                 // The low cutoff is applied to every control type. Input values are in °F and
                 // converted to metric here.
-                outdoorAirController.setEconomizerMinimumLimitDryBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(economizer.LoCutoff, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature));
+                outdoorAirController.setEconomizerMinimumLimitDryBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(economizer.LoCutoff, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C));
                 // Clearing the maximum enthalpy limit leaves only the dry-bulb limits in force.
                 outdoorAirController.resetEconomizerMaximumLimitEnthalpy();
             }

@@ -109,7 +109,7 @@ namespace ValteNo.Calculations.EPTranslator
                              "OpaqueMaterial"
                          });
                 masslessOpaqueMaterial1.setRoughness("Smooth");
-                masslessOpaqueMaterial1.setThermalResistance(Units.EnglishToMetric((double)hapConstruction.Layers[0].ThermalResistance, UnitConversionIDs.R_SI));
+                masslessOpaqueMaterial1.setThermalResistance(Units.EnglishToMetric((double)hapConstruction.Layers[0].ThermalResistance, UnitConversionIDs.HRSQFTFBTU_TO_SQMKW));
                 var materialVector = new OpenStudio.OpaqueMaterialVector();
                 materialVector.Add(masslessOpaqueMaterial1);
                 var construction = new OpenStudio.Construction(materialVector);
@@ -153,34 +153,34 @@ namespace ValteNo.Calculations.EPTranslator
                     if (hapConstruction.ExteriorInsulation.Used) {
                         var materialExt = new StandardOpaqueMaterial(model);
                         materialExt.setRoughness("MediumRough");
-                        materialExt.setThickness(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.Layer.Thickness, UnitConversionIDs.Thickness_SI));
-                        materialExt.setConductivity(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.Layer.Conductivity, UnitConversionIDs.k_SI));
+                        materialExt.setThickness(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.Layer.Thickness, UnitConversionIDs.IN_TO_M));
+                        materialExt.setConductivity(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.Layer.Conductivity, UnitConversionIDs.BTUHRFTF_TO_WMK));
                         // Density is converted and then divided by the metric value of one Duty
                         // unit, which rescales the converted figure.
-                        materialExt.setDensity(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.Layer.Density, UnitConversionIDs.Dens_SI) / Units.EnglishToMetric(1.0, UnitConversionIDs.Duty_SI));
+                        materialExt.setDensity(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.Layer.Density, UnitConversionIDs.LBCUFT_TO_KGM3) / Units.EnglishToMetric(1.0, UnitConversionIDs.LBCUFT_TO_KGM3));
                         // The converted specific heat is multiplied by 1000; for example a
                         // converted 0.84 becomes 840.
-                        materialExt.setSpecificHeat(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.Layer.SpecificHeat, UnitConversionIDs.SpecHeat_SI) * 1000.0);
+                        materialExt.setSpecificHeat(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.Layer.SpecificHeat, UnitConversionIDs.BTULBF_TO_KJKGK) * 1000.0);
 
                         // Horizontal exterior insulation is set through the interior horizontal
                         // insulation setters, with the horizontal extent as its width.
                         if (hapConstruction.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.Horizontal) {
                             foundationKiva.setInteriorHorizontalInsulationMaterial(materialExt);
-                            foundationKiva.setInteriorHorizontalInsulationWidth(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.ExtendsHorizontally, UnitConversionIDs.Length_SI));
+                            foundationKiva.setInteriorHorizontalInsulationWidth(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.ExtendsHorizontally, UnitConversionIDs.FT_TO_M));
                         }
 
                         if (hapConstruction.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.Vertical) {
                             foundationKiva.setExteriorVerticalInsulationMaterial(materialExt);
-                            foundationKiva.setExteriorVerticalInsulationDepth(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.ExtendsVertically, UnitConversionIDs.Length_SI));
+                            foundationKiva.setExteriorVerticalInsulationDepth(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.ExtendsVertically, UnitConversionIDs.FT_TO_M));
                         }
 
                         // Combination applies the same material both horizontally and vertically,
                         // each with its own extent.
                         if (hapConstruction.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.Combination) { 
                             foundationKiva.setInteriorHorizontalInsulationMaterial(materialExt);
-                            foundationKiva.setInteriorHorizontalInsulationWidth(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.ExtendsHorizontally, UnitConversionIDs.Length_SI));
+                            foundationKiva.setInteriorHorizontalInsulationWidth(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.ExtendsHorizontally, UnitConversionIDs.FT_TO_M));
                             foundationKiva.setExteriorVerticalInsulationMaterial(materialExt);
-                            foundationKiva.setExteriorVerticalInsulationDepth(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.ExtendsVertically, UnitConversionIDs.Length_SI));
+                            foundationKiva.setExteriorVerticalInsulationDepth(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.ExtendsVertically, UnitConversionIDs.FT_TO_M));
                         }
                     }
 
@@ -203,7 +203,7 @@ namespace ValteNo.Calculations.EPTranslator
                     // Ground settings are model-wide; only soil conductivity comes from the design
                     // weather, the rest are fixed values.
                     var settings = model.getFoundationKivaSettings();
-                    settings.setSoilConductivity(Units.EnglishToMetric((double)this.Parameters.DesignWeather.SoilConductivity, UnitConversionIDs.k_SI));
+                    settings.setSoilConductivity(Units.EnglishToMetric((double)this.Parameters.DesignWeather.SoilConductivity, UnitConversionIDs.BTUHRFTF_TO_WMK));
                     settings.setSoilDensity(1200.0);
                     settings.setSoilSpecificHeat(1200.0);
                     settings.setGroundSolarAbsorptivity(0.9);

@@ -80,7 +80,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 if (designCapacity > 0)
                 {
-                    coil.setNominalCapacity(Units.EnglishToMetric(designCapacity, UnitConversionIDs.Watts));
+                    coil.setNominalCapacity(Units.EnglishToMetric(designCapacity, UnitConversionIDs.BTUHR_TO_W));
                 }
                 else
                 {
@@ -89,7 +89,7 @@ namespace ValteNo.Calculations.EPTranslator
             }
             else if (step == TranslatorStep.WholeYearSimulation)
             {
-                coil.setNominalCapacity(Units.EnglishToMetric(designCapacity, UnitConversionIDs.Watts));
+                coil.setNominalCapacity(Units.EnglishToMetric(designCapacity, UnitConversionIDs.BTUHR_TO_W));
             }
             else
                 throw UnexpectedValueException.Create(step);
@@ -119,7 +119,7 @@ namespace ValteNo.Calculations.EPTranslator
             }
             else
             {
-                coil.setNominalCapacity(Units.EnglishToMetric(designCapacity, UnitConversionIDs.Watts));
+                coil.setNominalCapacity(Units.EnglishToMetric(designCapacity, UnitConversionIDs.BTUHR_TO_W));
                 // Burner efficiency is given as a percentage: 80 becomes 0.8.
                 coil.setGasBurnerEfficiency(burnerEfficiency / 100.0);
             }
@@ -166,13 +166,13 @@ namespace ValteNo.Calculations.EPTranslator
             else if (step == TranslatorStep.WholeYearSimulation)
             {
                 // Capacity is in kBtu/h. It is converted and then multiplied by 1000.
-                coil.setRatedCapacity(Units.EnglishToMetric(designCapacity, UnitConversionIDs.KBtuPerHr) * 1000.0);
+                coil.setRatedCapacity(Units.EnglishToMetric(designCapacity, UnitConversionIDs.MBH_TO_KW) * 1000.0);
                 // Rated air temperatures are set only for coils above 0.1. Smaller coils keep the
                 // object's defaults.
                 if (designCapacity > 0.1)
                 {
-                    coil.setRatedInletAirTemperature(Units.EnglishToMetric(TDBIn, UnitConversionIDs.DegreeF));
-                    coil.setRatedOutletAirTemperature(Units.EnglishToMetric(TDBOut, UnitConversionIDs.DegreeF));
+                    coil.setRatedInletAirTemperature(Units.EnglishToMetric(TDBIn, UnitConversionIDs.F_TO_C));
+                    coil.setRatedOutletAirTemperature(Units.EnglishToMetric(TDBOut, UnitConversionIDs.F_TO_C));
                 }
             }
             return coil;
@@ -210,19 +210,19 @@ namespace ValteNo.Calculations.EPTranslator
             coil.setDefrostEnergyInputRatioFunctionofTemperatureCurve(dataRepository.DXHeatingCoilPerformance_1Stg1Circuit.ACDXHeatingCoilSpeedList[0].EIRFT_Defrost_OSObj);
             if (preHeatCoil)
             {
-                capacity = Units.EnglishToMetric(airSysDesignResults.Summary.Central.PreheatCoil.CompressorCapacity, UnitConversionIDs.Watts);
+                capacity = Units.EnglishToMetric(airSysDesignResults.Summary.Central.PreheatCoil.CompressorCapacity, UnitConversionIDs.BTUHR_TO_W);
                 // COP is the design compressor capacity, converted to watts, divided by the design
                 // compressor power.
                 cop = capacity / airSysDesignResults.Summary.Central.PreheatCoil.CompressorPower;
-                cutOffOAT = Units.EnglishToMetric(((AS_PreCoil)airSystem.PreheatCoil).CutoffOAT2, UnitConversionIDs.DegreeF);
-                systemAirflow = Units.EnglishToMetric(airSysDesignResults.Summary.Central.PreheatCoil.Airflow, UnitConversionIDs.LPerSec);
+                cutOffOAT = Units.EnglishToMetric(((AS_PreCoil)airSystem.PreheatCoil).CutoffOAT2, UnitConversionIDs.F_TO_C);
+                systemAirflow = Units.EnglishToMetric(airSysDesignResults.Summary.Central.PreheatCoil.Airflow, UnitConversionIDs.CFM_TO_M3S);
             }
             else
             {
-                capacity = Units.EnglishToMetric(airSysDesignResults.Summary.Central.HeatingCoil.CompressorCapacity, UnitConversionIDs.Watts);
+                capacity = Units.EnglishToMetric(airSysDesignResults.Summary.Central.HeatingCoil.CompressorCapacity, UnitConversionIDs.BTUHR_TO_W);
                 cop = capacity / airSysDesignResults.Summary.Central.HeatingCoil.CompressorPower;
-                cutOffOAT = Units.EnglishToMetric(airSystem.HeatSys.CutoffOAT, UnitConversionIDs.DegreeF);
-                systemAirflow = Units.EnglishToMetric(airSysDesignResults.Summary.Central.HeatingCoil.Airflow, UnitConversionIDs.LPerSec);
+                cutOffOAT = Units.EnglishToMetric(airSystem.HeatSys.CutoffOAT, UnitConversionIDs.F_TO_C);
+                systemAirflow = Units.EnglishToMetric(airSysDesignResults.Summary.Central.HeatingCoil.Airflow, UnitConversionIDs.CFM_TO_M3S);
             }
             if (step == TranslatorStep.SystemSizing)
             {
@@ -472,17 +472,17 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 if (autoSizedDesignCapacity > 0)
                 {
-                    coil.setRatedHeatingCapacity(Units.EnglishToMetric(autoSizedDesignCapacity, UnitConversionIDs.Watts));
-                    coil.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.LPerSec));
+                    coil.setRatedHeatingCapacity(Units.EnglishToMetric(autoSizedDesignCapacity, UnitConversionIDs.BTUHR_TO_W));
+                    coil.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_M3S));
                     // Rated water flow is 3 GPM per 250 CFM, so 1000 CFM gives 12 GPM. It is then
                     // divided by 1000, taking L/s to m3/s.
-                    coil.setRatedWaterFlowRate(Units.EnglishToMetric(coolCFM / 250f * 3.0, UnitConversionIDs.GPM) / 1000);
+                    coil.setRatedWaterFlowRate(Units.EnglishToMetric(coolCFM / 250f * 3.0, UnitConversionIDs.GPM_TO_LPS) / 1000);
                 }
                 else
                 {
                     // Without a sized capacity, 1000 CFM gives 1000 / 125 = 8, converted as Btu/h
                     // and then multiplied by 1000.
-                    coil.setRatedHeatingCapacity(Units.EnglishToMetric(coolCFM / 125.0, UnitConversionIDs.BtuPerHr) * 1000.0);
+                    coil.setRatedHeatingCapacity(Units.EnglishToMetric(coolCFM / 125.0, UnitConversionIDs.BTUHR_TO_W) * 1000.0);
                 }
             }
             else if (step == TranslatorStep.WholeYearSimulation)
@@ -491,11 +491,11 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     // The sizing factor is a percentage: 10 raises the capacity by a factor of
                     // 1.10.
-                    coil.setRatedHeatingCapacity(Units.EnglishToMetric(autoSizedDesignCapacity * (1 + (sizingFactor / 100.0)), UnitConversionIDs.Watts));
+                    coil.setRatedHeatingCapacity(Units.EnglishToMetric(autoSizedDesignCapacity * (1 + (sizingFactor / 100.0)), UnitConversionIDs.BTUHR_TO_W));
                 }
                 else
                 {
-                    coil.setRatedHeatingCapacity(Units.EnglishToMetric(userDefinedDesignCapacity, UnitConversionIDs.KBtuPerHr) * 1000.0);
+                    coil.setRatedHeatingCapacity(Units.EnglishToMetric(userDefinedDesignCapacity, UnitConversionIDs.MBH_TO_KW) * 1000.0);
                 }
             }
 
@@ -517,7 +517,7 @@ namespace ValteNo.Calculations.EPTranslator
                 dataRepository.WSHPHeatingCoilPerformance_1Speed.PowerCoeff.setCoefficient5z(dataRepository.WSHPHeatingCoilPerformance_1Speed.PowerCoefficients[4]);
             }
 
-            coil.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.LPerSec));
+            coil.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_M3S));
             coil.setHeatingCapacityCurve(dataRepository.WSHPHeatingCoilPerformance_1Speed.CapTotalCoeff);
             coil.setHeatingPowerConsumptionCurve(dataRepository.WSHPHeatingCoilPerformance_1Speed.PowerCoeff);
             return coil;
@@ -554,7 +554,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 // Sizing capacity comes from airflow: 1200 CFM gives 1200 / 300 = 4, converted and
                 // then multiplied by 1000.
-                currentSpeedLevelRatedGrossCapacity = Units.EnglishToMetric(heatCFM / 300.0, UnitConversionIDs.BtuPerHr) * 1000.0;
+                currentSpeedLevelRatedGrossCapacity = Units.EnglishToMetric(heatCFM / 300.0, UnitConversionIDs.BTUHR_TO_W) * 1000.0;
                 // The sizing COP is 3.0 * 1.73 = 5.19.
                 currentSpeedLevelRatedGrossCOP = 3.0 * 1.73;
             }
@@ -562,16 +562,16 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 // Capacity is raised to at least 0.1 before conversion, so the COP below and the
                 // flows derived from capacity do not start from zero.
-                currentSpeedLevelRatedGrossCapacity = Units.EnglishToMetric(Math.Max(ratingCapacity, 0.100), UnitConversionIDs.Watts);
+                currentSpeedLevelRatedGrossCapacity = Units.EnglishToMetric(Math.Max(ratingCapacity, 0.100), UnitConversionIDs.BTUHR_TO_W);
                 currentSpeedLevelRatedGrossCOP = currentSpeedLevelRatedGrossCapacity / ratingPower;
             }
 
             // Nominal air and water flows scale with capacity, using the per-1000-Btu/h rated
             // flows of list entry [1]. The list therefore needs at least two entries. For example,
             // 24000 Btu/h gives 24 times the per-1000 flow.
-            currentSpeedLevelRatedAirFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedEvapAirFlow * Units.MetricToEnglish(currentSpeedLevelRatedGrossCapacity, UnitConversionIDs.BtuPerHr) / 1000.0, UnitConversionIDs.LPerSec);
+            currentSpeedLevelRatedAirFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedEvapAirFlow * Units.MetricToEnglish(currentSpeedLevelRatedGrossCapacity, UnitConversionIDs.BTUHR_TO_W) / 1000.0, UnitConversionIDs.CFM_TO_M3S);
             // The GPM conversion is divided by 1000, taking L/s to m3/s.
-            currentSpeedLevelRatedWaterFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedCondWaterFlow * Units.MetricToEnglish(currentSpeedLevelRatedGrossCapacity, UnitConversionIDs.BtuPerHr) / 1000.0, UnitConversionIDs.GPM) / 1000.0;
+            currentSpeedLevelRatedWaterFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedCondWaterFlow * Units.MetricToEnglish(currentSpeedLevelRatedGrossCapacity, UnitConversionIDs.BTUHR_TO_W) / 1000.0, UnitConversionIDs.GPM_TO_LPS) / 1000.0;
 
             coil.setNominalSpeedLevel(twoSpeedHeatingCoil.NSpeeds);
             coil.setRatedHeatingCapacityAtSelectedNominalSpeedLevel(currentSpeedLevelRatedGrossCapacity);
@@ -587,11 +587,11 @@ namespace ValteNo.Calculations.EPTranslator
                 // Each speed's capacity is the nominal capacity times that speed's capacity ratio.
                 // The flows for the speed are scaled from that capacity.
                 tempSpeedLevelRatedGrossCapacity = currentSpeedLevelRatedGrossCapacity * twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[heatingSpeedIndex - 1].RatedCapacityRatio;
-                tempSpeedLevelRatedAirFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[heatingSpeedIndex - 1].RatedEvapAirFlow * Units.MetricToEnglish(tempSpeedLevelRatedGrossCapacity, UnitConversionIDs.BtuPerHr) / 1000.0, UnitConversionIDs.LPerSec);
+                tempSpeedLevelRatedAirFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[heatingSpeedIndex - 1].RatedEvapAirFlow * Units.MetricToEnglish(tempSpeedLevelRatedGrossCapacity, UnitConversionIDs.BTUHR_TO_W) / 1000.0, UnitConversionIDs.CFM_TO_M3S);
                 // This reuses currentSpeedLevelRatedWaterFlow and overwrites the nominal-speed
                 // water flow. That is only harmless because the nominal value was already passed
                 // to the coil above, so keep those setters ahead of this loop.
-                currentSpeedLevelRatedWaterFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[heatingSpeedIndex - 1].RatedCondWaterFlow * Units.MetricToEnglish(tempSpeedLevelRatedGrossCapacity, UnitConversionIDs.BtuPerHr) / 1000.0, UnitConversionIDs.GPM) / 1000.0;
+                currentSpeedLevelRatedWaterFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[heatingSpeedIndex - 1].RatedCondWaterFlow * Units.MetricToEnglish(tempSpeedLevelRatedGrossCapacity, UnitConversionIDs.BTUHR_TO_W) / 1000.0, UnitConversionIDs.GPM_TO_LPS) / 1000.0;
 
                 coolingSpeedData.setReferenceUnitGrossRatedHeatingCapacity((currentSpeedLevelRatedGrossCapacity * twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[heatingSpeedIndex - 1].RatedCapacityRatio));
                 coolingSpeedData.setReferenceUnitGrossRatedHeatingCOP((currentSpeedLevelRatedGrossCOP * twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[heatingSpeedIndex - 1].RatedCOPRatio));
@@ -641,17 +641,17 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 // The single-speed divisor is 150, so 1200 CFM gives 8 before conversion and
                 // scaling.
-                currentSpeedLevelRatedGrossCapacity = Units.EnglishToMetric(heatCFM / 150.0, UnitConversionIDs.BtuPerHr) * 1000.0;
+                currentSpeedLevelRatedGrossCapacity = Units.EnglishToMetric(heatCFM / 150.0, UnitConversionIDs.BTUHR_TO_W) * 1000.0;
                 currentSpeedLevelRatedGrossCOP = 3.0 * 1.73;
             }
             else if (step == TranslatorStep.WholeYearSimulation)
             {
-                currentSpeedLevelRatedGrossCapacity = Units.EnglishToMetric(Math.Max(ratingCapacity, 0.100), UnitConversionIDs.Watts);
+                currentSpeedLevelRatedGrossCapacity = Units.EnglishToMetric(Math.Max(ratingCapacity, 0.100), UnitConversionIDs.BTUHR_TO_W);
                 currentSpeedLevelRatedGrossCOP = currentSpeedLevelRatedGrossCapacity / ratingPower;
             }
 
-            currentSpeedLevelRatedAirFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedEvapAirFlow * Units.MetricToEnglish(currentSpeedLevelRatedGrossCapacity, UnitConversionIDs.BtuPerHr) / 1000.0, UnitConversionIDs.LPerSec);
-            currentSpeedLevelRatedWaterFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedCondWaterFlow * Units.MetricToEnglish(currentSpeedLevelRatedGrossCapacity, UnitConversionIDs.BtuPerHr) / 1000.0, UnitConversionIDs.GPM) / 1000.0;
+            currentSpeedLevelRatedAirFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedEvapAirFlow * Units.MetricToEnglish(currentSpeedLevelRatedGrossCapacity, UnitConversionIDs.BTUHR_TO_W) / 1000.0, UnitConversionIDs.CFM_TO_M3S);
+            currentSpeedLevelRatedWaterFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedCondWaterFlow * Units.MetricToEnglish(currentSpeedLevelRatedGrossCapacity, UnitConversionIDs.BTUHR_TO_W) / 1000.0, UnitConversionIDs.GPM_TO_LPS) / 1000.0;
 
             // A single speed is built from entry [1] of the two-speed data and is the only speed
             // added, so the nominal speed level is 1.
@@ -663,8 +663,8 @@ namespace ValteNo.Calculations.EPTranslator
             CoilHeatingWaterToAirHeatPumpVariableSpeedEquationFitSpeedData coolingSpeedData = new CoilHeatingWaterToAirHeatPumpVariableSpeedEquationFitSpeedData(model);
 
             tempSpeedLevelRatedGrossCapacity = currentSpeedLevelRatedGrossCapacity * twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedCapacityRatio;
-            tempSpeedLevelRatedAirFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedEvapAirFlow * Units.MetricToEnglish(tempSpeedLevelRatedGrossCapacity, UnitConversionIDs.BtuPerHr) / 1000.0, UnitConversionIDs.LPerSec);
-            currentSpeedLevelRatedWaterFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedCondWaterFlow * Units.MetricToEnglish(tempSpeedLevelRatedGrossCapacity, UnitConversionIDs.BtuPerHr) / 1000.0, UnitConversionIDs.GPM) / 1000.0;
+            tempSpeedLevelRatedAirFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedEvapAirFlow * Units.MetricToEnglish(tempSpeedLevelRatedGrossCapacity, UnitConversionIDs.BTUHR_TO_W) / 1000.0, UnitConversionIDs.CFM_TO_M3S);
+            currentSpeedLevelRatedWaterFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedCondWaterFlow * Units.MetricToEnglish(tempSpeedLevelRatedGrossCapacity, UnitConversionIDs.BTUHR_TO_W) / 1000.0, UnitConversionIDs.GPM_TO_LPS) / 1000.0;
 
             coolingSpeedData.setReferenceUnitGrossRatedHeatingCapacity((currentSpeedLevelRatedGrossCapacity * twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedCapacityRatio));
             coolingSpeedData.setReferenceUnitGrossRatedHeatingCOP((currentSpeedLevelRatedGrossCOP * twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedCOPRatio));

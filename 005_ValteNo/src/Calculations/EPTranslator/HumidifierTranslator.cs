@@ -64,7 +64,7 @@ namespace ValteNo.Calculations.EPTranslator
 
                 // Peak steam flow in lb/hr converted to metric, then divided by 3600 for
                 // per-second and 1000, giving the rated capacity value.
-                humidifier.setRatedCapacity(Units.EnglishToMetric(humidifierData.PeakSteamFlow, UnitConversionIDs.SteamLbhr) / 3600 / 1000);
+                humidifier.setRatedCapacity(Units.EnglishToMetric(humidifierData.PeakSteamFlow, UnitConversionIDs.LBHR_KGHR) / 3600 / 1000);
                 // Rated power scales with peak steam flow times DevicePower, times 1000.
                 humidifier.setRatedPower(humidifierData.PeakSteamFlow * humidifierInputs.DevicePower * 1000);
             }
@@ -87,10 +87,10 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 var humidifierData = airSysDesignResults.Summary.Central.Humidifier;
 
-                humidifier.setRatedCapacity(Units.EnglishToMetric(humidifierData.PeakSteamFlow, UnitConversionIDs.SteamLbhr) / 3600 / 1000);
+                humidifier.setRatedCapacity(Units.EnglishToMetric(humidifierData.PeakSteamFlow, UnitConversionIDs.LBHR_KGHR) / 3600 / 1000);
                 // Gas use rate is peak steam flow times DevicePower converted from Btu/hr per
                 // lb/hr, with DevicePower scaled by 1000 first.
-                humidifier.setRatedGasUseRate(humidifierData.PeakSteamFlow * Units.EnglishToMetric(humidifierInputs.DevicePower * 1000, UnitConversionIDs.BtuthrPerLbhr));
+                humidifier.setRatedGasUseRate(humidifierData.PeakSteamFlow * Units.EnglishToMetric(humidifierInputs.DevicePower * 1000, UnitConversionIDs.KBTULB_TO_KWHKG));
             }
 
             return humidifier;

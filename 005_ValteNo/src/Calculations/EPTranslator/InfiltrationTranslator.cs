@@ -116,16 +116,16 @@ namespace ValteNo.Calculations.EPTranslator
                     infil.setSchedule(infilSch);
                     switch (unitOfMeasure)
                     {
-                        case UnitConversionIDs.CFM:
+                        case UnitConversionIDs.CFM_TO_LPS:
                             // The metric converter returns a value a thousand times larger than
                             // the flow rate the model expects, so it is divided by 1000. The same
                             // applies to the per-area flow below.
                             infil.setDesignFlowRate(Units.EnglishToMetric(infilFlow, unitOfMeasure) / 1000);
                             break;
-                        case UnitConversionIDs.CFM_Floor:
+                        case UnitConversionIDs.CFMSQFT_TO_LSSQM:
                             infil.setFlowperExteriorWallArea(Units.EnglishToMetric(infilFlow, unitOfMeasure) / 1000);
                             break;
-                        case UnitConversionIDs.AirChangesPerHour:
+                        case UnitConversionIDs.ACH:
                             // Air changes per hour need no conversion.
                             infil.setAirChangesperHour(infilFlow);
                             break;
@@ -145,7 +145,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // Rescales the weather-driven flow from the project's reference pressure
                 // difference to 4 Pa with a flow exponent of 0.65. Example: a reference of 4 Pa
                 // keeps the flow as is; at 50 Pa the factor is (4/50)^0.65, about 0.19.
-                adjustedInfil = infilFlow * Math.Pow(4 / Units.EnglishToMetric(infilRefPressDiff.Quantity, UnitConversionIDs.Pa), 0.65);
+                adjustedInfil = infilFlow * Math.Pow(4 / Units.EnglishToMetric(infilRefPressDiff.Quantity, UnitConversionIDs.INWG_TO_PA), 0.65);
 
                 // All schedule fractions are 1 because the weather coefficients below vary the
                 // flow, not the schedule.
@@ -176,13 +176,13 @@ namespace ValteNo.Calculations.EPTranslator
 
                 switch (hapSpaceInfil.WeatherDrivenAirflow.UnitsOfMeasure)
                 {
-                    case UnitConversionIDs.CFM:
+                    case UnitConversionIDs.CFM_TO_LPS:
                         infil.setDesignFlowRate(Units.EnglishToMetric(adjustedInfil, hapSpaceInfil.WeatherDrivenAirflow.UnitsOfMeasure) / 1000);
                         break;
-                    case UnitConversionIDs.CFM_Floor:
+                    case UnitConversionIDs.CFMSQFT_TO_LSSQM:
                         infil.setFlowperExteriorWallArea(Units.EnglishToMetric(adjustedInfil, hapSpaceInfil.WeatherDrivenAirflow.UnitsOfMeasure) / 1000);
                         break;
-                    case UnitConversionIDs.AirChangesPerHour:
+                    case UnitConversionIDs.ACH:
                         infil.setAirChangesperHour(adjustedInfil); break;
                     default:
                         throw UnexpectedValueException.Create(hapSpaceInfil.WeatherDrivenAirflow.UnitsOfMeasure);

@@ -107,11 +107,11 @@ namespace ValteNo.Calculations.EPTranslator
             LightsDefinition overheadLightDef = new LightsDefinition(osModel);
             IDFTools.CreateNameWithID(overheadLightDef, ohLightDefinitionName);
             double totalFloorArea = hapSpace.TotalFloorArea;
-            if (light.OverheadPower.UnitsOfMeasure == UnitConversionIDs.Watts_FloorArea)
+            if (light.OverheadPower.UnitsOfMeasure == UnitConversionIDs.WSQFT_TO_WSQM)
             {
                 // Power per floor area is multiplied by the space area converted to square feet,
                 // giving total watts, then scaled by the ballast multiplier.
-                lightingLevel = Units.MetricToEnglish(totalFloorArea, UnitConversionIDs.SquareFeet) * light.OverheadPower.Quantity
+                lightingLevel = Units.MetricToEnglish(totalFloorArea, UnitConversionIDs.SQFT_TO_SQM) * light.OverheadPower.Quantity
                                 * light.BallastMultiplier;
             }
             else
@@ -165,11 +165,11 @@ namespace ValteNo.Calculations.EPTranslator
             IDFTools.CreateNameWithID(taskLightDef, taskLightDefinitionName);
             // Task power in any unit other than total watts or watts per floor area leaves the
             // lighting level unset.
-            if (light.TaskPower.UnitsOfMeasure == UnitConversionIDs.Watts_Total)
+            if (light.TaskPower.UnitsOfMeasure == UnitConversionIDs.W_TO_W)
             {
                 taskLightDef.setLightingLevel(light.TaskPower.Quantity * (translatorStep == TranslatorStep.SystemSizing ? diversityFactor : 1));
             }
-            else if (light.TaskPower.UnitsOfMeasure == UnitConversionIDs.Watts_FloorArea)
+            else if (light.TaskPower.UnitsOfMeasure == UnitConversionIDs.WSQFT_TO_WSQM)
             {
                 // Per-area task power goes through unit conversion, while total watts need none.
                 taskLightDef.setWattsperSpaceFloorArea(Units.EnglishToMetric(light.TaskPower) * (translatorStep == TranslatorStep.SystemSizing ? diversityFactor : 1));

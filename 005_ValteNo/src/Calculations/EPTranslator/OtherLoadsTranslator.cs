@@ -144,11 +144,11 @@ namespace ValteNo.Calculations.EPTranslator
                 // A plain number is taken as an absolute design level with no unit conversion;
                 // W/ft2 is converted to a per-floor-area level, and any other unit leaves the
                 // definition at its defaults.
-                if (otherLoads.ElecEqptPower.UnitsOfMeasure == UnitConversionIDs.Number) //It is number
+                if (otherLoads.ElecEqptPower.UnitsOfMeasure == UnitConversionIDs.NONDIMENSIONAL) //It is number
                 {
                     eqpt_def.setDesignLevel(otherLoads.ElecEqptPower.Quantity);
                 }
-                else if (otherLoads.ElecEqptPower.UnitsOfMeasure == UnitConversionIDs.WATTSPERSQFT) //It is W/ft2
+                else if (otherLoads.ElecEqptPower.UnitsOfMeasure == UnitConversionIDs.WSQFT_TO_WSQM) //It is W/ft2
                 {
                     eqpt_def.setWattsperSpaceFloorArea(Units.EnglishToMetric(otherLoads.ElecEqptPower));
                 }

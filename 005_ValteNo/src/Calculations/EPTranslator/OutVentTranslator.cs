@@ -49,22 +49,22 @@ namespace ValteNo.Calculations.EPTranslator
 
             if (outdoorVent.VentType == AS_VentilationControlTypes.DemandControlled)
             {
-                outdoorAirController.setMinimumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM));
+                outdoorAirController.setMinimumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM_TO_LPS));
             }
             else
             {
-                outdoorAirController.setMinimumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM));
+                outdoorAirController.setMinimumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM_TO_LPS));
             }
 
             // With an economizer the outdoor-air maximum is the full supply fan flow; without one
             // it is capped at the ventilation flow.
             if (economizerUsed)
             {
-                outdoorAirController.setMaximumOutdoorAirFlowRate(Units.EnglishToMetric(SupplyFan1CFM, UnitConversionIDs.CFM));
+                outdoorAirController.setMaximumOutdoorAirFlowRate(Units.EnglishToMetric(SupplyFan1CFM, UnitConversionIDs.CFM_TO_LPS));
             }
             else
             {
-                outdoorAirController.setMaximumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM));
+                outdoorAirController.setMaximumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM_TO_LPS));
             }
 
             // The controller's limits are set before it goes into the outdoor-air system, and the

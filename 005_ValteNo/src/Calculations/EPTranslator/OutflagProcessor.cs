@@ -26,7 +26,7 @@ namespace ValteNo.Calculations.EPTranslator
 
 		internal OutflagProcessor()
 		{
-			uom = UnitConversionIDs.Btu_per_h;
+			uom = UnitConversionIDs.BTUHR_TO_W;
 			// Simulation rates are scaled by 0.001 before unit conversion; subclasses set it again
 			// for each item they add.
 			conversionFactor = 0.001;

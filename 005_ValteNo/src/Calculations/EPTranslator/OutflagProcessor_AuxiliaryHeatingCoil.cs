@@ -14,7 +14,7 @@ namespace ValteNo.Calculations.EPTranslator
 				case Outflags.AuxiliaryHeatingCoilThermal:
 				case Outflags.AirTerminalAuxHeatingCoilThermHSC:
 					dataItem.variable = "Heating Coil Heating Rate";
-					uom = UnitConversionIDs.Btu_per_h;
+					uom = UnitConversionIDs.BTUHR_TO_W;
 					break;
 
 				case Outflags.AuxHeatingCoilElectric:
@@ -22,7 +22,7 @@ namespace ValteNo.Calculations.EPTranslator
 				case Outflags.AirTerminalAuxHeatingCoilElectric:
 				case Outflags.AirTerminalAuxHeatingCoilElecHSC:
 					dataItem.variable = "Heating Coil Electricity Rate";
-					uom = UnitConversionIDs.kW;
+					uom = UnitConversionIDs.KW_TO_KW;
 					break;
 				
 				// Gas and propane coils all read the NaturalGas rate variable.
@@ -33,7 +33,7 @@ namespace ValteNo.Calculations.EPTranslator
 				case Outflags.AirTerminalAuxHeatingCoilGas:
 				case Outflags.AirTerminalAuxHeatingCoilGasHSC:
 					dataItem.variable = "Heating Coil NaturalGas Rate";
-					uom = UnitConversionIDs.Btu_per_h;
+					uom = UnitConversionIDs.BTUHR_TO_W;
 					break;
 			}
 

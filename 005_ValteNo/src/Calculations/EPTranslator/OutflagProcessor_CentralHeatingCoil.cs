@@ -19,32 +19,32 @@ namespace ValteNo.Calculations.EPTranslator
 				case Outflags.CentralHeatingCoilHotWater:
 				case Outflags.CentralHeatingCoilThermalHSC:
 					dataItem.variable = "Heating Coil Heating Rate";
-					uom = UnitConversionIDs.Btu_per_h;
+					uom = UnitConversionIDs.BTUHR_TO_W;
 					break;
 
 				case Outflags.CentralHeatingCoilHeatPump:
 					dataItem.variable = "Heating Coil Electricity Rate";
-					uom = UnitConversionIDs.kW;
+					uom = UnitConversionIDs.KW_TO_KW;
 					break;
 
 				// Electric coils read the heating rate in kW, not the electricity rate that the
 				// heat pump and HSC cases read.
 				case Outflags.CentralHeatingCoilElectric:
 					dataItem.variable = "Heating Coil Heating Rate";
-					uom = UnitConversionIDs.kW;
+					uom = UnitConversionIDs.KW_TO_KW;
 					break;
 
 				// Gas, propane and oil all read the NaturalGas rate variable.
 				case Outflags.CentralHeatingCoilGas:
 				case Outflags.CentralHeatingCoilPropane:
 				case Outflags.CentralHeatingCoilOil:
-					uom = UnitConversionIDs.Btu_per_h;
+					uom = UnitConversionIDs.BTUHR_TO_W;
 					dataItem.variable = "Heating Coil NaturalGas Rate";
 					break;
 
 				case Outflags.CentralHeatingCoilElectricHSC:
 					dataItem.variable = "Heating Coil Electricity Rate";
-					uom = UnitConversionIDs.kW;
+					uom = UnitConversionIDs.KW_TO_KW;
 					break;
 			}
 

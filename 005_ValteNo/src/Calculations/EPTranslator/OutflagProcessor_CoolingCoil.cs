@@ -31,7 +31,7 @@ namespace ValteNo.Calculations.EPTranslator
 			if (dataItem.keyValue != null)
 			{
 				dataItem.variable = "Cooling Coil Total Cooling Rate";
-				uom = UnitConversionIDs.Btu_per_h;
+				uom = UnitConversionIDs.BTUHR_TO_W;
 				conversionFactor = 0.001;
 				_dataItems.Add(dataItem);
 			}

@@ -35,7 +35,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // The simulation reports watts, so 0.001 gives kW. For example, 4500 W becomes 4.5
                 // kW.
                 conversionFactor = 0.001;
-                uom = UnitConversionIDs.Power_kW;
+                uom = UnitConversionIDs.KW_TO_KW;
             }
         }
     }

@@ -23,12 +23,12 @@ namespace ValteNo.Calculations.EPTranslator
                 case rds.Outflags.PreCooling_DehumidificationReheatCoilBtuh_CB:
                 case rds.Outflags.PreCooling_DehumidificationReheatCoilBtuh_PSYCH:
                     dataItem.variable = "Heating Coil Heating Rate";
-                    uom = UnitConversionIDs.Power_Btuh;
+                    uom = UnitConversionIDs.BTUHR_TO_W;
                     break;
 
                 case rds.Outflags.PreCooling_DehumidificationHeatCoilInputkW:
                     dataItem.variable = "Heating Coil Electricity Rate";
-                    uom = UnitConversionIDs.Power_kW;
+                    uom = UnitConversionIDs.KW_TO_KW;
                     break;
             }
 

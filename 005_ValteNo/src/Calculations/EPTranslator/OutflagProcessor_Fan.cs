@@ -30,7 +30,7 @@ namespace ValteNo.Calculations.EPTranslator
                         {
                             //supply fan airflow is additionally captured in System Node Standard Density Volume Flow Rate when SZCAV to provide proper conversion)
                             dataItem.keyValue = dataRepository.SZCAVSupplyFanList[supplyfanRef].RefNodeName;
-                            uom = UnitConversionIDs.NoConversion;
+                            uom = UnitConversionIDs.NO_CONV;
                             conversionFactor = 1;
                             dataItem.variable = "System Node Standard Density Volume Flow Rate";
                             _dataItems.Add(dataItem);
@@ -55,7 +55,7 @@ namespace ValteNo.Calculations.EPTranslator
             // both operands are bool.
             if (dataItem.keyValue != null & assignedStd == false)
             {
-                uom = UnitConversionIDs.Power_kW;
+                uom = UnitConversionIDs.KW_TO_KW;
                 // Fan power is reported in W, so 0.001 gives kW. For example, 750 W becomes 0.75
                 // kW.
                 conversionFactor = 0.001;

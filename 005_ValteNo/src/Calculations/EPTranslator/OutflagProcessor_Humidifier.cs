@@ -21,7 +21,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 case rds.Outflags.Humidifier_Elecwater:
                     dataItem.variable = "Humidifier Water Volume Flow Rate";
-                    uom = UnitConversionIDs.WaterVolFlow_GPM;
+                    uom = UnitConversionIDs.GPM_TO_LPS;
                     // The water outflag uses a factor of 1000 where every other case uses 0.001,
                     // with the GPM unit.
                     conversionFactor = 1000;
@@ -37,7 +37,7 @@ namespace ValteNo.Calculations.EPTranslator
                         dataItem.variable = "Humidifier Auxiliary Electricity Rate";
                     }
                    
-                    uom = UnitConversionIDs.Power_kW;
+                    uom = UnitConversionIDs.KW_TO_KW;
                     conversionFactor = 0.001;
                     break;
                 // All three gas outflags read the same natural gas rate variable, with the same
@@ -46,7 +46,7 @@ namespace ValteNo.Calculations.EPTranslator
                 case rds.Outflags.Humidifier_GasPilotPcnt:
                 case rds.Outflags.Humidifier_GasTherms:
                     dataItem.variable = "Humidifier NaturalGas Rate";
-                    uom = UnitConversionIDs.Power_Btuh;
+                    uom = UnitConversionIDs.BTUHR_TO_W;
                     conversionFactor = 0.001;
                     break;
             }

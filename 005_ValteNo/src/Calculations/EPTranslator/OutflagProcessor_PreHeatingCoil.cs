@@ -20,24 +20,24 @@ namespace ValteNo.Calculations.EPTranslator
                 case rds.Outflags.PreHeating_CondLoad:
                 case rds.Outflags.PreHeating_SteamHeatingLoad:
                     dataItem.variable = "Heating Coil Heating Rate";
-                    uom = UnitConversionIDs.Power_Btuh;
+                    uom = UnitConversionIDs.BTUHR_TO_W;
                     break;
                 case rds.Outflags.PreHeating_HeatCoilkW:
                 case rds.Outflags.PreHeating_ReverseACPumpPowerkW:
                     dataItem.variable = "Heating Coil Electricity Rate";
-                    uom = UnitConversionIDs.Power_kW;
+                    uom = UnitConversionIDs.KW_TO_KW;
                     break;
                 case rds.Outflags.PreHeating_BoilerHeating:
                 case rds.Outflags.PreHeating_BoilerLPSteam:
                 case rds.Outflags.PreHeating_BoilerHPSteam:
                     dataItem.variable = "Heating Coil NaturalGas Rate";
-                    uom = UnitConversionIDs.Power_Btuh;
+                    uom = UnitConversionIDs.BTUHR_TO_W;
                     break;
                 // This case matches the HeatCoilkW group above. It is kept as its own case but
                 // behaves identically.
                 case rds.Outflags.PreHeating_ReverseACPumpKw:
                     dataItem.variable = "Heating Coil Electricity Rate";
-                    uom = UnitConversionIDs.Power_kW;
+                    uom = UnitConversionIDs.KW_TO_KW;
                     break;
             }
 

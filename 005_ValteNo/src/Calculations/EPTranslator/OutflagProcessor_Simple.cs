@@ -21,7 +21,7 @@ namespace ValteNo.Calculations.EPTranslator
                 case rds.Outflags.Ventilation_Reclaim_ElecReclaimkW:
                     dataItem.keyValue = dataRepository.GetVentilationReclaimName(airSystem.ID);
                     dataItem.variable = "Heat Exchanger Electricity Rate";
-                    uom = UnitConversionIDs.Power_kW;
+                    uom = UnitConversionIDs.KW_TO_KW;
                     break;
 
                 //System MBH Zone Equipment
@@ -32,7 +32,7 @@ namespace ValteNo.Calculations.EPTranslator
                     {
                         dataItem.keyValue = dataRepository.GetVRFOutdoorUnitName(airSystem.ID);
                         dataItem.variable = "VRF Heat Pump Cooling Electricity Rate";
-                        uom = UnitConversionIDs.Power_kW;
+                        uom = UnitConversionIDs.KW_TO_KW;
                     }
                     break;
                 //System MBH Zone Equipment
@@ -41,7 +41,7 @@ namespace ValteNo.Calculations.EPTranslator
                     {
                         dataItem.keyValue = dataRepository.GetVRFOutdoorUnitName(airSystem.ID);
                         dataItem.variable = "VRF Heat Pump Heating Electricity Rate";
-                        uom = UnitConversionIDs.Power_kW;
+                        uom = UnitConversionIDs.KW_TO_KW;
                     }
                     break;
 
@@ -51,19 +51,19 @@ namespace ValteNo.Calculations.EPTranslator
                     // an item with a null key, because the final check tests only variable.
                     dataItem.keyValue = dataRepository.GetSourceWaterLoopBoilerName(airSystem.ID);
                     dataItem.variable = "Boiler Heating Rate";
-                    uom = UnitConversionIDs.Power_Btuh;
+                    uom = UnitConversionIDs.BTUHR_TO_W;
                     break;
 
                 case rds.Outflags.PrimarySystem_WaterHeaingBoilerPowerkW:
                     dataItem.keyValue = dataRepository.GetSourceWaterLoopBoilerName(airSystem.ID);
                     dataItem.variable = "Boiler Electricity Rate";
-                    uom = UnitConversionIDs.Power_kW;
+                    uom = UnitConversionIDs.KW_TO_KW;
                     break;
 
                 case rds.Outflags.PrimarySystem_WaterHeatingBoilerAncillarykW:
                     dataItem.keyValue = dataRepository.GetSourceWaterLoopBoilerName(airSystem.ID);
                     dataItem.variable = "Boiler Ancillary Electricity Rate";
-                    uom = UnitConversionIDs.Power_kW;
+                    uom = UnitConversionIDs.KW_TO_KW;
                     break;
 
                 case rds.Outflags.PrimarySystem_WaterHeatingFuel:
@@ -71,26 +71,26 @@ namespace ValteNo.Calculations.EPTranslator
                 case rds.Outflags.PrimarySystem_WaterHeatingFuelPilot_EPlus:
                     dataItem.keyValue = dataRepository.GetSourceWaterLoopBoilerName(airSystem.ID);
                     dataItem.variable = "Boiler NaturalGas Rate";
-                    uom = UnitConversionIDs.Power_Btuh;
+                    uom = UnitConversionIDs.BTUHR_TO_W;
                     break;
                 //Adding Source Water Loop Pumps
                 case rds.Outflags.SourceLoop_WaterPumpkW:
                     dataItem.keyValue = dataRepository.GetSourceWaterLoopPumpName(airSystem.ID);
                     dataItem.variable = "Pump Electricity Rate";
-                    uom = UnitConversionIDs.Power_kW;
+                    uom = UnitConversionIDs.KW_TO_KW;
                     break;
                 // The split pump outflag reads the same pump and variable as the total pump
                 // outflag above.
                 case rds.Outflags.SourceLoop_WaterCPumpSplitkW:
                     dataItem.keyValue = dataRepository.GetSourceWaterLoopPumpName(airSystem.ID);
                     dataItem.variable = "Pump Electricity Rate";
-                    uom = UnitConversionIDs.Power_kW;
+                    uom = UnitConversionIDs.KW_TO_KW;
                     break;
                 //Adding Heat Rejection Fans
                 case rds.Outflags.SourceLoop_RejectionFankW:
                     dataItem.keyValue = dataRepository.GetSourceWaterLoopHeatRejectionName(airSystem.ID);
                     dataItem.variable = "Cooling Tower Fan Electricity Rate";
-                    uom = UnitConversionIDs.Power_kW;
+                    uom = UnitConversionIDs.KW_TO_KW;
                     break;
             }
 

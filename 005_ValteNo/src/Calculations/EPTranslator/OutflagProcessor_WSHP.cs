@@ -29,37 +29,37 @@ namespace ValteNo.Calculations.EPTranslator
                     case rds.Outflags.HS_WSHP_CoolingMBh_TotalCooling:
                         keyValue = dataRepository.GetZoneTerminalUnitCoolingCoilName(airSystem.ID, zone);
                         ofName = "Cooling Coil Total Cooling Rate";
-                        uom = UnitConversionIDs.Power_Btuh;
+                        uom = UnitConversionIDs.BTUHR_TO_W;
                         break;
 
                     case rds.Outflags.Heating_HeatingCoilMBH:
                         keyValue = dataRepository.GetZoneTerminalUnitHeatingCoilName(airSystem.ID, zone);
                         ofName = "Heating Coil Heating Rate";
-                        uom = UnitConversionIDs.Power_Btuh;
+                        uom = UnitConversionIDs.BTUHR_TO_W;
                         break;
 
                     case rds.Outflags.Heating2_HeatingCoilMBH:
                         keyValue = dataRepository.GetZoneTerminalUnitSupplementalHeatingCoilName(airSystem.ID, zone);
                         ofName = "Heating Coil Heating Rate";
-                        uom = UnitConversionIDs.Power_Btuh;
+                        uom = UnitConversionIDs.BTUHR_TO_W;
                         break;
 
                     case rds.Outflags.Cooling_CoolingCoilkW:
                         keyValue = dataRepository.GetZoneTerminalUnitCoolingCoilName(airSystem.ID, zone);
                         ofName = "Cooling Coil Electricity Rate";
-                        uom = UnitConversionIDs.Power_kW;
+                        uom = UnitConversionIDs.KW_TO_KW;
                         break;
 
                     case rds.Outflags.Heating_HeatingCoilkW:
                         keyValue = dataRepository.GetZoneTerminalUnitHeatingCoilName(airSystem.ID, zone);
                         ofName = "Heating Coil Electricity Rate";
-                        uom = UnitConversionIDs.Power_kW;
+                        uom = UnitConversionIDs.KW_TO_KW;
                         break;
 
                     case rds.Outflags.Heating2_HeatingCoilkW:
                         keyValue = dataRepository.GetZoneTerminalUnitSupplementalHeatingCoilName(airSystem.ID, zone);
                         ofName = "Heating Coil Electricity Rate";
-                        uom = UnitConversionIDs.Power_kW;
+                        uom = UnitConversionIDs.KW_TO_KW;
                         break;
                 }
 
@@ -91,13 +91,13 @@ namespace ValteNo.Calculations.EPTranslator
                     {
                         case rds.Outflags.Cooling_CoolingCoiLMBH:
                             keyValue = dataRepository.GetPreCoolingCoilName(airSystem.ID);
-                            uom = UnitConversionIDs.Power_Btuh;
+                            uom = UnitConversionIDs.BTUHR_TO_W;
                             ofName = "Cooling Coil Total Cooling Rate";
                             break;
 
                         case rds.Outflags.Heating_HeatingCoilMBH:
                             keyValue = dataRepository.GetPreHeatingCoilName(airSystem.ID);
-                            uom = UnitConversionIDs.Power_Btuh;
+                            uom = UnitConversionIDs.BTUHR_TO_W;
                             ofName = "Heating Coil Heating Rate";
                             break;
 
@@ -105,26 +105,26 @@ namespace ValteNo.Calculations.EPTranslator
                         // the air system.
                         case rds.Outflags.Heating2_HeatingCoilMBH:
                             keyValue = dataRepository.GetAuxHeatingCoilName(airSystem.ID);
-                            uom = UnitConversionIDs.Power_Btuh;
+                            uom = UnitConversionIDs.BTUHR_TO_W;
                             ofName = "Heating Coil Heating Rate";
                             break;
 
                         case rds.Outflags.Cooling_CoolingCoilkW:
                             keyValue = dataRepository.GetPreCoolingCoilName(airSystem.ID);
                             ofName = "Cooling Coil Electricity Rate";
-                            uom = UnitConversionIDs.Power_kW;
+                            uom = UnitConversionIDs.KW_TO_KW;
                             break;
 
                         case rds.Outflags.Heating_HeatingCoilkW:
                             keyValue = dataRepository.GetPreHeatingCoilName(airSystem.ID);
                             ofName = "Heating Coil Electricity Rate";
-                            uom = UnitConversionIDs.Power_kW;
+                            uom = UnitConversionIDs.KW_TO_KW;
                             break;
 
                         case rds.Outflags.Heating2_HeatingCoilkW:
                             keyValue = dataRepository.GetAuxHeatingCoilName(airSystem.ID);
                             ofName = "Heating Coil Electricity Rate";
-                            uom = UnitConversionIDs.Power_kW;
+                            uom = UnitConversionIDs.KW_TO_KW;
                             break;
                     }
 
@@ -153,12 +153,12 @@ namespace ValteNo.Calculations.EPTranslator
                         // Cooling input is read from the loop's heat sink, and heating input from
                         // its heat source.
                         keyValue = dataRepository.GetSourceWaterLoopHeatSinkName(airSystem.ID);
-                        uom = UnitConversionIDs.Power_Btuh;
+                        uom = UnitConversionIDs.BTUHR_TO_W;
                         variable = "District Cooling Water Rate";
                         break;
                     case rds.Outflags.SourceLoop_District_HeatingInput:
                         keyValue = dataRepository.GetSourceWaterLoopHeatSourceName(airSystem.ID);
-                        uom = UnitConversionIDs.Power_Btuh;
+                        uom = UnitConversionIDs.BTUHR_TO_W;
                         variable = "District Heating Water Rate";
                         break;
                 }

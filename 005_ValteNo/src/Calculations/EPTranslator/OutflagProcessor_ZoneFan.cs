@@ -37,7 +37,7 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     // All the zone fans report watts, so 0.001 gives kW. For example, 300 W
                     // becomes 0.3 kW.
-                    uom = UnitConversionIDs.Power_kW;
+                    uom = UnitConversionIDs.KW_TO_KW;
                     conversionFactor = 0.001;
                     _dataItems.Add(dataItem);
                 }

@@ -15,7 +15,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             // These defaults are overwritten per zone by the matching case. They remain as set if
             // no zone matches.
-            uom = UnitConversionIDs.Power_Btuh;
+            uom = UnitConversionIDs.BTUHR_TO_W;
             conversionFactor = 0.001;
             foreach (var zone in hapIDTracker.hapIDList[airSystem.ID].zoneList)
             {
@@ -35,12 +35,12 @@ namespace ValteNo.Calculations.EPTranslator
                         // The demand, input and total power outflags all read the same coil
                         // heating rate.
                         case rds.Outflags.HeatingUnit_TotalPowerMBh:
-                            uom = UnitConversionIDs.Power_Btuh;
+                            uom = UnitConversionIDs.BTUHR_TO_W;
                             dataItem.variable = "Heating Coil Heating Rate";
                             break;
 
                         case rds.Outflags.HeatingUnit_TotalPowerEkW:
-                            uom = UnitConversionIDs.Power_kW;    
+                            uom = UnitConversionIDs.KW_TO_KW;    
                             dataItem.variable = "Heating Coil Electricity Rate";
                             break;
 
@@ -56,11 +56,11 @@ namespace ValteNo.Calculations.EPTranslator
                         case rds.Outflags.HeatingUnit_HeatingInputMBh:
                         case rds.Outflags.HeatingUnit_TotalPowerMBh:
                             dataItem.variable = "Baseboard Total Heating Rate";
-                            uom = UnitConversionIDs.Power_Btuh;
+                            uom = UnitConversionIDs.BTUHR_TO_W;
                             break;
 
                         case rds.Outflags.HeatingUnit_TotalPowerEkW:
-                            uom = UnitConversionIDs.Power_kW;
+                            uom = UnitConversionIDs.KW_TO_KW;
                             dataItem.variable = "Baseboard Electricity Rate";
                             break;
                     }

@@ -30,7 +30,7 @@ namespace ValteNo.Calculations.EPTranslator
                     case Outflags.ZoneFancoilColdCoilRV:
                     case Outflags.ZonePTACcoolingCoilTotCoolRateIP:
                         keyValue = dataRepository.GetZoneTerminalUnitCoolingCoilName(this.airSystem.ID, zoneIndex);
-                        this.uom = UnitConversionIDs.Btuh;
+                        this.uom = UnitConversionIDs.BTUHR_TO_W;
                         variableName = "Cooling Coil Total Cooling Rate";
                         break;
                     case Outflags.ZoneFancoilHotCoilCap:
@@ -38,7 +38,7 @@ namespace ValteNo.Calculations.EPTranslator
                     case Outflags.ZoneFancoilHotWaterCoilTotHeat:
                     case Outflags.ZonePTACheatingCoilTotHeatRateIP:
                         keyValue = dataRepository.GetZoneTerminalUnitHeatingCoilName(this.airSystem.ID, zoneIndex);
-                        this.uom = UnitConversionIDs.Btuh;
+                        this.uom = UnitConversionIDs.BTUHR_TO_W;
                         variableName = "Heating Coil Heating Rate";
                         break;
                     case Outflags.ZoneFanCoilTotalSupplementalHeatingCapacity:
@@ -50,7 +50,7 @@ namespace ValteNo.Calculations.EPTranslator
                             (airSystem.EquipClass == AS_EquipmentTypes.PTAC && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.HotWater))
                         {
                             keyValue = dataRepository.GetZoneTerminalUnitSupplementalHeatingCoilName(this.airSystem.ID, zoneIndex);
-                            this.uom = UnitConversionIDs.Btuh;
+                            this.uom = UnitConversionIDs.BTUHR_TO_W;
                             // A four-pipe fan coil with hot-water heating in use reports its
                             // supplemental heat through a baseboard object, so the baseboard
                             // variable is read instead of the coil variable.
@@ -65,13 +65,13 @@ namespace ValteNo.Calculations.EPTranslator
                         }
                         break;
                     case Outflags.ZoneFanCoilCoolingElectricPower:
-                        this.uom = UnitConversionIDs.Watts;
+                        this.uom = UnitConversionIDs.BTUHR_TO_W;
                         keyValue = dataRepository.GetZoneTerminalUnitCoolingCoilName(this.airSystem.ID, zoneIndex);
                         variableName = "Cooling Coil Electricity Rate";
                         break;
                     case Outflags.ZoneFancoilHotCoilElecPower:
                     case Outflags.ZonePTACheatingElectricPower:
-                        this.uom = UnitConversionIDs.Watts;
+                        this.uom = UnitConversionIDs.BTUHR_TO_W;
                         keyValue = dataRepository.GetZoneTerminalUnitHeatingCoilName(this.airSystem.ID, zoneIndex);
                         variableName = "Heating Coil Electricity Rate";
                         break;
@@ -81,7 +81,7 @@ namespace ValteNo.Calculations.EPTranslator
                         // keyValue can be non-null while variableName stays null, and that item is
                         // still added.
                         keyValue = dataRepository.GetZoneTerminalUnitSupplementalHeatingCoilName(this.airSystem.ID, zoneIndex);
-                        this.uom = UnitConversionIDs.Watts;
+                        this.uom = UnitConversionIDs.BTUHR_TO_W;
                         // Same choice as the supplemental heating capacity case: baseboard
                         // variable for hot-water four-pipe fan coils, heating coil variable
                         // otherwise.
@@ -106,7 +106,7 @@ namespace ValteNo.Calculations.EPTranslator
                         {
                             // Gas rate is reported in Btuh here, unlike the electric cases, which
                             // use Watts.
-                            this.uom = UnitConversionIDs.Btuh;
+                            this.uom = UnitConversionIDs.BTUHR_TO_W;
                             keyValue = dataRepository.GetZoneTerminalUnitSupplementalHeatingCoilName(this.airSystem.ID, zoneIndex);
                             variableName = "Heating Coil NaturalGas Rate";
                         }
@@ -115,21 +115,21 @@ namespace ValteNo.Calculations.EPTranslator
                     case Outflags.ZoneGasHeatingPower:
                     case Outflags.ZoneTotalHeatingGasPower:
                         keyValue = dataRepository.GetZoneTerminalUnitHeatingCoilName(this.airSystem.ID, zoneIndex);
-                        this.uom = UnitConversionIDs.Btuh;
+                        this.uom = UnitConversionIDs.BTUHR_TO_W;
                         variableName = "Heating Coil NaturalGas Rate";
                         break;
                     case Outflags.ZoneGasHeatingElectricPower:
-                        this.uom = UnitConversionIDs.Watts;
+                        this.uom = UnitConversionIDs.BTUHR_TO_W;
                         keyValue = dataRepository.GetZoneTerminalUnitHeatingCoilName(this.airSystem.ID, zoneIndex);
                         variableName = "Heating Coil Electricity Rate";
                         break;
                     case Outflags.ZoneLightingElecPower:
-                        this.uom = UnitConversionIDs.Watts;
+                        this.uom = UnitConversionIDs.BTUHR_TO_W;
                         keyValue = dataRepository.GetZoneName(this.airSystem.ID, zoneIndex);
                         variableName = "Zone Lights Electricity Rate";
                         break;
                     case Outflags.ZoneOtherElecPower:
-                        this.uom = UnitConversionIDs.Watts;
+                        this.uom = UnitConversionIDs.BTUHR_TO_W;
                         keyValue = dataRepository.GetZoneName(this.airSystem.ID, zoneIndex);
                         variableName = "Zone Electric Equipment Electricity Rate";
                         break;
@@ -151,7 +151,7 @@ namespace ValteNo.Calculations.EPTranslator
             // electricity is added on top of the zone lights total for this outflag.
             if (this.Outflag == Outflags.ZoneLightingElecPower)
             {
-                this.uom = UnitConversionIDs.Watts;
+                this.uom = UnitConversionIDs.BTUHR_TO_W;
                 foreach (int zoneIndex in hapIDTracker.hapIDList[this.airSystem.ID].zoneList)
                 {
                     foreach (int spaceIndex in hapIDTracker.hapIDList[this.airSystem.ID].zoneSpaceIDList[zoneIndex])
@@ -180,7 +180,7 @@ namespace ValteNo.Calculations.EPTranslator
                 //total heating power = supplemental heating power + heating coil heating power
                 foreach (int zoneIndex in hapIDTracker.hapIDList[this.airSystem.ID].zoneList)
                 {
-                    this.uom = UnitConversionIDs.Btuh;
+                    this.uom = UnitConversionIDs.BTUHR_TO_W;
                     string keyValue = dataRepository.GetZoneTerminalUnitSupplementalHeatingCoilName(this.airSystem.ID, zoneIndex);
                     if (keyValue != null)
                     {
@@ -200,7 +200,7 @@ namespace ValteNo.Calculations.EPTranslator
                 //defrost power is part of the heating electrical power
                 foreach (int zoneIndex in hapIDTracker.hapIDList[this.airSystem.ID].zoneList)
                 {
-                    this.uom = UnitConversionIDs.Watts;
+                    this.uom = UnitConversionIDs.BTUHR_TO_W;
                     string keyValue = dataRepository.GetZoneTerminalUnitHeatingCoilName(this.airSystem.ID, zoneIndex);
                     if (keyValue != null)
                     {

@@ -65,7 +65,7 @@ namespace ValteNo.Calculations.EPTranslator
 
         protected List<EPDataItem> _dataItems;
 
-        private UnitConversionIDs _uom = UnitConversionIDs.Btuh;
+        private UnitConversionIDs _uom = UnitConversionIDs.BTUHR_TO_W;
         protected UnitConversionIDs uom
         {
             get { return _uom; }

@@ -122,14 +122,14 @@ namespace ValteNo.Calculations.EPTranslator
 			OS.PeopleDefinition osPeopleDefinition = new OS.PeopleDefinition(osModel);
 			IDFTools.CreateNameWithID(osPeopleDefinition, new string[] {peopleDefinitionName});
 
-			if (hapSpacePeople.Occupants.UnitsOfMeasure == UnitConversionIDs.Quantity)
+			if (hapSpacePeople.Occupants.UnitsOfMeasure == UnitConversionIDs.PEOPLE)
 			{
 				// During system sizing the head count is scaled by the diversity factor, e.g. 20
 				// people at 0.8 gives 16.
 				osPeopleDefinition.setNumberofPeople(hapSpacePeople.Occupants.Quantity *
 													 (translatorStep == TranslatorStep.SystemSizing ? diversityFactor : 1.0f));
 			}
-			else if (hapSpacePeople.Occupants.UnitsOfMeasure == UnitConversionIDs.SF_per_Person)
+			else if (hapSpacePeople.Occupants.UnitsOfMeasure == UnitConversionIDs.SQFT_PERSON)
 			{
 				// Area per person is divided by the diversity factor, the inverse of the
 				// head-count case, so both lower the number of people when the factor is below 1.
@@ -168,7 +168,7 @@ namespace ValteNo.Calculations.EPTranslator
 				activitySchedule = scheduleTranslator.TranslateConstantSchedule(
 					Units.EnglishToMetric(
 					    hapSpacePeople.SensibleHeat.Quantity + hapSpacePeople.LatentHeat.Quantity,
-					    UnitConversionIDs.Btu_per_hr));
+					    UnitConversionIDs.BTUHR_TO_W));
 			}
 			else if (dataRepository.peopleActivityLevelSchedules.ContainsKey(activityLevel))
 			{
@@ -181,7 +181,7 @@ namespace ValteNo.Calculations.EPTranslator
 				activitySchedule = scheduleTranslator.TranslateConstantSchedule(
 					Units.EnglishToMetric(
 						hapSpacePeople.SensibleHeat.Quantity + hapSpacePeople.LatentHeat.Quantity, 
-						UnitConversionIDs.Btu_per_hr));
+						UnitConversionIDs.BTUHR_TO_W));
 				dataRepository.peopleActivityLevelSchedules.Add(activityLevel, activitySchedule);
 			}
 

@@ -596,7 +596,7 @@ namespace ValteNo.Calculations.EPTranslator
                         if (!equalToNext)
                         {
                             schedule.setString(rowindex++, "Until: " + i.ToString() + ":00");
-                            schedule.setString(rowindex++, Units.EnglishToMetric(safetyFactorHeatGain, UnitConversionIDs.FLUX_BTU_HR_SQFT_TO_WATT_M_SQUARES).ToString("0.0000"));
+                            schedule.setString(rowindex++, Units.EnglishToMetric(safetyFactorHeatGain, UnitConversionIDs.BTUHRSQFT_TO_WSQM).ToString("0.0000"));
                         }
                     }
 
@@ -608,7 +608,7 @@ namespace ValteNo.Calculations.EPTranslator
                     {
                         schedule.setString(rowindex++, "For: WinterDesignDay");
                         schedule.setString(rowindex++, "Until: 24:00");
-                        schedule.setString(rowindex++, Units.EnglishToMetric(winterDesignsafetyFactorHeatGain, UnitConversionIDs.FLUX_BTU_HR_SQFT_TO_WATT_M_SQUARES).ToString("0.0000"));
+                        schedule.setString(rowindex++, Units.EnglishToMetric(winterDesignsafetyFactorHeatGain, UnitConversionIDs.BTUHRSQFT_TO_WSQM).ToString("0.0000"));
                     }
 
                     schedule.setString(rowindex++, "For: AllOtherDays");
@@ -729,7 +729,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 // Stores the drop below the month's maximum in kelvin, clamped at 0 so it is never
                 // negative.
-                values[(int)time.Hour] = Math.Max(0, Units.EnglishToMetric(designWeather[month].MaximumDB - designWeather[time].DB, UnitConversionIDs.DELTATEMP_F_TO_K));
+                values[(int)time.Hour] = Math.Max(0, Units.EnglishToMetric(designWeather[month].MaximumDB - designWeather[time].DB, UnitConversionIDs.DELTA_T));
                 timeStamps[(int)time.Hour] = (int)time.Hour * 60 + 30;
             }
             interpolateDesignWeather1(schedule, values, true);
@@ -747,7 +747,7 @@ namespace ValteNo.Calculations.EPTranslator
             foreach (var time in DesignTime.Range(month))
             {
                 double wetBulb = Psychrometrics.WetBulbFromDBSH(designWeather.BaromPress, designWeather[time].DB, designWeather[time].SH);
-                values[(int)time.Hour] = Math.Max(0, Units.EnglishToMetric(designWeather[month].MaximumWB - wetBulb, UnitConversionIDs.DELTATEMP_F_TO_K));
+                values[(int)time.Hour] = Math.Max(0, Units.EnglishToMetric(designWeather[month].MaximumWB - wetBulb, UnitConversionIDs.DELTA_T));
                 timeStamps[(int)time.Hour] = (int)time.Hour * 60 + 30;
             }
             interpolateDesignWeather1(schedule, values, true);
@@ -764,7 +764,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             foreach (var time in DesignTime.Range(month))
             {
-                values[(int)time.Hour] = Math.Max(0, Units.EnglishToMetric((double)designWeather[time].IDN, UnitConversionIDs.SOLAR_LIGHT_BTU_HR_SQFT_TO_WATT_M_SQUARES));
+                values[(int)time.Hour] = Math.Max(0, Units.EnglishToMetric((double)designWeather[time].IDN, UnitConversionIDs.BTUHRSQFT_TO_WSQM));
                 timeStamps[(int)time.Hour] = (int)time.Hour * 60 + 30;
             }
             interpolateDesignWeather1(schedule, values, true);
@@ -781,7 +781,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             foreach (var time in DesignTime.Range(month))
             {
-                values[(int)time.Hour] = Math.Max(0, Units.EnglishToMetric((double)designWeather[time].Exposure[ExposureDirection.Horizontal].IDIFF, UnitConversionIDs.SOLAR_LIGHT_BTU_HR_SQFT_TO_WATT_M_SQUARES));
+                values[(int)time.Hour] = Math.Max(0, Units.EnglishToMetric((double)designWeather[time].Exposure[ExposureDirection.Horizontal].IDIFF, UnitConversionIDs.BTUHRSQFT_TO_WSQM));
                 timeStamps[(int)time.Hour] = (int)time.Hour * 60 + 30;
             }
             interpolateDesignWeather1(schedule, values, true);
@@ -1313,17 +1313,17 @@ namespace ValteNo.Calculations.EPTranslator
             // heating, with the same values for occupied and unoccupied hours.
             if (airSystem.SystemType == AS_SystemTypes.Slab)
             {
-                occCoolSetpt = Units.EnglishToMetric(75, UnitConversionIDs.TEMP_F_TO_C);
-                occHeatSetpt = Units.EnglishToMetric(70, UnitConversionIDs.TEMP_F_TO_C);
+                occCoolSetpt = Units.EnglishToMetric(75, UnitConversionIDs.F_TO_C);
+                occHeatSetpt = Units.EnglishToMetric(70, UnitConversionIDs.F_TO_C);
                 unoccCoolSetpt = occCoolSetpt;
                 unoccHeatSetpt = occHeatSetpt;
             }
             else
             {
-                occCoolSetpt = Units.EnglishToMetric(zone.Thermostat.OccCoolSetpt, UnitConversionIDs.TEMP_F_TO_C);
-                occHeatSetpt = Units.EnglishToMetric(zone.Thermostat.OccHeatSetpt, UnitConversionIDs.TEMP_F_TO_C);
-                unoccCoolSetpt = Units.EnglishToMetric(zone.Thermostat.UnoccCoolSetpt, UnitConversionIDs.TEMP_F_TO_C);
-                unoccHeatSetpt = Units.EnglishToMetric(zone.Thermostat.UnoccHeatSetpt, UnitConversionIDs.TEMP_F_TO_C);
+                occCoolSetpt = Units.EnglishToMetric(zone.Thermostat.OccCoolSetpt, UnitConversionIDs.F_TO_C);
+                occHeatSetpt = Units.EnglishToMetric(zone.Thermostat.OccHeatSetpt, UnitConversionIDs.F_TO_C);
+                unoccCoolSetpt = Units.EnglishToMetric(zone.Thermostat.UnoccCoolSetpt, UnitConversionIDs.F_TO_C);
+                unoccHeatSetpt = Units.EnglishToMetric(zone.Thermostat.UnoccHeatSetpt, UnitConversionIDs.F_TO_C);
             }
 
             // Cooling is built before heating, and each call clears scheduleWeekMap. The second

@@ -60,7 +60,7 @@ namespace ValteNo.Calculations.EPTranslator
                 AddDataItem(name, "Lights Electricity Rate");
                 // portion is set inside the loop, so with no light names the units stay as the
                 // base class set them.
-                uom = UnitConversionIDs.portion;
+                uom = UnitConversionIDs.NONDIMENSIONAL;
             }
         }
 
@@ -77,7 +77,7 @@ namespace ValteNo.Calculations.EPTranslator
             AddSpaceLevelDataItem(zoneIndex, spaceIndex, "Zone Air Temperature");
             // Temperature uses metricTemp so that the conversion is applied to temperature and not
             // to a load.
-            uom = UnitConversionIDs.metricTemp;
+            uom = UnitConversionIDs.F_TO_C;
         }
 
         protected override void StoreDesignResult(DesignTime time, float value)
@@ -109,7 +109,7 @@ namespace ValteNo.Calculations.EPTranslator
             foreach (string name in dataRepository.spaceNameMap1[spaceIndex].taskLightNameList)
             {
                 AddDataItem(name, "Lights Electricity Rate");
-                uom = UnitConversionIDs.portion;
+                uom = UnitConversionIDs.NONDIMENSIONAL;
             }
         }
 
@@ -137,7 +137,7 @@ namespace ValteNo.Calculations.EPTranslator
         protected override void IdentifyDataItems()
         {
             AddSpaceLevelDataItem(zoneIndex, spaceIndex, "Zone Electric Equipment Electricity Rate");
-            uom = UnitConversionIDs.portion;
+            uom = UnitConversionIDs.NONDIMENSIONAL;
         }
 
         protected override void StoreDesignResult(DesignTime time, float value)
@@ -177,7 +177,7 @@ namespace ValteNo.Calculations.EPTranslator
         protected override void IdentifyDataItems()
         {
             AddSpaceLevelDataItem(zoneIndex, spaceIndex, "Zone People Occupant Count");
-            uom = UnitConversionIDs.portion;
+            uom = UnitConversionIDs.NONDIMENSIONAL;
         }
 
         protected override void StoreDesignResult(DesignTime time, float value)
@@ -191,7 +191,7 @@ namespace ValteNo.Calculations.EPTranslator
         protected override void IdentifyDataItems()
         {
             AddSpaceLevelDataItem(zoneIndex, spaceIndex, "Zone Air Heat Balance Air Energy Storage Rate");
-            uom = UnitConversionIDs.Btu_per_hr_ft2;
+            uom = UnitConversionIDs.BTUHRSQFT_TO_WSQM;
         }
 
         protected override void StoreDesignResult(DesignTime time, float value)
@@ -207,7 +207,7 @@ namespace ValteNo.Calculations.EPTranslator
         protected override void IdentifyDataItems()
         {
             AddSpaceLevelDataItem(zoneIndex, spaceIndex, "Zone Air Heat Balance Surface Convection Rate");
-            uom = UnitConversionIDs.Btu_per_hr_ft2;
+            uom = UnitConversionIDs.BTUHRSQFT_TO_WSQM;
         }
 
         protected override void StoreDesignResult(DesignTime time, float value)
@@ -219,7 +219,7 @@ namespace ValteNo.Calculations.EPTranslator
                 airSystemDesign.Hourly[time].Zone[zoneIndex].Space[zoneSpaceId].TotalSurfaceConvectionRate.Sensible = 
                     value + (float)Telvovel.eDesign.UnitsOfMeasure.Units.MetricToEnglish(dataRepository.spaceNameMap1[spaceIndex].SlabonGradeFloorWinterDesigndayHeatLoss
                     + dataRepository.spaceNameMap1[spaceIndex].SlabBelowGradeFloorWinterDesigndayHeatLoss
-                    + dataRepository.spaceNameMap1[spaceIndex].GroundContactingWallWinterDesigndayHeatLoss, UnitConversionIDs.Btu_per_hr_ft2);
+                    + dataRepository.spaceNameMap1[spaceIndex].GroundContactingWallWinterDesigndayHeatLoss, UnitConversionIDs.BTUHRSQFT_TO_WSQM);
             }
             else
                 airSystemDesign.Hourly[time].Zone[zoneIndex].Space[zoneSpaceId].TotalSurfaceConvectionRate.Sensible = value;
@@ -231,7 +231,7 @@ namespace ValteNo.Calculations.EPTranslator
         protected override void IdentifyDataItems()
         {
             AddSpaceLevelDataItem(zoneIndex, spaceIndex, "Zone Infiltration Mass Flow Rate");
-            uom = UnitConversionIDs.lb_per_min;
+            uom = UnitConversionIDs.LBHR_KGHR;
         }
 
         protected override void StoreDesignResult(DesignTime time, float value)

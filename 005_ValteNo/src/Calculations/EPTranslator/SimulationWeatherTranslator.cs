@@ -149,7 +149,7 @@ namespace ValteNo.Calculations.EPTranslator
             ePWData.Location.Latitude=simWthr.Latitude;
             ePWData.Location.Longitude = simWthr.Longitude;
             ePWData.Location.TimeZone = simWthr.TimeZoneOffset;
-            ePWData.Location.Elevation = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(simWthr.Elevation, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Length);
+            ePWData.Location.Elevation = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(simWthr.Elevation, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.FT_TO_M);
             // A single period covers 1/1 to 12/31 with one record per hour. The number of records
             // written should therefore match a full year of hourly data.
             ePWData.DataPeriods.Add(new Telvovel.eDesign.EPW.DataPeriodEntry
@@ -182,17 +182,17 @@ namespace ValteNo.Calculations.EPTranslator
                     int dayOfMonth;
                     ValteNo.Project.SimulationTime.DateFromHour(hourOfYear, out month, out dayOfMonth);
 
-                    double db = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.DB, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
-                    float dp = (float)Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.DP, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+                    double db = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.DB, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
+                    float dp = (float)Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.DP, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
                     int rh = (int)hour.RH;
-                    double iDN = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.IDN, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Solar);
-                    double iDIFF = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.IDIFF, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Solar);
+                    double iDN = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.IDN, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.BTUHRSQFT_TO_WSQM);
+                    double iDIFF = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.IDIFF, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.BTUHRSQFT_TO_WSQM);
                     // Pressure is truncated to a whole number after conversion, and relative
                     // humidity and wind direction are truncated the same way.
-                    int ap = (int)Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.AP, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Pressure);
+                    int ap = (int)Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.AP, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.PSIA_TO_PA);
                     // A HIR of 9999 marks a missing value. It is passed through unconverted so it
                     // stays 9999 in the file and is not turned into a bogus radiation figure.
-                    double hir = (int)hour.HIR != 9999 ? Math.Round(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.HIR, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Solar)) : 9999.0;
+                    double hir = (int)hour.HIR != 9999 ? Math.Round(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.HIR, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.BTUHRSQFT_TO_WSQM)) : 9999.0;
                     // A value of 99 means missing, and both branches keep the same value. The
                     // field is truncated to an integer when written.
                     float totalSkyCover = (int)hour.TotalSkyCover != 99 ? hour.TotalSkyCover : 99.0f;
@@ -209,7 +209,7 @@ namespace ValteNo.Calculations.EPTranslator
                         DirectNormalRadiation=iDN,
                         DiffuseHorizontalRadiation=iDIFF,
                         WindDirection=(int)hour.WindDirection,
-                        WindSpeed=Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.WindSpeed, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Velocity),
+                        WindSpeed=Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.WindSpeed, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.MPH_TO_MS),
                         Year=2020,
                         Minute=0,
                         DataSourceandUncertaintyFlags="",
@@ -307,7 +307,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 foreach (ValteNo.Project.SimulationWeather.WTA_SimWeather.DailyData.HourlyData hour in this.simulationWeather.Daily[i].Hourly.Values)
                 {
-                    sum += Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.DB, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+                    sum += Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hour.DB, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
                 }
             }
             return sum / (double)(lastDay - firstDay + 1) / 24.0;

@@ -113,7 +113,7 @@ namespace ValteNo.Calculations.EPTranslator
                     {
                         fixedTemperature = 86;
                     }
-                    tempSource.setSourceTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(fixedTemperature, UnitConversionIDs.Temperature));
+                    tempSource.setSourceTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(fixedTemperature, UnitConversionIDs.F_TO_C));
 
                     sourceWaterLoop.addSupplyBranchForComponent(tempSource);
                     dataRepository.AddSourceWaterLoopHeatRejectionName(airSystem.ID, tempSource.nameString());
@@ -152,15 +152,15 @@ namespace ValteNo.Calculations.EPTranslator
 
                 if (airSystem.EquipClass == AS_EquipmentTypes.Central) //constant setpoint for central systems
                 {
-                    OpenStudio.SetpointManagerScheduled sourceWaterSetpointManager = new OpenStudio.SetpointManagerScheduled(osModel, "Temperature", scheduleTranslator.TranslateConstantSchedule(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.LoopMinSetpt, UnitConversionIDs.Temperature)));
+                    OpenStudio.SetpointManagerScheduled sourceWaterSetpointManager = new OpenStudio.SetpointManagerScheduled(osModel, "Temperature", scheduleTranslator.TranslateConstantSchedule(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.LoopMinSetpt, UnitConversionIDs.F_TO_C)));
                     sourceWaterSetpointManager.addToNode(sourceWaterLoop.supplyOutletNode());
                 }
                 // Local systems, $lsGroundLoop,$lsWaterSourceHeatPump, $lsWaterLoopHeatPump
                 else if (monthlyTemperatureSchedule == null)
                 {
                     OpenStudio.SetpointManagerScheduledDualSetpoint sourceWaterSetpointManager = new OpenStudio.SetpointManagerScheduledDualSetpoint(osModel);
-                    sourceWaterSetpointManager.setHighSetpointSchedule(scheduleTranslator.TranslateConstantSchedule(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.LoopMaxSetpt, UnitConversionIDs.Temperature)));
-                    sourceWaterSetpointManager.setLowSetpointSchedule(scheduleTranslator.TranslateConstantSchedule(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.LoopMinSetpt, UnitConversionIDs.Temperature)));
+                    sourceWaterSetpointManager.setHighSetpointSchedule(scheduleTranslator.TranslateConstantSchedule(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.LoopMaxSetpt, UnitConversionIDs.F_TO_C)));
+                    sourceWaterSetpointManager.setLowSetpointSchedule(scheduleTranslator.TranslateConstantSchedule(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.LoopMinSetpt, UnitConversionIDs.F_TO_C)));
                     sourceWaterSetpointManager.addToNode(sourceWaterLoop.supplyOutletNode());
                 }
                 else
@@ -188,7 +188,7 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     // The loop flow is the peak hourly source flow. An empty result set gives 0.
                     double maxFlowRate_gpm = airSysDesignResults.Hourly.Select(hourlydata => hourlydata.Value.Central.SourceWaterLoopFlowRateGPM).DefaultIfEmpty(0).Max();
-                    sourceWaterLoopFlowRate = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(maxFlowRate_gpm, UnitConversionIDs.FlowRate) / 1000;
+                    sourceWaterLoopFlowRate = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(maxFlowRate_gpm, UnitConversionIDs.GPM_TO_LPS) / 1000;
                     OpenStudio.StraightComponent plantPump = TranslatePump();
                     plantPump.CreateNameWithID(airSystemName, "SourceWaterLoop_Pump");
                     plantPump.addToNode(sourceWaterLoop.supplyInletNode());
@@ -214,13 +214,13 @@ namespace ValteNo.Calculations.EPTranslator
                 // A loop volume of zero removes thermal storage, so the loop temperature follows
                 // the district equipment straight away.
                 sourceWaterLoop.setPlantLoopVolume(0);
-                sourceWaterLoop.setMinimumLoopTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.LoopMinSetpt, UnitConversionIDs.Temperature));
-                sourceWaterLoop.setMaximumLoopTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.LoopMaxSetpt, UnitConversionIDs.Temperature));
+                sourceWaterLoop.setMinimumLoopTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.LoopMinSetpt, UnitConversionIDs.F_TO_C));
+                sourceWaterLoop.setMaximumLoopTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.LoopMaxSetpt, UnitConversionIDs.F_TO_C));
                 dataRepository.AddSourceWaterLoopHeatSinkName(airSystem.ID, DistrictCooling.name().get());
                 dataRepository.AddSourceWaterLoopHeatSourceName(airSystem.ID, DistrictHeatingWater.name().get());
                 OpenStudio.SetpointManagerScheduledDualSetpoint sourceWaterSetpointManager = new OpenStudio.SetpointManagerScheduledDualSetpoint(osModel);
-                sourceWaterSetpointManager.setHighSetpointSchedule(scheduleTranslator.TranslateConstantSchedule(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.LoopMaxSetpt, UnitConversionIDs.Temperature)));
-                sourceWaterSetpointManager.setLowSetpointSchedule(scheduleTranslator.TranslateConstantSchedule(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.LoopMinSetpt, UnitConversionIDs.Temperature)));
+                sourceWaterSetpointManager.setHighSetpointSchedule(scheduleTranslator.TranslateConstantSchedule(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.LoopMaxSetpt, UnitConversionIDs.F_TO_C)));
+                sourceWaterSetpointManager.setLowSetpointSchedule(scheduleTranslator.TranslateConstantSchedule(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.LoopMinSetpt, UnitConversionIDs.F_TO_C)));
                 sourceWaterSetpointManager.addToNode(sourceWaterLoop.supplyOutletNode());
             }
             return sourceWaterLoop;
@@ -244,8 +244,8 @@ namespace ValteNo.Calculations.EPTranslator
                 switch (airSystem.WCVPACSystem.CondPumpUnits)
                 {
                     case AS_FlowUnits.HeadSpec:
-                        pump.setRatedPumpHead(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.CondPumpPerf, UnitConversionIDs.Pressure) * 1000);
-                        pump.setRatedPowerConsumption(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.CondPumpPerf, UnitConversionIDs.Pressure) * 1000 * sourceWaterLoopFlowRate / (airSystem.WCVPACSystem.CondPumpElecEff / 100) / (airSystem.WCVPACSystem.CondPumpMechEff / 100));
+                        pump.setRatedPumpHead(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.CondPumpPerf, UnitConversionIDs.INWG_TO_PA) * 1000);
+                        pump.setRatedPowerConsumption(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.CondPumpPerf, UnitConversionIDs.INWG_TO_PA) * 1000 * sourceWaterLoopFlowRate / (airSystem.WCVPACSystem.CondPumpElecEff / 100) / (airSystem.WCVPACSystem.CondPumpMechEff / 100));
                         break;
                     case AS_FlowUnits.ShaftSpec:
                         pump.setRatedPowerConsumption(airSystem.WCVPACSystem.CondPumpPerf * 1000);
@@ -254,8 +254,8 @@ namespace ValteNo.Calculations.EPTranslator
                         pump.setRatedPumpHead(airSystem.WCVPACSystem.CondPumpPerf * 1000 * (airSystem.WCVPACSystem.CondPumpElecEff / 100) * (airSystem.WCVPACSystem.CondPumpMechEff / 100) / sourceWaterLoopFlowRate);
                         break;
                     case AS_FlowUnits.EffSpec:
-                        pump.setRatedPumpHead(Telvovel.eDesign.UnitsOfMeasure.Units.MetricToEnglish(airSystem.WCVPACSystem.CondPumpPerf, UnitConversionIDs.FlowRate) * 1000 * (airSystem.WCVPACSystem.CondPumpElecEff / 100) * (airSystem.WCVPACSystem.CondPumpMechEff / 100));
-                        pump.setRatedPowerConsumption(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.CondPumpPerf, UnitConversionIDs.FluidWork) * sourceWaterLoopFlowRate * 1000);
+                        pump.setRatedPumpHead(Telvovel.eDesign.UnitsOfMeasure.Units.MetricToEnglish(airSystem.WCVPACSystem.CondPumpPerf, UnitConversionIDs.GPM_TO_LPS) * 1000 * (airSystem.WCVPACSystem.CondPumpElecEff / 100) * (airSystem.WCVPACSystem.CondPumpMechEff / 100));
+                        pump.setRatedPowerConsumption(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.CondPumpPerf, UnitConversionIDs.FTWG_TO_KPA) * sourceWaterLoopFlowRate * 1000);
                         break;
                     default:
                         throw UnexpectedValueException.Create(airSystem.WCVPACSystem.CondPumpUnits);
@@ -268,7 +268,7 @@ namespace ValteNo.Calculations.EPTranslator
                 double[] VFDPowerCurve = CalcPumpCurve();
                 PumpVariableSpeed varPump = new PumpVariableSpeed(osModel);
                 varPump.setRatedFlowRate(sourceWaterLoopFlowRate);
-                varPump.setRatedPumpHead(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(PumpHead_design, UnitConversionIDs.Pressure) * 1000);
+                varPump.setRatedPumpHead(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(PumpHead_design, UnitConversionIDs.INWG_TO_PA) * 1000);
                 varPump.setRatedPowerConsumption(PumpPower_design * 1000);
                 varPump.setMotorEfficiency(ElecEff_design);
                 varPump.setFractionofMotorInefficienciestoFluidStream(1);
@@ -314,7 +314,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 // An autosized boiler is sized to the heat extraction load, which is zero or
                 // negative when compressor heat covers the heating.
-                epBoiler.setNominalCapacity(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(sourceWaterLoopHeatExtraction, UnitConversionIDs.Power));
+                epBoiler.setNominalCapacity(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(sourceWaterLoopHeatExtraction, UnitConversionIDs.BTUHR_TO_W));
             }
             else
             {
@@ -503,10 +503,10 @@ namespace ValteNo.Calculations.EPTranslator
             singleSpeedTower.setHeatRejectionCapacityAndNominalCapacitySizingRatio(1);
             // The dry-bulb is the wet-bulb plus approach plus range, so the dry-bulb sits above
             // the wet-bulb.
-            singleSpeedTower.setDesignInletAirDryBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignWetBulb.Quantity + hapTower.DesignApproach.Quantity + hapTower.DesignRange.Quantity, UnitConversionIDs.Temperature));
-            singleSpeedTower.setDesignInletAirWetBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignWetBulb.Quantity, UnitConversionIDs.Temperature));
-            singleSpeedTower.setDesignApproachTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignApproach.Quantity, UnitConversionIDs.Difference));
-            singleSpeedTower.setDesignRangeTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignRange.Quantity, UnitConversionIDs.Difference));
+            singleSpeedTower.setDesignInletAirDryBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignWetBulb.Quantity + hapTower.DesignApproach.Quantity + hapTower.DesignRange.Quantity, UnitConversionIDs.F_TO_C));
+            singleSpeedTower.setDesignInletAirWetBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignWetBulb.Quantity, UnitConversionIDs.F_TO_C));
+            singleSpeedTower.setDesignApproachTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignApproach.Quantity, UnitConversionIDs.DELTA_T));
+            singleSpeedTower.setDesignRangeTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignRange.Quantity, UnitConversionIDs.DELTA_T));
 
             return singleSpeedTower;
         }
@@ -533,10 +533,10 @@ namespace ValteNo.Calculations.EPTranslator
             twoSpeedTower.setFreeConvectionRegimeAirFlowRate(0);
             twoSpeedTower.setFreeConvectionRegimeUFactorTimesAreaValue(0);
             twoSpeedTower.setHeatRejectionCapacityandNominalCapacitySizingRatio(1);
-            twoSpeedTower.setDesignInletAirDryBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignWetBulb.Quantity + hapTower.DesignApproach.Quantity + hapTower.DesignRange.Quantity, UnitConversionIDs.Temperature));
-            twoSpeedTower.setDesignInletAirWetBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignWetBulb.Quantity, UnitConversionIDs.Temperature));
-            twoSpeedTower.setDesignApproachTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignApproach.Quantity, UnitConversionIDs.Difference));
-            twoSpeedTower.setDesignRangeTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignRange.Quantity, UnitConversionIDs.Difference));
+            twoSpeedTower.setDesignInletAirDryBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignWetBulb.Quantity + hapTower.DesignApproach.Quantity + hapTower.DesignRange.Quantity, UnitConversionIDs.F_TO_C));
+            twoSpeedTower.setDesignInletAirWetBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignWetBulb.Quantity, UnitConversionIDs.F_TO_C));
+            twoSpeedTower.setDesignApproachTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignApproach.Quantity, UnitConversionIDs.DELTA_T));
+            twoSpeedTower.setDesignRangeTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignRange.Quantity, UnitConversionIDs.DELTA_T));
 
             return twoSpeedTower;
         }
@@ -544,9 +544,9 @@ namespace ValteNo.Calculations.EPTranslator
         private OpenStudio.CoolingTowerVariableSpeed TranslateVariableSpeedCoolingTower(ValteNo.Project.HeatRejection.HeatRejection hapTower)
         {
             OpenStudio.CoolingTowerVariableSpeed varSpeedTower = new OpenStudio.CoolingTowerVariableSpeed(osModel);
-            varSpeedTower.setDesignInletAirWetBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignWetBulb.Quantity, UnitConversionIDs.Temperature));
-            varSpeedTower.setDesignApproachTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignApproach.Quantity, UnitConversionIDs.Difference));
-            varSpeedTower.setDesignRangeTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignRange.Quantity, UnitConversionIDs.Difference));
+            varSpeedTower.setDesignInletAirWetBulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignWetBulb.Quantity, UnitConversionIDs.F_TO_C));
+            varSpeedTower.setDesignApproachTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignApproach.Quantity, UnitConversionIDs.DELTA_T));
+            varSpeedTower.setDesignRangeTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignRange.Quantity, UnitConversionIDs.DELTA_T));
             varSpeedTower.setFractionofTowerCapacityinFreeConvectionRegime(0);
             varSpeedTower.setDesignAirFlowRate(CoolingTowerDesignAirFlowRate);
             varSpeedTower.setDesignFanPower(CoolingTowerDesignFanPower);
@@ -607,12 +607,12 @@ namespace ValteNo.Calculations.EPTranslator
             //DESIGN DATA FOR EVAPORATIVE TOWERS
             //0	HeatRejectionSpeed=VARIABLESPEED - Instructs the program to make tower performance calculations with continuously variable fan speed control
             //Design Inlet Air DB Temperature
-            vfdTowerInfo.IDFFieldList.Add(new IDFFieldInfo { fieldIndex = 24, fieldValue = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignWetBulb.Quantity + hapTower.DesignApproach.Quantity + hapTower.DesignRange.Quantity, UnitConversionIDs.Temperature).ToString() });
+            vfdTowerInfo.IDFFieldList.Add(new IDFFieldInfo { fieldIndex = 24, fieldValue = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignWetBulb.Quantity + hapTower.DesignApproach.Quantity + hapTower.DesignRange.Quantity, UnitConversionIDs.F_TO_C).ToString() });
             //Design Inlet Air wet-Bulb Temperature
-            vfdTowerInfo.IDFFieldList.Add(new IDFFieldInfo { fieldIndex = 25, fieldValue = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignWetBulb.Quantity, UnitConversionIDs.Temperature).ToString() });
+            vfdTowerInfo.IDFFieldList.Add(new IDFFieldInfo { fieldIndex = 25, fieldValue = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignWetBulb.Quantity, UnitConversionIDs.F_TO_C).ToString() });
             //Approach
-            vfdTowerInfo.IDFFieldList.Add(new IDFFieldInfo { fieldIndex = 26, fieldValue = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignApproach.Quantity, UnitConversionIDs.Difference).ToString() });
-            vfdTowerInfo.IDFFieldList.Add(new IDFFieldInfo { fieldIndex = 27, fieldValue = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignRange.Quantity, UnitConversionIDs.Difference).ToString() });
+            vfdTowerInfo.IDFFieldList.Add(new IDFFieldInfo { fieldIndex = 26, fieldValue = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignApproach.Quantity, UnitConversionIDs.DELTA_T).ToString() });
+            vfdTowerInfo.IDFFieldList.Add(new IDFFieldInfo { fieldIndex = 27, fieldValue = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignRange.Quantity, UnitConversionIDs.DELTA_T).ToString() });
 
             //save to repository
             dataRepository.VFD_CoolingTowerList.Add(vfdTowerInfo);
@@ -625,21 +625,21 @@ namespace ValteNo.Calculations.EPTranslator
             OpenStudio.FluidCoolerSingleSpeed dryCooler = new OpenStudio.FluidCoolerSingleSpeed(osModel);
             dryCooler.setPerformanceInputMethod("UFactorTimesAreaAndDesignWaterFlowRate");
             dryCooler.setDesignAirFlowRateUfactorTimesAreaValue(CoolingTowerDesign_UFactorTimesArea);
-            dryCooler.setDesignEnteringWaterTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignDryBulb.Quantity + hapTower.DesignApproach.Quantity + hapTower.DesignRange.Quantity, UnitConversionIDs.Temperature));
-            dryCooler.setDesignEnteringAirTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignDryBulb.Quantity, UnitConversionIDs.Temperature));
+            dryCooler.setDesignEnteringWaterTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignDryBulb.Quantity + hapTower.DesignApproach.Quantity + hapTower.DesignRange.Quantity, UnitConversionIDs.F_TO_C));
+            dryCooler.setDesignEnteringAirTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.DesignDryBulb.Quantity, UnitConversionIDs.F_TO_C));
             // The design wet-bulb is computed from the dry-bulb at 50% relative humidity.
-            dryCooler.setDesignEnteringAirWetbulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(Psychrometrics.WetBulbFromDBRH(Parameters.DesignWeather.BaromPress, hapTower.DesignDryBulb.Quantity, 0.5), UnitConversionIDs.Temperature));
+            dryCooler.setDesignEnteringAirWetbulbTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(Psychrometrics.WetBulbFromDBRH(Parameters.DesignWeather.BaromPress, hapTower.DesignDryBulb.Quantity, 0.5), UnitConversionIDs.F_TO_C));
             dryCooler.setDesignWaterFlowRate(CoolingTowerDesignWaterFlowRate);
 
-            if (hapTower.AirFlow.UnitsOfMeasure == UnitConversionIDs.AirflowRate)
+            if (hapTower.AirFlow.UnitsOfMeasure == UnitConversionIDs.CFM_TO_LPS)
             {
-                dryCooler.setDesignAirFlowRate(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.AirFlow.Quantity, UnitConversionIDs.Airflow));
+                dryCooler.setDesignAirFlowRate(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.AirFlow.Quantity, UnitConversionIDs.CFM_TO_M3S));
             }
             else
             {
                 // A per-capacity airflow is scaled by nominal capacity in thousands of Btu/h. This
                 // needs SizeCoolingTower to have run first.
-                dryCooler.setDesignAirFlowRate(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.AirFlow.Quantity * Telvovel.eDesign.UnitsOfMeasure.Units.MetricToEnglish(CoolingTowerNominalCapacity, UnitConversionIDs.BtuPerHour) / 1000, UnitConversionIDs.Airflow));
+                dryCooler.setDesignAirFlowRate(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.AirFlow.Quantity * Telvovel.eDesign.UnitsOfMeasure.Units.MetricToEnglish(CoolingTowerNominalCapacity, UnitConversionIDs.BTUHR_TO_W) / 1000, UnitConversionIDs.CFM_TO_M3S));
             }
 
             dryCooler.setDesignAirFlowRateFanPower(CoolingTowerDesignFanPower);
@@ -654,7 +654,7 @@ namespace ValteNo.Calculations.EPTranslator
             for (int i = 0; i <= 11; i++)
             {
                 Months theMonth = (Months)(i + 1);
-                monthlytemps[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.AvgECWT[theMonth].Quantity, UnitConversionIDs.Temperature);
+                monthlytemps[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(hapTower.AvgECWT[theMonth].Quantity, UnitConversionIDs.F_TO_C);
             }
             // This sets the field that CreateSourceWaterPlant later reads to choose the monthly
             // setpoint schedule.
@@ -698,8 +698,8 @@ namespace ValteNo.Calculations.EPTranslator
                     default:
                         throw UnexpectedValueException.Create(tower.HeatRejectionType);
                 }
-                sourceWaterLoopSizePlant.setDesignLoopExitTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(designEWT, UnitConversionIDs.Temperature));
-                sourceWaterLoopSizePlant.setLoopDesignTemperatureDifference(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(tower.DesignRange.Quantity, UnitConversionIDs.Difference));
+                sourceWaterLoopSizePlant.setDesignLoopExitTemperature(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(designEWT, UnitConversionIDs.F_TO_C));
+                sourceWaterLoopSizePlant.setLoopDesignTemperatureDifference(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(tower.DesignRange.Quantity, UnitConversionIDs.DELTA_T));
             }
         }
 
@@ -752,10 +752,10 @@ namespace ValteNo.Calculations.EPTranslator
             }
             // Heat rejected to the loop is the coil load plus the compressor heat. Compressor
             // power is converted to the same English power unit as the loads before adding.
-            sourceWaterLoopHeatRejection = sourceWaterLoopPeakCoolingLoad + Telvovel.eDesign.UnitsOfMeasure.Units.MetricToEnglish(sourceWaterLoopCoolingCompressorPower, UnitConversionIDs.Power);
+            sourceWaterLoopHeatRejection = sourceWaterLoopPeakCoolingLoad + Telvovel.eDesign.UnitsOfMeasure.Units.MetricToEnglish(sourceWaterLoopCoolingCompressorPower, UnitConversionIDs.BTUHR_TO_W);
             // Heat extracted from the loop is the heating load minus the compressor input, since
             // the compressor supplies part of the heat.
-            sourceWaterLoopHeatExtraction = sourceWaterLoopPeakHeatingLoad - Telvovel.eDesign.UnitsOfMeasure.Units.MetricToEnglish(sourceWaterLoopHeatingCompressorPower, UnitConversionIDs.Power);
+            sourceWaterLoopHeatExtraction = sourceWaterLoopPeakHeatingLoad - Telvovel.eDesign.UnitsOfMeasure.Units.MetricToEnglish(sourceWaterLoopHeatingCompressorPower, UnitConversionIDs.BTUHR_TO_W);
         }
 
         private void SizeWaterLoopFlowRate()
@@ -784,24 +784,24 @@ namespace ValteNo.Calculations.EPTranslator
 
         private void SizeCoolingTower(ValteNo.Project.HeatRejection.HeatRejection coolingTower)
         {
-            if (coolingTower.CondPumpFlow.UnitsOfMeasure == UnitConversionIDs.FlowRate)
+            if (coolingTower.CondPumpFlow.UnitsOfMeasure == UnitConversionIDs.GPM_TO_LPS)
             {
                 // Capacity is the water flow times 4180 J/kg-K times the design range, which
                 // treats one cubic metre per second as 1000 kg/s.
-                CoolingTowerNominalCapacity = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(coolingTower.CondPumpFlow.Quantity, UnitConversionIDs.FlowRate) * 4180 * Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(coolingTower.DesignRange.Quantity, UnitConversionIDs.FlowRatePerPower);
+                CoolingTowerNominalCapacity = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(coolingTower.CondPumpFlow.Quantity, UnitConversionIDs.GPM_TO_LPS) * 4180 * Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(coolingTower.DesignRange.Quantity, UnitConversionIDs.GPMTON_TO_LSKW);
             }
             else
             {
-                CoolingTowerNominalCapacity = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(sourceWaterLoopHeatRejection, UnitConversionIDs.Power);
+                CoolingTowerNominalCapacity = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(sourceWaterLoopHeatRejection, UnitConversionIDs.BTUHR_TO_W);
             }
             // The tower water flow relies on heatRejectionFlowRate, which SizeWaterLoopFlowRate
             // sets only in the whole-year step.
             CoolingTowerDesignWaterFlowRate = heatRejectionFlowRate;
             // UA is estimated as capacity divided by the design approach. A zero approach gives an
             // infinite UA.
-            CoolingTowerDesign_UFactorTimesArea = CoolingTowerNominalCapacity / Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(coolingTower.DesignApproach.Quantity, UnitConversionIDs.FlowRatePerPower);
+            CoolingTowerDesign_UFactorTimesArea = CoolingTowerNominalCapacity / Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(coolingTower.DesignApproach.Quantity, UnitConversionIDs.GPMTON_TO_LSKW);
 
-            if (coolingTower.FanPower.UnitsOfMeasure == UnitConversionIDs.ElectricPower)
+            if (coolingTower.FanPower.UnitsOfMeasure == UnitConversionIDs.KW_TO_KW)
             {
                 CoolingTowerDesignFanPower = coolingTower.FanPower.Quantity * 1000;
             }
@@ -809,11 +809,11 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 // A fan power given per unit capacity is scaled by nominal capacity. The capacity
                 // in kW is converted to the English unit and the result taken to watts.
-                CoolingTowerDesignFanPower = Telvovel.eDesign.UnitsOfMeasure.Units.MetricToEnglish(CoolingTowerNominalCapacity / 1000, UnitConversionIDs.BtuPerHour) * coolingTower.FanPower.Quantity * 1000;
+                CoolingTowerDesignFanPower = Telvovel.eDesign.UnitsOfMeasure.Units.MetricToEnglish(CoolingTowerNominalCapacity / 1000, UnitConversionIDs.BTUHR_TO_W) * coolingTower.FanPower.Quantity * 1000;
             }
             // Design air flow is derived from fan power alone, so it is zero whenever the fan
             // power is zero.
-            CoolingTowerDesignAirFlowRate = 0.0375000014901161770 * Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(1, UnitConversionIDs.Volume) / Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(1, UnitConversionIDs.Density) * CoolingTowerDesignFanPower / 190;
+            CoolingTowerDesignAirFlowRate = 0.0375000014901161770 * Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(1, UnitConversionIDs.CUFT_TO_M3) / Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(1, UnitConversionIDs.LBCUFT_TO_KGM3) * CoolingTowerDesignFanPower / 190;
         }
 
         /// <summary>
@@ -824,18 +824,18 @@ namespace ValteNo.Calculations.EPTranslator
         {
             switch (flowInput.UnitsOfMeasure)
             {
-                case UnitConversionIDs.FlowRate:
+                case UnitConversionIDs.GPM_TO_LPS:
                     // The converted flow is divided by 1000 to give m3/s, the unit OpenStudio flow
                     // setters expect.
-                    return Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(flowInput.Quantity, UnitConversionIDs.FlowRate) / 1000;
-                case UnitConversionIDs.FlowRatePerTRCap:
+                    return Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(flowInput.Quantity, UnitConversionIDs.GPM_TO_LPS) / 1000;
+                case UnitConversionIDs.GPMTON_TO_LSKW:
                     // The per-ton flow is scaled by the coil load in tons, at 12000 Btu/h per ton.
                     // For 3 gpm/ton and 120000 Btu/h, that is 30 gpm.
-                    return Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(flowInput.Quantity * (CoilLoad / 12000.0), UnitConversionIDs.FlowRate) / 1000;// converted by ton cooling
-                case UnitConversionIDs.Difference:
+                    return Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(flowInput.Quantity * (CoilLoad / 12000.0), UnitConversionIDs.GPM_TO_LPS) / 1000;// converted by ton cooling
+                case UnitConversionIDs.DELTA_T:
                     // The flow comes from the heat transfer divided by the temperature difference,
                     // with an extra 0.9883 factor. A zero temperature difference divides by zero.
-                    return Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(plantHeatTransfer / 0.988300000 / flowInput.Quantity, UnitConversionIDs.FlowPerMassFlow) / 1000;
+                    return Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(plantHeatTransfer / 0.988300000 / flowInput.Quantity, UnitConversionIDs.DELTA_T) / 1000;
                 default:
                     throw UnexpectedValueException.Create(flowInput.UnitsOfMeasure);
             }
@@ -846,7 +846,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             // The loop flow is stored in m3/s. Multiplying by 1000 gives L/s before the conversion
             // to gpm.
-            PumpFlow_design = Telvovel.eDesign.UnitsOfMeasure.Units.MetricToEnglish(sourceWaterLoopFlowRate * 1000, UnitConversionIDs.FlowRate);
+            PumpFlow_design = Telvovel.eDesign.UnitsOfMeasure.Units.MetricToEnglish(sourceWaterLoopFlowRate * 1000, UnitConversionIDs.GPM_TO_LPS);
             MechEff_design = airSystem.WCVPACSystem.CondPumpMechEff / 100;
             ElecEff_design = airSystem.WCVPACSystem.CondPumpElecEff / 100;
             PumpHead_control = airSystem.WCVPACSystem.ControlHead;// Simulation assumptions for VFD Cond Pumps

@@ -68,12 +68,12 @@ namespace ValteNo.Calculations.EPTranslator
 				// Capacity must cover the sensible peak at the fixed 0.7 sensible heat ratio. For
 				// example, 7000 Btu/h sensible and 9000 Btu/h total gives max(10000, 9000) = 10000
 				// Btu/h, before conversion to W.
-				coil.setRatedTotalCoolingCapacity(Units.EnglishToMetric((Math.Max(runningSHL / 0.7, runningTotalLoad)), UnitConversionIDs.BtusPerHr_W));
+				coil.setRatedTotalCoolingCapacity(Units.EnglishToMetric((Math.Max(runningSHL / 0.7, runningTotalLoad)), UnitConversionIDs.BTUHR_TO_W));
 			}
 			// Kept at 0.7 so the rated ratio matches the ratio used to size capacity above.
 			coil.setRatedSensibleHeatRatio(0.7);
 			// Airflow is converted from cubic feet per second to m3/s.
-			coil.setRatedAirFlowRate(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].MaxAirflow, UnitConversionIDs.CFS_M3pS));
+			coil.setRatedAirFlowRate(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].MaxAirflow, UnitConversionIDs.CFM_TO_M3S));
 
 			return coil;
 		}
@@ -84,33 +84,33 @@ namespace ValteNo.Calculations.EPTranslator
 
 			IDFTools.CreateNameWithID(coil, this.airSystem.ZoneComponents.Zones[zoneID].Name, "TerminalCoolingCoil_CW");
 
-			coil.setDesignAirFlowRate(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].MaxAirflow, UnitConversionIDs.CFS_M3pS));
+			coil.setDesignAirFlowRate(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].MaxAirflow, UnitConversionIDs.CFM_TO_M3S));
 
 			// Water-side and air-state design values are set only for the whole-year run. In other
 			// steps they keep the coil object's defaults.
 			if (this.step == TranslatorStep.WholeYearSimulation)
 			{
 				// The GPM-to-m3/s result is divided by a further 1000.
-				coil.setDesignWaterFlowRate(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].CoolingPeak.CoolingCoilWaterFlow, UnitConversionIDs.GPM_M3pS) / 1000);
-				coil.setDesignInletWaterTemperature(Units.EnglishToMetric(this.airSystem.AirflowSizing.CWSupplyTemp, UnitConversionIDs.F_C));
+				coil.setDesignWaterFlowRate(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].CoolingPeak.CoolingCoilWaterFlow, UnitConversionIDs.GPM_TO_LPS) / 1000);
+				coil.setDesignInletWaterTemperature(Units.EnglishToMetric(this.airSystem.AirflowSizing.CWSupplyTemp, UnitConversionIDs.F_TO_C));
 
 				// With no central cooling system or a zero zone load, placeholder design states
 				// are used and the coil is switched off. The design air cools from supply
 				// temperature + 30 °F to + 20 °F at a constant 0.008 humidity ratio.
 				if (this.airSystem.CoolSys.Used == false || this.airSysDesignResults.Summary.Zone[zoneID].CoolingPeak.CoolingCoilTotalLoad == 0)
 				{
-					coil.setDesignInletAirTemperature(Units.EnglishToMetric(this.airSystem.AirflowSizing.CWSupplyTemp + 30, UnitConversionIDs.F_C));
-					coil.setDesignOutletAirTemperature(Units.EnglishToMetric(this.airSystem.AirflowSizing.CWSupplyTemp + 20, UnitConversionIDs.F_C));
+					coil.setDesignInletAirTemperature(Units.EnglishToMetric(this.airSystem.AirflowSizing.CWSupplyTemp + 30, UnitConversionIDs.F_TO_C));
+					coil.setDesignOutletAirTemperature(Units.EnglishToMetric(this.airSystem.AirflowSizing.CWSupplyTemp + 20, UnitConversionIDs.F_TO_C));
 					coil.setDesignInletAirHumidityRatio(0.008);
 					coil.setDesignOutletAirHumidityRatio(0.008);
 					coil.setAvailabilitySchedule(this.model.alwaysOffDiscreteSchedule());
 				}
 				else
 				{
-					coil.setDesignInletAirTemperature(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].CoolingPeak.CoolingCoilAirStateIn.DB, UnitConversionIDs.F_C));
+					coil.setDesignInletAirTemperature(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].CoolingPeak.CoolingCoilAirStateIn.DB, UnitConversionIDs.F_TO_C));
 					// The outlet temperature comes from the central cooling coil's supply
 					// temperature, not from a zone value.
-					coil.setDesignOutletAirTemperature(Units.EnglishToMetric(this.airSysDesignResults.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_C));
+					coil.setDesignOutletAirTemperature(Units.EnglishToMetric(this.airSysDesignResults.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_TO_C));
 					coil.setDesignInletAirHumidityRatio(this.airSysDesignResults.Summary.Zone[zoneID].CoolingPeak.CoolingCoilAirStateIn.SH);
 					coil.setDesignOutletAirHumidityRatio(this.airSysDesignResults.Summary.Zone[zoneID].CoolingPeak.CoolingCoilAirStateOut.SH);
 				}

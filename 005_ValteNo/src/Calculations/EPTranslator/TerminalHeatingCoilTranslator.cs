@@ -52,15 +52,15 @@ namespace ValteNo.Calculations.EPTranslator
 			{
 				coil.setAvailabilitySchedule(this.model.alwaysOffDiscreteSchedule());
 				coil.setRatedTotalHeatingCapacity(0.1);
-				coil.setRatedAirFlowRate(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].MaxAirflow, UnitConversionIDs.CFS_M3pS));
+				coil.setRatedAirFlowRate(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].MaxAirflow, UnitConversionIDs.CFM_TO_M3S));
 			}
 			else
 			{
 				coil.setAvailabilitySchedule(this.availabilitySchedule);
 				// The capacity floor is 0.1 Btu/h, applied before conversion to W, so a zero
 				// heating load still gives a positive capacity.
-				coil.setRatedTotalHeatingCapacity(Units.EnglishToMetric(Math.Max(0.1, this.airSysDesignResults.Summary.Zone[zoneID].HeatingPeak.HeatingCoilTotalLoad), UnitConversionIDs.BtusPerHr_W));
-				coil.setRatedAirFlowRate(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].MaxAirflow, UnitConversionIDs.CFS_M3pS));
+				coil.setRatedTotalHeatingCapacity(Units.EnglishToMetric(Math.Max(0.1, this.airSysDesignResults.Summary.Zone[zoneID].HeatingPeak.HeatingCoilTotalLoad), UnitConversionIDs.BTUHR_TO_W));
+				coil.setRatedAirFlowRate(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].MaxAirflow, UnitConversionIDs.CFM_TO_M3S));
 			}
 			return coil;
 		}
@@ -75,7 +75,7 @@ namespace ValteNo.Calculations.EPTranslator
 				coil.setAvailabilitySchedule(this.availabilitySchedule);
 			}
 			IDFTools.CreateNameWithID(coil, this.airSystem.ZoneComponents.Zones[zoneID].Name, "TerminalHeatingCoil_Electric");
-			coil.setNominalCapacity(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].HeatingPeak.HeatingCoilTotalLoad, UnitConversionIDs.BtusPerHr_W));
+			coil.setNominalCapacity(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].HeatingPeak.HeatingCoilTotalLoad, UnitConversionIDs.BTUHR_TO_W));
 
 			return coil;
 		}
@@ -92,7 +92,7 @@ namespace ValteNo.Calculations.EPTranslator
 			// compressor effectively never locks out while sizing.
 			if (this.step == TranslatorStep.SystemSizing)
 			{
-				coil.setRatedTotalHeatingCapacity(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].HeatingPeak.HeatingCoilTotalLoad, UnitConversionIDs.BtusPerHr_W));
+				coil.setRatedTotalHeatingCapacity(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].HeatingPeak.HeatingCoilTotalLoad, UnitConversionIDs.BTUHR_TO_W));
 				coil.setRatedCOP(3);
 				coil.setMinimumOutdoorDryBulbTemperatureforCompressorOperation(-60);
 			}
@@ -100,18 +100,18 @@ namespace ValteNo.Calculations.EPTranslator
 			{
 				// Capacity has a floor of 1 Btu/h so the coil keeps a positive rating; an
 				// always-off schedule below handles the zero case.
-				coil.setRatedTotalHeatingCapacity(Units.EnglishToMetric(Math.Max(airSysDesignResults.Summary.Zone[zoneID].HtgCompressorCapacity, 1), UnitConversionIDs.BtusPerHr_W));
+				coil.setRatedTotalHeatingCapacity(Units.EnglishToMetric(Math.Max(airSysDesignResults.Summary.Zone[zoneID].HtgCompressorCapacity, 1), UnitConversionIDs.BTUHR_TO_W));
 				// COP comes from the Btu/h-per-W ratio of capacity to power. Zero power here
 				// divides by zero.
-				coil.setRatedCOP(Units.EnglishToMetric(airSysDesignResults.Summary.Zone[zoneID].HtgCompressorCapacity / airSysDesignResults.Summary.Zone[zoneID].HtgCompressorPower, UnitConversionIDs.EER_COP));
-				coil.setMinimumOutdoorDryBulbTemperatureforCompressorOperation(Units.EnglishToMetric(this.airSystem.ZoneComponents.Zones[zoneID].TerminalHeating.HtgCutoffOAT, UnitConversionIDs.F_C));
+				coil.setRatedCOP(Units.EnglishToMetric(airSysDesignResults.Summary.Zone[zoneID].HtgCompressorCapacity / airSysDesignResults.Summary.Zone[zoneID].HtgCompressorPower, UnitConversionIDs.EER_TO_COP));
+				coil.setMinimumOutdoorDryBulbTemperatureforCompressorOperation(Units.EnglishToMetric(this.airSystem.ZoneComponents.Zones[zoneID].TerminalHeating.HtgCutoffOAT, UnitConversionIDs.F_TO_C));
 				if (airSysDesignResults.Summary.Zone[zoneID].HtgCompressorCapacity == 0)
 				{
 					coil.setAvailabilitySchedule(model.alwaysOffDiscreteSchedule());
 				}
 			}
 
-			coil.setRatedAirFlowRate(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].MaxAirflow, UnitConversionIDs.CFS_M3pS));
+			coil.setRatedAirFlowRate(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].MaxAirflow, UnitConversionIDs.CFM_TO_M3S));
 
 			// Initialize the performance curves
 			DXHeatingCoilLookupTableLoader lookupTableLoader = new DXHeatingCoilLookupTableLoader() { dataRepository = this.dataRepository, model = this.model };
@@ -144,19 +144,19 @@ namespace ValteNo.Calculations.EPTranslator
 			{
 				// Sizing uses twice the zone's maximum heating, so the coil is not
 				// capacity-limited while loads are found.
-				coil.setRatedCapacity(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].MaxHeating * 2, UnitConversionIDs.BtusPerHr_W));
+				coil.setRatedCapacity(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].MaxHeating * 2, UnitConversionIDs.BTUHR_TO_W));
 			}
 			else
 			{
-				coil.setRatedCapacity(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].HeatingPeak.HeatingCoilTotalLoad, UnitConversionIDs.BtusPerHr_W));
+				coil.setRatedCapacity(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].HeatingPeak.HeatingCoilTotalLoad, UnitConversionIDs.BTUHR_TO_W));
 			}
 			// The rated water temperatures are fixed at 60 °C in and 55 °C out.
 			coil.setRatedInletWaterTemperature(60);
 			coil.setRatedOutletWaterTemperature(55);
-			coil.setRatedInletAirTemperature(Units.EnglishToMetric(this.airSystem.ZoneComponents.Zones[zoneID].Thermostat.OccHeatSetpt, UnitConversionIDs.F_C));
+			coil.setRatedInletAirTemperature(Units.EnglishToMetric(this.airSystem.ZoneComponents.Zones[zoneID].Thermostat.OccHeatSetpt, UnitConversionIDs.F_TO_C));
 			// Rated air runs from the occupied heating setpoint up to the heating supply-air
 			// value, both converted from °F to °C.
-			coil.setRatedOutletAirTemperature(Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal, UnitConversionIDs.F_C));
+			coil.setRatedOutletAirTemperature(Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal, UnitConversionIDs.F_TO_C));
 
 			return coil;
 		}

@@ -338,11 +338,11 @@ namespace ValteNo.Calculations.EPTranslator
                         // converted to metric. Cooling uses the zone's maximum airflow and heating
                         // uses its minimum.
                         sizingZone.setCoolingDesignAirFlowMethod("Flow/Zone");
-                        sizingZone.setCoolingDesignAirFlowRate(Units.EnglishToMetric(zoneSumData.MaxAirflow, UnitConversionIDs.CFM));
+                        sizingZone.setCoolingDesignAirFlowRate(Units.EnglishToMetric(zoneSumData.MaxAirflow, UnitConversionIDs.CFM_TO_LPS));
                         sizingZone.setHeatingDesignAirFlowMethod("Flow/Zone");
-                        sizingZone.setHeatingDesignAirFlowRate(Units.EnglishToMetric(zoneSumData.MinAirflow, UnitConversionIDs.CFM));
-                        sizingZone.setZoneCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(spaceTranslator.GetZoneDesignCoolingSupplyTemp(hapZoneID), UnitConversionIDs.DegF));
-                        sizingZone.setZoneHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(spaceTranslator.GetZoneDesignHeatingSupplyTemp(hapZoneID), UnitConversionIDs.DegF));
+                        sizingZone.setHeatingDesignAirFlowRate(Units.EnglishToMetric(zoneSumData.MinAirflow, UnitConversionIDs.CFM_TO_LPS));
+                        sizingZone.setZoneCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(spaceTranslator.GetZoneDesignCoolingSupplyTemp(hapZoneID), UnitConversionIDs.F_TO_C));
+                        sizingZone.setZoneHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(spaceTranslator.GetZoneDesignHeatingSupplyTemp(hapZoneID), UnitConversionIDs.F_TO_C));
 
                         foreach (int spaceID in Parameters.SubjectBuilding_SpaceModel.SpaceIDsInZone(hapZoneID))
                         {
@@ -622,7 +622,7 @@ namespace ValteNo.Calculations.EPTranslator
 
                 IDFTools.CreateNameWithID(osFan, Parameters.SubjectBuilding_SpaceModel.GetZoneNameByID(zoneIndex), "ExhaustFan");
 
-                osFan.setMaximumFlowRate(Units.EnglishToMetric(airSystemDesign.Summary.Zone[zoneIndex].DirectExhaustAirflow, UnitConversionIDs.CFM));
+                osFan.setMaximumFlowRate(Units.EnglishToMetric(airSystemDesign.Summary.Zone[zoneIndex].DirectExhaustAirflow, UnitConversionIDs.CFM_TO_LPS));
 
                 // per fan test data in HAP, default eff and motor eff is 70%
                 osFan.setFanEfficiency(0.70);
@@ -660,7 +660,7 @@ namespace ValteNo.Calculations.EPTranslator
                     // metric flow. For example, 0.5 kW at 0.5 m3/s gives 500 * 0.7 / 0.5 = 700.
                     // The 0.000001 floor keeps the result from being zero when the power is zero
                     // or negative.
-                    pressureRise = Math.Max(zoneData.Thermostat.ExhaustFanKW, 0.000001) * 1000.0 * 0.7 / Units.EnglishToMetric(airSystemDesign.Summary.Zone[zoneIndex].DirectExhaustAirflow, UnitConversionIDs.CFM);
+                    pressureRise = Math.Max(zoneData.Thermostat.ExhaustFanKW, 0.000001) * 1000.0 * 0.7 / Units.EnglishToMetric(airSystemDesign.Summary.Zone[zoneIndex].DirectExhaustAirflow, UnitConversionIDs.CFM_TO_LPS);
                 }
 
                 osFan.setPressureRise(pressureRise);

@@ -173,11 +173,11 @@ namespace ValteNo.Calculations.EPTranslator
             // lower limit; 1 CFM is translated as 2.5 CFM.
             if (ventCFM < 2.5) //E+ says no less than 0.0001, used 2.5 to match old HAP.
             {
-                hx.setNominalSupplyAirFlowRate(Units.EnglishToMetric(2.5, UnitConversionIDs.SupplyFlow));
+                hx.setNominalSupplyAirFlowRate(Units.EnglishToMetric(2.5, UnitConversionIDs.CFM_TO_M3S));
             }
             else
             {
-                hx.setNominalSupplyAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.SupplyFlow));
+                hx.setNominalSupplyAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM_TO_M3S));
             }
             // Sensible units get zero latent effectiveness; enthalpy units reuse the thermal
             // value; any other type throws.

@@ -117,14 +117,14 @@ namespace ValteNo.Calculations.EPTranslator
             //Get Twater array in english unit then translate directly to metric unit
             for (int i = 0; i < SpeedData.Twater.Length; i++)
             {
-                SpeedData.Twater[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(ExcelSheet.Rows[n1CAPFTrow0 + i][0].ToString()), UnitConversionIDs.Temperature);
+                SpeedData.Twater[i] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(ExcelSheet.Rows[n1CAPFTrow0 + i][0].ToString()), UnitConversionIDs.F_TO_C);
             }
             //Get Tair array in english unit then translate directly to metric unit
             for (int j = 0; j < SpeedData.Tair.Length; j++)
             {
                 // The air temperature header is taken from the row just above the first CAPFT data
                 // row.
-                SpeedData.Tair[j] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(ExcelSheet.Rows[n1CAPFTrow0 - 1][1 + j].ToString()), UnitConversionIDs.Temperature);
+                SpeedData.Tair[j] = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(double.Parse(ExcelSheet.Rows[n1CAPFTrow0 - 1][1 + j].ToString()), UnitConversionIDs.F_TO_C);
             }
             for (int k = 0; k < SpeedData.AirFlowRatio.Length; k++)
             {

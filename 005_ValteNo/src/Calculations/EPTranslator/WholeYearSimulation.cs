@@ -144,15 +144,15 @@ namespace ValteNo.Calculations.EPTranslator
             // otherwise the object keeps its own default.
             if (this.translatorStep == TranslatorStep.SystemSizing)
             {
-                this.VRFOutdoorUnit.setMinimumOutdoorTemperatureinHeatingMode(Units.EnglishToMetric(-60.0, UnitConversionIDs.DB));
+                this.VRFOutdoorUnit.setMinimumOutdoorTemperatureinHeatingMode(Units.EnglishToMetric(-60.0, UnitConversionIDs.F_TO_C));
                 // The cooling sum uses each zone's cooling-peak coil load. Zones peak at different
                 // times, so this is the sum of the individual peaks, not a coincident peak.
                 float num1 = airSystemDesignResults.Summary.Zone.Sum<KeyValuePair<int, AirSysDesignResults.SummaryData.ZoneData>>(item => item.Value.CoolingPeak.CoolingCoilTotalLoad);
                 float num2 = airSystemDesignResults.Summary.Zone.Sum<KeyValuePair<int, AirSysDesignResults.SummaryData.ZoneData>>(item => item.Value.HeatingPeak.HeatingCoilTotalLoad);
                 if ((double)num1 > 0.0)
-                    this.VRFOutdoorUnit.setRatedTotalCoolingCapacity(Units.EnglishToMetric((double)num1, UnitConversionIDs.Btu));
+                    this.VRFOutdoorUnit.setRatedTotalCoolingCapacity(Units.EnglishToMetric((double)num1, UnitConversionIDs.BTUHR_TO_W));
                 if ((double)num2 > 0.0)
-                    this.VRFOutdoorUnit.setRatedTotalHeatingCapacity(Units.EnglishToMetric((double)num2, UnitConversionIDs.Btu));
+                    this.VRFOutdoorUnit.setRatedTotalHeatingCapacity(Units.EnglishToMetric((double)num2, UnitConversionIDs.BTUHR_TO_W));
             }
             else
             {
@@ -160,35 +160,35 @@ namespace ValteNo.Calculations.EPTranslator
                 // rated power from the design results. This uses the raw capacity, without the 0.1
                 // floor applied on the next line, so the COP and the capacity can disagree when
                 // the capacity is zero or negative.
-                this.VRFOutdoorUnit.setRatedCoolingCOP(Units.EnglishToMetric((double)this.airSystemDesignResults.Summary.Central.VRFOutdoorUnit.CoolingRatedCapacity, UnitConversionIDs.Btu) / (this.airSystemDesignResults.Summary.Central.VRFOutdoorUnit.CoolingRatedPower));
+                this.VRFOutdoorUnit.setRatedCoolingCOP(Units.EnglishToMetric((double)this.airSystemDesignResults.Summary.Central.VRFOutdoorUnit.CoolingRatedCapacity, UnitConversionIDs.BTUHR_TO_W) / (this.airSystemDesignResults.Summary.Central.VRFOutdoorUnit.CoolingRatedPower));
                 // Capacity is floored at 0.1 before conversion, so a zero or negative design
                 // capacity still gives a small positive rated capacity.
-                this.VRFOutdoorUnit.setRatedTotalCoolingCapacity(Units.EnglishToMetric(Math.Max((double)this.airSystemDesignResults.Summary.Central.VRFOutdoorUnit.CoolingRatedCapacity, 0.1), UnitConversionIDs.Btu));
+                this.VRFOutdoorUnit.setRatedTotalCoolingCapacity(Units.EnglishToMetric(Math.Max((double)this.airSystemDesignResults.Summary.Central.VRFOutdoorUnit.CoolingRatedCapacity, 0.1), UnitConversionIDs.BTUHR_TO_W));
                 if (this.airSystem.HeatSys.Used && this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.Central)
                 {
                     // With central heating, the heating cutoff comes from the split system's
                     // outdoor dry-bulb setting, converted from °F.
-                    this.VRFOutdoorUnit.setMinimumOutdoorTemperatureinHeatingMode(Units.EnglishToMetric((double)this.airSystem.SplitSystem.HtgCutoffOADB, UnitConversionIDs.DB));
-                    this.VRFOutdoorUnit.setRatedTotalHeatingCapacity(Units.EnglishToMetric(Math.Max((double)this.airSystemDesignResults.Summary.Central.VRFOutdoorUnit.HeatingRatedCapacity, 0.1), UnitConversionIDs.Btu));
+                    this.VRFOutdoorUnit.setMinimumOutdoorTemperatureinHeatingMode(Units.EnglishToMetric((double)this.airSystem.SplitSystem.HtgCutoffOADB, UnitConversionIDs.F_TO_C));
+                    this.VRFOutdoorUnit.setRatedTotalHeatingCapacity(Units.EnglishToMetric(Math.Max((double)this.airSystemDesignResults.Summary.Central.VRFOutdoorUnit.HeatingRatedCapacity, 0.1), UnitConversionIDs.BTUHR_TO_W));
                     // Heating COP follows the same rule as cooling: the converted rated capacity,
                     // without the floor, divided by the rated power.
-                    this.VRFOutdoorUnit.setRatedHeatingCOP(Units.EnglishToMetric((double)this.airSystemDesignResults.Summary.Central.VRFOutdoorUnit.HeatingRatedCapacity, UnitConversionIDs.Btu) / ((double)this.airSystemDesignResults.Summary.Central.VRFOutdoorUnit.HeatingRatedPower));
+                    this.VRFOutdoorUnit.setRatedHeatingCOP(Units.EnglishToMetric((double)this.airSystemDesignResults.Summary.Central.VRFOutdoorUnit.HeatingRatedCapacity, UnitConversionIDs.BTUHR_TO_W) / ((double)this.airSystemDesignResults.Summary.Central.VRFOutdoorUnit.HeatingRatedPower));
                 }
                 else
                 {
                     // Without central heating, the heating side gets the -60 °F cutoff converted
                     // to the model's units, a fixed capacity of 1.0 and a COP of 3.0. None of
                     // these come from the design results.
-                    this.VRFOutdoorUnit.setMinimumOutdoorTemperatureinHeatingMode(Units.EnglishToMetric(-60.0, UnitConversionIDs.DB));
+                    this.VRFOutdoorUnit.setMinimumOutdoorTemperatureinHeatingMode(Units.EnglishToMetric(-60.0, UnitConversionIDs.F_TO_C));
                     this.VRFOutdoorUnit.setRatedTotalHeatingCapacity(1.0);
                     this.VRFOutdoorUnit.setRatedHeatingCOP(3.0);
                 }
             }
             // The same equivalent pipe length, converted from feet, feeds both the cooling and
             // heating piping corrections.
-            this.VRFOutdoorUnit.setEquivalentPipingLengthusedforPipingCorrectionFactorinCoolingMode(Units.EnglishToMetric((double)this.airSystem.SplitSystem.PipeLength, UnitConversionIDs.IPLENGTH));
-            this.VRFOutdoorUnit.setEquivalentPipingLengthusedforPipingCorrectionFactorinHeatingMode(Units.EnglishToMetric((double)this.airSystem.SplitSystem.PipeLength, UnitConversionIDs.IPLENGTH));
-            this.VRFOutdoorUnit.setVerticalHeightusedforPipingCorrectionFactor(Units.EnglishToMetric((double)this.airSystem.SplitSystem.PipeHeight, UnitConversionIDs.IPLENGTH));
+            this.VRFOutdoorUnit.setEquivalentPipingLengthusedforPipingCorrectionFactorinCoolingMode(Units.EnglishToMetric((double)this.airSystem.SplitSystem.PipeLength, UnitConversionIDs.FT_TO_M));
+            this.VRFOutdoorUnit.setEquivalentPipingLengthusedforPipingCorrectionFactorinHeatingMode(Units.EnglishToMetric((double)this.airSystem.SplitSystem.PipeLength, UnitConversionIDs.FT_TO_M));
+            this.VRFOutdoorUnit.setVerticalHeightusedforPipingCorrectionFactor(Units.EnglishToMetric((double)this.airSystem.SplitSystem.PipeHeight, UnitConversionIDs.FT_TO_M));
             // MinimumLoad is a percentage and the model takes a fraction. For example, 25 becomes
             // 0.25.
             this.VRFOutdoorUnit.setMinimumHeatPumpPartLoadRatio(this.airSystem.SplitSystem.MinimumLoad / 100.0);
@@ -376,8 +376,8 @@ namespace ValteNo.Calculations.EPTranslator
                     airsystemTranslator.chilledWaterUsed = true;
                     // Chilled-water supply temperature and delta-T are converted from °F and must
                     // be set before the plant is created.
-                    chilledWaterPlantLoop.SupplyTemperature = Units.EnglishToMetric(item.AirflowSizing.CWSupplyTemp, UnitConversionIDs.DB);
-                    chilledWaterPlantLoop.TemperatureDiff = Units.EnglishToMetric(item.AirflowSizing.CWDeltaT, UnitConversionIDs.DelTemp);
+                    chilledWaterPlantLoop.SupplyTemperature = Units.EnglishToMetric(item.AirflowSizing.CWSupplyTemp, UnitConversionIDs.F_TO_C);
+                    chilledWaterPlantLoop.TemperatureDiff = Units.EnglishToMetric(item.AirflowSizing.CWDeltaT, UnitConversionIDs.DELTA_T);
                     airsystemTranslator.chilledWaterPlant = chilledWaterPlantLoop.CreateChilledWaterPlant(item.Name);
                 }
                 else
@@ -407,8 +407,8 @@ namespace ValteNo.Calculations.EPTranslator
                 if (item.SystemType == AS_SystemTypes.BldgInductUnit || item.SystemType == AS_SystemTypes.HydronicSplitSystem || item.SystemType == AS_SystemTypes.FCU)
                 {
                     thermalZoneTranslator.hotWaterUsed = true;
-                    hotWaterPlantLoop.SupplyTemperature = Units.EnglishToMetric(item.AirflowSizing.HWSupplyTemp, UnitConversionIDs.DB);
-                    hotWaterPlantLoop.TemperatureDiff = Units.EnglishToMetric(item.AirflowSizing.HWDeltaT, UnitConversionIDs.DelTemp);
+                    hotWaterPlantLoop.SupplyTemperature = Units.EnglishToMetric(item.AirflowSizing.HWSupplyTemp, UnitConversionIDs.F_TO_C);
+                    hotWaterPlantLoop.TemperatureDiff = Units.EnglishToMetric(item.AirflowSizing.HWDeltaT, UnitConversionIDs.DELTA_T);
                     thermalZoneTranslator.hotWaterLoop = hotWaterPlantLoop.CreateHotWaterPlant(item.Name);
                 }
                 else

@@ -65,7 +65,7 @@ internal class WholeYearSimulationResultTranslator : ResultTranslator
             {
                 calIndex++;
                 // Results arrive in Celsius and are stored in Fahrenheit, e.g. 20 C becomes 68 F.
-                airSystemInfo.ZoneTemperatures[calIndex][zoneID] = (float)Units.MetricToEnglish(temperature, UnitConversionIDs.TC);
+                airSystemInfo.ZoneTemperatures[calIndex][zoneID] = (float)Units.MetricToEnglish(temperature, UnitConversionIDs.F_TO_C);
             }
         }
     }
@@ -98,7 +98,7 @@ internal class WholeYearSimulationResultTranslator : ResultTranslator
             int i = 0;
             foreach (double temperature in temperatures)
             {
-                spaceInfo.SpaceTemperature[i] = (float)Units.MetricToEnglish(temperature, UnitConversionIDs.TC);
+                spaceInfo.SpaceTemperature[i] = (float)Units.MetricToEnglish(temperature, UnitConversionIDs.F_TO_C);
                 // Humidity is read by the same index as temperature, so the humidity series must
                 // hold at least as many values as the temperature series.
                 spaceInfo.SpaceRelativeHumidity[i] = humidity[i];

@@ -125,7 +125,7 @@ namespace ValteNo.Calculations.EPTranslator
             zonebb.setAvailabilitySchedule(heatingUnitsSchedule);
             // Nominal capacity is set from the zone's design space heating capacity, converted to
             // metric.
-            zonebb.setNominalCapacity(Units.EnglishToMetric((double)airSystemDesign.Summary.Zone[hapZoneID].SpaceHeatingCapacity, UnitConversionIDs.HeatRate));
+            zonebb.setNominalCapacity(Units.EnglishToMetric((double)airSystemDesign.Summary.Zone[hapZoneID].SpaceHeatingCapacity, UnitConversionIDs.BTUHR_TO_W));
             zonebb.setEfficiency(1.0);
             zonebb.addToThermalZone(osThermalZone);
             dataRepository.AddZoneHeatingUnitName(airSystem.ID, hapZoneID, zonebb.name().get());

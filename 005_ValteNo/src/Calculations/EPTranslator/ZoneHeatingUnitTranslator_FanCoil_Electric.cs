@@ -24,7 +24,7 @@ namespace ValteNo.Calculations.EPTranslator
             heatingCoil.setEfficiency( 1.0 );
 
             // Capacity is converted from btu/h to watts
-            heatingCoil.setNominalCapacity( Units.EnglishToMetric( airSystemDesign.Summary.Zone[ hapZoneID ].SpaceHeatingCapacity, UnitConversionIDs.BtuPerHour ) );
+            heatingCoil.setNominalCapacity( Units.EnglishToMetric( airSystemDesign.Summary.Zone[ hapZoneID ].SpaceHeatingCapacity, UnitConversionIDs.BTUHR_TO_W ) );
 
             // Add things all together
             CreateZoneHVACUnitHeater( heatingUnitsSchedule, fan, heatingCoil );

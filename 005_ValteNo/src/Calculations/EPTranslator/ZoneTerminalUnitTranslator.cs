@@ -174,15 +174,15 @@ namespace ValteNo.Calculations.EPTranslator
 
             if (this.airSystem .EquipClass == Project.AirSystems.AS_EquipmentTypes.DOAS)
             {
-               terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.termCFM, UnitConversionIDs.AirFlow)); 
+               terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.termCFM, UnitConversionIDs.CFM_TO_M3S)); 
             }
             else if (this.airSystem .SystemType == Project.AirSystems.AS_SystemTypes.ConstantVolumeTwoSpeedFan )
             {
-               terminal .setMaximumAirFlowRate(Units.EnglishToMetric(this.supplyFan1CFM, UnitConversionIDs.AirFlow)); 
+               terminal .setMaximumAirFlowRate(Units.EnglishToMetric(this.supplyFan1CFM, UnitConversionIDs.CFM_TO_M3S)); 
             }
             else
             {
-                terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.AirFlow));
+                terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.CFM_TO_M3S));
             }
 
             this.AddToAirLoop(terminal, this.thermalZone);
@@ -210,7 +210,7 @@ namespace ValteNo.Calculations.EPTranslator
                 new OpenStudio.AirTerminalSingleDuctConstantVolumeReheat(this.model, this.model.alwaysOnDiscreteSchedule() ,  reheatCoil);
             IDFTools.CreateNameWithID(terminal, new[] { this.zoneName, "CAVwReheatTerminal" });
 
-            terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.AirFlow));
+            terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.CFM_TO_M3S));
             // A maximum water flow of zero suits the electric reheat coil, which uses no water.
             terminal.setMaximumHotWaterorSteamFlowRate(0.0);
             this.AddToAirLoop(terminal, this.thermalZone);
@@ -222,7 +222,7 @@ namespace ValteNo.Calculations.EPTranslator
                 new OpenStudio.AirTerminalSingleDuctVAVNoReheat (this.model, this.model.alwaysOnDiscreteSchedule());
             IDFTools.CreateNameWithID(terminal, new[] {this.zoneName, "ZoneSupplyTerminal_VAVNOReheat"});
 
-            terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.AirFlow));
+            terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.CFM_TO_M3S));
             
 
             if (this.airSystem.OutdoorVent.VentType == Project.AirSystems.AS_VentilationControlTypes .DOA) //Dedicated outside air system
@@ -257,7 +257,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             IDFTools.CreateNameWithID(terminal, new[] { this.zoneName, "Terminal" }) ;
 
-            terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.AirFlow));
+            terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.CFM_TO_M3S));
 
             terminal.setZoneMinimumAirFlowFraction(this.minCFM / this.maxCFM);
 
@@ -273,7 +273,7 @@ namespace ValteNo.Calculations.EPTranslator
                     this.model, this.model.alwaysOnDiscreteSchedule (), reheatCoil);
             IDFTools.CreateNameWithID(terminal, new[] { this.zoneName, "ZoneSupplyTerminal_VAVReheat" });
 
-            terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.AirFlow));
+            terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.CFM_TO_M3S));
 
             terminal.setMaximumHotWaterOrSteamFlowRate(0.0);
 
@@ -309,7 +309,7 @@ namespace ValteNo.Calculations.EPTranslator
                     this.model, this.model.alwaysOnDiscreteSchedule (), reheatCoil);
             IDFTools.CreateNameWithID(terminal, new[] { this.zoneName, "ZoneSupplyTerminal_VAVReheat" });
 
-            terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.AirFlow));
+            terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.CFM_TO_M3S));
 
             terminal.setMaximumHotWaterOrSteamFlowRate(0.0);
 
@@ -328,7 +328,7 @@ namespace ValteNo.Calculations.EPTranslator
             terminal.setDamperHeatingAction("ReverseWithLimits");
             terminal.setMaximumReheatAirTemperature(
                 Units.EnglishToMetric(this.airSystem.ZoneComponents.Zones[this.zoneID].SupplyTerminal.TermSupTemp,
-                    UnitConversionIDs.Temperature));
+                    UnitConversionIDs.F_TO_C));
 
             // set maximum flow during reheat
             double supAirtemp;
@@ -393,8 +393,8 @@ namespace ValteNo.Calculations.EPTranslator
             IDFTools.CreateNameWithID(terminal, new[] { this.zoneName, "SeriesPIU" });
 
             terminal.setAvailabilitySchedule(this.model.alwaysOnDiscreteSchedule());
-            terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.AirFlow));
-            terminal.setMaximumPrimaryAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.AirFlow));
+            terminal.setMaximumAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.CFM_TO_M3S));
+            terminal.setMaximumPrimaryAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.CFM_TO_M3S));
             // A series box's fan carries the full box flow, so both the total and the primary
             // maximum flows are maxCFM.
             terminal.setMinimumPrimaryAirFlowFraction(this.minCFM / this.maxCFM);
@@ -414,8 +414,8 @@ namespace ValteNo.Calculations.EPTranslator
             IDFTools.CreateNameWithID(terminal, new[] { this.zoneName, "ParallelPIU" });
 
             terminal.setAvailabilitySchedule(this.model.alwaysOnDiscreteSchedule());
-            terminal.setMaximumPrimaryAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.AirFlow));
-            terminal.setMaximumSecondaryAirFlowRate(Units.EnglishToMetric(this.termCFM, UnitConversionIDs.AirFlow));
+            terminal.setMaximumPrimaryAirFlowRate(Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.CFM_TO_M3S));
+            terminal.setMaximumSecondaryAirFlowRate(Units.EnglishToMetric(this.termCFM, UnitConversionIDs.CFM_TO_M3S));
             terminal.setMinimumPrimaryAirFlowFraction(this.minCFM / this.maxCFM);
             // The parallel fan starts when primary flow drops to its minimum fraction.
             terminal.setFanOnFlowFraction(this.minCFM / this.maxCFM);
@@ -517,12 +517,12 @@ namespace ValteNo.Calculations.EPTranslator
                             if (this.step  == TranslatorStep.SystemSizing)
                             {
                                 baseboardHeater.setNominalCapacity(
-                                     Units.EnglishToMetric(Math.Abs(this.airSystemDesign.Summary.Zone[this.zoneID].MaxHeating), UnitConversionIDs.Capacity));
+                                     Units.EnglishToMetric(Math.Abs(this.airSystemDesign.Summary.Zone[this.zoneID].MaxHeating), UnitConversionIDs.BTUHR_TO_W));
                             }
                             else
                             {
                                  baseboardHeater.setNominalCapacity(
-                                    Units.EnglishToMetric(Math.Max(0.1, this.airSystemDesign.Summary.Zone[this.zoneID].HeatingPeak.HeatingCoilTotalLoad ), UnitConversionIDs.Capacity));
+                                    Units.EnglishToMetric(Math.Max(0.1, this.airSystemDesign.Summary.Zone[this.zoneID].HeatingPeak.HeatingCoilTotalLoad ), UnitConversionIDs.BTUHR_TO_W));
                             }
                            
                             baseboardHeater.addToThermalZone(this.thermalZone);
@@ -540,8 +540,8 @@ namespace ValteNo.Calculations.EPTranslator
                         else
                         {
                             ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setAvailabilitySchedule(this.model.alwaysOffDiscreteSchedule());
-                            ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setRatedTotalHeatingCapacity(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].MaxAirflow / 400.0 * 12000.0 , UnitConversionIDs.Capacity));
-                            ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setRatedAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].MaxAirflow , UnitConversionIDs.AirFlow));
+                            ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setRatedTotalHeatingCapacity(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].MaxAirflow / 400.0 * 12000.0 , UnitConversionIDs.BTUHR_TO_W));
+                            ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setRatedAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].MaxAirflow , UnitConversionIDs.CFM_TO_M3S));
                         }
                     }
                     else
@@ -561,8 +561,8 @@ namespace ValteNo.Calculations.EPTranslator
                         // from an electric supplemental coil.
                         heatingCoil = new OpenStudio.CoilHeatingDXVariableRefrigerantFlow(this.model);
                         ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setAvailabilitySchedule(this.model.alwaysOffDiscreteSchedule());
-                        ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setRatedTotalHeatingCapacity(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].MaxAirflow / 400.0 * 12000.0 , UnitConversionIDs.Capacity));
-                        ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setRatedAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].MaxAirflow , UnitConversionIDs.AirFlow));
+                        ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setRatedTotalHeatingCapacity(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].MaxAirflow / 400.0 * 12000.0 , UnitConversionIDs.BTUHR_TO_W));
+                        ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setRatedAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].MaxAirflow , UnitConversionIDs.CFM_TO_M3S));
                         if (this.airSystem.HeatSys.Used)
                         {
                             supplementalHeatingCoil = this.terminalHeatingCoilTranslator.TranslateElectricTerminalHeatingCoil();
@@ -597,8 +597,8 @@ namespace ValteNo.Calculations.EPTranslator
                     {
                         heatingCoil = new OpenStudio.CoilHeatingDXVariableRefrigerantFlow(this.model);
                         ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setAvailabilitySchedule(this.model.alwaysOffDiscreteSchedule());
-                        ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setRatedTotalHeatingCapacity(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].MaxAirflow / 400.0 * 12000.0 , UnitConversionIDs.Capacity));
-                        ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setRatedAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].MaxAirflow , UnitConversionIDs.AirFlow));
+                        ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setRatedTotalHeatingCapacity(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].MaxAirflow / 400.0 * 12000.0 , UnitConversionIDs.BTUHR_TO_W));
+                        ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setRatedAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].MaxAirflow , UnitConversionIDs.CFM_TO_M3S));
                         if (this.airSystem.HeatSys.Used)
                         {
                             supplementalHeatingCoil = this.terminalHeatingCoilTranslator.TranslateElectricTerminalHeatingCoil();
@@ -652,8 +652,8 @@ namespace ValteNo.Calculations.EPTranslator
                            ((OpenStudio.ZoneHVACPackagedTerminalHeatPump)zoneFanCoilUnit).setFanPlacement("BlowThrough");
                        }
 
-                       ((OpenStudio.ZoneHVACPackagedTerminalHeatPump)zoneFanCoilUnit).setMaximumOutdoorDryBulbTemperatureforSupplementalHeaterOperation(Units.EnglishToMetric(this.airSystem.HeatSys.AuxHeatUpperCutoff, UnitConversionIDs.Temperature));
-                       ((OpenStudio.ZoneHVACPackagedTerminalHeatPump)zoneFanCoilUnit).setMaximumSupplyAirTemperaturefromSupplementalHeater(Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal, UnitConversionIDs.Temperature));
+                       ((OpenStudio.ZoneHVACPackagedTerminalHeatPump)zoneFanCoilUnit).setMaximumOutdoorDryBulbTemperatureforSupplementalHeaterOperation(Units.EnglishToMetric(this.airSystem.HeatSys.AuxHeatUpperCutoff, UnitConversionIDs.F_TO_C));
+                       ((OpenStudio.ZoneHVACPackagedTerminalHeatPump)zoneFanCoilUnit).setMaximumSupplyAirTemperaturefromSupplementalHeater(Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal, UnitConversionIDs.F_TO_C));
 
 
                         // These supply air temperatures are written straight into object fields 29
@@ -666,12 +666,12 @@ namespace ValteNo.Calculations.EPTranslator
                         zoneACToBePacketized.IDFFieldList.Add(new IDFFieldInfo
                         {
                             fieldIndex = 29,
-                            fieldValue = Units.EnglishToMetric(this.airSystem.CoolSys.SupAirVal, UnitConversionIDs.Temperature).ToString(CultureInfo.CurrentCulture.NumberFormat)
+                            fieldValue = Units.EnglishToMetric(this.airSystem.CoolSys.SupAirVal, UnitConversionIDs.F_TO_C).ToString(CultureInfo.CurrentCulture.NumberFormat)
                         });
                         zoneACToBePacketized.IDFFieldList.Add(new IDFFieldInfo
                         {
                             fieldIndex = 30,
-                            fieldValue = Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal , UnitConversionIDs.Temperature).ToString(CultureInfo.CurrentCulture.NumberFormat)
+                            fieldValue = Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal , UnitConversionIDs.F_TO_C).ToString(CultureInfo.CurrentCulture.NumberFormat)
                         });
                         dataRepository.IDFObjToModify_List.Add(zoneACToBePacketized);
                     }
@@ -696,12 +696,12 @@ namespace ValteNo.Calculations.EPTranslator
                         zoneACToBePacketized.IDFFieldList.Add(new IDFFieldInfo
                         {
                             fieldIndex = 23,
-                            fieldValue = Units.EnglishToMetric(this.airSystem.CoolSys.SupAirVal, UnitConversionIDs.Temperature).ToString(CultureInfo.CurrentCulture.NumberFormat)
+                            fieldValue = Units.EnglishToMetric(this.airSystem.CoolSys.SupAirVal, UnitConversionIDs.F_TO_C).ToString(CultureInfo.CurrentCulture.NumberFormat)
                         });
                         zoneACToBePacketized.IDFFieldList.Add(new IDFFieldInfo
                         {
                             fieldIndex = 24,
-                            fieldValue = Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal, UnitConversionIDs.Temperature).ToString(CultureInfo.CurrentCulture.NumberFormat)
+                            fieldValue = Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal, UnitConversionIDs.F_TO_C).ToString(CultureInfo.CurrentCulture.NumberFormat)
                         });
                         dataRepository.IDFObjToModify_List.Add(zoneACToBePacketized);
                     }
@@ -761,20 +761,20 @@ namespace ValteNo.Calculations.EPTranslator
 
                     if (this.airSystem.CoolSys.Used)
                     {
-                    ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMinimumSupplyAirTemperatureInCoolingMode(Units.EnglishToMetric(this.airSystem.CoolSys.SupAirVal, UnitConversionIDs.Temperature));
+                    ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMinimumSupplyAirTemperatureInCoolingMode(Units.EnglishToMetric(this.airSystem.CoolSys.SupAirVal, UnitConversionIDs.F_TO_C));
                     }
                     else
                     {
-                    ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMinimumSupplyAirTemperatureInCoolingMode(Units.EnglishToMetric (Math.Min (this.airSystem.CoolSys.SupAirVal, this.airSystem.HeatSys.SupAirVal - 1) , UnitConversionIDs.Temperature));
+                    ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMinimumSupplyAirTemperatureInCoolingMode(Units.EnglishToMetric (Math.Min (this.airSystem.CoolSys.SupAirVal, this.airSystem.HeatSys.SupAirVal - 1) , UnitConversionIDs.F_TO_C));
                     }
                     
                     if (this.airSystem.HeatSys.Used)
                     {
-                        ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMaximumSupplyAirTemperatureInHeatingMode(Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal, UnitConversionIDs.Temperature));
+                        ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMaximumSupplyAirTemperatureInHeatingMode(Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal, UnitConversionIDs.F_TO_C));
                     }
                     else
                     {
-                        ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMaximumSupplyAirTemperatureInHeatingMode(Units.EnglishToMetric(Math.Max(this.airSystem.CoolSys.SupAirVal + 1, this.airSystem.HeatSys.SupAirVal) , UnitConversionIDs.Temperature));
+                        ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMaximumSupplyAirTemperatureInHeatingMode(Units.EnglishToMetric(Math.Max(this.airSystem.CoolSys.SupAirVal + 1, this.airSystem.HeatSys.SupAirVal) , UnitConversionIDs.F_TO_C));
                     }
 
 
@@ -784,7 +784,7 @@ namespace ValteNo.Calculations.EPTranslator
                     {
                        ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMaximumColdWaterFlowRate(
                         Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].CoolingPeak.CoolingCoilWaterFlow,
-                            UnitConversionIDs.WaterFlow) / 1000.0); // I-P units of gpm ==> m^3/sec
+                            UnitConversionIDs.GPM_TO_LPS) / 1000.0); // I-P units of gpm ==> m^3/sec
                     }
 
                     if (this.airSystem.CoolSys.Used == false)
@@ -809,7 +809,7 @@ namespace ValteNo.Calculations.EPTranslator
                     }
                     else
                     {
-                        ((OpenStudio.CoilHeatingElectric)supplementalHeatingCoil).setNominalCapacity(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].HeatingPeak.HeatingCoilTotalLoad, UnitConversionIDs.Capacity));
+                        ((OpenStudio.CoilHeatingElectric)supplementalHeatingCoil).setNominalCapacity(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].HeatingPeak.HeatingCoilTotalLoad, UnitConversionIDs.BTUHR_TO_W));
                     }
 
                     this.dataRepository.AddZoneTerminalUnitSupplementalHeatingCoilName(this.airSystem.ID, this.zoneID, supplementalHeatingCoil.nameString());
@@ -824,7 +824,7 @@ namespace ValteNo.Calculations.EPTranslator
                     {
                         ((OpenStudio.ZoneHVACWaterToAirHeatPump)zoneFanCoilUnit).setFanPlacement("BlowThrough");
                     }
-                    ((OpenStudio.ZoneHVACWaterToAirHeatPump)zoneFanCoilUnit).setMaximumSupplyAirTemperaturefromSupplementalHeater(Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal, UnitConversionIDs.Temperature));
+                    ((OpenStudio.ZoneHVACWaterToAirHeatPump)zoneFanCoilUnit).setMaximumSupplyAirTemperaturefromSupplementalHeater(Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal, UnitConversionIDs.F_TO_C));
                     break;
                 case Project.AirSystems.AS_SystemTypes.VRF:
 
@@ -844,8 +844,8 @@ namespace ValteNo.Calculations.EPTranslator
                        }
                        ((OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow)zoneFanCoilUnit).setZoneTerminalUnitOffParasiticElectricEnergyUse(0.0);
                        ((OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow)zoneFanCoilUnit).setZoneTerminalUnitOnParasiticElectricEnergyUse(0.0);
-                       ((OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow)zoneFanCoilUnit).setMaximumSupplyAirTemperaturefromSupplementalHeater(Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal, UnitConversionIDs.Temperature));
-                       ((OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow)zoneFanCoilUnit).setMaximumOutdoorDryBulbTemperatureforSupplementalHeaterOperation(Units.EnglishToMetric(this.airSystem.SplitSystem.AuxHeatUpperCutoff, UnitConversionIDs.Temperature));
+                       ((OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow)zoneFanCoilUnit).setMaximumSupplyAirTemperaturefromSupplementalHeater(Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal, UnitConversionIDs.F_TO_C));
+                       ((OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow)zoneFanCoilUnit).setMaximumOutdoorDryBulbTemperatureforSupplementalHeaterOperation(Units.EnglishToMetric(this.airSystem.SplitSystem.AuxHeatUpperCutoff, UnitConversionIDs.F_TO_C));
 
                     // vrfOutdoorUnit must be set before a VRF system is translated.
                     this.vrfOutdoorUnit.addTerminal((OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow)zoneFanCoilUnit);
@@ -883,7 +883,7 @@ namespace ValteNo.Calculations.EPTranslator
                 if (zoneFanCoilUnit is OpenStudio.ZoneHVACPackagedTerminalAirConditioner)
                 {
                     double zoneOASize_SI =  Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].TerminalAirflow,
-                        UnitConversionIDs.AirFlow);
+                        UnitConversionIDs.CFM_TO_M3S);
                     ((OpenStudio.ZoneHVACPackagedTerminalAirConditioner) zoneFanCoilUnit).setOutdoorAirFlowRateDuringCoolingOperation( zoneOASize_SI);
                     ((OpenStudio.ZoneHVACPackagedTerminalAirConditioner)zoneFanCoilUnit).setOutdoorAirFlowRateDuringHeatingOperation(zoneOASize_SI);
                     ((OpenStudio.ZoneHVACPackagedTerminalAirConditioner)zoneFanCoilUnit).setOutdoorAirFlowRateWhenNoCoolingorHeatingisNeeded(zoneOASize_SI);
@@ -892,7 +892,7 @@ namespace ValteNo.Calculations.EPTranslator
                 if (zoneFanCoilUnit is OpenStudio.ZoneHVACPackagedTerminalHeatPump)
                 {
                     double zoneOASize_SI = Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].TerminalAirflow,
-                        UnitConversionIDs.AirFlow);
+                        UnitConversionIDs.CFM_TO_M3S);
                     ((OpenStudio.ZoneHVACPackagedTerminalHeatPump)zoneFanCoilUnit).setOutdoorAirFlowRateDuringCoolingOperation( zoneOASize_SI);
                     ((OpenStudio.ZoneHVACPackagedTerminalHeatPump)zoneFanCoilUnit).setOutdoorAirFlowRateDuringHeatingOperation(zoneOASize_SI);
                     ((OpenStudio.ZoneHVACPackagedTerminalHeatPump)zoneFanCoilUnit).setOutdoorAirFlowRateWhenNoCoolingorHeatingisNeeded(zoneOASize_SI);
@@ -901,7 +901,7 @@ namespace ValteNo.Calculations.EPTranslator
                 if (zoneFanCoilUnit is OpenStudio.ZoneHVACWaterToAirHeatPump)
                 {
                     double zoneOASize_SI = Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].TerminalAirflow,
-                        UnitConversionIDs.AirFlow);
+                        UnitConversionIDs.CFM_TO_M3S);
                     ((OpenStudio.ZoneHVACWaterToAirHeatPump)zoneFanCoilUnit).setOutdoorAirFlowRateDuringCoolingOperation( new OpenStudio.OptionalDouble(zoneOASize_SI));
                     ((OpenStudio.ZoneHVACWaterToAirHeatPump)zoneFanCoilUnit).setOutdoorAirFlowRateDuringHeatingOperation( new OpenStudio .OptionalDouble(zoneOASize_SI));
                     ((OpenStudio.ZoneHVACWaterToAirHeatPump)zoneFanCoilUnit).setOutdoorAirFlowRateWhenNoCoolingorHeatingisNeeded( new OpenStudio.OptionalDouble(zoneOASize_SI));
@@ -909,7 +909,7 @@ namespace ValteNo.Calculations.EPTranslator
                 if (zoneFanCoilUnit is OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow)
                 {
                     double zoneOASize_SI = Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].TerminalAirflow,
-                        UnitConversionIDs.AirFlow);
+                        UnitConversionIDs.CFM_TO_M3S);
                     ((OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow)zoneFanCoilUnit).setOutdoorAirFlowRateDuringCoolingOperation( zoneOASize_SI);
                     ((OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow)zoneFanCoilUnit).setOutdoorAirFlowRateDuringHeatingOperation( zoneOASize_SI);
                     ((OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow)zoneFanCoilUnit).setOutdoorAirFlowRateWhenNoCoolingorHeatingisNeeded(zoneOASize_SI);
@@ -918,7 +918,7 @@ namespace ValteNo.Calculations.EPTranslator
                 if (zoneFanCoilUnit is OpenStudio.ZoneHVACFourPipeFanCoil)
                 {
                     double zoneOASize_SI = Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].TerminalAirflow,
-                        UnitConversionIDs.AirFlow);
+                        UnitConversionIDs.CFM_TO_M3S);
                     ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMaximumOutdoorAirFlowRate(zoneOASize_SI);
                 }
 
@@ -1089,13 +1089,13 @@ namespace ValteNo.Calculations.EPTranslator
 
             if (this.step == TranslatorStep.WholeYearSimulation)
             {
-                terminal.setMaximumTotalAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].MaxAirflow, UnitConversionIDs.AirFlow));
+                terminal.setMaximumTotalAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].MaxAirflow, UnitConversionIDs.CFM_TO_M3S));
                 terminal.setMaximumColdWaterFlowRate(
                     Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].CoolingPeak.CoolingCoilWaterFlow,
-                        UnitConversionIDs.WaterFlow) / 1000.0); // I-P units of gpm ==> m^3/sec
+                        UnitConversionIDs.GPM_TO_LPS) / 1000.0); // I-P units of gpm ==> m^3/sec
                 terminal.setMaximumHotWaterFlowRate(
                     Units.EnglishToMetric(this.airSystemDesign.Summary.Zone[this.zoneID].HeatingPeak.HeatingCoilWaterFlow,
-                        UnitConversionIDs.WaterFlow) / 1000.0); // I-P units of gpm ==> m^3/sec
+                        UnitConversionIDs.GPM_TO_LPS) / 1000.0); // I-P units of gpm ==> m^3/sec
             }
 
             this.AddToAirLoop(terminal, this.thermalZone);
@@ -1129,41 +1129,41 @@ namespace ValteNo.Calculations.EPTranslator
                 // the coil never gets a zero or negative capacity.
                 terminalHeatingCoil.setRatedCapacity(Units.EnglishToMetric(
                     Math.Max(this.airSystemDesign.Summary.Zone[this.zoneID].MaxHeating * -1.0, 1.0),
-                    UnitConversionIDs.Capacity));
+                    UnitConversionIDs.BTUHR_TO_W));
                 terminalHeatingCoil.setRatedInletAirTemperature(Units.EnglishToMetric(
                     this.airSystem.ZoneComponents.Zones[this.zoneID].Thermostat.OccHeatSetpt,
-                    UnitConversionIDs.Temperature));
+                    UnitConversionIDs.F_TO_C));
                 terminalHeatingCoil.setRatedOutletAirTemperature(Units.EnglishToMetric(
-                    this.airSystemDesign.Summary.Central.HeatingCoil.SupplyTemperature, UnitConversionIDs.Temperature));
+                    this.airSystemDesign.Summary.Central.HeatingCoil.SupplyTemperature, UnitConversionIDs.F_TO_C));
             }
             else
             {
                 terminalHeatingCoil.setPerformanceInputMethod("UFactorTimesAreaAndDesignWaterFlowRate");
                 terminalHeatingCoil.setMaximumWaterFlowRate(Units.EnglishToMetric(
-                    this.airSystemDesign.Summary.Zone[this.zoneID].HeatingPeak.HeatingCoilWaterFlow, UnitConversionIDs.WaterFlow) / 1000.0); // I-P units of gpm ==> m^3/sec
+                    this.airSystemDesign.Summary.Zone[this.zoneID].HeatingPeak.HeatingCoilWaterFlow, UnitConversionIDs.GPM_TO_LPS) / 1000.0); // I-P units of gpm ==> m^3/sec
 
                 double hwAvgAirTempC = Units.EnglishToMetric(
                     0.5 * (this.airSystemDesign.Summary.Zone[this.zoneID].HeatingPeak.HeatingCoilAirStateIn.DB +
                            this.airSystemDesign.Summary.Zone[this.zoneID].HeatingPeak.HeatingCoilAirStateOut.DB),
-                    UnitConversionIDs.Temperature);
+                    UnitConversionIDs.F_TO_C);
                 double hwAvgWaterTempC = Units.EnglishToMetric(
                     this.airSystem.AirflowSizing.HWSupplyTemp - 0.5 * this.airSystem.AirflowSizing.HWDeltaT,
-                    UnitConversionIDs.Temperature);
+                    UnitConversionIDs.F_TO_C);
                 // UA = capacity ÷ (average water temperature − average air temperature). For
                 // example, 5 kW ÷ (71 °C − 27 °C) ≈ 114 W/K. The result is infinite or negative if
                 // the average water temperature is not above the average air temperature.
                 double uA = Units.EnglishToMetric(
                     Math.Max(this.airSystemDesign.Summary.Zone[this.zoneID].MaxHeating * -1.0, 1.0),
-                    UnitConversionIDs.Capacity) / (hwAvgWaterTempC - hwAvgAirTempC);
+                    UnitConversionIDs.BTUHR_TO_W) / (hwAvgWaterTempC - hwAvgAirTempC);
                 terminalHeatingCoil.setUFactorTimesAreaValue(uA);
             }
             // The rated water temperatures are set in both steps, and the outlet is the inlet
             // minus HWDeltaT.
             hwRatedInletTemp = this.airSystem.AirflowSizing.HWSupplyTemp;
             terminalHeatingCoil.setRatedInletWaterTemperature(
-                Units.EnglishToMetric(hwRatedInletTemp, UnitConversionIDs.Temperature));
+                Units.EnglishToMetric(hwRatedInletTemp, UnitConversionIDs.F_TO_C));
             terminalHeatingCoil.setRatedOutletWaterTemperature(Units.EnglishToMetric(
-                hwRatedInletTemp - this.airSystem.AirflowSizing.HWDeltaT, UnitConversionIDs.Temperature));
+                hwRatedInletTemp - this.airSystem.AirflowSizing.HWDeltaT, UnitConversionIDs.F_TO_C));
 
             this.hotWaterPlant.addDemandBranchForComponent(terminalHeatingCoil);
 
@@ -1195,10 +1195,10 @@ namespace ValteNo.Calculations.EPTranslator
             // gives 1000 cfm through the coil.
             terminalCoolingCoil.setDesignAirFlowRate(Units.EnglishToMetric(
                 this.termCFM * (this.airSystem.ZoneComponents.Zones[this.zoneID].SupplyTerminal.AirflowRatio - 1.0),
-                UnitConversionIDs.AirFlow));
+                UnitConversionIDs.CFM_TO_M3S));
 
             double ccRatedInletTemp = Units.EnglishToMetric(this.airSystem.AirflowSizing.CWSupplyTemp,
-                UnitConversionIDs.Temperature);
+                UnitConversionIDs.F_TO_C);
             terminalCoolingCoil.setDesignInletWaterTemperature(ccRatedInletTemp);
 
             terminalCoolingCoil.setTypeOfAnalysis("SimpleAnalysis");
@@ -1208,10 +1208,10 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 terminalCoolingCoil.setDesignWaterFlowRate(Units.EnglishToMetric(
                     this.airSystemDesign.Summary.Zone[this.zoneID].CoolingPeak.CoolingCoilWaterFlow,
-                    UnitConversionIDs.WaterFlow) / 1000.0); // I-P units of gpm ==> m^3/sec
+                    UnitConversionIDs.GPM_TO_LPS) / 1000.0); // I-P units of gpm ==> m^3/sec
                 terminalCoolingCoil.setDesignInletAirTemperature(Units.EnglishToMetric(
                     this.airSystem.ZoneComponents.Zones[this.zoneID].Thermostat.OccCoolSetpt,
-                    UnitConversionIDs.Temperature));
+                    UnitConversionIDs.F_TO_C));
                 // With cooling unused, the coil is given a nominal 10 °C drop at a constant
                 // humidity ratio of 0.008, so it keeps valid design inputs without any
                 // dehumidification.
@@ -1220,7 +1220,7 @@ namespace ValteNo.Calculations.EPTranslator
                     terminalCoolingCoil.setDesignOutletAirTemperature(Units.EnglishToMetric(
                                                                           this.airSystem.ZoneComponents.Zones[this.zoneID]
                                                                               .Thermostat.OccCoolSetpt,
-                                                                          UnitConversionIDs.Temperature) -
+                                                                          UnitConversionIDs.F_TO_C) -
                                                                       10.0);
                     terminalCoolingCoil.setDesignInletAirHumidityRatio(0.008);
                     terminalCoolingCoil.setDesignOutletAirHumidityRatio(0.008);
@@ -1229,7 +1229,7 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     terminalCoolingCoil.setDesignOutletAirTemperature(Units.EnglishToMetric(
                         this.airSystem.CoolSys.SupAirVal,
-                        UnitConversionIDs.Temperature));
+                        UnitConversionIDs.F_TO_C));
                     terminalCoolingCoil.setDesignInletAirHumidityRatio(
                         this.airSystemDesign.Summary.Zone[this.zoneID].CoolingPeak.CoolingCoilAirStateIn.SH);
                     terminalCoolingCoil.setDesignOutletAirHumidityRatio(
@@ -1240,10 +1240,10 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 terminalCoolingCoil.setDesignInletAirTemperature(Units.EnglishToMetric(
                     this.airSystem.ZoneComponents.Zones[this.zoneID].Thermostat.OccCoolSetpt,
-                    UnitConversionIDs.Temperature));
+                    UnitConversionIDs.F_TO_C));
                 terminalCoolingCoil.setDesignOutletAirTemperature(Units.EnglishToMetric(
                     this.airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature,
-                    UnitConversionIDs.Temperature));
+                    UnitConversionIDs.F_TO_C));
             }
 
             this.chilledWaterPlant.addDemandBranchForComponent(terminalCoolingCoil);
@@ -1289,11 +1289,11 @@ namespace ValteNo.Calculations.EPTranslator
                         && this.airSystem.SizingDataSource ==
                         Project.AirSystems.AS_SizingSourceTypes.LoopSizingFactor)
                     {
-                        reheatCoil.setNominalCapacity(Units.EnglishToMetric(this.reheatCapacity * 10.0, UnitConversionIDs.Capacity));
+                        reheatCoil.setNominalCapacity(Units.EnglishToMetric(this.reheatCapacity * 10.0, UnitConversionIDs.BTUHR_TO_W));
                     }
                     else
                     {
-                        reheatCoil.setNominalCapacity(Units.EnglishToMetric(this.reheatCapacity, UnitConversionIDs.Capacity));
+                        reheatCoil.setNominalCapacity(Units.EnglishToMetric(this.reheatCapacity, UnitConversionIDs.BTUHR_TO_W));
                     }
 
                     this.dataRepository.SetZoneTerminalUnitHeatingCoilType(this.airSystem.ID, this.zoneID, TerminalHeatCoilType.Electric);
@@ -1519,7 +1519,7 @@ namespace ValteNo.Calculations.EPTranslator
         private void SetZoneTerminalHVACUnitAirFlow(OpenStudio.ZoneHVACComponent zoneTerminalFanCoil,
             Project.AirSystems.AS_DOASType DOAS_Type)
         {
-            double maxFanCoilAirflow_SI = Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.AirFlow);
+            double maxFanCoilAirflow_SI = Units.EnglishToMetric(this.maxCFM, UnitConversionIDs.CFM_TO_M3S);
             if (zoneTerminalFanCoil is OpenStudio.ZoneHVACPackagedTerminalAirConditioner)
             {
                 ((OpenStudio.ZoneHVACPackagedTerminalAirConditioner)zoneTerminalFanCoil).setSupplyAirFlowRateDuringCoolingOperation(maxFanCoilAirflow_SI);
@@ -1820,7 +1820,7 @@ namespace ValteNo.Calculations.EPTranslator
             // The cutoff is converted from °F to °C and written with two decimals, because the EMS
             // language compares against SI values. For example, a cutoff of 40 °F gives the line
             // "IF (Sensor_OAT >= 4.44)".
-            heatingscheduleprogram.addLine("IF (" + OATSensor.nameString() + " >= " + Units.EnglishToMetric(upperCutOffTemp, UnitConversionIDs.Temperature).ToString ("0.00") +")");                               
+            heatingscheduleprogram.addLine("IF (" + OATSensor.nameString() + " >= " + Units.EnglishToMetric(upperCutOffTemp, UnitConversionIDs.F_TO_C).ToString ("0.00") +")");                               
             heatingscheduleprogram.addLine("SET " + heatingcoiloverrideact.nameString() + " = 0");        //set schedule to zero
             heatingscheduleprogram.addLine("ELSE");                                                                 
             // Setting an EMS actuator to NULL gives control back to the underlying schedule. So

@@ -62,7 +62,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
                 return;
 
             ExposureDirection exposure = ClassifyDirection(surface.Plane.Normal);
-            float area_ft2 = Units.MetricToEnglishF(surface.Area, UnitConversionIDs.Area);
+            float area_ft2 = Units.MetricToEnglishF(surface.Area, UnitConversionIDs.SQFT_TO_SQM);
             if (exposure == ExposureDirection.Up)
             {
                 if (surface.Role == ExtrudedSurface.RoleWithinSpace.Ceiling)
@@ -86,7 +86,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
         private void TallyOpening(ExtrudedOpening opening)
         {
             ExposureDirection exposure = ClassifyDirection(opening.Plane.Normal);
-            float area_ft2 = Units.MetricToEnglishF(opening.Area, UnitConversionIDs.Area);
+            float area_ft2 = Units.MetricToEnglishF(opening.Area, UnitConversionIDs.SQFT_TO_SQM);
             if (exposure == ExposureDirection.Up)
             {
                 float _skylightArea_ft2 = area_ft2;

@@ -42,8 +42,8 @@ namespace ValteNo.Project.CalculationResults.AirSystemEnergy
 	{
 		public OutflagInfoBTU()
 		{
-			HourUnits = UnitConversionIDs.MBhPerHour;
-			MonthUnits = UnitConversionIDs.MBhGross;
+			HourUnits = UnitConversionIDs.MBH_TO_KW;
+			MonthUnits = UnitConversionIDs.KBTU_TO_KWH;
 		}
 	}
 
@@ -54,8 +54,8 @@ namespace ValteNo.Project.CalculationResults.AirSystemEnergy
 	{
 		public OutflagInfoKW()
 		{
-			HourUnits = UnitConversionIDs.kWh;
-			MonthUnits = UnitConversionIDs.kWGross;
+			HourUnits = UnitConversionIDs.KWH_TO_KWH;
+			MonthUnits = UnitConversionIDs.KWH_TO_KWH;
 		}
 	}
 }

@@ -75,7 +75,7 @@ namespace ValteNo.Project.CalculationResults.AirSystemEnergy
 			                                   	{Description = "Zone Heating Coil Load - STEAM", DisplayText = "Zone Heating Coil Load", SortKey = 630, IsZoneLevel = true}
             	},
 			{Outflags.HumidifierLoadDirect, new OutflagInfo()
-			                                   	{Description = "Humidifier Load - Direct", DisplayText = "Humidifier Load", SortKey = 710, HourUnits = UnitConversionIDs.WATT, MonthUnits = UnitConversionIDs.WATT_HOUR, IsZoneLevel = false}
+			                                   	{Description = "Humidifier Load - Direct", DisplayText = "Humidifier Load", SortKey = 710, HourUnits = UnitConversionIDs.W_TO_W, MonthUnits = UnitConversionIDs.WATT_HOUR, IsZoneLevel = false}
             	},
 			{Outflags.HumidifierLoadHW, new OutflagInfoBTU()
 			                                   	{Description = "Humidifier Load - HW", DisplayText = "Humidifier Load", SortKey = 720, IsZoneLevel = false}

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.IO;
 using Microsoft.Win32;
-using System.Data.OleDb;
+using JetOleDb;
 using System.Data;
 
 namespace Telvovel.eDesign

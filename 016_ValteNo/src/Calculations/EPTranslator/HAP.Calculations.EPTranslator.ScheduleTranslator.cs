@@ -749,7 +749,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // hour lies below the monthly maximum, in metric temperature difference. Example:
                 // a maximum of 95 °F and an hourly value of 86 °F give 9 °F, which converts to 5
                 // K.
-                OriginalValues[(int)designTime.Hour] = Math.Max(0, Units.EnglishToMetric((designWeather[month].MaximumDB - designWeather[designTime].DB), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.TempDif));
+                OriginalValues[(int)designTime.Hour] = Math.Max(0, Units.EnglishToMetric((designWeather[month].MaximumDB - designWeather[designTime].DB), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.DELTA_T));
                 CollectionTime[(int)designTime.Hour] = (((int)designTime.Hour) * 60) + 30; //Only the 30 minutes of every hour has value. 0th minute has no value
             }
 
@@ -774,7 +774,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // Wet bulb is derived from dry bulb, humidity ratio and barometric pressure, then
                 // subtracted from the monthly maximum wet bulb.
                 double HRP_db_value = Psychrometrics.WetBulbFromDBSH(designWeather.BaromPress, designWeather[designTime].DB, designWeather[designTime].SH);
-                OriginalValues[(int)designTime.Hour] = Math.Max(0, Units.EnglishToMetric((designWeather[month].MaximumWB - HRP_db_value), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.TempDif));
+                OriginalValues[(int)designTime.Hour] = Math.Max(0, Units.EnglishToMetric((designWeather[month].MaximumWB - HRP_db_value), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.DELTA_T));
 
                 CollectionTime[(int)designTime.Hour] = (((int)designTime.Hour) * 60) + 30;
             }
@@ -795,7 +795,7 @@ namespace ValteNo.Calculations.EPTranslator
             foreach (var designTime in DesignTime.Range(month))
             {
                 // Radiation values below 0 are clamped to 0 after unit conversion.
-                OriginalValues[(int)designTime.Hour] = Math.Max(0, Units.EnglishToMetric(designWeather[designTime].IDN, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.RadFlux));
+                OriginalValues[(int)designTime.Hour] = Math.Max(0, Units.EnglishToMetric(designWeather[designTime].IDN, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.BTUHRSQFT_TO_WSQM));
                 CollectionTime[(int)designTime.Hour] = (((int)designTime.Hour) * 60) + 30;
             }
 
@@ -815,7 +815,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             foreach (var designTime in DesignTime.Range(month))
             {
-                OriginalValues[(int)designTime.Hour] = Math.Max(0, Units.EnglishToMetric((designWeather[designTime].Exposure[ValteNo.Project.ExposureDirection.Horizontal].IDIFF), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.RadFlux));
+                OriginalValues[(int)designTime.Hour] = Math.Max(0, Units.EnglishToMetric((designWeather[designTime].Exposure[ValteNo.Project.ExposureDirection.Horizontal].IDIFF), Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.BTUHRSQFT_TO_WSQM));
                 CollectionTime[(int)designTime.Hour] = (((int)designTime.Hour) * 60) + 30;
             }
 
@@ -1425,17 +1425,17 @@ namespace ValteNo.Calculations.EPTranslator
             // are the same.
             if (airSystem.SystemType == ValteNo.Project.AirSystems.AS_SystemTypes.FCU)
             {
-                occCoolSetpt = Units.EnglishToMetric(75, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
-                occHeatSetpt = Units.EnglishToMetric(70.0, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+                occCoolSetpt = Units.EnglishToMetric(75, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
+                occHeatSetpt = Units.EnglishToMetric(70.0, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
                 unoccCoolSetpt = occCoolSetpt;
                 unoccHeatSetpt = occHeatSetpt;
             }
             else
             {
-                occCoolSetpt = Units.EnglishToMetric(zone.Thermostat.OccCoolSetpt, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
-                occHeatSetpt = Units.EnglishToMetric(zone.Thermostat.OccHeatSetpt, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
-                unoccCoolSetpt = Units.EnglishToMetric(zone.Thermostat.UnoccCoolSetpt, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
-                unoccHeatSetpt = Units.EnglishToMetric(zone.Thermostat.UnoccHeatSetpt, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.Temperature);
+                occCoolSetpt = Units.EnglishToMetric(zone.Thermostat.OccCoolSetpt, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
+                occHeatSetpt = Units.EnglishToMetric(zone.Thermostat.OccHeatSetpt, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
+                unoccCoolSetpt = Units.EnglishToMetric(zone.Thermostat.UnoccCoolSetpt, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
+                unoccHeatSetpt = Units.EnglishToMetric(zone.Thermostat.UnoccHeatSetpt, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C);
             }
 
             // The cooling schedule is built before the heating one. Each call clears

@@ -83,7 +83,7 @@ namespace ValteNo.Calculations.EPTranslator
                     OpenStudio.OtherEquipmentDefinition internalHeatGainForSafteyFactorDefinition = new OtherEquipmentDefinition(osModel);
                     IDFTools.CreateNameWithID(internalHeatGainForSafteyFactorDefinition, "SafetyFactorLoad_Sens_Definition", hapSpaceName);
                     // The peak is in Btu/h; for example 3412 Btu/h becomes about 1000 W.
-                    internalHeatGainForSafteyFactorDefinition.setDesignLevel(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(this.maxSafetyFactorSensibleLoad, UnitConversionIDs.Btuh));
+                    internalHeatGainForSafteyFactorDefinition.setDesignLevel(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(this.maxSafetyFactorSensibleLoad, UnitConversionIDs.BTUHR_TO_W));
                     internalHeatGainForSafteyFactorDefinition.setFractionRadiant(0);
                     internalHeatGainForSafteyFactorDefinition.setFractionLatent(0);
                     OpenStudio.OtherEquipment equipment = new OtherEquipment(internalHeatGainForSafteyFactorDefinition);
@@ -95,7 +95,7 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     OpenStudio.OtherEquipmentDefinition internalLatentHeatGainForSafteyFactorDefinition = new OtherEquipmentDefinition(osModel);
                     IDFTools.CreateNameWithID(internalLatentHeatGainForSafteyFactorDefinition, "SafetyFactorLoad_Lat_Definition", hapSpaceName);
-                    internalLatentHeatGainForSafteyFactorDefinition.setDesignLevel(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(this.maxSafetyFactorLatentLoad, UnitConversionIDs.Btuh));
+                    internalLatentHeatGainForSafteyFactorDefinition.setDesignLevel(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(this.maxSafetyFactorLatentLoad, UnitConversionIDs.BTUHR_TO_W));
                     internalLatentHeatGainForSafteyFactorDefinition.setFractionRadiant(0);
                     // Fraction latent of 1 makes this load pure moisture gain with no sensible
                     // part.
@@ -117,11 +117,11 @@ namespace ValteNo.Calculations.EPTranslator
             IDFTools.CreateNameWithID(electricEquipmentDefinition, electricEqptDefinitionName);
             // Only Watt and WattPerFt2 set a design level; any other unit leaves the definition
             // without one.
-            if (otherLoads.ElecEqptPower.UnitsOfMeasure == UnitConversionIDs.Watt)
+            if (otherLoads.ElecEqptPower.UnitsOfMeasure == UnitConversionIDs.W_TO_W)
             {
                 electricEquipmentDefinition.setDesignLevel(otherLoads.ElecEqptPower.Quantity);
             }
-            else if (otherLoads.ElecEqptPower.UnitsOfMeasure == UnitConversionIDs.WattPerFt2)
+            else if (otherLoads.ElecEqptPower.UnitsOfMeasure == UnitConversionIDs.WSQFT_TO_WSQM)
             {
                 // Converted to W/m²; for example 1 W/ft² is about 10.76 W/m².
                 electricEquipmentDefinition.setWattsperSpaceFloorArea(Units.EnglishToMetric(otherLoads.ElecEqptPower));

@@ -53,22 +53,22 @@ namespace ValteNo.Calculations.EPTranslator
             if (this.outdoorVent.VentType == AS_VentilationControlTypes.AS_DemandControlled)
             {
                 // Both branches set the same minimum, the required ventilation flow.
-                this.outdoorAirController.setMinimumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.Cfm));
+                this.outdoorAirController.setMinimumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM_TO_M3S));
             }
             else
             {
-                this.outdoorAirController.setMinimumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.Cfm));
+                this.outdoorAirController.setMinimumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM_TO_M3S));
             }
 
             // With an economizer the damper may open to the full supply fan flow; otherwise
             // outdoor air is capped at the ventilation flow.
             if (economizerUsed)
             {
-                this.outdoorAirController.setMaximumOutdoorAirFlowRate(Units.EnglishToMetric(this.SupplyFan1CFM, UnitConversionIDs.Cfm));
+                this.outdoorAirController.setMaximumOutdoorAirFlowRate(Units.EnglishToMetric(this.SupplyFan1CFM, UnitConversionIDs.CFM_TO_M3S));
             }
             else
             {
-                this.outdoorAirController.setMaximumOutdoorAirFlowRate(Units.EnglishToMetric(this.ventCFM, UnitConversionIDs.Cfm));
+                this.outdoorAirController.setMaximumOutdoorAirFlowRate(Units.EnglishToMetric(this.ventCFM, UnitConversionIDs.CFM_TO_M3S));
             }
 
             var outdoorVentilationSystem = new OpenStudio.AirLoopHVACOutdoorAirSystem(this.model, this.outdoorAirController);

@@ -153,7 +153,7 @@ namespace ValteNo.Calculations.EPTranslator
             epwData.Location.Longitude = simWthr.Longitude;
 
             epwData.Location.TimeZone = simWthr.TimeZoneOffset;
-            epwData.Location.Elevation = Units.EnglishToMetric(simWthr.Elevation, UnitConversionIDs.m);
+            epwData.Location.Elevation = Units.EnglishToMetric(simWthr.Elevation, UnitConversionIDs.FT_TO_M);
             // One hourly period that covers the whole year. It must match the Jan 1 to Dec 31 run
             // period set in Translate.
             epwData.DataPeriods.Add(new DataPeriodEntry()
@@ -177,16 +177,16 @@ namespace ValteNo.Calculations.EPTranslator
                     ++hour;
                     ++h;
                     SimulationTime.DateFromHour(hour, out Months month, out int day);
-                    double dryBulbTemp = Units.EnglishToMetric(hourlyData.DB, UnitConversionIDs.C);
-                    float dewPntTemp = (float)Units.EnglishToMetric(hourlyData.DP, UnitConversionIDs.C);
+                    double dryBulbTemp = Units.EnglishToMetric(hourlyData.DB, UnitConversionIDs.F_TO_C);
+                    float dewPntTemp = (float)Units.EnglishToMetric(hourlyData.DP, UnitConversionIDs.F_TO_C);
                     int relHumidity = (int)hourlyData.RH;
-                    double dirNormalRad = Units.EnglishToMetric(hourlyData.IDN, UnitConversionIDs.J_PER_SQM);
-                    double diffHorizontalRad = Units.EnglishToMetric(hourlyData.IDIFF, UnitConversionIDs.J_PER_SQM);
-                    int atmosPres = (int)Units.EnglishToMetric(hourlyData.AP, UnitConversionIDs.PA);
+                    double dirNormalRad = Units.EnglishToMetric(hourlyData.IDN, UnitConversionIDs.BTUHRSQFT_TO_WSQM);
+                    double diffHorizontalRad = Units.EnglishToMetric(hourlyData.IDIFF, UnitConversionIDs.BTUHRSQFT_TO_WSQM);
+                    int atmosPres = (int)Units.EnglishToMetric(hourlyData.AP, UnitConversionIDs.PSIA_TO_PA);
                     // 9999 marks a missing infrared value in the weather file. It is passed
                     // through unconverted so it stays the missing marker rather than becoming a
                     // scaled number.
-                    double horzIrrRad = ((int)hourlyData.HIR == 9999) ? 9999 : Math.Round(Units.EnglishToMetric(hourlyData.HIR, UnitConversionIDs.J_PER_SQM));
+                    double horzIrrRad = ((int)hourlyData.HIR == 9999) ? 9999 : Math.Round(Units.EnglishToMetric(hourlyData.HIR, UnitConversionIDs.BTUHRSQFT_TO_WSQM));
                     // 99 marks missing sky cover and is likewise kept as is.
                     float totSkyCover = ((int)hourlyData.TotalSkyCover == 99) ? 99 : hourlyData.TotalSkyCover;
 
@@ -212,7 +212,7 @@ namespace ValteNo.Calculations.EPTranslator
                         DiffuseHorizontalIlluminance = 999999,
                         ZenithLuminance = 9999,
                         WindDirection = (int)hourlyData.WindDirection,
-                        WindSpeed = Units.EnglishToMetric(hourlyData.WindSpeed, UnitConversionIDs.MPS),
+                        WindSpeed = Units.EnglishToMetric(hourlyData.WindSpeed, UnitConversionIDs.MPH_TO_MS),
                         TotalSkyCover = (int)totSkyCover,
                         OpaqueSkyCover = CalcOSC(dryBulbTemp, dewPntTemp, horzIrrRad),
                         Visibility = 9999,
@@ -303,7 +303,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 foreach (WTA_SimWeather.DailyData.HourlyData hourlyData in simulationWeather.Daily[day].Hourly.Values)
                 {
-                    sum += Units.EnglishToMetric(hourlyData.DB, UnitConversionIDs.C);
+                    sum += Units.EnglishToMetric(hourlyData.DB, UnitConversionIDs.F_TO_C);
                 }
             }
             double daysInMonth = (double)(lastDay - firstDay + 1);

@@ -61,7 +61,7 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     // The pre-increment makes the index 1-based: the first value from the reader
                     // lands in slot 1, never slot 0.
-                    systemInfo.ZoneTemperatures[++steps][zoneID] = (float)Units.MetricToEnglish(temp, UnitConversionIDs.C);
+                    systemInfo.ZoneTemperatures[++steps][zoneID] = (float)Units.MetricToEnglish(temp, UnitConversionIDs.F_TO_C);
                 }
             }
         }
@@ -88,7 +88,7 @@ namespace ValteNo.Calculations.EPTranslator
                 int steps = 0;
                 foreach (double temp in temps)
                 {
-                    spaceInfo.SpaceTemperature[steps] = (float)Units.MetricToEnglish(temp, UnitConversionIDs.C);
+                    spaceInfo.SpaceTemperature[steps] = (float)Units.MetricToEnglish(temp, UnitConversionIDs.F_TO_C);
                     // The humidity series is indexed by the temperature count, so it must hold at
                     // least as many values as the temperature series.
                     spaceInfo.SpaceRelativeHumidity[steps] = RHs[steps];

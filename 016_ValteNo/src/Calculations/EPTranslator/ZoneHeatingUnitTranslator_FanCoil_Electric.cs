@@ -20,7 +20,7 @@ namespace ValteNo.Calculations.EPTranslator
             heatingCoil.setEfficiency(1);  //electric leaving air temp = Electric Energy Input * Efficiency / Mass Flow Rate / Cp
             // The design capacity is stored in Btu/h and converted to SI before it is set, since
             // the OpenStudio model expects watts.
-            heatingCoil.setNominalCapacity(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystemDesign.Summary.Zone[hapZoneID].SpaceHeatingCapacity, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.BtuPerHour));
+            heatingCoil.setNominalCapacity(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystemDesign.Summary.Zone[hapZoneID].SpaceHeatingCapacity, Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.BTUHR_TO_W));
 
             
             CreateZoneHVACUnitHeater(heatingUnitsSchedule, fan, heatingCoil);

@@ -2224,15 +2224,15 @@ namespace ValteNo.Calculations.PlantEnergy
 			// switch then returns 0.
 			if (nFlowUnits == Project.Plants.COM_FlowUOM.Ratio)
 			{
-				unitConversionIDs = eDesign.UnitsOfMeasure.UnitConversionIDs.cR;
+				unitConversionIDs = eDesign.UnitsOfMeasure.UnitConversionIDs.DELTA_T;
 			}
 			if (nFlowUnits == Project.Plants.COM_FlowUOM.GPM)
 			{
-				unitConversionIDs = eDesign.UnitsOfMeasure.UnitConversionIDs.GPM;
+				unitConversionIDs = eDesign.UnitsOfMeasure.UnitConversionIDs.GPM_TO_LPS;
 			}
 			if (nFlowUnits == Project.Plants.COM_FlowUOM.GPMPerTonOfCapacity)
 			{
-				unitConversionIDs = eDesign.UnitsOfMeasure.UnitConversionIDs.cGPMtn;
+				unitConversionIDs = eDesign.UnitsOfMeasure.UnitConversionIDs.GPMTON_TO_LSKW;
 			}
 			return this.CalculateFlowInGPM(unitConversionIDs, dFlowInput, dUnitCapacity, dUnitHeatFlow, dRhoCpK);
 		}
@@ -2244,15 +2244,15 @@ namespace ValteNo.Calculations.PlantEnergy
 			double result = 0.0;
 			switch (nFlowUnits)
 			{
-			case eDesign.UnitsOfMeasure.UnitConversionIDs.GPM:
+			case eDesign.UnitsOfMeasure.UnitConversionIDs.GPM_TO_LPS:
 				result = dFlowInput;
 				break;
-			case eDesign.UnitsOfMeasure.UnitConversionIDs.cGPMtn:
+			case eDesign.UnitsOfMeasure.UnitConversionIDs.GPMTON_TO_LSKW:
 				// GPM-per-ton input is multiplied by capacity in MBH divided by 12 MBH per ton.
 				// For example, 2.4 gpm/ton at 1200 MBH gives 240 gpm.
 				result = dFlowInput * dUnitCapacity / 12.0;
 				break;
-			case eDesign.UnitsOfMeasure.UnitConversionIDs.cR:
+			case eDesign.UnitsOfMeasure.UnitConversionIDs.DELTA_T:
 				if (Math.Abs(dFlowInput) > 0.001)
 				{
 					// In ratio mode the input is a temperature difference. Flow equals heat flow

@@ -16,7 +16,7 @@ public class ElectricControlData
         // Every value of the enum is listed, in declared order.
         RateTypes = Enum.GetValues(typeof(ElectricRateType)).Cast<ElectricRateType>().ToList();
         CO2EmissionsChargeUnits =
-            $"{UnitsOfMeasure.CurrentUnits.LabelInCurrentUnits(UnitsOfMeasure.UnitConversionIDs.Rate)}/kWh";
+            $"{UnitsOfMeasure.CurrentUnits.LabelInCurrentUnits(UnitsOfMeasure.UnitConversionIDs.CURRENCY)}/kWh";
         // With currency "$", this gives "$/kWh".
         EnergyChargeUnits = $"{currency}/kWh";
         DemandChargeUnits = $"{currency}/kW";

@@ -40,9 +40,9 @@ public class FuelRateControlData
         // The doubled braces leave a literal {0} for a later string.Format call, for example
         // PriceUnitsTemplate with "$" and "therm" gives "$/therm".
         ConversionFactorUnitsTemplate =
-            $"{UnitsOfMeasure.CurrentUnits.LabelInCurrentUnits(UnitsOfMeasure.UnitConversionIDs.SpecificEnthalpy)}/{{0}}";
+            $"{UnitsOfMeasure.CurrentUnits.LabelInCurrentUnits(UnitsOfMeasure.UnitConversionIDs.GAS_UNITS_KBTU_TO_KWH)}/{{0}}";
         PriceUnitsTemplate = $"{currency}/{{0}}";
         CO2EmissionsUnitsTemplate =
-            $"{UnitsOfMeasure.CurrentUnits.LabelInCurrentUnits(UnitsOfMeasure.UnitConversionIDs.Rate)}/{{0}}";
+            $"{UnitsOfMeasure.CurrentUnits.LabelInCurrentUnits(UnitsOfMeasure.UnitConversionIDs.CURRENCY)}/{{0}}";
     }
 }

@@ -89,8 +89,8 @@ namespace ValteNo.Wizards.UtilityRateWizard.Model
             defaultRate.UnitOfMeasure = defaultUnit.MeasureOfUnit;
             // Stored values are converted to English units, so in the English system they pass
             // through, while metric values are converted from their metric form.
-            defaultRate.ConversionFactor = CurrentUnits.CnvCurrentToEnglish(defaultUnit.ConversionFactor, UnitConversionIDs.Therm);
-            defaultRate.CO2Emissions = CurrentUnits.CnvCurrentToEnglish(defaultUnit.CO2Emissions, UnitConversionIDs.lb_MJ);
+            defaultRate.ConversionFactor = CurrentUnits.CnvCurrentToEnglish(defaultUnit.ConversionFactor, UnitConversionIDs.GAS_UNITS_KBTU_TO_KWH);
+            defaultRate.CO2Emissions = CurrentUnits.CnvCurrentToEnglish(defaultUnit.CO2Emissions, UnitConversionIDs.FuelCO2);
             defaultRate.RateName = "Placeholder";
             defaultRate.Price = price;
             defaultRate.IsFuelRateUsed = isFuelRateUsed;

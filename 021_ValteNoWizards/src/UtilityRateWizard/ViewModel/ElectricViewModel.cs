@@ -32,7 +32,7 @@
         // current units, so the value is converted here and converted back in
         // OnSelectedCo2FactorChanged.
         var tempCO2Factor = EnergyInput.Co2Factor;
-        UnitConversionIDs cO2FactorUnits = UnitConversionIDs.CO2UnitsFactor;
+        UnitConversionIDs cO2FactorUnits = UnitConversionIDs.LBKWH_KGKWH;
         SelectedCo2Factor = CurrentUnits.ConvertEnglishToCurrent(tempCO2Factor, cO2FactorUnits);
         DisplayDetailedInformation = false;
 
@@ -151,7 +151,7 @@
       /// </summary>
       partial void OnSelectedCo2FactorChanged(double value)
       {
-        EnergyInput.Co2Factor = CurrentUnits.CnvCurrentToEnglish(value, UnitConversionIDs.CO2UnitsFactor);
+        EnergyInput.Co2Factor = CurrentUnits.CnvCurrentToEnglish(value, UnitConversionIDs.LBKWH_KGKWH);
       }
       [ObservableProperty]
       private double _selectedEnergyCharge;

@@ -74,7 +74,7 @@ namespace ValteNo.Wizards.UtilityRateWizard.ViewModel
             // shows them in the current unit system. The handlers convert each edit back, so the
             // pair must use the same UnitConversionIDs.
             SelectedCO2Emissions = CurrentUnits.ConvertEnglishToCurrent(fuelRate.CO2Emissions, UnitConversionIDs.FuelCO2);
-            SelectedConversionFactor = CurrentUnits.ConvertEnglishToCurrent(fuelRate.ConversionFactor, UnitConversionIDs.FuelCf);
+            SelectedConversionFactor = CurrentUnits.ConvertEnglishToCurrent(fuelRate.ConversionFactor, UnitConversionIDs.GAS_UNITS_KBTU_TO_KWH);
             SelectedPrice = fuelRate.Price;
             SelectedFuelRateType = fuelRate.FuelRateType;
         }
@@ -148,7 +148,7 @@ namespace ValteNo.Wizards.UtilityRateWizard.ViewModel
             // The old factor must be read before it is overwritten, because the ratio rescales
             // emissions. For example, going from 1.0 to 2.5 turns an emission of 10 into 25.
             var oldConversionFactor = FuelRate.ConversionFactor;
-            FuelRate.ConversionFactor = CurrentUnits.CnvCurrentToEnglish(value, UnitConversionIDs.FuelCf);
+            FuelRate.ConversionFactor = CurrentUnits.CnvCurrentToEnglish(value, UnitConversionIDs.GAS_UNITS_KBTU_TO_KWH);
             // If the old factor is zero, this gives Infinity or NaN, and that value flows into the
             // emissions.
             var conversionFactorRatio = FuelRate.ConversionFactor/oldConversionFactor;

@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Telvovel.eDesign.Plants.Calculations.Design;
+using Telvovel.eDesign.Plants.Inputs;
 
 namespace Telvovel.eDesign.Plants.Calculations.Energy
 {
@@ -178,7 +179,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                     //Energy source
                     Chlr.EnergySource = EnergySources.Steam;
                     Chlr.EngineEff = 1;
-                    if (mode.FLPower.UnitsOfMeasure == UnitConversionIDs.THERMAL_COP)
+                    if (mode.FLPower.UnitsOfMeasure == UnitConversionIDs.COP)
                     {
                         // Steam input scales with capacity and with steam heat content divided by
                         // 12000. This value is summed into the total that sizes the shared steam
@@ -195,7 +196,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 case ChillerTypes.WATER_COOLED_DIRECTFIRED_ABSORPTION:
                     Chlr.EnergySource = chlrData.EnergySource;
                     Chlr.EngineEff = 1;
-                    if (mode.FLPower.UnitsOfMeasure == UnitConversionIDs.GROSSDIRECT_COP)
+                    if (mode.FLPower.UnitsOfMeasure == UnitConversionIDs.COP)
                     {
                         Chlr.DesignHeatXchg = Chlr.Performance.DesignCapacity * (1.0f + mode.FLPower.Quantity / 12.0f) + chlrData.UnitElectric.Quantity * 3.412121f;
                     }
@@ -207,7 +208,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 case ChillerTypes.WATER_COOLED_ENGINE:
                     Chlr.EnergySource = chlrData.EnergySource;
                     Chlr.EngineEff = chlrData.EngineEff.Quantity * 0.01;
-                    if (mode.FLPower.UnitsOfMeasure == UnitConversionIDs.GROSSDIRECT_COP)
+                    if (mode.FLPower.UnitsOfMeasure == UnitConversionIDs.COP)
                     {
                         // Only the engine efficiency fraction of the fuel input is added to the
                         // rejected heat, along with unit electric power.

@@ -181,7 +181,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             objCT.DesignRange = ((DimensionedQuantity)heatRejInputs.DesignRange).Quantity;
             objCT.DesignApproach = ((DimensionedQuantity)heatRejInputs.DesignApproach).Quantity;
 
-            if (heatRejInputs.FanPower.UnitsOfMeasure == UnitConversionIDs.HP)
+            if (heatRejInputs.FanPower.UnitsOfMeasure == UnitConversionIDs.HP_TO_KW)
             {
                 objCT.DesignFanKW = heatRejInputs.FanPower.Quantity;
             }

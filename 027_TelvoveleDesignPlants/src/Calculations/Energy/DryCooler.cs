@@ -145,7 +145,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             objDC.DesignApproach = ((DimensionedQuantity)heatRejInputs.DesignApproach).Quantity;
             objDC.DesignWaterFlow = dDesignFlow;
 
-            if (heatRejInputs.AirFlow.UnitsOfMeasure == UnitConversionIDs.CFM)
+            if (heatRejInputs.AirFlow.UnitsOfMeasure == UnitConversionIDs.CFM_TO_LPS)
             {
                 objDC.DesignAirflow = heatRejInputs.AirFlow.Quantity;
             }
@@ -154,7 +154,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 objDC.DesignAirflow = heatRejInputs.AirFlow.Quantity * dTotHeatReject / 12D;
             }
 
-            if (heatRejInputs.FanPower.UnitsOfMeasure == UnitConversionIDs.HP)
+            if (heatRejInputs.FanPower.UnitsOfMeasure == UnitConversionIDs.HP_TO_KW)
             {
                 objDC.DesignFanKW = heatRejInputs.FanPower.Quantity;
             }

@@ -158,13 +158,13 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                             }
                         // Here kW is converted to Btu/h with 3.412121. For example, 100,000 + 5 kW
                         // × 3.412121 gives about 100,017.
-                        case UnitConversionIDs.KW:
+                        case UnitConversionIDs.KW_TO_KW:
                             {
                                 // kW is total chiller system electric input
                                 HeatPump.DesignHeatXchg = HeatPump.Performance.DesignCapacity + oOpMode.FLPower.Quantity * 3.412121f;
                                 break;
                             }
-                        case UnitConversionIDs.BTUH:
+                        case UnitConversionIDs.BTUHR_TO_W:
                             {
                                 HeatPump.DesignHeatXchg = HeatPump.Performance.DesignCapacity * (1f + oOpMode.FLPower.Quantity * 3.412121f);
                                 break;

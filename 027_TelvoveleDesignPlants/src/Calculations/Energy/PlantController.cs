@@ -321,15 +321,15 @@ internal abstract class PlantController
       // A unit of measure not listed here returns 0 gpm.
       switch (flow.UnitsOfMeasure)
       {
-         case UnitConversionIDs.GALLONS_PER_MINUTE:
+         case UnitConversionIDs.GPM_TO_LPS:
             flowgpm = flow.Quantity;
             break;
-         case UnitConversionIDs.GPM_X_3:
+         case UnitConversionIDs.GPMTON_TO_LSKW:
             // GPM_X_3 scales the flow by capacity in tons (MBH / 12). For example, 3 per ton on
             // 1200 MBH gives 300 gpm.
             flowgpm = flow.Quantity * unitCapacityMBH / 12;
             break;
-         case UnitConversionIDs.GPM_X_4_345:
+         case UnitConversionIDs.DELTA_T:
             if (System.Math.Abs(flow.Quantity) > 0.001)
             {
                // GPM_X_4_345 treats the quantity as a temperature difference: flow = heat /

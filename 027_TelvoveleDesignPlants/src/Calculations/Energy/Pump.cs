@@ -349,15 +349,15 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
         {
             switch (nPumpUnits)
             {
-                case UnitConversionIDs.FEET_OF_HEAD:
+                case UnitConversionIDs.FTWG_TO_KPA:
                     DesignHead = fPumpPerf;
                     DesignPumpKW = 0;
                     break;
-                case UnitConversionIDs.KW:
+                case UnitConversionIDs.KW_TO_KW:
                     DesignHead = 0;
                     DesignPumpKW = fPumpPerf;
                     break;
-                case UnitConversionIDs.KW_PER_M_PER_S:
+                case UnitConversionIDs.WGPM_WLS:
                     DesignHead = 0;
                     // This multiplies a per-flow power by DesignFlow, so DesignFlow must be set
                     // before calling for this unit.

@@ -51,11 +51,11 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             var units = opmode.FLPower.UnitsOfMeasure;
             switch (units)
             {
-                case UnitConversionIDs.EERperSI:
-                case UnitConversionIDs.EERperIP:
-                case UnitConversionIDs.kWPerTR:
-                case UnitConversionIDs.kWPerRT:
-                case UnitConversionIDs.COPMech:
+                case UnitConversionIDs.KWMBH_TO_IKWKW:
+                case UnitConversionIDs.MBHTON_TO_IKWKW:
+                case UnitConversionIDs.KWTON_TO_IKWKW:
+                case UnitConversionIDs.HPTON_TO_KWKW:
+                case UnitConversionIDs.COP:
                     checked
                     {
                         int num2 = opmode.NumRows;
@@ -66,7 +66,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                             {
                                 // The unit is the same for the whole map, so this check gives the
                                 // same answer for every cell.
-                                if (opmode.FLPower.UnitsOfMeasure == UnitConversionIDs.COPMech)
+                                if (opmode.FLPower.UnitsOfMeasure == UnitConversionIDs.COP)
                                 {
                                     // is COP
                                     opmode.PerfMap.SetPower(i, j,
@@ -80,9 +80,9 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                         }
                     }
                     break;
-                case UnitConversionIDs.kW:
-                case UnitConversionIDs.Watts:
-                case UnitConversionIDs.BtuPerHr:
+                case UnitConversionIDs.KW_TO_KW:
+                case UnitConversionIDs.W_TO_W:
+                case UnitConversionIDs.BTUHR_TO_W:
                     break;
                 default:
                     throw UnexpectedValueException.Create(opmode.FLPower.UnitsOfMeasure);

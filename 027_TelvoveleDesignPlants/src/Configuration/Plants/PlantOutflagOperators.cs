@@ -27,8 +27,8 @@ namespace Telvovel.eDesign.Plants.Configuration.Plants
     {
         public OutflagInfoBTU() : base()
         {
-            HourUnits = UnitConversionIDs.BtuPerHour;
-            MonthUnits = UnitConversionIDs.MBtuPerMonth;
+            HourUnits = UnitConversionIDs.BTUHR_TO_W;
+            MonthUnits = UnitConversionIDs.KBTU_TO_KWH;
         }
     }
 
@@ -39,8 +39,8 @@ namespace Telvovel.eDesign.Plants.Configuration.Plants
     {
         public OutflagInfoKW() : base()
         {
-            HourUnits = UnitConversionIDs.KW;
-            MonthUnits = UnitConversionIDs.KWhrPerMonth;
+            HourUnits = UnitConversionIDs.KW_TO_KW;
+            MonthUnits = UnitConversionIDs.KWH_TO_KWH;
         }
     }
 }

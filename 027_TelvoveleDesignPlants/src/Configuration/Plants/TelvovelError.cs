@@ -111,9 +111,9 @@ namespace Telvovel.eDesign.Plants.Configuration.Plants
             pump.Label = "unspecified";
             pump.ElecEff = 94;
             pump.MechEff = 70;
-            pump.PerfUOM = UnitsOfMeasure.UnitConversionIDs.PRESSURE_FT;
+            pump.PerfUOM = UnitsOfMeasure.UnitConversionIDs.FTWG_TO_KPA;
             pump.Performance = 0;
-            pump.FlowUOM = UnitsOfMeasure.UnitConversionIDs.FLUIDFLOW_GPM;
+            pump.FlowUOM = UnitsOfMeasure.UnitConversionIDs.GPM_TO_LPS;
             pump.Flow = 0;
         }
 
@@ -357,9 +357,9 @@ namespace Telvovel.eDesign.Plants.Configuration.Plants
         {
             // This uses NPSH and the alternate GPM unit, unlike SetSHWPump, which uses feet of
             // pressure and plain GPM.
-            pump.PerfUOM = UnitsOfMeasure.UnitConversionIDs.NPSH;
+            pump.PerfUOM = UnitsOfMeasure.UnitConversionIDs.FTWG_TO_KPA;
             pump.Performance = 0;
-            pump.FlowUOM = UnitsOfMeasure.UnitConversionIDs.FLUIDFLOW_GPM_ALT;
+            pump.FlowUOM = UnitsOfMeasure.UnitConversionIDs.GPM_TO_LPS;
             pump.Flow = 0;
             pump.MechEff = 70;
             pump.ElecEff = 94;

@@ -138,5 +138,13 @@ public enum UnitConversionIDs
     STEAM_UNITS_KBTU_TO_KWH,
     IEER,
     TONS_TO_KW_NET,
-    TONS_TO_KW_GROSS
+    TONS_TO_KW_GROSS,
+    K2F,
+    InHgToKPa,
+    FuelCO2,
+    CmPerFt,
+    CFME,
+    ADPM,
+    WATT_HOUR,
+    lps
 }

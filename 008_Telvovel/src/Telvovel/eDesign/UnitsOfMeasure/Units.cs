@@ -139,6 +139,26 @@ namespace Telvovel.eDesign.UnitsOfMeasure
 
                 // All other IDs are pure scale factors: multiply going to metric, divide going to
                 // English. An ID missing from the table throws on lookup.
+                // Absolute temperature in kelvin: 32 F gives 273.15 K.
+                case UnitConversionIDs.K2F:
+                    {
+                        switch (nConvertUnitTo)
+                        {
+                            case UnitOfMeasureSystem.UNITS_IN_ENGLISH:
+                                {
+                                    ConvertValue = ((fValue - 273.15d) * 9d / 5d) + 32d;
+                                    break;
+                                }
+                            case UnitOfMeasureSystem.UNITS_IN_METRIC:
+                                {
+                                    ConvertValue = ((fValue - 32d) * 5d / 9d) + 273.15d;
+                                    break;
+                                }
+                        }
+
+                        break;
+                    }
+
                 default:
                     {
                         switch (nConvertUnitTo)

@@ -225,19 +225,19 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             format.DPStart = 74;
             format.DPEnd = 77;
             format.DP_BADDATA = "9999";
-            format.DP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.DegFtoC;
+            format.DP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.F_TO_C;
             // Stored in tenths, like the dry-bulb value, before the F to C conversion is applied.
             format.DPMultiplier = 0.1f;
 
             format.RHStart = 80;
             format.RHEnd = 82;
             format.RH_BADDATA = "9999";
-            format.RH_UnitConvID = UnitsOfMeasure.UnitConversionIDs.PctToFraction;
+            format.RH_UnitConvID = UnitsOfMeasure.UnitConversionIDs.PCT_TO_PCT;
 
             format.APStart = 85;
             format.APEnd = 88;
             format.AP_BADDATA = "9999";
-            format.AP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.MbarsToPa;
+            format.AP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.PSIA_TO_PA;
             //1 bar = 10E5 Pascal or 1000 mbar
             format.APMultiplier = 100f;
 
@@ -246,7 +246,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             format.HIRStart = -1; //No horizontal Infrared radiation data  
             format.HIREnd = -1; // No horizontal Infrared radiation data  
             format.HIR_MISSINGVALUE = 9999;
-            format.HIR_UnitConvID = UnitsOfMeasure.UnitConversionIDs.WToBTUsPerHourFT2;
+            format.HIR_UnitConvID = UnitsOfMeasure.UnitConversionIDs.BTUHRSQFT_TO_WSQM;
 
             //Total sky cover
             format.TSCStart = 60;
@@ -352,26 +352,26 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             format.DPStart = 76;
             format.DPEnd = 79;
             format.DP_BADDATA = "9999";
-            format.DP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.DegFtoC;
+            format.DP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.F_TO_C;
             format.DPMultiplier = 0.1f;
 
             format.RHStart = 82;
             format.RHEnd = 84;
             format.RH_BADDATA = "9999";
-            format.RH_UnitConvID = UnitsOfMeasure.UnitConversionIDs.PctToFraction;
+            format.RH_UnitConvID = UnitsOfMeasure.UnitConversionIDs.PCT_TO_PCT;
 
 
             format.APStart = 87;
             format.APEnd = 90;
             format.AP_BADDATA = "9999";
-            format.AP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.MbarsToPa;
+            format.AP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.PSIA_TO_PA;
             //1 bar = 10E5 Pascal or 1000 mbar
             format.APMultiplier = 100f;
 
             format.HIRStart = -1; // No horizontal Infrared radiation data  
             format.HIREnd = -1;
             format.HIR_MISSINGVALUE = 9999;
-            format.HIR_UnitConvID = UnitsOfMeasure.UnitConversionIDs.WToBTUsPerHourFT2;
+            format.HIR_UnitConvID = UnitsOfMeasure.UnitConversionIDs.BTUHRSQFT_TO_WSQM;
 
             //Total sky cover
             format.TSCStart = 62;
@@ -477,25 +477,25 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             format.DPStart = 35;
             format.DPEnd = -9999;
             format.DP_BADDATA = "-9900";
-            format.DP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.DegFtoC;
+            format.DP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.F_TO_C;
             format.DPMultiplier = 1f;
 
             format.RHStart = 38;
             format.RHEnd = -9999;
             format.RH_BADDATA = "-9900";
-            format.RH_UnitConvID = UnitsOfMeasure.UnitConversionIDs.PctToFraction;
+            format.RH_UnitConvID = UnitsOfMeasure.UnitConversionIDs.PCT_TO_PCT;
 
             format.APStart = 41;
             format.APEnd = -9999;
             format.AP_BADDATA = "-9900";
-            format.AP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.MbarsToPa; //This data is in mbar or Hectopascal
+            format.AP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.PSIA_TO_PA; //This data is in mbar or Hectopascal
             //1 bar = 10E5 Pascal or 1000 mbar
             format.APMultiplier = 100f;
 
             format.HIRStart = -1; // No horizontal Infrared radiation data  
             format.HIREnd = -9999;
             format.HIR_MISSINGVALUE = 9999;
-            format.HIR_UnitConvID = UnitsOfMeasure.UnitConversionIDs.WToBTUsPerHourFT2;
+            format.HIR_UnitConvID = UnitsOfMeasure.UnitConversionIDs.BTUHRSQFT_TO_WSQM;
 
             //Total sky cover
             format.TSCStart = 26;
@@ -596,7 +596,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             format.WindSpeedMultiplier = 1f; //*1
             // Only EPW sets a wind speed unit conversion. The other formats leave
             // WindSpeed_UnitConvID at its default.
-            format.WindSpeed_UnitConvID = UnitsOfMeasure.UnitConversionIDs.MsToMPH;
+            format.WindSpeed_UnitConvID = UnitsOfMeasure.UnitConversionIDs.MPH_TO_MS;
 
 
             format.WindDirectionStart = 21;
@@ -606,18 +606,18 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             format.DPStart = 8;
             format.DPEnd = -9999;
             format.DP_BADDATA = "-9999";
-            format.DP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.DegFtoC;
+            format.DP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.F_TO_C;
             format.DPMultiplier = 1f;
 
             format.RHStart = 9;
             format.RHEnd = -9999;
             format.RH_BADDATA = "-9999";
-            format.RH_UnitConvID = UnitsOfMeasure.UnitConversionIDs.PctToFraction;
+            format.RH_UnitConvID = UnitsOfMeasure.UnitConversionIDs.PCT_TO_PCT;
 
             format.APStart = 10;
             format.APEnd = -9999;
             format.AP_BADDATA = "-9999";
-            format.AP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.MbarsToPa;
+            format.AP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.PSIA_TO_PA;
             //1 bar = 10E5 Pascal or 1000 mbar
             format.APMultiplier = 1f;
 
@@ -625,7 +625,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             format.HIRStart = 13;
             format.HIREnd = -9999;
             format.HIR_MISSINGVALUE = 9999;
-            format.HIR_UnitConvID = UnitsOfMeasure.UnitConversionIDs.WToBTUsPerHourFT2;
+            format.HIR_UnitConvID = UnitsOfMeasure.UnitConversionIDs.BTUHRSQFT_TO_WSQM;
 
             //Total sky cover
             format.TSCStart = 23;
@@ -727,25 +727,25 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             format.DPStart = 35;
             format.DPEnd = -9999;
             format.DP_BADDATA = "-9900";
-            format.DP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.DegFtoC;
+            format.DP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.F_TO_C;
             format.DPMultiplier = 1f;
 
             format.RHStart = 38;
             format.RHEnd = -9999;
             format.RH_BADDATA = "-9900";
-            format.RH_UnitConvID = UnitsOfMeasure.UnitConversionIDs.PctToFraction;
+            format.RH_UnitConvID = UnitsOfMeasure.UnitConversionIDs.PCT_TO_PCT;
 
             format.APStart = 41;
             format.APEnd = -9999;
             format.AP_BADDATA = "-9900";
-            format.AP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.MbarsToPa; //This data is in mbar or Hectopascal
+            format.AP_UnitConvID = UnitsOfMeasure.UnitConversionIDs.PSIA_TO_PA; //This data is in mbar or Hectopascal
             //1 bar = 10E5 Pascal or 1000 mbar
             format.APMultiplier = 100f;
 
             format.HIRStart = -1; // No horizontal Infrared radiation data  
             format.HIREnd = -9999;
             format.HIR_MISSINGVALUE = 9999;
-            format.HIR_UnitConvID = UnitsOfMeasure.UnitConversionIDs.WToBTUsPerHourFT2;
+            format.HIR_UnitConvID = UnitsOfMeasure.UnitConversionIDs.BTUHRSQFT_TO_WSQM;
 
             //Total sky cover
             format.TSCStart = 26;

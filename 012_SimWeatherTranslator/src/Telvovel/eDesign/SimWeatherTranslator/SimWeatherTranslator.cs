@@ -2195,7 +2195,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                     case 1:
                         {
                             //HAP value
-                            var argConversionNumber = UnitConversionIDs.C2F;
+                            var argConversionNumber = UnitConversionIDs.F_TO_C;
                             result = (float)Units.MetricToEnglishF(sngValue, argConversionNumber);
                             break;
                         }
@@ -2341,7 +2341,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                             // C
                             case 3:
                                 {
-                                    DTTempF = Units.MetricToEnglishF(sngValue, UnitConversionIDs.C2F);
+                                    DTTempF = Units.MetricToEnglishF(sngValue, UnitConversionIDs.F_TO_C);
                                     break;
                                 }
                             // Rankine

@@ -21,7 +21,7 @@ namespace ValteNo.GUI.Building.View.Roofs
 			if (value  is PitchUnitsChoice pitch
 				&& parameter is string param)
 			{
-				bool isRRMode = pitch.UnitID == UnitConversionIDs.ratio;
+				bool isRRMode = pitch.UnitID == UnitConversionIDs.NONDIMENSIONAL;
 				bool paramAsRR = param == "true";
 
 				return isRRMode == paramAsRR

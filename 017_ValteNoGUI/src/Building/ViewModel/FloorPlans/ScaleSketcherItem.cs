@@ -111,7 +111,7 @@ namespace ValteNo.GUI.Building.ViewModel.FloorPlans
          // The world length comes back as an int, so fractions are dropped before unit conversion.
          int realLength = SceneManager.ScreenToWorld(LengthPx);
          // The world length is converted as mils into inches.
-         Length = Units.MetricToEnglishDQ(realLength, UnitConversionIDs.MILtoINCH);
+         Length = Units.MetricToEnglishDQ(realLength, UnitConversionIDs.INCH_TO_MM);
 
          Ready = true;
       }

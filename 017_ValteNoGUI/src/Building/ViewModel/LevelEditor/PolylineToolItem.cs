@@ -97,7 +97,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
                 SceneCoordinate leaderStart = LeaderScreenStartPoint;
                 // World distance is measured in metric and then converted for display. The screen
                 // midpoint is only used to place the label.
-                LeaderLength =  MetricToEnglishDQ(leaderEnd.World.EuclidianDistance(leaderStart.World), UnitConversionIDs.Length);
+                LeaderLength =  MetricToEnglishDQ(leaderEnd.World.EuclidianDistance(leaderStart.World), UnitConversionIDs.FT_TO_MM);
                 ScreenPoint center = new ScreenPoint((leaderEnd.Screen.X + leaderStart.Screen.X) / 2.0, (leaderEnd.Screen.Y + leaderStart.Screen.Y) / 2.0);
                 LeaderLengthScreenPosition = center;
                 // Hides the length label when the mouse is within 30 screen units of its midpoint.
@@ -140,7 +140,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 
                 SceneCoordinate second = reverseList[0];
                 SceneCoordinate first = lastPoint;
-                FollowerLength = MetricToEnglishDQ(first.World.EuclidianDistance(second.World), UnitConversionIDs.Length);
+                FollowerLength = MetricToEnglishDQ(first.World.EuclidianDistance(second.World), UnitConversionIDs.FT_TO_MM);
                 ScreenPoint center = new ScreenPoint((first.Screen.X + second.Screen.X) / 2.0, (first.Screen.Y + second.Screen.Y) / 2.0);
                 FollowerLengthScreenPosition = center;
                 ShowFollowerDimension = (center.ToPoint() - this.MouseCoordinate.Screen.ToPoint()).Length > 30.0;

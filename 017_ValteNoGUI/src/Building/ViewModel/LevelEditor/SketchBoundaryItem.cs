@@ -346,7 +346,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 
 
             this.BoundaryLength =
-                Units.MetricToEnglishDQ(d, UnitConversionIDs.DefaultDisplayUnitConversionForPipeLength);
+                Units.MetricToEnglishDQ(d, UnitConversionIDs.FT_TO_M);
 
             //Update center point
             this.CenterPoint = SceneManager.CreateFromWorld(

@@ -188,15 +188,15 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 
             switch (this.PitchUnits)
             {
-                case UnitConversionIDs.Percent:
+                case UnitConversionIDs.PCT_TO_PCT:
                     this.PitchFieldInfo = FieldInfo.RoofPitchPercent;
                     break;
 
-                case UnitConversionIDs.Fraction:
+                case UnitConversionIDs.NONDIMENSIONAL:
                     this.PitchFieldInfo = FieldInfo.RoofPitchRiseRun;
                     break;
 
-                case UnitConversionIDs.Degrees:
+                case UnitConversionIDs.ANGLE_DEGREES:
                     this.PitchFieldInfo = FieldInfo.RoofPitchDegrees;
                     break;
 
@@ -282,9 +282,9 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         /// </summary>
         private static readonly IEnumerable<PitchUnitsChoice> pitchUnitsChoices = new[]
             {
-                new PitchUnitsChoice(UnitConversionIDs.Fraction, "Rise : Run"),
-                new PitchUnitsChoice(UnitConversionIDs.Degrees, "Degrees [\u2009°\u2009]"),
-                new PitchUnitsChoice(UnitConversionIDs.Percent, "Percent [\u2009%\u2009]")
+                new PitchUnitsChoice(UnitConversionIDs.NONDIMENSIONAL, "Rise : Run"),
+                new PitchUnitsChoice(UnitConversionIDs.ANGLE_DEGREES, "Degrees [\u2009°\u2009]"),
+                new PitchUnitsChoice(UnitConversionIDs.PCT_TO_PCT, "Percent [\u2009%\u2009]")
             };
 
         public static IEnumerable<PitchUnitsChoice> PitchUnitsChoices

@@ -1,0 +1,43 @@
+-- The project index database (<prefix>INX.MDB): the tables and fields that the item classes read and write through
+-- DAO (names in DBDEFS_ProjectIndex). Access field types: INT = Long, SMALLINT = Integer, SINGLE = Single,
+-- BIT = Yes/No, TEXT = Text. Run against an empty database to make a new project's index.
+CREATE TABLE AirSystemIndex (nIndex INT, szName TEXT, nEquipClass SMALLINT, nSystemType SMALLINT, bSized BIT, bSimulated BIT, bCWCoilsExist BIT, bHWCoilsExist BIT, bSTMCoilsExist BIT, bDesHasChanged BIT, bSimHasChanged BIT, bHasChanged BIT);
+CREATE TABLE BoilerIndex (nIndex INT, szName TEXT, fBoilerOutput SINGLE, nFuelType SMALLINT, fHotWaterFlow SINGLE, nHWFlowUnits SMALLINT, bAutoSizeCapacity BIT);
+CREATE TABLE BuildingIndex (nIndex INT, szName TEXT, bSimulated BIT, bHasChanged BIT);
+CREATE TABLE ChillerIndex (nIndex INT, szName TEXT, nChillerType SMALLINT, nFuelType SMALLINT, nFunctionType SMALLINT, fFLCapacityClg SINGLE, fFLCapacityHtg SINGLE, fEvapFlowClg SINGLE, nEvapFlowUnitsClg SMALLINT, fEvapFlowHtg SINGLE, nEvapFlowUnitsHtg SMALLINT, fCondFlowClg SINGLE, nCondFlowUnitsClg SMALLINT, fCondFlowHtg SINGLE, nCondFlowUnitsHtg SMALLINT, bAutoSizeCapacity BIT);
+CREATE TABLE DesWeatherIndex (szDesCityName TEXT);
+CREATE TABLE SimWeatherIndex (szSimCityName TEXT, nJanOne SMALLINT);
+CREATE TABLE DoorIndex (nIndex INT, szName TEXT, fSolidUValue SINGLE, fGlassUValue SINGLE, fArea SINGLE);
+CREATE TABLE ElectricRateIndex (nIndex INT, szName TEXT);
+CREATE TABLE FuelRateIndex (nIndex INT, szName TEXT);
+CREATE TABLE PlantIndex (nIndex INT, szName TEXT, nType SMALLINT, bSized BIT, bSimulated BIT, bDesHasChanged BIT, bSimHasChanged BIT, bHasChanged BIT);
+CREATE TABLE RoofIndex (nIndex INT, szName TEXT, fOverallUValue SINGLE, fOverallWeight SINGLE, fThickness SINGLE);
+CREATE TABLE ScheduleIndex (nIndex INT, szName TEXT, nScheduleType SMALLINT);
+CREATE TABLE ShadeIndex (nIndex INT, szName TEXT);
+CREATE TABLE SpaceIndex (nIndex INT, szName TEXT, fFloorArea SINGLE, fNumPeople SINGLE, fLightingDensity SINGLE);
+CREATE TABLE TowerIndex (nIndex INT, szName TEXT, nECWTModel SMALLINT, fCondPumpFlow SINGLE, nCondPumpFlowUnits SMALLINT);
+CREATE TABLE WallIndex (nIndex INT, szName TEXT, fOverallUValue SINGLE, fOverallWeight SINGLE, fThickness SINGLE);
+CREATE TABLE WindowIndex (nIndex INT, szName TEXT, fOverallUValue SINGLE, fOverallShadeCo SINGLE, fHeight SINGLE, fWidth SINGLE);
+CREATE TABLE Building_ElectricRate_Links (Building_ID INT, ElectricRate_ID INT);
+CREATE TABLE Building_FuelRate_Links (Building_ID INT, FuelRate_ID INT);
+CREATE TABLE Building_Plant_Links (Building_ID INT, Plant_ID INT);
+CREATE TABLE Building_Schedule_Links (Building_ID INT, Schedule_ID INT);
+CREATE TABLE Building_System_Links (Building_ID INT, System_ID INT);
+CREATE TABLE ElectricRate_Schedule_Links (ElectricRate_ID INT, Schedule_ID INT);
+CREATE TABLE FuelRate_Schedule_Links (FuelRate_ID INT, Schedule_ID INT);
+CREATE TABLE Plant_Boiler_Links (Plant_ID INT, Boiler_ID INT);
+CREATE TABLE Plant_Chiller_Links (Plant_ID INT, Chiller_ID INT);
+CREATE TABLE Plant_Equipment_Links (Plant_ID INT, Library_ID INT, Equipment_ID INT);
+CREATE TABLE Plant_Schedule_Links (Plant_ID INT, Schedule_ID INT);
+CREATE TABLE Plant_System_Links (Plant_ID INT, System_ID INT);
+CREATE TABLE Plant_Tower_Links (Plant_ID INT, Tower_ID INT);
+CREATE TABLE Space_Door_Links (Space_ID INT, Door_ID INT);
+CREATE TABLE Space_Roof_Links (Space_ID INT, Roof_ID INT);
+CREATE TABLE Space_Schedule_Links (Space_ID INT, Schedule_ID INT);
+CREATE TABLE Space_Shade_Links (Space_ID INT, Shade_ID INT);
+CREATE TABLE Space_Wall_Links (Space_ID INT, Wall_ID INT);
+CREATE TABLE Space_Window_Links (Space_ID INT, Window_ID INT);
+CREATE TABLE System_Boiler_Links (System_ID INT, Boiler_ID INT);
+CREATE TABLE System_Schedule_Links (System_ID INT, Schedule_ID INT);
+CREATE TABLE System_Space_Links (System_ID INT, Space_ID INT);
+CREATE TABLE System_Tower_Links (System_ID INT, Tower_ID INT);

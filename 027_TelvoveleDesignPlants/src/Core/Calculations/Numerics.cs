@@ -1,0 +1,6 @@
+namespace Telvovel.eDesign.Core.Calculations
+{
+    public static class Numerics
+    {
+    }
+}
