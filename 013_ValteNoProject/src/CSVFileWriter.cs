@@ -107,6 +107,8 @@ namespace ValteNo.Project
             int intPos;
 
             sSepChar = DEFAULT_LIST_SEPARATOR; // default
+            // kernel32's locale functions exist only on Windows; elsewhere the user's culture gives the list separator.
+            if (System.Environment.OSVersion.Platform != System.PlatformID.Win32NT) return System.Globalization.CultureInfo.CurrentCulture.TextInfo.ListSeparator;
 
             // get the user's default locale ID
             lID = GetUserDefaultLCID();

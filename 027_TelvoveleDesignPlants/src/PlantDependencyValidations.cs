@@ -147,7 +147,7 @@ namespace Telvovel.eDesign.Plants
             // This rule applies only when free cooling is on and each water-cooled chiller has its
             // own tower. With no water-source chiller in the list, no dedicated tower exists to
             // supply free cooling.
-            if (plant.FreeClgUsed && plant.ClgTowerConfig == PlantTowerConfigTypes.ONE_TOWER_DEDICATED_TO_CW_CHILLER_IN_PLANT)
+            if (plant.FreeClgUsed && plant.ClgTowerConfig == PlantTowerConfigTypes.ONE_TOWER_PER_CW_CHILLER)
             {
                 bool waterCooled = false;
 
@@ -445,7 +445,7 @@ namespace Telvovel.eDesign.Plants
 
                 // With dedicated towers, each water-cooled chiller's own tower is type-checked. In
                 // the shared configuration the shared tower is checked elsewhere.
-                if (plant.ClgTowerConfig == PlantTowerConfigTypes.ONE_TOWER_DEDICATED_TO_CW_CHILLER_IN_PLANT)
+                if (plant.ClgTowerConfig == PlantTowerConfigTypes.ONE_TOWER_PER_CW_CHILLER)
                 {
                     CheckHeatRejectionType(towerID);
                 }
@@ -590,7 +590,7 @@ namespace Telvovel.eDesign.Plants
         {
             // A loads calculation does not model condenser loop heat recovery, so the water-cooled
             // chiller requirement is enforced only in other contexts.
-            if (context == CalculationContexts.Loads)
+            if (context == CalculationContexts.Design)
             {
                 return;
             }
@@ -619,7 +619,7 @@ namespace Telvovel.eDesign.Plants
             // type.
             bool hasChillerOfIncorrectType = plant.CoolingEqpt.Enumerate(false)
                 .Select(GetChillerInputs)
-                .Any(c => c.HeatRecoveryMethod != ChillerHeatRecMethods.NOT_USED);
+                .Any(c => c.HeatRecoveryMethod != ChillerHeatRecMethods.NotUsed);
 
             if (hasChillerOfIncorrectType)
             {
@@ -702,7 +702,7 @@ namespace Telvovel.eDesign.Plants
                 {
                     requiredTypeExists = true;
                 }
-                else if (chiller.HeatRecoveryMethod != ChillerHeatRecMethods.NOT_USED)
+                else if (chiller.HeatRecoveryMethod != ChillerHeatRecMethods.NotUsed)
                 {
                     wrongTypeExists = true;
                 }
@@ -753,7 +753,7 @@ namespace Telvovel.eDesign.Plants
                 .Select(c => (c, CalcChillerSourceFlow(nomHeatRejection[c.ID], c.CoolingMode, false)))
                 .ToDictionary(e => e.c.ID, e => e.Item2, IUniqueIDEqualityComparer.Default);
 
-            if (plant.ClgTowerConfig == PlantTowerConfigTypes.ONE_TOWER_DEDICATED_TO_CW_CHILLER_IN_PLANT)
+            if (plant.ClgTowerConfig == PlantTowerConfigTypes.ONE_TOWER_PER_CW_CHILLER)
             {
                 // verify the specs of one-to-one shared pairings
                 foreach (IPlantEquipmentItem entry in plant.CoolingEqpt.Enumerate(false))

@@ -11,10 +11,7 @@ namespace ContamBase.nsControls
         /// </summary>
         public enum controlType { other, sensor, output }
 
-        public int nr;
         public string Name;
         public controlType control_type;
-        /// <summary>The three-letter node type of the project file.</summary>
-        public string TypeCode;
     }
 }

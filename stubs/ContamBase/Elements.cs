@@ -14,7 +14,7 @@ namespace ContamBase.nsElements.nsAirflowElements
             DD_DWC
         }
 
-        public static readonly string[] DataTypeNames =
+        static readonly string[] DataTypeNames =
         {
             "plr_orfc", "plr_leak1", "plr_leak2", "plr_leak3", "plr_conn", "plr_qcn", "plr_fcn", "plr_test1", "plr_test2", "plr_crack",
             "plr_stair", "plr_shaft", "plr_bdq", "plr_bdf", "qfr_qab", "qfr_qaf", "qfr_crack", "qfr_test2", "dor_door", "dor_pl2",
@@ -22,7 +22,6 @@ namespace ContamBase.nsElements.nsAirflowElements
             "dct_dwc"
         };
 
-        public int nr;
         public string Name;
         public enumAfe_type afeType;
 
@@ -59,10 +58,10 @@ namespace ContamBase.nsElements.nsAirflowElements
         internal virtual duct_info DuctData { get { return null; } }
     }
 
-    /// <summary>Duct data of a duct flow element: hydraulic diameter, perimeter, area, roughness and the leakage Qr at the reference pressure dPr.</summary>
+    /// <summary>Duct data of a duct flow element: the leakage flow Qr at the reference pressure.</summary>
     public class duct_info
     {
-        public double hdiam, perim, area, rough, Qr, dPr;
+        public double Qr;
     }
 
     public class dd_dwc : typed_afe { public duct_info dd = new duct_info(); internal override duct_info DuctData { get { return dd; } } }

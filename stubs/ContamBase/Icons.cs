@@ -24,7 +24,7 @@ namespace ContamBase.nsIcons
     {
         public const int SYS_N_FLAG = 0x08;
         public int nr;
-        public int flags;
+        internal int flags;
         public ILevel pld;
         public string Name;
         public double Vol;
@@ -38,12 +38,11 @@ namespace ContamBase.nsIcons
     {
         public const int AHS_S_FLAG = 0x08, AHS_R_FLAG = 0x10, AHS_O_FLAG = 0x20, AHS_X_FLAG = 0x40;
         public int nr;
-        public int flags;
+        internal int flags;
         public Zone zn;
         public Zone zm;
         public typed_afe afe;
         public AHSystem ahs;
-        public ILevel pld;
         public int icon;
         public double Fahs;
         /// <summary>A supply or return path of an air-handling system.</summary>
@@ -59,7 +58,6 @@ namespace ContamBase.nsIcons
         public int nr;
         public jct_type jtype;
         public Zone zn;
-        public ILevel pld;
         /// <summary>Scratch mark the callers use for labelling duct systems.</summary>
         public short colorflg;
     }
@@ -67,7 +65,6 @@ namespace ContamBase.nsIcons
     /// <summary>A duct segment from junction jn to junction jm.</summary>
     public class Duct
     {
-        public int nr;
         public typed_afe dfe;
         public Junction jn;
         public Junction jm;
@@ -78,8 +75,8 @@ namespace ContamBase.nsIcons
     {
         public int nr;
         public string Name;
-        /// <summary>Numbers of its return and supply system zones and of its recirculation, outdoor-air and exhaust paths.</summary>
-        public int zone_r, zone_s, path_r, path_s, path_x;
+        /// <summary>Numbers of its return and supply system zones and of its outdoor-air path.</summary>
+        public int zone_r, zone_s, path_s;
     }
 
     /// <summary>One icon of a level's sketch: icon code, number of the item it stands for, cell.</summary>

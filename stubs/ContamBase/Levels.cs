@@ -10,7 +10,6 @@ namespace ContamBase.nsLevel
     public interface ILevel
     {
         int nr { get; }
-        string Name { get; }
         /// <summary>Height of the level's floor above ground, and the level's height.</summary>
         float Refht { get; }
         float Delht { get; }
@@ -22,7 +21,6 @@ namespace ContamBase.nsLevel
     public class Level : ILevel
     {
         public int nr { get; internal set; }
-        public string Name { get; internal set; }
         public float Refht { get; internal set; }
         public float Delht { get; internal set; }
         public ILevel LevelAbove { get; internal set; }
@@ -94,13 +92,16 @@ namespace ContamBase
             {
                 if (ico.row < 0 || ico.row >= rows || ico.col < 0 || ico.col >= cols)
                     continue;
-                Sketch[ico.row, ico.col] = (byte)ico.icon;
-                Paths[ico.row, ico.col] = ico.nr;
+                // A path icon drawn on a wall keeps the wall in Walls and shows in Sketch.
                 if (ico.icon >= WallFirst && ico.icon <= WallLast)
                 {
                     Walls[ico.row, ico.col] = (byte)ico.icon;
                     Zones[ico.row, ico.col] = NoZone;
+                    if (Sketch[ico.row, ico.col] != 0)
+                        continue;
                 }
+                Sketch[ico.row, ico.col] = (byte)ico.icon;
+                Paths[ico.row, ico.col] = ico.nr;
             }
 
             // Cells reached from the border without crossing a wall are outside the building.

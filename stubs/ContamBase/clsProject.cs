@@ -124,27 +124,28 @@ namespace ContamBase
             var ductElements = ReadElements(Section("duct elements"));
             ReadControlNodes(Section("control nodes"));
             foreach (string[] f in Section("simple AHS").Where((l, k) => k % 2 == 0).Select(Fields))
-                AhsList.Add(new AHSystem { nr = Int(f[0]), zone_r = Int(f[1]), zone_s = Int(f[2]), path_r = Int(f[3]), path_s = Int(f[4]), path_x = Int(f[5]), Name = f[6] });
+                AhsList.Add(new AHSystem { nr = Int(f[0]), zone_r = Int(f[1]), zone_s = Int(f[2]), path_s = Int(f[4]), Name = f[6] });
 
             // ! Z#  f  s#  c#  k#  l#  relHt  Vol  T0  P0  name ...
             foreach (string[] f in Records("zones"))
                 ZoneList.Add(new Zone { nr = Int(f[0]), flags = Int(f[1]), pld = Level(f[5]), Vol = Dbl(f[7]), T0 = Dbl(f[8]), Name = f[10] });
 
             // ! P#  f  n#  m#  e#  f#  w#  a#  s#  c#  l#  X  Y  relHt  mult  wPset  wPmod  wazm  Fahs  Xmax  Xmin  icn ...
+            //   (n#, m#: zones, -1 ambient; e# 0 and a# 0: no element, no air-handling system)
             foreach (string[] f in Records("flow paths"))
                 PathList.Add(new nsIcons.Path
                 {
-                    nr = Int(f[0]), flags = Int(f[1]), zn = ZoneOf(f[2]), zm = ZoneOf(f[3]), afe = Item(flowElements, f[4], "flow element"),
-                    ahs = Int(f[7]) > 0 ? Item(AhsList, Int(f[7]), "simple AHS") : null, pld = Level(f[10]), Fahs = Dbl(f[18]), icon = Int(f[21])
+                    nr = Int(f[0]), flags = Int(f[1]), zn = ZoneOf(f[2]), zm = ZoneOf(f[3]), afe = Int(f[4]) > 0 ? Item(flowElements, f[4], "flow element") : null,
+                    ahs = Int(f[7]) > 0 ? Item(AhsList, Int(f[7]), "simple AHS") : null, Fahs = Dbl(f[18]), icon = Int(f[21])
                 });
 
             // ! J#  f  s#  c#  k#  l#  z#  relHt  jt ...   (jt: 0 junction, 1 terminal)
             foreach (string[] f in Records("duct junctions"))
-                JctList.Add(new Junction { nr = Int(f[0]), pld = Level(f[5]), zn = ZoneOf(f[6]), jtype = (Junction.jct_type)Int(f[8]) });
+                JctList.Add(new Junction { nr = Int(f[0]), zn = ZoneOf(f[6]), jtype = (Junction.jct_type)Int(f[8]) });
 
             // ! D#  f  s#  c#  n#  m#  e#  length ...   (n#, m#: junctions at the two ends)
             foreach (string[] f in Records("duct segments"))
-                DuctList.Add(new Duct { nr = Int(f[0]), jn = Item(JctList, Int(f[4]), "junction"), jm = Item(JctList, Int(f[5]), "junction"), dfe = Item(ductElements, f[6], "duct element") });
+                DuctList.Add(new Duct { jn = Item(JctList, Int(f[4]), "junction"), jm = Item(JctList, Int(f[5]), "junction"), dfe = Item(ductElements, f[6], "duct element") });
 
             return false;
         }
@@ -193,7 +194,7 @@ namespace ContamBase
             for (int i = 0; i < body.Count; i++)
             {
                 string[] f = Fields(body[i]);
-                var level = new Level { nr = Int(f[0]), Refht = (float)Dbl(f[1]), Delht = (float)Dbl(f[2]), Name = f[6] };
+                var level = new Level { nr = Int(f[0]), Refht = (float)Dbl(f[1]), Delht = (float)Dbl(f[2]) };
                 int icons = Int(f[3]);
                 for (int k = 0; k < icons; k++)
                 {
@@ -212,10 +213,9 @@ namespace ContamBase
             for (int i = 0; i < body.Count; i++)
             {
                 string[] f = Fields(body[i]);
-                if (f.Length >= 4 && int.TryParse(f[0], out int nr) && f[2].Contains("_") && char.IsLetter(f[2][0]))
+                if (f.Length >= 4 && int.TryParse(f[0], out _) && f[2].Contains("_") && char.IsLetter(f[2][0]))
                 {
                     current = typed_afe.Create(f[2]) ?? throw new InvalidDataException("Unknown element data type: " + f[2]);
-                    current.nr = nr;
                     current.Name = f[3];
                     list.Add(current);
                     i++; // description
@@ -223,8 +223,7 @@ namespace ContamBase
                 else if (current?.DuctData != null && f.Length >= 6)
                 {
                     // A duct element's data ends with its duct line: hdiam  perim  area  rough  Qr  dPr
-                    duct_info dd = current.DuctData;
-                    dd.hdiam = Dbl(f[0]); dd.perim = Dbl(f[1]); dd.area = Dbl(f[2]); dd.rough = Dbl(f[3]); dd.Qr = Dbl(f[4]); dd.dPr = Dbl(f[5]);
+                    current.DuctData.Qr = Dbl(f[4]);
                 }
             }
             return list;
@@ -236,9 +235,9 @@ namespace ContamBase
             for (int i = 0; i < body.Count; i++)
             {
                 string[] f = Fields(body[i]);
-                if (f.Length >= 8 && int.TryParse(f[0], out int nr) && f[1].All(char.IsLetter))
+                if (f.Length >= 8 && int.TryParse(f[0], out _) && f[1].All(char.IsLetter))
                 {
-                    CtrlList.Add(new baseControl { nr = nr, TypeCode = f[1], Name = f[7], control_type = ControlType(f[1]) });
+                    CtrlList.Add(new baseControl { Name = f[7], control_type = ControlType(f[1]) });
                     i++; // description
                 }
             }

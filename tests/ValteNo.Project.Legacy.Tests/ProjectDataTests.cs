@@ -1,5 +1,11 @@
+using System;
+using System.IO;
 using System.Linq;
+using Microsoft.Office.Interop.Access.Dao;
+using ValteNo.Project.Boilers;
+using ValteNo.Project.Doors;
 using ValteNo.Project.Schedules;
+using ValteNo.Project.Windows;
 using Xunit;
 
 namespace ValteNo.Project.Legacy.Tests
@@ -7,22 +13,104 @@ namespace ValteNo.Project.Legacy.Tests
     public class ProjectDataTests
     {
         [Fact]
-        public void NewScheduleIsSavedThenListedAndLoadedById()
+        public void NewItemsOfSeveralKindsAreSavedThenListedAndLoadedById()
         {
             using (var work = new WorkFolder())
             {
                 var project = work.Project();
+
                 SCH_Schedule schedule = project.NewSchedule();
                 schedule.Name = "Office lights";
                 schedule.ScheduleType = SCH_ScheduleTypes.ST_FRACTIONAL;
                 schedule.HourlyValue[1, 9] = 80;
                 schedule.Save();
-                Assert.Equal(1, schedule.Index);
 
-                var listed = project.SchedulesList().Single();
-                Assert.Equal("Office lights", listed.Name);
-                Assert.Equal((short)80, listed.HourlyValue[1, 9]);
+                WIN_Window window = project.NewWindow();
+                window.Name = "Strip window";
+                window.Height = 4f;
+                window.Width = 6f;
+                window.Save();
+
+                DOR_Door door = project.NewDoor();
+                door.Name = "Dock door";
+                door.SolidUValue = 0.5f;
+                door.Save();
+
+                BLR_Boiler boiler = project.NewBoiler();
+                boiler.Name = "HW boiler";
+                boiler.FuelType = BLR_FuelTypes.BFT_NATURAL_GAS;
+                boiler.BoilerOutput = 250f;
+                boiler.Save();
+
+                SCH_Schedule listedSchedule = project.SchedulesList().Single();
+                Assert.Equal(1, listedSchedule.Index);
+                Assert.Equal("Office lights", listedSchedule.Name);
+                Assert.Equal((short)80, listedSchedule.HourlyValue[1, 9]);
+
+                WIN_Window listedWindow = project.WindowAssembliesList().Single();
+                Assert.Equal("Strip window", listedWindow.Name);
+                Assert.Equal(6f, listedWindow.Width);
+
+                DOR_Door loadedDoor = project.NewDoor();
+                loadedDoor.Load(door.Index);
+                Assert.Equal("Dock door", loadedDoor.Name);
+                Assert.Equal(0.5f, loadedDoor.SolidUValue);
+
+                BLR_Boiler listedBoiler = project.BoilersList().Single();
+                Assert.Equal(BLR_FuelTypes.BFT_NATURAL_GAS, listedBoiler.FuelType);
+                Assert.Equal(250f, listedBoiler.BoilerOutput);
+
+                // The index database holds one row per item, with the fields the lists show.
+                Database index = new DBEngineClass().Workspaces[0].OpenDatabase(project.IndexDBName);
+                Recordset row = index.OpenRecordset("SELECT * FROM BoilerIndex");
+                Assert.Equal("HW boiler", row.Fields["szName"].Value);
+                Assert.Equal((short)BLR_FuelTypes.BFT_NATURAL_GAS, row.Fields["nFuelType"].Value);
+                row.MoveNext();
+                Assert.True(row.EOF);
+                index.Close();
             }
+        }
+
+        [Fact]
+        public void SavingAgainEditsTheRecordAndANewItemTakesTheFirstFreeIndex()
+        {
+            using (var work = new WorkFolder())
+            {
+                var project = work.Project();
+                SCH_Schedule first = project.NewSchedule();
+                first.Name = "First";
+                first.Save();
+                SCH_Schedule second = project.NewSchedule();
+                second.Name = "Second";
+                second.Save();
+
+                first.Name = "First renamed";
+                first.HourlyValue[2, 3] = 55;
+                first.Save();
+                Assert.Equal(new[] { "First renamed", "Second" }, project.SchedulesList().Select(s => s.Name).ToArray());
+                Assert.Equal((short)55, project.SchedulesList().First().HourlyValue[2, 3]);
+
+                first.Delete();
+                SCH_Schedule third = project.NewSchedule();
+                third.Name = "";
+                third.Save();
+                // The freed number 1 is taken again, and a blank name becomes "<library> <index>".
+                Assert.Equal(1, third.Index);
+                Assert.Equal(new[] { "Schedule  1", "Second" }, project.SchedulesList().OrderBy(s => s.Index).Select(s => s.Name).ToArray());
+            }
+        }
+
+        [Fact]
+        public void BlankOrMissingWorkFolderIsAnError()
+        {
+            var blank = new COM_ProjectData { FilePrefix = "PROJ" };
+            Assert.Equal("Invalid/blank working path", Assert.Throws<Exception>(() => blank.NewSchedule()).Message);
+
+            var noPrefix = new COM_ProjectData { WorkPath = Path.GetTempPath() };
+            Assert.Equal("Invalid/blank file prefix", Assert.Throws<Exception>(() => noPrefix.NewWall()).Message);
+
+            var missing = new COM_ProjectData { WorkPath = Path.Combine(Path.GetTempPath(), "no-such-" + Guid.NewGuid().ToString("N")), FilePrefix = "PROJ" };
+            Assert.Throws<System.Runtime.InteropServices.COMException>(() => missing.NewSchedule());
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Telvovel.eDesign.Constants;
 using Telvovel.eDesign.DataStructures;
 using Telvovel.eDesign.UnitsOfMeasure;
 using Telvovel.eDesign.Plants.Inputs;

@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using Telvovel.eDesign;
 using Telvovel.eDesign.DataStructures;
 using Telvovel.eDesign.Enums;
-using Telvovel.eDesign.Utils;
 using Telvovel.eDesign.Plants.Inputs.Plants;
 using Telvovel.eDesign.Plants.Inputs.Project;
 

@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using Newtonsoft.Json;
 using Telvovel.eDesign;
 using Telvovel.eDesign.DataStructures;
-using Telvovel.eDesign.Utils;
 using Telvovel.eDesign.Plants.Inputs.Plants;
 
 namespace ValteNo.Project.Plants

@@ -60,7 +60,7 @@ namespace ValteNo.Project.AirSystems
         private AS_General m_General
         {
             get { return withEventsField_m_General; }
-            set { withEventsField_m_General = value; }
+            set { withEventsField_m_General = value; value.OnGetParent += (ref AS_AirSystem parent) => parent = this; }
         }
 
         private AS_CoolSys m_CoolSys
@@ -138,7 +138,7 @@ namespace ValteNo.Project.AirSystems
         private AS_Dehumidifier m_Dehumidifier
         {
             get { return withEventsField_m_Dehumidifier; }
-            set { withEventsField_m_Dehumidifier = value; }
+            set { withEventsField_m_Dehumidifier = value; value.OnGetParent += (ref AS_AirSystem parent) => parent = this; }
         }
 
         private AS_VentReclaim m_VentReclaim

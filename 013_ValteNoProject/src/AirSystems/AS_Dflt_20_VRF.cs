@@ -13,7 +13,7 @@ namespace ValteNo.Project.AirSystems
         {
             AirSystem.Name = "VRF Defaults";
             AirSystem.EquipClass = AS_EquipmentTypes.ET_FANCOILS;
-            AirSystem.SystemType = AS_SystemTypes.ST_SPLIT_DX_FAN_COIL;
+            AirSystem.SystemType = AS_SystemTypes.ST_VRF;
 
             // Temp is the same object as AirSystem, not a copy, so the writes below land on the
             // record passed in.

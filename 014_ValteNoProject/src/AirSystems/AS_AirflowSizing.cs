@@ -1,4 +1,3 @@
-using ValteNo.Project.ProjectData;
 using Newtonsoft.Json;
 using System;
 using System.Runtime.InteropServices;

@@ -1,8 +1,4 @@
 using System;
-using ValteNo.Project.Journaling;
-using ValteNo.Project.Journaling.Extensions;
-using static ValteNo.Project.Journaling.CategoryType;
-using static ValteNo.Units.UTemperature;
 
 namespace ValteNo.Project.AirSystems
 {

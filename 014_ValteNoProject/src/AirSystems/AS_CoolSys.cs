@@ -1,12 +1,6 @@
 using System;
 using Telvovel.eDesign.DataStructures;
-using ValteNo.Project.Journaling;
-using ValteNo.Project.Journaling.Extensions;
 using ValteNo.Project.Schedules;
-using static ValteNo.Project.Journaling.CategoryType;
-using static ValteNo.Units.UPowerUnits;
-using static ValteNo.Units.UTemperature;
-using static ValteNo.Units.UUnitlessUnits;
 
 namespace ValteNo.Project.AirSystems
 {

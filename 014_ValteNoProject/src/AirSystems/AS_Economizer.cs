@@ -1,10 +1,4 @@
 using System;
-using ValteNo.Project.Journaling;
-using ValteNo.Project.Journaling.Extensions;
-using static ValteNo.Project.Journaling.CategoryType;
-using static ValteNo.Units.UPowerUnits;
-using static ValteNo.Units.UTemperature;
-using static ValteNo.Units.UUnitlessUnits;
 
 namespace ValteNo.Project.AirSystems
 {

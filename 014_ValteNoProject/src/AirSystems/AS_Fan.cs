@@ -1,14 +1,7 @@
 using System;
 using Telvovel.eDesign.DataStructures;
-using ValteNo.Project.Journaling;
-using ValteNo.Project.Journaling.Extensions;
 using static ValteNo.Project.AirSystems.AS_AFactors;
-using static ValteNo.Project.Journaling.CategoryType;
 using static ValteNo.Project.Schedules.Months;
-using static ValteNo.Units.UFlowL;
-using static ValteNo.Units.UPowerUnits;
-using static ValteNo.Units.UPressure;
-using static ValteNo.Units.UUnitlessUnits;
 
 namespace ValteNo.Project.AirSystems
 {

@@ -1,7 +1,5 @@
 using System;
 using Telvovel.eDesign.Enums;
-using ValteNo.Project.Journaling;
-using ValteNo.Project.Journaling.Extensions;
 
 namespace ValteNo.Project.AirSystems
 {

@@ -1,4 +1,3 @@
-using Telvovel.eDesign.Constants;
 using Telvovel.eDesign.Enums;
 using Dapper;
 using Newtonsoft.Json;

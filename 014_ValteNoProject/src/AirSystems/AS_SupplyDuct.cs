@@ -1,4 +1,3 @@
-using Telvovel.eDesign.Constants;
 using System.Runtime.InteropServices;
 
 namespace ValteNo.Project.AirSystems

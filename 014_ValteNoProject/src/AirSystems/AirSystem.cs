@@ -4,21 +4,11 @@ using System.Linq;
 using Telvovel.eDesign.DataStructures;
 using Telvovel.eDesign.Enums;
 using ValteNo.Project.CalculationResults.OutflagRepository;
-using ValteNo.Project.GlobalSettings;
-using ValteNo.Project.Journaling;
-using ValteNo.Project.Journaling.Extensions;
-using ValteNo.Project.OtherData;
 using ValteNo.Project.ProjectIndex;
 using ValteNo.Project.Schedules;
-using ValteNo.Units.Conversions;
 using Newtonsoft.Json;
 using static ValteNo.Project.AirSystems.AS_EquipmentTypes;
 using static ValteNo.Project.AirSystems.AS_SystemTypes;
-using static ValteNo.Project.Journaling.CategoryType;
-using static ValteNo.Project.OtherData.WaterPlantHeatingCoolingPanelData;
-using static ValteNo.Units.UHeatFlow;
-using static ValteNo.Units.UMassFlow;
-using static ValteNo.Units.UTemperature;
 
 namespace ValteNo.Project.AirSystems
 {

@@ -1,13 +1,11 @@
 using Telvovel.eDesign;
 using Telvovel.eDesign.Enums;
-using ValteNo.Project.ProjectData;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Telvovel.eDesign.Geometry;
-using Telvovel.eDesign.Interfaces;
 using ValteNo.Project.ProjectIndex;
 using Telvovel.eDesign.DataStructures;
 

@@ -2,17 +2,11 @@ using System;
 using System.Runtime.InteropServices;
 using Telvovel.eDesign.Geometry.Geometry2D;
 using ValteNo.Project.Buildings;  
-using ValteNo.Project.People;
 using Telvovel.eDesign.UnitsOfMeasure;
 using Newtonsoft.Json;
-using ValteNo.Project.Ducts;
 using Telvovel.eDesign.Enums;
-using ValteNo.Project.Support;
-using ValteNo.Fan;
-using ValteNo.Project.Lights;
 using ValteNo.Project.Doors;
 using ValteNo.Project.Windows;
-using ValteNo.Project.Fans;
 using ValteNo.Project.Boilers;
 using Newtonsoft.Json.Linq;
  

@@ -1,17 +1,11 @@
 using System.Linq;
 using System.Runtime.InteropServices;
-using ValteNo.Project.ProjectData;
 
 namespace ValteNo.Project.Alternatives
 {
-    using Building;
-    using ElectricRates;
-    using FuelRates;
-    using HAPDataHandler;
     using Plants;
     using Schedules;
     using ProjectIndex;
-    using eDesign.DataStructures;
 
     /// <summary>
     /// Alternative category collection.

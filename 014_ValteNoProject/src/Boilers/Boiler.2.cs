@@ -2,12 +2,10 @@ using System;
 using System.Runtime.InteropServices;
 using Telvovel.eDesign.UnitsOfMeasure;
 using Newtonsoft.Json;
-using Telvovel.eDesign.Commands;
 using Telvovel.eDesign.Enums;
 using Telvovel.eDesign.Geometry.Geometry2D;
 using ValteNo.Project.Alternatives;
 using Newtonsoft.Json.Linq;
-using Microsoft.Bcl.HashCode;
 
 namespace ValteNo.Project.Boilers
 {

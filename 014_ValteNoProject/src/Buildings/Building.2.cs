@@ -1,4 +1,3 @@
-using DeedleGenerated;
 using Telvovel.eDesign.Geometry.Geometry2D; 
 using Telvovel.eDesign.UnitsOfMeasure;
 using Newtonsoft.Json;
@@ -6,23 +5,15 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
-using Telvovel.eDesign.Commands; 
-using ValteNo.Project.Buildings.BuildingData;
 using ValteNo.Project.CalculationResults;
 using ValteNo.Project.Alternatives;
 using ValteNo.Project.Chillers;
 using ValteNo.Project.ConstructionAssemblies;
 using ValteNo.Project.ExtrudedBuildings;
-using ValteNo.Project.Fans;
 using ValteNo.Project.Boilers; 
-using ValteNo.Project.NumberedItems;
 using ValteNo.Project.Schedules; 
 using ValteNo.Project.HeatRejection;
-using DeedleWrapped;
-using Telvovel.eDesign.Compute;
 using System.Runtime.CompilerServices;
-using Telvovel.eDesign.Support;
-using ValteNo.Project.SystemZones;
 using Telvovel.eDesign.Enums;
  
 

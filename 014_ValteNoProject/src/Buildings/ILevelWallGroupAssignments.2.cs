@@ -1,6 +1,5 @@
 using Telvovel.eDesign.Geometry.Geometry2D;
 using System.Collections.Generic;
-using ValteNo.Project.ExtrudedBuildings.ExtWallBoundary; 
 using Telvovel.eDesign.UnitsOfMeasure;
 using Telvovel.eDesign.Enums;
 

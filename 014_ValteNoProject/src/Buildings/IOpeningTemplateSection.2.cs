@@ -1,7 +1,5 @@
 using ValteNo.Project.Windows;
-using ValteNo.Project.NumberedItems;
 using Telvovel.eDesign.UnitsOfMeasure;
-using Telvovel.eDesign.Commands;
 
 namespace ValteNo.Project.Buildings
 {

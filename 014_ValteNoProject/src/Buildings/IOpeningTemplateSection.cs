@@ -1,4 +1,3 @@
-using Telvovel.eDesign.Commands;
 using Telvovel.eDesign.UnitsOfMeasure;
 
 namespace ValteNo.Project.Buildings

@@ -1,5 +1,4 @@
 using Telvovel.eDesign.UnitsOfMeasure;
-using ValteNo.Project.Data;
 
 namespace ValteNo.Project.Buildings
 {

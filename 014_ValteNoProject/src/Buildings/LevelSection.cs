@@ -1,6 +1,5 @@
 using Telvovel.eDesign;
 using Telvovel.eDesign.UnitsOfMeasure;
-using ValteNo.Project.Data;
 using Telvovel.eDesign.Geometry.Geometry2D;
 
 namespace ValteNo.Project.Buildings

@@ -1,4 +1,3 @@
-using ValteNo.Project.Data;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;

@@ -1,19 +1,12 @@
 using System;
-using DeedleWrapped;
-using DeedleGenerated;
 using Telvovel.eDesign.Enums;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project.ConstructionAssemblies;
 using System.Runtime.InteropServices;
 using Newtonsoft.Json.Linq;
-using ValteNo.Project.TransferObject;
 using Telvovel.eDesign.Geometry.Geometry2D;
-using Telvovel.eDesign.Compute;
-using Telvovel.eDesign.Commands;
-using ValteNo.Project.EsBuildingCommands;
 using ValteNo.Project.Windows;
 using ValteNo.Project.Doors;
-using Telvovel.eDesign.Support;
 
 namespace ValteNo.Project.Buildings
 {

@@ -1,5 +1,4 @@
 using Telvovel.eDesign.Geometry.Geometry2D;
-using ValteNo.Project.Data;
 
 namespace ValteNo.Project.Buildings
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Telvovel.eDesign.UnitsOfMeasure;
-using ValteNo.Project.Data;
 using Newtonsoft.Json;
 
 namespace ValteNo.Project.Buildings

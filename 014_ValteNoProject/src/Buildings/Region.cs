@@ -1,6 +1,5 @@
 using Telvovel.eDesign.Geometry.Geometry2D;
 using Telvovel.eDesign.UnitsOfMeasure;
-using ValteNo.Project.Data;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;

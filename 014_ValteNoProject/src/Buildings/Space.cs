@@ -1,6 +1,5 @@
 using Telvovel.eDesign;
 using Telvovel.eDesign.UnitsOfMeasure;
-using ValteNo.Project.Data;
 
 namespace ValteNo.Project.Buildings
 {

@@ -1,4 +1,3 @@
-using ValteNo.Project.OutflagRepository;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using Telvovel.eDesign.Support;
 using Telvovel.eDesign.UnitsOfMeasure;
 using System;
 using System.Runtime.InteropServices;

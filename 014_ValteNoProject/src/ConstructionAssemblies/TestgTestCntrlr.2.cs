@@ -1,11 +1,7 @@
 using System.Runtime.InteropServices;
 using Telvovel.eDesign.Enums;
 using System;
-using Telvovel.eDesign.Support;
 using Telvovel.eDesign.UnitsOfMeasure;
-using DeedleWrapped;
-using DeedleGenerated;
-using static Telvovel.Server.Mod.SimpleData.Env;
 
 namespace ValteNo.Project.ConstructionAssemblies
 {

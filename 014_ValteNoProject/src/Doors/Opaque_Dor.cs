@@ -1,10 +1,5 @@
-using Telvovel.eDesign.Commands;
-using Telvovel.eDesign.Compute;
 using Telvovel.eDesign.Enums;
-using Telvovel.eDesign.Support;
 using Telvovel.eDesign.UnitsOfMeasure;
-using ValteNo.Project.Support;
-using DeedleGenerated;
 
 namespace ValteNo.Project.Doors
 {

@@ -5,23 +5,7 @@ using Telvovel.eDesign.UnitsOfMeasure;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Runtime.InteropServices;
-using ValteNo.Project.EsBuildingCommands;
-using ValteNo.Project.Compatibility;
-using DeedleGenerated;
-using ValteNo.Project.ExtrudedBuildings.ExtWallBoundary;
-using ValteNo.Project.ExtrudedBuildings.SectionData;
 using ValteNo.Project.Buildings;
-using ValteNo.Project.TransferObject;
-using ValteNo.Project.Support.BShaftLinkClasses;
-using Telvovel.eDesign.Compute;
-using Telvovel.eDesign.Support;
-using Telvovel.eDesign.Commands;
-using Telvovel.eDesign.Serializer;
-using ValteNo.Project.NumberedItems;
-using ValteNo.Project.SelectionTypes;
-using ValteNo.Project.Support;
-using DeedleWrapped;
-using Telvovel.eDesign.Dependencies;
  
 
 namespace ValteNo.Project.ExtrudedBuildings

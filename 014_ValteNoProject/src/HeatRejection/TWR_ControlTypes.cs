@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Telvovel.eDesign.UnitsOfMeasure;
 using Telvovel.eDesign.Enums;
-using Telvovel.eDesign.Dependencies;
 
 namespace ValteNo.Project.HeatRejection
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using ValteNo.Project.Plants;
 using ValteNo.Project;
-using Telvovel.CadSystem;
-using ValteNo.HAP69;
 using System.Runtime.InteropServices;
 
 namespace ValteNo.Project.Plants

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Telvovel.eDesign.DataStructures;
-using Telvovel.CadSystem;
 
 namespace ValteNo.Project.Plants
 {

@@ -1,4 +1,3 @@
-using Telvovel.eDesign.ReferenceData;
 using Newtonsoft.Json;
 using System;
 using System.Collections;

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using ValteNo.Project.ZoneAirSystem;
-using Telvovel.Utility.CollectionsExtensions;
 using System.Collections;
 using System;
 using System.Runtime.InteropServices;

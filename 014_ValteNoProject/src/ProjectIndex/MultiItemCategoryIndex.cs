@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Linq;
 using System.Diagnostics.CodeAnalysis;
-using ValteNo.Project.ZoneAirSystem;
 
 namespace ValteNo.Project.ProjectIndex
 {

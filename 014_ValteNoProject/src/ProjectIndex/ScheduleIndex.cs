@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using ValteNo.Project.Schedules;
-using Telvovel.Utility.CollectionsExtensions;
 using System.Runtime.InteropServices;
 
 namespace ValteNo.Project.ProjectIndex

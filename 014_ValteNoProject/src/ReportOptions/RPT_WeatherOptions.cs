@@ -1,7 +1,5 @@
 using Telvovel.eDesign.DataStructures;
 using Telvovel.eDesign.Enums;
-using Telvovel.eDesign.ReferenceData;
-using ValteNo.Project.Common;
 using ValteNo.Project.Schedules;
 using System;
 using System.Collections.Generic;

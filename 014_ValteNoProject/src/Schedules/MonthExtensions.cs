@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ValteNo.HAP69.Common.Interfaces;
 using Telvovel.eDesign;
 
 namespace ValteNo.Project.Schedules

@@ -1,10 +1,6 @@
 using System.Runtime.InteropServices;
 using ValteNo.Project;
 using Telvovel.eDesign;
-using ValteNo.HAP69;
-using ValteNo.Project.Calculation;
-using ValteNo.CalculationMethods.CadSystem;
-using ValteNo.CalculationMethods;
 using Telvovel.eDesign.DataStructures;
 using ValteNo.Project.ProjectIndex;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using Telvovel.eDesign.DataStructures;
-using ValteNo.Project.Stations;
 using ProjectIDX = ValteNo.Project.ProjectIndex;
 
 using ValteNo.Project;

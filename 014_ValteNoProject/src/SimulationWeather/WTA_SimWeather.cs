@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 
 using Telvovel.eDesign.DataStructures;
 using Telvovel.eDesign.UnitsOfMeasure;
-using Telvovel.WeatherReferenceData;
 using ValteNo.Project.Schedules;
 
 namespace ValteNo.Project.SimulationWeather

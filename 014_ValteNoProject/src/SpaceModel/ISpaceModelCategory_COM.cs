@@ -1,4 +1,3 @@
-using ValteNo.Library;
 
 namespace ValteNo.Project.SpaceModel
 {

@@ -7,7 +7,6 @@ using Telvovel.eDesign;
 using Telvovel.eDesign.DataStructures;
 using Telvovel.eDesign.UnitsOfMeasure;
 using Telvovel.eDesign.Enums;
-using Telvovel.eDesign.ReferenceData;
 using ValteNo.Project.ExtrudedBuildings;
 using ValteNo.Project.ProjectIndex;
 using ValteNo.Project.Buildings;

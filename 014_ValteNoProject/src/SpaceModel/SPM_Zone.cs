@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using ValteNo.HAP69;
 
 namespace ValteNo.Project.SpaceModel
 {

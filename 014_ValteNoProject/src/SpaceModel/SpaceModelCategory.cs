@@ -5,13 +5,11 @@ using Telvovel.eDesign;
 using Telvovel.eDesign.DataStructures;
 using Telvovel.eDesign.UnitsOfMeasure;
 using Telvovel.eDesign.Enums;
-using Telvovel.eDesign.ReferenceData;
 using ValteNo.Project.Buildings;
 using ValteNo.Project.ProjectIndex;
 using ValteNo.Project.SpaceTypes;
 using ValteNo.Project.ExtrudedBuildings;
 using ValteNo.Project.ConstructionAssemblies;
-using ValteNo.Project.HourlyAnalysisProgram;
 
 namespace ValteNo.Project.SpaceModel
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Telvovel.eDesign.UnitsOfMeasure;
 using Telvovel.eDesign.Enums;
-using Telvovel.eDesign.ReferenceData.ASHRAE90_1SpaceUsages;
 
 namespace ValteNo.Project.SpaceTypes
 {

@@ -1,7 +1,8 @@
 using Telvovel.eDesign.Plants.Inputs.Boilers;
 using Telvovel.eDesign.UnitsOfMeasure;
+using Telvovel.eDesign.Plants.Inputs;
 
-namespace Telvovel.eDesign.Plants.Inputs
+namespace Telvovel.eDesign.Plants.Configuration.Boilers
 {
 	[System.Runtime.InteropServices.ComVisible(false)]
 	public static class BoilerDefaults

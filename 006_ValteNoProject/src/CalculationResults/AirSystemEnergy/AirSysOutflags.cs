@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using Telvovel.eDesign.OutflagMetadata;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project.CalculationResults;
-using ValteNo.Result;
 
 namespace ValteNo.Project.CalculationResults.AirSystemEnergy
 {

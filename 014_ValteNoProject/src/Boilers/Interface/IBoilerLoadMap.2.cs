@@ -1,4 +1,3 @@
-using Telvovel.eDesign.Compute;
 using Telvovel.eDesign.Enums;
 
 namespace ValteNo.Project.Boilers.Interface

@@ -1,5 +1,3 @@
-using Telvovel.eDesign.Compute;
-using Telvovel.Server.Mod.SimpleDataBoiler;
 
 namespace ValteNo.Project.Boilers.Interface
 {

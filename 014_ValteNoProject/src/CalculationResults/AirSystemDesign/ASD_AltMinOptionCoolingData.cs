@@ -1,4 +1,3 @@
-using ValteNo.Project.People;
 
 namespace ValteNo.Project.CalculationResults.AirSystemDesign
 {

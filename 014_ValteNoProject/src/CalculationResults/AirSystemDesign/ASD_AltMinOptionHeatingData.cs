@@ -1,5 +1,3 @@
-using ValteNo.Project.CalculationResults.CoolingLoad; 
-using ValteNo.Project.People;
 
 namespace ValteNo.Project.CalculationResults.AirSystemDesign
 {

@@ -1,8 +1,3 @@
-using ValteNo.Project.Dof;
-using ValteNo.Project.Fanpowereddofs;
-using ValteNo.Project.Fans;
-using ValteNo.Project.Ducts;
-using ValteNo.Project.People;
   
 
 namespace ValteNo.Project.CalculationResults.AirSystemDesign

@@ -1,13 +1,9 @@
-using ValteNo.Project.Core;
 using ValteNo.Project.Plants;
 using ValteNo.Project.Schedules;
-using ValteNo.Project.Units;
 using Newtonsoft.Json;
 using System;
 using System.Runtime.InteropServices;
-using Telvovel.eDesign.CalculationEngine;
 using Telvovel.eDesign.DataStructures;
-using Telvovel.eDesign.Interface;
 
 namespace ValteNo.Project.CalculationResults.PlantDesign
 {

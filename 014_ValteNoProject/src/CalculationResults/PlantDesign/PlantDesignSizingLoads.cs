@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Telvovel.eDesign.CalculationEngine;
-using ValteNo.Project.Units;
 
 namespace ValteNo.Project.CalculationResults.PlantDesign
 {

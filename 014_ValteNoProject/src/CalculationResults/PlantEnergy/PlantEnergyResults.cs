@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Telvovel.eDesign.CalculationEngine;
-using ValteNo.Project.Core;
 using ValteNo.Project.Schedules;
-using ValteNo.Project.Units;
-using ValteNo.Psychrometrics;
 
 namespace ValteNo.Project.CalculationResults.PlantEnergy
 {

@@ -1,5 +1,4 @@
 using System;
-using Telvovel.eDesign.Interface;
 using ValteNo.Project.Schedules;
 using System.Collections;
 using System.Runtime.InteropServices;
@@ -48,7 +47,7 @@ namespace ValteNo.Project.CalculationResults.PlantEnergy
         {
             // The loop relies on the enum order, running from DesHtg through Month12, so design
             // months come before the twelve calendar months.
-            for(var month=Months.DesHtg; month<=Months.Month12; month++)
+            for(var month=Months.DesHtg; month<=Months.December; month++)
             {
                 Entries[month].CapSufficient = 0f;
                 Entries[month].CapDeficientBy5 = 0f;

@@ -1,14 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Telvovel.eDesign.Interface;
-using ValteNo.Calculations.Schedules;
-using ValteNo.Project.Core;
-using ValteNo.Project.Geometry;
-using ValteNo.Project.MaterialsLibrary;
 using ValteNo.Project.Schedules;
-using ValteNo.Project.TypicalVariableReferenceData;
-using GeneralUnits = ValteNo.Project.Units.GeneralUnits;
 using Newtonsoft.Json;
 
 namespace ValteNo.Project.CalculationResults.SpaceModelEnergy

@@ -1,6 +1,6 @@
 using Telvovel.eDesign.Plants.Calculations.Design;
 using Telvovel.eDesign.Plants.Inputs.Project;
-
+using Telvovel.eDesign.Plants.Inputs.Plants;
 using System;
 
 namespace Telvovel.eDesign.Plants.Calculations.Energy
@@ -36,7 +36,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                     throw new Exception("Cw and Hw equipment setup mismatch");
                 }
                 SwLoop.SourcePumpControl = m_plant.SourceWaterLoop.PumpControl;
-                if (SwLoop.SourcePumpControl == SourcePumpControls.Constant)
+                if (SwLoop.SourcePumpControl == PlantPumpControls.ConstantSpeed)
                 {
                     SwLoop.SourceMinFlowRatio = 1.0;
                 }
@@ -46,7 +46,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                     SwLoop.SourceMinFlowRatio = m_plant.SourceWaterLoop.MinimumPumpFlow / 100f;
                 }
 
-                if (m_plant.ClgTowerConfig == ClgTowerConfigs.Individual)
+                if (m_plant.ClgTowerConfig == PlantTowerConfigTypes.ONE_TOWER_PER_CW_CHILLER)
                 {
                     SwLoop.HasSharedWaterSource = false;
                     nPumpers = (short)CwEqptUnits.Count;

@@ -598,7 +598,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
         /// <returns>True if free cooling available, false otherwise.</returns>
         private bool IsFreeClgPossible()
         {
-            if (this.FreeCoolingOption == ChillerFreeCoolingOptions.None)
+            if (this.FreeCoolingOption == ChillerFreeCoolingOptions.NotUsed)
             {
                 return false;
             }

@@ -70,7 +70,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 Chlr.DesignEvapFlowMin = CalcPumpMinSupplyFlow(plantInputs.ChilledWaterPrimaryLoop, plantInputs.ChilledWaterSecondaryLoop, plantInputs.ConfigCooling.ControlSequence, Chlr.DesignEvapFlow);
 
             // min load
-            if (mode.ColumnDataType == ChillerColumnData.Load)
+            if (mode.ColumnDataType == ChillerMapDataTypes.LOAD_LEVELS_PERCENT)
             {
                 // first the actual min load
                 Chlr.Performance.MinLoad = Chlr.Performance.DesignCapacity * chlrData.MinUnloading.Quantity * 0.01;
@@ -296,7 +296,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             // the cooling capacity.
             Chlr.WCHRPerformance.DesignCapacity = designResults.EquipmentEntry(nSequenceNum).HeatRecEqptCapacity;
 
-            if (ChlrData.HeatRecoveryMode.ColumnDataType == ChillerColumnData.Load)
+            if (ChlrData.HeatRecoveryMode.ColumnDataType == ChillerMapDataTypes.LOAD_LEVELS_PERCENT)
             {
                 // first the actual min load
                 Chlr.WCHRPerformance.MinLoad = Chlr.WCHRPerformance.DesignCapacity * ChlrData.MinUnloading.Quantity * 0.01;
@@ -398,7 +398,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
 
             // Create the condenser loop
             CondLoop.SourcePumpControl = plantInputs.CondenserWaterLoop.PumpControl;
-            if (CondLoop.SourcePumpControl == PumpControlTypes.CONSTANT_SPEED)
+            if (CondLoop.SourcePumpControl == PlantPumpControls.ConstantSpeed)
             {
                 CondLoop.SourceMinFlowRatio = 1.0;
             }
@@ -408,9 +408,9 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             }
 
             //Based off shared input itself
-            if (plantInputs.ClgTowerConfig == SourceWaterLoopTypes.PLANT_SHARED)
+            if (plantInputs.ClgTowerConfig == PlantTowerConfigTypes.ONE_TOWER_PER_CW_CHILLER)
             {
-                // A plant-shared configuration gives each chiller its own tower and pump, so the
+                // One tower per chiller gives each chiller its own tower and pump, so the
                 // number of towers equals the chiller count.
                 CondLoop.HasSharedWaterSource = false;
                 NumTowers = checked((short)Chillers.Count);
@@ -566,7 +566,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 sim.SteamBoiler.PartLoadModel = boilerData.PartLoadModel;
 
                 // if part load model is custom or seasonal with min, don't allow these yet
-                if (sim.SteamBoiler.PartLoadModel > BoilerModelingMethods.SEASONAL_CONDENSING)
+                if (sim.SteamBoiler.PartLoadModel > BoilerModelingMethods.PARTLOAD_CURVE)
                 {
                     sim.SteamBoiler.PartLoadModel = BoilerModelingMethods.CONSTANT_EFFICIENCY;
                 }

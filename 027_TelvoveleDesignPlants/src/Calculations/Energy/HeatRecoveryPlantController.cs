@@ -6,6 +6,7 @@ using Telvovel.eDesign.Plants.Inputs.Plants;
 using Telvovel.eDesign.Plants.Inputs.Project;
 using Telvovel.eDesign.Plants.Calculations;
 using Telvovel.eDesign.Plants.Calculations.Design;
+using Telvovel.eDesign.Plants.Configuration.Plants;
 
 namespace Telvovel.eDesign.Plants.Calculations.Energy
 {
@@ -167,7 +168,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
 
             // With variable-speed pumps, no separate recovery pump is modelled and the pump stays
             // unused.
-            if (plant.HotWaterPrimaryLoop.PumpControl != ChilledWaterLoopPumpControlType.CONSTANT_SPEED_PUMPS)
+            if (plant.HotWaterPrimaryLoop.PumpControl != PlantPumpControls.ConstantSpeed)
             {
                 // heat recovery can only pump continuously with constant speed pumps
                 return;
@@ -183,7 +184,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             // Heat recovery pumps off HW primary loop
 
             sim.HeatRecPumpUsed = true;
-            IPlantPump pump = plant.HotWaterPrimaryLoop.Entry((int)HotWaterPrimaryLoopPumpType.REC_PUMP);
+            IPlantPump pump = plant.HotWaterPrimaryLoop.Entry((int)PlantConstants.MAX_PUMP_COUNT);
             sim.HeatRecPump.DesignFlow = dFlow;
             sim.HeatRecPump.DesignMinFlow = CalcPumpMinSupplyFlow(plant.HotWaterPrimaryLoop, plant.HotWaterSecondaryLoop,
                 plant.ConfigHeating.ControlSequence, sim.HeatRecPump.DesignFlow);
@@ -200,7 +201,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
         {
             IPlantInputs plant = this.m_plant;
 
-            if (plant.ChilledWaterPrimaryLoop.PumpControl != ChilledWaterLoopPumpControlType.CONSTANT_SPEED_PUMPS)
+            if (plant.ChilledWaterPrimaryLoop.PumpControl != PlantPumpControls.ConstantSpeed)
             {
                 // heat recovery can only pump continuously with constant speed pumps
                 return;
@@ -209,7 +210,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             // Heat recovery pumps off CW primary loop
 
             sim.HeatRecPumpUsed = true;
-            IPlantPump pump = plant.ChilledWaterPrimaryLoop.Entry((int)ChilledWaterLoopPumpType.REC_PUMP);
+            IPlantPump pump = plant.ChilledWaterPrimaryLoop.Entry((int)PlantConstants.MAX_PUMP_COUNT);
             sim.HeatRecPump.DesignFlow = dFlow;
             sim.HeatRecPump.DesignMinFlow = CalcPumpMinSupplyFlow(plant.ChilledWaterPrimaryLoop, plant.ChilledWaterSecondaryLoop,
                 plant.ConfigCooling.ControlSequence, sim.HeatRecPump.DesignFlow);

@@ -84,9 +84,9 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                                                                                    plantInputs.ConfigHeating.ControlSequence, HeatPump.DesignCondFlow);
 
             // MinLoad is only derived from the minimum unloading percentage when the heating map
-            // holds COP data. Otherwise it is set to -1. For example, a capacity of 1,000,000 with
+            // columns are load percentages. Otherwise it is set to -1. For example, a capacity of 1,000,000 with
             // 20 % unloading gives 200,000.
-            if (oOpMode.ColumnDataType == HeatingValueType.COP)
+            if (oOpMode.ColumnDataType == ChillerMapDataTypes.LOAD_LEVELS_PERCENT)
             {
                 HeatPump.Performance.MinLoad = HeatPump.Performance.DesignCapacity * ((DimensionedQuantity)chiller.MinUnloading).Quantity * 0.01;
             }
@@ -277,10 +277,10 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
         }
         private void SetupSourceWaterLoop_HW(SourceWaterLoop SwLoop, EqptUnits EqptUnits)
         {
-            SwLoop.SourcePumpControl = (SourcePumpControls)(m_plant.SourceWaterLoop.PumpControl);
+            SwLoop.SourcePumpControl = (PlantPumpControls)(m_plant.SourceWaterLoop.PumpControl);
             // Single-speed source pumps never turn down, so the ratio is 1. Otherwise the
             // percentage input is used, so 30 becomes 0.3.
-            if (SwLoop.SourcePumpControl == SourcePumpControls.SOURCEPUMP1SPD)
+            if (SwLoop.SourcePumpControl == PlantPumpControls.ConstantSpeed)
                 SwLoop.SourceMinFlowRatio = 1d;
             else
                 SwLoop.SourceMinFlowRatio = m_plant.SourceWaterLoop.MinimumPumpFlow / 100f;
@@ -288,7 +288,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
 
             // With one tower per chiller, there is one pump and one heat rejector per equipment
             // unit. Otherwise only index 1 is built.
-            if (m_plant.ClgTowerConfig == PlantTowerConfigTypes.ONE_TOWER_PER_CHILLER)
+            if (m_plant.ClgTowerConfig == PlantTowerConfigTypes.ONE_TOWER_PER_CW_CHILLER)
                 nEvapIx = EqptUnits.Count;
             else
                 nEvapIx = 1;

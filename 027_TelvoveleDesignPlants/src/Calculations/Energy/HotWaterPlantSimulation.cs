@@ -6,7 +6,6 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
     using Telvovel.eDesign.Plants.Inputs.Chillers;
     using Telvovel.eDesign.Plants.Inputs.Plants;
     using Telvovel.eDesign.UnitsOfMeasure;
-    using static Telvovel.eDesign.Core.Calculations.Numerics;
 
     //*INSIGHTFUL: Hot water plant sim.
     internal class HotWaterPlantSimulation : PlantSimulationBase

@@ -43,7 +43,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy;
         /// <param name="dTargetPoint">Specific independent variable value (e.g.the daily average temperature).</param>
         /// <param name="nLowerIndex">Lower data set index that brackets the TargetPoint value.</param>
         /// <param name="nUpperIndex">Upper data set index that brackets the TargetPoint value.</param>
-        public static void  Bracket(double[] dDataPoint, short nNumPoints, double dTargetPoint, out int nLowerIndex, out int nUpperIndex)
+        public static void  Bracket(double[] dDataPoint, int nNumPoints, double dTargetPoint, out int nLowerIndex, out int nUpperIndex)
         {
             // Indexes are 1-based, so dDataPoint[0] is never read and the array needs at least
             // nNumPoints+1 entries.

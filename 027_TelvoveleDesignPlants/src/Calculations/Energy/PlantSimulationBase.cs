@@ -34,7 +34,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             plantControls = new PlantControls();
             distPumps = new DistributionPumps();
             sourceWaterLoop = new SourceWaterLoop();
-            currentOperatingCondition = new PlantOperatingCondition();
+            currentOperatingCondition = new PlantOperatingCondition(null);
         }
 
         public EqptUnits Equipment => equipment;

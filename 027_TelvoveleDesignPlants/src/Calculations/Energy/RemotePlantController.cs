@@ -91,7 +91,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 sim.SecPump.SetPerformance(pump.PerfUOM, pump.Performance);
                 sim.SecPump.DesignMechEff = ((double)pump.MechEff) * 0.01;
                 sim.SecPump.DesignElecEff = ((double)pump.ElecEff) * 0.01;
-                if (sim.PumpControl == PlantPumpControls.CONSTANT_FLOW)
+                if (sim.PumpControl == PlantPumpControls.ConstantSpeed)
                 {
                     // With constant flow, no control head is used.
                     sim.SecPump.DesignCtrlHead = 0d;
@@ -100,7 +100,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 {
                     sim.SecPump.DesignCtrlHead = lp.StaticHead;
                 }
-                if (sim.PumpControl == PlantPumpControls.CONSTANT_FLOW)
+                if (sim.PumpControl == PlantPumpControls.ConstantSpeed)
                 {
                     // With constant flow, the minimum flow equals the design flow, so the flow
                     // clamp in Calculate can never lower it.

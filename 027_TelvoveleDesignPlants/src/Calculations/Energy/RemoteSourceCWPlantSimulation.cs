@@ -28,7 +28,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 return;
 
             // --------- secondary pump
-            if (PumpControl == PlantPumpControls.CONSTANT_FLOW)
+            if (PumpControl == PlantPumpControls.ConstantSpeed)
             {
                 SecPump.ActualFlow = SecPump.DesignFlow;
             }

@@ -26,7 +26,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 return;
 
             // --------- secondary pump
-            if (PumpControl == PlantPumpControls.CONSTANT_FLOW)
+            if (PumpControl == PlantPumpControls.ConstantSpeed)
             {
                 SecPump.ActualFlow = SecPump.DesignFlow;
             }

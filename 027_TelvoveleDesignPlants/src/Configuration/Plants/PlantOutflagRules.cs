@@ -142,7 +142,7 @@ namespace Telvovel.eDesign.Plants.Configuration.Plants
             {
                 switch (eqp.Category)
                 {
-                    case PlantEquipmentCategory.Default:
+                    case PlantEquipmentCategory.Boiler:
                         htgNonChillerIDs.Add(eqp.ID);
                         break;
                     case PlantEquipmentCategory.ChillerOrHeatPump:
@@ -157,7 +157,7 @@ namespace Telvovel.eDesign.Plants.Configuration.Plants
             {
                 switch (eqp.Category)
                 {
-                    case PlantEquipmentCategory.Default:
+                    case PlantEquipmentCategory.Boiler:
                         htgNonChillerIDs.Add(eqp.ID);
                         break;
                     case PlantEquipmentCategory.ChillerOrHeatPump:
@@ -247,8 +247,8 @@ namespace Telvovel.eDesign.Plants.Configuration.Plants
 
                 // Free cooling and heat recovery are OR-ed across chillers, so a single chiller
                 // with the option is enough to report it.
-                FC_Used |= chiller.FreeCoolingOption != FreeCoolingTypes.NONE;
-                HeatRecUsed |= chiller.HeatRecoveryMethod != HeatRecoveryMethods.NONE;
+                FC_Used |= chiller.FreeCoolingOption != ChillerFreeCoolingOptions.NotUsed;
+                HeatRecUsed |= chiller.HeatRecoveryMethod != ChillerHeatRecMethods.NotUsed;
             }
 
             // Plant-level free cooling through a tower shared by the water-cooled chillers needs
@@ -511,7 +511,7 @@ namespace Telvovel.eDesign.Plants.Configuration.Plants
 
             // With multiple towers, the first qualifying tower found on any equipment entry is
             // enough to end the scan.
-            if (plant.ClgTowerConfig == PlantTowerConfigTypes.MULTIPLE_TOWERS_SHARED_BY_ALL_CW_CHILLERS_IN_PLANT)
+            if (plant.ClgTowerConfig == PlantTowerConfigTypes.ONE_TOWER_PER_CW_CHILLER)
             {
                 foreach (var pei in EnumerableWrapper.Enumerate(plant.CoolingEqpt).Union(EnumerableWrapper.Enumerate(plant.HeatingEqpt)).Union(EnumerableWrapper.Enumerate(plant.HeatRecEqpt)))
                 {
@@ -646,7 +646,7 @@ namespace Telvovel.eDesign.Plants.Configuration.Plants
             if (plant.SHWIsSupplied)
             {
                 flags.Add(Outflags.SHWHeatingDemandLoad);
-                if (plant.SHWMaxSupplyRateUnits != MaxFlowInputTypes.ZERO)
+                if (plant.SHWMaxSupplyRate != 0)
                 {
                     flags.Add(Outflags.SHWDistributionPipeLosses);
                     if (plant.SHWDistributionPumpUsed)

@@ -78,7 +78,7 @@ namespace Telvovel.eDesign.Plants.Configuration.Plants
             plant.SHWStoredHWLossFactor = 0;
             plant.SHWStoredHWLossFactorUnits = Inputs.Plants.PlantSHWStoredHeatLossUnits.HEATLOSS_PERCENTAGE;
             plant.SHWStoredHWPriorityResupplyUsed = false;
-            plant.SHWStoredHWPriorityRule = Inputs.Plants.PlantSHWStoredHWPrioRule.PRIORITY_DURING_AVAILABLE_SCHEDULE;
+            plant.SHWStoredHWPriorityRule = Inputs.Plants.PlantSHWStoredHWPrioRule.PRIORITY_BY_SCHEDULE;
             // No priority schedule is linked by default. This uses the empty ID, as the usage
             // schedule does.
             plant.SHWStoredHWPrioritySchedID = psp.GetEmptyID();

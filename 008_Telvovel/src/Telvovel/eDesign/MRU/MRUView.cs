@@ -20,6 +20,9 @@ namespace Telvovel.eDesign.MRU {
 
         public MRUView(MRUController controller, int height, int width) {
             this.controller = controller;
+            // Nothing is picked until a button says otherwise.
+            ViewData.ButtonClicked = MRUButtons.Cancel;
+            ViewData.SelectedMRUEntry = null;
             Text = ViewData.WindowTitle;
             // A size of zero means the dialog has not been shown yet: use the default size.
             Size = new Size(width > 0 ? width : 600, height > 0 ? height : 400);

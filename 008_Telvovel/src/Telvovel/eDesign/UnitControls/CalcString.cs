@@ -154,7 +154,7 @@ namespace Telvovel.eDesign.UnitControls
         /// </summary>
         private static int InStrRev_Reverse(string source, string searchFor)
         {
-            string s = new string(source.ToCharArray().Reverse().ToArray());
+            string s = new string(Enumerable.Reverse(source.ToCharArray()).ToArray());
             int indexReverse = s.IndexOf(searchFor);
             if (indexReverse < 0)
                 return 0;

@@ -1,6 +1,0 @@
-namespace Telvovel.eDesign.Core.Calculations
-{
-    public static class Numerics
-    {
-    }
-}

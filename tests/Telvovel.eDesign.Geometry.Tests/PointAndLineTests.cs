@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+using MathNet.Spatial.Euclidean;
+using Telvovel.eDesign.Geometry.Geometry2D;
+using Xunit;
+using IntegerPoint3D = Telvovel.eDesign.Geometry.Geometry3D.IntegerPoint;
+
+namespace Telvovel.eDesign.Geometry.Tests
+{
+    public class PointAndLineTests
+    {
+        [Fact]
+        public void LabelPointOfAnLShapeLiesInside()
+        {
+            var lShape = new[]
+            {
+                new IntegerPoint(0, 0), new IntegerPoint(10000, 0), new IntegerPoint(10000, 2000),
+                new IntegerPoint(2000, 2000), new IntegerPoint(2000, 10000), new IntegerPoint(0, 10000),
+            };
+            // The centroid (about 3300, 3300) lies outside the L.
+            var label = lShape.GetPointOfInaccessibility();
+            Assert.True(PolygonTools.PolygonContainsPoint(lShape, label), label.ToString());
+            Assert.True(label.X < 2000 || label.Y < 2000, label.ToString());
+        }
+
+        [Fact]
+        public void ColinearPointsAreRemovedAroundTheRing()
+        {
+            var square = new[]
+            {
+                new IntegerPoint(5, 0), new IntegerPoint(10, 0), new IntegerPoint(10, 5), new IntegerPoint(10, 10),
+                new IntegerPoint(0, 10), new IntegerPoint(0, 0),
+            };
+            // (5,0) is only tested once the window wraps past the last point.
+            Assert.Equal(new[] { new IntegerPoint(10, 0), new IntegerPoint(10, 10), new IntegerPoint(0, 10), new IntegerPoint(0, 0) },
+                         Colinear.RemoveColinearPoints(square));
+            Assert.Equal(2, Colinear.RemoveColinearPoints(new[] { new IntegerPoint(0, 0), new IntegerPoint(5, 0), new IntegerPoint(9, 0) }).Count());
+            // The middle point may lie beyond the outer ones.
+            Assert.True(Colinear.AreColinear(new IntegerPoint(0, 0), new IntegerPoint(15, 0), new IntegerPoint(10, 0)));
+
+            var wall = new[] { new IntegerPoint3D(0, 0, 0), new IntegerPoint3D(5, 0, 0), new IntegerPoint3D(10, 0, 0), new IntegerPoint3D(10, 0, 3), new IntegerPoint3D(0, 0, 3) };
+            Assert.Equal(4, Colinear.RemoveColinearPoints(wall).Count());
+            Assert.True(Geometry3D.Rectangle.IsPolygonRectangular(wall, 1));
+        }
+
+        [Fact]
+        public void BoundingBoxesContainIntersectAndUnite()
+        {
+            var box = IntegerBoundingBox.Create(new[] { new IntegerPoint(2, 3), new IntegerPoint(12, 1), new IntegerPoint(5, 9) });
+            Assert.Equal(new IntegerBoundingBox(2, 1, 10, 8), box);
+            // Upper bounds are exclusive for points.
+            Assert.True(box.Contains(2, 1));
+            Assert.False(box.Contains(12, 5));
+            // Boxes sharing only an edge intersect in a zero-width box.
+            Assert.Equal(new IntegerBoundingBox(12, 1, 0, 8), IntegerBoundingBox.Intersect(box, new IntegerBoundingBox(12, 0, 5, 20)));
+            Assert.True(IntegerBoundingBox.Intersect(box, new IntegerBoundingBox(20, 20, 1, 1)).IsEmpty);
+            Assert.Equal(new IntegerBoundingBox(0, 0, 12, 9), IntegerBoundingBox.Union(new[] { box, IntegerBoundingBox.Empty, new IntegerBoundingBox(0, 0, 1, 1) }));
+            Assert.Throws<OverflowException>(() => IntegerBoundingBox.Create(new IntegerPoint[0]));
+
+            var box3D = Geometry3D.IntegerBoundingBox.Create(new[] { new IntegerPoint3D(1, 2, 3), new IntegerPoint3D(4, 6, 8) });
+            Assert.True(box3D.Contains(new Geometry3D.IntegerBoundingBox(1, 2, 3, 3, 4, 5)));
+            Assert.True(box3D.IntersectsWith(new Geometry3D.IntegerBoundingBox(4, 6, 8, 1, 1, 1)));
+        }
+
+        [Fact]
+        public void IntegerPointsAndLinesRoundRotateAndCompare()
+        {
+            Assert.Equal(new IntegerPoint(2, 4), new IntegerPoint(2.5, 3.5));
+            Assert.Equal(new IntegerPoint(0, 10), new IntegerPoint(10, 0).Rotate(Math.PI / 2));
+            Assert.Equal(new IntegerPoint(-1, -1), new IntegerPoint(0, 0).Interpolate(new IntegerPoint(-3, -3)));
+            Assert.Equal(1, new IntegerPoint(0, 0).EuclidianDistance(new IntegerPoint(1, 1)));
+
+            Assert.Equal(new IntegerLine(new IntegerPoint(4, 2), new IntegerPoint(0, 0)), new IntegerLine(new IntegerPoint(0, 0), new IntegerPoint(4, 2)));
+            Assert.Equal(new IntegerPoint(2, 1), new IntegerLine(0, 0, 4, 3).GetMidpoint());
+            Assert.Equal(new IntegerBoundingBox(0, 0, 4, 3), new IntegerLine(4, 0, 0, 3).GetBounds());
+
+            var ring = new[] { new IntegerPoint(0, 0), new IntegerPoint(0, 1), new IntegerPoint(1, 1), new IntegerPoint(1, 0) };
+            Assert.Equal(-1, ring.CalcSignedPolygonArea());
+            Assert.True(ring.SequenceIsClockwise());
+            Assert.Equal(new IntegerPoint(1, 0), ring.LeftOf(new IntegerPoint(0, 0)));
+            Assert.Equal(new IntegerPoint(0, 0), ring.RightOf(new IntegerPoint(1, 0)));
+            // The geometry library counts clockwise rings as positive.
+            Assert.Equal(1, PolygonTools.CalculateArea(ring), 6);
+
+            Assert.True(new Line2D(new Point2D(0, 0), new Point2D(10, 0)).IncludesPointWithin(new Point2D(10.5, 1)));
+            Assert.Null(new Line2D(new Point2D(0, 0), new Point2D(10, 0)).IntersectionWithinSegment(new Line2D(new Point2D(20, -5), new Point2D(20, 5))));
+            Assert.Throws<ArgumentException>(() => new Line2D(new Point2D(0, 0), new Point2D(1, 0)).GetOtherEnd(new Point2D(5, 5)));
+        }
+
+        [Fact]
+        public void TiltedPolygonGivesItsTrueAreaAndLongestSide()
+        {
+            var tilted = new[] { new IntegerPoint3D(0, 0, 0), new IntegerPoint3D(2, 0, 0), new IntegerPoint3D(2, 4, -3), new IntegerPoint3D(0, 4, -3) };
+            var points = tilted.Select(p => new Point3D(p.X, p.Y, p.Z)).ToList();
+            Assert.Equal(10, Math.Abs(Geometry3D.PolygonTools.CalculateSignedArea(points)), 6);
+            var (a, b) = Geometry3D.PolygonTools.FindLongestSide(tilted);
+            Assert.Equal(5, (a - b).Length, 6);
+            Assert.False(new Geometry3D.IntegerPolygon(tilted.Take(2).Append(new IntegerPoint3D(4, 0, 0))).IsValid);
+            Assert.Equal(0, Geometry3D.PolygonTools.CalculateSignedArea(points.Take(2)));
+        }
+    }
+}

@@ -1,0 +1,171 @@
+using System.IO;
+using System.Linq;
+using ContamBase;
+using ContamBase.nsElements.nsAirflowElements;
+using Xunit;
+
+namespace Type56_98CouplerCore.Tests
+{
+    public class CouplerTests
+    {
+        static readonly string[] Inputs =
+        {
+            "TAIR_1_1", "TAIR_1_2", "TAIR_2_3", "TAIR_1_4", "TAIR_1_5",
+            "WTH_AmbientTemp", "WTH_BarometricPressure", "WTH_WindSpeed", "WTH_WindDirection", "CTRL_I_T_kitchen"
+        };
+
+        static readonly string[] Outputs =
+        {
+            "MIX_1_2_1_1", "INFIL_1_1", "MIX_1_1_1_2", "MIX_2_3_1_2", "MIX_1_2_2_3", "INFIL_2_3", "EXFIL_1_1", "EXFIL_2_3",
+            "AHS_supply_5", "TERM_1_1_1", "TERM_3_2_3", "TERM_4_0_AMBT", "TERM_5_1_2", "LEAK_2_1_2", "CTRL_O_Fan_signal"
+        };
+
+        [Fact]
+        public void ProjectIsReadAsWritten()
+        {
+            clsProject p = TestProject.Read(TestProject.Write(TestProject.NewDir()));
+
+            Assert.Equal(new[] { 2, 5, 9, 6, 4, 1, 3 }, new[] { p.levels.Count, p.ZoneList.Count, p.PathList.Count, p.JctList.Count, p.DuctList.Count, p.AhsList.Count, p.CtrlList.Count });
+            Assert.Equal((2, 3.0f, 2.7f), (p.levels.Top.nr, p.levels.Top.Refht, p.levels.Top.Delht));
+            var bedroom = p.ZoneList[3];
+            Assert.Equal(("Bedroom", 2, 45.0, false, true), (bedroom.Name, bedroom.pld.nr, bedroom.Vol, bedroom.SYS_N, p.ZoneList[5].SYS_N));
+            var window = p.PathList[1];
+            Assert.Equal((-1, 1, typed_afe.enumAfe_type.DR_PL2, "window", false), (window.zn.nr, window.zm.nr, window.afe.afeType, window.afe.Name, window.AHS_P));
+            var supply = p.PathList[5];
+            Assert.Equal(("AHS1", 0.10, 129, true, true), (supply.ahs.Name, supply.Fahs, supply.icon, supply.AHS_S, supply.AHS_P));
+            Assert.Equal((true, false), (p.PathList[7].AHS_P, p.PathList[7].AHS_S));
+            Assert.Equal((4, 5, 8), (p.AhsList[1].zone_r, p.AhsList[1].zone_s, p.AhsList[1].path_s));
+            var duct = p.DuctList[1];
+            Assert.Equal((1, 2, 0.001), (duct.jn.nr, duct.jm.nr, ((dd_dwc)duct.dfe).dd.Qr));
+            Assert.Equal(-1, p.JctList[4].zn.nr);
+            Assert.Equal(new[] { "T_kitchen", "Fan_signal", "setpoint" }, p.CtrlList.Select(c => c.Name).ToArray());
+
+            Assert.Equal((15f, 0.5f, 11, 1), (p.Rel_N, p.scale_factor, p.origin_row, p.origin_col));
+            var run = p.RunControlData;
+            Assert.Equal(new[] { 74, 21600, 365, 86400, 300, 900 }, new[] { run.date_0, run.time_0, run.date_1, run.time_1, run.time_step, run.time_list });
+            Assert.Equal((3, 15), (ContamBase.nsDate.DateUtilities.MonthNumberOfYear(run.date_0), (int)ContamBase.nsDate.DateUtilities.DayOfMonth(run.date_0)));
+
+            // Sketch of the ground level: two rooms split by a wall, a window on the top wall.
+            p.UseSkecthArrays(true);
+            var sketch = p.SketchArrays;
+            Assert.Same(p.levels.Bottom, sketch.CurrentLevel);
+            Assert.Equal(new[] { 1, 2, -1, -3 }, new[] { sketch.Zones[5, 4], sketch.Zones[5, 10], sketch.Zones[0, 0], sketch.Zones[2, 4] });
+            Assert.Equal((24, 1, 11), ((int)sketch.Sketch[2, 4], sketch.Paths[2, 4], (int)sketch.Walls[2, 4]));
+            sketch.SetLevel(p.levels.Top);
+            Assert.Equal((3, -1), (sketch.Zones[5, 4], sketch.Zones[5, 10]));
+        }
+
+        [Fact]
+        public void VariableNamesAndType56InputsFollowTheProject()
+        {
+            var io = new Type56_98InputsAndOutputs(TestProject.Read(TestProject.Write(TestProject.NewDir())));
+
+            Assert.Equal(Inputs, io.GenerateT98InputStrings(true));
+            Assert.Equal(Inputs.Take(9), io.GenerateT98InputStrings(false));
+            Assert.Equal(Outputs, io.GenerateT98OutputStrings(true));
+            Assert.Equal(Outputs.Take(14), io.GenerateT98OutputStrings(false));
+
+            // Outflows to ambient are left out; one humidity and temperature pair per used AHS and
+            // per duct system (terminals 1, 3, 4 with junction 2; terminal 5 with junction 6).
+            Assert.Equal(new[]
+            {
+                "MIX_1_2_1_1", "INFIL_1_1", "MIX_1_1_1_2", "MIX_2_3_1_2", "MIX_1_2_2_3", "INFIL_2_3",
+                "AHS_supply_5", "TERM_1_1_1", "TERM_3_2_3", "TERM_5_1_2", "LEAK_2_1_2",
+                "AHS_1_Humidity", "AHS_1_Temp", "DSYS_1_Humidity", "DSYS_1_Temp", "DSYS_2_Humidity", "DSYS_2_Temp"
+            }, io.GenerateT56Inputs());
+        }
+
+        [Fact]
+        public void VentilationAndInfiltrationLinksFollowTheDuctSystems()
+        {
+            var io = new Type56_98InputsAndOutputs(TestProject.Read(TestProject.Write(TestProject.NewDir())));
+
+            Assert.Equal(new[] { "AMBIENT>1_1 INFIL_1_1", "AMBIENT>2_3 INFIL_2_3" },
+                io.CreateInfiltrationInfo().Select(i => i.from_zone + ">" + i.to_zone + " " + i.input));
+            Assert.Equal(new[] { "MIX_1_2_1_1", "MIX_1_1_1_2", "MIX_2_3_1_2", "MIX_1_2_2_3" }, io.CreateMixingInfo().Select(i => i.input));
+            // The terminal to ambient gets no link; the terminal of the second duct system takes
+            // that system's humidity and temperature.
+            Assert.Equal(new[]
+            {
+                "AHS_supply_5 1_2 AHS_1_Humidity AHS_1_Temp",
+                "TERM_1_1_1 1_1 DSYS_1_Humidity DSYS_1_Temp",
+                "TERM_3_2_3 2_3 DSYS_1_Humidity DSYS_1_Temp",
+                "TERM_5_1_2 1_2 DSYS_2_Humidity DSYS_2_Temp",
+                "LEAK_2_1_2 1_2 DSYS_1_Humidity DSYS_1_Temp"
+            }, io.CreateVentilationInfo().Select(v => v.a_input + " " + v.zoneName + " " + v.h_input + " " + v.t_input));
+        }
+
+        [Fact]
+        public void VariablesFileListsInputsThenOutputs()
+        {
+            string dir = TestProject.NewDir();
+            string vef = System.IO.Path.Combine(dir, "house.vef");
+            new VariablesFile(TestProject.Read(TestProject.Write(dir))).WriteVarsFile(vef);
+
+            Assert.Equal(new[]
+            {
+                "VariableExchangeFile 1.0 type98 0",
+                "25",
+                "I TAIR_1_1 zti 1 Kitchen", "I TAIR_1_2 zti 1 Living", "I TAIR_2_3 zti 2 Bedroom", "I TAIR_1_4 zti 1 AHS1(Rec)", "I TAIR_1_5 zti 1 AHS1(Sup)",
+                "I WTH_AmbientTemp wat", "I WTH_BarometricPressure wbp", "I WTH_WindSpeed wws", "I WTH_WindDirection wwd",
+                "I CTRL_I_T_kitchen cti T_kitchen",
+                "O MIX_1_2_1_1 mix 1 Living 1 Kitchen", "O INFIL_1_1 inf 1 Kitchen", "O MIX_1_1_1_2 mix 1 Kitchen 1 Living",
+                "O MIX_2_3_1_2 mix 2 Bedroom 1 Living", "O MIX_1_2_2_3 mix 1 Living 2 Bedroom", "O INFIL_2_3 inf 2 Bedroom",
+                "O EXFIL_1_1 exf 1 Kitchen", "O EXFIL_2_3 exf 2 Bedroom",
+                "O AHS_supply_5 sup 5",
+                "O TERM_1_1_1 trm 1", "O TERM_3_2_3 trm 3", "O TERM_4_0_AMBT trm 4", "O TERM_5_1_2 trm 5",
+                "O LEAK_2_1_2 dlk 2 1 Living",
+                "O CTRL_O_Fan_signal cto Fan_signal"
+            }, File.ReadAllLines(vef));
+        }
+
+        [Fact]
+        public void ProformaHasOneBlockPerVariable()
+        {
+            string dir = TestProject.NewDir();
+            string tmf = System.IO.Path.Combine(dir, "Type98.tmf");
+            var io = new Type56_98InputsAndOutputs(TestProject.Read(TestProject.Write(dir)));
+            new Proforma().CreateProforma(tmf, io);
+
+            string[] lines = File.ReadAllLines(tmf);
+            Assert.Equal("#ESI!", lines[0]);
+            int first = System.Array.IndexOf(lines, Inputs[0]);
+            Assert.Equal((Inputs.Length + Outputs.Length + 2).ToString(), lines[first - 1]);
+            // 15 lines a variable; kind 1 for inputs, 2 for outputs, 3 for the two logical units.
+            var blocks = Enumerable.Range(0, Inputs.Length + Outputs.Length + 2).Select(k => lines[first + 15 * k] + ":" + lines[first + 15 * k + 6]);
+            Assert.Equal(Inputs.Select(n => n + ":1").Concat(Outputs.Select(n => n + ":2")).Concat(new[] { "Logical unit 1:3", "Logical unit 2:3" }), blocks);
+            Assert.Contains("CONTAM .prj File", lines);
+            // The counts near the end are written one below the number of inputs and outputs.
+            int units = System.Array.LastIndexOf(lines, "Logical unit 2");
+            Assert.Equal(((Inputs.Length - 1).ToString(), (Outputs.Length - 1).ToString()), (lines[units + 6], lines[units + 13]));
+        }
+
+        [Fact]
+        public void MissingOrForeignProjectFileIsReportedAsNotRead()
+        {
+            string dir = TestProject.NewDir();
+            var project = new clsProject(new clsConfiguration());
+            Assert.True(project.prjRead(System.IO.Path.Combine(dir, "none.prj"), true));
+
+            string other = System.IO.Path.Combine(dir, "other.prj");
+            File.WriteAllText(other, "PROJCS[\"WGS_1984_UTM_Zone_33N\",GEOGCS[\"GCS_WGS_1984\"]]\n");
+            Assert.True(project.prjRead(other, true));
+            Assert.Equal(0, project.ZoneList.Count);
+        }
+
+        [Fact]
+        public void DuctWithoutDuctDataStopsTheExportBeforeAnyFile()
+        {
+            string dir = TestProject.NewDir();
+            // Duct element 3 becomes a plain leakage element, which a duct can't use.
+            var project = TestProject.Read(TestProject.Write(dir, t => t.Replace("3 27 plr_orfc duct_orifice", "3 27 plr_leak1 duct_orifice")));
+            var io = new Type56_98InputsAndOutputs(project);
+
+            Assert.Equal("Invalid duct type: PL_LEAK1", Assert.Throws<InvalidDataException>(() => io.GenerateT98OutputStrings(false)).Message);
+            string tmf = System.IO.Path.Combine(dir, "Type98.tmf");
+            Assert.Throws<InvalidDataException>(() => new Proforma().CreateProforma(tmf, io));
+            Assert.False(File.Exists(tmf));
+            Assert.Throws<InvalidDataException>(() => new VariablesFile(project).WriteVarsFile(System.IO.Path.Combine(dir, "house.vef")));
+        }
+    }
+}
