@@ -10,17 +10,17 @@ namespace Telvovel.eDesign.Geometry
 {
     public static class Colinear
     {
-        public static IEnumerable<Geometry2D.IntegerPoint> RemoveColinearPoints(IEnumerable<Geometry2D.IntegerPoint> sourcePoints)
+        public static IEnumerable<Geometry2D.IntegerPoint> RemoveColinearPoints(this IEnumerable<Geometry2D.IntegerPoint> sourcePoints)
         {
             return RemoveColinearPoints(sourcePoints, AreColinear);
         }
 
-        public static IEnumerable<Geometry3D.IntegerPoint> RemoveColinearPoints(IEnumerable<Geometry3D.IntegerPoint> sourcePoints)
+        public static IEnumerable<Geometry3D.IntegerPoint> RemoveColinearPoints(this IEnumerable<Geometry3D.IntegerPoint> sourcePoints)
         {
             return RemoveColinearPoints(sourcePoints, AreColinear);
         }
 
-        public static IEnumerable<Point3D> RemoveColinearPoints(IEnumerable<Point3D> sourcePoints)
+        public static IEnumerable<Point3D> RemoveColinearPoints(this IEnumerable<Point3D> sourcePoints)
         {
             return RemoveColinearPoints(sourcePoints, AreColinear);
         }

@@ -22,7 +22,7 @@ namespace ContamBase.nsIcons
     /// <summary>A zone; the ambient zone has nr -1 and no level.</summary>
     public class Zone
     {
-        public const int SYS_N_FLAG = 0x08;
+        const int SYS_N_FLAG = 0x08;
         public int nr;
         internal int flags;
         public ILevel pld;
@@ -36,7 +36,7 @@ namespace ContamBase.nsIcons
     /// <summary>An airflow path between zone zn and zone zm.</summary>
     public class Path
     {
-        public const int AHS_S_FLAG = 0x08, AHS_R_FLAG = 0x10, AHS_O_FLAG = 0x20, AHS_X_FLAG = 0x40;
+        const int AHS_S_FLAG = 0x08, AHS_R_FLAG = 0x10, AHS_O_FLAG = 0x20, AHS_X_FLAG = 0x40;
         public int nr;
         internal int flags;
         public Zone zn;

@@ -44,7 +44,6 @@ namespace ContamBase
     {
         public static clsMessagePasser MessagePasser = new clsMessagePasser();
 
-        readonly clsConfiguration configuration;
         public string PrjPath;
         /// <summary>Sketch size in cells; Height rows by Width columns.</summary>
         public int Height, Width;
@@ -67,7 +66,6 @@ namespace ContamBase
 
         public clsProject(clsConfiguration configuration)
         {
-            this.configuration = configuration;
         }
 
         /// <summary>Turns the per-level sketch arrays on (set to the bottom level) or off.</summary>

@@ -17,7 +17,7 @@ namespace Type56_98CouplerCore.Tests
         static readonly string[] Outputs =
         {
             "MIX_1_2_1_1", "INFIL_1_1", "MIX_1_1_1_2", "MIX_2_3_1_2", "MIX_1_2_2_3", "INFIL_2_3", "EXFIL_1_1", "EXFIL_2_3",
-            "AHS_supply_5", "TERM_1_1_1", "TERM_3_2_3", "TERM_4_0_AMBT", "TERM_5_1_2", "LEAK_2_1_2", "CTRL_O_Fan_signal"
+            "AHS_supply_5", "TERM_1_1_1", "TERM_3_2_3", "TERM_4_0_AMBT", "TERM_5_1_2", "LEAK_2_1_2", "LEAK_6_2_3", "CTRL_O_Fan_signal"
         };
 
         [Fact]
@@ -63,14 +63,14 @@ namespace Type56_98CouplerCore.Tests
             Assert.Equal(Inputs, io.GenerateT98InputStrings(true));
             Assert.Equal(Inputs.Take(9), io.GenerateT98InputStrings(false));
             Assert.Equal(Outputs, io.GenerateT98OutputStrings(true));
-            Assert.Equal(Outputs.Take(14), io.GenerateT98OutputStrings(false));
+            Assert.Equal(Outputs.Take(15), io.GenerateT98OutputStrings(false));
 
             // Outflows to ambient are left out; one humidity and temperature pair per used AHS and
             // per duct system (terminals 1, 3, 4 with junction 2; terminal 5 with junction 6).
             Assert.Equal(new[]
             {
                 "MIX_1_2_1_1", "INFIL_1_1", "MIX_1_1_1_2", "MIX_2_3_1_2", "MIX_1_2_2_3", "INFIL_2_3",
-                "AHS_supply_5", "TERM_1_1_1", "TERM_3_2_3", "TERM_5_1_2", "LEAK_2_1_2",
+                "AHS_supply_5", "TERM_1_1_1", "TERM_3_2_3", "TERM_5_1_2", "LEAK_2_1_2", "LEAK_6_2_3",
                 "AHS_1_Humidity", "AHS_1_Temp", "DSYS_1_Humidity", "DSYS_1_Temp", "DSYS_2_Humidity", "DSYS_2_Temp"
             }, io.GenerateT56Inputs());
         }
@@ -83,15 +83,16 @@ namespace Type56_98CouplerCore.Tests
             Assert.Equal(new[] { "AMBIENT>1_1 INFIL_1_1", "AMBIENT>2_3 INFIL_2_3" },
                 io.CreateInfiltrationInfo().Select(i => i.from_zone + ">" + i.to_zone + " " + i.input));
             Assert.Equal(new[] { "MIX_1_2_1_1", "MIX_1_1_1_2", "MIX_2_3_1_2", "MIX_1_2_2_3" }, io.CreateMixingInfo().Select(i => i.input));
-            // The terminal to ambient gets no link; the terminal of the second duct system takes
-            // that system's humidity and temperature.
+            // The terminal to ambient gets no link; terminals and leaks of the second duct system
+            // take that system's humidity and temperature.
             Assert.Equal(new[]
             {
                 "AHS_supply_5 1_2 AHS_1_Humidity AHS_1_Temp",
                 "TERM_1_1_1 1_1 DSYS_1_Humidity DSYS_1_Temp",
                 "TERM_3_2_3 2_3 DSYS_1_Humidity DSYS_1_Temp",
                 "TERM_5_1_2 1_2 DSYS_2_Humidity DSYS_2_Temp",
-                "LEAK_2_1_2 1_2 DSYS_1_Humidity DSYS_1_Temp"
+                "LEAK_2_1_2 1_2 DSYS_1_Humidity DSYS_1_Temp",
+                "LEAK_6_2_3 2_3 DSYS_2_Humidity DSYS_2_Temp"
             }, io.CreateVentilationInfo().Select(v => v.a_input + " " + v.zoneName + " " + v.h_input + " " + v.t_input));
         }
 
@@ -105,7 +106,7 @@ namespace Type56_98CouplerCore.Tests
             Assert.Equal(new[]
             {
                 "VariableExchangeFile 1.0 type98 0",
-                "25",
+                "26",
                 "I TAIR_1_1 zti 1 Kitchen", "I TAIR_1_2 zti 1 Living", "I TAIR_2_3 zti 2 Bedroom", "I TAIR_1_4 zti 1 AHS1(Rec)", "I TAIR_1_5 zti 1 AHS1(Sup)",
                 "I WTH_AmbientTemp wat", "I WTH_BarometricPressure wbp", "I WTH_WindSpeed wws", "I WTH_WindDirection wwd",
                 "I CTRL_I_T_kitchen cti T_kitchen",
@@ -114,7 +115,7 @@ namespace Type56_98CouplerCore.Tests
                 "O EXFIL_1_1 exf 1 Kitchen", "O EXFIL_2_3 exf 2 Bedroom",
                 "O AHS_supply_5 sup 5",
                 "O TERM_1_1_1 trm 1", "O TERM_3_2_3 trm 3", "O TERM_4_0_AMBT trm 4", "O TERM_5_1_2 trm 5",
-                "O LEAK_2_1_2 dlk 2 1 Living",
+                "O LEAK_2_1_2 dlk 2 1 Living", "O LEAK_6_2_3 dlk 6 2 Bedroom",
                 "O CTRL_O_Fan_signal cto Fan_signal"
             }, File.ReadAllLines(vef));
         }

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using Microsoft.Office.Interop.Access.Dao;
+using ValteNo.Project.AirSystems;
 using ValteNo.Project.Boilers;
 using ValteNo.Project.Doors;
 using ValteNo.Project.Schedules;
@@ -42,6 +43,15 @@ namespace ValteNo.Project.Legacy.Tests
                 boiler.BoilerOutput = 250f;
                 boiler.Save();
 
+                // Air systems keep their records under a derived prefix ("PROJA...") in the work folder.
+                AS_AirSystem system = project.NewAirSystem();
+                system.SetToDefaultsByType(AS_SystemTypes.ST_VAV);
+                system.General.Name = "AHU-1";
+                system.Save();
+
+                Assert.True(File.Exists(Path.Combine(work.Path, "PROJSCH.DAT")));
+                Assert.True(File.Exists(Path.Combine(work.Path, "PROJWIN.DAT")));
+
                 SCH_Schedule listedSchedule = project.SchedulesList().Single();
                 Assert.Equal(1, listedSchedule.Index);
                 Assert.Equal("Office lights", listedSchedule.Name);
@@ -59,6 +69,11 @@ namespace ValteNo.Project.Legacy.Tests
                 BLR_Boiler listedBoiler = project.BoilersList().Single();
                 Assert.Equal(BLR_FuelTypes.BFT_NATURAL_GAS, listedBoiler.FuelType);
                 Assert.Equal(250f, listedBoiler.BoilerOutput);
+
+                AS_AirSystem loadedSystem = project.NewAirSystem();
+                loadedSystem.Load(system.Index);
+                Assert.Equal("AHU-1", loadedSystem.General.Name);
+                Assert.Equal(AS_SystemTypes.ST_VAV, loadedSystem.General.SystemType);
 
                 // The index database holds one row per item, with the fields the lists show.
                 Database index = new DBEngineClass().Workspaces[0].OpenDatabase(project.IndexDBName);
@@ -101,7 +116,7 @@ namespace ValteNo.Project.Legacy.Tests
         }
 
         [Fact]
-        public void BlankOrMissingWorkFolderIsAnError()
+        public void BlankOrMissingWorkFolderOrRecordIsAnError()
         {
             var blank = new COM_ProjectData { FilePrefix = "PROJ" };
             Assert.Equal("Invalid/blank working path", Assert.Throws<Exception>(() => blank.NewSchedule()).Message);
@@ -111,6 +126,10 @@ namespace ValteNo.Project.Legacy.Tests
 
             var missing = new COM_ProjectData { WorkPath = Path.Combine(Path.GetTempPath(), "no-such-" + Guid.NewGuid().ToString("N")), FilePrefix = "PROJ" };
             Assert.Throws<System.Runtime.InteropServices.COMException>(() => missing.NewSchedule());
+
+            // A record number past the end of the record file is an error, not a blank item.
+            using (var work = new WorkFolder())
+                Assert.Throws<EndOfStreamException>(() => work.Project().NewDoor().Load(5));
         }
     }
 }

@@ -133,7 +133,7 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
       #endregion
 
       #region ESRI
-      public static bool ContainsWithIntersectingBoundary(Polygon outer, Polygon inner)
+      public static bool ContainsWithIntersectingBoundary(this Polygon outer, Polygon inner)
       {
          // DE-9IM pattern: the interiors must meet and the two boundaries must meet. A shape lying
          // strictly inside the other, with no shared boundary, fails this test.

@@ -22,7 +22,7 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
             return points.ToESRIPolygon().CalculateArea2D();
         }
 
-        public static bool PolygonContainsPoint(IEnumerable<IntegerPoint> polygon, IntegerPoint point)
+        public static bool PolygonContainsPoint(this IEnumerable<IntegerPoint> polygon, IntegerPoint point)
         {
             var poly = polygon.ToESRIPolygon();
             var pnt = point.ToESRIPoint();
@@ -30,7 +30,7 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
             return !poly.Disjoint(pnt) && poly.Contains(pnt);
         }
 
-        public static bool PolygonContainsPolygon(IEnumerable<IntegerPoint> outer, IEnumerable<IEnumerable<IntegerPoint>> outerHoles, IEnumerable<IntegerPoint> inner)
+        public static bool PolygonContainsPolygon(this IEnumerable<IntegerPoint> outer, IEnumerable<IEnumerable<IntegerPoint>> outerHoles, IEnumerable<IntegerPoint> inner)
         {
             var o = outer.ToESRIPolygon();
             var i = inner.ToESRIPolygon();

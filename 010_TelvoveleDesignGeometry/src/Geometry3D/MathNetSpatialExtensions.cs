@@ -33,7 +33,7 @@ public static class MathNetSpatialExtensions {
 		/// <param name="points">The XY points to convert to XYZ.</param>
 		/// <param name="z">The Z value to apply to all points.</param>
 		/// <returns>A collection of 3D points with XY coordinates and Z height.</returns>
-		public static IEnumerable<Point3D> InflateXY(this IEnumerable<Point2D> points, double z) => points.Select(p => p.InflateXY(z));
+		public static IEnumerable<Point3D> InflateXY(this IEnumerable<Point2D> points, double z = 0) => points.Select(p => p.InflateXY(z));
 
 		/// <summary>
 		/// Flattens a 3D vector to 2D by discarding the Z component and maintaining the XY components.

@@ -55,7 +55,7 @@ public static class PolygonTools {
 	/// </summary>
 	/// <param name="sourcePoints">An enumerable collection of 3D points whose cross product will form the plane's normal orientation.</param>
 	/// <returns>True if the operation was successful, otherwise false.</returns>
-	public static (bool success, Plane bestPlane) TryPlaneFromPoints(IEnumerable<Point3D> sourcePoints)
+	public static (bool success, Plane bestPlane) TryPlaneFromPoints(this IEnumerable<Point3D> sourcePoints)
 	{
 		
 		Plane bestPlane = default;

@@ -651,15 +651,19 @@ namespace Type56_98CouplerCore
                 }
             }
 
+            // Keep the leak marks, then label the duct systems so each leak gets its own system.
+            short[] leakMark = new short[ctmProject.JctList.Count + 1];
+            for (i = 1; i <= ctmProject.JctList.Count; i++)
+                leakMark[i] = ctmProject.JctList[i].colorflg;
+            LabelDuctSystems();
+
             for (i = 1; i <= ctmProject.JctList.Count; i++)
             {
                 junct = this.ctmProject.JctList[i];
-                if (junct.jtype == Junction.jct_type.regular && junct.colorflg != 0)
+                if (junct.jtype == Junction.jct_type.regular && leakMark[i] != 0)
                 {
                     DuctOutput tempDuctOutput = new DuctOutput();
                     tempDuctOutput.Name = "LEAK_" + junct.nr.ToString() + "_" + junct.zn.pld.nr.ToString() + "_" + junct.zn.nr.ToString();
-                    // This holds the marker value set above, not the number assigned by
-                    // LabelDuctSystems.
                     tempDuctOutput.DuctSysNumber = junct.colorflg;
                     tempDuctOutput.zoneName = junct.zn.pld.nr.ToString() + "_" + junct.zn.nr.ToString();
                     tempDuctOutput.ZoneNumber = junct.zn.nr;
