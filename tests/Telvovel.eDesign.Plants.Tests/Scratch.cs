@@ -41,11 +41,17 @@ namespace Telvovel.eDesign.Plants.Tests
             var design = new DesignResults();
             var helper = new PlantCalculationsCOMHelper();
             helper.RunDesignCalculations(project, plant, opconds, new Listener(), design);
+            opconds = new PlantOperatingConditions();
+            foreach (var (h, load, db, wb) in new[] { (1, 3000.0, 95, 78), (2, 1500.0, 85, 70), (3, 600.0, 75, 60) , (4, 0.0, 75, 60)})
+            {
+                var oc = opconds[new Hour(h)];
+                oc.CoolingLoad = load; oc.DB = db; oc.WB = wb; oc.BaromPressure = 14.696;
+            }
             o.WriteLine("cap " + design.EquipmentEntry(1).CoolingEqptCapacity);
             Assert.True(helper.RunEnergyCalculations(project, plant, opconds, design, new Listener(), out var results));
             foreach (var t in results.AllTimeSteps)
                 foreach (var f in results.AllUniqueFlags)
-                    o.WriteLine($"{t.Serialized} {f} {results.GetResultOrDefault(t, f)}");
+                    o.WriteLine($"{t.Serialized} {f} {results.GetResultOrDefault(t, f)} {results.GetResultOrDefault(t, f, PlantEnergyResultsEqptCategory.Cooling, 1)}");
         }
     }
 }
