@@ -59,7 +59,7 @@ namespace Microsoft.Office.Interop.Access.Dao
                     for (int i = 0; i < row.Length; i++)
                         row[i] = ToFieldType(reader.GetValue(i + first), _types[i]);
                     _rows.Add(row);
-                    _rowIds.Add(_table == null ? 0 : Convert.ToInt64(reader.GetValue(0)));
+                    _rowIds.Add(_table == null || reader.IsDBNull(0) ? 0 : reader.GetInt64(0));
                     _deleted.Add(false);
                 }
             }
