@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -299,16 +300,17 @@ namespace Telvovel.eDesign.Plants.Tests
         public int AvgECWTCount => avgECWT.Count;
     }
 
-    // The project's item lists, looked up by ID as 005's PlantsProjectServiceProvider does.
+    // The project's items by ID. Like the program's Retrieve, which loads an item from its file on every call,
+    // each lookup hands out a fresh copy (the engine converts chiller maps in place).
     internal class Project : IProjectServiceProvider2
     {
-        public readonly Dictionary<IUniqueID, IChillerInputs> Chillers = new Dictionary<IUniqueID, IChillerInputs>();
-        public readonly Dictionary<IUniqueID, IBoilerInputs> Boilers = new Dictionary<IUniqueID, IBoilerInputs>();
-        public readonly Dictionary<IUniqueID, IHeatRejectionInputs> Towers = new Dictionary<IUniqueID, IHeatRejectionInputs>();
+        public readonly Dictionary<IUniqueID, Func<IChillerInputs>> Chillers = new Dictionary<IUniqueID, Func<IChillerInputs>>();
+        public readonly Dictionary<IUniqueID, Func<IBoilerInputs>> Boilers = new Dictionary<IUniqueID, Func<IBoilerInputs>>();
+        public readonly Dictionary<IUniqueID, Func<IHeatRejectionInputs>> Towers = new Dictionary<IUniqueID, Func<IHeatRejectionInputs>>();
         public IUniqueID GetEmptyID() => new ID(0);
-        public IBoilerInputs GetBoiler(IUniqueID id) => Boilers[id];
-        public IChillerInputs GetChiller(IUniqueID id) => Chillers[id];
-        public IHeatRejectionInputs GetHeatRejection(IUniqueID id) => Towers[id];
+        public IBoilerInputs GetBoiler(IUniqueID id) => Boilers[id]();
+        public IChillerInputs GetChiller(IUniqueID id) => Chillers[id]();
+        public IHeatRejectionInputs GetHeatRejection(IUniqueID id) => Towers[id]();
         public IScheduleInfo GetScheduleInfo(IUniqueID id) => null;
         public IAirSystemInfo GetAirSystemInfo(IUniqueID id) => null;
     }

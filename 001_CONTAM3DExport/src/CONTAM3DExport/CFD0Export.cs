@@ -13,7 +13,6 @@ using ShapePrimitives;
 using ContamBase;
 using System.Windows.Interop;
 using CFD0_Project;
-using Type5698CouplerCore;
 using CFD0_Project.nsMesh;
 using CFD0_Project.nsBoundary;
 

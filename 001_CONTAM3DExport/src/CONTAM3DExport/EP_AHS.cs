@@ -1,12 +1,10 @@
 using ContamBase;
-using CONTAMX;
 using OpenStudio;
 using ShapePrimitives;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static ContamBase.extSrfDefs;
-using static ContamBase.nsIcons;
+using ContamBase.nsIcons;
 
 namespace CONTAM3DExport
 {
@@ -77,7 +75,8 @@ namespace CONTAM3DExport
         {
             fanOnly,
             unitaryHeatCool,
-            airToAirHeatpump
+            airToAirHeatpump,
+            noHVAC
         }
 
         public EP_AHS(clsProject prj, AHSystem ahs) : base(prj, ahs)

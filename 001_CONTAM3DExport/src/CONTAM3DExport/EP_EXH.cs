@@ -1,6 +1,5 @@
 using ContamBase;
 using ContamBase.nsIcons;
-using ContamBase.nsPaths;
 using ContamBase.nsUnits;
 using OpenStudio;
 using System;

@@ -1,5 +1,4 @@
 using ContamBase.nsIcons;
-using ContamBase.nsThermal.nsEvents;
 using OpenStudio;
 using System.Collections.Generic;
 

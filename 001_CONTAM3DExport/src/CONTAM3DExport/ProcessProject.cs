@@ -10,7 +10,7 @@ namespace CONTAM3DExport
     partial class ProcessProject
     {
         enum HorizontalSurfaceType { ceiling, roof, floor, ground }
-        public enum IDFType { T3D, OS }
+        public enum IDFType { T3D, OS, ThermalBEM }
 
         public enum enuDirection
         {

@@ -1,4 +1,3 @@
-using ContamBase.nsExtensionMethods;
 using System;
 using System.Collections.Generic;
 using System.Windows;

@@ -1,0 +1,146 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Telvovel.eDesign.ProjectDataStorage;
+
+namespace ValteNo.Start
+{
+    /// <summary>
+    /// The main window: the open project's categories and their items, and the project commands
+    /// New, Open and Save As. The project file is unpacked by a <see cref="ProjectDataStore"/> into
+    /// its working folder, where the project data is read.
+    /// </summary>
+    public partial class MainForm : Form
+    {
+        private const string ProjectFileFilter = "Project Archive Files (*.E3A)|*.E3A|All Files|*.*";
+
+        private readonly ProjectDataStore projectDataStore = new ProjectDataStore();
+
+        private readonly TreeView categoriesTree = new TreeView { Dock = DockStyle.Fill };
+
+        /// <summary>
+        /// The open project's file; empty for a new project not yet saved.
+        /// </summary>
+        private string projectFilespec = "";
+
+        public MainForm()
+        {
+            Text = "ValteNo";
+            Width = 640;
+            Height = 480;
+
+            var fileMenu = new ToolStripMenuItem("&File");
+            fileMenu.DropDownItems.Add("&New", null, (sender, e) => NewProject());
+            fileMenu.DropDownItems.Add("&Open...", null, (sender, e) => SelectAndOpenProject());
+            fileMenu.DropDownItems.Add("Save &As...", null, (sender, e) => SelectAndSaveProjectAs());
+            var menu = new MenuStrip();
+            menu.Items.Add(fileMenu);
+
+            Controls.Add(categoriesTree);
+            Controls.Add(menu);
+            MainMenuStrip = menu;
+
+            InitializeProjectData();
+            // The working folder is removed with the window; unsaved changes are lost as in Close.
+            FormClosed += (sender, e) => projectDataStore.Close();
+        }
+
+        /// <summary>
+        /// Starts a new project.
+        /// </summary>
+        public void NewProject()
+        {
+            projectDataStore.CreateNew();
+            InitializeNewProjectData();
+            projectFilespec = "";
+            ShowProject();
+        }
+
+        /// <summary>
+        /// Opens a project file and lists its categories and items.
+        /// </summary>
+        /// <exception cref="FileNotFoundException">The file does not exist.</exception>
+        /// <exception cref="InvalidDataException">The file is not a project archive.</exception>
+        public void OpenProject(string filespec)
+        {
+            projectDataStore.Open(filespec);
+            projectFilespec = filespec;
+            ShowProject();
+        }
+
+        /// <summary>
+        /// Opens a project file; a file that does not exist or is not a project is reported in a message.
+        /// </summary>
+        public void OpenProjectShowingErrors(string filespec)
+        {
+            try
+            {
+                OpenProject(filespec);
+            }
+            catch (Exception ex) when (ex is FileNotFoundException || ex is InvalidDataException)
+            {
+                MessageBox.Show(this, ex.Message, "Open Project");
+            }
+        }
+
+        /// <summary>
+        /// Saves the project to a file and keeps working on it under that name.
+        /// </summary>
+        public void SaveProjectAs(string filespec)
+        {
+            projectDataStore.SaveAs(filespec, true);
+            projectFilespec = filespec;
+            ShowTitle();
+        }
+
+        private void SelectAndOpenProject()
+        {
+            using (var dialog = new OpenFileDialog { Filter = ProjectFileFilter, CheckFileExists = true, Title = "Open Project" })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    OpenProjectShowingErrors(dialog.FileName);
+            }
+        }
+
+        private void SelectAndSaveProjectAs()
+        {
+            if (projectDataStore.WorkingFolder == null)
+                return;
+            using (var dialog = new SaveFileDialog { Filter = ProjectFileFilter, Title = "Save Project As", FileName = projectFilespec })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    SaveProjectAs(dialog.FileName);
+            }
+        }
+
+        private void ShowProject()
+        {
+            ShowTitle();
+            categoriesTree.BeginUpdate();
+            categoriesTree.Nodes.Clear();
+            ListCategories();
+            categoriesTree.ExpandAll();
+            categoriesTree.EndUpdate();
+        }
+
+        private void ShowTitle()
+        {
+            Text = "ValteNo - " + (projectFilespec.Length > 0 ? Path.GetFileName(projectFilespec) : "New Project");
+        }
+
+        /// <summary>
+        /// Sets the data specification of the projects this program reads and writes.
+        /// </summary>
+        partial void InitializeProjectData();
+
+        /// <summary>
+        /// Makes the data a new project starts with in the working folder.
+        /// </summary>
+        partial void InitializeNewProjectData();
+
+        /// <summary>
+        /// Adds a node to <see cref="categoriesTree"/> for each category of the project data, with its items.
+        /// </summary>
+        partial void ListCategories();
+    }
+}
