@@ -6,6 +6,7 @@ using ContamBase;
 using ContamBase.nsIcons;
 using CONTAM3DExport;
 using Type56_98CouplerCore;
+using Path = System.IO.Path;
 
 class TrnsysDeckExport
 {
@@ -20,8 +21,8 @@ class TrnsysDeckExport
         // Type 98 outputs become Type 56 inputs and Type 98 inputs become the unit's INPUTS list,
         // so both lists must be built from the same object used for the building file, or the
         // counts and indices will not line up.
-        List<string> Type98Outputs = Type56_98InputsAndOutputs.GenerateT98OutputStrings(showDebugOutputs: false);
-        List<string> Type98Inputs = Type56_98InputsAndOutputs.GenerateT98InputStrings(showDebugInputs: true);
+        List<string> Type98Outputs = Type56_98InputsAndOutputs.GenerateT98OutputStrings(IncludeControlOutputs: false);
+        List<string> Type98Inputs = Type56_98InputsAndOutputs.GenerateT98InputStrings(IncludeControls: true);
         List<string> Type56Inputs = Type56_98InputsAndOutputs.GenerateT56Inputs();
 
         // The using block closes the writer even if a section throws, but a failure partway

@@ -5,6 +5,7 @@ using System.IO;
 using ContamBase.nsIcons;
 using Type56_98CouplerCore;
 using System.Xml.Serialization;
+using Path = System.IO.Path;
 
 class TrnsysExport
 {

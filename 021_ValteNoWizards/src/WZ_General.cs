@@ -4,13 +4,10 @@ using Microsoft.VisualBasic.CompilerServices;
 
 // 10/3/2006 - Streamlined inclusion of interop namespaces
 #region "UpgradeSupportHelper"
-using ValteNo.HAPComponents;
-using ValteNo.HAPSys.ComponentList;
 using ValteNo.Project;
 using ValteNo.Project.DesignWeather;
 using ValteNo.Project.SimulationWeather;
 using ValteNo.Project.ProjectData;
-using ValteNo.Reports;
 #endregion
 namespace ValteNo.Wizards
 {

@@ -26,6 +26,7 @@ using ValteNo.Project;
 using ValteNo.Project.Alternatives;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.Boilers;
+using ValteNo.Project.Chillers;
 using ValteNo.Project.Buildings;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
 using ValteNo.Project.CalculationResults.AirSystemEnergy;

@@ -7,7 +7,7 @@ namespace ShapePrimitives._3D
         public enum VisualModes { normal, wireframe, checker_board }
 
         public string name = "";
-        public float X1, Y1, Z1, X2, Y2, Z2;
+        public double X1, Y1, Z1, X2, Y2, Z2;
         /// <summary>Colour: red, green, blue and opacity from 0 to 1.</summary>
         public float r, g, b, a;
         public VisualModes VisualMode;

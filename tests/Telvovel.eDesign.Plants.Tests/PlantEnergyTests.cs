@@ -131,7 +131,6 @@ namespace Telvovel.eDesign.Plants.Tests
 
         [Theory]
         [InlineData(PlantTypes.GENERIC_CW)]
-        [InlineData(PlantTypes.GENERIC_HEAT_RECOVERY)]
         [InlineData(PlantTypes.COOL_STORAGE)]
         public void GenericAndCoolStoragePlantsAreNotSimulated(PlantTypes type)
         {

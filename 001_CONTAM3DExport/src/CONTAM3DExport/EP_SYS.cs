@@ -4,6 +4,7 @@ using ContamBase.nsUnits;
 using OpenStudio;
 using System;
 using System.Collections.Generic;
+using Path = ContamBase.nsIcons.Path;
 
 namespace CONTAM3DExport
 {

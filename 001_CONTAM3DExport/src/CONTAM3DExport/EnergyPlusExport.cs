@@ -110,7 +110,7 @@ namespace CONTAM3DExport
             for (int ictrl = 1; ictrl <= project.CtrlList.Count; ictrl++)
             {
                 ContamBase.nsControls.baseControl cntrl = project.CtrlList[ictrl];
-                if (cntrl.control_type == ContamBase.nsControls.baseControl.controlType.ET)
+                if (cntrl.control_type == ContamBase.nsControls.baseControl.controlType.output)
                 {
 
                     if (cntrl.Name.Length > 0 && cntrl.Name != "<none>")
@@ -341,7 +341,7 @@ namespace CONTAM3DExport
             for (int ictrl = 1; ictrl <= project.CtrlList.Count; ictrl++)
             {
                 ContamBase.nsControls.baseControl cntrl = project.CtrlList[ictrl];
-                if (cntrl.control_type == ContamBase.nsControls.baseControl.controlType.YC)
+                if (cntrl.control_type == ContamBase.nsControls.baseControl.controlType.sensor)
                 {
 
                     if (cntrl.Name.Length > 0 && cntrl.Name != "<none>")

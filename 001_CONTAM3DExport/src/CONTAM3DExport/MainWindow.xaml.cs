@@ -8,6 +8,7 @@ using System.Windows.Controls;
 using OpenStudio;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
+using Path = System.IO.Path;
 
 namespace CONTAM3DExport
 {

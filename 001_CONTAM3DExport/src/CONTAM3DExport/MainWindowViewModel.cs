@@ -7,6 +7,7 @@ using ContamBase.nsIcons;
 using ContamBase.nsUnits;
 using ContamBase.nsViewModel;
 using CFD0_Project;
+using LengthConverter = ContamBase.nsUnits.LengthConverter;
 
 namespace CONTAM3DExport
 {

@@ -95,7 +95,7 @@ namespace CONTAM3DExport
             for (int i = 1; i <= project.CtrlList.Count; i++)
             {
                 ContamBase.nsControls.baseControl ctl = project.CtrlList[i];
-                if (ctl.control_type == ContamBase.nsControls.baseControl.controlType.aOut && ctl.Name.Length > 0 && ctl.Name != "<none>")
+                if (ctl.control_type == ContamBase.nsControls.baseControl.controlType.output && ctl.Name.Length > 0 && ctl.Name != "<none>")
                 {
                     fmiScalarVariable scalar_variable = new fmiScalarVariable();
                     scalar_variable.name = "CTRL_O_" + ctl.Name;
@@ -201,7 +201,7 @@ namespace CONTAM3DExport
             for (int i = 1; i <= project.CtrlList.Count; i++)
             {
                 ContamBase.nsControls.baseControl ctl = project.CtrlList[i];
-                if (ctl.control_type == ContamBase.nsControls.baseControl.controlType.aIn && ctl.Name.Length > 0 && ctl.Name != "<none>")
+                if (ctl.control_type == ContamBase.nsControls.baseControl.controlType.sensor && ctl.Name.Length > 0 && ctl.Name != "<none>")
                 {
                     fmiScalarVariable scalar_variable = new fmiScalarVariable();
                     scalar_variable.name = "CTRL_I_" + ctl.Name;

@@ -1,3 +1,4 @@
+using ContamBase.nsExtensionMethods;
 using System;
 using System.Collections.Generic;
 using System.Windows;

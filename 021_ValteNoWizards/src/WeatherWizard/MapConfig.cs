@@ -20,7 +20,7 @@ namespace ValteNo.Wizards.WeatherWizard
 		public WeatherWizardViewState ViewData { get => viewData; set => viewData = value; }
 
 		// update configuration for active view
-		private readonly Countries[] showProvinceCountries = new[] { Countries.USA, Countries.CAN };
+		private readonly Countries[] showProvinceCountries = new[] { Countries.United_States, Countries.Canada };
 		/// <summary>
 		/// Only countries listed here get province fills and borders. All others are drawn with
 		/// whole-country areas.
@@ -199,7 +199,7 @@ namespace ValteNo.Wizards.WeatherWizard
 
 			if (useSelectedLocation)
 			{
-				var isUSA = loc.CountryDivision.Country.ID == Countries.USA;
+				var isUSA = loc.CountryDivision.Country.ID == Countries.United_States;
 				var showProvinceBoundaries = ShowProvince(loc.CountryDivision.Country.ID);
 				ViewData.MapImage = new Bitmap(ViewData.MapSize.Width, ViewData.MapSize.Height);
 				using (Graphics g = Graphics.FromImage(ViewData.MapImage))

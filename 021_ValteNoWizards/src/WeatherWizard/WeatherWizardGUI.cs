@@ -7,6 +7,7 @@ using System.Collections.ObjectModel;
 
 using Telvovel.eDesign;
 using Telvovel.eDesign.UnitsOfMeasure;
+using FieldMetadata = Telvovel.eDesign.FieldMetadata;
 using ValteNo.Wizards.Properties;
 
 namespace ValteNo.Wizards.WeatherWizard

@@ -164,7 +164,7 @@ namespace ValteNo.Wizards.WeatherWizard
 		view.ViewData.Screen4HelpID = controlData.GUIScreen4HelpID;
 			
 		// Display modal dialog with parent window
-		var win32Parent = new eDesign.Win32Window(parentHwnd);
+		var win32Parent = new Telvovel.eDesign.Win32Window(parentHwnd);
 		// A cancelled dialog, or OK with either station unselected, leaves inputData untouched and
 		// returns false.
 		if (view.ShowWWGUI(win32Parent) == System.Windows.Forms.DialogResult.OK

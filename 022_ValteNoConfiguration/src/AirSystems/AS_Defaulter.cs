@@ -14,7 +14,7 @@ namespace ValteNo.Configuration.AirSystems
 		/// <summary>
 		/// Used defaults to false, so changeover is off unless the caller asks for it.
 		/// </summary>
-		public static void PopulateChangeoverData(HAP.Project.AirSystems.AS_ChangeoverControl COData, bool Used = false)
+		public static void PopulateChangeoverData(ValteNo.Project.AirSystems.AS_ChangeoverControl COData, bool Used = false)
 		{
 			COData.Used = Used;
 			// When enabled, the trigger combines the outdoor threshold test with the compressor
@@ -178,7 +178,7 @@ namespace ValteNo.Configuration.AirSystems
 		/// Reclaim defaults to none, but efficiency and the all-year schedule are still set so
 		/// choosing a reclaim type later has values to use.
 		/// </summary>
-		public static void PopulateVentRec_Common(AS_VentReclaim VentRec, AS_VentilationReclaimTypes nType = AS_VentilationReclaimTypes.NoReclaim)
+		public static void PopulateVentRec_Common(AS_VentReclaim VentRec, AS_VentilationReclaimTypes nType = AS_VentilationReclaimTypes.VentRecUnused)
 		{
 			VentRec.ReclaimType = nType;
 			VentRec.ThermEff = 0.5f;

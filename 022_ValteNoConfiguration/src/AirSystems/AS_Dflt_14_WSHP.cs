@@ -1,8 +1,6 @@
 using Telvovel.eDesign.DataStructures;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.Equipment;
-using ValteNo.Project.WaterSystems;
 
 namespace ValteNo.Configuration.AirSystems
 {

@@ -1,6 +1,5 @@
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.Hourly;
 
 namespace ValteNo.Configuration.AirSystems
 {

@@ -2,24 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Telvovel.eDesign.Geometry.Geometry2D;
-using Telvovel.eDesign.Geometry.Planar;
 using MathNet.Spatial.Euclidean;
 using Telvovel.eDesign.Geometry;
 using ValteNo.Project;
 using ValteNo.Project.Buildings;
 using Telvovel.eDesign.UnitsOfMeasure;
-using Telvovel.eDesign.SpatialBRep.Core.ConstructiveSolidGeometry;
-using QuickGraph;
-using QuickGraph.Algorithms;
+using QuikGraph;
+using QuikGraph.Algorithms;
 using ValteNo.Project.ExtrudedBuildings;
 using ValteNo.Configuration.ExtrudedBuildings;
-using Telvovel.eDesign.SpatialBRep.Core;
-using Telvovel.eDesign.SpatialBRep.Core.Connectivity.Components.TopologicalEntities;
-using Telvovel.eDesign.SpatialBRep.Core.Connectivity.Components.BRep;
-using Telvovel.eDesign.SpatialBRep.Core.Apis.BooleanOperations;
-using Telvovel.eDesign.SpatialBRep.Core.Implementation.ValidationHandler;
 using MoreLinq;
-using Telvovel.eDesign.FileIO;
 
 namespace ValteNo.Configuration.Buildings
 {

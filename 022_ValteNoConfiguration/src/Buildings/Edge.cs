@@ -1,6 +1,6 @@
 using System;
 using Telvovel.eDesign.Geometry.Geometry2D;
-using QuickGraph;
+using QuikGraph;
 using Telvovel.eDesign;
 
 namespace ValteNo.Configuration.Buildings
@@ -9,7 +9,7 @@ namespace ValteNo.Configuration.Buildings
     /// The interface that must be implemented by an edge in a <see cref="IBidirectionalGraph{TVertex, TEdge}"/>.
     /// </summary>
     public class Edge : 
-        QuickGraph.IEdge<IntegerPoint>,
+        QuikGraph.IEdge<IntegerPoint>,
         IEquatable<Edge>
     {
         /// <summary>

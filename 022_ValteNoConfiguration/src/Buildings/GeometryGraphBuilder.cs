@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using QuickGraph;
+using QuikGraph;
 using Telvovel.eDesign.Geometry.Geometry2D;
 
 namespace ValteNo.Configuration.Buildings

@@ -1,5 +1,4 @@
 using ValteNo.Project.Buildings;
-using ValteNo.Project.Geometry;
 using MathNet.Spatial.Euclidean;
 using Telvovel.eDesign.Geometry.Geometry3D;
 

@@ -1,6 +1,5 @@
 using ValteNo.Project.Buildings;
-using ValteNo.Project.Environment;
-using eDesign.Geometry;
+using Telvovel.eDesign.Geometry;
 using MathNet.Numerics.LinearAlgebra;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,7 @@ using System.Linq;
 using Telvovel.eDesign.Geometry.Geometry2D;
 using ValteNo.Project.Buildings;
 using MathNet.Spatial.Euclidean;
-using QuickGraph;
+using QuikGraph;
 
 namespace ValteNo.Configuration.Buildings;
 

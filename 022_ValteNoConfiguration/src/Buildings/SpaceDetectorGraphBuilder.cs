@@ -1,6 +1,6 @@
 using Telvovel.eDesign.Geometry.Geometry2D;
 using ValteNo.Project.Buildings;
-using QuickGraph;
+using QuikGraph;
 
 namespace ValteNo.Configuration.Buildings;
 

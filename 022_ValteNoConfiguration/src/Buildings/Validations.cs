@@ -105,7 +105,7 @@ namespace ValteNo.Configuration.Buildings
             CheckLevelHeights(Building.DefaultLevelHeights);
         }
 
-        void CheckLevelHeights(LevelHeights levelHeights)
+        void CheckLevelHeights(VerticalExtents levelHeights)
         {
             CheckMinMax("LevelToLevelHeight", FieldInfo.LevelToLevelHeight, levelHeights.LevelToLevelHeight);
 

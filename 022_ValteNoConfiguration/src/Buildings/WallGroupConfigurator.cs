@@ -2,9 +2,7 @@
 
 using System.Collections.Generic;
 using System.Linq;
-using Telvovel.eDesign.CommandSystem.Undo;
 using Telvovel.eDesign.Geometry.Geometry2D;
-using Telvovel.eDesign.Helpers;
 using ValteNo.Project.Buildings;
 using MoreLinq;
 using EPLGeo = com.epl.geometry;

@@ -2,11 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using ValteNo.Project;
 
-using ValteNo.Database;
-using ValteNo.DataAccess;
-using ValteNo.Libraries;
 using ValteNo.Project.Chillers;
-using Capital.Tools.Global;
 
 
 namespace ValteNo.Configuration.Chillers

@@ -5,7 +5,7 @@ using MathNet.Spatial.Euclidean;
 
 namespace ValteNo.Configuration.Chillers
 {
-    using CHL_ChillerType = HAP.Project.Chillers.CHL_ChillerTypes;
+    using CHL_ChillerType = ValteNo.Project.Chillers.CHL_ChillerTypes;
 
     internal static partial class ChillerDefaults
     {

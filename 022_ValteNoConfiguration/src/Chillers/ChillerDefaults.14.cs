@@ -1,13 +1,5 @@
-using Globals = ValteNo.Project.Library.ProjectGlobals;
-using ValteNo.Project.Project;
-using ValteNo.Project.Room;
-using ValteNo.Project.Building;
 using ValteNo.Project.Chillers;
-using ValteNo.Data.Library;
 using Telvovel.eDesign.DataStructures;
-using Telvovel.eDesign.Utility;
-using ValteNo.Configuration.Rooms;
-using Arg.Runtime;
 using Telvovel.eDesign.Extensions;
 
 namespace ValteNo.Configuration.Chillers

@@ -1,9 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Telvovel.eDesign.DataStructures;
-using Telvovel.eDesign.CoreClasses;
 using ValteNo.Project.Chillers;
-using ValteNo.Library;
-using ValteNo.DataSource.ComponentDataManager;
 
 namespace ValteNo.Configuration.Chillers
 {

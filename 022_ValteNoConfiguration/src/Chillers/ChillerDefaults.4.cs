@@ -9,8 +9,6 @@ using ValteNo.Project.Plants;
 
 namespace ValteNo.Configuration.Chillers
 {
-	[ComVisible(true)]
-	[ClassInterface(ClassInterfaceType.AutoDual)]
 	// ReSharper disable once InconsistentNaming
 	internal static partial class ChillerDefaults
 	{

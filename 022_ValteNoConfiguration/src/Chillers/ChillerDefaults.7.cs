@@ -1,5 +1,4 @@
 using Telvovel.eDesign.Geometry;
-using ValteNo.Backward;
 using ValteNo.Project;
 using ValteNo.Project.Chillers;
 using ValteNo.Project.Plants;

@@ -1,9 +1,7 @@
 using System;
 using Telvovel.eDesign.DataStructures;
 using ValteNo.Project.Chillers;
-using ValteNo.Project.Dhws;
 using ValteNo.Project.Plants;
-using Telvovel.Utilities.Interop;
 
 namespace ValteNo.Configuration.Chillers
 {

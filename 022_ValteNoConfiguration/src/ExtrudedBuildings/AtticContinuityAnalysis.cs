@@ -3,8 +3,8 @@
 using ValteNo.Project.Buildings;
 using ValteNo.Project.ExtrudedBuildings;
 
-using QuickGraph;
-using QuickGraph.Algorithms.ConnectedComponents;
+using QuikGraph;
+using QuikGraph.Algorithms.ConnectedComponents;
 
 using System.Collections.Generic;
 using System.Linq;

@@ -13,7 +13,6 @@ using Building = ValteNo.Project.Buildings.Building;
 using IntegerPoint = Telvovel.eDesign.Geometry.Geometry2D.IntegerPoint;
 using IntegerPoint3D = Telvovel.eDesign.Geometry.Geometry3D.IntegerPoint;
 using ValteNo.Project.ExtrudedBuildings;
-using ValteNo.Project.Geometry;
 using ValteNo.Project.Shades;
 using ValteNo.Project.Buildings;
 

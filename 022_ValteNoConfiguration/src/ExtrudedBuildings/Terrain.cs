@@ -1,6 +1,4 @@
-using Telvovel.eDesign.Geometry.PointObjects;
 
-using Telvovel.eDesign.Geometry.Surfaces;
 
 using ValteNo.Project;
 

@@ -1,9 +1,7 @@
 using System;
 
 
-using Telvovel.eDesign.Geometry.PointObjects;
 
-using Telvovel.eDesign.Geometry.Surfaces;
 
 using ValteNo.Project;
 

@@ -11,7 +11,6 @@ using MoreLinq;
 using Telvovel.eDesign.UnitsOfMeasure;
 using DimensionalQuantity = Telvovel.eDesign.UnitsOfMeasure.DimensionedQuantity;
 using gbXMLLevel = Telvovel.eDesign.GBXML.Elements.BuildingStorey;
-using Unit = ValteNo.Project.Unit;
 using IOPath = System.IO.Path;
 
 namespace ValteNo.Configuration.GBXMLImport

@@ -1,7 +1,6 @@
 using Telvovel.eDesign.Geometry.Geometry3D;
 using Telvovel.eDesign.GBXML.Elements;
 using Telvovel.eDesign.GBXML.Reader;
-using ValteNo.Common;
 using ValteNo.Project.Buildings;
 
 using MathNet.Spatial.Euclidean;

@@ -8,9 +8,7 @@ using ValteNo.Project.ReportOptions;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.Plants;
-using ValteNo.Project.CalculationResults.OutflagRepository;
-using ValteNo.Project.SimulationResults;
-using Telvovel.eDesign.SolverInterface;
+using static ValteNo.Project.CalculationResults.OutflagRepository;
 
 using meters_t = ValteNo.Project.Alternatives.ALT_Meters;
 

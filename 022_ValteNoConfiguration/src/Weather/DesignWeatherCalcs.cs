@@ -1,4 +1,3 @@
-using Telvovel.eDesign.Weather;
 using ValteNo.Project;
 using ValteNo.Project.DesignWeather;
 using ValteNo.Project.Schedules;

@@ -1,7 +1,7 @@
 using ValteNo.Project;
 using ValteNo.Project.DesignWeather;
 using ValteNo.Project.SimulationWeather;
-using ValteNo.Project.DesignTime;
+using static ValteNo.Project.DesignTime;
 
 namespace ValteNo.Configuration.Weather
 {

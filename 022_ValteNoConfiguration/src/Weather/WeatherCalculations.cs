@@ -1,6 +1,5 @@
-using Telvovel.eDesign.Core;
 using ValteNo.Project;
-using ValteNo.Project.DesignTime;
+using static ValteNo.Project.DesignTime;
 using ValteNo.Project.DesignWeather;
 using System;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Telvovel.eDesign;
-using ValteNo.Configuration.Buildings.Extruder.SpaceModelIntegrator;
 using ValteNo.Project;
 using ValteNo.Project.Buildings;
 using ValteNo.Project.ExtrudedBuildings;

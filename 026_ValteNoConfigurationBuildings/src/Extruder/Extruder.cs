@@ -2,7 +2,6 @@ using System;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project;
 using ValteNo.Project.Buildings;
-using ValteNo.Project.BuildingSurfaces;
 using ValteNo.Project.ConstructionAssemblies;
 using ValteNo.Project.ExtrudedBuildings;
 using ValteNo.Project.SpaceModel;

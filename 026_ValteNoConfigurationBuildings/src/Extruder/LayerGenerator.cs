@@ -2,11 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Telvovel.eDesign.Exceptions;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project;
 using ValteNo.Project.Buildings;
-using ValteNo.Project.BuildingSurfaces;
 
 namespace ValteNo.Configuration.Buildings.Extruder
 {

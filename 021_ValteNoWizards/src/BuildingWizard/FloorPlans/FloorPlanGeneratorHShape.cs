@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using HAP.Data;
 
 namespace ValteNo.Wizards.BuildingWizard.FloorPlans
 {

@@ -1,4 +1,3 @@
-using Telvovel.eDesign.Database.Room;
 
 namespace ValteNo.Wizards.UtilityRateWizard.Model
 {

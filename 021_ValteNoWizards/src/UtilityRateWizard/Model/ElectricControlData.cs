@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Telvovel.eDesign;
+using UnitsOfMeasure = Telvovel.eDesign.UnitsOfMeasure;
 
 namespace ValteNo.Wizards.UtilityRateWizard.Model;
 

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Telvovel.eDesign;
+using UnitsOfMeasure = Telvovel.eDesign.UnitsOfMeasure;
 
 namespace ValteNo.Wizards.UtilityRateWizard.Model;
 

@@ -13,7 +13,7 @@ namespace ValteNo.Wizards.UtilityRateWizard.Model
         {
             // Dictionary.Add throws on a duplicate key, so each method must be called on an empty
             // dictionary, and only once.
-            if (CurrentUnits.CurrentUnitOfMeasureSystem == UnitOfMeasureSystem.English)
+            if (CurrentUnits.CurrentUnitOfMeasureSystem == UnitOfMeasureSystem.UNITS_IN_ENGLISH)
             {
                 naturalGasObject.Add("THM", new UnitOfMeasure("THM", 100, 19.96, true));
                 naturalGasObject.Add("MCF", new UnitOfMeasure("MCF", 1000, 199.6, false));
@@ -28,7 +28,7 @@ namespace ValteNo.Wizards.UtilityRateWizard.Model
 
         public static void DefaultFuelOilUnits(SortedDictionary<string, UnitOfMeasure> fuelOilObject)
         {
-            if (CurrentUnits.CurrentUnitOfMeasureSystem == UnitOfMeasureSystem.English)
+            if (CurrentUnits.CurrentUnitOfMeasureSystem == UnitOfMeasureSystem.UNITS_IN_ENGLISH)
             {
                 fuelOilObject.Add("gal", new UnitOfMeasure("gal", 137, 22.8, true));
             }
@@ -40,7 +40,7 @@ namespace ValteNo.Wizards.UtilityRateWizard.Model
 
         public static void DefaultPropaneUnits(SortedDictionary<string, UnitOfMeasure> propaneObject)
         {
-            if (CurrentUnits.CurrentUnitOfMeasureSystem == UnitOfMeasureSystem.English)
+            if (CurrentUnits.CurrentUnitOfMeasureSystem == UnitOfMeasureSystem.UNITS_IN_ENGLISH)
             {
                 propaneObject.Add("lb", new UnitOfMeasure("lb", 21.7, 3.127, true));
                 propaneObject.Add("gal", new UnitOfMeasure("gal", 91.6, 13.2, false));
@@ -54,7 +54,7 @@ namespace ValteNo.Wizards.UtilityRateWizard.Model
 
         public static void DefaultRemoteSteamUnits(SortedDictionary<string, UnitOfMeasure> remoteSteamObject)
         {
-            if (CurrentUnits.CurrentUnitOfMeasureSystem == UnitOfMeasureSystem.English)
+            if (CurrentUnits.CurrentUnitOfMeasureSystem == UnitOfMeasureSystem.UNITS_IN_ENGLISH)
             {
                 remoteSteamObject.Add("MMBTU", new UnitOfMeasure("MMBTU", 1000, 123, true));
                 remoteSteamObject.Add("THM", new UnitOfMeasure("THM", 100, 12.3, false));

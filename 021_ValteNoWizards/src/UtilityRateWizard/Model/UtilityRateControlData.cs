@@ -1,5 +1,4 @@
 using Telvovel.eDesign;
-using Telvovel.eDesign.Database.Schedule;
 
 namespace ValteNo.Wizards.UtilityRateWizard.Model
 {

@@ -1,0 +1,19 @@
+using System.Runtime.InteropServices;
+
+namespace ValteNo.Project.Boilers
+{
+	/// <summary>
+	/// The COM face of BoilerCategory.
+	/// </summary>
+	[ComVisible(true)]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	public interface IBoilerCategory_COM
+	{
+		string WorkPath { get; }
+
+		BLR_Boiler Create();
+		BLR_Boiler Retrieve(ItemID id);
+		void Store(BLR_Boiler item);
+		void Delete(ItemID id);
+	}
+}
