@@ -194,10 +194,10 @@ namespace ValteNo.Project
   [ComVisible(true)]
   public class IndexedProperty_int_double
   {
-    public IndexedProperty_int_double(Func<int, double> getFunc, Action<int, double> setAction)
+    public IndexedProperty_int_double(Func<int, double> getter, Action<int, double> setter)
     {
-      GetFunc = getFunc;
-      SetAction = setAction;
+      GetFunc = getter;
+      SetAction = setter;
     }
 
     private readonly Action<int, double> SetAction;
@@ -216,10 +216,10 @@ namespace ValteNo.Project
   [ComVisible(true)]
   public class IndexedProperty_int_float
   {
-    public IndexedProperty_int_float(Func<int, float> getFunc, Action<int, float> setAction)
+    public IndexedProperty_int_float(Func<int, float> getter, Action<int, float> setter)
     {
-      GetFunc = getFunc;
-      SetAction = setAction;
+      GetFunc = getter;
+      SetAction = setter;
     }
 
     private readonly Action<int, float> SetAction;
@@ -282,10 +282,10 @@ namespace ValteNo.Project
   [ComVisible(true)]
   public class IndexedProperty_int_string
   {
-    public IndexedProperty_int_string(Func<int, string> getFunc, Action<int, string> setAction)
+    public IndexedProperty_int_string(Func<int, string> getter, Action<int, string> setter)
     {
-      GetFunc = getFunc;
-      SetAction = setAction;
+      GetFunc = getter;
+      SetAction = setter;
     }
 
     private readonly Action<int, string> SetAction;
@@ -311,10 +311,10 @@ namespace ValteNo.Project
   [ComVisible(true)]
   public class DoublyIndexedProperty_int_int_double
   {
-    public DoublyIndexedProperty_int_int_double(Func<int, int, double> getFunc, Action<int, int, double> setAction)
+    public DoublyIndexedProperty_int_int_double(Func<int, int, double> getter, Action<int, int, double> setter)
     {
-      GetFunc = getFunc;
-      SetAction = setAction;
+      GetFunc = getter;
+      SetAction = setter;
     }
 
     private readonly Action<int, int, double> SetAction;
@@ -336,10 +336,10 @@ namespace ValteNo.Project
   [ComVisible(true)]
   public class DoublyIndexedProperty_int_int_float
   {
-    public DoublyIndexedProperty_int_int_float(Func<int, int, float> getFunc, Action<int, int, float> setAction)
+    public DoublyIndexedProperty_int_int_float(Func<int, int, float> getter, Action<int, int, float> setter)
     {
-      GetFunc = getFunc;
-      SetAction = setAction;
+      GetFunc = getter;
+      SetAction = setter;
     }
 
     private readonly Action<int, int, float> SetAction;
@@ -365,10 +365,10 @@ namespace ValteNo.Project
   [ComVisible(true)]
   public class TrebleIndexedProperty_int_int_int_float
   {
-    public TrebleIndexedProperty_int_int_int_float(Func<int, int, int, float> getFunc, Action<int, int, int, float> setAction)
+    public TrebleIndexedProperty_int_int_int_float(Func<int, int, int, float> getter, Action<int, int, int, float> setter)
     {
-      GetFunc = getFunc;
-      SetAction = setAction;
+      GetFunc = getter;
+      SetAction = setter;
     }
 
     private readonly Action<int, int, int, float> SetAction;
@@ -387,10 +387,10 @@ namespace ValteNo.Project
   [ComVisible(true)]
   public class TrebleIndexedProperty_int_int_int_short
   {
-    public TrebleIndexedProperty_int_int_int_short(Func<int, int, int, Int16> getFunc, Action<int, int, int, Int16> setAction)
+    public TrebleIndexedProperty_int_int_int_short(Func<int, int, int, Int16> getter, Action<int, int, int, Int16> setter)
     {
-      GetFunc = getFunc;
-      SetAction = setAction;
+      GetFunc = getter;
+      SetAction = setter;
     }
 
     private readonly Action<int, int, int, Int16> SetAction;

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Runtime.InteropServices;
+using Telvovel.eDesign.Plants.Inputs.Project;
 
 namespace ValteNo.Project
 {
@@ -13,7 +14,7 @@ namespace ValteNo.Project
   [ClassInterface(ClassInterfaceType.AutoDual)]
   [Guid("2ED7960B-F5F2-4B5D-A0F2-7EDC8EC6C6D3")]
   [TypeConverter(typeof(ItemIDTypeConverter))]
-  public class ItemID : IEquatable<ItemID>, IComparable
+  public class ItemID : IEquatable<ItemID>, IComparable, IUniqueID, IEquatable<IUniqueID>
   {
     // this has to be a constant in order to work with indexed classes. I might be able to use
     // a field if indexed class was only used for retrieving an item and not setting or inserting
@@ -58,6 +59,17 @@ namespace ValteNo.Project
       if (!this.IsSet) return "Empty";
 
       return Value.ToString();
+    }
+
+    string IUniqueID.Serialized => _id.ToString();
+    [ComVisible(false)]
+    bool IEquatable<IUniqueID>.Equals(IUniqueID other)
+    {
+      var other2 = other as ItemID;
+      if ((object)other2 != null) { return Equals(other2); }
+
+      // Throws when other is null or not an ItemID.
+      throw new ArgumentException();
     }
 
     #region IComparable Members

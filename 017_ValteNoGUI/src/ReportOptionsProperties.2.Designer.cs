@@ -8,7 +8,6 @@ namespace ValteNo.GUI
     using ValteNo.Project;
     using ValteNo.Project.ProjectIndex;
     using ValteNo.Project.Alternatives;
-    using ValteNo.Project.DesignTime;
     using System.Collections.Generic;
     using Telvovel.eDesign.Enums;
 

@@ -1,30 +1,18 @@
 #region Using Directives
 
 using Telvovel.eDesign.Enums;
-using ValteNo.GUI.CalculationResultsCommon;
-using ValteNo.GUI.Common;
-using ValteNo.GUI.DatePicker;
-using ValteNo.GUI.ITLP;
 using ValteNo.GUI.Properties;
-using ValteNo.GUI.ReportOptionsPropertiesForm;
-using ValteNo.GUI.ReportOptionsPropertiesForm.HelperClasses;
-using ValteNo.GUI.UserSettings;
-using ValteNo.GUI.ViewResults;
-using ValteNo.GUI.WebHelp;
 using ValteNo.GUI.WPFCommon;
-using ValteNo.GUI.WPFCommon.CoincidentAirPeaks;
 using ValteNo.Project;
 using ValteNo.Project.Alternatives;
 using ValteNo.Project.ProjectIndex;
 using ValteNo.Project.ReportOptions;
-using ValteNo.Project.ReportOptions.AltSim;
+using ReportOptions = ValteNo.Project.ReportOptions;
 using ValteNo.Project.Schedules;
 using C1.Win.C1List;
 using C1.Win.C1Input;
 using Telvovel.eDesign.OutflagMetadata;
 using Telvovel.eDesign.Plants.Configuration.Plants;
-using eDesign.ITLP;
-using ITLP_Pack;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using Telvovel.EventLogger;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project;
-using ValteNo.GUI.O3Workflow;
-using ValteNo.Framework;
-using ValteNo.Forms.Plants.Ptly;
 using ValteNo.Project.ReportOptions;
 using ValteNo.Project.CalculationResults;
 using ValteNo.Project.Schedules;
-using ValteNo.Project.ObjectsBuilder;
 
 
 

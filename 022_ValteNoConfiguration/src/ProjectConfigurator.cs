@@ -235,7 +235,7 @@ namespace ValteNo.Configuration
             return item;
         }
 
-        public ConstructionAssembly CreateDefaultWall(WallAssemblyTypes wallType = WallAssemblyTypes.AboveGradePerimeterWalls)
+        public ConstructionAssembly CreateDefaultWall(WallAssemblyTypes wallType = WallAssemblyTypes.ExteriorLight)
         {
             ConstructionAssembly item = projectDataHandler.ConstructionAssemblyCategory.Create();
             // The configurator's unit flag is static and is set on each create so that defaults
@@ -253,7 +253,7 @@ namespace ValteNo.Configuration
             return item;
         }
 
-        public ConstructionAssembly CreateDefaultFloor(FloorAssemblyTypes floorType = FloorAssemblyTypes.AboveGradePerimeterWalls)
+        public ConstructionAssembly CreateDefaultFloor(FloorAssemblyTypes floorType = FloorAssemblyTypes.Heavy)
         {
             ConstructionAssembly item = projectDataHandler.ConstructionAssemblyCategory.Create();
             ConstructionAssemblyConfigurator.UseMetric = CurrentUnits.InMetric;
@@ -283,7 +283,7 @@ namespace ValteNo.Configuration
             return item;
         }
 
-        public CHL_Chiller CreateDefaultChiller(CHL_ChillerTypes chillerType = CHL_ChillerTypes.CentStageWaterElec)
+        public CHL_Chiller CreateDefaultChiller(CHL_ChillerTypes chillerType = CHL_ChillerTypes.CT_WATER_COOLED_CENTRIFUGAL)
         {
             CHL_Chiller item = projectDataHandler.ChillerCategory.Create();
             ChillerDefaults.SetToDefaults(chillerType, item);

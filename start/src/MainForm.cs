@@ -2,19 +2,35 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using Telvovel.eDesign.ProjectDataStorage;
+using ValteNo.Project;
+using ValteNo.Project.ProjectIndex;
 
 namespace ValteNo.Start
 {
     /// <summary>
     /// The main window: the open project's categories and their items, and the project commands
     /// New, Open and Save As. The project file is unpacked by a <see cref="ProjectDataStore"/> into
-    /// its working folder, where the project data is read.
+    /// its working folder, where the project data is read through a <see cref="ProjectDataHandler"/>.
     /// </summary>
-    public partial class MainForm : Form
+    public class MainForm : Form
     {
         private const string ProjectFileFilter = "Project Archive Files (*.E3A)|*.E3A|All Files|*.*";
 
+        /// <summary>
+        /// The categories listed, each with the items its project index holds.
+        /// </summary>
+        private static readonly CategoryType[] ListedCategories =
+        {
+            CategoryType.Building, CategoryType.ExtrudedBuilding, CategoryType.SpaceModel, CategoryType.SpaceType,
+            CategoryType.AirSystem, CategoryType.Plant, CategoryType.Alternative, CategoryType.Schedule,
+            CategoryType.ConstructionAssembly, CategoryType.Window, CategoryType.Door, CategoryType.Shade,
+            CategoryType.Chiller, CategoryType.HeatRejection, CategoryType.Boiler,
+            CategoryType.ElectricRate, CategoryType.FuelRate,
+        };
+
         private readonly ProjectDataStore projectDataStore = new ProjectDataStore();
+
+        private ProjectDataHandler projectDataHandler;
 
         private readonly TreeView categoriesTree = new TreeView { Dock = DockStyle.Fill };
 
@@ -40,8 +56,9 @@ namespace ValteNo.Start
             Controls.Add(menu);
             MainMenuStrip = menu;
 
-            InitializeProjectData();
-            // The working folder is removed with the window; unsaved changes are lost as in Close.
+            projectDataStore.ApplicationDataSpecification.ApplicationIdentifier = "HAP";
+            projectDataStore.ApplicationDataSpecification.ApplicationDataVersion = ProjectDataVersion.Version;
+            // The working folder is deleted with the window; a project is kept by Save As.
             FormClosed += (sender, e) => projectDataStore.Close();
         }
 
@@ -51,7 +68,7 @@ namespace ValteNo.Start
         public void NewProject()
         {
             projectDataStore.CreateNew();
-            InitializeNewProjectData();
+            ProjectIndex.InitializeProjectIndexDatabase(projectDataStore.WorkingFolder);
             projectFilespec = "";
             ShowProject();
         }
@@ -113,12 +130,22 @@ namespace ValteNo.Start
             }
         }
 
+        /// <summary>
+        /// Reads the working folder's project data and lists its categories and items.
+        /// </summary>
         private void ShowProject()
         {
             ShowTitle();
+            projectDataHandler = new ProjectDataHandler(projectDataStore.WorkingFolder);
             categoriesTree.BeginUpdate();
             categoriesTree.Nodes.Clear();
-            ListCategories();
+            foreach (var category in ListedCategories)
+            {
+                TreeNode categoryNode = categoriesTree.Nodes.Add(category.ToString());
+                var index = (MultiItemCategoryIndex)projectDataHandler.Index.IndexForCategory(category);
+                foreach (var item in index.MultiIndexItems)
+                    categoryNode.Nodes.Add(item.Name);
+            }
             categoriesTree.ExpandAll();
             categoriesTree.EndUpdate();
         }
@@ -127,20 +154,5 @@ namespace ValteNo.Start
         {
             Text = "ValteNo - " + (projectFilespec.Length > 0 ? Path.GetFileName(projectFilespec) : "New Project");
         }
-
-        /// <summary>
-        /// Sets the data specification of the projects this program reads and writes.
-        /// </summary>
-        partial void InitializeProjectData();
-
-        /// <summary>
-        /// Makes the data a new project starts with in the working folder.
-        /// </summary>
-        partial void InitializeNewProjectData();
-
-        /// <summary>
-        /// Adds a node to <see cref="categoriesTree"/> for each category of the project data, with its items.
-        /// </summary>
-        partial void ListCategories();
     }
 }

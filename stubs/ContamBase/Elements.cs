@@ -44,6 +44,8 @@ namespace ContamBase.nsElements.nsAirflowElements
                 case enumAfe_type.FN_CVF: e = new fn_cvf(); break;
                 case enumAfe_type.PL_BDQ: e = new pl_bdq(); break;
                 case enumAfe_type.PL_BDF: e = new pl_bdf(); break;
+                case enumAfe_type.DR_DOOR:
+                case enumAfe_type.DR_PL2: e = new dr_door(); break;
                 case enumAfe_type.CS_CdAA:
                 case enumAfe_type.CS_CdA:
                 case enumAfe_type.CS_FMax:
@@ -74,4 +76,6 @@ namespace ContamBase.nsElements.nsAirflowElements
     public class pl_bdq : typed_afe { public duct_info dd = new duct_info(); internal override duct_info DuctData { get { return dd; } } }
     public class pl_bdf : typed_afe { public duct_info dd = new duct_info(); internal override duct_info DuctData { get { return dd; } } }
     public class cs_afe : typed_afe { public duct_info dd = new duct_info(); internal override duct_info DuctData { get { return dd; } } }
+    /// <summary>A two-way flow opening (dor_door, dor_pl2): its height and width.</summary>
+    public class dr_door : typed_afe { public double ht, wd; }
 }

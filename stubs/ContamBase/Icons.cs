@@ -45,6 +45,8 @@ namespace ContamBase.nsIcons
         public AHSystem ahs;
         public int icon;
         public double Fahs;
+        /// <summary>Height of the path above its level.</summary>
+        public float relHt;
         /// <summary>A supply or return path of an air-handling system.</summary>
         public bool AHS_S { get { return (flags & AHS_S_FLAG) != 0; } }
         /// <summary>Any path of an air-handling system (supply, return, recirculation, outdoor air, exhaust).</summary>

@@ -134,7 +134,7 @@ namespace ContamBase
                 PathList.Add(new nsIcons.Path
                 {
                     nr = Int(f[0]), flags = Int(f[1]), zn = ZoneOf(f[2]), zm = ZoneOf(f[3]), afe = Int(f[4]) > 0 ? Item(flowElements, f[4], "flow element") : null,
-                    ahs = Int(f[7]) > 0 ? Item(AhsList, Int(f[7]), "simple AHS") : null, Fahs = Dbl(f[18]), icon = Int(f[21])
+                    ahs = Int(f[7]) > 0 ? Item(AhsList, Int(f[7]), "simple AHS") : null, relHt = (float)Dbl(f[13]), Fahs = Dbl(f[18]), icon = Int(f[21])
                 });
 
             // ! J#  f  s#  c#  k#  l#  z#  relHt  jt ...   (jt: 0 junction, 1 terminal)
@@ -217,6 +217,11 @@ namespace ContamBase
                     current.Name = f[3];
                     list.Add(current);
                     i++; // description
+                }
+                else if (current is dr_door door && f.Length >= 7)
+                {
+                    // A two-way flow opening's data line: lam  turb  expt  dTmin (dor_door) or dH (dor_pl2)  ht  wd  cd
+                    door.ht = Dbl(f[4]); door.wd = Dbl(f[5]);
                 }
                 else if (current?.DuctData != null && f.Length >= 6)
                 {

@@ -20,7 +20,7 @@ namespace OpenStudio
             this.name = name;
         }
 
-        public string valueName() { return name; }
+        internal string valueName() { return name; }
     }
 
     /// <summary>Loads the data dictionary of a file type once.</summary>
@@ -144,7 +144,7 @@ namespace OpenStudio
 
         public string name() { return typeName; }
 
-        public string group() { return groupName; }
+        internal string group() { return groupName; }
 
         public IddObjectType type() { return new IddObjectType(index); }
 
@@ -155,11 +155,6 @@ namespace OpenStudio
         public IddFieldVector nonextensibleFields()
         {
             return new IddFieldVector(Fields.Take(NonextensibleCount));
-        }
-
-        public IddFieldVector extensibleGroup()
-        {
-            return new IddFieldVector(Fields.Skip(NonextensibleCount));
         }
 
         /// <summary>The definition of field index, counting repeats of the extensible group; null past the end.</summary>

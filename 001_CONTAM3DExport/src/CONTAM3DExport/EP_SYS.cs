@@ -129,8 +129,8 @@ namespace CONTAM3DExport
             MaxReturnFlow = 0;
             MaxSupplyFlow = 0;
 
-            // Starts at index 1, so element 0 of PathList is never counted.
-            for (int i = 1; i < project.PathList.Count; ++i)
+            // PathList is numbered from 1 to Count.
+            for (int i = 1; i <= project.PathList.Count; ++i)
             {
                 Path pth = project.PathList[i];
 

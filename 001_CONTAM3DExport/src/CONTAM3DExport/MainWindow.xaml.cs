@@ -146,9 +146,7 @@ namespace CONTAM3DExport
             }
             ProcessProject prc_prj;
             prc_prj = new ProcessProject(vm.ctm_project);
-            // The scale factor is cast to int, so any fractional part is truncated before it
-            // becomes the cell multiplier.
-            prc_prj.CellMultiplier = (int)vm.ScaleFactorTRNSYS;
+            prc_prj.CellMultiplier = vm.ScaleFactorTRNSYS;
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.Filter = "Trnsys3D IDF Files (*.idf)|*.idf";
             saveFileDialog.InitialDirectory = prjDir;
@@ -194,7 +192,7 @@ namespace CONTAM3DExport
             }
             ProcessProject prc_prj;
             prc_prj = new ProcessProject(vm.ctm_project);
-            prc_prj.CellMultiplier = (int)vm.ScaleFactorEP;
+            prc_prj.CellMultiplier = vm.ScaleFactorEP;
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.Filter = "Energy Plus IDF Files (*.idf)|*.idf";
             saveFileDialog.InitialDirectory = prjDir;

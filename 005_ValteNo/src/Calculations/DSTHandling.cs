@@ -1,12 +1,7 @@
-using Telvovel.eDesign.Plants.Electric;
-using Telvovel.eDesign.Plants.Gas;
-using Telvovel.eDesign.Plants.Zone;
-using ValteNo.Configuration.PlantLibrary;
 using ValteNo.Configuration.Weather;
 using ValteNo.Project;
 using ValteNo.Project.DesignWeather;
 using ValteNo.Project.Schedules;
-using ValteNo.Project.Zones.Plants;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -182,7 +182,7 @@ namespace ValteNo.Project.Plants
         public List<ItemID> ChillerIDs()
         {
             // Chillers in any of the three lists are returned, not only those in CoolingEqpt.
-            return EquipmentIDsByCategory(PlantEquipmentCategory.Chiller);
+            return EquipmentIDsByCategory(PlantEquipmentCategory.ChillerOrHeatPump);
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace ValteNo.Project.AirSystems
         /// conflict with ReclaimType when read back.
         /// </summary>
         [JsonIgnore]
-        public bool Used => (ReclaimType != AS_VentilationReclaimTypes.NO_RECLAIM);
+        public bool Used => (ReclaimType != AS_VentilationReclaimTypes.VentRecUnused);
 
         public AS_VentilationReclaimTypes ReclaimType { get; set; }
         

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Telvovel.eDesign.DataStructures;
 using Telvovel.eDesign.Enums;
-using ValteNo.Project.CalculationResults.OutflagRepository;
+using static ValteNo.Project.CalculationResults.OutflagRepository;
 using ValteNo.Project.ProjectIndex;
 using ValteNo.Project.Schedules;
 using Newtonsoft.Json;
@@ -231,7 +231,7 @@ namespace ValteNo.Project.AirSystems
             {
                 // The heating source is shared by all zones. A zone counts only if it has a
                 // heating unit and that shared source is hot water. With no zones this is false.
-                return ZoneComponents.Zones.Values.Any(zone => zone.HeatingUnit.HeatUnitType != AS_HeatingUnitTypes.HT_None &&
+                return ZoneComponents.Zones.Values.Any(zone => zone.HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.HU_NOT_USED &&
                                                              ZoneComponents.HeatingSource == AS_HeatCoolSourceTypes.ST_HOT_WATER);
             }
         }
@@ -358,7 +358,7 @@ namespace ValteNo.Project.AirSystems
                 {
                     if (zone.SupplyTerminal.ReheatCoil && ZoneComponents.ReheatSource == AS_HeatCoolSourceTypes.ST_STEAM)
                         return true;
-                    else if (zone.HeatingUnit.HeatUnitType != AS_HeatingUnitTypes.HT_None && ZoneComponents.HeatingSource == AS_HeatCoolSourceTypes.ST_STEAM)
+                    else if (zone.HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.HU_NOT_USED && ZoneComponents.HeatingSource == AS_HeatCoolSourceTypes.ST_STEAM)
                         return true;
                 }
                 return false;
@@ -419,14 +419,14 @@ namespace ValteNo.Project.AirSystems
             // Clearing all of this system's links before adding them again drops stale links and
             // keeps repeat updates from duplicating entries.
             dependencies.RemoveAllDependenciesOf(CategoryType.AirSystem, sys.ID);
-            dependencies.AddDependency(CategoryType.AirSystem, sys.ID, SpaceModel, sys.SpaceModelID);
+            dependencies.AddDependency(CategoryType.AirSystem, sys.ID, CategoryType.SpaceModel, sys.SpaceModelID);
             // The thermostat schedule and the ventilation schedule are both recorded as schedule
             // dependencies.
-            dependencies.AddDependency(CategoryType.AirSystem, sys.ID, Schedule, sys.ZoneComponents.TstatSchedule);
-            dependencies.AddDependency(CategoryType.AirSystem, sys.ID, Schedule, sys.OutdoorVent.Schedule);
+            dependencies.AddDependency(CategoryType.AirSystem, sys.ID, CategoryType.Schedule, sys.ZoneComponents.TstatSchedule);
+            dependencies.AddDependency(CategoryType.AirSystem, sys.ID, CategoryType.Schedule, sys.OutdoorVent.Schedule);
             // The heat rejection and boiler links come from the WSHP/VPAC settings.
-            dependencies.AddDependency(CategoryType.AirSystem, sys.ID, HeatRejection, sys.WCVPACSystem.TowerID);
-            dependencies.AddDependency(CategoryType.AirSystem, sys.ID, Boiler, sys.WCVPACSystem.BoilerID);
+            dependencies.AddDependency(CategoryType.AirSystem, sys.ID, CategoryType.HeatRejection, sys.WCVPACSystem.TowerID);
+            dependencies.AddDependency(CategoryType.AirSystem, sys.ID, CategoryType.Boiler, sys.WCVPACSystem.BoilerID);
         }
         #endregion
     }

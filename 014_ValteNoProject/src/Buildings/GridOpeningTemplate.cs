@@ -65,6 +65,27 @@ namespace ValteNo.Project.Buildings
 		});
 
 		/// <summary>
+		/// The section's column starts after the columns left of it and its own gap.
+		/// </summary>
+		public override DimensionedQuantity GetLeft(IOpeningTemplateSection section)
+		{
+			var columns = collection.Columns.ToList();
+			var column = collection.ElementAt(section.ID).Column;
+			return new Length_Foot_MM(columns.Take(columns.IndexOf(column)).Sum(c => c.PrecedingGap.Quantity + c.Span.Quantity) + column.PrecedingGap.Quantity);
+		}
+
+		/// <summary>
+		/// Rows run from top to bottom, each above its gap (the last row's gap is BottomSpacing), so the
+		/// section's row starts after the rows below it and its own gap.
+		/// </summary>
+		public override DimensionedQuantity GetBottom(IOpeningTemplateSection section)
+		{
+			var rows = collection.Rows.ToList();
+			var row = collection.ElementAt(section.ID).Row;
+			return new Length_Foot_MM(rows.Skip(rows.IndexOf(row) + 1).Sum(r => r.PrecedingGap.Quantity + r.Span.Quantity) + row.PrecedingGap.Quantity);
+		}
+
+		/// <summary>
 		/// Clears only matching panes; others keep their shade.
 		/// </summary>
 		public override void RemoveShade(ItemID shadeId)

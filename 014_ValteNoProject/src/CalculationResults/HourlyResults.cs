@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using static ValteNo.Project.CalculationResults.OutflagRepository;
 
 namespace ValteNo.Project.CalculationResults
 {

@@ -20,7 +20,7 @@ namespace ValteNo.Project.CalculationResults
         [ClassInterface(ClassInterfaceType.AutoDual)]
         [ComVisible(true)]
         [Guid("3B57814F-FD43-4D48-A04A-B06C6E80925B")]
-        public class OutflagInfo
+        public class OutflagInfo : Telvovel.eDesign.OutflagMetadata.IOutflagInfo
         {
             /// <summary>
             /// Description is the distinguishing text for an entry. Fuel and medium variants such

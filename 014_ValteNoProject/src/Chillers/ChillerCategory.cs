@@ -75,9 +75,9 @@ namespace ValteNo.Project.Chillers {
 			// Only the three air-cooled types return false, so any new enum value counts as water
 			// source unless it is added here.
 			switch (ct) {
-			case CHL_ChillerTypes.AirCooled_Reciprocating:
-			case CHL_ChillerTypes.AirCooled_Scroll:
-			case CHL_ChillerTypes.AirCooled_Centrifugal:
+			case CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_RECIPROCATING:
+			case CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCROLL:
+			case CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCREW:
 				return false;
 			default:
 				return true;

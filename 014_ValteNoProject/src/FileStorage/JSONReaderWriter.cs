@@ -104,6 +104,7 @@ namespace ValteNo.Project.FileStorage
                     || type == typeof(Guid) || type == typeof(TimeSpan) || type == typeof(Nullable<>)
                     || ns == "System.Collections.Generic"
                     || ns == "Telvovel" || ns.StartsWith("Telvovel.", StringComparison.Ordinal)
+                    || ns == "ValteNo.Project" || ns.StartsWith("ValteNo.Project.", StringComparison.Ordinal)
                     || type.Assembly == typeof(Plane).Assembly;
             }
         }

@@ -1,3 +1,6 @@
+using Telvovel.eDesign.ReferenceData;
+using ASHRAE62_1SpaceUsages = Telvovel.eDesign.ReferenceData.ASHRAE62_1SpaceUsages;
+using ASHRAE90_1SpaceUsages = Telvovel.eDesign.ReferenceData.ASHRAE90_1SpaceUsages;
 using Newtonsoft.Json;
 using System;
 using System.Collections;
@@ -74,7 +77,7 @@ namespace ValteNo.Project.Preferences
 		[ComVisible(false)]
 		public static string VentilationStandardText(PRF_VentilationStandards ventStdCode)
 		{
-			return ventStdCode == PRF_VentilationStandards.VENTSTD_NOT_DEFINED ? USER_DEFINED_TEXT
+			return ventStdCode == PRF_VentilationStandards.USER_DEFINED ? USER_DEFINED_TEXT
 				: ASHRAE62_1SpaceUsages.Versions.Description((ASHRAE62Version)ventStdCode);
 		}
 
@@ -85,7 +88,7 @@ namespace ValteNo.Project.Preferences
 		[ComVisible(false)]
 		public static string EnergyStandardText(PRF_EnergyStandards energyStdCode)
 		{
-			return energyStdCode == PRF_EnergyStandards.eENERGYSTD_NOT_DEFINED ? NOT_DEFINED_TEXT
+			return energyStdCode == PRF_EnergyStandards.Not_Defined ? NOT_DEFINED_TEXT
 				: ASHRAE90_1SpaceUsages.EnergyStdVersions.Description((ASHRAE90_1Version)energyStdCode);
 		}
 

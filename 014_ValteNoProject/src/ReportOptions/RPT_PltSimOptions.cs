@@ -1,6 +1,6 @@
 using Telvovel.eDesign.DataStructures;
 using Telvovel.eDesign.Enums;
-using ValteNo.Project.CalculationResults.OutflagRepository;
+using static ValteNo.Project.CalculationResults.OutflagRepository;
 using ValteNo.Project.Schedules;
 using Newtonsoft.Json;
 using System;

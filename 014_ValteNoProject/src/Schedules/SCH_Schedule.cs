@@ -239,7 +239,7 @@ namespace ValteNo.Project.Schedules
 
 		private float GetFractionalValue((Months, SCH_Days, int) param)
 		{
-			if (ScheduleType != SCH_ScheduleTypes.ST_ORGFRACTION)
+			if (ScheduleType != SCH_ScheduleTypes.ST_FRACTIONAL)
 				throw new InvalidOperationException("Can't get a fractional value from a non-fractional schedule");
 
 			// Values are stored as whole percentages; for example a stored 75 is returned as 0.75.

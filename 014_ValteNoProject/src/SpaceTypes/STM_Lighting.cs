@@ -4,6 +4,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using Telvovel.eDesign.UnitsOfMeasure;
 using Telvovel.eDesign.Enums;
+using Telvovel.eDesign.ReferenceData.ASHRAE90_1SpaceUsages;
 
 namespace ValteNo.Project.SpaceTypes
 {

@@ -7,10 +7,6 @@ using System.Windows.Media.Media3D;
 using System.Windows.Threading;
 using ValteNo.GUI.Building.ViewModel;
 using System.Windows.Controls.Primitives;
-using ValteNo.Calculation.FloorCalc;
-using ValteNo.GUI.Building.Model;
-using ValteNo.GUI.Building3D.Geometry;
-using ValteNo.GUI.Geometry;
 using ValteNo.GUI.WPFCommon;
 
 namespace ValteNo.GUI.Building3DViewer

@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using System.Windows.Media.Media3D;
 using ValteNo.Configuration.Buildings;
-using Triangulator;
 
 namespace ValteNo.GUI.Building3DViewer
 {

@@ -5,7 +5,6 @@ using ValteNo.GUI.WPFCommon;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using PropertyChanged;
-using HAPGUI.Properties;
 
 namespace ValteNo.GUI.Dialog
 {

@@ -1,4 +1,5 @@
 using Telvovel.eDesign.GBXML;
+using Reader = Telvovel.eDesign.GBXML.Reader;
 using Telvovel.eDesign.Reports;
 using ValteNo.GUI.Reports;
 using ValteNo.Project.Buildings;

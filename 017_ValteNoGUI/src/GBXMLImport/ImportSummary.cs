@@ -1,6 +1,5 @@
-using Telvovel.eDesign.GBXML.Reader.Logger;
+using static Telvovel.eDesign.GBXML.Reader.Logger;
 using Telvovel.eDesign.GBXML.Reader;
-using ValteNo.GUI.Utility;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,6 @@
 using Telvovel.eDesign;
 using Telvovel.eDesign.Enums;
 using ValteNo.Configuration;
-using ValteNo.GUI.Reports.HAPReports.Air_System_Design;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.CalculationResults.AirSystemDesign;

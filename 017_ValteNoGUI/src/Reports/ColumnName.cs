@@ -1,7 +1,4 @@
 using Telvovel.eDesign.Geometry;
-using ValteNo.GUI.Core;
-using ValteNo.GUI.UI.Reports;
-using HAPCore.CustomExceptions;
 
 namespace ValteNo.GUI.Reports
 {

@@ -11,9 +11,7 @@ using ValteNo.Project.AirSystems;
 using ValteNo.Project.CalculationResults;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
 using ValteNo.Project.ReportOptions;
-using OneLoopEnergy;
 using TERPT34;
-using HAP.GUI;
 using System.Runtime.InteropServices;
 
 namespace ValteNo.GUI.Reports

@@ -11,8 +11,6 @@ using ValteNo.Project.Alternatives;
 using ValteNo.Project.CalculationResults;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
 using ValteNo.Project.ReportOptions;
-using ValteNo.GUI.ViewModels;
-using OneLoopEnergy;
 using TERPT34;
 using System.Runtime.InteropServices;
 

@@ -1,10 +1,7 @@
 namespace ValteNo.GUI.Reports
 {
-    using Telvovel.eDesign.Customer;
     using Telvovel.eDesign.Reports;
     using Telvovel.eDesign.UnitsOfMeasure;
-    using ValteNoCore;
-    using ValteNo.Configuration.SpaceModels.FieldInfo;
     using ValteNo.Configuration.SpaceTypes;
     using ValteNo.GUI.SpaceTypes;
     using ValteNo.Project.Preferences;

@@ -1,8 +1,6 @@
-using Telvovel.Core;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Calculations;
 using ValteNo.Configuration;
-using ValteNo.Enumerations;
 using ValteNo.Project.ReportOptions;
 using ClosedXML.Excel;
 using System;

@@ -1,4 +1,3 @@
-using Telvovel.Core;
 using ValteNo.Configuration;
 using ValteNo.GUI.Reports;
 using System;

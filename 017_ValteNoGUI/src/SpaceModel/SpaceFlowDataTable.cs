@@ -1,16 +1,7 @@
 using AutoMapper;
 using Telvovel.eDesign.Enums;
-using Telvovel.eDesign.ErrorHandling.Logging;
-using ValteNo.GUI.Commands.DataCommands;
-using ValteNo.GUI.Core.CommandBuilder;
-using ValteNo.GUI.Core.GlobalEvents.Events;
-using ValteNo.GUI.GlobalEvents.Events;
-using ValteNo.GUI.SpaceUsage;
 using ValteNo.GUI.WPFCommon;
-using ValteNo.GUI.WPFCommon.Helpers;
 using ValteNo.Project;
-using ValteNo.Space;
-using ValteNo.SpaceUsage;
 using System;
 
 namespace ValteNo.GUI.SpaceModel

@@ -1,24 +1,12 @@
 using ValteNo.Configuration;
 using ValteNo.Configuration.SpaceModels;
-using ValteNo.Configuration.SpaceModels.SpaceModelGeometry;
 using ValteNo.GUI;
-using ValteNo.Interearthtools.Import3dmModel;
 using ValteNo.Project.SpaceModel;
-using ValteNo.ReferenceData;
-using ValteNo.ReferenceData.HVACSystemProperties;
-using ValteNo.Wrappers.ConverterUtilities.gbXML;
-using ValteNo.Wrappers.ConverterUtilities.sbXML;
-using HAP.GUI.SpaceModels;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using MoreLinq;
-using ValteNo.ApplicationData;
-using HAP.GUI.ReferenceData;
-using ValteNo.Tools;
-using ValteNo.ReferenceData.Schedules;
-using ValteNo.ReferenceData.Bridge;
 using Schedules = ValteNo.ReferenceData.Schedules;
 
 namespace ValteNo.GUI.SpaceModel

@@ -5,44 +5,21 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Telvovel.eDesign.Geometry;
-using ValteNo.Common.UserControls.SpaceModels;
 using ValteNo.Configuration.SpaceModels;
-using ValteNo.Configuration.SpaceModels.ComplexTypes;
-using ValteNo.DataAccess.SchedulesParser;
-using ValteNo.GUI.Controls.SpaceTypes;
-using ValteNo.GUI.ProjectDefinition;
-using ValteNo.GUI.Utilities;
-using ValteNo.PlantsConnect.SpaceDefinition;
 using ValteNo.Project.Preferences;
 using Telvovel.eDesign.ProjectDataStorage;
 using Telvovel.eDesign.ReferenceData;
 using Telvovel.eDesign.Plants;
-using Telvovel.eDesign.Core01;
-using Telvovel.Delta.Utility;
-using static Telvovel.Delta.Utility.ColorExtensions;
 using System.Linq;
-using static C1.Win.C1FlexGrid.FormatCapabilities;
 using CsvHelper;
-using ValteNo.GUI.MainWindow;
 using Stateless;
-using ValteNo.Wpf.Db;
-using ValteNo.GUI.Utilities.Notifications;
 
 
 using C1.Win.C1FlexGrid;
-using NodeInfo = ValteNo.GUI.Utilities.Notifications.URLLinksInjectionToWPFStringData.NodeInfo;
 
 
 using Telvovel.eDesign.FieldMetadata;
 using Telvovel.eDesign.UnitsOfMeasure;
-using Telvovel.eDesign.Services;
-using ValteNo.Project.Equipment;
-using Telvovel.Delta.DeltaBldgService;
-using Telvovel.eDesign.Geometry.CT;
-using geometry_api_cs;
-using geometry_api_cs.Utilities;
-using CT2D = geometry_api_cs.CT2D;
-using CT3D = geometry_api_cs.CT3D;
 
 
 using MathNet.Numerics.LinearAlgebra;

@@ -7,16 +7,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Linq;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 
 using ValteNo.Project;
 using ValteNo.Project.SpaceModel;
 using ValteNo.Project.Buildings;
-using ValteNo.Project.Plant;
-using ValteNo.eDesign.ProjectDataStorage;
-using ValteNo.eDesign.PlantsBridge;
-using ValteNo.eDesign.ReferenceDataBridge;
-using ValteNo.eDesign.CoreBridge;
 using ValteNo.GUI.CheckboxDialog;
 using ValteNo.GUI.Infoboxes;
 

@@ -6,17 +6,13 @@ using System.Windows.Forms;
 using System.Windows.Forms.Integration;
 using ValteNo.Configuration;
 using ValteNo.Configuration.SpaceModels;
-using ValteNo.DataHandler.SpaceModel;
 using ValteNo.GUI.Infoboxes;
 using ValteNo.GUI.ZoneEditor;
 using ValteNo.Project;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
-using ValteNo.GUI.ViewModel;
-using ValteNo.GUI.Helpers;
 using ValteNo.Project.SpaceModel;
 using Telvovel.eDesign;
-using HAPCore64.Common;
 
 namespace ValteNo.GUI.SpaceModel
 {

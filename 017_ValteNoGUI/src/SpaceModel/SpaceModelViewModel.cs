@@ -9,36 +9,21 @@ using Telvovel.eDesign;
 using Telvovel.eDesign.DataStructures;
 using Telvovel.eDesign.Enums;
 using Telvovel.eDesign.FieldMetadata;
-using Telvovel.eDesign.Geometry.API;
 using Telvovel.eDesign.ReferenceData;
-using Telvovel.eDesign.ReferenceData.ASHRAE90_1SpaceUsages;
-using Telvovel.eDesign.ReferenceData.SpaceTypes;
 using Telvovel.eDesign.UnitsOfMeasure;
-using Telvovel.eDesign.Errors;
-using Telvovel.eDesign.FieldMetadata.ProgramMetadata;
-using Telvovel.eDesign.FieldMetadata.ProjectGeometryMetadata;
 using ValteNo.Configuration;
 using ValteNo.Configuration.Buildings;
 using ValteNo.Configuration.ExtrudedBuildings;
 using ValteNo.Configuration.SpaceModels;
-using ValteNo.DataMapping;
-using ValteNo.GUI.Buildings;
-using ValteNo.GUI.Expanders.EG;
-using ValteNo.GUI.SpacePeaks;
-using ValteNo.Menus;
 using ValteNo.Project;
 using ValteNo.Project.Buildings;
 using ValteNo.Project.ConstructionAssemblies;
 using ValteNo.Project.ExtrudedBuildings;
 using ValteNo.Project.Preferences;
-using ValteNo.Project.ProjectDefaults;
 using ValteNo.Project.ProjectIndex;
-using ValteNo.Project.SizingDesignDays;
 using ValteNo.Project.SpaceModel;
-using ValteNo.Project.SpacePeaks;
 using ValteNo.Project.SpaceTypes;
 using ValteNo.Project.Windows;
-using ValteNo.SimulationBLL;
 
 using SPACETYPEDATA_USAGE = Telvovel.eDesign.ReferenceData.ASHRAE62_1SpaceUsages.SpaceUsageTypes;
 
@@ -47,19 +32,9 @@ using ENERGYSTDS_CODE = ValteNo.Project.Preferences.PRF_EnergyStandards;
 using LIGHTING_METHODS = Telvovel.eDesign.ReferenceData.ASHRAE90_1SpaceUsages.EnergyStdVersions;
 using SPACE_USAGE_TO_LIGHTING_METHOD = Telvovel.eDesign.ReferenceData.ASHRAE90_1SpaceUsages.
     EnergySpaceUsageTypes;
-using ValteNo.Computations.DesignDayService;
-using ValteNo.Configuration.Quick;
-using Telvovel.eDesign.ReferenceData.ASHRAE62_1SpaceUsages;
 using System.Collections;
 using System.ComponentModel.Design.Serialization;
-using ValteNo.Project.SimCache;
-using Telvovel.eDesign.ReferenceData.ACM_SpaceUsages;
-using ValteNo.Configuration.SimulationControl;
-using ValteNo.Project.Weather;
-using Telvovel.eDesign.Design;
-using ValteNo.GUI.Plants;
 using Telvovel.eDesign.Plants;
-using ValteNo.GUI.Bitmaps;
 
 namespace ValteNo.GUI.SpaceModel
 {

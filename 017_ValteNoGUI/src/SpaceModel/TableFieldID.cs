@@ -1,6 +1,4 @@
-using Telvovel.eDesign.ErrorHandling.Logging;
 using ValteNo.Project;
-using ValteNo.Space;
 
 namespace ValteNo.GUI.SpaceModel
 {

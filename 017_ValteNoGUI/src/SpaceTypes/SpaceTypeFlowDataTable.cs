@@ -1,8 +1,4 @@
 using Telvovel.eDesign.Enums;
-using Telvovel.eDesign.ErrorHandling.Logging;
-using ValteNo.GUI.SpaceUsage;
-using ValteNo.GUI.WPFCommon.Helpers;
-using ValteNo.SpaceUsage;
 using System;
 
 namespace ValteNo.GUI.SpaceTypes

@@ -8,7 +8,6 @@ using ValteNo.Project.SpaceTypes;
 using ValteNo.Configuration.SpaceTypes;
 using ValteNo.Configuration;
 using ValteNo.Project;
-using Telvovel.eDesign.ReferenceData.SpaceTypes;
 using Telvovel.eDesign.DataStructures;
 
 namespace ValteNo.GUI.SpaceTypes

@@ -11,7 +11,6 @@ using ValteNo.Project.Alternatives;
 using ValteNo.Project.Buildings;
 using ValteNo.Project.Plants;
 using ValteNo.Project.ReportOptions;
-using ValteNo.Project.Weather;
 using Telvovel.eDesign;
 
 namespace ValteNo

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using System.Windows;
-using ValteNo.GUI.Common;
 
 namespace ValteNo.GUI.WPFCommon
 {

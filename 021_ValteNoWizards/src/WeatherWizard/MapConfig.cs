@@ -31,6 +31,11 @@ namespace ValteNo.Wizards.WeatherWizard
 		// map configuration
 		readonly Dictionary<MapLayer, MapLayerInfo> mapLayerInfo = new Dictionary<MapLayer, MapLayerInfo>();
 
+		public MapConfig()
+		{
+			Setup();
+		}
+
 		readonly Color oceanAreaColor = Color.LightSteelBlue;
 		readonly Color landAreaColor = Color.FromArgb(255, 252, 233);
 		readonly Color urbanAreaColor = Color.Khaki;

@@ -538,7 +538,7 @@ namespace ValteNo.Wizards.WeatherWizard
 		// Once we have a actual lat-long coordinate target, the we can search for closest stations and stations shown on the map
         private void UpdateMapDataToLatLong()
         {
-            LatLong coord = this.ViewData.SelectedCoord;
+            LatLong coord = this.ViewData.SelectedCoord.Value;
             this.FindNearestStations(coord);
 
             // Order matters: the map is prepared before the visible bounds are read by

@@ -54,13 +54,13 @@ namespace ValteNo.Wizards.WeatherWizard
         public DegLatitude   SearchLatitude      { get; set; }
         public DegLongitude  SearchLongitude     { get; set; }
         public DimensionedFieldInfo SearchLatitudeInfo  { get; private set; }
-                                               = new DimensionedFieldInfo(new DegLatitude(-90f), new DegLatitude(90f), "", null, null, "0.00", 0);
+                                               = new DimensionedFieldInfo(new DegLatitude(-90f), new DegLatitude(90f), "", null, null, "0.00");
         /// <summary>
         /// The longitude bounds are built with DegLatitude objects, with limits of -180 to 180 and
         /// the "0.00" format.
         /// </summary>
         public DimensionedFieldInfo SearchLongitudeInfo { get; private set; }
-                                               = new DimensionedFieldInfo(new DegLatitude(-180f), new DegLatitude(180f), "", null, null, "0.00", 0);
+                                               = new DimensionedFieldInfo(new DegLatitude(-180f), new DegLatitude(180f), "", null, null, "0.00");
 
         //search results
         public EnumeratedFieldInfo<int, LocationInfo> LocationSearchResults
@@ -96,7 +96,7 @@ namespace ValteNo.Wizards.WeatherWizard
         /// <summary>
         /// Null until a point on the map is chosen.
         /// </summary>
-        public LatLong    SelectedCoord        { get; set; } = null;
+        public LatLong?   SelectedCoord        { get; set; } = null;
         /// <summary>
         /// Null means no simulation station is selected on the map.
         /// </summary>

@@ -49,7 +49,7 @@ namespace ValteNo.Configuration.AirSystems
 			CoolSys.DesignPower = 11f;
 			// The cooling efficiency of 11 is an EER value, while the heating efficiency of 3.3 is
 			// a COP. The two numbers use different units and should not be compared directly.
-			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.EER;
+			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			CoolSys.DesignPowerOption = AS_PerformanceTypes.Design;
 			CoolSys.DXConfig = AS_DXConfigTypes.SingleStage;
 			CoolSys.CutoffOAT2 = 15f;
@@ -73,7 +73,7 @@ namespace ValteNo.Configuration.AirSystems
 			HeatSys.DesignEDB = 70f;
 			HeatSys.DesignCapacity = 1f;
 			HeatSys.DesignPower = 3.3f;
-			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.COP;
+			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			HeatSys.DesignPowerOption = AS_PerformanceTypes.Design;
 			HeatSys.DXConfig = AS_DXConfigTypes.SingleStage;
 			// This heating cutoff differs from the split-system heating cutoff of -4. Each is used
@@ -218,7 +218,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.DesignEDB = 70f;
 			PreHeat.DesignCapacity = 1f;
 			PreHeat.DesignPower = 4.2f;
-			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.COP;
+			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			PreHeat.DesignPowerOption = AS_PerformanceTypes.Design;
 			PreHeat.DXConfig = AS_DXConfigTypes.SingleStage;
 			PreHeat.CutoffOAT2 = 0f;
@@ -243,7 +243,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.DesignEWB = 67f;
 			PreCool.DesignCapacity = 1f;
 			PreCool.DesignPower = 11f;
-			PreCool.DesignPowerUnits = AS_DesignPowerUOM.EER;
+			PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			PreCool.DesignPowerOption = AS_PerformanceTypes.Design;
 			PreCool.DXConfig = AS_DXConfigTypes.SingleStage;
 			PreCool.CutoffOAT2 = 0f;
@@ -296,7 +296,7 @@ namespace ValteNo.Configuration.AirSystems
 			WCSystem.LoopMaxSetpt = 86f;
 			WCSystem.LoopMinSetpt = 68f;
 			WCSystem.FreeCoolingUsed = false;
-			WCSystem.FreeCoolingType = AS_CoolingTypes.Direct;
+			WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
 			WCSystem.HXApproach = 3f;
 			WCSystem.CondPumpPerf = 19.0f;
 			// The pump units are stored as a bare integer code rather than an enum, so they are
@@ -320,12 +320,12 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.ClgDesignOADB = 95f;
 			SplitSystem.ClgDesignEWB = 67f;
 			SplitSystem.ClgDesignCapacity = 1f;
-			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.EER;
+			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			SplitSystem.ClgDesignPower = 10.8f;
 			SplitSystem.HtgDesignOADB = 47f;
 			SplitSystem.HtgDesignEDB = 70f;
 			SplitSystem.HtgDesignCapacity = 1f;
-			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.COP;
+			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			SplitSystem.HtgDesignPower = 3.3f;
 			SplitSystem.HtgCutoffOADB = -4f;
 			SplitSystem.DirectHeatType = AS_DirectHeatTypes.Electric;

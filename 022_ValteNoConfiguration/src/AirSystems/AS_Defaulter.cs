@@ -89,7 +89,7 @@ namespace ValteNo.Configuration.AirSystems
 				case AS_SystemTypes.MUADOAS_CV:
 					defaulter = new AS_Dflt_06_MUADOAS();
 					break;
-				case HAP.Project.AirSystems.AS_SystemTypes.VAV:
+				case HAP.Project.AirSystems.AS_SystemTypes.ST_VAV:
 					defaulter = new AS_Dflt_08_VAV();
 					break;
 				case HAP.Project.AirSystems.AS_SystemTypes.FD1VAV:
@@ -98,7 +98,7 @@ namespace ValteNo.Configuration.AirSystems
 				case HAP.Project.AirSystems.AS_SystemTypes.FD2VAV:
 					defaulter = new AS_Dflt_10_2FDDVAV();
 					break;				
-				case HAP.Project.AirSystems.AS_SystemTypes.VVT:
+				case HAP.Project.AirSystems.AS_SystemTypes.ST_VVT:
 					defaulter = new AS_Dflt_11_VVT();
 					break;
 				case AS_SystemTypes.PKGFC:
@@ -107,7 +107,7 @@ namespace ValteNo.Configuration.AirSystems
 				case AS_SystemTypes.SPLITFC:
 					defaulter = new AS_Dflt_13_SplitDXFC();
 					break;
-				case AS_SystemTypes.WSHP:
+				case AS_SystemTypes.ST_WSHP:
 					defaulter = new AS_Dflt_14_WSHP();
 					break;
 				case AS_SystemTypes.PTAC2PRCV:
@@ -122,13 +122,13 @@ namespace ValteNo.Configuration.AirSystems
 					throw new Exception("System type is no longer used.");
 				case AS_SystemTypes.RTUPTAC:
 					throw new Exception("System type is no longer used.");
-				case AS_SystemTypes.GWSHP:
+				case AS_SystemTypes.ST_GWSHP:
 					defaulter = new AS_Dflt_18_GWSHP();
 					break;
-				case AS_SystemTypes.GSHP:
+				case AS_SystemTypes.ST_GSHP:
 					defaulter = new AS_Dflt_19_GSHP();
 					break;
-				case AS_SystemTypes.VRF:
+				case AS_SystemTypes.ST_VRF:
 					defaulter = new AS_Dflt_20_VRF();
 					break;
 				case AS_SystemTypes.INDUCTIONCV:

@@ -67,7 +67,7 @@ namespace ValteNo.Configuration.AirSystems
             CoolSys.DesignEWB = 67.0f;
             CoolSys.DesignCapacity = 1.0f;
             CoolSys.DesignPower = 11.0f;
-            CoolSys.DesignPowerUnits = AS_DesignPowerUOM.SEER;
+            CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
             CoolSys.DesignPowerOption = AS_PerformanceTypes.Efficiency;
             CoolSys.DXConfig = AS_DXConfigTypes.IDU1_ODU1;
             CoolSys.CutoffOAT2 = 0.0f;
@@ -104,7 +104,7 @@ namespace ValteNo.Configuration.AirSystems
             HeatSys.DesignEDB = 70.0f;
             HeatSys.DesignCapacity = 1.0f;
             HeatSys.DesignPower = 3.3f;
-            HeatSys.DesignPowerUnits = AS_DesignPowerUOM.COP;
+            HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             HeatSys.DesignPowerOption = AS_PerformanceTypes.Efficiency;
             HeatSys.DXConfig = AS_DXConfigTypes.IDU1_ODU1;
             // This cutoff is stored as a whole number, while the split system cutoff is -4.0.
@@ -337,7 +337,7 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat.DesignEDB = 70.0f;
             PreHeat.DesignCapacity = 1.0f;
             PreHeat.DesignPower = 4.2f;
-            PreHeat.DesignPowerUnits = AS_DesignPowerUOM.COP;
+            PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             PreHeat.DesignPowerOption = AS_PerformanceTypes.Efficiency;
             PreHeat.DXConfig = AS_DXConfigTypes.IDU1_ODU1;
             PreHeat.CutoffOAT2 = 0.0f;
@@ -373,7 +373,7 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.DesignEWB = 67.0f;
             PreCool.DesignCapacity = 1.0f;
             PreCool.DesignPower = 11.0f;
-            PreCool.DesignPowerUnits = AS_DesignPowerUOM.SEER;
+            PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
             PreCool.DesignPowerOption = AS_PerformanceTypes.Efficiency;
             PreCool.DXConfig = AS_DXConfigTypes.IDU1_ODU1;
             PreCool.CutoffOAT2 = 0.0f;
@@ -495,14 +495,14 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.ClgDesignOADB = 95.0f;
             SplitSystem.ClgDesignEWB = 67.0f;
             SplitSystem.ClgDesignCapacity = 1.0f;
-            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.SEER;
+            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
             // The split-system cooling efficiency is 10.8 SEER, while the cooling section above
             // uses 11.0. The two values are kept separately.
             SplitSystem.ClgDesignPower = 10.8f;
             SplitSystem.HtgDesignOADB = 47.0f;
             SplitSystem.HtgDesignEDB = 70.0f;
             SplitSystem.HtgDesignCapacity = 1.0f;
-            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.COP;
+            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             SplitSystem.HtgDesignPower = 3.3f;
             SplitSystem.HtgCutoffOADB = -4.0f;
             //skip capacity factor

@@ -126,7 +126,7 @@ namespace ValteNo.Configuration.AirSystems
                 // 3.3 is read as a COP because of the units on the next line, the same heating COP
                 // the split system defaults use.
                 HeatSys.DesignPower = 3.3f;
-                HeatSys.DesignPowerUnits = AS_DesignPowerUOM.COP;
+                HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
                 HeatSys.DesignPowerOption = AS_PerformanceTypes.Performance;
                 HeatSys.DXConfig = AS_DXConfigTypes.HeatPump;
                 // Heat pump cutoff below which the unit is not used; AuxHeatUpperCutoff at 40 sets
@@ -299,7 +299,7 @@ namespace ValteNo.Configuration.AirSystems
                 PreHeat.DesignEDB = 70;
                 PreHeat.DesignCapacity = 1;
                 PreHeat.DesignPower = 4.2f;
-                PreHeat.DesignPowerUnits = AS_DesignPowerUOM.COP;
+                PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
                 PreHeat.DesignPowerOption = AS_PerformanceTypes.Performance;
                 PreHeat.DXConfig = AS_DXConfigTypes.HeatPump;
                 PreHeat.CutoffOAT2 = 0;
@@ -425,7 +425,7 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.HtgDesignOADB = 47;
             SplitSystem.HtgDesignEDB = 70;
             SplitSystem.HtgDesignCapacity = 1;
-            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.COP;
+            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             SplitSystem.HtgDesignPower = 3.3f;
             // The split system heating cutoff of -4 is warmer than the coil's -15 cutoff.
             SplitSystem.HtgCutoffOADB = -4;

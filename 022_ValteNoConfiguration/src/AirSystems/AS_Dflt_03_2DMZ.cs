@@ -49,7 +49,7 @@ namespace ValteNo.Configuration.AirSystems
             // 11 is rated against it at 95 F outdoor and 67 F entering wet bulb.
             cooler.DesignCapacity = 1.0f;
             cooler.DesignPower = 11.0f;
-            cooler.DesignPowerUnits = AS_DesignPowerUOM.EER;
+            cooler.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             cooler.DesignPowerOption = AS_PerformanceTypes.IPLV;
             cooler.DXConfig = AS_DXConfigTypes.FillNull;
             cooler.CutoffOAT2 = 0.0f;
@@ -80,7 +80,7 @@ namespace ValteNo.Configuration.AirSystems
             heater.DesignEDB = 70.0f;
             heater.DesignCapacity = 1.0f;
             heater.DesignPower = 3.3f;
-            heater.DesignPowerUnits = AS_DesignPowerUOM.COP;
+            heater.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             heater.DesignPowerOption = AS_PerformanceTypes.IPLV;
             heater.DXConfig = AS_DXConfigTypes.FillNull;
             // Heating cutoff is -15 F here, while the split-system default further down uses -4 F.
@@ -246,7 +246,7 @@ namespace ValteNo.Configuration.AirSystems
             preheat.DesignEDB = 70.0f;
             preheat.DesignCapacity = 1.0f;
             preheat.DesignPower = 4.2f;
-            preheat.DesignPowerUnits = AS_DesignPowerUOM.COP;
+            preheat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             preheat.DesignPowerOption = AS_PerformanceTypes.IPLV;
             preheat.DXConfig = AS_DXConfigTypes.FillNull;
             preheat.CutoffOAT2 = 0.0F;
@@ -275,7 +275,7 @@ namespace ValteNo.Configuration.AirSystems
             precool.DesignEWB = 67.0f;
             precool.DesignCapacity = 1.0f;
             precool.DesignPower = 11.0f;
-            precool.DesignPowerUnits = AS_DesignPowerUOM.EER;
+            precool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             precool.DesignPowerOption = AS_PerformanceTypes.IPLV;
             precool.DXConfig = AS_DXConfigTypes.FillNull;
             precool.CutoffOAT2 = 0.0F;
@@ -332,7 +332,7 @@ namespace ValteNo.Configuration.AirSystems
             WCSystem.LoopMaxSetpt = 86.0f;
             WCSystem.LoopMinSetpt = 68.0f;
             WCSystem.FreeCoolingUsed = false;
-            WCSystem.FreeCoolingType = AS_CoolingTypes.Direct;
+            WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
             WCSystem.HXApproach = 3.0f;
             WCSystem.CondPumpPerf = 19.0f;
             WCSystem.CondPumpUnits = 2;
@@ -356,14 +356,14 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.ClgDesignOADB = 95.0f;
             SplitSystem.ClgDesignEWB = 67.0f;
             SplitSystem.ClgDesignCapacity = 1.0f;
-            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.EER;
+            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             // Split-system cooling EER is 10.8, a little under the 11.0 used for the central
             // cooling coil.
             SplitSystem.ClgDesignPower = 10.8f;
             SplitSystem.HtgDesignOADB = 47.0f;
             SplitSystem.HtgDesignEDB = 70.0f;
             SplitSystem.HtgDesignCapacity = 1.0f;
-            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.COP;
+            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             SplitSystem.HtgDesignPower = 3.3f;
             SplitSystem.HtgCutoffOADB = -4.0f;
             SplitSystem.DirectHeatType = AS_DirectHeatTypes.Heat_Recovery;

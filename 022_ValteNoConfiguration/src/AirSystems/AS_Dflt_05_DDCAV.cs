@@ -68,7 +68,7 @@ namespace ValteNo.Configuration.AirSystems
             // gives the efficiency.
             CoolSys.DesignCapacity = 1;
             CoolSys.DesignPower = 11.0f;
-            CoolSys.DesignPowerUnits = AS_DesignPowerUOM.EER;
+            CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             CoolSys.DesignPowerOption = AS_PerformanceTypes.Performance;
 
             // Section 13
@@ -106,7 +106,7 @@ namespace ValteNo.Configuration.AirSystems
             HeatSys.DesignEDB = 70;
             HeatSys.DesignCapacity = 1;
             HeatSys.DesignPower = 3.3f;
-            HeatSys.DesignPowerUnits = AS_DesignPowerUOM.COP;
+            HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             HeatSys.DesignPowerOption = AS_PerformanceTypes.Performance;
 
             // Section 12
@@ -162,7 +162,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan.PerfUnits = AS_FanPerfUOM.StaticPressure;
             SupplyFan.Value = 0;
             SupplyFan.Efficiency = 0.54f;
-            SupplyFan.Configuration = AS_FanConfigTypes.DrawThru;
+            SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
 
             // Section 6
             SupplyFan.KWvalues[1] = 0.21f;
@@ -193,7 +193,7 @@ namespace ValteNo.Configuration.AirSystems
             ReturnFan.PerfUnits = AS_FanPerfUOM.StaticPressure;
             ReturnFan.Value = 0;
             ReturnFan.Efficiency = 0.54f;
-            ReturnFan.Configuration = AS_FanConfigTypes.DrawThru;
+            ReturnFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
 
             // Section 6
             ReturnFan.KWvalues[1] = 0.21f;
@@ -222,7 +222,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan2.PerfUnits = AS_FanPerfUOM.StaticPressure;
             SupplyFan2.Value = 0;
             SupplyFan2.Efficiency = 0.54f;
-            SupplyFan2.Configuration = AS_FanConfigTypes.DrawThru;
+            SupplyFan2.Configuration = AS_FanConfigTypes.FC_DrawThru;
 
             // Section 6
             SupplyFan2.KWvalues[1] = 0.21f;
@@ -279,7 +279,7 @@ namespace ValteNo.Configuration.AirSystems
             // The design power here is a COP, not an EER. Keep DesignPowerUnits in step with this
             // value.
             PreHeat.DesignPower = 4.2f;  // #6312
-            PreHeat.DesignPowerUnits = AS_DesignPowerUOM.COP;
+            PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             PreHeat.DesignPowerOption = AS_PerformanceTypes.Performance;
 
             // Section 11
@@ -315,7 +315,7 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.DesignEWB = 67;
             PreCool.DesignCapacity = 1;
             PreCool.DesignPower = 11.0f;
-            PreCool.DesignPowerUnits = AS_DesignPowerUOM.EER;
+            PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             PreCool.DesignPowerOption = AS_PerformanceTypes.Performance;
 
             // Section 11
@@ -407,14 +407,14 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.ClgDesignOADB = 95;
             SplitSystem.ClgDesignEWB = 67;
             SplitSystem.ClgDesignCapacity = 1;
-            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.EER;
+            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             // Split-system cooling uses EER 10.8, while the packaged coil uses 11.0.
             SplitSystem.ClgDesignPower = 10.8f;
 
             SplitSystem.HtgDesignOADB = 47;
             SplitSystem.HtgDesignEDB = 70;
             SplitSystem.HtgDesignCapacity = 1;
-            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.COP;
+            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             SplitSystem.HtgDesignPower = 3.3f;
 
             SplitSystem.HtgCutoffOADB = -4;

@@ -43,7 +43,7 @@ namespace ValteNo.Configuration.AirSystems
 			CoolSys.DesignPower = 11f;
 			// DesignPower 11 is read as an EER because of this units setting; changing the units
 			// without the value changes the rating.
-			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.EER;
+			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			CoolSys.DesignPowerOption = AS_PerformanceTypes.FullLoad;
 			CoolSys.DXConfig = AS_DXConfigTypes.Conventional;
 			CoolSys.CutoffOAT2 = 0f;
@@ -71,7 +71,7 @@ namespace ValteNo.Configuration.AirSystems
 			HeatSys.DesignCapacity = 1f;
 			HeatSys.DesignPower = 3.3f;
 			// With CoP units, DesignPower 3.3 is a coefficient of performance, not a power in kW.
-			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.CoP;
+			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			HeatSys.DesignPowerOption = AS_PerformanceTypes.FullLoad;
 			HeatSys.DXConfig = AS_DXConfigTypes.Conventional;
 			HeatSys.CutoffOAT = -15f;
@@ -211,7 +211,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.DesignEDB = 70f;
 			PreHeat.DesignCapacity = 1f;
 			PreHeat.DesignPower = 4.2f;
-			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.CoP;
+			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			PreHeat.DesignPowerOption = AS_PerformanceTypes.FullLoad;
 			PreHeat.DXConfig = AS_DXConfigTypes.Conventional;
 			PreHeat.CutoffOAT2 = 0f;
@@ -236,7 +236,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.DesignEWB = 67f;
 			PreCool.DesignCapacity = 1f;
 			PreCool.DesignPower = 11f;
-			PreCool.DesignPowerUnits = AS_DesignPowerUOM.EER;
+			PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			PreCool.DesignPowerOption = AS_PerformanceTypes.FullLoad;
 			PreCool.DXConfig = AS_DXConfigTypes.Conventional;
 			PreCool.CutoffOAT2 = 0f;
@@ -315,12 +315,12 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.ClgDesignOADB = 95f;
 			SplitSystem.ClgDesignEWB = 67f;
 			SplitSystem.ClgDesignCapacity = 1f;
-			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.EER;
+			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			SplitSystem.ClgDesignPower = 10.8f;
 			SplitSystem.HtgDesignOADB = 47f;
 			SplitSystem.HtgDesignEDB = 70f;
 			SplitSystem.HtgDesignCapacity = 1f;
-			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.CoP;
+			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			SplitSystem.HtgDesignPower = 3.3f;
 			// The split system cuts off heating at -4, while the heating system's CutoffOAT is
 			// -15.

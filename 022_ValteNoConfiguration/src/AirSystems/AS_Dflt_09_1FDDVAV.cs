@@ -49,7 +49,7 @@ namespace ValteNo.Configuration.AirSystems
             // the heating defaults the same property holds a COP of 3.3, so changing one without
             // the other changes the meaning of the number.
             CoolSys.DesignPower = 11F;
-            CoolSys.DesignPowerUnits = AS_DesignPowerUOM.EER;
+            CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             CoolSys.DesignPowerOption = AS_PerformanceTypes.ByDesignCondition;
             CoolSys.DXConfig = AS_DXConfigTypes.DX1Circuit;
             CoolSys.CutoffOAT2 = 0F;
@@ -74,7 +74,7 @@ namespace ValteNo.Configuration.AirSystems
             // 3.3 is a COP because DesignPowerUnits below is COP. The split system's heating
             // default uses the same 3.3.
             HeatSys.DesignPower = 3.3F;
-            HeatSys.DesignPowerUnits = AS_DesignPowerUOM.COP;
+            HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             HeatSys.DesignPowerOption = AS_PerformanceTypes.ByDesignCondition;
             HeatSys.DXConfig = AS_DXConfigTypes.DX1Circuit;
             // The heating cutoff of -15 differs from the split system's heating cutoff of -4. The
@@ -216,7 +216,7 @@ namespace ValteNo.Configuration.AirSystems
             // The preheat coil uses COP 4.2 at a 68 design temperature, not the main heating
             // coil's 3.3 at 47.
             PreHeat.DesignPower = 4.2F;
-            PreHeat.DesignPowerUnits = AS_DesignPowerUOM.COP;
+            PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             PreHeat.DesignPowerOption = AS_PerformanceTypes.ByDesignCondition;
             PreHeat.DXConfig = AS_DXConfigTypes.DX1Circuit;
             PreHeat.CutoffOAT2 = 0F;
@@ -242,7 +242,7 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.DesignEWB = 67F;
             PreCool.DesignCapacity = 1F;
             PreCool.DesignPower = 11F;
-            PreCool.DesignPowerUnits = AS_DesignPowerUOM.EER;
+            PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             PreCool.DesignPowerOption = AS_PerformanceTypes.ByDesignCondition;
             PreCool.DXConfig = AS_DXConfigTypes.DX1Circuit;
             PreCool.CutoffOAT2 = 0F;
@@ -319,14 +319,14 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.ClgDesignOADB = 95F;
             SplitSystem.ClgDesignEWB = 67F;
             SplitSystem.ClgDesignCapacity = 1F;
-            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.EER;
+            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             // The split-system cooling EER is 10.8, slightly below the 11 used by the main cooling
             // coil.
             SplitSystem.ClgDesignPower = 10.8F;
             SplitSystem.HtgDesignOADB = 47F;
             SplitSystem.HtgDesignEDB = 70F;
             SplitSystem.HtgDesignCapacity = 1F;
-            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.COP;
+            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             SplitSystem.HtgDesignPower = 3.3F;
             SplitSystem.HtgCutoffOADB = -4F;
             SplitSystem.DirectHeatType = AS_DirectHeatTypes.NoDirectHeat;

@@ -81,7 +81,7 @@ namespace ValteNo.Configuration.AirSystems
 			HeatSys.DesignEDB = 70F;
 			HeatSys.DesignCapacity = 1;
 			HeatSys.DesignPower = 3.3F;
-			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.COP;
+			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			HeatSys.DesignPowerOption = AS_PerformanceTypes.fullspecs; ;
 			HeatSys.DXConfig = AS_DXConfigTypes.single;
 
@@ -236,7 +236,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.DesignEDB = cDesignEDB;
 			PreHeat.DesignCapacity = 1;
 			PreHeat.DesignPower = 4.2F;
-			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.COP;
+			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			PreHeat.DesignPowerOption = AS_PerformanceTypes.fullspecs; ;
 			PreHeat.DXConfig = AS_DXConfigTypes.single;
 
@@ -350,7 +350,7 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.HtgDesignOADB = 47;
 			SplitSystem.HtgDesignEDB = 70;
 			SplitSystem.HtgDesignCapacity = 1;
-			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.COP;
+			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			SplitSystem.HtgDesignPower = 3.3f;
 			SplitSystem.HtgCutoffOADB = -4;
 			SplitSystem.DirectHeatType = AS_DirectHeatTypes.none;

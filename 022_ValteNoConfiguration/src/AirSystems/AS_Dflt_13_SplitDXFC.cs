@@ -64,7 +64,7 @@ namespace ValteNo.Configuration.AirSystems
             // Cooling efficiency is 11 and is read as EER because of DesignPowerUnits below.
             // Changing either the number or the unit alone changes the meaning of the other.
             CoolSys.DesignPower = 11;
-            CoolSys.DesignPowerUnits = AS_DesignPowerUOM.EER;
+            CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             CoolSys.DesignPowerOption = AS_PerformanceTypes.DesignValues;
             CoolSys.DXConfig = AS_DXConfigTypes.SplitDX;
             // 5.1 addition
@@ -104,7 +104,7 @@ namespace ValteNo.Configuration.AirSystems
             HeatSys.DesignPower = 3.3f;
             // The 3.3 above is a COP, not an EER. The split-system heating default further down
             // uses the same 3.3 COP at the same 47 and 70 rating conditions.
-            HeatSys.DesignPowerUnits = AS_DesignPowerUOM.COP;
+            HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             HeatSys.DesignPowerOption = AS_PerformanceTypes.DesignValues;
             HeatSys.DXConfig = AS_DXConfigTypes.SplitDX;
             HeatSys.CutoffOAT = -15;
@@ -208,7 +208,7 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateReturnFan(AS_Fan ReturnFan)
         {
             ReturnFan.Used = false;
-            ReturnFan.FanType = AS_FanTypes.Forward_Curved;
+            ReturnFan.FanType = AS_FanTypes.FT_ForwardCurved;
             ReturnFan.PerfUnits = AS_FanPerfUOM.Static_Pressure_in_wg;
             ReturnFan.Value = 0f;
             ReturnFan.Efficiency = 0.54f;
@@ -239,7 +239,7 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
         {
             SupplyFan2.Used = false;
-            SupplyFan2.FanType = AS_FanTypes.Forward_Curved;
+            SupplyFan2.FanType = AS_FanTypes.FT_ForwardCurved;
             SupplyFan2.PerfUnits = AS_FanPerfUOM.Static_Pressure_in_wg;
             SupplyFan2.Value = 0f;
             SupplyFan2.Efficiency = 0.54f;
@@ -300,7 +300,7 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat.DesignEDB = 70;
             PreHeat.DesignCapacity = 1;
             PreHeat.DesignPower = 4.2f;
-            PreHeat.DesignPowerUnits = AS_DesignPowerUOM.COP;
+            PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             PreHeat.DesignPowerOption = AS_PerformanceTypes.DesignValues;
             PreHeat.DXConfig = AS_DXConfigTypes.SplitDX;
 
@@ -335,7 +335,7 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.DesignEWB = 67;
             PreCool.DesignCapacity = 1;
             PreCool.DesignPower = 11;
-            PreCool.DesignPowerUnits = AS_DesignPowerUOM.EER;
+            PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             PreCool.DesignPowerOption = AS_PerformanceTypes.DesignValues;
             PreCool.DXConfig = AS_DXConfigTypes.SplitDX;
 
@@ -444,14 +444,14 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.ClgDesignOADB = 95;
             SplitSystem.ClgDesignEWB = 67;
             SplitSystem.ClgDesignCapacity = 1;
-            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.EER;
+            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             // The split-system cooling EER of 10.8 is not the 11 used for the cooling coil. They
             // are separate fields and are not kept in step.
             SplitSystem.ClgDesignPower = 10.8f;
             SplitSystem.HtgDesignOADB = 47;
             SplitSystem.HtgDesignEDB = 70;
             SplitSystem.HtgDesignCapacity = 1;
-            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.COP;
+            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             SplitSystem.HtgDesignPower = 3.3f;
             // The split-system heating cutoff of -4 is a different field from the heating coil's
             // cutoff of -15 and may differ from it.

@@ -15,7 +15,7 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			// The equipment class and the system type are both set to WSHP for this system.
 			AirSystem.EquipClass = AS_EquipmentTypes.WSHP;
-			AirSystem.SystemType = AS_SystemTypes.WSHP;
+			AirSystem.SystemType = AS_SystemTypes.ST_WSHP;
 		}
 
 		public override void PopulateCoolSys(AS_CoolSys CoolSys)
@@ -45,7 +45,7 @@ namespace ValteNo.Configuration.AirSystems
 			coolSys.DesignEWB = 67f;
 			coolSys.DesignCapacity = 1f;
 			coolSys.DesignPower = 11f;
-			coolSys.DesignPowerUnits = AS_DesignPowerUOM.KW;
+			coolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_KW;
 			coolSys.DesignPowerOption = AS_PerformanceTypes.EER;
 			coolSys.DXConfig = AS_DXConfigTypes.None;
 			coolSys.CutoffOAT2 = 15f;
@@ -205,7 +205,7 @@ namespace ValteNo.Configuration.AirSystems
 			// The economizer is off, but its cutoffs are still set, so enabling it starts from
 			// defined limits.
 			Economizer.Used = false;
-			Economizer.EconomizerType = AS_EconomizerControlTypes.None;
+			Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
 			Economizer.UpCutoff = 73f;
 			Economizer.LoCutoff = -60f;
 		}
@@ -215,7 +215,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.Used = false;
 			PreHeat.Setpoint = 70f;
 			PreHeat.DownStream = true;
-			PreHeat.Source = AS_HeatCoolSourceTypes.HotWater;
+			PreHeat.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 			AS_PreHeatCoil preHeat = PreHeat;
 			// The coil schedule is initialized before the remaining coil fields, so those
 			// assignments take precedence over anything the helper sets.
@@ -243,7 +243,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.Used = false;
 			PreCool.Setpoint = 75f;
 			PreCool.DownStream = true;
-			PreCool.Source = AS_HeatCoolSourceTypes.ChilledWater;
+			PreCool.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 			AS_PreCoolCoil preCool = PreCool;
 			// Same ordering as the preheat coil: the remaining fields override anything the
 			// schedule helper assigns.
@@ -255,7 +255,7 @@ namespace ValteNo.Configuration.AirSystems
 			preCool.DesignEWB = 67f;
 			preCool.DesignCapacity = 1f;
 			preCool.DesignPower = 11f;
-			preCool.DesignPowerUnits = AS_DesignPowerUOM.KW;
+			preCool.DesignPowerUnits = AS_DesignPowerUOM.DP_KW;
 			preCool.DesignPowerOption = AS_PerformanceTypes.EER;
 			preCool.DXConfig = AS_DXConfigTypes.None;
 			preCool.CutoffOAT2 = 0f;
@@ -271,7 +271,7 @@ namespace ValteNo.Configuration.AirSystems
 			Humidity.Used = false;
 			Humidity.Setpoint = 0.3f;
 			Humidity.DeviceType = AS_HumidificationDeviceTypes.SteamJet;
-			Humidity.HeatSource = AS_HeatCoolSourceTypes.HotWater;
+			Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 			Humidity.DevicePower = 0.327f;
 		}
 
@@ -279,7 +279,7 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			Dehumid.Used = false;
 			Dehumid.Setpoint = 0.6f;
-			Dehumid.Source = AS_HeatCoolSourceTypes.HotWater;
+			Dehumid.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 		}
 
 		public override void PopulateVentRec(AS_VentReclaim VentRec)
@@ -332,7 +332,7 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.ClgDesignOADB = 95f;
 			SplitSystem.ClgDesignEWB = 67f;
 			SplitSystem.ClgDesignCapacity = 1f;
-			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.KW;
+			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_KW;
 			SplitSystem.ClgDesignPower = 10.8f;
 			SplitSystem.HtgDesignOADB = 47f;
 			SplitSystem.HtgDesignEDB = 70f;

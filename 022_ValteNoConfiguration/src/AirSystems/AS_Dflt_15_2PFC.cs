@@ -141,7 +141,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan.PerfUnits = AS_FanPerfUOM.kW_PerKcfm;
             SupplyFan.Value = 2.0F;
             SupplyFan.Efficiency = 0.54F;
-            SupplyFan.Configuration = AS_FanConfigTypes.Draw_Thru;
+            SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
             // KWvalues is indexed from 1 to 11 and rises to 1.00, so entry 11 is full power;
             // element 0 is not set here.
             SupplyFan.KWvalues[1] = 0.21F; SupplyFan.KWvalues[2] = 0.27F; SupplyFan.KWvalues[3] = 0.33F;
@@ -167,7 +167,7 @@ namespace ValteNo.Configuration.AirSystems
             ReturnFan.PerfUnits = AS_FanPerfUOM.kW_PerKcfm;
             ReturnFan.Value = 0.0F;
             ReturnFan.Efficiency = 0.54F;
-            ReturnFan.Configuration = AS_FanConfigTypes.Blow_Thru;
+            ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
             ReturnFan.KWvalues[1] = 0.21F; ReturnFan.KWvalues[2] = 0.27F; ReturnFan.KWvalues[3] = 0.33F;
             ReturnFan.KWvalues[4] = 0.4F; ReturnFan.KWvalues[5] = 0.46F; ReturnFan.KWvalues[6] = 0.54F;
             ReturnFan.KWvalues[7] = 0.61F; ReturnFan.KWvalues[8] = 0.72F; ReturnFan.KWvalues[9] = 0.81F;
@@ -186,7 +186,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan2.PerfUnits = AS_FanPerfUOM.kW_PerKcfm;
             SupplyFan2.Value = 0.0F;
             SupplyFan2.Efficiency = 0.54F;
-            SupplyFan2.Configuration = AS_FanConfigTypes.Blow_Thru;
+            SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
             SupplyFan2.KWvalues[1] = 0.21F; SupplyFan2.KWvalues[2] = 0.27F; SupplyFan2.KWvalues[3] = 0.33F;
             SupplyFan2.KWvalues[4] = 0.4F; SupplyFan2.KWvalues[5] = 0.46F; SupplyFan2.KWvalues[6] = 0.54F;
             SupplyFan2.KWvalues[7] = 0.61F; SupplyFan2.KWvalues[8] = 0.72F; SupplyFan2.KWvalues[9] = 0.81F;

@@ -43,7 +43,7 @@ namespace ValteNo.Configuration.AirSystems
 			// DesignPowerUnits: an EER of 11 here.
 			CoolSys.DesignCapacity = 1.0f;
 			CoolSys.DesignPower = 11.0f;
-			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.EER;
+			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			CoolSys.DesignPowerOption = AS_PerformanceTypes.Design;
 			CoolSys.DXConfig = AS_DXConfigTypes.Standard;
 			CoolSys.CutoffOAT2 = 15.0f;
@@ -70,7 +70,7 @@ namespace ValteNo.Configuration.AirSystems
 			// DesignPowerUnits: a COP of 3.3 here.
 			HeatSys.DesignCapacity = 1.0f;
 			HeatSys.DesignPower = 3.3f;
-			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.COP;
+			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			HeatSys.DesignPowerOption = AS_PerformanceTypes.Design;
 			HeatSys.DXConfig = AS_DXConfigTypes.Standard;
 			HeatSys.CutoffOAT = -15.0f;
@@ -116,7 +116,7 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan.PerfUnits = AS_FanPerfUOM.StaticPressure;
 			SupplyFan.Value = 2.0f;
 			SupplyFan.Efficiency = 0.54f;
-			SupplyFan.Configuration = AS_FanConfigTypes.BlowThru;
+			SupplyFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			// Each fan heat location is cast to int to index KWvalues, so the array needs a slot
 			// for every FanHeatLocation member up to Accy5. The values rise by location, from 0.21
 			// at Motor to 1.00 at Accy5.
@@ -146,7 +146,7 @@ namespace ValteNo.Configuration.AirSystems
 			ReturnFan.PerfUnits = AS_FanPerfUOM.StaticPressure;
 			ReturnFan.Value = 0.0f;
 			ReturnFan.Efficiency = 0.54f;
-			ReturnFan.Configuration = AS_FanConfigTypes.DrawThru;
+			ReturnFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
 			ReturnFan.KWvalues[(int) FanHeatLocation.Motor] = 0.21f;
 			ReturnFan.KWvalues[(int) FanHeatLocation.V_Belt] = 0.27f;
 			ReturnFan.KWvalues[(int) FanHeatLocation.Air] = 0.33f;
@@ -172,7 +172,7 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan2.PerfUnits = AS_FanPerfUOM.StaticPressure;
 			SupplyFan2.Value = 0.0f;
 			SupplyFan2.Efficiency = 0.54f;
-			SupplyFan2.Configuration = AS_FanConfigTypes.DrawThru;
+			SupplyFan2.Configuration = AS_FanConfigTypes.FC_DrawThru;
 			SupplyFan2.KWvalues[(int) FanHeatLocation.Motor] = 0.21f;
 			SupplyFan2.KWvalues[(int) FanHeatLocation.V_Belt] = 0.27f;
 			SupplyFan2.KWvalues[(int) FanHeatLocation.Air] = 0.33f;
@@ -214,7 +214,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.DesignEDB = 70.0f;
 			PreHeat.DesignCapacity = 1.0f;
 			PreHeat.DesignPower = 4.2f;
-			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.COP;
+			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			PreHeat.DesignPowerOption = AS_PerformanceTypes.Design;
 			PreHeat.DXConfig = AS_DXConfigTypes.Standard;
 			PreHeat.CutoffOAT2 = 0.0f;
@@ -242,7 +242,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.DesignEWB = 67.0f;
 			PreCool.DesignCapacity = 1.0f;
 			PreCool.DesignPower = 11.0f;
-			PreCool.DesignPowerUnits = AS_DesignPowerUOM.EER;
+			PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			PreCool.DesignPowerOption = AS_PerformanceTypes.Design;
 			PreCool.DXConfig = AS_DXConfigTypes.Standard;
 			PreCool.CutoffOAT2 = 0.0f;
@@ -317,12 +317,12 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.ClgDesignOADB = 95.0f;
 			SplitSystem.ClgDesignEWB = 67.0f;
 			SplitSystem.ClgDesignCapacity = 1.0f;
-			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.EER;
+			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			SplitSystem.ClgDesignPower = 10.8f;
 			SplitSystem.HtgDesignOADB = 47.0f;
 			SplitSystem.HtgDesignEDB = 70.0f;
 			SplitSystem.HtgDesignCapacity = 1.0f;
-			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.COP;
+			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			SplitSystem.HtgDesignPower = 3.3f;
 			SplitSystem.HtgCutoffOADB = -4.0f;
 			SplitSystem.DirectHeatType = AS_DirectHeatTypes.Electric;

@@ -58,7 +58,7 @@ namespace ValteNo.Configuration.AirSystems
             // temperature and 67 wet bulb, and the heating default of 3.3 is a COP at 47 and 70.
             CoolSys2.DesignCapacity = 1f;
             CoolSys2.DesignPower = 11f;
-            CoolSys2.DesignPowerUnits = AS_DesignPowerUOM.EER;
+            CoolSys2.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             CoolSys2.DesignPowerOption = AS_PerformanceTypes.ConstantPerformance;
             CoolSys2.DXConfig = AS_DXConfigTypes.NoCutoff;
             // NoCutoff is selected, so this 15 degree cutoff is stored with the data but the DX
@@ -92,7 +92,7 @@ namespace ValteNo.Configuration.AirSystems
             HeatSys2.DesignEDB = 70f;
             HeatSys2.DesignCapacity = 1f;
             HeatSys2.DesignPower = 3.3f;
-            HeatSys2.DesignPowerUnits = AS_DesignPowerUOM.COP;
+            HeatSys2.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             HeatSys2.DesignPowerOption = AS_PerformanceTypes.ConstantPerformance;
             // No compressor cutoff is selected, so the -15 degree value below is stored only. The
             // gas direct heat (0.85 efficiency) is set up as auxiliary heat with an upper cutoff
@@ -154,7 +154,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan.PerfUnits = AS_FanPerfUOM.CFM;
             SupplyFan.Value = 2f;
             SupplyFan.Efficiency = 0.54f;
-            SupplyFan.Configuration = AS_FanConfigTypes.BlowThru;
+            SupplyFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
             AS_Fan SupplyFan2 = SupplyFan;
             // This fills part-load power fractions for slots 1 to 11, rising to 1.0 at full flow.
             // Slot 0 is not set here, and the same table is used for the return fan and the second
@@ -186,7 +186,7 @@ namespace ValteNo.Configuration.AirSystems
             ReturnFan.PerfUnits = AS_FanPerfUOM.CFM;
             ReturnFan.Value = 0f;
             ReturnFan.Efficiency = 0.54f;
-            ReturnFan.Configuration = AS_FanConfigTypes.DrawThru;
+            ReturnFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
             AS_Fan ReturnFan2 = ReturnFan;
             ReturnFan2.KWvalues[1] = 0.21f;
             ReturnFan2.KWvalues[2] = 0.27f;
@@ -213,7 +213,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan2.PerfUnits = AS_FanPerfUOM.CFM;
             SupplyFan2.Value = 0f;
             SupplyFan2.Efficiency = 0.54f;
-            SupplyFan2.Configuration = AS_FanConfigTypes.DrawThru;
+            SupplyFan2.Configuration = AS_FanConfigTypes.FC_DrawThru;
             AS_Fan SupplyFan2Copy = SupplyFan2;
             SupplyFan2Copy.KWvalues[1] = 0.21f;
             SupplyFan2Copy.KWvalues[2] = 0.27f;
@@ -269,7 +269,7 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat2.DesignEDB = 70f;
             PreHeat2.DesignCapacity = 1f;
             PreHeat2.DesignPower = 3.6f;
-            PreHeat2.DesignPowerUnits = AS_DesignPowerUOM.COP;
+            PreHeat2.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             PreHeat2.DesignPowerOption = AS_PerformanceTypes.ConstantPerformance;
             PreHeat2.DXConfig = AS_DXConfigTypes.NoCutoff;
             PreHeat2.CutoffOAT2 = 0f;
@@ -296,7 +296,7 @@ namespace ValteNo.Configuration.AirSystems
             PreCool2.DesignEWB = 67f;
             PreCool2.DesignCapacity = 1f;
             PreCool2.DesignPower = 11f;
-            PreCool2.DesignPowerUnits = AS_DesignPowerUOM.EER;
+            PreCool2.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             PreCool2.DesignPowerOption = AS_PerformanceTypes.ConstantPerformance;
             PreCool2.DXConfig = AS_DXConfigTypes.NoCutoff;
             PreCool2.CutoffOAT2 = 0f;
@@ -406,12 +406,12 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.ClgDesignOADB = 95f;
             SplitSystem.ClgDesignEWB = 67f;
             SplitSystem.ClgDesignCapacity = 1f;
-            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.EER;
+            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             SplitSystem.ClgDesignPower = 10.8f;
             SplitSystem.HtgDesignOADB = 47f;
             SplitSystem.HtgDesignEDB = 70f;
             SplitSystem.HtgDesignCapacity = 1f;
-            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.COP;
+            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             SplitSystem.HtgDesignPower = 3.3f;
             SplitSystem.HtgCutoffOADB = -4f;
             SplitSystem.DirectHeatType = AS_DirectHeatTypes.Gas;

@@ -73,7 +73,7 @@ namespace ValteNo.Configuration.AirSystems
             HeatSys.DesignCapacity = 1.0F;
             // A COP of 3.3 gives 3.3 kW of heat for each kW of electrical input.
             HeatSys.DesignPower = 3.3F;
-            HeatSys.DesignPowerUnits = AS_DesignPowerUOM.COP;
+            HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             HeatSys.DesignPowerOption = AS_PerformanceTypes.CapacityFactors;
             HeatSys.DXConfig = AS_DXConfigTypes.Standard;
             // The outdoor cutoff is -15 here, while the split system cutoff below is -4; the two
@@ -216,7 +216,7 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat.DesignEDB = 70;
             PreHeat.DesignCapacity = 1.0F;
             PreHeat.DesignPower = 3.1F;
-            PreHeat.DesignPowerUnits = AS_DesignPowerUOM.COP;
+            PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             PreHeat.DesignPowerOption = AS_PerformanceTypes.CapacityFactors;
             PreHeat.DXConfig = AS_DXConfigTypes.Standard;
             PreHeat.CutoffOAT2 = 0;
@@ -324,7 +324,7 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.HtgDesignOADB = 47;
             SplitSystem.HtgDesignEDB = 70;
             SplitSystem.HtgDesignCapacity = 1.0F;
-            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.COP;
+            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             SplitSystem.HtgDesignPower = 3.3F;
             SplitSystem.HtgCutoffOADB = -4;
             SplitSystem.DirectHeatType = AS_DirectHeatTypes.Electric;

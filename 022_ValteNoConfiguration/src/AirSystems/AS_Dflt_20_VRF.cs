@@ -11,7 +11,7 @@ namespace ValteNo.Configuration.AirSystems
 			// A VRF system is classed as DX single-zone equipment; the split-system, terminal and
 			// changeover defaults below assume this pairing.
 			AirSystem.EquipClass = AS_EquipmentTypes.DXSZ;
-			AirSystem.SystemType = AS_SystemTypes.VRF;
+			AirSystem.SystemType = AS_SystemTypes.ST_VRF;
 		}
 
 		public override void PopulateCoolSys(AS_CoolSys CoolSys)
@@ -73,7 +73,7 @@ namespace ValteNo.Configuration.AirSystems
 			heatSys.DesignEDB = 70f;
 			heatSys.DesignCapacity = 1f;
 			heatSys.DesignPower = 3.3f;
-			heatSys.DesignPowerUnits = AS_DesignPowerUOM.COP;
+			heatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			heatSys.DesignPowerOption = AS_PerformanceTypes.Efficiency;
 			heatSys.DXConfig = AS_DXConfigTypes.Split;
 			heatSys.CutoffOAT = -15f;
@@ -218,7 +218,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.DesignEDB = 70f;
 			preCoil.DesignCapacity = 1f;
 			preCoil.DesignPower = 4.2f;
-			preCoil.DesignPowerUnits = AS_DesignPowerUOM.COP;
+			preCoil.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			preCoil.DesignPowerOption = AS_PerformanceTypes.Efficiency;
 			preCoil.DXConfig = AS_DXConfigTypes.Split;
 			preCoil.CutoffOAT2 = 0f;
@@ -329,7 +329,7 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.HtgDesignOADB = 47f;
 			SplitSystem.HtgDesignEDB = 70f;
 			SplitSystem.HtgDesignCapacity = 1f;
-			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.COP;
+			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			SplitSystem.HtgDesignPower = 3.3f;
 			// The split system stops heat pump heating at -4 and allows auxiliary heat up to 70,
 			// while the heating coil uses -15 and 40; each block keeps its own cutoff pair.

@@ -44,7 +44,7 @@ namespace ValteNo.Configuration.AirSystems
 			CoolSys.DesignEWB = 67f;
 			CoolSys.DesignCapacity = 1f;
 			CoolSys.DesignPower = 11f;
-			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.EER;
+			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			CoolSys.DesignPowerOption = AS_PerformanceTypes.NoFan;
 			CoolSys.DXConfig = AS_DXConfigTypes.Piping;
 			// In the shown code only cooling and the coils set CutoffOAT2, while heating sets
@@ -70,7 +70,7 @@ namespace ValteNo.Configuration.AirSystems
 			HeatSys.DesignEDB = 70f;
 			HeatSys.DesignCapacity = 1f;
 			HeatSys.DesignPower = 3.3f;
-			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.COP;
+			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			HeatSys.DesignPowerOption = AS_PerformanceTypes.NoFan;
 			HeatSys.DXConfig = AS_DXConfigTypes.Piping;
 			HeatSys.CutoffOAT = -15f;
@@ -218,7 +218,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.DesignEDB = 70f;
 			PreHeat.DesignCapacity = 1f;
 			PreHeat.DesignPower = 4.2f;
-			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.COP;
+			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			PreHeat.DesignPowerOption = AS_PerformanceTypes.NoFan;
 			PreHeat.DXConfig = AS_DXConfigTypes.Piping;
 			PreHeat.CutoffOAT2 = 0f;
@@ -244,7 +244,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.DesignEWB = 67f;
 			PreCool.DesignCapacity = 1f;
 			PreCool.DesignPower = 11f;
-			PreCool.DesignPowerUnits = AS_DesignPowerUOM.EER;
+			PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			PreCool.DesignPowerOption = AS_PerformanceTypes.NoFan;
 			PreCool.DXConfig = AS_DXConfigTypes.Piping;
 			PreCool.CutoffOAT2 = 0f;
@@ -323,12 +323,12 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.ClgDesignOADB = 95f;
 			SplitSystem.ClgDesignEWB = 67f;
 			SplitSystem.ClgDesignCapacity = 1f;
-			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.EER;
+			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			SplitSystem.ClgDesignPower = 10.8f;
 			SplitSystem.HtgDesignOADB = 47f;
 			SplitSystem.HtgDesignEDB = 70f;
 			SplitSystem.HtgDesignCapacity = 1f;
-			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.COP;
+			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			SplitSystem.HtgDesignPower = 3.3f;
 			SplitSystem.HtgCutoffOADB = -4f;
 			SplitSystem.DirectHeatType = AS_DirectHeatTypes.Electric;

@@ -41,7 +41,7 @@ namespace ValteNo.Configuration.AirSystems
 			aS_CoolSys.DesignPower = 11f;
 			// With EER units, 11 means 11 Btu/h of cooling per watt of input at the 95 °F / 67 °F
 			// rating point.
-			aS_CoolSys.DesignPowerUnits = AS_DesignPowerUOM.eAS_EER;
+			aS_CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			aS_CoolSys.DesignPowerOption = AS_PerformanceTypes.eAS_PlantData;
 			aS_CoolSys.DXConfig = AS_DXConfigTypes.eAS_CondFansCyclingWithCompressor;
 			aS_CoolSys.CutoffOAT2 = 15f;
@@ -249,7 +249,7 @@ namespace ValteNo.Configuration.AirSystems
 			aS_PreCoolCoil.DesignEWB = 67f;
 			aS_PreCoolCoil.DesignCapacity = 1f;
 			aS_PreCoolCoil.DesignPower = 11f;
-			aS_PreCoolCoil.DesignPowerUnits = AS_DesignPowerUOM.eAS_EER;
+			aS_PreCoolCoil.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			aS_PreCoolCoil.DesignPowerOption = AS_PerformanceTypes.eAS_PlantData;
 			aS_PreCoolCoil.DXConfig = AS_DXConfigTypes.eAS_CondFansCyclingWithCompressor;
 			aS_PreCoolCoil.CutoffOAT2 = 0f;
@@ -329,7 +329,7 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.ClgDesignOADB = 95f;
 			SplitSystem.ClgDesignEWB = 67f;
 			SplitSystem.ClgDesignCapacity = 1f;
-			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.eAS_EER;
+			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			// The rated efficiency here (10.8 EER) differs slightly from the cooling-system value
 			// of 11, so each object keeps its own figure.
 			SplitSystem.ClgDesignPower = 10.8f;

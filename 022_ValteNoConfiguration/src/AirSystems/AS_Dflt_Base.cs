@@ -168,7 +168,7 @@ namespace ValteNo.Configuration.AirSystems
 			termClgEquip.ClgDesignEWB = 67f;
 			termClgEquip.ClgDesignCapacity = 1f;
 			termClgEquip.ClgDesignPower = 11f;
-			termClgEquip.ClgDesignPowerUnits = Project.AirSystems.AS_DesignPowerUOM.EER;
+			termClgEquip.ClgDesignPowerUnits = Project.AirSystems.AS_DesignPowerUOM.DP_EER;
 			termClgEquip.ClgDesignPowerOption = Project.AirSystems.AS_PerformanceTypes.SystemTool_Calc;
 			termClgEquip.ClgDXConfig = Project.AirSystems.AS_TermClgDXConfigType.DXDX;
 			termClgEquip.ClgCutoffOAT = 0f;
@@ -184,7 +184,7 @@ namespace ValteNo.Configuration.AirSystems
 			termHtgEquip.HtgDesignEDB = 70f;
 			termHtgEquip.HtgDesignCapacity = 1f;
 			termHtgEquip.HtgDesignPower = 3.3f;
-			termHtgEquip.HtgDesignPowerUnits = Project.AirSystems.AS_DesignPowerUOM.COP;
+			termHtgEquip.HtgDesignPowerUnits = Project.AirSystems.AS_DesignPowerUOM.DP_COP;
 			termHtgEquip.HtgDesignPowerOption = Project.AirSystems.AS_PerformanceTypes.SystemTool_Calc;
 			termHtgEquip.HtgCutoffOAT = -15f;
 			// Direct heat values are marked as user-entered, unlike the calculated values above.

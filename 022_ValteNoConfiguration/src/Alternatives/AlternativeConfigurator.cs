@@ -134,7 +134,7 @@ namespace ValteNo.Configuration.Alternatives
                 {
                     // Steam boiler and central geothermal heat pump plants never give linked
                     // systems here, whatever systems they hold.
-                    case PLT_PlantTypes.SteamBoiler:
+                    case PLT_PlantTypes.PT_STEAM_BOILER:
                     case PLT_PlantTypes.CentralGeothermalHeatPump:
                         break;
                     default:

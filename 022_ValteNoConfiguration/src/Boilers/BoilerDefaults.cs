@@ -20,7 +20,7 @@ namespace ValteNo.Configuration.Boilers
 
 			boiler.AutoSize = true;
 			boiler.BoilerOutput = new Power_MBH(500);
-			boiler.BoilerType = BLR_BoilerTypes.HOTWATER;
+			boiler.BoilerType = BLR_BoilerTypes.BT_HOTWATER;
 			boiler.FuelType = BLR_FuelTypes.GASHIGH;
 			boiler.PartLoadModel = BLR_ModelingMethods.PLCURVE;
 			// Hot water flow defaults to a 20 degree temperature difference rather than an

@@ -12,6 +12,7 @@ using QuikGraph.Algorithms;
 using ValteNo.Project.ExtrudedBuildings;
 using ValteNo.Configuration.ExtrudedBuildings;
 using MoreLinq;
+using Force.DeepCloner;
 
 namespace ValteNo.Configuration.Buildings
 {

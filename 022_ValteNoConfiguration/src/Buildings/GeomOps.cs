@@ -140,12 +140,12 @@ namespace ValteNo.Configuration.Buildings
                 return 0;
             return Math.Sign(d);
         }
-        public static Point3D ProjectVerticallyOntoPlane(Point3D point, Plane plane)
+        public static Point3D ProjectVerticallyOntoPlane(this Point3D point, Plane plane)
         {
             return ProjectOntoPlane(point, plane, UnitVector3D.ZAxis);
         }
 
-        public static IEnumerable<Point3D> ProjectVerticallyOntoPlane(IEnumerable<Point3D> points, Plane plane)
+        public static IEnumerable<Point3D> ProjectVerticallyOntoPlane(this IEnumerable<Point3D> points, Plane plane)
         {
             return ProjectOntoPlane(points, plane, UnitVector3D.ZAxis);
         }

@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Telvovel.eDesign;
 using Telvovel.eDesign.Geometry;
 using Telvovel.eDesign.Geometry.Geometry2D;
 using Telvovel.eDesign.UnitsOfMeasure;
 using com.epl.geometry;
 using MathNet.Spatial.Euclidean;
+using Point2D = MathNet.Spatial.Euclidean.Point2D;
 using static Telvovel.eDesign.Geometry.Geometry2D.ESRIExtensions;
 using Point = com.epl.geometry.Point;
 
@@ -242,7 +244,7 @@ namespace ValteNo.Configuration.Buildings
             {
                 var w = StubPointSequences;
                 var s = RegionPointSequences;
-                return w.Union(s);
+                return w.Union<PointSequence>(s);
             }
         }
         #endregion

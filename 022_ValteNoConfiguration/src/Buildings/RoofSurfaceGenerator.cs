@@ -5,6 +5,7 @@ using MathNet.Spatial.Euclidean;
 using Telvovel.eDesign;
 using Telvovel.eDesign.Geometry.Geometry2D;
 using Telvovel.eDesign.Geometry.Geometry3D;
+using Rectangle = Telvovel.eDesign.Geometry.Geometry2D.Rectangle;
 using Telvovel.eDesign.Geometry;
 using Telvovel.eDesign.UnitsOfMeasure;
 using MathNet.Spatial.Units;

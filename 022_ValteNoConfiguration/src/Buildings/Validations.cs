@@ -7,6 +7,8 @@ using Telvovel.eDesign;
 using Telvovel.eDesign.UnitsOfMeasure;
 using Telvovel.eDesign.Geometry.Geometry2D;
 using Telvovel.eDesign.Geometry.Geometry3D;
+using IntegerPoint = Telvovel.eDesign.Geometry.Geometry3D.IntegerPoint;
+using Point2D = MathNet.Spatial.Euclidean.Point2D;
 using ValteNo.Project.Buildings;
 using ValteNo.Project;
 using ValteNo.Configuration.ExtrudedBuildings;
@@ -412,7 +414,7 @@ namespace ValteNo.Configuration.Buildings
                 }
             }
 
-            LevelHeights levelHeights = Building.GetEffectiveLevelHeights(level);
+            VerticalExtents levelHeights = Building.GetEffectiveLevelHeights(level);
             
             // This is the space left above the raised floor, which the custom floor-to-ceiling
             // height must fit into.

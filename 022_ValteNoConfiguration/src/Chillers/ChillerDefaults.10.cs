@@ -115,9 +115,9 @@ namespace ValteNo.Configuration.Chillers
             Opmode.FLPower = 1.2f;
             Opmode.FLPowerUnits = CHL_InputPower.kW;
             Opmode.EvapFlow = 2.4f;
-            Opmode.EvapFlowUnits = Project.Plants.COM_FlowUOM.GPM;
+            Opmode.EvapFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
             Opmode.CondFlow = 0;
-            Opmode.CondFlowUnits = Project.Plants.COM_FlowUOM.GPM;
+            Opmode.CondFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
             // The cooling mode uses the air-cooled screw map.
             PopulatePerfMaps_Clg_AC_PkgScrew(chiller.CoolingMode);
             // The same variable is repointed to the heat-recovery mode. Later writes no longer
@@ -129,9 +129,9 @@ namespace ValteNo.Configuration.Chillers
             Opmode.FLPower = 0.749f;
             Opmode.FLPowerUnits = CHL_InputPower.kW;
             Opmode.EvapFlow = 2.4f;
-            Opmode.EvapFlowUnits = Project.Plants.COM_FlowUOM.GPM;
+            Opmode.EvapFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
             Opmode.CondFlow = 3;
-            Opmode.CondFlowUnits = Project.Plants.COM_FlowUOM.GPM;
+            Opmode.CondFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
             // Heat recovery takes the water-cooled rotary screw map, which fits its nonzero
             // condenser flow of 3 GPM. The cooling mode's condenser flow is 0.
             PopulatePerfMaps_Clg_WC_RotaryScrew(chiller.HeatRecoveryMode);

@@ -7,8 +7,6 @@ using ValteNo.Project.Chillers;
 
 namespace ValteNo.Configuration.Chillers
 {
-    [ClassInterface(ClassInterfaceType.AutoDual)]
-    [ComVisible(true)]
     internal static partial class ChillerDefaults
 	{
 
@@ -130,7 +128,7 @@ namespace ValteNo.Configuration.Chillers
 			chiller.DesInputSource = CHL_DataSourceTypes.Manufacturer;
 			chiller.PerfMapSource = CHL_DataSourceTypes.Manufacturer;
 			chiller.AutoSize = true;
-			chiller.FuelType = CHL_FuelTypes.Electric;
+			chiller.FuelType = CHL_FuelTypes.CFT_ELECTRIC;
 			chiller.EngineEff = Convert.ToSingle(100);
 			chiller.AvgOperatingLoss = 0;
 			chiller.UnitElectric = 0;

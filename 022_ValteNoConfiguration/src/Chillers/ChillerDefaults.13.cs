@@ -48,11 +48,11 @@ namespace ValteNo.Configuration.Chillers
             cooling.FLPower = 1.2f;
             cooling.FLPowerUnits = CHL_InputPower.EER;
             cooling.EvapFlow = 2.4f;
-            cooling.EvapFlowUnits = COM_FlowUOM.GPM;
+            cooling.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
             // Condenser flow is zero in cooling mode, while heat recovery mode below sets it to 3
             // GPM.
             cooling.CondFlow = 0;
-            cooling.CondFlowUnits = COM_FlowUOM.GPM;
+            cooling.CondFlowUnits = COM_FlowUOM.FLOW_GPM;
             // The cooling performance map is filled only after the full-load ratings above are
             // set.
             PopulatePerfMaps_Clg_AC_PkgScroll(chiller.CoolingMode);
@@ -64,9 +64,9 @@ namespace ValteNo.Configuration.Chillers
             heatRecovery.FLPower = 1.134f;
             heatRecovery.FLPowerUnits = CHL_InputPower.EER;
             heatRecovery.EvapFlow = 2.4f;
-            heatRecovery.EvapFlowUnits = COM_FlowUOM.GPM;
+            heatRecovery.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
             heatRecovery.CondFlow = 3f;
-            heatRecovery.CondFlowUnits = COM_FlowUOM.GPM;
+            heatRecovery.CondFlowUnits = COM_FlowUOM.FLOW_GPM;
             // Heat recovery mode takes its performance maps from the water-cooled packaged scroll
             // helper, while cooling mode uses the air-cooled one.
             PopulatePerfMaps_Clg_WC_PkgScroll(chiller.HeatRecoveryMode);

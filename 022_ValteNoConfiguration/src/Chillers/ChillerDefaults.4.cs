@@ -51,9 +51,9 @@ namespace ValteNo.Configuration.Chillers
 			clgMode.FLPower = 0.7f;
 			clgMode.FLPowerUnits = CHL_InputPower.kW;
 			clgMode.EvapFlow = 2.4f;
-			clgMode.EvapFlowUnits = COM_FlowUOM.GPM;
+			clgMode.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
 			clgMode.CondFlow = 3.0f;
-			clgMode.CondFlowUnits = COM_FlowUOM.GPM;
+			clgMode.CondFlowUnits = COM_FlowUOM.FLOW_GPM;
 			PopulatePerfMaps_Clg_WC_PkgScrew(clgMode);
 
 			// HEAT RECOVERY OPERATION

@@ -188,9 +188,9 @@ namespace ValteNo.Configuration.Chillers
             Opmode.FLPower = 0.9f;
             Opmode.FLPowerUnits = CHL_InputPower.KW;
             Opmode.EvapFlow = 2.4f;
-            Opmode.EvapFlowUnits = Project.Plants.COM_FlowUOM.GPM;
+            Opmode.EvapFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
             Opmode.CondFlow = 3.0f;
-            Opmode.CondFlowUnits = Project.Plants.COM_FlowUOM.GPM;
+            Opmode.CondFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
             PopulatePerfMaps_Clg_WC_PkgScroll(chiller.CoolingMode);
 
             var HROpmode = chiller.HeatRecoveryMode;

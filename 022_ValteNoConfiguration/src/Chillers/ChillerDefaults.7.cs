@@ -16,14 +16,14 @@ namespace ValteNo.Configuration.Chillers
         static void ChillerType05(CHL_Chiller chiller)
         {
             chiller.Name = "W/C Packaged Scroll Chiller";
-            chiller.FunctionType = CHL_FunctionTypes.CoolingOnly;
+            chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
             chiller.ChillerType = CHL_ChillerTypes.Packaged_Scroll;
 
             chiller.Notes = "";
             chiller.DesInputSource = CHL_DataSourceTypes.Default;
             chiller.PerfMapSource = CHL_DataSourceTypes.Default;
             chiller.AutoSize = true;
-            chiller.FuelType = CHL_FuelTypes.Electric;
+            chiller.FuelType = CHL_FuelTypes.CFT_ELECTRIC;
             chiller.EngineEff = 100F;
             // This is stored as a fraction, so 98 / 100 gives 0.98.
             chiller.AvgOperatingLoss = 98F/100;
@@ -45,9 +45,9 @@ namespace ValteNo.Configuration.Chillers
             CoolingMode.FLPower = 0.9f;
             CoolingMode.FLPowerUnits = CHL_InputPower.kW;
             CoolingMode.EvapFlow = 2.4F;
-            CoolingMode.EvapFlowUnits = COM_FlowUOM.gpm;
+            CoolingMode.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
             CoolingMode.CondFlow = 3F;
-            CoolingMode.CondFlowUnits = COM_FlowUOM.gpm;
+            CoolingMode.CondFlowUnits = COM_FlowUOM.FLOW_GPM;
             // This fills the cooling performance maps through the packaged scroll routine.
             PopulatePerfMaps_Clg_WC_PkgRecip(CoolingMode);
 
@@ -207,7 +207,7 @@ namespace ValteNo.Configuration.Chillers
         static void ChillerType06(CHL_Chiller chiller)
         {
             chiller.Name = "W/C Single-Effect Absorption";
-            chiller.FunctionType = CHL_FunctionTypes.CoolingOnly;
+            chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
             chiller.ChillerType = CHL_ChillerTypes.AbsorptionSingleEffect;
 
             chiller.Notes = "";
@@ -235,9 +235,9 @@ namespace ValteNo.Configuration.Chillers
             CoolingMode.FLPower = 17.9f;
             CoolingMode.FLPowerUnits = CHL_InputPower.kW;
             CoolingMode.EvapFlow = 2.4F;
-            CoolingMode.EvapFlowUnits = COM_FlowUOM.gpm;
+            CoolingMode.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
             CoolingMode.CondFlow = 3.75F;
-            CoolingMode.CondFlowUnits = COM_FlowUOM.gpm;
+            CoolingMode.CondFlowUnits = COM_FlowUOM.FLOW_GPM;
 
             //Heat Recovery Mode
             var HeatRecoveryMode = chiller.HeatRecoveryMode;

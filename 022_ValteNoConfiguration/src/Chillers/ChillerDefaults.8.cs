@@ -156,9 +156,9 @@ namespace ValteNo.Configuration.Chillers
             cMode.FLPower = 9.7F;
             cMode.FLPowerUnits = CHL_InputPower.Ton;
             cMode.EvapFlow = 2.4F;
-            cMode.EvapFlowUnits = COM_FlowUOM.GPM;
+            cMode.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
             cMode.CondFlow = 3.75F;
-            cMode.CondFlowUnits = COM_FlowUOM.GPM;
+            cMode.CondFlowUnits = COM_FlowUOM.FLOW_GPM;
             // Runs after the full-load ratings are set on cMode, so the map is filled once those
             // values are already in place.
             PopulatePerfMaps_Clg_WC_DoubleEffectAbs(chiller.CoolingMode);

@@ -133,9 +133,9 @@ internal static partial class ChillerDefaults
         clgMode.FLPower = 9.0f;
         clgMode.FLPowerUnits = CHL_InputPower.kW;
         clgMode.EvapFlow = 2.4f;
-        clgMode.EvapFlowUnits = Project.Plants.COM_FlowUOM.gpm;
+        clgMode.EvapFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
         clgMode.CondFlow = 3.0f;
-        clgMode.CondFlowUnits = Project.Plants.COM_FlowUOM.gpm;
+        clgMode.CondFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
 
         var heatMode = chiller.HeatRecoveryMode;
         // This must follow the CondFlow and MaxHeatRecovery assignments above, or it would use

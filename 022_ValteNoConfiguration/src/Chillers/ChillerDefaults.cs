@@ -174,7 +174,7 @@ namespace ValteNo.Configuration.Chillers
 			chiller.DesInputSource = CHL_DataSourceTypes.FullLoadCondition;
 			chiller.PerfMapSource = CHL_DataSourceTypes.FullLoadCondition;
 			chiller.AutoSize = false;
-			chiller.FuelType = CHL_FuelTypes.Natural_Gas;
+			chiller.FuelType = CHL_FuelTypes.CFT_NATURAL_GAS;
 			chiller.EngineEff = 0;
 			chiller.AvgOperatingLoss = 0;
 			chiller.UnitElectric = 0;
@@ -299,7 +299,7 @@ namespace ValteNo.Configuration.Chillers
 			// Unlike the common defaults, this type is auto-sized, so the 500 capacity below is a
 			// starting value.
 			chiller.AutoSize = true;
-			chiller.FuelType = CHL_FuelTypes.Natural_Gas;
+			chiller.FuelType = CHL_FuelTypes.CFT_NATURAL_GAS;
 			chiller.EngineEff = 100;
 			chiller.AvgOperatingLoss = 0;
 			chiller.UnitElectric = 0;
@@ -320,9 +320,9 @@ namespace ValteNo.Configuration.Chillers
 			CoolingMode.FLPower = 0.6F;
 			CoolingMode.FLPowerUnits = CHL_InputPower.kW;
 			CoolingMode.EvapFlow = 2.4F;
-			CoolingMode.EvapFlowUnits = COM_FlowUOM.GPM;
+			CoolingMode.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
 			CoolingMode.CondFlow = 3;
-			CoolingMode.CondFlowUnits = COM_FlowUOM.GPM;
+			CoolingMode.CondFlowUnits = COM_FlowUOM.FLOW_GPM;
 
 			// The cooling map is built from the full-load values just set, so those assignments
 			// must come first.
@@ -336,9 +336,9 @@ namespace ValteNo.Configuration.Chillers
 			HeatingMode.FLPower = 0.6F;
 			HeatingMode.FLPowerUnits = CHL_InputPower.kW;
 			HeatingMode.EvapFlow = 2.4F;
-			HeatingMode.EvapFlowUnits = COM_FlowUOM.GPM;
+			HeatingMode.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
 			HeatingMode.CondFlow = 3;
-			HeatingMode.CondFlowUnits = COM_FlowUOM.GPM;
+			HeatingMode.CondFlowUnits = COM_FlowUOM.FLOW_GPM;
 		}
 		#endregion
 	}

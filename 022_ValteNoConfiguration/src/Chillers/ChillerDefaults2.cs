@@ -118,7 +118,7 @@ namespace ValteNo.Configuration.Chillers
         private static void ChillerType08(CHL_Chiller chiller)
         {
             chiller.Name = "W/C Direct Fired Absorption";
-            chiller.FunctionType = CHL_FunctionTypes.CoolingOnly;
+            chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
             chiller.ChillerType = CHL_ChillerTypes.AC08;
             chiller.Notes = "";
             chiller.DesInputSource = CHL_DataSourceTypes.ARIStd;

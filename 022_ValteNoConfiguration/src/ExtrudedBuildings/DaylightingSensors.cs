@@ -5,10 +5,12 @@ using System.Linq;
 using com.epl.geometry;
 
 using MathNet.Spatial.Euclidean;
+using Point2D = MathNet.Spatial.Euclidean.Point2D;
 
 using ValteNo.Project.Buildings;
 using Telvovel.eDesign.Geometry.Geometry2D;
 using Telvovel.eDesign.Geometry.Geometry3D;
+using IntegerPoint = Telvovel.eDesign.Geometry.Geometry3D.IntegerPoint;
 using ValteNo.Project.ExtrudedBuildings;
 using ValteNo.Project.SpaceModel;
 using Telvovel.eDesign.UnitsOfMeasure;

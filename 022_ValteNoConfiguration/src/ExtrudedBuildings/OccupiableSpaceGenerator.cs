@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using MathNet.Spatial.Euclidean;
+using Point2D = MathNet.Spatial.Euclidean.Point2D;
 using System;
 using System.Linq;
 using Telvovel.eDesign.UnitsOfMeasure;

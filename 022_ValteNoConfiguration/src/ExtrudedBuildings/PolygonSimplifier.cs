@@ -5,6 +5,7 @@ using Telvovel.eDesign.Geometry.Geometry3D;
 using ValteNo.Project.ExtrudedBuildings;
 using com.epl.geometry;
 using MathNet.Spatial.Euclidean;
+using Point2D = MathNet.Spatial.Euclidean.Point2D;
 
 namespace ValteNo.Configuration.ExtrudedBuildings
 {

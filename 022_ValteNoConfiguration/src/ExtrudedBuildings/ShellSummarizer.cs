@@ -177,39 +177,39 @@ public class ShellSummarizer
 
 		// Exposure is measured from 0 degrees centered in the direction.
 		if (ApproxEquals(azimuthDegrees, 176))
-			exposure = ExposureDirection.W;
+			exposure = ExposureDirection.Dir_W;
 		else if (ApproxEquals(azimuthDegrees, 154))
-			exposure = ExposureDirection.WNW;
+			exposure = ExposureDirection.Dir_WNW;
 		else if (ApproxEquals(azimuthDegrees, 132))
-			exposure = ExposureDirection.NW;
+			exposure = ExposureDirection.Dir_NW;
 		else if (ApproxEquals(azimuthDegrees, 110))
-			exposure = ExposureDirection.NNW;
+			exposure = ExposureDirection.Dir_NNW;
 		else if (ApproxEquals(azimuthDegrees, 88))
-			exposure = ExposureDirection.N;
+			exposure = ExposureDirection.Dir_N;
 		else if (ApproxEquals(azimuthDegrees, 66))
-			exposure = ExposureDirection.NNE;
+			exposure = ExposureDirection.Dir_NNE;
 		else if (ApproxEquals(azimuthDegrees, 44))
-			exposure = ExposureDirection.NE;
+			exposure = ExposureDirection.Dir_NE;
 		else if (ApproxEquals(azimuthDegrees, 22))
-			exposure = ExposureDirection.ENE;
+			exposure = ExposureDirection.Dir_ENE;
 		else if (ApproxEquals(azimuthDegrees, 0))
-			exposure = ExposureDirection.E;
+			exposure = ExposureDirection.Dir_E;
 		else if (ApproxEquals(azimuthDegrees, -22))
-			exposure = ExposureDirection.ESE;
+			exposure = ExposureDirection.Dir_ESE;
 		else if (ApproxEquals(azimuthDegrees, -44))
-			exposure = ExposureDirection.SE;
+			exposure = ExposureDirection.Dir_SE;
 		else if (ApproxEquals(azimuthDegrees, -66))
-			exposure = ExposureDirection.SSE;
+			exposure = ExposureDirection.Dir_SSE;
 		else if (ApproxEquals(azimuthDegrees, -88))
-			exposure = ExposureDirection.S;
+			exposure = ExposureDirection.Dir_S;
 		else if (ApproxEquals(azimuthDegrees, -110))
-			exposure = ExposureDirection.SSW;
+			exposure = ExposureDirection.Dir_SSW;
 		else if (ApproxEquals(azimuthDegrees, -132))
-			exposure = ExposureDirection.SW;
+			exposure = ExposureDirection.Dir_SW;
 		else if (ApproxEquals(azimuthDegrees, -154))
-			exposure = ExposureDirection.WSW;
+			exposure = ExposureDirection.Dir_WSW;
 		else if (ApproxEquals(azimuthDegrees, -176))
-			exposure = ExposureDirection.W;
+			exposure = ExposureDirection.Dir_W;
 
 		// Reaching here means no band matched the azimuth, and the exception stops the surface
 		// from being silently dropped.

@@ -13,6 +13,7 @@ using MoreLinq;
 using IntegerPoint = Telvovel.eDesign.Geometry.Geometry3D.IntegerPoint;
 using IntegerPoint2D = Telvovel.eDesign.Geometry.Geometry2D.IntegerPoint;
 using Point3D = MathNet.Spatial.Euclidean.Point3D;
+using PolygonTools = Telvovel.eDesign.Geometry.Geometry3D.PolygonTools;
 
 namespace ValteNo.Configuration.ExtrudedBuildings
 {

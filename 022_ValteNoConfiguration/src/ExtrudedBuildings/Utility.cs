@@ -17,7 +17,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 		// round (4.5) = 4   and floor (4.5) = 4   and   ceil (4.5) = 5
 		// NOTE: In general, the same rounding mode should be used
 		// for every call in chain
-		internal static int Round(double d)
+		internal static int Round(this double d)
 		{
 			// Math.Round uses banker's rounding by default; checked makes results beyond int range
 			// throw OverflowException instead of wrapping.

@@ -12,6 +12,8 @@ using Telvovel.eDesign.UnitsOfMeasure;
 using DimensionalQuantity = Telvovel.eDesign.UnitsOfMeasure.DimensionedQuantity;
 using gbXMLLevel = Telvovel.eDesign.GBXML.Elements.BuildingStorey;
 using IOPath = System.IO.Path;
+using Opening = ValteNo.Project.Buildings.Opening;
+using OpeningTypes = ValteNo.Project.Buildings.OpeningTypes;
 
 namespace ValteNo.Configuration.GBXMLImport
 {
@@ -186,7 +188,7 @@ namespace ValteNo.Configuration.GBXMLImport
         private void RecenterGeometryOnOrigin()
         {
             // translate so that the average geometry coordinates are on the origin
-            IEnumerable<LevelProcessor> everyLevelProcessor = this.occupiableLevelProcessors.Union(this.roofLevelProcessors);
+            IEnumerable<LevelProcessor> everyLevelProcessor = this.occupiableLevelProcessors.Union<LevelProcessor>(this.roofLevelProcessors);
             IEnumerable<Point2D> geomPoints = everyLevelProcessor.SelectMany(sp => sp.SurfaceBoundaries.Select(l => new[] { l.StartPoint, l.EndPoint }).SelectMany(p => p));
             double avgX = geomPoints.Average(p => p.X);
             double avgY = geomPoints.Average(p => p.Y);
@@ -232,7 +234,7 @@ namespace ValteNo.Configuration.GBXMLImport
             var windowNameCount = 1;
             var doorNameCount = 1;
             var skylightNameCount = 1;
-            foreach (var levelProcessor in this.occupiableLevelProcessors.Union(this.roofLevelProcessors))
+            foreach (var levelProcessor in this.occupiableLevelProcessors.Union<LevelProcessor>(this.roofLevelProcessors))
             {
                 foreach (var opp in levelProcessor.OpeningProcessors)
                 {
@@ -259,9 +261,9 @@ namespace ValteNo.Configuration.GBXMLImport
                         }
                         // Opening dimensions are passed in as integers with millimetres given as
                         // their unit.
-                        ost.Height = (DimensionalQuantity)UnitNormalizer.NormalizeUnit(opp.Height, LengthUnits.millimeters);
-                        ost.Width = (DimensionalQuantity)UnitNormalizer.NormalizeUnit(opp.Width, LengthUnits.millimeters);
-                        ost.BottomHeight = (DimensionalQuantity)UnitNormalizer.NormalizeUnit(opp.BottomSpace, LengthUnits.millimeters);
+                        ost.Height = (DimensionalQuantity)UnitNormalizer.NormalizeUnit(opp.Height, LengthUnits.Millimeters);
+                        ost.Width = (DimensionalQuantity)UnitNormalizer.NormalizeUnit(opp.Width, LengthUnits.Millimeters);
+                        ost.BottomHeight = (DimensionalQuantity)UnitNormalizer.NormalizeUnit(opp.BottomSpace, LengthUnits.Millimeters);
                         ost.ExteriorShadeID = ItemID.Empty;
 
                         this.HAPBuilding.OpeningTemplates.Add(ost);
@@ -359,7 +361,7 @@ namespace ValteNo.Configuration.GBXMLImport
                 var containingLevelProcessor = this.occupiableLevelProcessors.FirstOrDefault(l => this.AreLevelsVerticallyAdjacent(l.MaxHeight, level.MinHeight));
                 if (containingLevelProcessor is null)
                 {
-                    level.GetLevelHAP().LevelPosition = new RelativeToGrade { HeightAboveGrade = UnitNormalizer.NormalizeUnit((float)level.MinHeight, global::Telvovel.eDesign.GBXML.Elements.LengthUnits.millimeters) };
+                    level.GetLevelHAP().LevelPosition = new RelativeToGrade { HeightAboveGrade = UnitNormalizer.NormalizeUnit((float)level.MinHeight, global::Telvovel.eDesign.GBXML.Elements.LengthUnits.Millimeters) };
                 }
                 else
                 {
@@ -401,7 +403,7 @@ namespace ValteNo.Configuration.GBXMLImport
                 //If none are found, set the level position "At Grade"
                 if (!found)
                 {
-                    level.GetLevelHAP().LevelPosition = new RelativeToGrade { HeightAboveGrade = UnitNormalizer.NormalizeUnit((float)level.MinHeight, global::Telvovel.eDesign.GBXML.Elements.LengthUnits.millimeters) };
+                    level.GetLevelHAP().LevelPosition = new RelativeToGrade { HeightAboveGrade = UnitNormalizer.NormalizeUnit((float)level.MinHeight, global::Telvovel.eDesign.GBXML.Elements.LengthUnits.Millimeters) };
                 }
             }
         }

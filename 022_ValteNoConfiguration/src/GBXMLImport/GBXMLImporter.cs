@@ -116,7 +116,7 @@ namespace ValteNo.Configuration.GBXMLImport
 
             foreach (SurfaceProcessor sp in surfaces)
             {
-                if (sp.Orientation == PlanarGeometryOrientation.Vertical)
+                if (sp.Orientation == SurfaceOrientation.Vertical)
                 {
                     walls.Add(sp);
                 }
@@ -142,7 +142,7 @@ namespace ValteNo.Configuration.GBXMLImport
         /// </summary>
         static bool CheckRoof(SurfaceProcessor source, IEnumerable<SurfaceProcessor> surfaces)
         {
-            if (source.Orientation == PlanarGeometryOrientation.Vertical
+            if (source.Orientation == SurfaceOrientation.Vertical
                 || source.SurfaceType == SurfaceTypes.ExteriorShadingDevice)
             {
                 return false;

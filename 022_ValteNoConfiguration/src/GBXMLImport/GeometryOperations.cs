@@ -1,5 +1,7 @@
 using Telvovel.eDesign.Geometry.Geometry2D;
 using Telvovel.eDesign.Geometry.Geometry3D;
+using IntegerPoint = Telvovel.eDesign.Geometry.Geometry2D.IntegerPoint;
+using PolygonTools = Telvovel.eDesign.Geometry.Geometry3D.PolygonTools;
 using Telvovel.eDesign.GBXML.Elements;
 using ValteNo.Configuration.Buildings;
 
@@ -10,6 +12,7 @@ using MoreLinq;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Telvovel.eDesign;
 
 namespace ValteNo.Configuration.GBXMLImport
 {
@@ -268,7 +271,7 @@ namespace ValteNo.Configuration.GBXMLImport
             return points.GetPointOfInaccessibility();
         }
 
-        public static IntegerPoint? GetPointInSpace(IEnumerable<IntegerPoint> points)
+        public static IntegerPoint? GetPointInSpace(this IEnumerable<IntegerPoint> points)
         {
             return points.GetPointOfInaccessibility();
         }

@@ -26,7 +26,7 @@ namespace ValteNo.Configuration.GBXMLImport
 		 *  find connected components (e.g., subgraphs)
 		 */
 
-		public static IEnumerable<IEnumerable<SurfaceProcessor>> ConnectRoofFragments(IEnumerable<SurfaceProcessor> fragments)
+		public static IEnumerable<IEnumerable<SurfaceProcessor>> ConnectRoofFragments(this IEnumerable<SurfaceProcessor> fragments)
 		{
 
 			// for each group of roof fragments compute connected components

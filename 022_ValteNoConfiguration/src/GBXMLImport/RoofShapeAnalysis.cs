@@ -5,6 +5,7 @@ using com.epl.geometry;
 using Telvovel.eDesign;
 using Telvovel.eDesign.Geometry.Geometry2D;
 using MathNet.Spatial.Euclidean;
+using Point2D = MathNet.Spatial.Euclidean.Point2D;
 using Telvovel.eDesign.Geometry;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project.Buildings;

@@ -11,7 +11,7 @@ namespace ValteNo.Configuration.GBXMLImport
     internal static class RoofSlopeAnalysis
     {
 
-        public static (SlopeDirection, AngleDegrees) GetSlope(Vector2D projectedNormal)
+        public static (SlopeDirection, AngleDegrees) GetSlope(this Vector2D projectedNormal)
         {
             // Rounded to whole degrees so that the 45 and 135 boundaries below compare exactly.
             // For example, (1, 1) gives 45, which is Top in the first quadrant.

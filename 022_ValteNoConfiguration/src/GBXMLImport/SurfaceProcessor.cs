@@ -62,7 +62,7 @@ namespace ValteNo.Configuration.GBXMLImport
             // classed as slanted.
             Orientation = GeometryOperations.IsPlaneVertical(normal)
                               ? SurfaceOrientation.Vertical
-                              : GeometryOperations.IsPlaneHorizontal(normal) ? SurfaceOrientation.Horizontal : SurfaceOrientation.Slanted;
+                              : GeometryOperations.IsPlaneHorizontal(normal) ? SurfaceOrientation.Horizontal : SurfaceOrientation.Oblique;
 
             //Openings
             OpeningProcessors = surface.Openings.Select(o => OpeningAnalysis.CreateOpening(o, GeometryOperations.ToNormalizedPolygon3D(surface.PlanarGeometry.PolyLoop), Plane)).Where(o => o != null).ToList();

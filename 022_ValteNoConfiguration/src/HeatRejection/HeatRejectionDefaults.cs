@@ -30,7 +30,7 @@ namespace ValteNo.Configuration.HeatRejection
             tower.AirFlowUnits = 2;
             //Condenser Pump Flow
             tower.CondPumpFlow = 3f;
-            tower.CondPumpFlowUnits = COM_FlowUOM.GPM;
+            tower.CondPumpFlowUnits = COM_FlowUOM.FLOW_GPM;
             //Design Approach
             tower.DesignApproach = 7f;
             //Design Range

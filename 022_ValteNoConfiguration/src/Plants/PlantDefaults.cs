@@ -73,7 +73,7 @@ namespace ValteNo.Configuration.Plants
 			pump.Label = "unspecified";
 			pump.ElecEff = 94;
 			pump.MechEff = 70;
-			pump.PerfUOM = PLT_PumpPerfUnits.W_GPM;
+			pump.PerfUOM = PLT_PumpPerfUnits.PPU_W_GPM;
 			pump.Performance = 0;
 			pump.FlowUOM = COM_FlowUOM.GAL_M;
 			pump.Flow = 0;

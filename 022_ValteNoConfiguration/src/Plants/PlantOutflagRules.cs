@@ -106,7 +106,7 @@ namespace ValteNo.Configuration.Plants
                 // adding a new plant type means adding a case here.
                 case PLT_PlantTypes.Generic_Chilled_Water:
                 case PLT_PlantTypes.Generic_Hot_Water:
-                case PLT_PlantTypes.Generic_Steam:
+                case PLT_PlantTypes.PT_GENERIC_STEAM:
                 case PLT_PlantTypes.Chilled_Water_Storage:
                 case PLT_PlantTypes.Water_Source_Heat_Pump_Loop:
                 case PLT_PlantTypes.Ground_Source_Heat_Pump_Loop:
@@ -281,7 +281,7 @@ namespace ValteNo.Configuration.Plants
                 var fuelType = ProjectConfigurator.ProjectIndex.BoilerIndex[details.SharedBoilerID].FuelType;
                 switch (fuelType)
                 {
-                    case BLR_FuelTypes.Natural_Gas:
+                    case BLR_FuelTypes.BFT_NATURAL_GAS:
                         sharedNaturalGas = true;
                         break;
                     case BLR_FuelTypes.Diesel:
@@ -290,7 +290,7 @@ namespace ValteNo.Configuration.Plants
                     case BLR_FuelTypes.Bio_Gas:
                         sharedBioGas = true;
                         break;
-                    case BLR_FuelTypes.Fuel_Oil:
+                    case BLR_FuelTypes.BFT_FUEL_OIL:
                         sharedOil = true;
                         break;
                 }
@@ -309,7 +309,7 @@ namespace ValteNo.Configuration.Plants
                 var fuelType2 = ProjectConfigurator.ProjectIndex.BoilerIndex[boilerID].FuelType;
                 switch (fuelType2)
                 {
-                    case BLR_FuelTypes.Natural_Gas:
+                    case BLR_FuelTypes.BFT_NATURAL_GAS:
                         naturalGasBoiler = true;
                         break;
                     case BLR_FuelTypes.Diesel:
@@ -318,7 +318,7 @@ namespace ValteNo.Configuration.Plants
                     case BLR_FuelTypes.Bio_Gas:
                         bioGasBoiler = true;
                         break;
-                    case BLR_FuelTypes.Fuel_Oil:
+                    case BLR_FuelTypes.BFT_FUEL_OIL:
                         oilBoiler = true;
                         break;
                 }

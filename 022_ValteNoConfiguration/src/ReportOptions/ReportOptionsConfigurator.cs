@@ -38,7 +38,7 @@ namespace ValteNo.Configuration.ReportOptions
         public ReportOptionsConfigurator(ProjectConfigurator ProjectConfigurator, RPT_ReportOptions options, ReportOptionsMode mode)
         {
             // NONE is left out, so the fuel-type choices offered never include a missing meter.
-            _eiFuelType = EnumeratedFieldInfo.CreateFrom<meters_t>(Project.Alternatives.ALT_Alternative.AllMeters.Where(m => m != meters_t.NONE));           
+            _eiFuelType = EnumeratedFieldInfo.CreateFrom<meters_t>(Project.Alternatives.ALT_Alternative.AllMeters.Where(m => m != meters_t.PP_NONE));           
             _projConfigurator = ProjectConfigurator;
             _rptOpts = options;
             // Stale alternative/system/plant combinations are removed before Reconfigure, because

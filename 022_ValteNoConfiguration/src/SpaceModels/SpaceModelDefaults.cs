@@ -2,6 +2,7 @@ using ValteNo.Configuration.SpaceTypes;
 using ValteNo.Project.SpaceModel;
 using ValteNo.Project.SpaceTypes;
 using System.Collections.Generic;
+using Telvovel.eDesign.Extensions;
 
 namespace ValteNo.Configuration.SpaceModels
 {

@@ -1,6 +1,7 @@
 using ValteNo.Project;
 using ValteNo.Project.DesignWeather;
 using ValteNo.Project.Schedules;
+using Months = ValteNo.Project.Schedules.Months;
 using static ValteNo.Project.DesignTime;
 using System;
 using System.Collections.Generic;

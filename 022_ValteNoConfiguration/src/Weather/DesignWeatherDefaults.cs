@@ -15,8 +15,8 @@ namespace ValteNo.Configuration.Weather
 
             wthr.OutdoorCo2Concentration = 400;
             wthr.GrdReflect = (float)0.2;
-            wthr.FirstDesMonth = Schedules.Months.January;
-            wthr.LastDesMonth = Schedules.Months.December;
+            wthr.FirstDesMonth = Project.Schedules.Months.January;
+            wthr.LastDesMonth = Project.Schedules.Months.December;
             wthr.DataSource = WTD_DesWeather.DataSourceType.Library;
 
         }

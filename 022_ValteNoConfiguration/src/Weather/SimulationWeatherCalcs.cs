@@ -5,6 +5,8 @@ using Telvovel.eDesign.SimWeatherTranslator;
 using System;
 using ValteNo.Project;
 using ValteNo.Project.Schedules;
+using Months = ValteNo.Project.Schedules.Months;
+using MonthExtensions = ValteNo.Project.Schedules.MonthExtensions;
 
 using System.Runtime.InteropServices;
 using ValteNo.WeatherReferenceData;

@@ -2,13 +2,10 @@ using System;
 using System.Linq;
 using Telvovel.eDesign;
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.Building.AirTerminals;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
 using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
 using ValteNo.Project.Plants;
 using ValteNo.Project.Preferences;
-using ValteNo.Project.Projects;
-using ValteNo.Project.SystemSizing.Methods;
 
 namespace ValteNo.Calculations.AirSystemDesign
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using ValteNo.Project.AirSystems;
-using Telvovel.Fan.Calcs;
 
 namespace ValteNo.Calculations.AirSystemDesign
 {

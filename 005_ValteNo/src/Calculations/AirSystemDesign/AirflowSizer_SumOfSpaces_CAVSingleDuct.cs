@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using ValteNo.Project.AirSystems;
-using ValteNo.Reports;
 using SpaceData = ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.ZoneData.SpaceData;
 
 namespace ValteNo.Calculations.AirSystemDesign

@@ -2,18 +2,14 @@
 
 using System;
 using System.Collections.Generic;
-using ValteNo.CrossDomainUtility;
 
 using ValteNo.Project.DesignWeather;
-using ValteNo.Project.Systems;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.CalculationResults;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
 using ValteNo.Calculations.CalculationControl;
 using ValteNo.Project.Alternatives;
-using ValteNo.Project.Systems.CoolingEquipment;
-using ValteNo.Project.Systems.HeatingEquipment;
 
 #endregion
 

@@ -4,7 +4,6 @@ using ValteNo.Calculations.CalculationControl;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
-using ValteNo.Project.CalculationResults.AirSystemDesign.Psychrometrics;
 using Telvovel.eDesign.UnitsOfMeasure;
 
 namespace ValteNo.Calculations.AirSystemDesign

@@ -1,12 +1,10 @@
 using Telvovel.eDesign;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Calculations.CalculationControl;
-using ValteNo.DataHandler.BinAndBand;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
 using ValteNo.Project.ExtrudedBuildings;
-using ValteNo.Project.LocationModel;
 using ValteNo.Project.Schedules;
 using ValteNo.Project.SpaceModel;
 using System;

@@ -7,12 +7,10 @@ using ValteNo.Project.CalculationResults.AirSystemEnergy;
 using ValteNo.Project.Schedules;
 using ValteNo.Project.Buildings;
 using ValteNo.Project.SimulationWeather;
-using Telvovel.eDesign.SimulationTypes;
 using Telvovel.eDesign;
 using ValteNo.Project.DesignWeather;
 using ValteNo.Project.Spaces;
 using Telvovel.eDesign.ReferenceData;
-using Telvovel.eDesign.ReferenceData.Weather;
 using ValteNo.Project.CalculationResults.SpaceModelEnergy;
 using ValteNo.Calculations.CalculationControl;
 

@@ -10,10 +10,8 @@ using Telvovel.eDesign;
 using ValteNo.Project.DesignWeather;
 using ValteNo.Project.SimulationWeather;
 using ValteNo.Project.CalculationResults.AirSystemEnergy;
-using Telvovel.eDesign.SimulationTypes;
 using Telvovel.eDesign.ReferenceData;
 using ValteNo.Project.CalculationResults.SpaceModelEnergy;
-using Telvovel.eDesign.ReferenceData.Weather;
 using ValteNo.Calculations.CalculationControl;
 
 namespace ValteNo.Calculations.AirSystemEnergy

@@ -18,7 +18,6 @@ using ValteNo.Project.Plants;
 using ValteNo.Project.Alternatives;
 using ValteNo.Project.AirSystems;
 using ValteNo.Configuration.Alternatives;
-using ValteNo.Configuration.CalculationResults;
 using ValteNo.Calculations.CalculationControl;
 
 namespace ValteNo.Calculations.AlternativeEnergy {

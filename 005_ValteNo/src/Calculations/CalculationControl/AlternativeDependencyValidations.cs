@@ -7,30 +7,17 @@ using Telvovel.eDesign.Plants;
 using Telvovel.eDesign.Plants.Configuration.Plants;
 using Telvovel.eDesign.Plants.Inputs.Plants;
 using Telvovel.eDesign.Plants.Inputs.Project;
-using Telvovel.eDesign.Utilities.Table.Design;
 using ValteNo.Configuration;
 using ValteNo.Configuration.Alternatives;
-using ValteNo.Configuration.Events;
-using ValteNo.Configuration.FileIO.ModelIssues;
-using ValteNo.Configuration.FileIO.ModelIssues.Issues;
-using ValteNo.Configuration.FileIO.ModelIssues.Issues.Inputs;
-using ValteNo.Configuration.Validations;
-using ValteNo.Configuration.Validations.CalcRecordValidators;
-using ValteNo.Configuration.Validations.ComponentValidators;
-using ValteNo.Configuration.Validations.Inputs;
-using ValteNo.Configuration.Validations.Plants;
 using ValteNo.Project;
 using ValteNo.Project.Alternatives;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.Schedules;
 using ValteNo.Project.SpaceModel;
 using ValteNo.Project.UtilityRates;
-using ValteNo.Configuration.GUI.TextMessages;
 using ValteNo.Project.ProjectIndex;
-using Telvovel.eDesign.ReferenceData.InputCategories;
 using Telvovel.eDesign.DataStructures;
 using ValteNo.Project.Plants;
-using Telvovel.eDesign.Library.Parts.Plant.Base;
 
 namespace ValteNo.Calculations.CalculationControl
 {

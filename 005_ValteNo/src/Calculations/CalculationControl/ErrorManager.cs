@@ -7,7 +7,6 @@ using ValteNo.Project;
 using ValteNo.Project.Plants;
 using ValteNo.Project.Alternatives;
 using ValteNo.Project.UtilityRates;
-using ValteNo.Project.Psychrometrics;
 using ValteNo.Project.Buildings;
 using ValteNo.Project.ConstructionAssemblies;
 using Telvovel.eDesign.Enums;

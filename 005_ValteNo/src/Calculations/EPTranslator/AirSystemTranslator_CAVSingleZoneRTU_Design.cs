@@ -2,7 +2,6 @@ using System;
 using Telvovel.eDesign;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.SpaceConditions;
 using OpenStudio;
 using Telvovel.eDesign.UnitsOfMeasure;
 

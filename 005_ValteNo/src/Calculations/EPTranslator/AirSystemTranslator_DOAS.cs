@@ -1,13 +1,8 @@
 using System;
 using OpenStudio;
 using ValteNo.Project;
-using ValteNo.Project.GHIHVACSystems;
 
 using System.Linq;
-using ValteNo.Project.LoadDefinition;
-using ValteNo.Project.Defaults;
-using ValteNo.Project.VentilationPreferences;
-using ValteNo.Project.Plant;
 using Telvovel.eDesign;
 using ValteNo.Project.AirSystems;
 using Telvovel.eDesign.UnitsOfMeasure;

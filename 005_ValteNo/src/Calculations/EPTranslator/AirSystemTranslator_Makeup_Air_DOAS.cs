@@ -1,11 +1,7 @@
 using Telvovel.eDesign;
-using Telvovel.eDesign.DataTransferObjects.Hvac;
-using Telvovel.eDesign.Materials;
 using Telvovel.eDesign.UnitsOfMeasure;
-using ValteNo.Calculations.EPTranslator.SystemSpecs;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.HourlyLoadResults;
 using OpenStudio;
 using System;
 using System.Linq;

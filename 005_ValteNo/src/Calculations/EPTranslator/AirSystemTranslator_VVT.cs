@@ -5,18 +5,13 @@ using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project;
 using ValteNo.Project.Plants;
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.CalculationParameters;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
 using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults;
 using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData;
 using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.ECCTESPUtilization;
 using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
 using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.Zonal;
-using ValteNo.Calculations.ExternalOsmGenerator;
 using OpenStudio;
-using Telvovel.eDesign.WeatherReferenceData;
-using ValteNo.Calculations.EPTranslator.OpenStudioEnergyPlus;
-using ValteNo.Project.CalculationResults.Summary;
 
 namespace ValteNo.Calculations.EPTranslator
 {

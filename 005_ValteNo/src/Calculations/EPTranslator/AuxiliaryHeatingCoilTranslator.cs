@@ -1,7 +1,6 @@
 using Telvovel.eDesign;
 using ValteNo.Project.Plants;
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.AirSystems.Devices;
 using System;
 using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
 using OpenStudio;

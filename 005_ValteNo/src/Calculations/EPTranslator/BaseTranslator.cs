@@ -7,7 +7,6 @@ using ValteNo.Project;
 using ValteNo.Calculations.CalculationControl;
 using ValteNo.Project.Buildings;
 using ValteNo.Project.ExtrudedBuildings;
-using ValteNo.Project.Zones;
 using ValteNo.Project.AirSystems;
 using Telvovel.eDesign;
 using System.IO;

@@ -5,7 +5,6 @@ using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Calculations.CalculationControl;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
-using ValteNo.Project.Plants.WSHPSources;
 
 
 namespace ValteNo.Calculations.EPTranslator

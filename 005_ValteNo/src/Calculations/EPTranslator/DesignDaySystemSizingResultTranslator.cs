@@ -1,12 +1,9 @@
 using System.IO;
 using Telvovel.eDesign;
 using Telvovel.eDesign.UnitsOfMeasure;
-using ValteNo.Calculations.Shared;
-using ValteNo.Data;
 using ValteNo.Project;
 using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.HourlyData;
 using System.Linq;
-using static ValteNo.Calculations.EPTranslator.AirSystemSizingTranslator;
 
 using AirSystem = ValteNo.Project.AirSystem;
 using DesignTime = ValteNo.Project.DesignTime;

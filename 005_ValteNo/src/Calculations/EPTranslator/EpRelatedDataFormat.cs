@@ -3,7 +3,6 @@ using ValteNo.Project;
 using ValteNo.Project.AirSystems;
 using ValteNo.Calculations.EPTranslator;
 using OpenStudio;
-using ValteNo.Reporting;
 using MathNet.Numerics.Distributions;
 
 namespace ValteNo.Calculations.EPTranslator

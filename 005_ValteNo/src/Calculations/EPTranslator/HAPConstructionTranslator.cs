@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Calculations.CalculationControl;
-using ValteNo.Calculations.EPTranslator.Utilities;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.ConstructionAssemblies;

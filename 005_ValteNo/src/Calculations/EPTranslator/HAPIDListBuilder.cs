@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using ValteNo.Calculations.CalculationControl;
-using ValteNo.Calculations.EPTranslator.Utilities;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.Buildings;

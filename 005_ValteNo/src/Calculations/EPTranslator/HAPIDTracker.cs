@@ -4,8 +4,6 @@ using ValteNo;
 using ValteNo.Project;
 using ValteNo.Project.ExtrudedBuildings;
 using OpenStudio;
-using ValteNo.Project.Hierarchy;
-using ValteNo.Calculation;
 using System.Collections;
 using ExcelDataReader;
 

@@ -5,8 +5,6 @@ using OpenStudio;
 using ValteNo.Calculations.CalculationControl;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.Activities;
-using ValteNo.Project.Zones;
 using ValteNo.Project.Schedules;
 using ValteNo.Project.ProjectIndex;
 

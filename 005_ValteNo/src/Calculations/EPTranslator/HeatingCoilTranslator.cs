@@ -5,11 +5,9 @@ using ValteNo.Project;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
-using ValteNo.Project.CalculationResults.Simulation;
 using OpenStudio;
 using System;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
-using ValteNo.Project.CalculationResults.Simulation.ReportHourlyData;
 using OpenStudio;
 using System;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using ValteNo.Calculations.CalculationControl;
 using System;
 using ValteNo.Project;
-using ValteNo.Common;
 
 namespace ValteNo.Calculations.EPTranslator
 {

@@ -5,8 +5,6 @@ using System.Linq;
 using ValteNo.Project;
 using ValteNo.Project.CalculationResults.AirSystemEnergy;
 using Telvovel.eDesign.UnitsOfMeasure;
-using ValteNo.Project.CalculationResults.AirSystemEnergy.HourlyData;
-using ValteNo.Project.CalculationResults.AirSystemEnergy.HourlyData.Output;
 
 namespace ValteNo.Calculations.EPTranslator
 {

@@ -1,6 +1,4 @@
 using ValteNo.Project.CalculationResults.AirSystemEnergy;
-using ValteNo.Project.ElectricitySources;
-using ValteNo.CodeQACommon.HAPExceptions;
 using ValteNo.Project.AirSystems;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project;

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using ValteNo.Project;
 using Telvovel.eDesign.UnitsOfMeasure;
-using ValteNo.Utility;
-using ValteNo.Data;
-using ValteNo.CodeQACommon.HAPExceptions;
 using ValteNo.Calculations.CalculationControl;
 
 namespace ValteNo.Calculations.EPTranslator

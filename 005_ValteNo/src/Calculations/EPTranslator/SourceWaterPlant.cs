@@ -5,8 +5,6 @@ using Telvovel.eDesign.Plants.Inputs.HeatRejection;
 using Telvovel.eDesign.Psychrometrics;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Calculations.CalculationControl;
-using ValteNo.Calculations.DesignCalcs.AutosizeLoops;
-using ValteNo.Plants;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.Boilers;

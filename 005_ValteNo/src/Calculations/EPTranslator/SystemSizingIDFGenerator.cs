@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using OpenStudio;
 using ValteNo.Project.AirSystems;
-using ValteNo.CoreGeometry;
-using ValteNo.Project.LPD;
 using Telvovel.eDesign.UnitsOfMeasure;
 
 namespace ValteNo.Calculations.EPTranslator

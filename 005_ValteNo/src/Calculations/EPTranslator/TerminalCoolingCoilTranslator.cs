@@ -1,11 +1,6 @@
 using System;
 using System.Linq;
 using OpenStudio;
-using ValteNo.Calculations.EPTranslator.OSWrappers;
-using ValteNo.CoreGeometry;
-using ValteNo.HAPToEngineAdapters;
-using ValteNo.Translator.Loads;
-using ValteNo.Translator;
 using ValteNo.Project.AirSystems;
 using Telvovel.eDesign.UnitsOfMeasure;
 

@@ -1,14 +1,8 @@
 using System;
 using System.Linq;
 using OpenStudio;
-using ValteNo.Calculations.EPTranslator.OSWrappers;
 using ValteNo.Project.AirSystems;
-using ValteNo.CoreGeometry;
-using ValteNo.HAPToEngineAdapters;
-using ValteNo.Translator.Loads;
-using ValteNo.Translator;
 using Telvovel.eDesign.UnitsOfMeasure;
-using ValteNo.UnitConversionLibrary.Prototypes;
 
 namespace ValteNo.Calculations.EPTranslator
 {

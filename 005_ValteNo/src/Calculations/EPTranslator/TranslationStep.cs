@@ -1,9 +1,5 @@
 #region Using Directives
-using Telvovel.eDesign.Utilities;
 using ValteNo.Calculations.CalculationControl;
-using ValteNo.Common;
-using ValteNo.Project.Engine;
-using ValteNo.Remote.Common;
 using System;
 #endregion
 

@@ -3,19 +3,7 @@
 using System;
 using System.IO;
 
-using Telvovel.eDesign.Utilities;
-using Telvovel.eDesignExtensions.Reporting;
-using Telvovel.EngineeringData.ElectricalProperties;
-using Telvovel.EngineeringData.Plants;
-using Telvovel.EngineeringData.UnitOperations;
 using ValteNo.Calculations.CalculationControl;
-using ValteNo.Calculations.EnergyPlus;
-using ValteNo.Calculations.EnergyPlus.ResultTranslation;
-using ValteNo.Calculations.ResultsTranslators;
-using ValteNo.Calculations.ResultsTranslators.EnergyPlus;
-using ValteNo.Common;
-using ValteNo.Project.Engine;
-using ValteNo.Remote.Common;
 
 #endregion
 

@@ -2,19 +2,9 @@
 using System;
 using System.IO;
 
-using Telvovel.eDesign.Utilities;
-using Telvovel.eDesignExtensions.Reporting;
 using ValteNo.Calculations.CalculationControl;
-using ValteNo.Calculations.EnergyPlus;
-using ValteNo.Calculations.EnergyPlus.ResultTranslation;
-using ValteNo.Calculations.ResultsTranslators;
-using ValteNo.Calculations.ResultsTranslators.EnergyPlus;
-using ValteNo.Common;
-using ValteNo.Project.Engine;
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.OutputObjects;
 using ValteNo.Project.Spaces;
-using ValteNo.Remote.Common;
 #endregion
 
 namespace ValteNo.Calculations.EPTranslator

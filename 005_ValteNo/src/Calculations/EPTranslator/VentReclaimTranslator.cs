@@ -1,13 +1,7 @@
 #region Using Directives
 using Telvovel.eDesign;
-using Telvovel.eDesign.DomainModel.AirSide;
-using Telvovel.eDesign.DomainModel.PlantSide;
-using Telvovel.eDesign.DomainModel.UtilityModels;
 using Telvovel.eDesign.UnitsOfMeasure;
-using Telvovel.eDesign.Utilities;
-using Telvovel.eDesignExtensions.Utilities;
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.Engine;
 using ValteNo.Project.Plants;
 using OpenStudio;
 #endregion

@@ -13,8 +13,6 @@ using ValteNo.Project.Buildings;
 using ValteNo.Project.CalculationResults;
 using ValteNo.Project.CalculationResults.AirSystemEnergy;
 using ValteNo.Project.ExtrudedBuildings;
-using ValteNo.Project.Level;
-using eDesign.Geometry;
 using OpenStudio;
 
 /// <summary>

@@ -5,7 +5,6 @@ using ValteNo.Configuration;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.Alternatives;
-using ValteNo.Project.Calculations;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
 using ValteNo.Project.CalculationResults.PlantDesign;
 using ValteNo.Project.Plants;

@@ -6,7 +6,6 @@ using System.Linq;
 using Telvovel.eDesign;
 using Telvovel.eDesign.Plants.Calculations;
 using Telvovel.eDesign.Plants.Calculations.Energy;
-using Telvovel.eDesign.Plants.Configuration.Equipment;
 using Telvovel.eDesign.Plants.Configuration.Plants;
 using Telvovel.eDesign.Plants.Inputs.Plants;
 using Telvovel.eDesign.Plants.Inputs.Project;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Telvovel.eDesign.Geometry.Geometry2D;
-using QuickGraph;
 
 namespace ValteNo.Project.Buildings
 {

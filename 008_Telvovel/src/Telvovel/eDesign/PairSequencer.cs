@@ -12,7 +12,7 @@ namespace Telvovel.eDesign
     public static class PairSequencer
     {
 
-        public static IEnumerable<(T, T)> Pair<T>(IEnumerable<T> items)
+        public static IEnumerable<(T, T)> Pair<T>(this IEnumerable<T> items)
         {
             // Fewer than two items yields nothing. Count() and First() each enumerate the source
             // once more.

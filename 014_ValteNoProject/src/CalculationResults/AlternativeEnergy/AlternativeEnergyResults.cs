@@ -433,10 +433,10 @@ namespace ValteNo.Project.CalculationResults.AlternativeEnergy
                 return new TrebleIndexedProperty_int_int_int_float(
                     getter: (index1, meter, month) 
                             => ((FreezableDictionaryBase<ALT_Meters, MonthDictionary<TimeOfDayData>>)((FreezableDictionaryBase<SCH_TimeOfDayPeriod, EnumeratedDictionary<ALT_Meters, MonthDictionary<TimeOfDayData>>>)
-                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1][(ALT_Meters)meter])[(Months)month].EnergyConsumption,
+                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1])[(ALT_Meters)meter][(Months)month].EnergyConsumption,
                     setter: (index1, meter, month, val) 
                             => ((FreezableDictionaryBase<ALT_Meters, MonthDictionary<TimeOfDayData>>)((FreezableDictionaryBase<SCH_TimeOfDayPeriod, EnumeratedDictionary<ALT_Meters, MonthDictionary<TimeOfDayData>>>)
-                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1][(ALT_Meters)meter])[(Months)month].EnergyConsumption = val
+                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1])[(ALT_Meters)meter][(Months)month].EnergyConsumption = val
                 );
             }
         }
@@ -450,10 +450,10 @@ namespace ValteNo.Project.CalculationResults.AlternativeEnergy
                 return new TrebleIndexedProperty_int_int_int_float(
                     getter: (index1, meter, month)
                             => ((FreezableDictionaryBase<ALT_Meters, MonthDictionary<TimeOfDayData>>)((FreezableDictionaryBase<SCH_TimeOfDayPeriod, EnumeratedDictionary<ALT_Meters, MonthDictionary<TimeOfDayData>>>)
-                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1][(ALT_Meters)meter])[(Months)month].MaxDemand,
+                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1])[(ALT_Meters)meter][(Months)month].MaxDemand,
                     setter: (index1, meter, month, val) 
                             => ((FreezableDictionaryBase<ALT_Meters, MonthDictionary<TimeOfDayData>>)((FreezableDictionaryBase<SCH_TimeOfDayPeriod, EnumeratedDictionary<ALT_Meters, MonthDictionary<TimeOfDayData>>>)
-                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1][(ALT_Meters)meter])[(Months)month].MaxDemand = val
+                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1])[(ALT_Meters)meter][(Months)month].MaxDemand = val
                 );
             }
         }
@@ -467,10 +467,10 @@ namespace ValteNo.Project.CalculationResults.AlternativeEnergy
                 return new TrebleIndexedProperty_int_int_int_float(
                     getter: (index1, meter, month) 
                             => ((FreezableDictionaryBase<ALT_Meters, MonthDictionary<TimeOfDayData>>)((FreezableDictionaryBase<SCH_TimeOfDayPeriod, EnumeratedDictionary<ALT_Meters, MonthDictionary<TimeOfDayData>>>)
-                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1][(ALT_Meters)meter])[(Months)month].BillingDemand,
+                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1])[(ALT_Meters)meter][(Months)month].BillingDemand,
                     setter: (index1, meter, month, val) 
                             => ((FreezableDictionaryBase<ALT_Meters, MonthDictionary<TimeOfDayData>>)((FreezableDictionaryBase<SCH_TimeOfDayPeriod, EnumeratedDictionary<ALT_Meters, MonthDictionary<TimeOfDayData>>>)
-                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1][(ALT_Meters)meter])[(Months)month].BillingDemand = val
+                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1])[(ALT_Meters)meter][(Months)month].BillingDemand = val
                 );
             }
         }
@@ -488,10 +488,10 @@ namespace ValteNo.Project.CalculationResults.AlternativeEnergy
                 return new TrebleIndexedProperty_int_int_int_short(
                     getter: (index1, meter, month) 
                             => checked((short)((FreezableDictionaryBase<ALT_Meters, MonthDictionary<TimeOfDayData>>)((FreezableDictionaryBase<SCH_TimeOfDayPeriod, EnumeratedDictionary<ALT_Meters, MonthDictionary<TimeOfDayData>>>)
-                                      TimeOfDayResults)[(SCH_TimeOfDayPeriod) index1][(ALT_Meters) meter])[(Months) month].DemandDay),
+                                      TimeOfDayResults)[(SCH_TimeOfDayPeriod) index1])[(ALT_Meters) meter][(Months) month].DemandDay),
                     setter: (index1, meter, month, val) 
                             => ((FreezableDictionaryBase<ALT_Meters, MonthDictionary<TimeOfDayData>>)((FreezableDictionaryBase<SCH_TimeOfDayPeriod, EnumeratedDictionary<ALT_Meters, MonthDictionary<TimeOfDayData>>>)
-                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1][(ALT_Meters)meter])[(Months)month].DemandDay = val
+                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1])[(ALT_Meters)meter][(Months)month].DemandDay = val
                 );
             }
         }
@@ -507,10 +507,10 @@ namespace ValteNo.Project.CalculationResults.AlternativeEnergy
                 return new TrebleIndexedProperty_int_int_int_short(
                     getter: (index1, meter, month) 
                             => checked((short)((FreezableDictionaryBase<ALT_Meters, MonthDictionary<TimeOfDayData>>)((FreezableDictionaryBase<SCH_TimeOfDayPeriod, EnumeratedDictionary<ALT_Meters, MonthDictionary<TimeOfDayData>>>)
-                                      TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1][(ALT_Meters)meter])[(Months)month].DemandHour),
+                                      TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1])[(ALT_Meters)meter][(Months)month].DemandHour),
                     setter: (index1, meter, month, val) 
                             => ((FreezableDictionaryBase<ALT_Meters, MonthDictionary<TimeOfDayData>>)((FreezableDictionaryBase<SCH_TimeOfDayPeriod, EnumeratedDictionary<ALT_Meters, MonthDictionary<TimeOfDayData>>>)
-                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1][(ALT_Meters)meter])[(Months)month].DemandHour = val
+                                TimeOfDayResults)[(SCH_TimeOfDayPeriod)index1])[(ALT_Meters)meter][(Months)month].DemandHour = val
                 );
             }
         }

@@ -1,6 +1,5 @@
 using System;
 using ValteNo.Project.Plants;
-using ValteNo.Project.Systems;
 
 namespace ValteNo.Calculations.PlantEnergy
 {

@@ -6,6 +6,11 @@ namespace ValteNo.Wizards.UtilityRateWizard.ViewModel
 {
     public class DemandChargeViewModel : ChargeViewModel
     {
+        public DemandChargeViewModel(EnergyInput energyInput, ElectricControlData controlData)
+            : base(energyInput, controlData, energyInput.DemandChargeType)
+        {
+        }
+
         protected override void UpdateChargeType(Enum chargeType)
         {
             // The cast throws unless the enum passed in is a DemandChargeType.
@@ -15,7 +20,7 @@ namespace ValteNo.Wizards.UtilityRateWizard.ViewModel
             // Sets visibility properties
             DisplayChargeStep = dCharge == DemandChargeType.KilowattHourBlock;
             // Setting this raises DisplayChargeBlocksChanged through the base class.
-            DisplayChargeBlocks = dCharge != DemandChargeType.None;
+            DisplayChargeBlocks = dCharge != DemandChargeType.NotUsed;
         }
 
         protected override void UpdateChargeBlocksUserInput(List<ChargeBlock> chargeBlocks)

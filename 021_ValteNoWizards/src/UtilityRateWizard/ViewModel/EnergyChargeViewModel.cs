@@ -6,6 +6,11 @@ namespace ValteNo.Wizards.UtilityRateWizard.ViewModel
 {
     public class EnergyChargeViewModel : ChargeViewModel
     {
+        public EnergyChargeViewModel(EnergyInput energyInput, ElectricControlData controlData)
+            : base(energyInput, controlData, energyInput.EnergyChargeType)
+        {
+        }
+
         /// <summary>
         /// chargeType must be an EnergyChargeType; any other enum throws InvalidCastException here.
         /// </summary>

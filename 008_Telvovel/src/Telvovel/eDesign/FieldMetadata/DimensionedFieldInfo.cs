@@ -62,9 +62,9 @@ namespace Telvovel.eDesign.FieldMetadata
     {
         private readonly DimensionInfo dimensionInfo;
 
-        public DimensionedFieldInfo(DimensionedQuantity min, DimensionedQuantity max, string description = "", float? Min = null, float? Max = null, string NumericFormat = "")
+        public DimensionedFieldInfo(DimensionedQuantity min, DimensionedQuantity max, string description = "", float? Min = null, float? Max = null, string NumericFormat = "", int? decimalPlaces = null)
         {
-            this.dimensionInfo = new DimensionInfo(min, max, Min, Max, numericFormat: NumericFormat);
+            this.dimensionInfo = new DimensionInfo(min, max, Min, Max, numericFormat: NumericFormat, decimalPlaces: decimalPlaces);
             this.Description = description;
         }
 

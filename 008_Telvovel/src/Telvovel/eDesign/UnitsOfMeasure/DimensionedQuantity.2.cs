@@ -250,7 +250,7 @@ namespace Telvovel.eDesign.UnitsOfMeasure
             SortOrder = sortOrder;
         }
 
-        public DimensionInfo(DimensionedQuantity min, DimensionedQuantity max, float? minMetricOverride = null, float? maxMetricOverride = null, string numericFormat = "", int sortOrder = 0)
+        public DimensionInfo(DimensionedQuantity min, DimensionedQuantity max, float? minMetricOverride = null, float? maxMetricOverride = null, string numericFormat = "", int sortOrder = 0, int? decimalPlaces = null)
         {
             // Both formats must match before NumericFormat is set below, because its setter reads
             // the getter, and the getter throws when they differ.
@@ -261,8 +261,9 @@ namespace Telvovel.eDesign.UnitsOfMeasure
             this.max = max;
             MinMetricOverride = minMetricOverride;
             MaxMetricOverride = maxMetricOverride;
-            // Sets IP and SI to the same string.
-            NumericFormat = numericFormat;
+            // Sets IP and SI to the same string; decimalPlaces, when given, makes it a format with
+            // that many decimals, e.g. 2 gives "#,##0.00".
+            NumericFormat = decimalPlaces is int n ? "#,##0" + (n > 0 ? "." + new string('0', n) : "") : numericFormat;
             SortOrder = sortOrder;
         }
 

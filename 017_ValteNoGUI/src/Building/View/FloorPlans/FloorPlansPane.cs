@@ -4,7 +4,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Media;
 using ValteNo.GUI.Building.ViewModel;
-using ValteNo.GUI.Resources;
 using ValteNo.GUI.WPFCommon;
 
 namespace ValteNo.GUI.Building.View.FloorPlans

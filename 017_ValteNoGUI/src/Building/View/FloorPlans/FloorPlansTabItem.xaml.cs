@@ -1,4 +1,3 @@
-using ValteNo.GUI.Resources;
 
 namespace ValteNo.GUI.Building.View.FloorPlans
 {

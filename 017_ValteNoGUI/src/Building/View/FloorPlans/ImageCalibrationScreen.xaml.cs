@@ -4,7 +4,6 @@ using System.Windows;
 using ValteNo.GUI.WPFCommon;
 using ValteNo.GUI.Building.ViewModel;
 using ValteNo.GUI.Building.ViewModel.FloorPlans;
-using ValteNo.GUI.Resources;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Threading;

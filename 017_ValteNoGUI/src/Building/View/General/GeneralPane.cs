@@ -1,4 +1,3 @@
-using ValteNo.GUI.Resources;
 using ValteNo.GUI.WPFCommon;
 using System.Windows;
 using System.Windows.Controls;

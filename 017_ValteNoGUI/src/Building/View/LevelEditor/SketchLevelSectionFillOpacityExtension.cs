@@ -1,8 +1,6 @@
 using Telvovel.eDesign.WPFCommon;
-using ValteNo.Core;
 using ValteNo.GUI.Building.ViewModel.LevelEditor;
 using ValteNo.GUI.WPFCommon;
-using ValteNo.Shared.ViewModel;
 using System.Globalization;
 using System.Windows;
 

@@ -2,7 +2,6 @@ using ValteNo.GUI.Building.ViewModel.LevelEditor;
 using ValteNo.GUI.Scene;
 using System.Windows;
 using System.Windows.Input;
-using ValteNo.GUI.Resources;
 
 namespace ValteNo.GUI.Building.View.LevelEditor
 {

@@ -1,7 +1,6 @@
 using ValteNo.GUI.Building.ViewModel;
 using ValteNo.GUI.Building.ViewModel.Levels;
 using ValteNo.Project.Buildings;
-using ValteNo.Project.UnitConversion;
 using System;
 using System.Globalization;
 using System.Windows;

@@ -1,5 +1,4 @@
 using ValteNo.Project.Buildings;
-using ValteNo.Project.XMLSerialization;
 using System.Windows;
 using System.Windows.Controls;
 // Following demanded by Translation Utility:

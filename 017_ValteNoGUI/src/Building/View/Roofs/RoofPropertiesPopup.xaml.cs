@@ -6,7 +6,6 @@ using ValteNo.GUI.WPFCommon;
 
 namespace ValteNo.GUI.Building.View.Roofs
 {
-	using Telvovel.eDesign.WPFCommon.Handlers;
 
 	/// <summary>
 	/// Interaction logic for RoofPropertiesPopup.xaml

@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using ValteNo.GUI.WPFCommon;
 using ValteNo.GUI.Building.ViewModel;
-using Telvovel.eDesign.WPFCommon.Handlers;
 
 namespace ValteNo.GUI.Building.View.WallsAndSpaces
 {

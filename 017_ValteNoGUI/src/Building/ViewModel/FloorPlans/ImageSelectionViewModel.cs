@@ -1,5 +1,4 @@
 using Telvovel.eDesign.Geometry.Geometry2D;
-using Telvovel.eDesign.Shell;
 using ValteNo.GUI.Scene;
 using System;
 using System.Collections.Generic;

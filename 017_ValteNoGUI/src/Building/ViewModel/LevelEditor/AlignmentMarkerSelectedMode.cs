@@ -1,7 +1,4 @@
-using Telvovel.eDesign.UI.Input;
 using ValteNo.GUI.Scene;
-using ValteNo.GUI.Building.ViewModel.LevelEditor.ModesForAddedItems;
-using StateMachine;
 
 namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 {

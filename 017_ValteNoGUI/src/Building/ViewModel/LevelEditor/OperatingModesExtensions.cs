@@ -1,4 +1,3 @@
-using ValteNo.GUI.Building.ViewModel.StateMachine;
 
 namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 {

@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using Telvovel.eDesign.Diagnostics;
 using Telvovel.eDesign.Geometry;
-using Telvovel.eDesign.UnitsOfMeasure.PredefinedQuantities;
 using ValteNo.GUI.Building.View;
 using ValteNo.GUI.Scene;
-using ValteNo.GUI.Scene.Drawing;
 using ValteNo.Project.Buildings;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Configuration.Buildings;

@@ -1,7 +1,6 @@
 using Telvovel.eDesign.Geometry.Geometry2D;
 using ValteNo.Configuration.Buildings;
 using ValteNo.Project.Buildings;
-using ValteNo.GUI.Building.Annotations;
 using ValteNo.GUI.Scene;
 using MathNet.Spatial.Euclidean;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using Telvovel.eDesign.Geometry.Geometry2D;
-using ValteNo.GUI.MathHelper;
 using ValteNo.GUI.Scene;
 using ValteNo.GUI.WPFCommon;
 using ValteNo.Project.Buildings;

@@ -1,5 +1,4 @@
 using ValteNo.GUI.Scene;
-using ValteNo.GUI.MathHelper;
 using Telvovel.eDesign.Geometry.Geometry2D;
 using System.Windows;
 

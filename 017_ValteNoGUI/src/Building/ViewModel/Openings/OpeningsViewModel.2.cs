@@ -8,12 +8,8 @@ using System.Runtime.CompilerServices;
 using System.Windows;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.GUI.WPFCommon;
-using ValteNo.GUI.WPFCommon.Commands;
-using ValteNo.GUI.WPFCommon.UserInputValidation;
-using ValteNo.GUI.WPFCommon.UserInputValidation.ObjectModelValidation;
 using ValteNo.Project;
 using ValteNo.Project.Buildings;
-using ValteNo.Project.InternalLoads;
 using CsvHelper;
 using CsvHelper.Configuration.Attributes;
 

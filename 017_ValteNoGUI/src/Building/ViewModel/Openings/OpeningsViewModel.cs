@@ -10,7 +10,7 @@ using System;
 using ValteNo.GUI.Building.ViewModel.LevelEditor;
 using ValteNo.Project.ProjectIndex;
 using ValteNo.Configuration.Buildings;
-using StateMachine = ValteNo.GUI.StateSelect.StateMachine;
+using StateMachine = ValteNo.GUI.Building.ViewModel.StateMachine;
 
 namespace ValteNo.GUI.Building.ViewModel.Openings
 {

@@ -1,4 +1,3 @@
-using ValteNo.GUI.Geometry;
 using ValteNo.GUI.Scene;
 using System.Windows.Input;
 

@@ -1,4 +1,3 @@
-using ValteNo.GUI.Geometry;
 using System;
 
 namespace ValteNo.GUI.Building.ViewModel.FloorPlans.CalibrationOperatingModes
