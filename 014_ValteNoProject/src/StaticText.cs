@@ -292,5 +292,18 @@ namespace ValteNo.Project
             // COM wrapper; the text is the enum member's description.
             return type.GetDescription();
         }
+
+        public string MonthName(int month)
+        {
+            // Month 0 is the winter design month.
+            if (month == 0) return "Winter Design";
+            return ((DesignTime.DesignMonths)month).GetDescription();
+        }
+
+        public string MonthNameShort(int month)
+        {
+            if (month == 0) return "Des";
+            return MonthName(month).Substring(0, 3);
+        }
     }
 }

@@ -1,6 +1,7 @@
 namespace ValteNo.GUI
 {
 	using System;
+	using static ValteNo.Project.DesignTime;
 	using System.Collections;
 	using System.Windows.Forms;
     using System.Linq;

@@ -8,6 +8,7 @@ using ValteNo.Project.Alternatives;
 using ValteNo.Project.ProjectIndex;
 using ValteNo.Project.ReportOptions;
 using ReportOptions = ValteNo.Project.ReportOptions;
+using OutflagRepository = ValteNo.Project.CalculationResults.OutflagRepository;
 using ValteNo.Project.Schedules;
 using C1.Win.C1List;
 using C1.Win.C1Input;
@@ -638,17 +639,17 @@ namespace ValteNo.GUI
         /// Unlike the overload above, this one uses the indexer, so an outflag missing from the air
         /// system repository throws KeyNotFoundException.
         /// </summary>
-        private void SetupGraphSpecifications(List<AirSystemEnergy.Outflags> outflagList, out Dictionary<AirSystemEnergy.Outflags, string> datasource)
+        private void SetupGraphSpecifications(List<OutflagRepository.Outflags> outflagList, out Dictionary<OutflagRepository.Outflags, string> datasource)
         {
 
 
-            datasource = new Dictionary<AirSystemEnergy.Outflags, string>();
+            datasource = new Dictionary<OutflagRepository.Outflags, string>();
             if (outflagList.Count == 0)
             { return; }
 
-            foreach (AirSystemEnergy.Outflags outflag in outflagList)
+            foreach (OutflagRepository.Outflags outflag in outflagList)
             {                
-                    AirSystemEnergy.OutflagInfo outflagInfo = AirSystemEnergy.OutflagRepository.Entries[outflag];
+                    OutflagRepository.OutflagInfo outflagInfo = OutflagRepository.Entries[outflag];
                     
                         datasource.Add(outflag, FormatOutflagInfo(outflagInfo));
                    

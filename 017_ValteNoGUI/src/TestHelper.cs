@@ -10,6 +10,7 @@ using ValteNo.Project.Plants;
 using ValteNo.Project.Alternatives;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.CalculationResults;
+using OutflagRepository = ValteNo.Project.CalculationResults.OutflagRepository;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
 using ValteNo.Project.HeatRejection;
 using AirSystemEnergy = ValteNo.Project.CalculationResults.AirSystemEnergy;
@@ -32,7 +33,7 @@ namespace ValteNo.GUI
     {
         private ProjectConfigurator ma;
         private List<Outflags> mb;
-        private List<AirSystemEnergy.Outflags> mc;
+        private List<OutflagRepository.Outflags> mc;
         private List<string> md;
         private List<DesignDataFlags> me;
         private List<UnitConversionIDs> mf;
@@ -40,7 +41,7 @@ namespace ValteNo.GUI
         public TestHelper()
         {
             mb = new List<Outflags>();
-            mc = new List<AirSystemEnergy.Outflags>();
+            mc = new List<OutflagRepository.Outflags>();
             md = new List<string>();
             me = new List<DesignDataFlags>();
             mf = new List<UnitConversionIDs>();
@@ -72,7 +73,7 @@ namespace ValteNo.GUI
         }
 
         [ComVisible(false)]
-        public List<AirSystemEnergy.Outflags> SystemOutputFlags
+        public List<OutflagRepository.Outflags> SystemOutputFlags
         {
             get
             {
@@ -245,7 +246,7 @@ namespace ValteNo.GUI
             }
             // Column order follows the repository sort key, not the order in which systems were
             // visited. This keeps the column layout the same whatever the alternative order is.
-            SystemOutputFlags = SystemOutputFlags.OrderBy(x => AirSystemEnergy.OutflagRepository.Entries[x].SortKey).ToList();
+            SystemOutputFlags = SystemOutputFlags.OrderBy(x => OutflagRepository.Entries[x].SortKey).ToList();
         }
 
         /// <summary>
@@ -300,9 +301,9 @@ namespace ValteNo.GUI
             FieldNames.Clear();
             // FieldUnits and FieldNames are filled in parallel from SystemOutputFlags, so index i
             // in all three lists refers to the same output item.
-            foreach(AirSystemEnergy.Outflags flag in SystemOutputFlags)
+            foreach(OutflagRepository.Outflags flag in SystemOutputFlags)
             {
-                AirSystemEnergy.OutflagInfo info = AirSystemEnergy.OutflagRepository.Entries[flag];
+                OutflagRepository.OutflagInfo info = OutflagRepository.Entries[flag];
                 FieldUnits.Add(info.MonthUnits);
                 // The column name carries the unit label of the current unit system, for example
                 // "Name (kWh)", so the numbers in that column are in those units.
@@ -398,7 +399,7 @@ namespace ValteNo.GUI
             // ifld indexes FieldUnits in step with the foreach over SystemOutputFlags. This only
             // holds because FieldUnits was filled from SystemOutputFlags in the same order.
             ifld = 0;
-            foreach(AirSystemEnergy.Outflags flag in SystemOutputFlags)
+            foreach(OutflagRepository.Outflags flag in SystemOutputFlags)
             {
                 //Initialize Variable
                 svalue = "";

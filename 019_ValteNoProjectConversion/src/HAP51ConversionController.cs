@@ -1,3 +1,4 @@
+extern alias legacy;
 using Microsoft.Win32;
 using System;
 using System.IO;
@@ -7,6 +8,7 @@ using System.Runtime.InteropServices;
 using Telvovel.eDesign.ProjectDataStorage;
 using Telvovel.eDesign;
 using ValteNo.Project;
+using ProjectDataVersion = legacy::ValteNo.Project.ProjectDataVersion;
 
 namespace ValteNo.ProjectConversion
 {

@@ -1,5 +1,7 @@
+extern alias legacy;
 using System;
 using System.IO;
+using eDesign = Telvovel.eDesign;
 
 namespace ValteNo.ProjectConversion
 {
@@ -17,7 +19,7 @@ namespace ValteNo.ProjectConversion
         /// </summary>
         private const string SourceFileFilter = "HAP51*.*";
         private const string SourceFilePrefix = "HAP51";
-        private const string DestFilePrefix = "HAP52";
+        private const string DestFilePrefix = "HAP";
         #endregion
 
 
@@ -88,12 +90,12 @@ namespace ValteNo.ProjectConversion
             SourceDataSpecification = 
                    new eDesign.ProjectDataStorage.DataSpecification {ApplicationIdentifier = "HAP", 
                                                                      ApplicationDataVersion = "5.1"};
-            // The destination version follows the current project data version, not a fixed 5.2
-            // value.
+            // The destination version is the data version of the older generation (013) that reads
+            // the renamed files.
             DestDataSpecification = 
                    new eDesign.ProjectDataStorage.DataSpecification {ApplicationIdentifier = "HAP", 
                                                                      ApplicationDataVersion = 
-                                                                         Project.ProjectDataVersion.Version};
+                                                                         legacy::ValteNo.Project.ProjectDataVersion.Version};
         }
 
         #endregion

@@ -36,6 +36,32 @@ namespace ValteNo.ProjectConversion
         {
         }
 
+        protected override void ConvertProjectData()
+        {
+            UpdateJSON(destProjectConfig.WorkingFolder);
+            ConvertExtrudedBuildings();
+            UpdateSpaceModels();
+            ConvertAirSystems();
+            ConvertPlants();
+            ConvertSchedules();
+            ResetCalculationResults();
+        }
+
+        /// <summary>
+        /// Updates the zones' air distribution options.
+        /// </summary>
+        private void ConvertAirSystems()
+        {
+            foreach (var item in destProjectConfig.ProjectIndex.AirSystemIndex.Items)
+            {
+                var asys = destProjectConfig.RetrieveAirSystem(item.ID, false);
+                var zones = asys.ZoneComponents.Zones.Values.Append(asys.ZoneComponents.MasterZone);
+                if (zones.Where(CheckToUpdateZoneAirDistributionInputs).ToList().Count > 0)
+                    destProjectConfig.StoreAirSystemWithoutDependencyUpdates(asys);
+                RaiseProgressReport();
+            }
+        }
+
         /// <summary>
         /// Update the JSON files for new type names
         /// </summary> 

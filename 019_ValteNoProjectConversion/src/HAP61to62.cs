@@ -39,6 +39,13 @@ namespace ValteNo.ProjectConversion
         {
         }
 
+        protected override void ConvertProjectData()
+        {
+            ConvertReportOptions();
+            ConvertBuildings();
+            ResetCalculationResults();
+        }
+
         /// <summary>
         /// Reset calculation results
         /// </summary> 

@@ -36,6 +36,16 @@ namespace ValteNo.ProjectConversion
         {
         }
 
+        protected override void ConvertProjectData()
+        {
+            ConvertBuildings();
+            ConvertWindows();
+            ConvertSpaceTypes();
+            ConvertSpaceModels();
+            ConvertSystems();
+            ResetCalculationResults();
+        }
+
         /// <summary>
         /// Reset calculation results
         /// </summary> 

@@ -148,6 +148,10 @@ namespace Telvovel.eDesign.ProjectDataStorage.Tests
                 Assert.Equal(new[] { Path.DirectorySeparatorChar + "new.json" }, FilesUnder(store.WorkingFolder));
                 Assert.Equal("6.4.0", store.ApplicationDataSpecification.ApplicationDataVersion);
 
+                // Another build of the same data version ("6.4.0001") needs no conversion.
+                store.Open(MakeProject("build.e3a", "6.4.0001", "build.json", "{}"));
+                Assert.Equal(1, converter.Calls);
+
                 // Opened without conversion, the data stays as it is and the store takes its version.
                 store.Open(old, false);
                 Assert.Equal(1, converter.Calls);

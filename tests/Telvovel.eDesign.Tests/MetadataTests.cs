@@ -53,6 +53,14 @@ namespace Telvovel.eDesign.Tests
         }
 
         [Fact]
+        public void Decimal_places_give_the_limits_display_format()
+        {
+            var field = new DimensionedFieldInfo(new Temperature(90), new Temperature(2000), "Temperature", decimalPlaces: 1);
+            field.Validate(new Temperature(2100));
+            Assert.Equal("Temperature exceeds maximum of 2,000.0 F.", field.ValidationMessage);
+        }
+
+        [Fact]
         public void Variably_dimensioned_field_refuses_other_units()
         {
             var field = new VariablyDimensionedFieldInfo { Description = "Flow" };

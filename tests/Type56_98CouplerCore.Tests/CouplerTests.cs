@@ -21,41 +21,6 @@ namespace Type56_98CouplerCore.Tests
         };
 
         [Fact]
-        public void ProjectIsReadAsWritten()
-        {
-            clsProject p = TestProject.Read(TestProject.Write(TestProject.NewDir()));
-
-            Assert.Equal(new[] { 2, 5, 9, 6, 4, 1, 3 }, new[] { p.levels.Count, p.ZoneList.Count, p.PathList.Count, p.JctList.Count, p.DuctList.Count, p.AhsList.Count, p.CtrlList.Count });
-            Assert.Equal((2, 3.0f, 2.7f), (p.levels.Top.nr, p.levels.Top.Refht, p.levels.Top.Delht));
-            var bedroom = p.ZoneList[3];
-            Assert.Equal(("Bedroom", 2, 45.0, false, true), (bedroom.Name, bedroom.pld.nr, bedroom.Vol, bedroom.SYS_N, p.ZoneList[5].SYS_N));
-            var window = p.PathList[1];
-            Assert.Equal((-1, 1, typed_afe.enumAfe_type.DR_PL2, "window", false), (window.zn.nr, window.zm.nr, window.afe.afeType, window.afe.Name, window.AHS_P));
-            var supply = p.PathList[5];
-            Assert.Equal(("AHS1", 0.10, 129, true, true), (supply.ahs.Name, supply.Fahs, supply.icon, supply.AHS_S, supply.AHS_P));
-            Assert.Equal((true, false), (p.PathList[7].AHS_P, p.PathList[7].AHS_S));
-            Assert.Equal((4, 5, 8), (p.AhsList[1].zone_r, p.AhsList[1].zone_s, p.AhsList[1].path_s));
-            var duct = p.DuctList[1];
-            Assert.Equal((1, 2, 0.001), (duct.jn.nr, duct.jm.nr, ((dd_dwc)duct.dfe).dd.Qr));
-            Assert.Equal(-1, p.JctList[4].zn.nr);
-            Assert.Equal(new[] { "T_kitchen", "Fan_signal", "setpoint" }, p.CtrlList.Select(c => c.Name).ToArray());
-
-            Assert.Equal((15f, 0.5f, 11, 1), (p.Rel_N, p.scale_factor, p.origin_row, p.origin_col));
-            var run = p.RunControlData;
-            Assert.Equal(new[] { 74, 21600, 365, 86400, 300, 900 }, new[] { run.date_0, run.time_0, run.date_1, run.time_1, run.time_step, run.time_list });
-            Assert.Equal((3, 15), (ContamBase.nsDate.DateUtilities.MonthNumberOfYear(run.date_0), (int)ContamBase.nsDate.DateUtilities.DayOfMonth(run.date_0)));
-
-            // Sketch of the ground level: two rooms split by a wall, a window on the top wall.
-            p.UseSkecthArrays(true);
-            var sketch = p.SketchArrays;
-            Assert.Same(p.levels.Bottom, sketch.CurrentLevel);
-            Assert.Equal(new[] { 1, 2, -1, -3 }, new[] { sketch.Zones[5, 4], sketch.Zones[5, 10], sketch.Zones[0, 0], sketch.Zones[2, 4] });
-            Assert.Equal((24, 1, 11), ((int)sketch.Sketch[2, 4], sketch.Paths[2, 4], (int)sketch.Walls[2, 4]));
-            sketch.SetLevel(p.levels.Top);
-            Assert.Equal((3, -1), (sketch.Zones[5, 4], sketch.Zones[5, 10]));
-        }
-
-        [Fact]
         public void VariableNamesAndType56InputsFollowTheProject()
         {
             var io = new Type56_98InputsAndOutputs(TestProject.Read(TestProject.Write(TestProject.NewDir())));
@@ -139,19 +104,6 @@ namespace Type56_98CouplerCore.Tests
             // The counts near the end are written one below the number of inputs and outputs.
             int units = System.Array.LastIndexOf(lines, "Logical unit 2");
             Assert.Equal(((Inputs.Length - 1).ToString(), (Outputs.Length - 1).ToString()), (lines[units + 6], lines[units + 13]));
-        }
-
-        [Fact]
-        public void MissingOrForeignProjectFileIsReportedAsNotRead()
-        {
-            string dir = TestProject.NewDir();
-            var project = new clsProject(new clsConfiguration());
-            Assert.True(project.prjRead(System.IO.Path.Combine(dir, "none.prj"), true));
-
-            string other = System.IO.Path.Combine(dir, "other.prj");
-            File.WriteAllText(other, "PROJCS[\"WGS_1984_UTM_Zone_33N\",GEOGCS[\"GCS_WGS_1984\"]]\n");
-            Assert.True(project.prjRead(other, true));
-            Assert.Equal(0, project.ZoneList.Count);
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project;
+using ValteNo.Project.Plants;
 using ValteNo.Project.ProjectIndex;
 using Xunit;
 
@@ -138,6 +139,26 @@ namespace ValteNo.Project.Tests
             p.ScheduleCategory.Delete(schedule.ID);
             Assert.DoesNotContain(deps.GetDependenciesOf(system.ID), d => d.Category == CategoryType.Schedule);
             Assert.Equal(2, deps.GetRecursiveDependenciesOf(alternative.ID).Count());
+        }
+
+        [Fact]
+        public void IndexRows_CarryEachItemsSummaryValues()
+        {
+            var p = new ProjectDataHandler(folder);
+            var building = p.BuildingCategory.Create();
+            NoLinks(building);
+            building.Name = "Shell";
+            building.Type = Buildings.BuildingTypes.BuildingShell;
+            p.BuildingCategory.Store(building);
+            var chiller = p.ChillerCategory.Create();
+            NoLinks(chiller);
+            chiller.Name = "CH-1";
+            chiller.HeatingMode.CondFlowUnits = COM_FlowUOM.FLOW_DeltaT;
+            p.ChillerCategory.Store(chiller);
+
+            var reopened = new ProjectDataHandler(folder);
+            Assert.Equal(Buildings.BuildingTypes.BuildingShell, reopened.Index.BuildingIndex[building.ID].Type);
+            Assert.Equal(COM_FlowUOM.FLOW_DeltaT, reopened.Index.ChillerIndex[chiller.ID].CondFlowUnitsHtg);
         }
 
         [Fact]

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using Telvovel.eDesign.ReferenceData.HeatingPlant;
 using ValteNo.Project;
 using ValteNo.Project.SpaceTypes;
 

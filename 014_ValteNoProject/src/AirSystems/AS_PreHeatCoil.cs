@@ -16,5 +16,7 @@ namespace ValteNo.Project.AirSystems
     {
         
         public float DesignEDB { get; set; }
+
+        public float AuxHeatUpperCutoff { get; set; }
     }
 }

@@ -38,6 +38,8 @@ namespace ValteNo.Project.Buildings
 
 		public bool Debug_DisableAirWalls { get; set; } = false;
 
+		public bool Debug_TreatAirSysBoundariesAsAdiabatic { get; set; }
+
 		#endregion
 
 		/// <summary>
@@ -137,6 +139,8 @@ namespace ValteNo.Project.Buildings
 		public void RemoveLevel(Level level)
 		{
 			levels.Remove(level);
+
+			EditorSettings.LevelViewSettings.RemoveAll(l => l.LevelID == level.ID);
 			foreach (var otherLevel in this.Levels)
 			{
 				otherLevel.Guidelines.LevelShells.Remove(level.ID);
@@ -312,6 +316,113 @@ namespace ValteNo.Project.Buildings
 		#endregion
 
 		public VerticalExtents DefaultLevelHeights { get; } = new VerticalExtents();
+
+		/// <summary>
+		/// The level's own heights when it overrides the building's defaults, else the defaults.
+		/// </summary>
+		public VerticalExtents GetEffectiveLevelHeights(OccupiableLevel level) => level.OverrideGeneralDefaults ? level.LevelHeights : DefaultLevelHeights;
+
+		public DimensionedQuantity GetEffectiveLevelToLevelHeight(OccupiableLevel level) => GetEffectiveLevelHeights(level).LevelToLevelHeight;
+
+		public DimensionedQuantity GetEffectiveFloorToCeilingHeight(OccupiableLevel level) => GetEffectiveLevelHeights(level).FloorToCeilingHeight;
+
+		public DimensionedQuantity GetEffectiveHeightAboveGrade(Level level)
+		{
+			switch (level.LevelPosition)
+			{
+				case RelativeToGrade relativeToGrade:
+					return relativeToGrade.HeightAboveGrade;
+				case RelativeToOtherLevel relativeToOtherLevel:
+					{
+						var otherLevel = GetLevelById(relativeToOtherLevel.RelativeToLevelId);
+						if (relativeToOtherLevel is RelativePositionAbove)
+						{
+							// A level above another sits one level-to-level height of that level higher.
+							var occupiableLevel = (OccupiableLevel)otherLevel;
+							return GetEffectiveHeightAboveGrade(occupiableLevel) + GetEffectiveLevelHeights(occupiableLevel).LevelToLevelHeight;
+						}
+
+						// A level below another sits its own level-to-level height lower.
+						return GetEffectiveHeightAboveGrade(otherLevel) - GetEffectiveLevelHeights((OccupiableLevel)level).LevelToLevelHeight;
+					}
+
+				default:
+					throw new Exception("Unexpected type of level position");
+			}
+		}
+
+		public bool GetEffectiveIsCeilingSpaceUsed(OccupiableLevel level, Space space) =>
+			GetEffectiveIsSpaceOptionUsed(level, space.CeilingSpaceOption, () => GetEffectiveLevelHeights(level).IsCeilingSpaceUsed);
+
+		public bool GetEffectiveIsRaisedFloorUsed(OccupiableLevel level, Space space) =>
+			GetEffectiveIsSpaceOptionUsed(level, space.RaisedFloorOption, () => GetEffectiveLevelHeights(level).IsRaisedFloorUsed);
+
+		private bool GetEffectiveIsSpaceOptionUsed(OccupiableLevel level, SpaceHeightOptions option, Func<bool> getLevelValue)
+		{
+			if (!levels.Contains(level))
+			{
+				throw new ArgumentException("Level does not belong to this building");
+			}
+
+			switch (option)
+			{
+				case SpaceHeightOptions.Customized:
+					return true;
+				case SpaceHeightOptions.SameAsLevel:
+					return getLevelValue();
+				case SpaceHeightOptions.None:
+					return false;
+				default:
+					throw eDesign.UnexpectedValueException.Create(option);
+			}
+		}
+
+		/// <summary>
+		/// What remains of the level height above the ceiling, e.g. a 14 ft level with 9 ft to the
+		/// ceiling and a 1 ft raised floor gives 4 ft.
+		/// </summary>
+		public DimensionedQuantity GetEffectiveCeilingSpaceHeight(OccupiableLevel level, Space space)
+		{
+			if (!GetEffectiveIsCeilingSpaceUsed(level, space))
+			{
+				return new Length_Foot_MM(0);
+			}
+
+			return GetEffectiveLevelHeights(level).LevelToLevelHeight - GetEffectiveFloorToCeilingHeight(level, space) -
+				   GetEffectiveRaisedFloorHeight(level, space);
+		}
+
+		public DimensionedQuantity GetEffectiveFloorToCeilingHeight(OccupiableLevel level, Space space) =>
+			GetEffectiveSpaceOptionHeight(level, space.CeilingSpaceOption, () => space.FloorToCeilingHeight, () => GetEffectiveLevelHeights(level).FloorToCeilingHeight,
+				() => GetEffectiveLevelHeights(level).LevelToLevelHeight - GetEffectiveRaisedFloorHeight(level, space));
+
+		public DimensionedQuantity GetEffectiveRaisedFloorHeight(OccupiableLevel level, Space space) =>
+			GetEffectiveSpaceOptionHeight(level, space.RaisedFloorOption, () => space.RaisedFloorHeight, () => GetEffectiveLevelHeights(level).RaisedFloorHeight,
+				() => new Length_Foot_MM(0));
+
+		private DimensionedQuantity GetEffectiveSpaceOptionHeight(OccupiableLevel level, SpaceHeightOptions option,
+			Func<DimensionedQuantity> getSpaceValue, Func<DimensionedQuantity> getLevelValue, Func<DimensionedQuantity> getNotUsedValue)
+		{
+			if (!levels.Contains(level))
+			{
+				throw new ArgumentException("Level does not belong to this building");
+			}
+
+			switch (option)
+			{
+				case SpaceHeightOptions.Customized:
+					return getSpaceValue();
+				case SpaceHeightOptions.SameAsLevel:
+					return getLevelValue();
+				case SpaceHeightOptions.None:
+					return getNotUsedValue();
+				default:
+					throw eDesign.UnexpectedValueException.Create(option);
+			}
+		}
+
+		[ComVisible(false)]
+		public EditorSettings EditorSettings { get; } = new EditorSettings();
 
 		/// <summary>
 		/// Belongs in ui document, kept here for now for validation.

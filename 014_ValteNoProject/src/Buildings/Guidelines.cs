@@ -12,5 +12,7 @@ namespace ValteNo.Project.Buildings
 		/// </summary>
 		public List<int> LevelShells { get; } = new List<int>();
 
+		public List<ShellGuideline> ShellGuidelines { get; } = new List<ShellGuideline>();
+
 	}
 }

@@ -223,6 +223,14 @@ namespace ValteNo.Project.ExtrudedBuildings
             return (false, null);
         }
 
+        /// <summary>
+        /// As TryCreateAndAddSurfaceToSpace, giving null when the geometry makes no surface.
+        /// </summary>
+        [ComVisible(false)]
+        public ExtrudedSurface CreateAndAddSurfaceToSpace(ExtrudedSpace space, int originatingLevelSectionID,
+            Telvovel.eDesign.Geometry.Geometry3D.IntegerPolygon interiorCW, ExtrudedSurface.RoleWithinSpace type)
+            => TryCreateAndAddSurfaceToSpace(space, originatingLevelSectionID, interiorCW, type).Item2;
+
         [ComVisible(false)]
         public void AddSurfaceToSpace(ExtrudedSpace space, ExtrudedSurface surface) => space.Add(surface);
 

@@ -85,6 +85,23 @@ namespace ValteNo.Project.ExtrudedBuildings
       ClockwiseInteriorGeometry = clockwiseInterior;
     }
 
+    /// <summary>
+    /// The geometry as it was before SetReducedPrecision replaced it; null when not reduced.
+    /// </summary>
+    public IntegerPolygon InteriorCW_Unreduced { get; set; }
+
+    public void ReplaceGeometry(IntegerPolygon clockwiseInterior)
+    {
+      ClockwiseInteriorGeometry = clockwiseInterior;
+      InteriorCW_Unreduced = null;
+    }
+
+    public void SetReducedPrecision(IntegerPolygon reduced)
+    {
+      InteriorCW_Unreduced = ClockwiseInteriorGeometry;
+      ClockwiseInteriorGeometry = reduced;
+    }
+
     [JsonIgnore]
     public UnitVector3D InteriorDirection => ExteriorDirection.Negate();
 

@@ -141,7 +141,7 @@ namespace ValteNo.Project.ProjectIndex
 
         public IEnumerable<AlternativeIndexItem> Retrieve(AlternativeIndexItem placeholder)
         {
-            string sql = "SELECT id, szName AS Name, nSystemDesStatusAgg AS SystemDesStatusAgg, nSystemSimStatusAgg AS SystemSimStatusAgg, nPlantDesStatusAgg AS PlantDesStatusAgg, nPlantSimStatusAgg AS PlantSimStatusAgg, nAltSimStatus AS AlternativeSimStatus" +
+            string sql = "SELECT id, szName AS Name, nSystemDesStatusAgg AS SystemDesStatusAgg, nSystemSimStatusAgg AS SystemSimStatusAgg, nPlantDesStatusAgg AS PlantDesStatusAgg, nPlantSimStatusAgg AS PlantSimStatusAgg, nAltSimStatus AS AltSimStatus" +
                 " FROM AlternativeIndex " + orderBy;
             IEnumerable<AlternativeIndexItem> items;
             RetrieveMultiItemIndex(sql, out items);
@@ -158,7 +158,7 @@ namespace ValteNo.Project.ProjectIndex
                     fEvapFlowClg AS EvapFlowClg, nEvapFlowUnitsClg AS EvapFlowUnitsClg,
                     fEvapFlowHtg AS EvapFlowHtg, nEvapFlowUnitsHtg AS EvapFlowUnitsHtg,
                     fCondFlowClg AS CondFlowClg, nCondFlowUnitsClg AS CondFlowUnitsClg,
-                    fCondFlowHtg AS CondFlowHtg, nCondFlowUnitsHtg AS nCondFlowUnitsHtg
+                    fCondFlowHtg AS CondFlowHtg, nCondFlowUnitsHtg AS CondFlowUnitsHtg
                 FROM ChillerIndex
                 " + orderBy;
             IEnumerable<ChillerIndexItem> items;
@@ -248,9 +248,9 @@ namespace ValteNo.Project.ProjectIndex
 
         public IEnumerable<BuildingIndexItem> Retrieve(BuildingIndexItem placeholder)
         {
-            // These columns keep their raw names, so BuildingIndexItem maps them only if its
-            // members have matching names. The table is BuildingFloorPlanIndex.
-            string select = "SELECT id, szName AS Name, nType, nAboveGradeLevels, nBelowGradeLevels, fGrossFloorArea";
+            // The columns are aliased to the BuildingIndexItem members that the writer stores them
+            // from. The table is BuildingFloorPlanIndex.
+            string select = "SELECT id, szName AS Name, nType AS Type, nAboveGradeLevels AS AboveGradeLevels, nBelowGradeLevels AS BelowGradeLevels, fGrossFloorArea AS OccupiableGrossArea";
             string sql = select + " FROM BuildingFloorPlanIndex " + orderBy;
             IEnumerable<BuildingIndexItem> items;
             RetrieveMultiItemIndex(sql, out items);

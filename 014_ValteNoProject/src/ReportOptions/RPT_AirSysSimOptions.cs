@@ -28,6 +28,12 @@ namespace ValteNo.Project.ReportOptions
 		[ComVisible(false)]
 		public List<Outflags> OutputFlagList { get; } = new List<Outflags>();
 
+		/// <summary>
+		/// The same list under the name other versions gave it.
+		/// </summary>
+		[Newtonsoft.Json.JsonIgnore]
+		public List<Outflags> OutputFlags => OutputFlagList;
+
 		[ComVisible(false)]
 		public FrozenEntryDictionary<SYSTEM_SIM_REPORT_TYPES, Settings> Options { get; } = new FrozenEntryDictionary<SYSTEM_SIM_REPORT_TYPES, Settings>();
 

@@ -180,6 +180,12 @@ namespace ValteNo.Project.ReportOptions
     [ComVisible(false)]
     public List<Outflags> OutputFlagList { get; } = new List<Outflags>();
 
+    /// <summary>
+    /// The same list under the name other versions gave it.
+    /// </summary>
+    [JsonIgnore]
+    public List<Outflags> OutputFlags => OutputFlagList;
+
     [JsonIgnore]
     public int TotalReports
     {

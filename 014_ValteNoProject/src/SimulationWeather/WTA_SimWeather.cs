@@ -107,6 +107,19 @@ namespace ValteNo.Project.SimulationWeather
 			// Hour keys are 1 to 24, not 0 to 23.
 			return Daily[dayOfYear].Hourly[hour];
 		}
+
+		/// <summary>
+		/// The hour of the year counts from 0 (day 1, hour 1) to 8759 (day 365, hour 24).
+		/// </summary>
+		public DailyData.HourlyData Hourly(int hourOfYear) {
+			var dayOfYear = SimulationTime.DayFromHourOfYear(hourOfYear + 1);
+			var hour = hourOfYear % 24 + 1;
+			return Daily[dayOfYear].Hourly[hour];
+		}
+
+		[ComVisible(false)]
+		[JsonIgnore]
+		public System.Collections.Generic.IEnumerable<DailyData.HourlyData> All => System.Linq.Enumerable.SelectMany(Daily.Values, d => d.Hourly.Values);
 		#endregion
 
 		#region Statistics

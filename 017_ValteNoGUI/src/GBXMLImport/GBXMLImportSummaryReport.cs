@@ -11,6 +11,7 @@ using static ValteNo.GUI.GBXMLImport.ImportSummary;
 
 namespace ValteNo.GUI.GBXMLImport
 {
+    using Building = ValteNo.Project.Buildings.Building;
     internal class GBXMLImportSummaryReport : ReportBase
     {
         private GBXMLImportSummaryReport()

@@ -33,6 +33,32 @@ namespace ValteNo.GUI.Reports
         public ProjectConfigurator ProjectConfigurator { get; set; }
 
         /// <summary>
+        /// Writes the report for the listed items into Document: by default one item after the other.
+        /// </summary>
+        [ComVisible(false)]
+        public virtual void GenerateReport(IEnumerable<ItemID> items)
+        {
+            foreach (ItemID id in items)
+                GenerateReport_Item(id);
+        }
+
+        /// <summary>
+        /// Writes the report for one item; a report that covers the project as a whole has no such form.
+        /// </summary>
+        public virtual void GenerateReport_Item(ItemID id)
+        {
+            throw new NotSupportedException(GetType().Name + " is not made for a single item.");
+        }
+
+        /// <summary>
+        /// Writes the report that needs no item; a report made per item has no such form.
+        /// </summary>
+        public virtual void GenerateReport_LoneItem()
+        {
+            throw new NotSupportedException(GetType().Name + " is made for listed items.");
+        }
+
+        /// <summary>
         /// COM clients cannot pass a generic list, so they call this overload with a plain list
         /// instead.
         /// </summary>

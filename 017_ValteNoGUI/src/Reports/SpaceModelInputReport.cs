@@ -1167,7 +1167,7 @@ namespace ValteNo.GUI.Reports
                     table.Columns.Add(new DataColumn());
 
                     var lastSurface = "";
-                    foreach (ObservableEnvelopeInfo info in viewmodel.EnvelopesInfoList)
+                    foreach (EnvelopesInfo info in viewmodel.EnvelopesInfoList)
                     {
                         var description = viewmodel.EnvelopeAssemblies.ContainsKey(info.AssemblyID)
                             ? viewmodel.EnvelopeAssemblies[info.AssemblyID]
@@ -1241,7 +1241,7 @@ namespace ValteNo.GUI.Reports
                     table.Columns.Add(new DataColumn());
 
                     var lastCategory = "";
-                    foreach (ObservableFenestrationInfo info in configurator.FenestrationsInfoList)
+                    foreach (FenestrationsInfo info in configurator.FenestrationsInfoList)
                     {
                         var description = configurator.FenestrationAssemblies.ContainsKey(info.AssemblyID)
                             ? configurator.FenestrationAssemblies[info.AssemblyID]

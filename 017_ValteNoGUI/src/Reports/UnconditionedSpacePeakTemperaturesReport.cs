@@ -16,6 +16,7 @@ using TERPT34;
 
 namespace ValteNo.GUI.Reports
 {
+    using Building = ValteNo.Project.Buildings.Building;
   [ComVisible(true)]
   [Guid("080CBC65-8C91-4E35-9E7F-1D55CA9B8C93")]
   [ClassInterface(ClassInterfaceType.AutoDual)]

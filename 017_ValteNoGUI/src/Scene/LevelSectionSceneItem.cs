@@ -8,6 +8,7 @@ using ValteNo.GUI.Building.ViewModel.LevelEditor;
 using System.Windows.Media;
 using Telvovel.eDesign.Geometry.Geometry2D;
 using com.epl.geometry;
+using Geometry = System.Windows.Media.Geometry;
 using ValteNo.Configuration.Buildings;
 using ValteNo.GUI.WPFCommon;
 using System.Linq;

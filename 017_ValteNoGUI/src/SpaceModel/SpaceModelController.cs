@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using MoreLinq;
-using Schedules = ValteNo.ReferenceData.Schedules;
 
 namespace ValteNo.GUI.SpaceModel
 {

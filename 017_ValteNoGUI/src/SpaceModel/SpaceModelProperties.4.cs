@@ -6,6 +6,7 @@ using Telvovel.eDesign;
 using Telvovel.eDesign.UnitsOfMeasure;
 using Telvovel.eDesign.FieldMetadata;
 using ValteNo.Configuration;
+using ValteNo.Configuration.SpaceModels;
 using ValteNo.Project;
 using ValteNo.Project.Buildings;
 using ValteNo.Project.SpaceModel;
@@ -608,19 +609,19 @@ namespace ValteNo.GUI.SpaceModel
                 SpaceModel.Spaces[spaceId].ZoneID = 0;
             }
 
-            foreach (ObservableEnvelopeInfo info in ViewModel.EnvelopesInfoList)
+            foreach (EnvelopesInfo info in ViewModel.EnvelopesInfoList)
             {
                 // Find returns null when no envelope matches, and the next line then throws; every
                 // envelope row must map to an existing envelope.
-                SPM_Envelope env = SpaceModel.Envelopes.Find(e => e.EnvelopeID == info.EnvelopeID);
+                SPM_Envelope env = SpaceModel.Envelopes.Find(e => e.SurfaceGroupID == info.SurfaceID);
                 env.AssemblyID = ItemID.Create(info.AssemblyID);
             }
 
-            foreach (ObservableFenestrationInfo info in ViewModel.FenestrationsInfoList)
+            foreach (FenestrationsInfo info in ViewModel.FenestrationsInfoList)
             {
                 // As with envelopes, each window row must match an existing fenestration, or the
                 // assignment below throws.
-                SPM_Fenestration fen = SpaceModel.Fenestrations.Find(f => f.FenestrationID == info.FenestrationID);
+                SPM_Fenestration fen = SpaceModel.Fenestrations.Find(f => f.OpeningGroupID == info.OpeningID);
                 fen.AssemblyID = ItemID.Create(info.AssemblyID);
             }
         }

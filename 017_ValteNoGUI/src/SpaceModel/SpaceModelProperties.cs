@@ -146,7 +146,6 @@ namespace ValteNo.GUI.SpaceModel
         private bool suppressWM_HELP;
 
         #region Controls
-        private System.ComponentModel.IContainer components;
         private TabControl tabControl1;
         private TabPage tabGeneral;
         private TextBox txtNotes;

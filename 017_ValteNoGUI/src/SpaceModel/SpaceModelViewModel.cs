@@ -10,6 +10,7 @@ using Telvovel.eDesign.DataStructures;
 using Telvovel.eDesign.Enums;
 using Telvovel.eDesign.FieldMetadata;
 using Telvovel.eDesign.ReferenceData;
+using Telvovel.eDesign.ReferenceData.ASHRAE90_1SpaceUsages;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Configuration;
 using ValteNo.Configuration.Buildings;
@@ -32,6 +33,7 @@ using ENERGYSTDS_CODE = ValteNo.Project.Preferences.PRF_EnergyStandards;
 using LIGHTING_METHODS = Telvovel.eDesign.ReferenceData.ASHRAE90_1SpaceUsages.EnergyStdVersions;
 using SPACE_USAGE_TO_LIGHTING_METHOD = Telvovel.eDesign.ReferenceData.ASHRAE90_1SpaceUsages.
     EnergySpaceUsageTypes;
+using Telvovel.eDesign.ReferenceData.ASHRAE62_1SpaceUsages;
 using System.Collections;
 using System.ComponentModel.Design.Serialization;
 using Telvovel.eDesign.Plants;
@@ -45,8 +47,8 @@ namespace ValteNo.GUI.SpaceModel
         readonly SPM_SpaceModel _SpaceModel;
         readonly PRF_ProjectPrefs _Prefs;
         SortableBindingList<ObservableSpaceInfo> _SpacesInfoList;
-        SortableBindingList<ObservableEnvelopeInfo> _EnvelopesInfoList;
-        SortableBindingList<ObservableFenestrationInfo> _FenestrationsInfoList;
+        SortableBindingList<EnvelopesInfo> _EnvelopesInfoList;
+        SortableBindingList<FenestrationsInfo> _FenestrationsInfoList;
         SortableBindingList<ObservableZoneInfo> _ZonesInfoList;
         List<string> _ValidationErrMsgList = new List<string>();
 
@@ -228,13 +230,13 @@ namespace ValteNo.GUI.SpaceModel
             set { _SpacesInfoList = value; }
         }
 
-        public SortableBindingList<ObservableEnvelopeInfo> EnvelopesInfoList
+        public SortableBindingList<EnvelopesInfo> EnvelopesInfoList
         {
             get { return _EnvelopesInfoList; }
             set { _EnvelopesInfoList = value; }
         }
 
-        public SortableBindingList<ObservableFenestrationInfo> FenestrationsInfoList
+        public SortableBindingList<FenestrationsInfo> FenestrationsInfoList
         {
             get { return _FenestrationsInfoList; }
             set { _FenestrationsInfoList = value; }
@@ -245,9 +247,9 @@ namespace ValteNo.GUI.SpaceModel
             set { _ZonesInfoList = value; }
         }
 
-        SortableBindingList<ObservableEnvelopeInfo> GetEnvelopesInfoList()
+        SortableBindingList<EnvelopesInfo> GetEnvelopesInfoList()
         {
-            var envelopesInfoList = new SortableBindingList<ObservableEnvelopeInfo>();
+            var envelopesInfoList = new SortableBindingList<EnvelopesInfo>();
 
             foreach (SPM_Envelope env in _Configurator.SpaceModel.Envelopes)
                 envelopesInfoList.Add( GetEnvelopelInfo( env ) );
@@ -255,9 +257,9 @@ namespace ValteNo.GUI.SpaceModel
             return envelopesInfoList;
         }
 
-        SortableBindingList<ObservableFenestrationInfo> GetFenestrationsInfoList()
+        SortableBindingList<FenestrationsInfo> GetFenestrationsInfoList()
         {
-            var fenesInfoList = new SortableBindingList<ObservableFenestrationInfo>();
+            var fenesInfoList = new SortableBindingList<FenestrationsInfo>();
 
             foreach (SPM_Fenestration opening in _Configurator.SpaceModel.Fenestrations)
                 fenesInfoList.Add( GetFenestrationInfo( opening ) );
@@ -288,9 +290,9 @@ namespace ValteNo.GUI.SpaceModel
             return spacesInfoList;
         }
 
-        ObservableEnvelopeInfo GetEnvelopelInfo( SPM_Envelope env )
+        EnvelopesInfo GetEnvelopelInfo( SPM_Envelope env )
         {
-            return new ObservableEnvelopeInfo
+            return new EnvelopesInfo
             {
                 AssemblyID = env.AssemblyID.Value,
                 SurfaceID = env.SurfaceGroupID,
@@ -299,9 +301,9 @@ namespace ValteNo.GUI.SpaceModel
             };
         }
 
-        ObservableFenestrationInfo GetFenestrationInfo( SPM_Fenestration opening )
+        FenestrationsInfo GetFenestrationInfo( SPM_Fenestration opening )
         {
-            var fenInfo = new ObservableFenestrationInfo();
+            var fenInfo = new FenestrationsInfo();
 
             fenInfo.AssemblyID = opening.AssemblyID.Value;
             fenInfo.OpeningID = opening.OpeningGroupID;

@@ -6,6 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using ValteNo.GUI.SpaceModel;
 using Telvovel.eDesign.Geometry;
 using Telvovel.eDesign.WinForms;
 using ValteNo.Configuration;

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Telvovel.eDesign.UnitsOfMeasure;
 using Telvovel.eDesign.ReferenceData;
+using ASHRAE62_1SpaceUsages = Telvovel.eDesign.ReferenceData.ASHRAE62_1SpaceUsages;
+using ASHRAE90_1SpaceUsages = Telvovel.eDesign.ReferenceData.ASHRAE90_1SpaceUsages;
 using ValteNo.Project.Preferences;
 using ValteNo.Project.SpaceTypes;
 using ValteNo.Configuration.SpaceTypes;

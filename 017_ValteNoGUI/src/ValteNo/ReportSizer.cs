@@ -251,6 +251,15 @@ namespace ValteNo
     
 	partial class ReportSizer_PlantDesign : ReportSizer
 	{
+		/// <summary>
+		/// One page for each selected design report (text, CSV or graph) of each plant in each
+		/// alternative's list.
+		/// </summary>
+		protected override int CalculatePages( ProjectConfigurator pdm )
+		{
+			var pltopt = pdm.RetrieveReportOptions( false ).PltDesign;
+			return pltopt.AlternativePlantLists.Values.Sum( plants => plants.Count ) * pltopt.TotalReports;
+		}
 	}
 	
 	class ReportSizer_PlantSim : ReportSizer
@@ -332,6 +341,15 @@ namespace ValteNo
 	
 	partial class ReportSizer_SysDesign : ReportSizer
 	{
+		/// <summary>
+		/// One page for each selected design report (text, CSV or graph) of each system in each
+		/// alternative's list.
+		/// </summary>
+		protected override int CalculatePages( ProjectConfigurator pdm )
+		{
+			var sysopt = pdm.RetrieveReportOptions( false ).AirSysDesign;
+			return sysopt.AlternativeSystemLists.Values.Sum( systems => systems.Count ) * sysopt.TotalReports;
+		}
 	}
 
 	class ReportSizer_SysSim : ReportSizer

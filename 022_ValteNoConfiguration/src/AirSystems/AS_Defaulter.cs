@@ -152,7 +152,7 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			// Enables all twelve months from JAN through DEC, so the equipment runs all year until
 			// the user changes it.
-			for (Months eMonth = Months.JAN; eMonth <= Months.DEC; ++eMonth)
+			for (Months eMonth = Months.January; eMonth <= Months.December; ++eMonth)
 			{
 				CoolSys.ScheduleFlags[eMonth] = true;
 			}
@@ -160,7 +160,7 @@ namespace ValteNo.Configuration.AirSystems
 
 		public static void Initialize_HeatSys_Schedule(AS_HeatSys HeatSys)
 		{
-			for (Months eMonth = Months.JAN; eMonth <= Months.DEC; ++eMonth)
+			for (Months eMonth = Months.January; eMonth <= Months.December; ++eMonth)
 			{
 				HeatSys.ScheduleFlags[eMonth] = true;
 			}
@@ -168,7 +168,7 @@ namespace ValteNo.Configuration.AirSystems
 
 		public static void Initialize_CoilData_Schedule(AS_PreCoil CoilData)
 		{
-			for (Months eMonth = Months.JAN; eMonth <= Months.DEC; ++eMonth)
+			for (Months eMonth = Months.January; eMonth <= Months.December; ++eMonth)
 			{
 				CoilData.ScheduleFlags[eMonth] = true;
 			}
@@ -188,7 +188,7 @@ namespace ValteNo.Configuration.AirSystems
 
 		public static void Initialize_VentRec_Schedule(AS_VentReclaim VentRec)
 		{
-			for (Months eMonth = Months.JAN; eMonth <= Months.DEC; ++eMonth)
+			for (Months eMonth = Months.January; eMonth <= Months.December; ++eMonth)
 			{
 				VentRec.ScheduleFlags[eMonth] = true;
 			}

@@ -274,7 +274,7 @@ namespace ValteNo.Configuration.AirSystems
             // The economizer is off, yet its cutoffs are set so that enabling it later starts from
             // 73 upper and -60 lower.
             Economizer.Used = false;
-            Economizer.EconomizerType = AS_EconomizerControlTypes.NoEconomizer;
+            Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
             Economizer.UpCutoff = 73;
             Economizer.LoCutoff = -60;
         }

@@ -332,7 +332,7 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateChangeover(AS_ChangeoverControl ChangeoverControl)
 		{
 			// This system is set as not horizontal cooling for changeover control.
-			AS_Defaulter.PopulateChangeoverData(ChangeoverControl, AirSystemType_IsHorizontalClg: false);
+			AS_Defaulter.PopulateChangeoverData(ChangeoverControl, Used: false);
 		}
 
 		public override void PopulateZoneTerminalUnit(AS_ZoneDefinition.ZoneSupplyTerminal terminalUnit)

@@ -338,7 +338,7 @@ namespace ValteNo.Configuration.AirSystems
 		}
 		public override void PopulateChangeover(AS_ChangeoverControl ChangeoverControl)
 		{
-			AS_Defaulter.PopulateChangeoverData(ChangeoverControl, ValveChangeover: false);
+			AS_Defaulter.PopulateChangeoverData(ChangeoverControl, Used: false);
 		}
 		public override void PopulateZoneTerminalUnit(AS_ZoneDefinition.ZoneSupplyTerminal terminalUnit)
 		{

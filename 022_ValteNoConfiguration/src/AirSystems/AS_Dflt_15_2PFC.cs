@@ -358,7 +358,7 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateChangeover(AS_ChangeoverControl ChangeoverControl)
         {
             // isBoilerless is false, so the changeover defaults assume a boiler is present.
-            AS_Defaulter.PopulateChangeoverData(ChangeoverControl, isBoilerless: false);
+            AS_Defaulter.PopulateChangeoverData(ChangeoverControl, Used: false);
         }
 
         /// <summary>

@@ -240,7 +240,7 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateEconomizer(AS_Economizer Economizer)
         {
             Economizer.Used = false;
-            Economizer.EconomizerType = AS_EconomizerControlTypes.NoEconomizer;
+            Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
             // The cutoffs are stored even though the economizer is off, which keeps values in
             // place if a user enables it.
             Economizer.UpCutoff = 73f;

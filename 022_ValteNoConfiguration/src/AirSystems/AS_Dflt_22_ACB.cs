@@ -130,7 +130,7 @@ namespace ValteNo.Configuration.AirSystems
 			aS_Fan.KWvalues[10] = 0.91f;
 			aS_Fan.KWvalues[11] = 1f;
 			aS_Fan.FanControl = AS_FanControlTypes.eAS_ConstantVolume;
-			aS_Fan.UnoccFanControl = AS_UnoccFanControl.eAS_Cycling;
+			aS_Fan.UnoccFanControl = AS_UnoccFanControl.UFC_CYCLED_ON_DEMAND;
 			aS_Fan.LowSpeedFlow = 100;
 			aS_Fan.MidSpeedFlow = 0;
 			aS_Fan.UnoccFlow = 1f;
@@ -348,7 +348,7 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateChangeover(AS_ChangeoverControl ChangeoverControl)
 		{
 			// The false flag selects the multi-zone changeover defaults in the shared helper.
-			AS_Defaulter.PopulateChangeoverData(ChangeoverControl, single_Zone: false);
+			AS_Defaulter.PopulateChangeoverData(ChangeoverControl, Used: false);
 		}
 
 		public override void PopulateZoneTerminalUnit(AS_ZoneDefinition.ZoneSupplyTerminal terminalUnit)

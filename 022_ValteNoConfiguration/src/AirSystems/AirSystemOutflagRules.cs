@@ -563,12 +563,12 @@ namespace ValteNo.Configuration.AirSystems
 				// throws.
 				switch (fuelType)
 				{
-					case BLR_FuelTypes.fNatural:
+					case BLR_FuelTypes.BFT_NATURAL_GAS:
 						sys.OutputFlags.Add(Outflags.hWSHPIAQ_BLR_NATGAS);
 						break;
-					case BLR_FuelTypes.fPropane:
-					case BLR_FuelTypes.fOil:
-					case BLR_FuelTypes.fElectric:
+					case BLR_FuelTypes.BFT_PROPANE:
+					case BLR_FuelTypes.BFT_FUEL_OIL:
+					case BLR_FuelTypes.BFT_ELECTRIC_RESISTANCE:
 						// Fuel flags are spaced 2 apart from hWSHPIAQ_PUMP_KW, so the added flag
 						// depends on the BLR_FuelTypes integer value. Natural gas has its own flag
 						// above and takes no offset.

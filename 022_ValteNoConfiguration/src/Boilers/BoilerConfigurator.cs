@@ -177,7 +177,7 @@ namespace ValteNo.Configuration.Boilers
 			{
 				IEnumerable<BLR_ModelingMethods> selectedTypes = BLR_Boiler.AllModelingMethods;
 
-				if (Boiler.FuelType == BLR_FuelTypes.ELECTRIC)
+				if (Boiler.FuelType == BLR_FuelTypes.BFT_ELECTRIC_RESISTANCE)
 				{
 					// Electric boilers can only use the PLVariable method
 					Boiler.PartLoadModel = BLR_ModelingMethods.PLVARIABLE;

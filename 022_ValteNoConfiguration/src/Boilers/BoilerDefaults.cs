@@ -22,7 +22,7 @@ namespace ValteNo.Configuration.Boilers
 			boiler.BoilerOutput = new Power_MBH(500);
 			boiler.BoilerType = BLR_BoilerTypes.BT_HOTWATER;
 			boiler.FuelType = BLR_FuelTypes.GASHIGH;
-			boiler.PartLoadModel = BLR_ModelingMethods.PLCURVE;
+			boiler.PartLoadModel = BLR_ModelingMethods.MM_PARTLOAD_CURVE;
 			// Hot water flow defaults to a 20 degree temperature difference rather than an
 			// absolute flow rate.
 			boiler.HotWaterFlow = new TemperatureDelta(20);

@@ -98,9 +98,9 @@ namespace ValteNo.Configuration.Buildings
             // directly.
             var effectiveValues = building.GetEffectiveLevelHeights( level );
             //NOTE: I'm pretty sure (can't remember exactly) that these defaults need to say "belongs to level/building"
-            space.CeilingSpaceOption = SpaceHeightOptions.BelongsToLevelBuilding;
+            space.CeilingSpaceOption = SpaceHeightOptions.SameAsLevel;
             space.FloorToCeilingHeight = DimensionedQuantity.Copy( effectiveValues.EffectiveFloorToCeilingHeight );
-            space.RaisedFloorOption = SpaceHeightOptions.BelongsToLevelBuilding;
+            space.RaisedFloorOption = SpaceHeightOptions.SameAsLevel;
             space.RaisedFloorHeight = DimensionedQuantity.Copy( effectiveValues.EffectiveRaisedFloorHeight );
         }
 

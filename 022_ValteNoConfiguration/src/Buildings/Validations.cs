@@ -423,7 +423,7 @@ namespace ValteNo.Configuration.Buildings
             // of 12 ft and a floor-to-ceiling height of 9 ft, a raised floor may be at most 3 ft.
             DimensionedQuantity height2generate = Building.GetEffectiveIsCeilingSpaceUsed(level, space) ? levelHeights.LevelToLevelHeight - Building.GetEffectiveFloorToCeilingHeight(level, space) : levelHeights.LevelToLevelHeight;
             
-            if (space.CeilingSpaceOption == SpaceHeightOptions.Custom)
+            if (space.CeilingSpaceOption == SpaceHeightOptions.Customized)
             {
                 CheckMinMax("FloorToCeilingHeight", FieldInfo.FloorToCeilingHeight, space.FloorToCeilingHeight);
                 CompareHeight("FloorToCeilingHeight", space.FloorToCeilingHeight, FieldInfo.FloorToCeilingHeight.Description, height, "available space");
@@ -433,7 +433,7 @@ namespace ValteNo.Configuration.Buildings
                 }
             }
 
-            if (space.RaisedFloorOption == SpaceHeightOptions.Custom)
+            if (space.RaisedFloorOption == SpaceHeightOptions.Customized)
             {
                 CheckMinMax("RaisedFloorHeight", FieldInfo.RaisedFloorHeight, space.RaisedFloorHeight);
                 CompareHeight("RaisedFloorHeight", space.RaisedFloorHeight, FieldInfo.RaisedFloorHeight.Description, height2generate, "available space");

@@ -101,9 +101,9 @@ namespace ValteNo.Configuration.Chillers
             // This matches the lowest column heading, 20, used in the part-load maps.
             chiller.MinUnloading = 20;
             chiller.HotGasBypass = false;
-            chiller.HeatRecoveryMethod = CHL_HeatRecMethods.NoHeatRecovery;
+            chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
             chiller.MaxHeatRecovery = 20;
-            chiller.DXFreeCooling = CHL_DXFCOptions.NoFreeCooling;
+            chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
             chiller.DXFCUOM = CHL_DXFCUOM.PercentCoolingLoad;
             chiller.IPLV = 0;
             // Opmode is an alias of CoolingMode, so the assignments below change the chiller's own
@@ -113,7 +113,7 @@ namespace ValteNo.Configuration.Chillers
             Opmode.FLEnteringTemp = 95;
             Opmode.FLCapacity = 100;
             Opmode.FLPower = 1.2f;
-            Opmode.FLPowerUnits = CHL_InputPower.kW;
+            Opmode.FLPowerUnits = CHL_InputPower.InputPower_kW;
             Opmode.EvapFlow = 2.4f;
             Opmode.EvapFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
             Opmode.CondFlow = 0;
@@ -127,7 +127,7 @@ namespace ValteNo.Configuration.Chillers
             Opmode.FLEnteringTemp = 100;
             Opmode.FLCapacity = 100;
             Opmode.FLPower = 0.749f;
-            Opmode.FLPowerUnits = CHL_InputPower.kW;
+            Opmode.FLPowerUnits = CHL_InputPower.InputPower_kW;
             Opmode.EvapFlow = 2.4f;
             Opmode.EvapFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
             Opmode.CondFlow = 3;

@@ -138,7 +138,7 @@ namespace ValteNo.Configuration.Chillers
 			chiller.HotGasBypass = false;
 			chiller.HeatRecoveryMethod = CHL_HeatRecMethods.Face_Bypass;
 			chiller.MaxHeatRecovery = Convert.ToSingle(20);
-			chiller.DXFreeCooling = CHL_DXFCOptions.None;
+			chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
 			chiller.DXFCUOM = CHL_DXFCUOM.FlowPDropByAP;
 			chiller.IPLV = 0;
 
@@ -150,9 +150,9 @@ namespace ValteNo.Configuration.Chillers
 			OpMode.FLPower = Convert.ToSingle(1.15);
 			OpMode.FLPowerUnits = CHL_InputPower.HP;
 			OpMode.EvapFlow = Convert.ToSingle(2.4);
-			OpMode.EvapFlowUnits = Project.Plants.COM_FlowUOM.USGal_Min;
+			OpMode.EvapFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
 			OpMode.CondFlow = 0;
-			OpMode.CondFlowUnits = Project.Plants.COM_FlowUOM.USGal_Min;
+			OpMode.CondFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
 
 			// chiller.CoolingMode is the same object as OpMode here, so its map is filled after
 			// the design values above.
@@ -167,10 +167,10 @@ namespace ValteNo.Configuration.Chillers
 			OpMode.FLPower = Convert.ToSingle(1.134);
 			OpMode.FLPowerUnits = CHL_InputPower.HP;
 			OpMode.EvapFlow = Convert.ToSingle(2.4);
-			OpMode.EvapFlowUnits = Project.Plants.COM_FlowUOM.USGal_Min;
+			OpMode.EvapFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
 			// Heat recovery mode gives a condenser flow of 3, while cooling mode gives 0.
 			OpMode.CondFlow = 3;
-			OpMode.CondFlowUnits = Project.Plants.COM_FlowUOM.USGal_Min;
+			OpMode.CondFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
 
 			PopulatePerfMaps_Clg_WC_PkgRecip(chiller.HeatRecoveryMode);
 		}

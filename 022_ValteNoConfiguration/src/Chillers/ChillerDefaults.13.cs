@@ -25,7 +25,7 @@ namespace ValteNo.Configuration.Chillers
             chiller.DesInputSource = CHL_DataSourceTypes.Manual;
             chiller.PerfMapSource = CHL_DataSourceTypes.Manual;
             chiller.AutoSize = true;
-            chiller.FuelType = CHL_FuelTypes.Electricity;
+            chiller.FuelType = CHL_FuelTypes.CFT_ELECTRIC;
             // With electricity as the fuel, engine efficiency is left at 100 and steam heat
             // content at zero.
             chiller.EngineEff = 100f;
@@ -37,7 +37,7 @@ namespace ValteNo.Configuration.Chillers
             chiller.HotGasBypass = false;
             chiller.HeatRecoveryMethod = CHL_HeatRecMethods.Auxillary;
             chiller.MaxHeatRecovery = 20;
-            chiller.DXFreeCooling = CHL_DXFCOptions.Off;
+            chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
             chiller.DXFCUOM = CHL_DXFCUOM.F;
             chiller.IPLV = 0;
             //Cooling Mode

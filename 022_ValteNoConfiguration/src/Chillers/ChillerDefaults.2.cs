@@ -141,7 +141,7 @@ namespace ValteNo.Configuration.Chillers
 			chiller.DesInputSource = CHL_DataSourceTypes.UserInput;
 			chiller.PerfMapSource = CHL_DataSourceTypes.UserInput;
 			chiller.AutoSize = true;
-			chiller.FuelType = CHL_FuelTypes.Electricity;
+			chiller.FuelType = CHL_FuelTypes.CFT_ELECTRIC;
 			chiller.EngineEff = 100.0f;
 			chiller.AvgOperatingLoss = 2.0f;
 			chiller.UnitElectric = 0.0f;
@@ -149,7 +149,7 @@ namespace ValteNo.Configuration.Chillers
 			chiller.MinECWT = 60f;
 			chiller.MinUnloading = 20.0f;
 			chiller.HotGasBypass = false;
-			chiller.HeatRecoveryMethod = CHL_HeatRecMethods.NoHeatRecovery;
+			chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
 			chiller.MaxHeatRecovery = 20.0f;
 			chiller.DXFreeCooling = CHL_DXFCOptions.UseFreeCoolingMap;
 			chiller.DXFCUOM = CHL_DXFCUOM.FCHP;
@@ -159,13 +159,13 @@ namespace ValteNo.Configuration.Chillers
 			mode.FLEnteringTemp = 85f;
 			mode.FLCapacity = 200f;
 			mode.FLPower = 0.600f;
-			mode.FLPowerUnits = CHL_InputPower.KWPT;
+			mode.FLPowerUnits = CHL_InputPower.InputPower_kW_Per_Ton;
 			// 2.4 and 3.0 are flows in US gpm, and both are set next to the 200 full-load
 			// capacity.
 			mode.EvapFlow = 2.4f;
-			mode.EvapFlowUnits = COM_FlowUOM.USgpm;
+			mode.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
 			mode.CondFlow = 3.0f;
-			mode.CondFlowUnits = COM_FlowUOM.USgpm;
+			mode.CondFlowUnits = COM_FlowUOM.FLOW_GPM;
 
 			// This must run after the cooling-mode fields above are set, because it works on that
 			// same mode.

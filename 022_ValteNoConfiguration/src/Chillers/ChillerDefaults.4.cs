@@ -29,7 +29,7 @@ namespace ValteNo.Configuration.Chillers
 			// performance-map source.
 			chiller.DesInputSource = chiller.PerfMapSource = CHL_DataSourceTypes.Telvovel;
 			chiller.AutoSize = true;
-			chiller.FuelType = CHL_FuelTypes.ElectricMotor;
+			chiller.FuelType = CHL_FuelTypes.CFT_ELECTRIC;
 			chiller.EngineEff = 100;
 			chiller.AvgOperatingLoss = 2;
 			chiller.UnitElectric = 0;
@@ -39,7 +39,7 @@ namespace ValteNo.Configuration.Chillers
 			chiller.HotGasBypass = false;
 			chiller.HeatRecoveryMethod = CHL_HeatRecMethods.UseMaxAvailable;
 			chiller.MaxHeatRecovery = 20;
-			chiller.DXFreeCooling = CHL_DXFCOptions.NoFreeCooling;
+			chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
 			chiller.DXFCUOM = CHL_DXFCUOM.DegreeF;
 			chiller.IPLV = 0;
 
@@ -49,7 +49,7 @@ namespace ValteNo.Configuration.Chillers
 			clgMode.FLEnteringTemp = 85;
 			clgMode.FLCapacity = 100;
 			clgMode.FLPower = 0.7f;
-			clgMode.FLPowerUnits = CHL_InputPower.kW;
+			clgMode.FLPowerUnits = CHL_InputPower.InputPower_kW;
 			clgMode.EvapFlow = 2.4f;
 			clgMode.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
 			clgMode.CondFlow = 3.0f;
@@ -73,7 +73,7 @@ namespace ValteNo.Configuration.Chillers
 			// This equals map[5][2], the power entry at row heading 43.0 (matching FLEnteringTemp)
 			// and column heading 100.
 			hcMode.FLPower = 0.05318f;
-			hcMode.FLPowerUnits = CHL_InputPower.kW;
+			hcMode.FLPowerUnits = CHL_InputPower.InputPower_kW;
 			// Heating flows are in LPM, while cooling flows above are in GPM. Keep each value
 			// paired with its units.
 			hcMode.EvapFlow = 5.4f;

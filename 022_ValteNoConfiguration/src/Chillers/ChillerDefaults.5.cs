@@ -163,7 +163,7 @@ namespace ValteNo.Configuration.Chillers
             chiller.DesInputSource = CHL_DataSourceTypes.STD;
             chiller.PerfMapSource = CHL_DataSourceTypes.STD;
             chiller.AutoSize = true;
-            chiller.FuelType = CHL_FuelTypes.ELEC;
+            chiller.FuelType = CHL_FuelTypes.CFT_ELECTRIC;
             chiller.EngineEff = 100;
             chiller.AvgOperatingLoss = 0;
             chiller.UnitElectric = 0;
@@ -171,11 +171,11 @@ namespace ValteNo.Configuration.Chillers
             chiller.MinECWT = 60;
             chiller.MinUnloading = 20;
             chiller.HotGasBypass = false;
-            chiller.HeatRecoveryMethod = CHL_HeatRecMethods.NONE;
+            chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
             // This percentage also scales the heat-recovery condenser flow below.
             chiller.MaxHeatRecovery = 20;
 
-            chiller.DXFreeCooling = CHL_DXFCOptions.NONE;
+            chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
             chiller.DXFCUOM = CHL_DXFCUOM.TMBF;
             chiller.IPLV = 0;
 
@@ -186,7 +186,7 @@ namespace ValteNo.Configuration.Chillers
             Opmode.FLEnteringTemp = 85;
             Opmode.FLCapacity = 50;
             Opmode.FLPower = 0.9f;
-            Opmode.FLPowerUnits = CHL_InputPower.KW;
+            Opmode.FLPowerUnits = CHL_InputPower.InputPower_kW;
             Opmode.EvapFlow = 2.4f;
             Opmode.EvapFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
             Opmode.CondFlow = 3.0f;

@@ -43,7 +43,7 @@ namespace ValteNo.Configuration.Chillers
             CoolingMode.FLEnteringTemp = 85;
             CoolingMode.FLCapacity = 40;
             CoolingMode.FLPower = 0.9f;
-            CoolingMode.FLPowerUnits = CHL_InputPower.kW;
+            CoolingMode.FLPowerUnits = CHL_InputPower.InputPower_kW;
             CoolingMode.EvapFlow = 2.4F;
             CoolingMode.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
             CoolingMode.CondFlow = 3F;
@@ -67,7 +67,7 @@ namespace ValteNo.Configuration.Chillers
             HeatingMode.FLEnteringTemp = 45.5F;
             HeatingMode.FLCapacity = 480;
             HeatingMode.FLPower = 0.067438f;
-            HeatingMode.FLPowerUnits = CHL_InputPower.kW;
+            HeatingMode.FLPowerUnits = CHL_InputPower.InputPower_kW;
             HeatingMode.EvapFlow = 5.4F;
             HeatingMode.EvapFlowUnits = COM_FlowUOM.Eus;
             HeatingMode.CondFlow = 10.4F;
@@ -233,7 +233,7 @@ namespace ValteNo.Configuration.Chillers
             CoolingMode.FLEnteringTemp = 85;
             CoolingMode.FLCapacity = 400;
             CoolingMode.FLPower = 17.9f;
-            CoolingMode.FLPowerUnits = CHL_InputPower.kW;
+            CoolingMode.FLPowerUnits = CHL_InputPower.InputPower_kW;
             CoolingMode.EvapFlow = 2.4F;
             CoolingMode.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
             CoolingMode.CondFlow = 3.75F;

@@ -145,7 +145,7 @@ namespace ValteNo.Configuration.Chillers
             chiller.HotGasBypass = false;
             chiller.HeatRecoveryMethod = CHL_HeatRecMethods.ProportionalWithHR ;
             chiller.MaxHeatRecovery = 20f;
-            chiller.DXFreeCooling = CHL_DXFCOptions.None;
+            chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
             chiller.DXFCUOM = CHL_DXFCUOM.metric;
             chiller.IPLV = 0f;
 

@@ -121,7 +121,7 @@ internal static partial class ChillerDefaults
         chiller.HotGasBypass = false;
         chiller.HeatRecoveryMethod = CHL_HeatRecMethods.WasteHeat;
         chiller.MaxHeatRecovery = 20.0f;
-        chiller.DXFreeCooling = CHL_DXFCOptions.None;
+        chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
         chiller.DXFCUOM = CHL_DXFCUOM.EvapPercentLoad;
         chiller.IPLV = 0.0f;
 
@@ -131,7 +131,7 @@ internal static partial class ChillerDefaults
         clgMode.FLEnteringTemp = 85.0f;
         clgMode.FLCapacity = 150.0f;
         clgMode.FLPower = 9.0f;
-        clgMode.FLPowerUnits = CHL_InputPower.kW;
+        clgMode.FLPowerUnits = CHL_InputPower.InputPower_kW;
         clgMode.EvapFlow = 2.4f;
         clgMode.EvapFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
         clgMode.CondFlow = 3.0f;

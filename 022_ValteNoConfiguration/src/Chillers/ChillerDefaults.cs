@@ -148,7 +148,7 @@ namespace ValteNo.Configuration.Chillers
 				chiller.DXFCCapacity[3] = 43.6F;
 				chiller.DXFCPower[3] = 0.15F;
 			}
-			else if (DXFCOption == CHL_DXFCOptions.None)
+			else if (DXFCOption == CHL_DXFCOptions.DXFC_NotUsed)
 			{
 			}
 			else
@@ -183,9 +183,9 @@ namespace ValteNo.Configuration.Chillers
 			chiller.MinUnloading = 0;
 			chiller.HotGasBypass = false;
 			chiller.IPLV = 0;
-			chiller.HeatRecoveryMethod = CHL_HeatRecMethods.None;
+			chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
 			chiller.MaxHeatRecovery = 0;
-			chiller.DXFreeCooling = CHL_DXFCOptions.None;
+			chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
 			// With None this only zeroes every free-cooling point and sets the unit to °F/ton; the
 			// next line then replaces that unit, so the two lines must stay in this order.
 			SetDXFCDefaults(chiller.DXFreeCooling, chiller);
@@ -237,7 +237,7 @@ namespace ValteNo.Configuration.Chillers
 			mode.FLEnteringTemp = 0;
 			mode.FLCapacity = 0;
 			mode.FLPower = 0;
-			mode.FLPowerUnits = CHL_InputPower.kW;
+			mode.FLPowerUnits = CHL_InputPower.InputPower_kW;
 			mode.EvapFlow = 0;
 			// Flow units go to the enum's default member, since only the zeroed flows are
 			// meaningful here.
@@ -307,9 +307,9 @@ namespace ValteNo.Configuration.Chillers
 			chiller.MinECWT = 60;
 			chiller.MinUnloading = 20;
 			chiller.HotGasBypass = false;
-			chiller.HeatRecoveryMethod = CHL_HeatRecMethods.None;
+			chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
 			chiller.MaxHeatRecovery = 20;
-			chiller.DXFreeCooling = CHL_DXFCOptions.None;
+			chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
 			chiller.DXFCUOM = CHL_DXFCUOM.USDegreeF_Ton_KWperTon;
 			chiller.IPLV = 0;
 
@@ -318,7 +318,7 @@ namespace ValteNo.Configuration.Chillers
 			CoolingMode.FLEnteringTemp = 85;
 			CoolingMode.FLCapacity = 500;
 			CoolingMode.FLPower = 0.6F;
-			CoolingMode.FLPowerUnits = CHL_InputPower.kW;
+			CoolingMode.FLPowerUnits = CHL_InputPower.InputPower_kW;
 			CoolingMode.EvapFlow = 2.4F;
 			CoolingMode.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
 			CoolingMode.CondFlow = 3;
@@ -334,7 +334,7 @@ namespace ValteNo.Configuration.Chillers
 			HeatingMode.FLEnteringTemp = 100;
 			HeatingMode.FLCapacity = 500;
 			HeatingMode.FLPower = 0.6F;
-			HeatingMode.FLPowerUnits = CHL_InputPower.kW;
+			HeatingMode.FLPowerUnits = CHL_InputPower.InputPower_kW;
 			HeatingMode.EvapFlow = 2.4F;
 			HeatingMode.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
 			HeatingMode.CondFlow = 3;

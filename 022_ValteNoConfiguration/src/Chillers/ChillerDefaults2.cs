@@ -134,9 +134,9 @@ namespace ValteNo.Configuration.Chillers
             chiller.MinECWT = 60;
             chiller.MinUnloading = 30;
             chiller.HotGasBypass = false;
-            chiller.HeatRecoveryMethod = CHL_HeatRecMethods.NONE;
+            chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
             chiller.MaxHeatRecovery = 20;
-            chiller.DXFreeCooling = CHL_DXFCOptions.NoFC;
+            chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
             chiller.DXFCUOM = CHL_DXFCUOM.COP;
             chiller.IPLV = 0;
 
@@ -146,7 +146,7 @@ namespace ValteNo.Configuration.Chillers
             mode.FLEnteringTemp = 85;
             mode.FLCapacity = 400;
             mode.FLPower = (float)12.37;
-            mode.FLPowerUnits = CHL_InputPower.kW;
+            mode.FLPowerUnits = CHL_InputPower.InputPower_kW;
             mode.EvapFlow = (float)2.4;
             mode.EvapFlowUnits = ValteNo.Project.Plants.COM_FlowUOM.igpm;
             mode.CondFlow = (float)4.5;

@@ -42,17 +42,17 @@ namespace ValteNo.Configuration.ExtrudedBuildings
       // walls, then roofs.
       List<SurfaceGroup> surfaceGroups = new List<SurfaceGroup>();
 
-      this.AddSurfaceGroup(surfaceGroups, SurfaceTypes.InteriorCeiling, this.ExtrudedBuilding.GroupedSurfaces.InteriorCeilings, "Interior Ceilings");
-      this.AddSurfaceGroup(surfaceGroups, SurfaceTypes.InteriorFloor, this.ExtrudedBuilding.GroupedSurfaces.InteriorFloorsAboveSpace, "Interior Floors Above Space");
-      this.AddSurfaceGroup(surfaceGroups, SurfaceTypes.InteriorFloor, this.ExtrudedBuilding.GroupedSurfaces.InteriorFloorsAboveRaisedFloorSpace, "Raised Floors");
-      this.AddSurfaceGroup(surfaceGroups, SurfaceTypes.InteriorFloor, this.ExtrudedBuilding.GroupedSurfaces.InteriorAtticFloors, "Attic Floors");
-      this.AddSurfaceGroup(surfaceGroups, SurfaceTypes.FloorAboveAmbient, this.ExtrudedBuilding.GroupedSurfaces.ExteriorFloorsAboveAmbient, "Floor Above Ambient");
-      this.AddSurfaceGroup(surfaceGroups, SurfaceTypes.BelowGradeFloor, this.ExtrudedBuilding.GroupedSurfaces.ExteriorFloorsBelowGrade, "Below Grade Floors");
-      this.AddSurfaceGroup(surfaceGroups, SurfaceTypes.AtGradeFloor, this.ExtrudedBuilding.GroupedSurfaces.ExteriorFloorsAtGrade, "At-Grade Floors");
+      this.AddSurfaceGroup(surfaceGroups, SurfaceTypes.CEILING, this.ExtrudedBuilding.GroupedSurfaces.InteriorCeilings, "Interior Ceilings");
+      this.AddSurfaceGroup(surfaceGroups, SurfaceTypes.INT_FLOOR_ABOVE_SPACE, this.ExtrudedBuilding.GroupedSurfaces.InteriorFloorsAboveSpace, "Interior Floors Above Space");
+      this.AddSurfaceGroup(surfaceGroups, SurfaceTypes.INT_FLOOR_ABOVE_SPACE, this.ExtrudedBuilding.GroupedSurfaces.InteriorFloorsAboveRaisedFloorSpace, "Raised Floors");
+      this.AddSurfaceGroup(surfaceGroups, SurfaceTypes.INT_FLOOR_ABOVE_SPACE, this.ExtrudedBuilding.GroupedSurfaces.InteriorAtticFloors, "Attic Floors");
+      this.AddSurfaceGroup(surfaceGroups, SurfaceTypes.EXT_FLOOR_ABOVE_AMBIENT, this.ExtrudedBuilding.GroupedSurfaces.ExteriorFloorsAboveAmbient, "Floor Above Ambient");
+      this.AddSurfaceGroup(surfaceGroups, SurfaceTypes.EXT_FLOOR_BELOW_GRADE, this.ExtrudedBuilding.GroupedSurfaces.ExteriorFloorsBelowGrade, "Below Grade Floors");
+      this.AddSurfaceGroup(surfaceGroups, SurfaceTypes.EXT_FLOOR_ON_GRADE, this.ExtrudedBuilding.GroupedSurfaces.ExteriorFloorsAtGrade, "At-Grade Floors");
 
-      this.AddWallGroups(surfaceGroups, SurfaceTypes.InteriorWall, this.ExtrudedBuilding.GroupedSurfaces.InteriorWalls);
-      this.AddWallGroups(surfaceGroups, SurfaceTypes.AboveGradeWall, this.ExtrudedBuilding.GroupedSurfaces.ExteriorAboveGradeWalls);
-      this.AddWallGroups(surfaceGroups, SurfaceTypes.BelowGradeWall, this.ExtrudedBuilding.GroupedSurfaces.ExteriorBelowGradeWalls);
+      this.AddWallGroups(surfaceGroups, SurfaceTypes.INT_WALL, this.ExtrudedBuilding.GroupedSurfaces.InteriorWalls);
+      this.AddWallGroups(surfaceGroups, SurfaceTypes.EXT_ABOVE_GRADE_WALL, this.ExtrudedBuilding.GroupedSurfaces.ExteriorAboveGradeWalls);
+      this.AddWallGroups(surfaceGroups, SurfaceTypes.EXT_BELOW_GRADE_WALL, this.ExtrudedBuilding.GroupedSurfaces.ExteriorBelowGradeWalls);
 
       this.AddAboveGradeImplicitRoofGroup(surfaceGroups, this.ExtrudedBuilding.GroupedSurfaces.ImplicitAboveGradeRoofs);
       this.AddAboveGradeExplicitRoofGroups(surfaceGroups, this.ExtrudedBuilding);
@@ -116,7 +116,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
       {
         // Matches on the subclass alone, so the first prior group of type SG is reused whatever
         // its name; only one default group of each kind is expected.
-        var surfaceGroup = this.PriorSurfaceGroups.OfType<SG>().FirstOrDefault() ?? new SG { Type = SurfaceTypes.Roof };
+        var surfaceGroup = this.PriorSurfaceGroups.OfType<SG>().FirstOrDefault() ?? new SG { Type = SurfaceTypes.ROOF };
         surfaceGroup.Name = name;
 
         surfaceGroups.Add(surfaceGroup);

@@ -202,7 +202,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
                 var s = ExtrudedBuilding.GetSurfaceByID(id);
                 // Single throws unless exactly one wall surface group has this wall assembly group
                 // and type.
-                var asslyGroup = GetWallSurfaceGroup(s.WallAssemblyGroupID, SurfaceTypes.ExteriorAboveGradeWall);
+                var asslyGroup = GetWallSurfaceGroup(s.WallAssemblyGroupID, SurfaceTypes.EXT_ABOVE_GRADE_WALL);
                 var spmEnvelope = SpaceModel.GetOnlyAssembly(asslyGroup.ID);
                 s.ConstructionAssemblyID = spmEnvelope.AssemblyID;
             }
@@ -210,7 +210,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
             foreach (var id in ExtrudedBuilding.GroupedSurfaces.ExteriorBelowGradeWalls)
             {
                 var s = ExtrudedBuilding.GetSurfaceByID(id);
-                var asslyGroup = GetWallSurfaceGroup(s.WallAssemblyGroupID, SurfaceTypes.ExteriorBelowGradeWall);
+                var asslyGroup = GetWallSurfaceGroup(s.WallAssemblyGroupID, SurfaceTypes.EXT_BELOW_GRADE_WALL);
                 var spmEnvelope = SpaceModel.GetOnlyAssembly(asslyGroup.ID);
                 s.ConstructionAssemblyID = spmEnvelope.AssemblyID;
             }
@@ -238,20 +238,20 @@ namespace ValteNo.Configuration.ExtrudedBuildings
                 s.ConstructionAssemblyID = roofAsslyBg.AssemblyID;
             }
             //FLOORS
-            var floorAGroup = SpaceModel.GetOnlyAssembly(SurfaceTypes.ExteriorFloorAmbient);
+            var floorAGroup = SpaceModel.GetOnlyAssembly(SurfaceTypes.EXT_FLOOR_ABOVE_AMBIENT);
             foreach (var id in ExtrudedBuilding.GroupedSurfaces.ExteriorFloorsAboveAmbient)
             {
                 var s = ExtrudedBuilding.GetSurfaceByID(id);
                 s.ConstructionAssemblyID = floorAGroup.AssemblyID;
             }
 
-            var floorGAGroup = SpaceModel.GetOnlyAssembly(SurfaceTypes.ExteriorFloorGroundAdjacent);
+            var floorGAGroup = SpaceModel.GetOnlyAssembly(SurfaceTypes.EXT_FLOOR_ON_GRADE);
             foreach (var id in ExtrudedBuilding.GroupedSurfaces.ExteriorFloorsAtGrade)
             {
                 var s = ExtrudedBuilding.GetSurfaceByID(id);
                 s.ConstructionAssemblyID = floorGAGroup.AssemblyID;
             }
-            var floorBGGroup = SpaceModel.GetOnlyAssembly(SurfaceTypes.ExteriorFloorBelowGrade);
+            var floorBGGroup = SpaceModel.GetOnlyAssembly(SurfaceTypes.EXT_FLOOR_BELOW_GRADE);
             foreach (var id in ExtrudedBuilding.GroupedSurfaces.ExteriorFloorsBelowGrade)
             {
                 var s = ExtrudedBuilding.GetSurfaceByID(id);
@@ -270,7 +270,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
                 // assembly ID they already had.
                 if (!(wg is AirWallGroup))
                 {
-                    var asslyGroup = GetWallSurfaceGroup(s.WallAssemblyGroupID, SurfaceTypes.InteriorWall);
+                    var asslyGroup = GetWallSurfaceGroup(s.WallAssemblyGroupID, SurfaceTypes.INT_WALL);
                     var spmEnvelope = SpaceModel.GetOnlyAssembly(asslyGroup.ID);
                     s.ConstructionAssemblyID = spmEnvelope.AssemblyID;
                 }

@@ -60,11 +60,11 @@ namespace ValteNo.Configuration.ExtrudedBuildings
             // removal can leave three neighbours in a straight line.
             return new IntegerPolygon
             (
-                RemoveColinearPoints
+                Colinear.RemoveColinearPoints
                 (
                     RemoveCloselySpacedPoints
                     (
-                        RemoveColinearPoints
+                        Colinear.RemoveColinearPoints
                         (
                             from IntegerPoint in polygon select ReduceToTenths(IntegerPoint) into v select new Point3D(v.X, v.Y, v.Z)
                         )

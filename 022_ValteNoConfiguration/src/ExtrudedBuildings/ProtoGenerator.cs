@@ -82,7 +82,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 			}
 
 			DimensionedQuantity wallheight = Building.GetEffectiveCeilingSpaceHeight(level, space);
-			DeriveProtoPlenumSpace(level, space, SpaceArchitecturalFunctions.CeilingSpace, "Ceiling Space", wallheight);
+			DeriveProtoPlenumSpace(level, space, SpaceArchitecturalFunctions.Ceiling, "Ceiling Space", wallheight);
 		}
 
 		private void DeriveProtoPlenumSpace(OccupiableLevel level, Space space, SpaceArchitecturalFunctions function, string namePrefix, DimensionedQuantity height)
@@ -92,7 +92,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 			// A ceiling space sits at the top of the level: level-to-level height minus plenum
 			// height above the level base. For example, with 4 m level-to-level and 1 m plenum, it
 			// starts 3 m above the level.
-			if (function == SpaceArchitecturalFunctions.CeilingSpace)
+			if (function == SpaceArchitecturalFunctions.Ceiling)
 			{
 				zBottom += Units.EnglishToMetric(Building.GetEffectiveLevelHeights(level).LevelToLevelHeight - height);
 			}

@@ -63,7 +63,7 @@ public class ShellSummarizer
 		// the summary is in square feet.
 		var area = (float) Units.MetricToEnglishF(surface.Area, UnitConversionIDs.SQFT_TO_SQM);
 
-		if (exposure == ExposureDirection.HORZ)
+		if (exposure == ExposureDirection.Dir_Horizontal)
 		{
 			// Only the Bottom role of a horizontal surface counts as roof; other horizontal
 			// exterior surfaces add nothing here.
@@ -85,7 +85,7 @@ public class ShellSummarizer
 		var exposure = ClassifyDirection(opening.Plane.Normal);
 		var area = (float) Units.MetricToEnglishF(opening.Area, UnitConversionIDs.SQFT_TO_SQM);
 
-		if (exposure == ExposureDirection.HORZ)
+		if (exposure == ExposureDirection.Dir_Horizontal)
 		{
 			// Skylight
 			summary.Exposures[exposure].SkylightArea.Quantity += area;
@@ -167,13 +167,13 @@ public class ShellSummarizer
 		// Anything tilted more than 30 degrees off vertical, inclination under 60, is treated as
 		// horizontal roof or skylight.
 		if (inclination < 60)
-			return ExposureDirection.HORZ;
+			return ExposureDirection.Dir_Horizontal;
 
 		// Atan2 gives an azimuth in (-180, 180] measured counterclockwise from +X, so +X is E and
 		// +Y is N.
 		var azimuthRadians = Math.Atan2(normalizedHorizontalVector.Y, normalizedHorizontalVector.X);
 		var azimuthDegrees = (azimuthRadians * 180.0) / Math.PI;
-		var exposure = ExposureDirection.HORZ;
+		var exposure = ExposureDirection.Dir_Horizontal;
 
 		// Exposure is measured from 0 degrees centered in the direction.
 		if (ApproxEquals(azimuthDegrees, 176))
@@ -213,7 +213,7 @@ public class ShellSummarizer
 
 		// Reaching here means no band matched the azimuth, and the exception stops the surface
 		// from being silently dropped.
-		if (exposure == ExposureDirection.HORZ)
+		if (exposure == ExposureDirection.Dir_Horizontal)
 			throw new InvalidOperationException("Unexpected / invalid exposure direction");
 		return exposure;
 	}

@@ -31,7 +31,7 @@ public class ShellSummary
 	/// </summary>
 	[ComVisible(false)]
 	public IEnumerable<ExposureSummary> AllVerticalExposures =>
-		Exposures.Values.Where(e => e.Direction != ExposureDirection.UNKNOWN && e.Direction != ExposureDirection.HORZ);
+		Exposures.Values.Where(e => e.Direction != ExposureDirection.Dir_NotUsed && e.Direction != ExposureDirection.Dir_Horizontal);
 
 	[System.Obsolete("For COM interop")] 
 	public IEnumerable AllVerticalExposuresCOM => AllVerticalExposures;

@@ -43,7 +43,7 @@ namespace ValteNo.Configuration.HeatRejection
             tower.FanPower = 0.05f;
             tower.FanPowerUnits = 2;
             //Fan Control
-            tower.TowerControl = TWR_ControlTypes.TwoSpeed;
+            tower.TowerControl = TWR_ControlTypes.TC_2SPEED_FAN;
             //Low Speed Airflow
             tower.LowSpdAirflow = 67;
             //Fan/Motor efficiency

@@ -75,7 +75,7 @@ namespace ValteNo.Configuration.Plants
 			pump.MechEff = 70;
 			pump.PerfUOM = PLT_PumpPerfUnits.PPU_W_GPM;
 			pump.Performance = 0;
-			pump.FlowUOM = COM_FlowUOM.GAL_M;
+			pump.FlowUOM = COM_FlowUOM.FLOW_GPM;
 			pump.Flow = 0;
 			
 		}  // SetPump()
@@ -328,7 +328,7 @@ namespace ValteNo.Configuration.Plants
 				// SetPump uses W_GPM; both share 70% mechanical and 94% electrical efficiency.
 				pump.PerfUOM = PLT_PumpPerfUnits.GPM_FT;
 				pump.Performance = 0; 
-				pump.FlowUOM = COM_FlowUOM.GAL_M;
+				pump.FlowUOM = COM_FlowUOM.FLOW_GPM;
 				pump.Flow = 0;
 				pump.MechEff = 70;
 				pump.ElecEff = 94;

@@ -473,7 +473,7 @@ namespace ValteNo.Configuration.Plants
                     if (equipmentItem.ClgTowerID != ItemID.Empty)
                     {
                         var heatRejectionIndexItem = ProjectConfigurator.ProjectIndex.HeatRejectionIndex[equipmentItem.ClgTowerID];
-                        if (heatRejectionIndexItem.ECWTModel == TWR_ModelingMethods.US_DOE_2_2 || heatRejectionIndexItem.ECWTModel == TWR_ModelingMethods.Detailed_Model) 
+                        if (heatRejectionIndexItem.ECWTModel == TWR_ModelingMethods.US_DOE_2_2 || heatRejectionIndexItem.ECWTModel == TWR_ModelingMethods.TM_DETAILED_CLGTWR_MODEL) 
                         {
                             flag = true;
                             break;
@@ -486,7 +486,7 @@ namespace ValteNo.Configuration.Plants
             if (details.ClgTowerConfig == PLT_TowerConfigTypes.Shared && details.SharedTowerID != ItemID.Empty)
             {
                 HeatRejectionIndexItem towerIndexItem = ProjectConfigurator.ProjectIndex.HeatRejectionIndex[details.SharedTowerID];
-                if (towerIndexItem.ECWTModel == TWR_ModelingMethods.US_DOE_2_2 || towerIndexItem.ECWTModel == TWR_ModelingMethods.Detailed_Model)
+                if (towerIndexItem.ECWTModel == TWR_ModelingMethods.US_DOE_2_2 || towerIndexItem.ECWTModel == TWR_ModelingMethods.TM_DETAILED_CLGTWR_MODEL)
                 {
                     flag = true;
                 }

@@ -13,9 +13,9 @@ namespace ValteNo.Configuration.Preferences
     /// </summary>
     public static void SetToDefaults(PRF_ProjectPrefs prefs)
     {
-      prefs.VentStandardCode = PRF_VentilationStandards.ASHRAE62_2007;
-      prefs.EnergyStandardCode = PRF_EnergyStandards.ASHRAE901_2007;
-      prefs.LEEDVersionCode = PRF_LEEDversions.None;
+      prefs.VentStandardCode = PRF_VentilationStandards.ASHRAE_Std_62_1_2007;
+      prefs.EnergyStandardCode = PRF_EnergyStandards.ASHRAE_Std_90_1_2007;
+      prefs.LEEDVersionCode = PRF_LEEDversions.LEEDVER_NOT_DEFINED;
       prefs.CurrencyUnits = "$";
       prefs.PopulateSpaceTypes = false;
       // The list is cleared, not replaced, so anything holding a reference to it sees it empty.

@@ -88,8 +88,8 @@ namespace ValteNo.Configuration.ReportOptions
       settings.GraphReportSelected = false;
       settings.CSVSelected = false;
       settings.ForPeakHour = true;
-      settings.StartMonth = Months.JUL;
-      settings.EndMonth = Months.JUL;
+      settings.StartMonth = Months.July;
+      settings.EndMonth = Months.July;
       // Every design report defaults to the 15:00 peak hour in July, over a one-month window.
       settings.Hour = 15;
     }
@@ -121,8 +121,8 @@ namespace ValteNo.Configuration.ReportOptions
       settings.TextReportSelected = false;
       settings.GraphReportSelected = false;
       settings.CSVSelected = false;
-      settings.FirstMonth = Months.JAN;
-      settings.LastMonth = Months.JAN;
+      settings.FirstMonth = Months.January;
+      settings.LastMonth = Months.January;
       // The period defaults to a single day, January 1.
       settings.FirstDay = 1;
       settings.LastDay = 1;
@@ -150,8 +150,8 @@ namespace ValteNo.Configuration.ReportOptions
       settings.TextReportSelected = false;
       settings.GraphReportSelected = false;
       settings.CSVSelected = false;
-      settings.FirstMonth = Months.JAN;
-      settings.LastMonth = Months.JAN;
+      settings.FirstMonth = Months.January;
+      settings.LastMonth = Months.January;
       settings.LastDay = 1;
       settings.FirstDay = 1;
     }
@@ -170,8 +170,8 @@ namespace ValteNo.Configuration.ReportOptions
       settings.TextReportSelected = true;
       settings.GraphReportSelected = false;
       settings.CSVSelected = false;
-      settings.StartMonth = Months.JUL;
-      settings.EndMonth = Months.JUL;
+      settings.StartMonth = Months.July;
+      settings.EndMonth = Months.July;
     }
 
     private static void SetAlternativeSimDefaults(RPT_AltSimOptions rptopts)
@@ -191,9 +191,9 @@ namespace ValteNo.Configuration.ReportOptions
       rptopts.ReportSelections[ALT_SIM_REPORT_TYPES.SIMULATION] = true;
       rptopts.BillDetailType = ALT_Meters.FUEL1;
       rptopts.UseProfileType = ALT_Meters.FUEL1;
-      rptopts.FirstMonth = Months.JAN;
+      rptopts.FirstMonth = Months.January;
       rptopts.FirstDay = 1;
-      rptopts.LastMonth = Months.JAN;
+      rptopts.LastMonth = Months.January;
       rptopts.LastDay = 1;
       rptopts.PerfRatingProposedAlternativeID = ItemID.Empty;
       rptopts.PerfRatingBaselineAlternativeID = ItemID.Empty;
@@ -213,16 +213,16 @@ namespace ValteNo.Configuration.ReportOptions
       rptopts.Options[WEATHER_REPORT_TYPES.DESIGN_WEATHER].Selected = true;
       // The peak reports start in July, while every other weather report keeps the January 1
       // range.
-      rptopts.Options[WEATHER_REPORT_TYPES.PEAK_COOLING].StartMonth = Months.JUL;
-      rptopts.Options[WEATHER_REPORT_TYPES.PEAK_HEATING].StartMonth = Months.JUL;
+      rptopts.Options[WEATHER_REPORT_TYPES.PEAK_COOLING].StartMonth = Months.July;
+      rptopts.Options[WEATHER_REPORT_TYPES.PEAK_HEATING].StartMonth = Months.July;
     }
 
     private static void SetStandard_Weather(RPT_WeatherOptions.Settings settings)
     {
       settings.Selected = false;
-      settings.StartMonth = Months.JAN;
+      settings.StartMonth = Months.January;
       settings.StartDay = 1;
-      settings.EndMonth = Months.JAN;
+      settings.EndMonth = Months.January;
       settings.EndDay = 1;
     }
   }

@@ -22,36 +22,36 @@ namespace ValteNo.Configuration.Schedules
         {
             schedule.Name = "Default Schedule";
             schedule.ScheduleType = SCH_ScheduleTypes.BYPASS;
-            schedule.Profiles[SCH_Schedule.ProfileEntry.One].Name = "Profile One";
-            schedule.Profiles[SCH_Schedule.ProfileEntry.Two].Name = "Profile Two";
-            schedule.Profiles[SCH_Schedule.ProfileEntry.Three].Name = "Profile Three";
-            schedule.Profiles[SCH_Schedule.ProfileEntry.Four].Name = "Profile Four";
-            schedule.Profiles[SCH_Schedule.ProfileEntry.Five].Name = "Profile Five";
-            schedule.Profiles[SCH_Schedule.ProfileEntry.Six].Name = "Profile Six";
-            schedule.Profiles[SCH_Schedule.ProfileEntry.Seven].Name = "Profile Seven";
-            schedule.Profiles[SCH_Schedule.ProfileEntry.Eight].Name = "Profile Eight";
+            schedule.Profiles[SCH_Schedule.ProfileEntry.Profile_1].Name = "Profile One";
+            schedule.Profiles[SCH_Schedule.ProfileEntry.Profile_2].Name = "Profile Two";
+            schedule.Profiles[SCH_Schedule.ProfileEntry.Profile_3].Name = "Profile Three";
+            schedule.Profiles[SCH_Schedule.ProfileEntry.Profile_4].Name = "Profile Four";
+            schedule.Profiles[SCH_Schedule.ProfileEntry.Profile_5].Name = "Profile Five";
+            schedule.Profiles[SCH_Schedule.ProfileEntry.Profile_6].Name = "Profile Six";
+            schedule.Profiles[SCH_Schedule.ProfileEntry.Profile_7].Name = "Profile Seven";
+            schedule.Profiles[SCH_Schedule.ProfileEntry.Profile_8].Name = "Profile Eight";
 
             // Every profile is filled, not only the four that are assigned, so choosing any
             // profile later still yields a full 100 percent day.
-            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.One);
-            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.Two);
-            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.Three);
-            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.Four);
-            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.Five);
-            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.Six);
-            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.Seven);
-            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.Eight);
+            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.Profile_1);
+            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.Profile_2);
+            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.Profile_3);
+            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.Profile_4);
+            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.Profile_5);
+            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.Profile_6);
+            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.Profile_7);
+            Set100PctProfile(schedule, SCH_Schedule.ProfileEntry.Profile_8);
 
             // Each call covers January through December, so a day's profile is the same all year.
-            SetAssignments(schedule, SCH_Days.SUN, SCH_Schedule.ProfileEntry.One);
-            SetAssignments(schedule, SCH_Days.MON, SCH_Schedule.ProfileEntry.Two);
-            SetAssignments(schedule, SCH_Days.TUE, SCH_Schedule.ProfileEntry.Two);
-            SetAssignments(schedule, SCH_Days.WED, SCH_Schedule.ProfileEntry.Two);
-            SetAssignments(schedule, SCH_Days.THU, SCH_Schedule.ProfileEntry.Two);
-            SetAssignments(schedule, SCH_Days.FRI, SCH_Schedule.ProfileEntry.Two);
-            SetAssignments(schedule, SCH_Days.SAT, SCH_Schedule.ProfileEntry.Three);
-            SetAssignments(schedule, SCH_Days.HOL, SCH_Schedule.ProfileEntry.Four);
-            SetAssignments(schedule, SCH_Days.DSN, SCH_Schedule.ProfileEntry.Four);
+            SetAssignments(schedule, SCH_Days.Sunday, SCH_Schedule.ProfileEntry.Profile_1);
+            SetAssignments(schedule, SCH_Days.Monday, SCH_Schedule.ProfileEntry.Profile_2);
+            SetAssignments(schedule, SCH_Days.Tuesday, SCH_Schedule.ProfileEntry.Profile_2);
+            SetAssignments(schedule, SCH_Days.Wednesday, SCH_Schedule.ProfileEntry.Profile_2);
+            SetAssignments(schedule, SCH_Days.Thursday, SCH_Schedule.ProfileEntry.Profile_2);
+            SetAssignments(schedule, SCH_Days.Friday, SCH_Schedule.ProfileEntry.Profile_2);
+            SetAssignments(schedule, SCH_Days.Saturday, SCH_Schedule.ProfileEntry.Profile_3);
+            SetAssignments(schedule, SCH_Days.Holiday, SCH_Schedule.ProfileEntry.Profile_4);
+            SetAssignments(schedule, SCH_Days.Design_Day, SCH_Schedule.ProfileEntry.Profile_4);
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace ValteNo.Configuration.Schedules
 
         private static void SetAssignments(SCH_Schedule schedule, SCH_Days day, SCH_Schedule.ProfileEntry profile)
         {
-            for (Months i = Project.Schedules.Months.JAN; i <= Project.Schedules.Months.DEC; ++i)
+            for (Months i = Project.Schedules.Months.January; i <= Project.Schedules.Months.December; ++i)
                 schedule.Assignments[i][day] = profile;
         }
         #endregion

@@ -2,6 +2,7 @@ using Telvovel.eDesign.ReferenceData.ASHRAE62_1SpaceUsages;
 using Telvovel.eDesign.ReferenceData.ASHRAE90_1SpaceUsages;
 using Telvovel.eDesign.ReferenceData.SpaceTypes;
 using Telvovel.eDesign.UnitsOfMeasure;
+using Telvovel.eDesign.Enums;
 using ValteNo.Configuration.Buildings;
 using ValteNo.Project;
 using ValteNo.Project.Buildings;
@@ -100,25 +101,25 @@ namespace ValteNo.Configuration.SpaceModels
 					continue;
 				}
 
-				if (env.SurfaceType == SurfaceTypes.InteriorWall && !ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.InteriorWalls.Any(x => x.ID == env.AssemblyID))
+				if (env.SurfaceType == SurfaceTypes.INT_WALL && !ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.InteriorWalls.Any(x => x.ID == env.AssemblyID))
 					env.AssemblyID = ItemID.Empty;
 
-				if (env.SurfaceType == SurfaceTypes.ExteriorAboveGradeWall && !ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.ExteriorAboveGradeWalls.Any(x => x.ID == env.AssemblyID))
+				if (env.SurfaceType == SurfaceTypes.EXT_ABOVE_GRADE_WALL && !ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.ExteriorAboveGradeWalls.Any(x => x.ID == env.AssemblyID))
 					env.AssemblyID = ItemID.Empty;
 
-				if (env.SurfaceType == SurfaceTypes.ExteriorBelowGradeWall && !ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.ExteriorBelowGradeWalls.Any(x => x.ID == env.AssemblyID))
+				if (env.SurfaceType == SurfaceTypes.EXT_BELOW_GRADE_WALL && !ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.ExteriorBelowGradeWalls.Any(x => x.ID == env.AssemblyID))
 					env.AssemblyID = ItemID.Empty;
 
-				if (env.SurfaceType == SurfaceTypes.FloorAboveAmbient && !ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.FloorsAboveAmbient.Any(x => x.ID == env.AssemblyID))
+				if (env.SurfaceType == SurfaceTypes.EXT_FLOOR_ABOVE_AMBIENT && !ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.FloorsAboveAmbient.Any(x => x.ID == env.AssemblyID))
 					env.AssemblyID = ItemID.Empty;
 
-				if (env.SurfaceType == SurfaceTypes.FloorAboveSpace && !ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.FloorsAboveSpace.Any(x => x.ID == env.AssemblyID))
+				if (env.SurfaceType == SurfaceTypes.INT_FLOOR_ABOVE_SPACE && !ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.FloorsAboveSpace.Any(x => x.ID == env.AssemblyID))
 					env.AssemblyID = ItemID.Empty;
 
-				if (env.SurfaceType == SurfaceTypes.SlabFloorOnGrade && !ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.SlabFloorsOnGrade.Any(x => x.ID == env.AssemblyID))
+				if (env.SurfaceType == SurfaceTypes.EXT_FLOOR_ON_GRADE && !ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.SlabFloorsOnGrade.Any(x => x.ID == env.AssemblyID))
 					env.AssemblyID = ItemID.Empty;
 
-				if (env.SurfaceType == SurfaceTypes.SlabFloorBelowGrade && !ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.SlabFloorsBelowGrade.Any(x => x.ID == env.AssemblyID))
+				if (env.SurfaceType == SurfaceTypes.EXT_FLOOR_BELOW_GRADE && !ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.SlabFloorsBelowGrade.Any(x => x.ID == env.AssemblyID))
 					env.AssemblyID = ItemID.Empty;
 			}
 		}
@@ -295,7 +296,7 @@ namespace ValteNo.Configuration.SpaceModels
 			{
 				// Same pattern as ventilation: 0 means no usage, and overhead power is changed
 				// only when the new standard gives a match.
-				if (newStdCode == PRF_EnergyStandards.NONE)
+				if (newStdCode == PRF_EnergyStandards.Not_Defined)
 					space.Lighting.SpaceUsageID = 0;
 				else
 				{

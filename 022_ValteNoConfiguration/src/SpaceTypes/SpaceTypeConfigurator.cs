@@ -138,7 +138,7 @@ namespace ValteNo.Configuration.SpaceTypes
                 {
                     Project.SpaceTypes.SPT_SpaceType space = this.ProjectConfigurator.RetrieveSpaceType(spaceTypeIndex.ID);
 
-                    if (newStdCode == Project.Preferences.PRF_EnergyStandards.None)
+                    if (newStdCode == Project.Preferences.PRF_EnergyStandards.Not_Defined)
                     {
                         space.Lighting.SpaceUsageID = 0;
                     }

@@ -128,7 +128,7 @@ namespace ValteNo.Configuration.SpaceTypes
             light.OverheadSchedule = Project.ItemID.Empty;     // no schedule
             light.TaskSchedule = Project.ItemID.Empty;     // no schedule
             light.BallastMultiplier = 1.0f;
-            light.DaylightingControlType = STM_Lighting.DaylightingControlTypes.None;
+            light.DaylightingControlType = STM_Lighting.DaylightingControlTypes.NOT_USED;
             light.LightingType = STM_Lighting.OverheadLightingTypes.Recessed;
         }
 

@@ -34,7 +34,7 @@ namespace ValteNo.Configuration.UtilityRates
             charge.DCStepUsed = false;
 
             charge.DCSeason = URT_UtilityRate.SeasonTypes.Both;
-            charge.DCPeriod = Project.Schedules.SCH_TimeOfDayPeriod.AllDay;
+            charge.DCPeriod = Project.Schedules.SCH_TimeOfDayPeriod.TOD_ALL;
             // A block of 9999999 is effectively unlimited, so a single step covers all demand.
             charge.DCBlkSize = 9999999d;
 
@@ -50,7 +50,7 @@ namespace ValteNo.Configuration.UtilityRates
             charge.ECStepUsed = false;
 
             charge.ECSeason = URT_UtilityRate.SeasonTypes.Both;
-            charge.ECPeriod = Project.Schedules.SCH_TimeOfDayPeriod.AllDay;
+            charge.ECPeriod = Project.Schedules.SCH_TimeOfDayPeriod.TOD_ALL;
             // The same near-unlimited block size lets one step take all energy use.
             charge.ECBlkSize = 9999999d;
             charge.ECBlkUnits = 1;
@@ -111,7 +111,7 @@ namespace ValteNo.Configuration.UtilityRates
             rate.PMCUsed = false;
             rate.PMCMult = 100;
             rate.PMCSeason = URT_UtilityRate.SeasonTypes.Both;
-            rate.PMCPeriod = Project.Schedules.SCH_TimeOfDayPeriod.AllDay;
+            rate.PMCPeriod = Project.Schedules.SCH_TimeOfDayPeriod.TOD_ALL;
             rate.PFMUsed = false;
             rate.PFMMult = 100;
         }

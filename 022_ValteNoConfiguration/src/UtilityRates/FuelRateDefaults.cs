@@ -32,7 +32,7 @@ namespace ValteNo.Configuration.UtilityRates
             charge.DCStepUsed = false;
 
             charge.DCSeason = URT_UtilityRate.SeasonTypes.Both;
-            charge.DCPeriod = Project.Schedules.SCH_TimeOfDayPeriod.AllDay;
+            charge.DCPeriod = Project.Schedules.SCH_TimeOfDayPeriod.TOD_ALL;
             charge.DCBlkSize = 9999999d;
 
             charge.DCRate = 0;
@@ -45,7 +45,7 @@ namespace ValteNo.Configuration.UtilityRates
             charge.ECStepUsed = false;
 
             charge.ECSeason = URT_UtilityRate.SeasonTypes.Both;
-            charge.ECPeriod = Project.Schedules.SCH_TimeOfDayPeriod.AllDay;
+            charge.ECPeriod = Project.Schedules.SCH_TimeOfDayPeriod.TOD_ALL;
             // A block size of 9999999 acts as unlimited, so one step can cover all fuel use.
             charge.ECBlkSize = 9999999d;
 
@@ -111,7 +111,7 @@ namespace ValteNo.Configuration.UtilityRates
             // is edited.
             rate.PMCMult = 100;
             rate.PMCSeason = URT_UtilityRate.SeasonTypes.Both;
-            rate.PMCPeriod = Project.Schedules.SCH_TimeOfDayPeriod.AllDay;
+            rate.PMCPeriod = Project.Schedules.SCH_TimeOfDayPeriod.TOD_ALL;
             rate.PFMUsed = false;
             rate.PFMMult = 100;
         }

@@ -267,15 +267,15 @@ namespace ValteNo.Configuration.Weather
                         var iDesign = weather.HottestMonth;
                         switch (iDesign)
                         {
-                            case Months.MJune:
-                            case Months.MJuly:
-                            case Months.MAugust:
+                            case Months.June:
+                            case Months.July:
+                            case Months.August:
                                 iHour = 0;
                                 break;
                             default:
                                 // A hottest month of June, July or August keeps no offset. Any
                                 // other month shifts the table so that month is treated as July.
-                                iHour = (int)Months.MJuly - (int)weather.HottestMonth; //Get month offset
+                                iHour = (int)Months.July - (int)weather.HottestMonth; //Get month offset
                                 break;
                         }
                     }
@@ -285,15 +285,15 @@ namespace ValteNo.Configuration.Weather
                         var iDesign = weather.HottestMonth;
                         switch (iDesign)
                         {
-                            case Months.MJanuary:
-                            case Months.MFebruary:
-                            case Months.MDecember:
+                            case Months.January:
+                            case Months.February:
+                            case Months.December:
                                 iHour = 0;
                                 break;
                             default:
                                 // Same offset idea relative to January. December, January and
                                 // February keep no offset.
-                                iHour = Months.MJanuary - weather.HottestMonth;
+                                iHour = Months.January - weather.HottestMonth;
                                 break;
                         }
                     }
@@ -531,12 +531,12 @@ namespace ValteNo.Configuration.Weather
                     int iR;
                     // Neighbour months wrap around the year, so January uses December and
                     // February, and December uses November and January.
-                    if (m == (int)Months.MJanuary)
+                    if (m == (int)Months.January)
                     {
                         iL = 12;
                         iR = 2;
                     }
-                    else if (m == (int)Months.MDecember)
+                    else if (m == (int)Months.December)
                     {
                         iL = 11;
                         iR = 1;

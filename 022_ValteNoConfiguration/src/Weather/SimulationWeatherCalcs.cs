@@ -301,7 +301,7 @@ namespace ValteNo.Configuration.Weather
 
                      // The surface is always a horizontal roof, so the ITOT produced below is
                      // radiation on a horizontal plane; tilt and azimuth are the same every hour.
-                     var orientation = ExposureDirection.HorizontalRoof;
+                     var orientation = ExposureDirection.Dir_Horizontal;
                      var tilt = orientation.TiltAngle();
                      double surfaceAzm = orientation.SurfaceAzimuth();
                      AS = Math.Cos(tilt);

@@ -3,7 +3,7 @@ using System.Linq;
 using Telvovel.eDesign;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
-using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
+using static ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
 using ValteNo.Project.Plants;
 using ValteNo.Project.Preferences;
 

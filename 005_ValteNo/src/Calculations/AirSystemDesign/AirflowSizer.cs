@@ -11,6 +11,7 @@ using ValteNo.Project.AirSystems;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
 using ValteNo.Project.Preferences;
 using ValteNo.Project.Schedules;
+using Months = ValteNo.Project.Schedules.Months;
 
 namespace ValteNo.Calculations.AirSystemDesign
 {

@@ -9,6 +9,7 @@ using ValteNo.Project.Schedules;
 using ValteNo.Project.SpaceModel;
 using System;
 using System.Linq;
+using Months = ValteNo.Project.Schedules.Months;
 
 namespace ValteNo.Calculations.AirSystemDesign
 {
@@ -641,7 +642,7 @@ namespace ValteNo.Calculations.AirSystemDesign
         private Months findMonthForWinterDesignDay()
         {
             int monthOfDesignDay = 1; //Assume first month as default.  Will be overrided
-            double minHighTempForMonth = Parameters.DesignWeather[Months.Jan].MaximumDB;
+            double minHighTempForMonth = Parameters.DesignWeather[Months.January].MaximumDB;
             // Ties keep the earlier month because only a strictly lower maximum replaces it.
             for (int month = 2; month <= 12; month++)
             {

@@ -9,7 +9,6 @@ using ValteNo.Project.Buildings;
 using ValteNo.Project.SimulationWeather;
 using Telvovel.eDesign;
 using ValteNo.Project.DesignWeather;
-using ValteNo.Project.Spaces;
 using Telvovel.eDesign.ReferenceData;
 using ValteNo.Project.CalculationResults.SpaceModelEnergy;
 using ValteNo.Calculations.CalculationControl;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.Spaces;
 using ValteNo.Project.Schedules;
 using ValteNo.Project.Buildings;
 using Telvovel.eDesign;
@@ -13,6 +12,7 @@ using ValteNo.Project.CalculationResults.AirSystemEnergy;
 using Telvovel.eDesign.ReferenceData;
 using ValteNo.Project.CalculationResults.SpaceModelEnergy;
 using ValteNo.Calculations.CalculationControl;
+using Months = ValteNo.Project.Schedules.Months;
 
 namespace ValteNo.Calculations.AirSystemEnergy
 {

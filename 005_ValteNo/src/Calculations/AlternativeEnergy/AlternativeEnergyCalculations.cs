@@ -19,6 +19,7 @@ using ValteNo.Project.Alternatives;
 using ValteNo.Project.AirSystems;
 using ValteNo.Configuration.Alternatives;
 using ValteNo.Calculations.CalculationControl;
+using Months = ValteNo.Project.Schedules.Months;
 
 namespace ValteNo.Calculations.AlternativeEnergy {
     /// <summary>

@@ -6,7 +6,7 @@ using ValteNo.Project;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.Alternatives;
 using ValteNo.Project.CalculationResults.AirSystemEnergy;
-using ValteNo.Project.DesignTime;
+using static ValteNo.Project.DesignTime;
 using ValteNo.Project.Plants;
 using ValteNo.Project.SpaceModel;
 

@@ -6,6 +6,7 @@ using ValteNo.Project;
 using ValteNo.Project.Schedules;
 using ValteNo.Project.UtilityRates;
 using ValteNo.Configuration;
+using Months = ValteNo.Project.Schedules.Months;
 
 namespace ValteNo.Calculations.CalculationControl
 {

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
+using static ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
 
 namespace ValteNo.Calculations.EPTranslator
 {

@@ -4,8 +4,8 @@ using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
-using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults;
-using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData;
+using static ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults;
+using static ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData;
 using OpenStudio;
 using Guid = System.Guid;
 

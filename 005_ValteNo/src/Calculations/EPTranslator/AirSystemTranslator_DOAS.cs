@@ -8,7 +8,7 @@ using ValteNo.Project.AirSystems;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
 using ValteNo.Project.CalculationResults.PlantDesign;
-using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
+using static ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
 
 
 namespace ValteNo.Calculations.EPTranslator

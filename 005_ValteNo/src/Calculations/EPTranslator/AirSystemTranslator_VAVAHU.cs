@@ -3,7 +3,7 @@ using Telvovel.eDesign;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData;
+using static ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData;
 using OpenStudio;
 
 namespace ValteNo.Calculations.EPTranslator

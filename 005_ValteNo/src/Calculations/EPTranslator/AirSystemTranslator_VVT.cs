@@ -6,11 +6,9 @@ using ValteNo.Project;
 using ValteNo.Project.Plants;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.CalculationResults.AirSystemDesign;
-using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults;
-using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData;
-using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.ECCTESPUtilization;
-using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
-using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.Zonal;
+using static ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults;
+using static ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData;
+using static ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
 using OpenStudio;
 
 namespace ValteNo.Calculations.EPTranslator
@@ -25,8 +23,8 @@ namespace ValteNo.Calculations.EPTranslator
 		{
 			// Fan types are set before base.Translate() so that the fans built there take these
 			// types; the cast to FanOnOff further down relies on the supply fan being on/off.
-			supplyFanTranslator.fanType = OpenStudioEnergyPlus.FanType.OnOff;
-			returnFanTranslator.fanType = OpenStudioEnergyPlus.FanType.ConstantVolume;
+			supplyFanTranslator.fanType = FanType.OnOff;
+			returnFanTranslator.fanType = FanType.ConstantVolume;
 			// Order matters: the unit must be configured and on the loop before its nodes are
 			// read, stored or given setpoint managers.
 			base.Translate();
@@ -165,8 +163,8 @@ namespace ValteNo.Calculations.EPTranslator
 
 			if (airSystem.Dehumidifier.Used)
 			{
-				dehumidReheatCoilInletNode = GetComponentInletOutletNode(osDehumidificationReheatCoil, ZoneEquipmentTranslator.InletOutlet.Inlet);
-				dehumidReheatCoilOutletNode = GetComponentInletOutletNode(osDehumidificationReheatCoil, ZoneEquipmentTranslator.InletOutlet.Outlet);
+				dehumidReheatCoilInletNode = GetComponentInletOutletNode(osDehumidificationReheatCoil, InletOutlet.Inlet);
+				dehumidReheatCoilOutletNode = GetComponentInletOutletNode(osDehumidificationReheatCoil, InletOutlet.Outlet);
 			}
 		}
 

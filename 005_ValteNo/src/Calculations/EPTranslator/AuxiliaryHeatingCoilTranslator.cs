@@ -2,7 +2,7 @@ using Telvovel.eDesign;
 using ValteNo.Project.Plants;
 using ValteNo.Project.AirSystems;
 using System;
-using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
+using static ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
 using OpenStudio;
 
 namespace ValteNo.Calculations.EPTranslator

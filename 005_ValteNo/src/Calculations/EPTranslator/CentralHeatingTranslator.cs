@@ -1,5 +1,5 @@
 using OpenStudio;
-using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
+using static ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.SummaryData.CentralData;
 using ValteNo.Project.AirSystems;
 
 namespace ValteNo.Calculations.EPTranslator

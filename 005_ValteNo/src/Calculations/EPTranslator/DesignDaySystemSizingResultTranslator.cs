@@ -2,11 +2,11 @@ using System.IO;
 using Telvovel.eDesign;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project;
-using ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.HourlyData;
+using static ValteNo.Project.CalculationResults.AirSystemDesign.AirSysDesignResults.HourlyData;
 using System.Linq;
 
-using AirSystem = ValteNo.Project.AirSystem;
 using DesignTime = ValteNo.Project.DesignTime;
+using ValteNo.Project.CalculationResults.AirSystemDesign;
 
 namespace ValteNo.Calculations.EPTranslator
 {

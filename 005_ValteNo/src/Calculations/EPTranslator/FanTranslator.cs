@@ -136,7 +136,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             // All pressure-rise formulas below divide by this flow, so a zero design flow yields
             // an infinite or NaN pressure rise.
-            double fanDesignFlowM3sec = Units.EnglishToMetric(fanDesignFlowCFM, CFM);
+            double fanDesignFlowM3sec = Units.EnglishToMetric(fanDesignFlowCFM, CFM_TO_M3S);
 
             switch(fanPerformUnitSpec)
             {
@@ -145,11 +145,11 @@ namespace ValteNo.Calculations.EPTranslator
                     // 0.7 is the assumed fan mechanical efficiency; for example, a 90% motor gives
                     // a total efficiency of 0.63.
                     totalEfficiency = 0.7 * motorEfficiency;
-                    fanPressureRise = Units.EnglishToMetric(fanPerfValue, BHPtoFT_CFM) * 1000.0 * 0.7 / fanDesignFlowM3sec; // pascals
+                    fanPressureRise = Units.EnglishToMetric(fanPerfValue, BHP_TO_KW) * 1000.0 * 0.7 / fanDesignFlowM3sec; // pascals
                     break;
 
                 case AS_FanPerfUOM.inWG:
-                    fanPressureRise = Units.EnglishToMetric(fanPerfValue, inWG_1); // pascals
+                    fanPressureRise = Units.EnglishToMetric(fanPerfValue, INWG_TO_PA); // pascals
                     totalEfficiency = fanEfficiencyInput;
                     // Motor efficiency is derived back from the total and capped at 0.95; for
                     // example, a total efficiency of 0.7 would give 1.0, which becomes 0.95.

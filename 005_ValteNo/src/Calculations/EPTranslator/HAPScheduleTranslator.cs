@@ -41,7 +41,7 @@ namespace ValteNo.Calculations.EPTranslator
             set { _model = value; }
         }
 
-        private TranslatorStep _translatorStep = null;
+        private TranslatorStep _translatorStep;
         public TranslatorStep translatorStep
         {
             get { return _translatorStep; }

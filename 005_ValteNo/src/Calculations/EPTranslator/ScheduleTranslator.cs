@@ -12,6 +12,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using Months = ValteNo.Project.Schedules.Months;
+using DesignWeather = ValteNo.Project.DesignWeather;
+using MonthExtensions = ValteNo.Project.Schedules.MonthExtensions;
 
 namespace ValteNo.Calculations.EPTranslator
 {
@@ -152,7 +155,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             // A schedule file read from next to the project is used only in debug mode, and only
             // when the file exists.
-            string fieldPath = eDesign.FileUtilities.SanitizeCombine(Path.GetDirectoryName(Parameters.ProjectConfigurator.CurrentProjectFilespec), $"{fractionalSchedule.Name}.idf").ToLower();
+            string fieldPath = eDesign.FileUtilities.SanitizeCombine(System.IO.Path.GetDirectoryName(Parameters.ProjectConfigurator.CurrentProjectFilespec), $"{fractionalSchedule.Name}.idf").ToLower();
             if (Parameters.IsInDebugMode && File.Exists(fieldPath))
             {
                 ScheduleCompact schedule = new ScheduleCompact(model);
@@ -317,7 +320,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             foreach (Months month in SCH_Schedule.AllMonths)
             {
-                if (month == Months.None)
+                if (month == Months.DesHtg)
                     continue;
 
                 // Consecutive months with identical day profiles are merged. The month is skipped,
@@ -393,7 +396,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             foreach (var month in SCH_Schedule.AllMonths)
             {
-                if (month == Months.None)
+                if (month == Months.DesHtg)
                     continue;
 
                 foreach (var day in SCH_Schedule.AllDays)
@@ -526,7 +529,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             foreach (Months month in SCH_Schedule.AllMonths)
             {
-                if (month == Months.None)
+                if (month == Months.DesHtg)
                     continue;
 
                 int monthIndex = (int)month - 1;
@@ -920,7 +923,7 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     foreach (Months month in SCH_Schedule.AllMonths)
                     {
-                        if (month == Months.None)
+                        if (month == Months.DesHtg)
                             continue;
 
                         var profileID = HAPthermostatSchedule.Assignments[month][SCH_Days.Design];
@@ -1210,7 +1213,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             foreach (var month in SCH_Schedule.AllMonths)
             {
-                if (month == Months.None)
+                if (month == Months.DesHtg)
                     continue;
 
                 CreateScheduleWeek(month, hapSchedule, winterScheduleDay);
@@ -1256,7 +1259,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             foreach (var month in SCH_Schedule.AllMonths)
             {
-                if (month == Months.None)
+                if (month == Months.DesHtg)
                     continue;
 
                 foreach (var day in SCH_Schedule.AllDays)
@@ -1414,7 +1417,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             foreach (var month in SCH_Schedule.AllMonths)
             {
-                if (month == Months.None)
+                if (month == Months.DesHtg)
                     continue;
 
                 CreateScheduleWeek_Tstat(month, hapSchedule, winterScheduleDay, cooling);
@@ -1437,7 +1440,7 @@ namespace ValteNo.Calculations.EPTranslator
                 char setoff = '0';
                 char setoffseason = '0';
 
-                if (month != Months.None)
+                if (month != Months.DesHtg)
                 {
                     // setoff is '1' when cooling is unused, has no unoccupied cooling, or is
                     // scheduled off this month. setoffseason is '1' only when cooling is unused,
@@ -1485,7 +1488,7 @@ namespace ValteNo.Calculations.EPTranslator
                 char setoff = '0';
                 char setoffseason = '0';
 
-                if (month != Months.None)
+                if (month != Months.DesHtg)
                 {
                     // Heating counts as off only when the central heat is unused or off this month
                     // and neither a scheduled zone heating unit nor a scheduled reheat coil can
@@ -1579,7 +1582,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             foreach (var month in SCH_Schedule.AllMonths)
             {
-                if (month == Months.None)
+                if (month == Months.DesHtg)
                     continue;
 
                 foreach (var day in SCH_Schedule.AllDays)

@@ -2,7 +2,7 @@ using Telvovel.eDesign;
 using Telvovel.eDesign.Plants.Inputs;
 using Telvovel.eDesign.Plants.Inputs.Boilers;
 using Telvovel.eDesign.Plants.Inputs.HeatRejection;
-using Telvovel.eDesign.Psychrometrics;
+using static Telvovel.eDesign.Psychrometrics;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Calculations.CalculationControl;
 using ValteNo.Project;

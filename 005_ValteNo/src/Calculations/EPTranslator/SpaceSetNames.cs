@@ -1,4 +1,3 @@
-using eScheduleType = ValteNo.Calculations.EPTranslator.SpecialScheduleType.eScheduleType;
 
 namespace ValteNo.Calculations.EPTranslator
 {

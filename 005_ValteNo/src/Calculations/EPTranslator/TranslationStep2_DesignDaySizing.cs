@@ -4,7 +4,6 @@ using System.IO;
 
 using ValteNo.Calculations.CalculationControl;
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.Spaces;
 #endregion
 
 namespace ValteNo.Calculations.EPTranslator

@@ -12,6 +12,7 @@ using static ValteNo.Project.DesignTime;
 using Telvovel.eDesign.Plants.Calculations.Energy;
 using Telvovel.eDesign.ReferenceData;
 using ValteNo.Calculations.CalculationControl;
+using Months = ValteNo.Project.Schedules.Months;
 
 namespace ValteNo.Calculations.PlantDesign
 {

@@ -99,6 +99,13 @@ namespace Telvovel.eDesign
     }
 
     /// <summary>
+    ///     Throws for code that a switch over all known values should never reach.</summary>
+    public static class ExceptionFactory
+    {
+        public static void ThrowInvalidOperationException() => throw new InvalidOperationException();
+    }
+
+    /// <summary>
     ///     Provides information on an exception that has been wrapped up to
     ///     be compatible with VB6.</summary>
     /// <remarks>

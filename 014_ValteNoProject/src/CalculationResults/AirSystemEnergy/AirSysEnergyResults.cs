@@ -39,5 +39,9 @@ namespace ValteNo.Project.CalculationResults.AirSystemEnergy
 
         public HourlyResults HourlyResults { get; } = new HourlyResults();
 
+        public AnnualEnergy8760B IsLoadUnmetLEEDClg { get; } = new AnnualEnergy8760B();
+
+        public AnnualEnergy8760B IsLoadUnmetLEEDHtg { get; } = new AnnualEnergy8760B();
+
     }
 }

@@ -46,5 +46,24 @@ namespace ValteNo.Project.CalculationResults.PlantDesign
         /// Equipment sizing results, given the peak cooling or heating demand.
         /// </summary>
         public PlantDesignEqptSizing EqptSizingResults { get; } = new PlantDesignEqptSizing();
+
+        // The equipment sizing results under the names other versions gave them on the results themselves.
+        [ComVisible(false), JsonIgnore]
+        public RangedDictionaryI2X<PlantDesignEqptSizing.EquipmentLineItem> Entries => EqptSizingResults.Entries;
+
+        [JsonIgnore]
+        public double FloorArea { get => EqptSizingResults.FloorArea; set => EqptSizingResults.FloorArea = value; }
+
+        [JsonIgnore]
+        public double AuxiliaryBoilerCapacity { get => EqptSizingResults.AuxiliaryBoilerCapacity; set => EqptSizingResults.AuxiliaryBoilerCapacity = value; }
+
+        [JsonIgnore]
+        public double PasteurizationHtrCapacity { get => EqptSizingResults.PasteurizationHtrCapacity; set => EqptSizingResults.PasteurizationHtrCapacity = value; }
+
+        [Obsolete("For COM interop")]
+        public System.Collections.IEnumerable Items() => EqptSizingResults.Items();
+
+        [ComVisible(false)]
+        public System.Collections.Generic.IEnumerator<PlantDesignEqptSizing.EquipmentLineItem> GetEnumerator() => EqptSizingResults.GetEnumerator();
     }
 }

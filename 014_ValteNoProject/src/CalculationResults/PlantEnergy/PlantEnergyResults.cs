@@ -36,5 +36,9 @@ namespace ValteNo.Project.CalculationResults.PlantEnergy
         {
             get => m_hourlyResults;
         }
+
+        [ComVisible(false)] public AnnualEnergy8760B IsLoadUnmetLEEDClg { get; } = new AnnualEnergy8760B();
+
+        [ComVisible(false)] public AnnualEnergy8760B IsLoadUnmetLEEDHtg { get; } = new AnnualEnergy8760B();
     }
 }

@@ -28,7 +28,7 @@ namespace Telvovel.eDesign.UnitsOfMeasure
         /// </summary>
         /// <param name="d">Value and unit type to convert</param>
         /// <returns>Converted value</returns>
-        public static double EnglishToMetric(DimensionedQuantity d) => EnglishToMetric(d.Quantity, d.UnitsOfMeasure);
+        public static double EnglishToMetric(this DimensionedQuantity d) => EnglishToMetric(d.Quantity, d.UnitsOfMeasure);
         /// <summary>
         /// Convert from English to Metric
         /// </summary>

@@ -9,5 +9,6 @@ namespace ValteNo.GUI.Building.View.FloorPlans
   /// </summary>
   internal class Cropper : SceneItemControl<CropperItem>, INotifyPropertyChanged
   {
+    public event PropertyChangedEventHandler PropertyChanged;
   }
 }

@@ -19,6 +19,8 @@ namespace ValteNo.GUI.Building.View.FloorPlans
     private InputBoxDialog PART_ScaleDialog;
     private MenuItem PART_MenuItemOrientationUserDefined;
 
+    public event PropertyChangedEventHandler PropertyChanged;
+
     public ImageCalibrationScreen()
     {
       this.WindowStartupLocation = WindowStartupLocation.CenterOwner;

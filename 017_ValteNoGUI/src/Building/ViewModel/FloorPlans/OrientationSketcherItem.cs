@@ -21,7 +21,7 @@ namespace ValteNo.GUI.Building.ViewModel.FloorPlans
    /// transferred to the building in "real time", permitting the user to see how the
    /// directional arrow in the rotated apply will get oriented.
    /// </remarks>
-   [ImplementPropertyChanged]
+   [AddINotifyPropertyChangedInterface]
    internal partial class OrientationSketcherItem : FloorPlanSketchItem
    {
       /// <summary>

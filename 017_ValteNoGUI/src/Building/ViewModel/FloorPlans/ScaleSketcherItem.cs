@@ -15,7 +15,7 @@ namespace ValteNo.GUI.Building.ViewModel.FloorPlans
    /// In support of the process of which the user identifies a length
    /// in the scene.
    /// </summary>
-   [ImplementPropertyChanged]
+   [AddINotifyPropertyChangedInterface]
    internal class ScaleSketcherItem : FloorPlanSketchItem
    {
       private List<string> inputs;

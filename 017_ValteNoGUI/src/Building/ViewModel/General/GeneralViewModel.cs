@@ -4,7 +4,6 @@ namespace ValteNo.GUI.Building.ViewModel.General
     using ValteNo.Configuration.Buildings;
     using ValteNo.GUI.WPFCommon;
     using ValteNo.Project;
-    using global::HAP.Data.Project;
 
     using System;
     using System.Collections;

@@ -51,7 +51,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         /// <summary>
         /// Gets the list of choices to present to the user.
         /// </summary>
-        public override ObservableCollection<LevelSelectionChoice> Choices => this.choices;
+        public override ObservableCollection<LevelSelectionChoice> Choices { get => this.choices; set { this.choices = value; this.OnPropertyChanged(); } }
 
         /// <summary>
         /// Gets or sets the SelectedChoices.
@@ -349,7 +349,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         /// <summary>
         /// Gets the choices.
         /// </summary>
-        public override ObservableCollection<LevelSelectionChoice> Choices => this.choices;
+        public override ObservableCollection<LevelSelectionChoice> Choices { get => this.choices; set { this.choices = value; this.OnPropertyChanged(); } }
 
         /// <summary>
         /// The field to tell if copy from or to

@@ -1,3 +1,4 @@
+using static ValteNo.GUI.Building.ViewModel.StateMachine;
 
 namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 {

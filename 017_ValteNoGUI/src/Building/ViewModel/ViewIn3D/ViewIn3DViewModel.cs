@@ -9,6 +9,8 @@ using ValteNo.GUI.Building.ViewModel;
 using ValteNo.GUI.Building3DViewer;
 using ValteNo.Project.ExtrudedBuildings;
 using MathNet.Spatial.Euclidean;
+using Point3D = System.Windows.Media.Media3D.Point3D;
+using Vector3D = System.Windows.Media.Media3D.Vector3D;
 
 namespace ValteNo.GUI.Building.ViewModel.ViewIn3D
 {

@@ -1,0 +1,17 @@
+using Telvovel.eDesign.ProjectDataStorage;
+
+namespace ValteNo.ProjectConversion
+{
+    /// <summary>
+    /// Registers the project version converters with a project data store, so that opening an
+    /// older project converts it, step by step, to the store's data specification.
+    /// </summary>
+    public static class VersionConverters
+    {
+        public static void RegisterAll(ProjectDataStore store)
+        {
+            store.RegisterVersionConverter(new HAP51to52());
+            store.RegisterVersionConverter(new SDL61toHAP61());
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Linq;
+using System.Windows.Forms;
+using ValteNo.Wizards.WeatherWizard;
+using Xunit;
+
+namespace ValteNo.Wizards.Tests
+{
+    // The weather wizard over the sample weather.db beside the assembly; its form is shown non-modally and closed by code.
+    public class WeatherWizardTests
+    {
+        private static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
+
+        [Fact]
+        public void PicksTheNearestDesignStationAndItsSimulationStation()
+        {
+            using (var controller = new WeatherWizardController())
+            using (var gui = new WeatherWizardGUI { controller = controller })
+            {
+                gui.Show();
+                Application.DoEvents();
+                var next = Find<Button>(gui, "finishButton");
+                next.PerformClick();                                      // step 1 -> 2, search by name
+                Find<TextBox>(gui, "txtCityLocationSearch").Text = "Alder";
+                var locations = Find<ListView>(gui, "listViewLocation");
+                Assert.Equal(new[] { "Alderton", "Alderwood" }, locations.Items.Cast<ListViewItem>().Select(i => i.Text));
+                locations.Items[0].Selected = true;
+                next.PerformClick();                                      // step 2 -> 3: stations near Alderton, map drawn
+                Assert.True(controller.ViewData.MapImageInfo.Applicable);
+                var stations = Find<ListView>(gui, "StationListView");
+                Assert.Equal("Alderton Sample Ap", stations.Items[0].Text);
+                stations.Items[0].Selected = true;
+                next.PerformClick();                                      // step 3 -> 4: confirmation
+                Assert.StartsWith("Alderton Sample Ap", Find<TextBox>(gui, "txtWSDataValues").Text);
+                next.PerformClick();                                      // Finish
+                Assert.Equal(DialogResult.OK, gui.DialogResult);
+
+                controller.SelectSimulationStation();
+                Assert.Equal(1, controller.ViewData.SelectedDesignStationID);
+                Assert.Equal(1, controller.ViewData.SelectedSimulationStationID);
+            }
+        }
+    }
+}
