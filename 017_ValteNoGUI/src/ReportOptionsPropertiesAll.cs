@@ -7,6 +7,7 @@ using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project;
 using ValteNo.Project.ReportOptions;
 using ValteNo.Project.CalculationResults;
+using OutflagRepository = ValteNo.Project.CalculationResults.OutflagRepository;
 using ValteNo.Project.Schedules;
 
 
@@ -470,10 +471,10 @@ namespace ValteNo.GUI
 			// so moving it to a seperate function
 			if (this.c1ListSysSimulation.SelectedIndices.Count == 1)
 			{
-				Dictionary<AirSystemEnergy.Outflags, string> outflags;
+				Dictionary<OutflagRepository.Outflags, string> outflags;
 				this.SetupGraphSpecifications(this.ViewController.Options.AirSysSim.OutputFlags, out outflags);		// same dictionary output flags in Energy Results
 
-				this.SetupGraphFlags<AirSystemEnergy.Outflags>(this.chkboxSysSimGraphSpecs, this.ViewController.Options.AirSysSim.GraphFlags, outflags);	// this is to set the checked and unchecked flags in the graph specifications
+				this.SetupGraphFlags<OutflagRepository.Outflags>(this.chkboxSysSimGraphSpecs, this.ViewController.Options.AirSysSim.GraphFlags, outflags);	// this is to set the checked and unchecked flags in the graph specifications
 
 				this.chkboxSysSimGraphSpecs.Visible = true;								// make this visible when user selected a sim alternatives
 				// With no graph report selected the series list is cleared and disabled, so stale

@@ -1,3 +1,4 @@
+extern alias legacy;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -5,6 +6,7 @@ using Telvovel.eDesign.ProjectDataStorage;
 using ValteNo.Configuration;
 using ValteNo.Project;
 using ValteNo.Project.ConstructionAssemblies;
+using COM_ProjectData = legacy::ValteNo.Project.COM_ProjectData;
 
 namespace ValteNo.ProjectConversion
 {
@@ -169,7 +171,7 @@ namespace ValteNo.ProjectConversion
         {
             foreach(var wallSource in SourceProject.WallAssembliesList())
             {
-                var wallDest = DestProject.CreateDefaultWall(WallAssemblyTypes.Exterior);
+                var wallDest = DestProject.CreateDefaultWall(WallAssemblyTypes.ExteriorAboveGradeWall);
                 ConvertWallAssembly(wallSource, wallDest);
                 DestProject.StoreConstructionAssembly(wallDest);
                 RaiseProgressReport();
@@ -187,7 +189,7 @@ namespace ValteNo.ProjectConversion
             }
         }
         
-        private void ConvertHeatRejection(Project.CoolingTowers.TWR_CoolingTower source, Project.HeatRejection.TWR_HeatRejection target)
+        private void ConvertHeatRejection(legacy::ValteNo.Project.CoolingTowers.TWR_CoolingTower source, Project.HeatRejection.TWR_HeatRejection target)
         {
             target.Name = source.Name;
 
@@ -215,12 +217,12 @@ namespace ValteNo.ProjectConversion
         /// Version 5.2 walls carry no inside surface data, so inside color and absorptivity are set
         /// to fixed light-surface values.
         /// </summary>
-        private void ConvertWallAssembly(Project.ConstructionAssemblies.WAL_Wall source, ConstructionAssembly target)
+        private void ConvertWallAssembly(legacy::ValteNo.Project.ConstructionAssemblies.WAL_Wall source, ConstructionAssembly target)
         {
             target.Name = source.Name;
             target.AssemblyType = ConstructionAssemblyTypes.Wall;
-            target.WallType = WallAssemblyTypes.Exterior;
-            target.FloorType = FloorAssemblyTypes.Exposed;
+            target.WallType = WallAssemblyTypes.ExteriorAboveGradeWall;
+            target.FloorType = FloorAssemblyTypes.FloorAboveAmbient;
 
             target.Symmetrical = false;
 
@@ -261,7 +263,7 @@ namespace ValteNo.ProjectConversion
             // Exterior insulation is off, but its layer is still filled with default values so it
             // is complete if turned on later.
             target.ExteriorInsulation.Used = false;
-            target.ExteriorInsulation.Configuration = ExteriorInsulationConfigurationTypes.OverBuildingSkin;
+            target.ExteriorInsulation.Configuration = ExteriorInsulationConfigurationTypes.None;
             target.ExteriorInsulation.ExtendsVertically = 0;
             target.ExteriorInsulation.ExtendsHorizontally = 0;
             target.ExteriorInsulation.Layer.Name = "Rigid Insulation";
@@ -277,12 +279,12 @@ namespace ValteNo.ProjectConversion
         /// Roofs take the same fixed inside surface values and default exterior insulation as
         /// walls.
         /// </summary>
-        private void ConvertRoofAssembly(Project.ConstructionAssemblies.ROF_Roof source, ConstructionAssembly target)
+        private void ConvertRoofAssembly(legacy::ValteNo.Project.ConstructionAssemblies.ROF_Roof source, ConstructionAssembly target)
         {
             target.Name = source.Name;
             target.AssemblyType = ConstructionAssemblyTypes.Roof;
-            target.WallType = WallAssemblyTypes.Exterior;
-            target.FloorType = FloorAssemblyTypes.Exposed;
+            target.WallType = WallAssemblyTypes.ExteriorAboveGradeWall;
+            target.FloorType = FloorAssemblyTypes.FloorAboveAmbient;
 
             target.Symmetrical = false;
 
@@ -318,7 +320,7 @@ namespace ValteNo.ProjectConversion
             }
 
             target.ExteriorInsulation.Used = false;
-            target.ExteriorInsulation.Configuration = ExteriorInsulationConfigurationTypes.OverBuildingSkin;
+            target.ExteriorInsulation.Configuration = ExteriorInsulationConfigurationTypes.None;
             target.ExteriorInsulation.ExtendsVertically = 0;
             target.ExteriorInsulation.ExtendsHorizontally = 0;
             target.ExteriorInsulation.Layer.Name = "Rigid Insulation";

@@ -53,6 +53,8 @@ namespace ValteNo.ProjectConversion
         /// <summary>
         /// Changes the copied project data to the destination version.
         /// </summary>
-        protected abstract void ConvertProjectData();
+        protected virtual void ConvertProjectData()
+        {
+        }
     }
 }

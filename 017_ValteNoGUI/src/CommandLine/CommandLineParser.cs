@@ -82,7 +82,17 @@ namespace ValteNo.GUI.CommandLine
     /// </summary>
     private static String[] CommandLineToArgs(String commandLine)
     {
-      IntPtr argvPtr = CommandLineToArgvW(commandLine, out int argc);
+      IntPtr argvPtr;
+      int argc;
+      try
+      {
+        argvPtr = CommandLineToArgvW(commandLine, out argc);
+      }
+      catch (DllNotFoundException)
+      {
+        // No Windows shell here (Mono on Linux): the same splitting rules, in code.
+        return SplitCommandLine(commandLine);
+      }
       if (argvPtr == IntPtr.Zero)
         return Enumerable.Empty<String>().ToArray();
       try
@@ -104,6 +114,47 @@ namespace ValteNo.GUI.CommandLine
         // not depend on the native block.
         Marshal.FreeHGlobal(argvPtr);
       }
+    }
+
+    /// <summary>
+    /// Whitespace separates arguments outside quotes; a quote toggles quoting; 2n backslashes before a
+    /// quote give n backslashes and the quote acts, 2n+1 give n backslashes and a literal quote.
+    /// </summary>
+    private static String[] SplitCommandLine(String commandLine)
+    {
+      var args = new System.Collections.Generic.List<String>();
+      var current = new System.Text.StringBuilder();
+      bool inQuotes = false, any = false;
+      for (int i = 0; i < commandLine.Length; i++)
+      {
+        char c = commandLine[i];
+        if (c == '\\')
+        {
+          int n = 0;
+          while (i < commandLine.Length && commandLine[i] == '\\') { n++; i++; }
+          if (i < commandLine.Length && commandLine[i] == '"')
+          {
+            current.Append('\\', n / 2);
+            if (n % 2 == 1) current.Append('"'); else inQuotes = !inQuotes;
+          }
+          else
+          {
+            current.Append('\\', n);
+            i--;
+          }
+          any = true;
+        }
+        else if (c == '"') { inQuotes = !inQuotes; any = true; }
+        else if (char.IsWhiteSpace(c) && !inQuotes)
+        {
+          if (any) args.Add(current.ToString());
+          current.Clear();
+          any = false;
+        }
+        else { current.Append(c); any = true; }
+      }
+      if (any) args.Add(current.ToString());
+      return args.ToArray();
     }
 
     private static void HandleOptions(Options o)

@@ -104,7 +104,7 @@ namespace ValteNo.Calculations.CalculationControl
                     Plant plant = ProjectConfigurator.RetrievePlant(plantID);
                     // Design contexts validate plants for sizing; every other context validates
                     // them for simulation.
-                    CalculationContexts plantCalcContext = Context.IsDesign() ? CalculationContexts.Sizing : CalculationContexts.Simulation;
+                    CalculationContexts plantCalcContext = Context.IsDesign() ? CalculationContexts.Design : CalculationContexts.Simulation;
                     foreach(var error in PlantDependencyValidations.Validate(plantsProjectServiceProvider, plantCalcContext, plant))
                     {
                         ErrorManager.InsertError(error.Errno, error.Description, plant);

@@ -7,6 +7,7 @@ using Telvovel.eDesign;
 using ValteNo.GUI.Building.ViewModel;
 using ValteNo.GUI.Building.ViewModel.FloorPlans;
 using ValteNo.GUI.Building.ViewModel.FloorPlans.CalibrationOperatingModes;
+using CalibrationOperatingModes = ValteNo.GUI.Building.ViewModel.FloorPlans.CalibrationOperatingModes;
 
 namespace ValteNo.GUI.Building.View.FloorPlans
 {

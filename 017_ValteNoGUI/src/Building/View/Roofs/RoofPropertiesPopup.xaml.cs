@@ -17,7 +17,7 @@ namespace ValteNo.GUI.Building.View.Roofs
 			InitializeComponent();
 
 			// X button hook
-			this.SetupXButtonHook(Hook_ExecuteCancelButtonCommand);
+			this.SetupXButtonHook(WindowExtensions.Hook_ExecuteCancelButtonCommand);
 
 			// set namescope of contextMenu to window's namescope
 			NameScope.SetNameScope(ShapeMenu, NameScope.GetNameScope(this));

@@ -17,7 +17,7 @@ namespace ValteNo.GUI.Building.View.WallsAndSpaces
 			InitializeComponent();
 
 			// X button hook
-			this.SetupXButtonHook(Hook_ExecuteCancelButtonCommand);
+			this.SetupXButtonHook(WindowExtensions.Hook_ExecuteCancelButtonCommand);
 		}
 
 		public BuildingViewModel CurrentViewModel
