@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
 using System.Windows.Threading;
+using Telvovel.eDesign;
 using Telvovel.eDesign.ErrorHandling;
 using ValteNo.GUI.WPFCommon;
 using Xceed.Wpf.Toolkit;

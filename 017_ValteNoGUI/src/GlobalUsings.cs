@@ -1,3 +1,4 @@
-// Callers in this part write eDesign.X for Telvovel.eDesign.X and HAP.X for ValteNo.X.
+// Callers in this part write eDesign.X for Telvovel.eDesign.X, HAP.X for ValteNo.X and UnitsOfMeasure.X for Telvovel.eDesign.UnitsOfMeasure.X.
 global using eDesign = Telvovel.eDesign;
 global using HAP = ValteNo;
+global using UnitsOfMeasure = Telvovel.eDesign.UnitsOfMeasure;

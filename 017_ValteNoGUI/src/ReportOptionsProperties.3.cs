@@ -452,7 +452,7 @@ namespace ValteNo.GUI
       grid.Cols.Fixed = 0;
 
       // Selection mode to be on row
-      grid.SelectionMode = SelectionModeEnum.Row;
+      grid.SelectionMode = C1.Win.C1FlexGrid.SelectionModeEnum.Row;
     }
     /// <summary>
     /// HoldFields keeps the list's designed column layout instead of regenerating columns from the

@@ -121,7 +121,6 @@ namespace ValteNo.ProjectConversion
                 dest.HeatRecoveryMethod = (CHL_HeatRecMethods)(int)src.HeatRecoveryMethod;
                 dest.MaxHeatRecovery = src.MaxHeatRecovery;
                 dest.IPLV = src.IPLV;
-                dest.SourceFluid = (CHL_SourceFluids)(int)src.SourceFluid;
                 foreach (int row in dest.DXFCData.Keys)
                 {
                     dest.DXFCDeltaT[row] = src.DXFCDeltaT[row];

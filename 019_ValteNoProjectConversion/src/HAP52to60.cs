@@ -196,14 +196,14 @@ namespace ValteNo.ProjectConversion
             target.AirFlow = source.AirFlow;
             target.AirFlowUnits = source.AirFlowUnits;
             target.CondPumpFlow = source.CondPumpFlow;
-            target.CondPumpFlowUnits = source.CondPumpFlowUnits;
+            target.CondPumpFlowUnits = (Project.Plants.COM_FlowUOM)source.CondPumpFlowUnits;
             target.DesignApproach = source.DesignApproach;
             target.DesignRange = source.DesignRange;
             target.DesignWetBulb = source.DesignWetBulb;
-            target.ECWTModel = source.ECWTModel;
+            target.ECWTModel = (Project.HeatRejection.TWR_ModelingMethods)source.ECWTModel;
             target.FanPower = source.FanPower;
             target.FanPowerUnits = source.FanPowerUnits;
-            target.TowerControl = source.TowerControl;
+            target.TowerControl = (Project.HeatRejection.TWR_ControlTypes)source.TowerControl;
             target.LowSpdAirflow = source.LowSpdAirflow;
             target.FanElecEff = source.FanElecEff;
 

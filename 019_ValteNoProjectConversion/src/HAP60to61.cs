@@ -4,7 +4,6 @@ using ValteNo.Configuration.Buildings;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.Buildings;
-using ValteNo.Project.Buildings.ZoneLoadHints;
 using ValteNo.Project.ExtrudedBuildings;
 using ValteNo.Project.FileStorage;
 using ValteNo.Project.Plants;

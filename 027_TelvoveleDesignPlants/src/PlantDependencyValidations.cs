@@ -344,7 +344,7 @@ namespace Telvovel.eDesign.Plants
                         if (!ok)
                         {
                             errorManager.AddError(plant, 137,
-                                "System linked to plant has no matching hydronic coils: \"{sys.Name}\".");
+                                $"System linked to plant has no matching hydronic coils: \"{sys.Name}\".");
                         }
                     }
                 }

@@ -6,6 +6,8 @@ using Xunit;
 
 namespace Telvovel.eDesign.Plants.Tests
 {
+    using Boiler = ValteNo.Project.Boilers.Boiler;
+
     public class BoilerPropertiesTests : PlantTestBase
     {
         [Fact]

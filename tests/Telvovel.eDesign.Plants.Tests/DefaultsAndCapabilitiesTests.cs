@@ -10,6 +10,10 @@ using Xunit;
 
 namespace Telvovel.eDesign.Plants.Tests
 {
+    using Boiler = ValteNo.Project.Boilers.Boiler;
+    using Chiller = ValteNo.Project.Chillers.Chiller;
+    using HeatRejection = ValteNo.Project.HeatRejection.HeatRejection;
+
     public class DefaultsAndCapabilitiesTests : PlantTestBase
     {
         [Fact]
@@ -29,11 +33,11 @@ namespace Telvovel.eDesign.Plants.Tests
             var boiler = (Boiler)Project.Boilers[AddBoiler(31)]();
             Assert.Equal(500, boiler.BoilerOutput.Quantity);
             Assert.Equal(EnergySources.NaturalGas, boiler.EnergySource);
-            Assert.All(Enumerable.Range(1, 11), i => Assert.Equal(80, boiler.GetEfficiency(i).Quantity));
+            Assert.All(Enumerable.Range(1, 11), i => Assert.Equal(80, boiler.Efficiency[i].Quantity));
 
             var tower = (HeatRejection)Project.Towers[AddTower(21)]();
             Assert.Equal(HeatRejectionTypes.DETAILED_CLGTWR_MODEL, tower.HeatRejectionType);
-            Assert.Equal(12, tower.AvgECWTCount);
+            Assert.Equal(12, tower.AvgECWT.Count);
             Assert.All(MonthExtensions.All(), m => Assert.Equal(60, tower.GetAvgECWT(m).Quantity));
         }
 

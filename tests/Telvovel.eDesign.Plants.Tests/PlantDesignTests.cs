@@ -12,8 +12,8 @@ namespace Telvovel.eDesign.Plants.Tests
             var chiller = AddChiller(11, ChillerTypes.WATER_COOLED_CENTRIFUGAL);
             var plant = NewPlant(PlantTypes.CHILLER);
             plant.CoolingEqpt.Count = 2;
-            plant.CoolingEqpt.Entry(1).ID = chiller;
-            plant.CoolingEqpt.Entry(2).ID = chiller;
+            plant.CoolingEqpt[1].ID = chiller;
+            plant.CoolingEqpt[2].ID = chiller;
             plant.ConfigCooling.SizingFactor = 10;
             // Design cooling loads are in tons: 100, 250, 150.
             var loads = new[] { 0, 100.0, 250.0, 150.0 };
@@ -33,8 +33,8 @@ namespace Telvovel.eDesign.Plants.Tests
             var boiler = AddBoiler(31);
             var plant = NewPlant(PlantTypes.HOT_WATER);
             plant.HeatingEqpt.Count = 2;
-            plant.HeatingEqpt.Entry(1).ID = boiler;
-            plant.HeatingEqpt.Entry(2).ID = boiler;
+            plant.HeatingEqpt[1].ID = boiler;
+            plant.HeatingEqpt[2].ID = boiler;
             plant.ConfigHeating.SizingFactor = 25;
             plant.ConfigHeating.AutoSizingProportion = PlantUnitSizing.TWO_UNITS_60_40;
             plant.SHWIsSupplied = true;
@@ -58,7 +58,7 @@ namespace Telvovel.eDesign.Plants.Tests
         {
             var chiller = AddChiller(11, ChillerTypes.WATER_COOLED_CENTRIFUGAL);
             var plant = NewPlant(PlantTypes.CHILLER);
-            plant.CoolingEqpt.Entry(1).ID = chiller;
+            plant.CoolingEqpt[1].ID = chiller;
             plant.SizingMethod = PlantSizingMethod.UserDefinedCapacity;
 
             var results = Design(plant, Hours(1, (oc, h) => oc.CoolingLoad = 900));

@@ -7,6 +7,8 @@ using Xunit;
 
 namespace Telvovel.eDesign.Plants.Tests
 {
+    using Plant = ValteNo.Project.Plants.Plant;
+
     public class PlantEnergyTests : PlantTestBase
     {
         private static readonly Hour H1 = new Hour(1), H2 = new Hour(2), H3 = new Hour(3);
@@ -16,8 +18,8 @@ namespace Telvovel.eDesign.Plants.Tests
         private Plant ChillerPlant(out DesignResults design)
         {
             var plant = NewPlant(PlantTypes.CHILLER);
-            plant.CoolingEqpt.Entry(1).ID = AddChiller(11, ChillerTypes.WATER_COOLED_CENTRIFUGAL);
-            plant.CoolingEqpt.Entry(1).HeatRejectionID = AddTower(21);
+            plant.CoolingEqpt[1].ID = AddChiller(11, ChillerTypes.WATER_COOLED_CENTRIFUGAL);
+            plant.CoolingEqpt[1].ClgTowerID = AddTower(21);
             plant.CondenserWaterLoop.Used = true;
             design = Design(plant, Hours(1, (oc, h) => oc.CoolingLoad = 250));
             return plant;
@@ -75,7 +77,7 @@ namespace Telvovel.eDesign.Plants.Tests
         public void BoilerPlantsBurnFuelForTheLoadAtTheBoilersEfficiency(PlantTypes type, BoilerTypes boilerType, Outflags output)
         {
             var plant = NewPlant(type);
-            plant.HeatingEqpt.Entry(1).ID = AddBoiler(31, boilerType);
+            plant.HeatingEqpt[1].ID = AddBoiler(31, boilerType);
             // A service hot water plant is sized from, and serves, the service hot water part of the load.
             plant.SHWIsSupplied = type == PlantTypes.SERVICE_HOT_WATER;
             var shw = plant.SHWIsSupplied ? 1 : 0;
@@ -93,9 +95,9 @@ namespace Telvovel.eDesign.Plants.Tests
         {
             var plant = NewPlant(PlantTypes.CHANGEOVER);
             var chiller = AddChiller(11, ChillerTypes.AIR_COOLED_PACKAGED_SCROLL, c => c.FunctionType = ChillerFunctionTypes.Reversible);
-            plant.CoolingEqpt.Entry(1).ID = chiller;
-            plant.HeatingEqpt.Entry(1).ID = chiller;
-            plant.HeatingEqpt.Entry(1).Category = PlantEquipmentCategory.ChillerOrHeatPump;
+            plant.CoolingEqpt[1].ID = chiller;
+            plant.HeatingEqpt[1].ID = chiller;
+            plant.HeatingEqpt[1].Category = PlantEquipmentCategory.ChillerOrHeatPump;
             var opconds = Hours(2, (oc, h) => { if (h == 1) oc.CoolingLoad = 300; else oc.HeatingLoad = 500; });
 
             var results = Energy(plant, opconds, Design(plant, Hours(1, (oc, h) => oc.CoolingLoad = 100)));
@@ -112,9 +114,9 @@ namespace Telvovel.eDesign.Plants.Tests
         public void HeatRecoveryPlantHeatsWithCondenserHeatBeforeTheBoiler()
         {
             var plant = NewPlant(PlantTypes.HEAT_RECOVERY);
-            plant.CoolingEqpt.Entry(1).ID = AddChiller(11, ChillerTypes.WATER_COOLED_CENTRIFUGAL);
-            plant.CoolingEqpt.Entry(1).HeatRejectionID = AddTower(21);
-            plant.HeatingEqpt.Entry(1).ID = AddBoiler(31);
+            plant.CoolingEqpt[1].ID = AddChiller(11, ChillerTypes.WATER_COOLED_CENTRIFUGAL);
+            plant.CoolingEqpt[1].ClgTowerID = AddTower(21);
+            plant.HeatingEqpt[1].ID = AddBoiler(31);
             plant.CondenserWaterLoop.Used = true;
             // Low temperature hot water (80 F supply), which the warm condenser water can heat.
             plant.ConfigHeating.DesignLWT = 80;

@@ -5,10 +5,16 @@ using Telvovel.eDesign.Plants.Configuration;
 using Telvovel.eDesign.Plants.Inputs.Boilers;
 using Telvovel.eDesign.Plants.Inputs.Chillers;
 using Telvovel.eDesign.Plants.Inputs.Plants;
+using ValteNo.Project;
 
 namespace Telvovel.eDesign.Plants.Tests
 {
-    // Builds the project's items as the program does: a new item, then the engine's own defaults
+    using Boiler = ValteNo.Project.Boilers.Boiler;
+    using Chiller = ValteNo.Project.Chillers.Chiller;
+    using HeatRejection = ValteNo.Project.HeatRejection.HeatRejection;
+    using Plant = ValteNo.Project.Plants.Plant;
+
+    // Builds the project's items as the program does: a new ValteNo.Project item, then the engine's own defaults
     // (DefaultsCOMHelper), then the user's changes; and runs the calculations through PlantCalculationsCOMHelper.
     public abstract class PlantTestBase
     {
@@ -16,40 +22,40 @@ namespace Telvovel.eDesign.Plants.Tests
         internal readonly Project Project = new Project();
         internal readonly PlantCalculationsCOMHelper Calculations = new PlantCalculationsCOMHelper();
 
-        internal ID AddChiller(int id, ChillerTypes type, Action<Chiller> change = null)
+        internal ItemID AddChiller(int id, ChillerTypes type, Action<Chiller> change = null)
         {
-            Project.Chillers[new ID(id)] = () =>
+            Project.Chillers[ItemID.Create(id)] = () =>
             {
-                var c = new Chiller { ID = new ID(id) };
+                var c = new Chiller { ID = ItemID.Create(id) };
                 Defaults.SetChillerToDefaults(c, type);
                 change?.Invoke(c);
                 return c;
             };
-            return new ID(id);
+            return ItemID.Create(id);
         }
 
-        internal ID AddBoiler(int id, BoilerTypes type = BoilerTypes.HOTWATER, Action<Boiler> change = null)
+        internal ItemID AddBoiler(int id, BoilerTypes type = BoilerTypes.HOTWATER, Action<Boiler> change = null)
         {
-            Project.Boilers[new ID(id)] = () =>
+            Project.Boilers[ItemID.Create(id)] = () =>
             {
-                var b = new Boiler { ID = new ID(id) };
+                var b = new Boiler { ID = ItemID.Create(id) };
                 Defaults.SetBoilerToDefaults(b);
                 b.BoilerType = type;
                 change?.Invoke(b);
                 return b;
             };
-            return new ID(id);
+            return ItemID.Create(id);
         }
 
-        internal ID AddTower(int id)
+        internal ItemID AddTower(int id)
         {
-            Project.Towers[new ID(id)] = () =>
+            Project.Towers[ItemID.Create(id)] = () =>
             {
-                var h = new HeatRejection { ID = new ID(id) };
+                var h = new HeatRejection { ID = ItemID.Create(id) };
                 Defaults.SetHeatRejectionToDefaults(h);
                 return h;
             };
-            return new ID(id);
+            return ItemID.Create(id);
         }
 
         internal Plant NewPlant(PlantTypes type)

@@ -25,7 +25,7 @@ namespace ValteNo.ProjectConversion.Tests
             Directory.Delete(folder, true);
         }
 
-        private static ProjectDataStore NewStore(string identifier, string version)
+        internal static ProjectDataStore NewStore(string identifier, string version)
         {
             var store = new ProjectDataStore();
             store.ApplicationDataSpecification.ApplicationIdentifier = identifier;
@@ -35,9 +35,9 @@ namespace ValteNo.ProjectConversion.Tests
 
         /// <summary>
         /// An older-generation project in the working folder: the index database (prefix + "INX.MDB")
-        /// made from 013's schema, and a schedule saved through COM_ProjectData.
+        /// made from 013's schema; its items are saved through the COM_ProjectData returned.
         /// </summary>
-        private static void MakeLegacyProject(string workingFolder, string prefix, string scheduleName)
+        internal static LegacyProjectData MakeLegacyProject(string workingFolder, string prefix)
         {
             string schema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ProjectIndex.sql"));
             Database db = new DBEngineClass().Workspaces[0].CreateDatabase(Path.Combine(workingFolder, prefix + "INX.MDB"));
@@ -45,10 +45,7 @@ namespace ValteNo.ProjectConversion.Tests
                 if (statement.Contains("CREATE"))
                     db.Execute(statement.Substring(statement.IndexOf("CREATE", StringComparison.Ordinal)));
             db.Close();
-
-            var schedule = new LegacyProjectData { WorkPath = workingFolder, FilePrefix = prefix }.NewSchedule();
-            schedule.Name = scheduleName;
-            schedule.Save();
+            return new LegacyProjectData { WorkPath = workingFolder, FilePrefix = prefix };
         }
 
         [Fact]
@@ -58,7 +55,9 @@ namespace ValteNo.ProjectConversion.Tests
             using (var store = NewStore("HAP", "5.1"))
             {
                 store.CreateNew();
-                MakeLegacyProject(store.WorkingFolder, "HAP51", "Office lights");
+                var schedule = MakeLegacyProject(store.WorkingFolder, "HAP51").NewSchedule();
+                schedule.Name = "Office lights";
+                schedule.Save();
                 File.WriteAllText(Path.Combine(store.WorkingFolder, "Project.E3P"), "HAP51=Hourly Analysis Program");
                 store.SaveAs(archive, false);
             }

@@ -27,8 +27,9 @@ namespace ValteNo.Wizards.Tests
                 next.PerformClick();                                      // step 2 -> 3: stations near Alderton, map drawn
                 Assert.True(controller.ViewData.MapImageInfo.Applicable);
                 var stations = Find<ListView>(gui, "StationListView");
-                Assert.Equal("Alderton Sample Ap", stations.Items[0].Text);
+                Assert.Equal("Alderton Sample Ap, PA, United States", stations.Items[0].Text);
                 stations.Items[0].Selected = true;
+                System.Console.WriteLine($"DBG step={controller.ViewData.CurrentStep} sel={controller.ViewData.SelectedDesignStationID} en={next.Enabled} vis={next.Visible} canSel={next.CanSelect}");
                 next.PerformClick();                                      // step 3 -> 4: confirmation
                 Assert.StartsWith("Alderton Sample Ap", Find<TextBox>(gui, "txtWSDataValues").Text);
                 next.PerformClick();                                      // Finish

@@ -50,6 +50,18 @@ namespace Telvovel.eDesign.DataStructures
             entries.Add(key, value);
         }
 
+        /// <summary>Sets every existing entry back to a default value (the keys stay).</summary>
+        public void Reset(TValue value) => Reset(() => value);
+
+        /// <summary>Sets every existing entry to a fresh value from the generator (the keys stay).</summary>
+        public void Reset(Func<TValue> defaultValueGenerator)
+        {
+            foreach (var key in entries.Keys.ToList())
+            {
+                entries[key] = defaultValueGenerator();
+            }
+        }
+
         public void Add(KeyValuePair<TKey, TValue> item) => Add(item.Key, item.Value);
         public void Clear() => entries.Clear();
         public bool Contains(KeyValuePair<TKey, TValue> item) => ((ICollection<KeyValuePair<TKey, TValue>>)entries).Contains(item);

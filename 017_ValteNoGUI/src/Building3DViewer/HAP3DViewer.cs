@@ -569,7 +569,7 @@ namespace ValteNo.GUI.Building3DViewer
         private void IsPanActiveChanged()
         {
             // Pan mode uses the scroll cursor and rotate mode uses the rotate cursor.
-            CameraController.MouseHandlingMode = IsPanActive ? MouseHandlingMode.Pan : MouseHandlingMode.Rotate;
+            CameraController.MouseHandlingMode = IsPanActive ? MouseHandlingMode.Panning : MouseHandlingMode.Rotating;
             SetCurrentValue(CursorProperty, IsPanActive ? System.Windows.Input.Cursors.ScrollAll : HAP.GUI.WPFCommon.Cursors.Rotate);
         }
     }

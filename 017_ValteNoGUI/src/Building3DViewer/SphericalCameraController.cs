@@ -139,7 +139,7 @@ namespace ValteNo.GUI.Building3DViewer
          if (Keyboard.IsKeyDown(Key.LeftShift) ||
             Keyboard.IsKeyDown(Key.RightShift))
          {
-            if (this.MouseHandlingMode == MouseHandlingMode.Normal)
+            if (this.MouseHandlingMode == MouseHandlingMode.Rotating)
             {
                modeToUse = MouseHandlingMode.Panning;
             }

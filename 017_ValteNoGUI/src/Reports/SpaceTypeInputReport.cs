@@ -21,6 +21,9 @@ namespace ValteNo.GUI.Reports
     [ClassInterface(ClassInterfaceType.AutoDual), Guid("97FC2E20-B327-44E6-B215-E87A48F42C41"), ComVisible(true)]
     public class SpaceTypeInputReport : HAPReport
     {
+        private SpaceTypeConfigurator configurator;
+        private SpaceTypesViewModel spaceTypesViewModel;
+
         #region Constructor
         //======================================================================================================
         public SpaceTypeInputReport()

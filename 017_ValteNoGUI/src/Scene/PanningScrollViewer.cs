@@ -8,6 +8,7 @@ using System;
 using System.Runtime.CompilerServices;
 using ValteNo.GUI.WPFCommon;
 using System.Windows.Threading;
+using Cursors = System.Windows.Input.Cursors;
 
 namespace ValteNo.GUI.Scene;
 

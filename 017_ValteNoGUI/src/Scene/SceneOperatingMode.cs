@@ -231,6 +231,8 @@ namespace ValteNo.GUI.Scene
 		[GeneratedCode("PropertyChanged.Fody", "3.4.1.0")]
 		protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs) => PropertyChanged?.Invoke(this, eventArgs);
 
+		protected void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null) => OnPropertyChanged(PropertyChangedEventArgsCache.Get(propertyName));
+
 		#endregion
 	}
 }

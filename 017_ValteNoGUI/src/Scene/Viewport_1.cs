@@ -8,6 +8,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using Telvovel.eDesign.Geometry.Geometry2D;
 using ValteNo.GUI.WPFCommon;
+using Cursors = System.Windows.Input.Cursors;
 
 namespace ValteNo.GUI.Scene
 {

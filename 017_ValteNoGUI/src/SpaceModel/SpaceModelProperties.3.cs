@@ -24,6 +24,7 @@ using Telvovel.eDesign.UnitsOfMeasure;
 
 using MathNet.Numerics.LinearAlgebra;
 using MoreLinq;
+using FieldInfo = ValteNo.Configuration.SpaceModels.FieldInfo;
 
 
 

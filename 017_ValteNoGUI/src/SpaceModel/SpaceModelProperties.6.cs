@@ -16,6 +16,7 @@ using ValteNo.GUI.Infoboxes;
 
 namespace ValteNo.GUI.SpaceModel
 {
+    using Building = ValteNo.Project.Buildings.Building;
     /// <summary>
     ///  The Windows form used for editing and viewing space model data
     /// </summary>

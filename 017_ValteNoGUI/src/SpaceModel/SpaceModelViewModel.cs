@@ -40,6 +40,7 @@ using Telvovel.eDesign.Plants;
 
 namespace ValteNo.GUI.SpaceModel
 {
+    using Building = ValteNo.Project.Buildings.Building;
     public class SpaceModelViewModel
     {
         readonly ProjectConfigurator _ProjectConfigurator;

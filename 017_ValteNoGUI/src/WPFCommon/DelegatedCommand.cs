@@ -24,7 +24,7 @@ namespace ValteNo.GUI.WPFCommon
         /// A null check means the command can always execute. A null action makes Execute do
         /// nothing.
         /// </summary>
-        public DelegatedCommand(System.Action<object> action, System.Func<object, bool> check, string desc = null)
+        public DelegatedCommand(System.Action<object> action, System.Func<object, bool> check = null, string desc = null)
         {
             this.action = action;
             this.canExecute = check;

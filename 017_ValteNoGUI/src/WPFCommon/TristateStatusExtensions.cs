@@ -16,9 +16,9 @@ namespace ValteNo.GUI.WPFCommon
         /// <summary>
         /// Convert tristate back to a bool?
         /// </summary>
-        public static bool? ToNullableBool(TristateStatuses? value)
+        public static bool? ToNullableBool(this TristateStatuses value)
         {
-            // A null argument, or any value outside the three named members, falls through to the
+            // Any value outside the three named members falls through to the
             // throw below.
             switch (value)
             {

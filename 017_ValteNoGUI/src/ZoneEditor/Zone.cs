@@ -125,6 +125,11 @@ namespace ValteNo.GUI.ZoneEditor
 
     class UnconditionedZone : Zone
     {
+        public UnconditionedZone(ViewModel vm)
+            : base(vm, "Unconditioned", System.Drawing.Color.Gray)
+        {
+        }
+
         public override int CompareTo(Zone other)
         {
             if (other == null)
@@ -140,6 +145,11 @@ namespace ValteNo.GUI.ZoneEditor
 
     class UnassignedPseudoZone : Zone
     {
+        public UnassignedPseudoZone(ViewModel vm)
+            : base(vm, "Unassigned", System.Drawing.Color.White)
+        {
+        }
+
         public override int CompareTo(Zone other)
         {
             if (other == null)

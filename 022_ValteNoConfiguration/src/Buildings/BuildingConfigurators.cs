@@ -8,6 +8,7 @@ using MoreLinq;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Telvovel.eDesign;
 using IntegerPoint2D = Telvovel.eDesign.Geometry.Geometry2D.IntegerPoint;
 using IntegerPoint3D = Telvovel.eDesign.Geometry.Geometry3D.IntegerPoint;
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using Telvovel.eDesign;
 using Telvovel.eDesign.Geometry.Geometry2D;
 
 namespace ValteNo.Configuration.Buildings

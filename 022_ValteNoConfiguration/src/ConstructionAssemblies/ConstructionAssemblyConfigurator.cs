@@ -72,7 +72,7 @@ namespace ValteNo.Configuration.ConstructionAssemblies
 					SetDefaultAssemblyDataByRecordID(wall, 105);
 					wall.Name = "Default Wall";
 					break;
-				case WallAssemblyTypes.Interior:
+				case WallAssemblyTypes.InteriorWall:
 					SetDefaultAssemblyDataByRecordID(wall, 106);
 					wall.Name = "Default Wall";
 					break;

@@ -106,11 +106,11 @@ namespace ValteNo.Configuration.SpaceModels
             overheadLightingTypes = EnumeratedFieldInfo.CreateFrom<STM_Lighting.OverheadLightingTypes>(STM_Lighting.AllOverheadLightingTypes);
             // Floor area must be at least 1, so other values taken per unit area always have a
             // nonzero area to work with.
-            floorAreaInfo = new DimensionedFieldInfo(new Area(1), new Area(10000), "Floor Area", format: "###,##0.0");
+            floorAreaInfo = new DimensionedFieldInfo(new Area(1), new Area(10000), "Floor Area", NumericFormat: "###,##0.0");
             // The range is symmetric about zero, so a negative entry is accepted and acts as heat
             // removed, from -60,000,000 to 60,000,000 BTU/h.
-            miscHeatGainInfo = new DimensionedFieldInfo(new Power_BTUh(-60_000_000), new Power_BTUh(60_000_000), "Miscellaneous Heat Gain", format: "##,###,##0");
-            peopleLoadInfo = new DimensionedFieldInfo(new Power_BTUhPerPerson(0), new Power_BTUhPerPerson(1_500), "People Load", format: "#,##0.0");
+            miscHeatGainInfo = new DimensionedFieldInfo(new Power_BTUh(-60_000_000), new Power_BTUh(60_000_000), "Miscellaneous Heat Gain", NumericFormat: "##,###,##0");
+            peopleLoadInfo = new DimensionedFieldInfo(new Power_BTUhPerPerson(0), new Power_BTUhPerPerson(1_500), "People Load", NumericFormat: "#,##0.0");
 
             // The variably dimensioned objects are created empty and filled by the Init methods
             // below, so they are only complete once the static constructor has finished.
@@ -120,7 +120,7 @@ namespace ValteNo.Configuration.SpaceModels
             powerSpecInfo = new VariablyDimensionedFieldInfo();
             // The multiplier runs from 0.1 to 2, so the power can be scaled from a tenth of its
             // value up to double it, but never to zero.
-            multiplierInfo = new DimensionedFieldInfo(new Nondimensional(0.1F), new Nondimensional(2F), "Power Multiplier", format: "#0.00");
+            multiplierInfo = new DimensionedFieldInfo(new Nondimensional(0.1F), new Nondimensional(2F), "Power Multiplier", NumericFormat: "#0.00");
             illumSpecInfo = new VariablyDimensionedFieldInfo();
 
             // Each Init method only sets its own object through its property, so the order of
@@ -137,11 +137,11 @@ namespace ValteNo.Configuration.SpaceModels
             AirflowSpecInfo.Description = "Ventilation Airflow Units";
             // The units tags 1 to 5 follow insertion order, so swapping or removing a line here
             // changes which tag maps to which unit.
-            AirflowSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_CFM(0), new Airflow_CFM(9_000_000), format: "##,###,##0.0", units: 1));
-            AirflowSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_CFMSQFT(0), new Airflow_CFMSQFT(99), format: "#,##0.00", units: 2));
-            AirflowSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_CFMPerson(0), new Airflow_CFMPerson(99), format: "#,##0.0", units: 3));
-            AirflowSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_PCTSupply(0), new Airflow_PCTSupply(100), format: "##0", units: 4));
-            AirflowSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_ACH(0), new Airflow_ACH(20), format: "0.00", units: 5));
+            AirflowSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_CFM(0), new Airflow_CFM(9_000_000), numericFormat: "##,###,##0.0", sortOrder: 1));
+            AirflowSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_CFMSQFT(0), new Airflow_CFMSQFT(99), numericFormat: "#,##0.00", sortOrder: 2));
+            AirflowSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_CFMPerson(0), new Airflow_CFMPerson(99), numericFormat: "#,##0.0", sortOrder: 3));
+            AirflowSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_PCTSupply(0), new Airflow_PCTSupply(100), numericFormat: "##0", sortOrder: 4));
+            AirflowSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_ACH(0), new Airflow_ACH(20), numericFormat: "0.00", sortOrder: 5));
         }
 
         private static void InitInfiltrationSpecInfo()
@@ -149,18 +149,18 @@ namespace ValteNo.Configuration.SpaceModels
             // The infiltration list has no per-person or percent-of-supply choice, so air changes
             // per hour is tag 3 here but tag 5 in the ventilation list.
             InfiltrationSpecInfo.Description = "Infiltration Airflow Units";
-            InfiltrationSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_CFM(0), new Airflow_CFM(9_000_000), format: "##,###,##0.0", units: 1));
-            InfiltrationSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_CFMSQFT(0), new Airflow_CFMSQFT(99), format: "#,##0.00", units: 2));
+            InfiltrationSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_CFM(0), new Airflow_CFM(9_000_000), numericFormat: "##,###,##0.0", sortOrder: 1));
+            InfiltrationSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_CFMSQFT(0), new Airflow_CFMSQFT(99), numericFormat: "#,##0.00", sortOrder: 2));
             // Same 0 to 20 ACH range as ventilation; a change meant for both lists has to be made
             // in both methods.
-            InfiltrationSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_ACH(0), new Airflow_ACH(20), format: "0.00", units: 3));
+            InfiltrationSpecInfo.Dimensions.Add(new DimensionInfo(new Airflow_ACH(0), new Airflow_ACH(20), numericFormat: "0.00", sortOrder: 3));
         }
 
         private static void InitPowerSpecInfo()
         {
             PowerSpecInfo.Description = "Power Units";
-            PowerSpecInfo.Dimensions.Add(new DimensionInfo(new Power_W(0), new Power_W(90_000_000), format: "##,###,##0.0", units: 1));
-            PowerSpecInfo.Dimensions.Add(new DimensionInfo(new Power_WSQFT(0), new Power_WSQFT(1_000), format: "#,##0.00", units: 2));
+            PowerSpecInfo.Dimensions.Add(new DimensionInfo(new Power_W(0), new Power_W(90_000_000), numericFormat: "##,###,##0.0", sortOrder: 1));
+            PowerSpecInfo.Dimensions.Add(new DimensionInfo(new Power_WSQFT(0), new Power_WSQFT(1_000), numericFormat: "#,##0.00", sortOrder: 2));
         }
 
         private static void InitOccupantsSpecInfo()
@@ -169,10 +169,10 @@ namespace ValteNo.Configuration.SpaceModels
             // Occupancy_People is registered first but tagged units 2, so list position and the
             // units tag do not match here; code that picks a dimension must use the tag, not the
             // index.
-            OccupantsSpecInfo.Dimensions.Add(new DimensionInfo(new Occupancy_People(0), new Occupancy_People(10_000_000), format: "##,###,##0", units: 2));
+            OccupantsSpecInfo.Dimensions.Add(new DimensionInfo(new Occupancy_People(0), new Occupancy_People(10_000_000), numericFormat: "##,###,##0", sortOrder: 2));
             // The floor of 0.1 rather than 0 keeps the people count derived from floor area
             // finite, e.g. 1,000 sq ft at 0.1 sq ft per person gives 10,000 people.
-            OccupantsSpecInfo.Dimensions.Add(new DimensionInfo(new Occupancy_SQFTPerPerson(0.1F), new Occupancy_SQFTPerPerson(9_999), format: "#,##0.0", units: 1));
+            OccupantsSpecInfo.Dimensions.Add(new DimensionInfo(new Occupancy_SQFTPerPerson(0.1F), new Occupancy_SQFTPerPerson(9_999), numericFormat: "#,##0.0", sortOrder: 1));
         }
 
         private static void InitIllumSpecInfo()
@@ -180,8 +180,8 @@ namespace ValteNo.Configuration.SpaceModels
             IllumSpecInfo.Description = "Illum Setpoint Units";
             // The two illuminance ranges cover about the same band at roughly 10 lux per
             // foot-candle: 10 to 150 fc and 100 to 1,500 lux.
-            IllumSpecInfo.Dimensions.Add(new DimensionInfo(new Illum_FootCandle(10), new Illum_FootCandle(150), format: "#,##0", units: 1));
-            IllumSpecInfo.Dimensions.Add(new DimensionInfo(new Illum_LUX(100), new Illum_LUX(1500), format: "#,##0", units: 2));
+            IllumSpecInfo.Dimensions.Add(new DimensionInfo(new Illum_FootCandle(10), new Illum_FootCandle(150), numericFormat: "#,##0", sortOrder: 1));
+            IllumSpecInfo.Dimensions.Add(new DimensionInfo(new Illum_LUX(100), new Illum_LUX(1500), numericFormat: "#,##0", sortOrder: 2));
         }
 
         #endregion

@@ -56,6 +56,9 @@ namespace OpenStudio
         /// <summary>The floor area set for the space (its callers read it as a value).</summary>
         public double floorArea { get { return GetDouble("FloorArea"); } }
 
+        /// <summary>The surfaces set in this space (its callers read them as a value).</summary>
+        public SurfaceVector surfaces { get { return new SurfaceVector(model().Objects<Surface>().Where(s => s.Get("Space") == this)); } }
+
         public DaylightingControlVector daylightingControls()
         {
             return new DaylightingControlVector(model().Objects<DaylightingControl>().Where(d => d.Get("Space") == this));

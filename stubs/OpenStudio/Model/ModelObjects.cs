@@ -3804,7 +3804,7 @@ namespace OpenStudio
         {
         }
 
-        public bool setRoughness(double value)
+        public bool setRoughness(string value)
         {
             return Set("Roughness", value);
         }
@@ -5425,11 +5425,6 @@ namespace OpenStudio
             return Set("Volume", value);
         }
 
-        public double surfaces()
-        {
-            return GetDouble("Surfaces");
-        }
-
         public OptionalThermalZone thermalZone()
         {
             return new OptionalThermalZone(Get<ThermalZone>("ThermalZone"));
@@ -5954,9 +5949,9 @@ namespace OpenStudio
         {
         }
 
-        public double numberOfTimestepsPerHour()
+        public int numberOfTimestepsPerHour()
         {
-            return GetDouble("NumberOfTimestepsPerHour");
+            return (int)GetDouble("NumberOfTimestepsPerHour");
         }
 
         public bool setNumberOfTimestepsPerHour(double value)
@@ -6589,5 +6584,11 @@ namespace OpenStudio
     {
         public SpaceVector() { }
         public SpaceVector(IEnumerable<Space> items) : base(items) { }
+    }
+
+    public class SurfaceVector : List<Surface>
+    {
+        public SurfaceVector() { }
+        public SurfaceVector(IEnumerable<Surface> items) : base(items) { }
     }
 }

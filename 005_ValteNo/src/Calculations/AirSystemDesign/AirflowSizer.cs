@@ -539,8 +539,8 @@ namespace ValteNo.Calculations.AirSystemDesign
             // Supply is raised to the outdoor-air flow, so supply is always at least the vent
             // airflow once this method returns.
             Results.SupplyCFM = Results.VentCFM;
-            CoolingCoil coolingCoil = Parameters.AirSystem.CoolSys;
-            HeatingCoil heatingCoil = Parameters.AirSystem.HeatSys;
+            AS_CoolSys coolingCoil = Parameters.AirSystem.CoolSys;
+            AS_HeatSys heatingCoil = Parameters.AirSystem.HeatSys;
 
             if( coolingCoil.Used )
             {

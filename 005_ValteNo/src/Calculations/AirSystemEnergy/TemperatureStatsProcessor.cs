@@ -200,7 +200,7 @@ namespace ValteNo.Calculations.AirSystemEnergy
                     // Heating-side unmet hours count when the heating system is scheduled on, or
                     // when the zone has a reheat coil or heating unit scheduled on this month.
                     bool spcFunctionCoilTrim = htgUseTrimSpcFunction || (zone.SupplyTerminal.ReheatCoil && reheatCoilTrim)
-                        || ((zone.HeatingUnit.HeatUnitType != HeatUnitTypes.None) && heatingUnitTrim);
+                        || ((zone.HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.HU_NOT_USED) && heatingUnitTrim);
 
                     if (occupied)
                     {

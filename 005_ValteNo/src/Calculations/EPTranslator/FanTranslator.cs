@@ -47,7 +47,7 @@ namespace ValteNo.Calculations.EPTranslator
                     var onOffFan = new FanOnOff(osModel);
                     onOffFan.setAvailabilitySchedule(fanAvailabilitySchedule);
                     onOffFan.setFanEfficiency(totalEfficiency);
-                    onOffFan.setMaximumFlowRate(Units.EnglishToMetric(fanDesignFlowCFM, CFM)); // m3/s
+                    onOffFan.setMaximumFlowRate(Units.EnglishToMetric(fanDesignFlowCFM, CFM_TO_M3S)); // m3/s
                     // A fraction of 1.0 puts all motor heat into the airstream.
                     onOffFan.setMotorInAirstreamFraction(1.0);
                     onOffFan.setPressureRise(fanPressureRise);
@@ -60,7 +60,7 @@ namespace ValteNo.Calculations.EPTranslator
                     var vavFan = new FanVariableVolume(osModel);
                     vavFan.setAvailabilitySchedule(fanAvailabilitySchedule);
                     vavFan.setFanEfficiency(totalEfficiency);
-                    vavFan.setMaximumFlowRate(Units.EnglishToMetric(fanDesignFlowCFM, CFM)); // m3/s
+                    vavFan.setMaximumFlowRate(Units.EnglishToMetric(fanDesignFlowCFM, CFM_TO_M3S)); // m3/s
                     vavFan.setFanPowerMinimumFlowRateInputMethod("Fraction");
                     vavFan.setMotorInAirstreamFraction(1.0);
                     vavFan.setPressureRise(fanPressureRise);
@@ -75,7 +75,7 @@ namespace ValteNo.Calculations.EPTranslator
                     var cvFan = new FanConstantVolume(osModel);
                     cvFan.setAvailabilitySchedule(fanAvailabilitySchedule);
                     cvFan.setFanEfficiency(totalEfficiency);
-                    cvFan.setMaximumFlowRate(Units.EnglishToMetric(fanDesignFlowCFM, CFM));   // m3/s
+                    cvFan.setMaximumFlowRate(Units.EnglishToMetric(fanDesignFlowCFM, CFM_TO_M3S));   // m3/s
                     cvFan.setPressureRise(fanPressureRise);
                     cvFan.setMotorEfficiency(motorEfficiency);
                     IDFTools.CreateNameWithID(cvFan, airSystem.Name, fanName);

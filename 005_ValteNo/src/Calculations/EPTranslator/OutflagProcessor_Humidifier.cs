@@ -29,7 +29,7 @@ namespace ValteNo.Calculations.EPTranslator
                 case rds.Outflags.Humidifier_ElecKW:
                     // An electric humidifier reports its main electricity rate. Any other type
                     // reports only auxiliary electricity.
-                    if(dataRepository.GetHumidifierType(airSystem.ID) == AS_HumidifierTypes.Electric)
+                    if(dataRepository.GetHumidifierType(airSystem.ID) == HumidifierType.Electric)
                     {
                         dataItem.variable = "Humidifier Electricity Rate";
                     } else

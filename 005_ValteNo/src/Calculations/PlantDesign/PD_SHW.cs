@@ -173,7 +173,7 @@ namespace ValteNo.Calculations.PlantDesign
                     // occupancy, scaled by this month's day total against the peak day. For
                     // example, an hourly fraction of 0.8, a day total of 12, a peak of 15 and 24
                     // gal/person/day give 0.8 × 12 / 15 × 1 = 0.64 gal.
-                    dGPHUsage = m_fOccupancy[(Int32)m_nCurMonth, (Int32)DesignDays.DesignDay, m_nCurHour] * DetermineDesignDayOccupancy() / m_fMaxDailyOccupancy * m_plant.SHWMaxSupplyRate / 24.0;
+                    dGPHUsage = m_fOccupancy[(Int32)m_nCurMonth, (Int32)SCH_Days.Design_Day, m_nCurHour] * DetermineDesignDayOccupancy() / m_fMaxDailyOccupancy * m_plant.SHWMaxSupplyRate / 24.0;
                 }
                 else
                 {
@@ -196,7 +196,7 @@ namespace ValteNo.Calculations.PlantDesign
             fDailyOccupancy = 0;
             for (nHour = 0; nHour <= 23; nHour++)
             {
-                fDailyOccupancy = fDailyOccupancy + m_fOccupancy[(Int32)m_nCurMonth, (Int32)DesignDays.DesignDay, nHour];
+                fDailyOccupancy = fDailyOccupancy + m_fOccupancy[(Int32)m_nCurMonth, (Int32)SCH_Days.Design_Day, nHour];
             }
 
             fTotalOccupancy = fDailyOccupancy;
@@ -222,7 +222,7 @@ namespace ValteNo.Calculations.PlantDesign
                 fDailyOccupancy = 0;
                 for (nHour = 0; nHour <= 23; nHour++)
                 {
-                    fHourlyOccupancy = m_fOccupancy[(Int32)nMonth, (Int32)DesignDays.DesignDay, nHour];
+                    fHourlyOccupancy = m_fOccupancy[(Int32)nMonth, (Int32)SCH_Days.Design_Day, nHour];
                     if (fHourlyOccupancy > fMaxHourlyOccupancy)
                         fMaxHourlyOccupancy = fHourlyOccupancy;
 

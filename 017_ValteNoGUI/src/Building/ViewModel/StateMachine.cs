@@ -302,6 +302,8 @@ namespace ValteNo.GUI.Building.ViewModel
             ViewIn3DTab_Idle,
             ViewIn3DTab_Panning,
             ViewIn3DTab_Rotating,
+            BuildingEditorView_ZoomIn_Click,
+            BuildingEditorView_ZoomOut_Click,
         }
 
         /// <summary>

@@ -370,7 +370,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         }
 
         /// <summary>Gets the topic ID that describes this window.</summary>
-        public string HelpTopicID => this.Mode == CopyMode.From ? "50522" : "50520";
+        public string HelpTopicID => this.Mode == CopyMode.CopyLevelPerimeter ? "50522" : "50520";
 
 
         protected override void OnPropertyChanged([CallerMemberName] string propertyName = null)

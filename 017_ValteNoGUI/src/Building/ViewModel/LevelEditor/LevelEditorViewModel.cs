@@ -20,6 +20,7 @@ using ValteNo.Project.Buildings;
 using MoreLinq;
 using OccupiableLevel = ValteNo.Project.Buildings.OccupiableLevel;
 using RoofLevel = ValteNo.Project.Buildings.RoofLevel;
+using FieldInfo = ValteNo.Configuration.Buildings.FieldInfo;
 
 namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 {
@@ -1604,8 +1605,8 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
                 CopySpacesViewModel.Initialize();
 
                 CopySpacesViewModel.Mode = BuildingViewModel.CurrentState == StateMachine.States.Sketching_CopyingSpaces
-                    ? CopyMode.LevelSpecificBoundaries
-                    : CopyMode.Perimeter;
+                    ? CopyMode.CopySpaces
+                    : CopyMode.CopyLevelPerimeter;
             }
 
             CopySpacesPopupState = state;

@@ -9,6 +9,15 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
   {
     private readonly BuildingViewModel _buildingViewModel;
 
+    /// <summary>
+    /// The mode works in the level editor's scene.
+    /// </summary>
+    protected OperatingMode(BuildingViewModel buildingViewModel)
+      : base(buildingViewModel.LevelEditor.SceneManager)
+    {
+      this._buildingViewModel = buildingViewModel;
+    }
+
     public BuildingViewModel BuildingViewModel
     {
       get => this._buildingViewModel;

@@ -37,6 +37,14 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
             ShouldHandleMouseDownEvent = true;
         }
 
+        /// <summary>
+        /// Tells the bindings that the calling property changed.
+        /// </summary>
+        private void OnChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+        {
+            OnPropertyChanged(propertyName);
+        }
+
         protected bool OrthogonalOnly
         {
             get => orthogonalOnly;

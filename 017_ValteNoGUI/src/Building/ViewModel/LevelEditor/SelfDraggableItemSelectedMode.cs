@@ -45,7 +45,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         {
             // Holding the left button pans the view by mouse; releasing it stops panning.
             this.ScrollViewerMode = leftButtonState == MouseButtonState.Pressed
-                ? PanningScrollViewerModes.Mouse
+                ? PanningScrollViewerModes.MouseFollowing
                 : PanningScrollViewerModes.None;
             // Runs on every move whether or not the button is pressed.
             UpdateSelectedItemPosition(this.SelectedItem);

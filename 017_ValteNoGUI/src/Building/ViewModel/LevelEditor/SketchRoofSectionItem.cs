@@ -1,5 +1,7 @@
 namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 {
+    using Rectangle = Telvovel.eDesign.Geometry.Geometry2D.Rectangle;
+    using FieldInfo = ValteNo.Configuration.Buildings.FieldInfo;
     using System.Collections.Generic;
     using System.Linq;
     using System.Windows;

@@ -6,6 +6,7 @@ using ValteNo.Configuration.Buildings;
 using ValteNo.GUI.Scene;
 using ValteNo.GUI.WPFCommon;
 using ValteNo.Project.Buildings;
+using Cursors = System.Windows.Input.Cursors;
 
 namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 {

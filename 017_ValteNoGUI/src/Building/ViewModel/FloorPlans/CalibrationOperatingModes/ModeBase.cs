@@ -15,6 +15,7 @@ namespace ValteNo.GUI.Building.ViewModel.FloorPlans.CalibrationOperatingModes
         /// </summary>
         /// <param name="viewmodel">The viewmodel</param>
         protected ModeBase(ImageCalibrationViewModel viewmodel)
+            : base(viewmodel.SceneManager)
         {
             // Set once here. Every mode reaches the floor plan data through this view model.
             ImageCalibrationViewModel = viewmodel;
