@@ -227,9 +227,9 @@ namespace ValteNo.GUI
 			// The date pickers' day values are narrowed to short for storage. The month values are
 			// copied as they are.
 			ViewController.Options.AltSim.FirstDay = (short)wpfDatePickerFrom.SelectedDayOfMonth;
-			ViewController.Options.AltSim.FirstMonth = wpfDatePickerFrom.SelectedMonth;
+			ViewController.Options.AltSim.FirstMonth = (ValteNo.Project.Schedules.Months)wpfDatePickerFrom.SelectedMonth;
 			ViewController.Options.AltSim.LastDay = (short)wpfDatePickerTo.SelectedDayOfMonth;
-			ViewController.Options.AltSim.LastMonth = wpfDatePickerTo.SelectedMonth;
+			ViewController.Options.AltSim.LastMonth = (ValteNo.Project.Schedules.Months)wpfDatePickerTo.SelectedMonth;
 			ViewController.Options.AltSim.PerfRatingGenerateAsLEED = chkGenerateAsLEED.Checked;
 			ViewController.Options.AltSim.PerfRatingDoBaselineRotations = chkBaselineRotations.Checked;
 			// As with the meter types, the proposed and baseline alternatives change only when a

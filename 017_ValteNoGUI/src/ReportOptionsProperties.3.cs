@@ -38,7 +38,7 @@ namespace ValteNo.GUI
       bool hasPlants = false;
       bool hasSys = false;
 
-      if (this.reportMode == Project.ReportOptions.ReportOptionsMode.DESIGN)
+      if (this.reportMode == Project.ReportOptions.ReportOptionsMode.Design)
       {
         // Design options must be pulled from the controls before the hourly month check and the
         // counts below are read.
@@ -289,7 +289,7 @@ namespace ValteNo.GUI
 
     private void btnClearSelection_Click(object sender, EventArgs e)
     {
-      if (this.reportMode == Project.ReportOptions.ReportOptionsMode.DESIGN)
+      if (this.reportMode == Project.ReportOptions.ReportOptionsMode.Design)
       {
         this.ClearAllDesignReportOptions(sender, e);
       }
@@ -698,7 +698,7 @@ namespace ValteNo.GUI
       this.helpProvider1.SetHelpNavigator(tabControl1, HelpNavigator.TopicId);
       this.helpProvider1.SetHelpNavigator(this, HelpNavigator.TopicId);
 
-      if (this.reportMode == Project.ReportOptions.ReportOptionsMode.DESIGN)
+      if (this.reportMode == Project.ReportOptions.ReportOptionsMode.Design)
       {
         this.helpProvider1.SetHelpKeyword(this.btnHelp, "80000");
         this.helpProvider1.SetHelpKeyword(this.tabControl1, "80000");

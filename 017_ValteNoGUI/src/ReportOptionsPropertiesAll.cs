@@ -407,7 +407,7 @@ namespace ValteNo.GUI
 			this.SetupSystemDesignReportOption(opt, this.chkSysLoadSummaryTable, null, null, this.chkSysLoadSummaryPeak, this.cmbSysLoadSummaryMonth, null, this.cmbSysLoadSummaryHour);
 
 			// Load Sizing Summary
-			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.airSystemSizingSummary];
+			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.AirSystemSizingSummary];
 			this.SetupSystemDesignReportOption(opt, this.chkSysSizingSummary, null, this.chkSysSizingSummaryXlsx, null, null, null, null);
 
 			// Load Load/Supply - Heating/Cooling (Hourly) option
@@ -423,11 +423,11 @@ namespace ValteNo.GUI
 			this.SetupSystemDesignReportOption(opt, this.chkSysPsychrometricsTable, this.chkSysPsychrometricsGraph, null, this.chkSysPsychrometricsPeak, this.cmbSysPsychrometricsMonth, null, this.cmbSysPsychrometricsHour);
 
 			// Load Ventilation Sizing Summary option
-			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.ventilationSizingSummary];
+			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.VentilationSizingSummary];
 			this.SetupSystemDesignReportOption(opt, this.chkVentSizingSummary, null, this.chkVentSizingSummaryXlsx, null, null, null, null);
 
 			// Load Zone Sizing Summary
-			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.zoneSizingSummary];
+			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.ZoneSizingSummary];
 			this.SetupSystemDesignReportOption(opt, this.chkZoneSizingSummary, null, this.chkZoneSizingSummaryXlsx, null, null, null, null);
 
 			// Load Zone Loads Summary option

@@ -28,8 +28,9 @@ namespace ValteNo.Wizards.Tests
                 Assert.True(controller.ViewData.MapImageInfo.Applicable);
                 var stations = Find<ListView>(gui, "StationListView");
                 Assert.Equal("Alderton Sample Ap, PA, United States", stations.Items[0].Text);
+                var tabs = Find<TabControl>(gui, "tabView");
+                tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(p => p.Contains(stations));   // the station list tab
                 stations.Items[0].Selected = true;
-                System.Console.WriteLine($"DBG step={controller.ViewData.CurrentStep} sel={controller.ViewData.SelectedDesignStationID} en={next.Enabled} vis={next.Visible} canSel={next.CanSelect}");
                 next.PerformClick();                                      // step 3 -> 4: confirmation
                 Assert.StartsWith("Alderton Sample Ap", Find<TextBox>(gui, "txtWSDataValues").Text);
                 next.PerformClick();                                      // Finish

@@ -195,8 +195,8 @@ namespace ValteNo.Calculations
             DSTEndDayOfYear = SimulationTime.DayNoFromDate(desWeather.LastMonthDST, desWeather.LastDayDST);
             // Hour of year is the day's base hour plus DSTHour. For example, with DSTHour 2 and a
             // day base of 1608, the start hour is 1610.
-            DSTStartHourOfYear = SimulationTime.HourFromDate(desWeather.FirstMonthDST, desWeather.FirstDayDST) + DSTHour;
-            DSTEndHourOfYear = SimulationTime.HourFromDate(desWeather.LastMonthDST, desWeather.LastDayDST) + DSTHour;
+            DSTStartHourOfYear = SimulationTime.HourFromDate(desWeather.FirstMonthDST, desWeather.FirstDayDST, SimulationTime.HourResultType.HRT_FIRST) + DSTHour;
+            DSTEndHourOfYear = SimulationTime.HourFromDate(desWeather.LastMonthDST, desWeather.LastDayDST, SimulationTime.HourResultType.HRT_FIRST) + DSTHour;
             // This must run after DSTHour is set, because the transition day lists are built from
             // it.
             SetupDSTFirstAndLastDayHours();
@@ -553,7 +553,7 @@ namespace ValteNo.Calculations
                 return;
             }
             // The hour of the day is added here, so h is taken as 0 to 23.
-            int hourOfYear = SimulationTime.HourFromDate(m, d) + h;
+            int hourOfYear = SimulationTime.HourFromDate(m, d, SimulationTime.HourResultType.HRT_FIRST) + h;
             // Unlike the hour-of-year methods, equal start and end hours fall into this branch and
             // give an empty window, not a wrap.
             if (DSTStartHourOfYear <= DSTEndHourOfYear)
@@ -577,7 +577,7 @@ namespace ValteNo.Calculations
                 // A 1-based hour of year gives a 0-based hour of the day. For example, hour 25
                 // gives h 0 on day 2.
                 h = (hourOfYear - 1) % 24;
-                SimulationTime.DateFromHour(hourOfYear, ref m, ref d);
+                SimulationTime.DateFromHour(hourOfYear, out m, out d);
             }
         }
 

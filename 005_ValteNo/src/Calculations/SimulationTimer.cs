@@ -1,5 +1,6 @@
 using ValteNo.Project.Schedules;
 using ValteNo.Project.SimulationWeather;
+using ValteNo.Project;
 using System;
 
 namespace ValteNo.Calculations
@@ -166,7 +167,7 @@ namespace ValteNo.Calculations
 
                 // Is it a holiday?
                 if (m_simWeather.Daily[m_nCurDayOfYear].Holiday)
-                    m_nCurDayOfWeek = SCH_Days.Holidays;
+                    m_nCurDayOfWeek = SCH_Days.Holiday;
                 else
                     m_nCurDayOfWeek = (SCH_Days)(((m_nCurDayOfYear + ((int)m_nJanuaryFirst) - 1) % 7) + 1);
 

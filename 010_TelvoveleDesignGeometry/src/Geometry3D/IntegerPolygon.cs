@@ -13,6 +13,7 @@ public class IntegerPolygon : IReadOnlyList<IntegerPoint> {
 	public IntegerPolygon(IEnumerable<IntegerPoint> v) {
 		vertices = v.ToList();
 	}
+	public IntegerPolygon(params IntegerPoint[] v) : this((IEnumerable<IntegerPoint>)v) { }
 	public int Count => vertices.Count;
 
 	public IntegerPoint this[int index] => vertices[index];

@@ -71,7 +71,8 @@ namespace ValteNo.Project.AirSystems {
         [EnumMetadata( "% of supply air", 4 )]
         VU_PERCENT_SUPPLY_AIR,
         [EnumMetadata( "ACH", 5 )]
-        VU_ACH
+        VU_ACH,
+        PercentOccCooling = 6,
     }
     [ComVisible( true ), Guid( "06C6DD75-8493-4CD0-8A9F-A84EB0547CEA" )]
     public enum AS_COTriggers {
@@ -79,7 +80,9 @@ namespace ValteNo.Project.AirSystems {
         /// These are explicit 10 and 20, so position gives no value.
         /// </summary>
         CO_SCHEDULED = 10,
-        CO_OAT_THRESHOLD = 20
+        CO_OAT_THRESHOLD = 20,
+        CombineThresholdAndCompFailTest = 21,
+        CompFailureTest = 22,
     }
     [ComVisible( true ), Guid( "9D266B09-9C89-4982-9566-93DB51CF98FB" )]
     public enum AS_CoolingTypes {
@@ -87,7 +90,8 @@ namespace ValteNo.Project.AirSystems {
         /// CT_DIRECT is 0, the default value.
         /// </summary>
         CT_DIRECT,
-        CT_INDIRECT
+        CT_INDIRECT,
+        airside = 2,
     }
     [ComVisible( true ), Guid( "E1EACC35-58DA-4E62-9194-BFBAF6FF63EC" )]
     public enum AS_DOASType {
@@ -96,7 +100,24 @@ namespace ValteNo.Project.AirSystems {
         /// </summary>
         DirectVentilation = 0,
         DOAS_AirToTerminalInlet,
-        DOAS_AirDirectToSpaces
+        DOAS_AirDirectToSpaces,
+        Common = 3,
+        AddsExhaust = 4,
+        WithCommonSystem = 5,
+        OA_Economizer = 6,
+        DOAS = 7,
+        Yes_65F_40F = 8,
+        OAU = 9,
+        ConstantRate = 10,
+        None = 11,
+        DOASnoHeatCool = 12,
+        On = 13,
+        SControl = 14,
+        StandardDOAS = 15,
+        Optimal = 16,
+        RotaryWheel = 17,
+        eAS_ConstantFlow = 18,
+        hNormal = 19,
     }
     [ComVisible( true ), Guid( "0F09EB63-A6E0-425C-B2D1-DDDFEA3686FF" )]
     public enum AS_DXConfigTypes {
@@ -123,7 +144,17 @@ namespace ValteNo.Project.AirSystems {
         [EnumMetadata( "8-stage, 8 compressors, 2 circuits", 8 )]
         DX_8stage_compression = 8,
         [EnumMetadata( "Variable Speed", 9 )]
-        DX_variable_speed_compression = 9
+        DX_variable_speed_compression = 9,
+        FillNull = 10,
+        Unknown = 11,
+        Conventional = 12,
+        IndependentCallForCool = 13,
+        SplitDX = 14,
+        None = 15,
+        NoCutoff = 16,
+        Standard = 17,
+        Split = 18,
+        eAS_CondFansCyclingWithCompressor = 19,
     }
     [ComVisible( true ), Guid( "BF37A5A7-64A2-4929-8668-57F25D3BF2F1" )]
     public enum AS_DesignPowerUOM {
@@ -139,7 +170,15 @@ namespace ValteNo.Project.AirSystems {
         DP_EER2,
         DP_SEER2,
         DP_COP2,
-        DP_HSPF2
+        DP_HSPF2,
+        Btu_h = 9,
+        TonPerKW = 10,
+        Coefficient = 11,
+        KilowattsPerTon = 12,
+        Btuh = 13,
+        EERBtuWperWpermin = 14,
+        Power = 15,
+        eAS_COPh = 16,
     }
     [ComVisible( true ), Guid( "A692C7CF-5A69-4C2B-B277-0734FA13E54D" )]
     public enum AS_DirectHeatTypes {
@@ -151,7 +190,29 @@ namespace ValteNo.Project.AirSystems {
         DHT_NAT_GAS,
         DHT_FUEL_OIL,
         DHT_PROPANE,
-        DHT_HOT_WATER
+        DHT_HOT_WATER,
+        NONE = 8,
+        NoHeat = 9,
+        Heat_Recovery = 10,
+        Disabled = 11,
+        Electric = 12,
+        None = 13,
+        ElectricCoil = 14,
+        NoCoil = 15,
+        HeatingCoil = 16,
+        none = 17,
+        ElectricResistance = 18,
+        Unknown = 19,
+        Gas = 20,
+        NaturalGas = 21,
+        NoDevice = 22,
+        eAS_NoDirectHeat = 23,
+        eAS_ElectricHeat = 24,
+        hElectric = 25,
+        hGasZero = 26,
+        hGasCombustion = 27,
+        hGasCondensing = 28,
+        hOther = 29,
     }
     [ComVisible( true ), Guid( "5A1BA3F0-0905-47FD-BF8B-772BADB3FFEA" )]
     public enum AS_EconomizerControlTypes
@@ -174,7 +235,9 @@ namespace ValteNo.Project.AirSystems {
         ET_PKG_VERT_UNIT,
         ET_SPLIT_AHU,
         ET_CW_AHU,
-        ET_FANCOILS
+        ET_FANCOILS,
+        hSplitDX = 7,
+        hVAV = 8,
     }
     [ComVisible( true ), Guid( "33518B83-B523-40FC-8EA2-39E32F1038E9" )]
     public enum AS_FanConfigTypes {
@@ -191,7 +254,13 @@ namespace ValteNo.Project.AirSystems {
         [EnumMetadata( "2-speed cooling, 1-speed heating", 1 )]
         CoolingSpeeds2_HeatingSpeeds1 = 1,
         [EnumMetadata( "3-speed cooling, 1-speed heating", 3 )]
-        CoolingSpeeds3_HeatingSpeeds1 = 3
+        CoolingSpeeds3_HeatingSpeeds1 = 3,
+        Constant = 4,
+        Off_Off = 5,
+        FC_Auto = 6,
+        Normal = 7,
+        ContinuousFan = 8,
+        eAS_ConstantVolume = 9,
     }
     [ComVisible( true ), Guid( "DEA730F8-CEC4-4355-B755-974814E2A0BE" )]
     public enum AS_FanPerfUOM {
@@ -202,7 +271,8 @@ namespace ValteNo.Project.AirSystems {
         FP_TotalStaticPressureAcrossFan,
         FP_FanMotorInput_kW,
         FP_FanMotorInput_WCFM,
-        FP_ASHRAE_90_1_AppendixGFankW
+        FP_ASHRAE_90_1_AppendixGFankW,
+        BHP = 5,
     }
     [ComVisible( true ), Guid( "E88F998B-9811-4181-BE47-1A036E4EC072" )]
     public enum AS_FanTypes {
@@ -247,7 +317,30 @@ namespace ValteNo.Project.AirSystems {
         ST_COMBUST_PROPANE = 6,
         ST_HOT_WATER = 7,
         ST_STEAM = 8,
-        ST_HOT_GAS_REHEAT = 9
+        ST_HOT_GAS_REHEAT = 9,
+        Electric = 10,
+        DOAS = 11,
+        ElectricDirect = 12,
+        HeatPump = 13,
+        None_Direct = 14,
+        DX_CoolInd = 15,
+        DirExp = 16,
+        None = 17,
+        Direct = 18,
+        DirectFired = 19,
+        CentralEquip = 20,
+        eAS_HeatPump = 21,
+        NotUsed = 22,
+        hDistributedPlant = 23,
+        hDirectExpansion = 24,
+        hCentralPlant = 25,
+        hCentralHotWater = 26,
+        hCentralSteam = 27,
+        hCentralGlycol = 28,
+        hScTop = 29,
+        hScBtm = 30,
+        hWahp = 31,
+        hDesiccant = 32,
     }
     [ComVisible( true ), Guid( "26210098-865B-487B-BFD2-6DC9D93EB5B7" )]
     public enum AS_HumidificationDeviceTypes {
@@ -262,7 +355,13 @@ namespace ValteNo.Project.AirSystems {
         [EnumMetadata( "Heated Pan - Steam HX", 4 )]
         HT_HeatedPan_SteamHX = 4,
         [EnumMetadata( "Heated Pan - Hot Water HX", 5 )]
-        HT_HeatedPan_HotWaterHX = 5
+        HT_HeatedPan_HotWaterHX = 5,
+        hSteamGeneratorNatGas = 6,
+        hSteamGeneratorElectric = 7,
+        hNaturalGasBoiler = 8,
+        hOnOff = 9,
+        hFloating = 10,
+        hModulating = 11,
     }
     [ComVisible( true ), Guid( "BF110535-DC17-4E7D-A546-8251FF76C871" )]
     public enum AS_PerformanceModelTypes {
@@ -278,19 +377,41 @@ namespace ValteNo.Project.AirSystems {
 
         //Heating types
         //1 Is the same as above!!
-        ptAVG_HEAT_EFF = 0
+        ptAVG_HEAT_EFF = 0,
+        IPLV = 3,
+        FullLoad = 4,
+        Design = 5,
+        Known = 6,
+        Variable = 7,
+        DesignInput = 8,
+        AHRIValues = 9,
+        DesignValues = 10,
+        Typical = 11,
+        EER = 12,
+        Efficiency = 13,
+        TypicalPerformance = 14,
+        ConstantPerformance = 15,
+        CapacityFactors = 16,
+        Default = 17,
+        Capacity = 18,
+        eAS_PlantData = 19,
+        eAS_ManufacturerData = 20,
+        SystemTool_Calc = 21,
+        UserEntered = 22,
     }
     [ComVisible( true ), Guid( "01BB87EC-9EC8-4DAE-AE90-A5BE6F4476DA" )]
     public enum AS_SizingMethodTypes {
         SZM_PEAK_ZONE_LOAD_SPACES_BY_ZONE_AIRFLOW = 1,
         SZM_PEAK_ZONE_LOAD_SPACES_BY_COINCIDENT_SPACE_LOADS = 2,
         SZM_PEAK_ZONE_LOAD_SPACES_BY_INDIVIDUAL_PEAK_SPACE_LOADS = 3,
-        SZM_SUM_OF_SPACE_AIRFLOWS = 4
+        SZM_SUM_OF_SPACE_AIRFLOWS = 4,
+        ASHRAE62 = 5,
     }
     [ComVisible( true ), Guid( "FAE508B3-24AF-40D4-9CD4-ADD55AF5DDF0" )]
     public enum AS_SizingSourceTypes {
         SZS_PROGRAM_CALCULATED_ORIGINAL_DATA = 1,
-        SZS_USER_MODIFIED
+        SZS_USER_MODIFIED,
+        SpaceModel = 3,
     }
     [ComVisible( true ), Guid( "82A1E48C-DE19-4679-8AA9-7DE7060CCB0D" )]
     public enum AS_SplitSystemCompressorTypes {
@@ -298,7 +419,8 @@ namespace ValteNo.Project.AirSystems {
         /// 1 is unassigned.
         /// </summary>
         VRF_Variable_Speed_Scroll = 0,
-        VRF_Rotary = 2
+        VRF_Rotary = 2,
+        Standard = 3,
     }
     [ComVisible( true ), Guid( "20B713DA-A654-4B89-9971-543864AA074C" )]
     public enum AS_SupplementalHeatUnitTypes {
@@ -307,13 +429,19 @@ namespace ValteNo.Project.AirSystems {
         /// </summary>
         HU_NOT_USED = 0,
         HU_BASEBOARD_ROOM_TSTAT_CONTROL = 3,
-        HU_FANCOILUNIT_ROOM_TSTAT_CONTROL = 4
+        HU_FANCOILUNIT_ROOM_TSTAT_CONTROL = 4,
+        Electric = 5,
+        sbWaterCoil = 6,
+        sbConvector = 7,
+        sbElectric = 8,
+        sbGas = 9,
     }
     [ComVisible( true ), Guid( "B1313B7C-C818-430D-8630-C21E5038D1E7" )]
     public enum AS_SupplyAirSizingTypes {
         AT_SUPPLY_TEMPERATURE = 0,
         AT_SUPPLY_AIRFLOW,
-        AT_SUPPLY_AIRFLOW_PER_UNIT_FLOOR_AREA
+        AT_SUPPLY_AIRFLOW_PER_UNIT_FLOOR_AREA,
+        AutomaticVariableAirFlow = 3,
     }
     [ComVisible( true ), Guid( "25F83826-40E5-44D0-A0A9-EF9BF36B047E" )]
     public enum AS_SupplyAirTempTypes {
@@ -324,7 +452,8 @@ namespace ValteNo.Project.AirSystems {
         SAT_CONST_TEMP_FAN_ON,
         SAT_CYCLED_OR_STAGED_COIL_FAN_ON,
         SAT_TEMP_RESET_BASED_ON_GREATEST_ZONE_DEMAND,
-        SAT_TEMP_RESET_BASED_ON_OA_SCHEDULE
+        SAT_TEMP_RESET_BASED_ON_OA_SCHEDULE,
+        CoolSupplyAirTemp = 5,
     }
     [ComVisible( true ), Guid( "D69F3612-53B3-40BF-BEC7-FD636B85257D" )]
     public enum AS_SupplyTerminalTypes {
@@ -346,7 +475,26 @@ namespace ValteNo.Project.AirSystems {
         STT_INDUCTION_BEAM,
         STT_ACTIVE_CHILLED_BEAM,
         STT_VAV_BOX_WITH_RH_DUAL_MAXIMUM,
-        STT_FOUR_PIPE_INDUCTION
+        STT_FOUR_PIPE_INDUCTION,
+        PkgDXFCTU = 17,
+        ReheatCoil = 18,
+        VAV = 19,
+        ZoneDampersReheat = 20,
+        SingleDuct_VAV = 21,
+        FanTerminal = 22,
+        ETV_refheat = 23,
+        AHU_SplitSystemDX = 24,
+        WaterSourceHeatPumpConstAir = 25,
+        VentilationBox = 26,
+        PkgForcedAir = 27,
+        ClosedLoopWSHP = 28,
+        DX = 29,
+        OpenOnly = 30,
+        eAS_Terminal_WC_Radiator = 31,
+        DamperOnly = 32,
+        hUnderFloor = 33,
+        hAboveCeiling = 34,
+        hCeilingHood = 35,
     }
     [ComVisible( true ), Guid( "9913CC96-9732-4F5A-A039-E4EE4CBE78A9" )]
     public enum AS_SystemTypes {
@@ -379,13 +527,19 @@ namespace ValteNo.Project.AirSystems {
         ST_VRF,
         ST_INDUCTION_BEAM,
         ST_ACTIVE_CHILLED_BEAM,
-        ST_4_PIPE_INDUCTION
+        ST_4_PIPE_INDUCTION,
+        hSPLIT_AC = 24,
+        hVRF_Sys = 25,
+        hVRF_SZ = 26,
+        hHVAC_HEAT_COOL_ONLY = 27,
+        hWSHP_IAQ = 28,
     }
 
     [ComVisible( true ), Guid( "F0D62951-307B-4FD2-B20F-789CCFBA129E" )]
     public enum AS_TermClgDXConfigType {
         SingleStageCompression = 0,
-        TwoStageCompression = 1
+        TwoStageCompression = 1,
+        DXDX = 2,
     };
     [ComVisible( true ), Guid( "C17AECA4-AF53-4C60-AF15-5AA84FA58CE3" )]
     public enum AS_TermFanControlTypes {
@@ -396,7 +550,8 @@ namespace ValteNo.Project.AirSystems {
         [EnumMetadata( "2-Speed Fan", 2 )]
         TwoSpeedFan = 2,
         [EnumMetadata( "3-Speed Fan", 3 )]
-        ThreeSpeedFan = 3
+        ThreeSpeedFan = 3,
+        MinFlowOnly = 4,
     }
     [ComVisible( true ), Guid( "F42C7451-3BB3-4B90-A19C-2F87643FB5C2" )]
     public enum AS_UnoccFanControl {
@@ -430,7 +585,21 @@ namespace ValteNo.Project.AirSystems {
     public enum AS_VentilationReclaimTypes {
         VentRecUnused = 0,
         VentRecSensibleOnly = 1,
-        VentRecSensibleLatent = 2
+        VentRecSensibleLatent = 2,
+        SpotCooling = 3,
+        ExhaustAir = 4,
+        RecoveryToCoilsWithBypass = 5,
+        Disabled = 6,
+        Passive = 7,
+        None = 8,
+        EnthalpyWheel = 9,
+        Thermal_Wheel = 10,
+        Wheel = 11,
+        none = 12,
+        NoHeatRecovery = 13,
+        Plate = 14,
+        RotaryWheel = 15,
+        eAS_OutdoorAirOnly = 16,
     }
     [ComVisible( true ), Guid( "b8847f52-322c-4e06-b3de-e7477d4f4d83" )]
     public enum AS_WSHPSourceType {
@@ -448,7 +617,23 @@ namespace ValteNo.Project.AirSystems {
         [EnumMetadata( "Constant Flow / Constant Speed", 0 )]
         ConstantFlow_ConstantSpeed = 0,
         [EnumMetadata( "Variable Flow / Variable Speed (2-position valves)", 1 )]
-        VarFlow_VarSpeed_2PosValves = 1
+        VarFlow_VarSpeed_2PosValves = 1,
+        Constant = 2,
+        CondenserWaterLoop = 3,
+        TwoPipe = 4,
+        Variable = 5,
+        Double = 6,
+        TowerBoiler = 7,
+        Condenser_Water_Loop = 8,
+        constant = 9,
+        Both = 10,
+        Return = 11,
+        WCConstFlow = 12,
+        MOVAT = 13,
+        Cleanable = 14,
+        Condenser = 15,
+        Closed = 16,
+        eAS_CondenserWaterLoop = 17,
     }
     [ComVisible( true ), Guid( "078EF157-5DFE-4D5A-9357-CC81C880B4A4" )]
     public enum AS_ZoneAirDistribution {
@@ -462,7 +647,8 @@ namespace ValteNo.Project.AirSystems {
         FLOOR_SUPPLY_LOW_VELOCITY_CEIL_RETURN,
         FLOOR_SUPPLY_CEIL_RETURN,
         SUPPLY_NEAR_EXHAUST_RETURN,
-        SUPPLY_OPPOSITE_EXHAUST_RETURN
+        SUPPLY_OPPOSITE_EXHAUST_RETURN,
+        CoolingOnly_Default = 9,
     }
     [ComVisible( true ), Guid( "F61F4E75-84FD-4301-BB7A-9A15920CCA94" )]
     public enum AS_ZoneAirDistributionEffectiveness {
@@ -477,7 +663,8 @@ namespace ValteNo.Project.AirSystems {
         ZADE_1_2,        //99.1 Either
         ZADE_1_05,       // Dual Duct with baseboard
         ZADE_1_4,        // In Floor with Floor Supply
-        ZADE_1_5         // In Floor with Ceiling Supply
+        ZADE_1_5,         // In Floor with Ceiling Supply
+        Cooling = 9,
     }
     [ComVisible( true ), Guid( "B3668C20-C0D5-4B8B-9F73-4D3A3C2E01F4" )]
     public enum AS_ZoneAirDistributionEffectivenessSpec {
@@ -486,6 +673,7 @@ namespace ValteNo.Project.AirSystems {
         /// </summary>
         ZADES_NOT_USED = 0,
         ZADES_ASHRAE_62_1,
-        ZADES_USER_SPECIFIED
+        ZADES_USER_SPECIFIED,
+        SuppliedByODAS = 3,
     }
 }

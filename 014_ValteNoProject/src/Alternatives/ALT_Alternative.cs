@@ -58,7 +58,8 @@ namespace ValteNo.Project.Alternatives
 			[EnumMetadata("Calculated", 3)]
 			Calculated = 2,
 			[EnumMetadata("Not Applicable", 4)]
-			NotApplicable = 4
+			NotApplicable = 4,
+			Error = 5,
 		}
         
         /// <summary>

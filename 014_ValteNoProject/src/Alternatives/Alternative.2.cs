@@ -44,6 +44,7 @@ namespace ValteNo.Project.Alternatives
         PP_REMOTE_SOURCE_STEAM_METER = 7,
         [EnumMetadata("Remote Chilled Water", 8)]
         PP_REMOTE_SOURCE_CW_METER = 8,
+        FUEL1 = 9,
     }
 
     /// <summary>
@@ -61,6 +62,7 @@ namespace ValteNo.Project.Alternatives
         PT_REMOTE_HOT_WATER = 5,
         PT_REMOTE_STEAM = 6,
         PT_REMOTE_CHILLED_WATER = 7,
+        Equipment = 8,
     }
 
     /// <summary>

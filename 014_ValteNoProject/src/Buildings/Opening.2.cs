@@ -24,6 +24,8 @@ namespace ValteNo.Project.Buildings
         Skylight = 1,
         [EnumMetadata("Door", 3)]
         Door = 2,
+        FixedWindow = 3,
+        ManualOperableWindow = 4,
     }
 
     /// <summary>

@@ -15,6 +15,12 @@ namespace ValteNo.Project.Buildings
         Ceiling = 1,
         RaisedFloor = 2,
         Attic = 3,
+        Room = 4,
+        Office = 5,
+        Undefined = 6,
+        NotAPlenum = 7,
+        Plenum = 8,
+        Unoccupied = 9,
     }
 
     /// <summary>

@@ -27,5 +27,6 @@ namespace ValteNo.Project.Doors
         OpaqueDoor = 1,
         GlassDoor = 2,
         OpaqueDoorWithLites = 3,
+        Swinging = 4,
     }
 }

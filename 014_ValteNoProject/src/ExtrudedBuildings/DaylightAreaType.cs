@@ -20,5 +20,7 @@ namespace ValteNo.Project.ExtrudedBuildings
     {
         Primary = 0,
         Secondary = 1,
+        Uncontrolled_Daylight_Area = 2,
+        Lighting_Area_Controlled_By_Window_Daylight = 3,
     }
 }

@@ -33,7 +33,9 @@ namespace ValteNo.Project.ExtrudedBuildings
             Floor,
             Wall,
             Ceiling,
-            Roof
+            Roof,
+            Underfloor = 4,
+            Normal = 5,
         }
         /// <summary>
         /// Keyed by opening ID, so adding a second opening with the same ID replaces the first.

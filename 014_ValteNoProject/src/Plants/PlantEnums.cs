@@ -14,6 +14,11 @@ namespace ValteNo.Project.Plants
 		FLOW_GPM,
 		FLOW_GPMPerTon,
 		FLOW_DeltaT,
+		NA = 3,
+		GPH = 4,
+		LPM = 5,
+		Eus = 6,
+		igpm = 7,
 	}
 
 	/// <summary>
@@ -30,6 +35,7 @@ namespace ValteNo.Project.Plants
 		PCT_SEQ_PART_LOAD_CHILLER_HILO_LOADS,
 		PCT_EQUAL_UNLOADING,
 		PCT_MAX,
+		STAGING = 6,
 	}
 
 	[ComVisible(true)]
@@ -58,6 +64,7 @@ namespace ValteNo.Project.Plants
 		FCT_STRAINER_CYCLE = 0,
 		FCT_NON_INTEGRATED_WATERSIDE_ECONOMIZER = 1,
 		FCT_INTEGRATED_WATERSIDE_ECONOMIZER = 2,
+		AUTO = 3,
 	}
 
 	[ComVisible(true)]
@@ -69,7 +76,8 @@ namespace ValteNo.Project.Plants
 		DHRC_InParallelWithChillers = 30,
 		CHILLERS_WithHeatRecCond = 40,
 		CHILLERS_WithDesuperheaters = 50,
-		CHILLERS_DoubleBundle = 60,		
+		CHILLERS_DoubleBundle = 60,
+		TYPE_C = 61,
 	}
 
 
@@ -79,7 +87,8 @@ namespace ValteNo.Project.Plants
 	{
 		ConstantLWT = 1,
 		ResetByOAT = 2,
-		ResetByLoad = 3,		
+		ResetByLoad = 3,
+		FIXED_OADB = 4,
 	}
 
 	[ComVisible(true)]
@@ -142,6 +151,23 @@ namespace ValteNo.Project.Plants
 		
 		[EnumMetadata("Remote Source Steam", 15)]
 		PT_REMOTE_SOURCE_STEAM = 10,
+		CentralGeothermalHeatPump = 71,
+		ChilledAndHotWater = 72,
+		Generic_Chilled_Water = 73,
+		Generic_Hot_Water = 74,
+		Chilled_Water_Storage = 75,
+		Water_Source_Heat_Pump_Loop = 76,
+		Ground_Source_Heat_Pump_Loop = 77,
+		Condenser_Water_Loop = 78,
+		Steam_System = 79,
+		Chilled_Water = 80,
+		Dual_Source_Heat_Pump = 81,
+		Hot_Water_System = 82,
+		Service_Hot_Water_System = 83,
+		Central_Energy_Plant = 84,
+		Remote_Cooling = 85,
+		Remote_Heating_Source = 86,
+		Remote_Steam_Source = 87,
 	}
 
 	[ComVisible(true)]
@@ -150,6 +176,7 @@ namespace ValteNo.Project.Plants
 	{
 		ConstantSpeed = 0,
 		VariableSpeed = 1,
+		CHW_FOLLOWS_EQPT = 2,
 	}
 
 	[ComVisible(true)]
@@ -162,6 +189,7 @@ namespace ValteNo.Project.Plants
 		PPU_FTWG = 0, 
 		PPU_KW, 
 		PPU_W_GPM,
+		GPM_FT = 3,
 	};
 
 	[ComVisible(true)]
@@ -174,6 +202,7 @@ namespace ValteNo.Project.Plants
 		/// </summary>
 		HEATLOSS_PERCENTAGE = 10,
 		HEATLOSS_BTU_PER_HR_GAL_F = 20,
+		F = 21,
 	}
 
 
@@ -184,6 +213,7 @@ namespace ValteNo.Project.Plants
 		PRIORITY_BY_OAT_BELOW = 10,
 		PRIORITY_BY_OAT_ABOVE = 20,
 		PRIORITY_BY_SCHEDULE = 30,
+		OUTDOOR_TEMP = 31,
 	}
 	
 
@@ -198,6 +228,8 @@ namespace ValteNo.Project.Plants
 		USAGE_KBTU_PER_DAY = 0,
 		USAGE_GPM = 10,
 		USAGE_GAL_PER_PERSON_PER_DAY = 20,
+		GAL_HR = 21,
+		NONE = 22,
 	}
 
 	[ComVisible(true)]
@@ -208,6 +240,7 @@ namespace ValteNo.Project.Plants
 		pltAutoSizeCapacityClg = 20,
 		pltAutoSizeCapacityHtg = 30,
 		pltAutoSizeCapacities = 40,
+		PEAK_LOAD = 41,
 	}
 	
 
@@ -217,6 +250,9 @@ namespace ValteNo.Project.Plants
 	{
 		CTC_ONE_TOWER_PER_CW_CHILLER = 0,
 		CTC_ONE_TOWER_SHARED_BY_CW_CHILLER_IN_PLANT = 1,
+		INDIVIDUAL = 2,
+		Shared = 3,
+		Dedicated = 4,
 	}
 
 	[ComVisible(true)]
@@ -247,6 +283,7 @@ namespace ValteNo.Project.Plants
 		TEN_UNITS_EQUAL = 36,
 		ELEVEN_UNITS_EQUAL = 37,
 		TWELVE_UNITS_EQUAL = 38,
+		EQUAL = 39,
 	}
 
 	[ComVisible(true)]

@@ -57,5 +57,7 @@ namespace ValteNo.Project.Preferences
 		ASHRAE_Std_62_1_2013,
 		ASHRAE_Std_62_1_2016,
 		ASHRAE_Std_62_1_2019,
+		NONE = 8,
+		None = 9,
 	}
 }

@@ -23,6 +23,8 @@ namespace ValteNo.Project.ReportOptions
 		USE_PROFILES_GRAPHICAL = 13,
 		USE_PROFILES_CSV_FILE = 14,
 		PERF_RATING_SUMMARY = 15,
+		BILLING_SUMMARY = 16,
+		SIMULATION = 17,
 	}
 
 	[ComVisible(true)]
@@ -34,6 +36,8 @@ namespace ValteNo.Project.ReportOptions
 		/// No member has the value 1, so report numbers are not contiguous.
 		/// </summary>
 		HOURLY_CHILLER_LOAD_PROFILES = 2,
+		PLANT_LOADS_REPORT = 3,
+		PLANT_REPORT = 4,
 	}
 
 	[ComVisible(true)]
@@ -44,6 +48,10 @@ namespace ValteNo.Project.ReportOptions
         SIMULATION_RESULTS_DAILY = 1,
 		SIMULATION_RESULTS_HOURLY = 2,
 		UNMET_LOADS = 3,
+		BILLING_SUMMARY = 4,
+		COMPLETE_BILLING = 5,
+		SIMULATION_SUMMARY = 6,
+		PLANT_WINDOW_SHADING_ANALYSIS_REPORT = 7,
 	}
 
 	[ComVisible(true)]
@@ -54,7 +62,8 @@ namespace ValteNo.Project.ReportOptions
 		/// Design is 0, so a default value of this type means design mode.
 		/// </summary>
 		Design	= 0,
-		Annual	= 1
+		Annual	= 1,
+		FormLoad = 2,
 	}
 
 	[ComVisible(true)]
@@ -71,6 +80,15 @@ namespace ValteNo.Project.ReportOptions
 		SystemPsychrometrics = 7,
 		VentilationSizingSummary = 8,
 		UnconditionedSpaceLoadSummary = 9,
+		DRY_BULB_SEL = 10,
+		FAN_BLOCK_LOADS = 11,
+		COIL_HEAT_SUMMARY_TABLE = 12,
+		COOLING_COIL_PROFILE = 13,
+		HEATING_COIL_PROFILE = 14,
+		SYSTEM_HEAT_SUMMARY = 15,
+		ZONE_COOLING_SUMMARY = 16,
+		ZONE_HEATING_SUMMARY = 17,
+		SPACE_DESIGN_SUMMARY = 18,
 	}
 
 	[ComVisible(true)]
@@ -85,6 +103,11 @@ namespace ValteNo.Project.ReportOptions
 		/// </summary>
 		ZoneTemperatureReport = 4,
 		UncondSpacePeakTemp = 5,
+		AIR_SYS_REPORT = 6,
+		ENERGY_TABLE = 7,
+		ZONE_REPORT = 8,
+		WINDOW_SHADING_ANALYSIS_REPORT = 9,
+		SUMMARY_REPORT = 10,
 	}
 
 	[ComVisible(true)]
@@ -104,5 +127,8 @@ namespace ValteNo.Project.ReportOptions
 		SIMULATION_TEMPERATURE_PROFILE_GRAPH = 6,
 		SIMULATION_SOLAR_PROFILE_GRAPH = 7,
 		SIMULATION_WEATHER_HOURLY_DATA_CSV = 8,
+		DESIGN_WEATHER = 9,
+		PEAK_COOLING = 10,
+		PEAK_HEATING = 11,
 	}
 }

@@ -23,6 +23,7 @@ namespace ValteNo.Project.Schedules
 		/// <summary>
 		/// Rate schedule type.
 		/// </summary>
-		ST_RATE = 2
+		ST_RATE = 2,
+		BYPASS = 3,
 	}
 }

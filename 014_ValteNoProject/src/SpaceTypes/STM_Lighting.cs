@@ -68,7 +68,8 @@ namespace ValteNo.Project.SpaceTypes
             /// <summary>
             /// Incandescent: Downlight
             /// </summary>
-            [EnumMetadata("Incandescent: Downlight", 10)] INCANDESCENT_DOWNLIGHT
+            [EnumMetadata("Incandescent: Downlight", 10)] INCANDESCENT_DOWNLIGHT,
+    Recessed = 11,
         }
         #endregion
 

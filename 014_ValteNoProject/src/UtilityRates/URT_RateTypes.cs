@@ -23,6 +23,8 @@ namespace ValteNo.Project.UtilityRates
 		/// <summary>
 		///  Fuel Tariff (defined for each Fuel Type)
 		/// </summary>
-		TD_FUEL
+		TD_FUEL,
+		Rate = 2,
+		Utility = 3,
 	}
 }

@@ -18,6 +18,7 @@ namespace ValteNo.Project.UtilityRates
 		/// <summary>
 		/// Complex - 3 rate periods.
 		/// </summary>
-		RS_COMPLEX
+		RS_COMPLEX,
+		HAP = 3,
 	}
 }

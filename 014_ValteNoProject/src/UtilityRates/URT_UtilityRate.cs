@@ -59,7 +59,8 @@ namespace ValteNo.Project.UtilityRates
         public enum DemandUnitTypes
         {
             KW_OR_HP,
-            KVA_OR_DP
+            KVA_OR_DP,
+            kW = 2,
         }
 
         [System.Runtime.InteropServices.GuidAttribute("24CD7A26-D962-4DA5-B678-38DF1A6AF1B7")]
@@ -67,7 +68,8 @@ namespace ValteNo.Project.UtilityRates
         public enum EnergyChargeStepTypes
         {
             ENERGY = 1,
-            DEMAND = 2
+            DEMAND = 2,
+            First = 3,
         }
 
         [System.Runtime.InteropServices.GuidAttribute("1CBD211C-1333-4B85-A03C-3839C071AF8D")]
@@ -75,7 +77,8 @@ namespace ValteNo.Project.UtilityRates
         public enum EnergyChargeTypes
         {
             STANDARD = 1,
-            COMPOUND = 2
+            COMPOUND = 2,
+            BlockEnergy = 3,
         }
 
         [System.Runtime.InteropServices.GuidAttribute("910A01FA-D814-4986-B0E0-49F7491577DF")]
@@ -85,7 +88,8 @@ namespace ValteNo.Project.UtilityRates
             SUMMER = 1,
             MID_SEASON = 2,
             WINTER = 3,
-            ALL_SEASON = 4
+            ALL_SEASON = 4,
+            Both = 5,
         }
         
         [Obsolete("For COM interop")]

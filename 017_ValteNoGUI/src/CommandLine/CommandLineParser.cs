@@ -88,7 +88,7 @@ namespace ValteNo.GUI.CommandLine
       {
         argvPtr = CommandLineToArgvW(commandLine, out argc);
       }
-      catch (DllNotFoundException)
+      catch (Exception e) when (e is DllNotFoundException || e is EntryPointNotFoundException)
       {
         // No Windows shell here (Mono on Linux): the same splitting rules, in code.
         return SplitCommandLine(commandLine);

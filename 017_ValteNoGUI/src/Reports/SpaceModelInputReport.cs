@@ -117,7 +117,7 @@ namespace ValteNo.GUI.Reports
             var building = viewmodel.Buildings.ContainsKey(viewmodel.SpaceModel.BuildingID.Value)
                 ? viewmodel.Buildings[viewmodel.SpaceModel.BuildingID.Value]
                 : "None";
-            var infilModel = viewmodel.SpaceModel.InfilModel == InfiltrationModels.Constant
+            var infilModel = viewmodel.SpaceModel.InfilModel == InfiltrationModels.CONSTANT_INFIL
                 ? "Constant Infiltration"
                 : "Weather Driven Infiltration";
 
@@ -127,8 +127,8 @@ namespace ValteNo.GUI.Reports
             Document.TypeTextEx("Infiltration Model", infilModel, tabStyle: TabAlignConstants.TT_RIGHT, tabLead: TabLeadConstants.TL_DOT, position: left, textIndent: DefaultTextIndent);
             // Reference pressure shows three decimals in IP units and one decimal otherwise;
             // nothing is printed for the constant model.
-            if (viewmodel.SpaceModel.InfilModel == InfiltrationModels.WeatherDriven
-                && CurrentUnits.CurrentUnitOfMeasureSystem== UnitOfMeasureSystem.IP)
+            if (viewmodel.SpaceModel.InfilModel == InfiltrationModels.WEATHER_DRIVEN
+                && CurrentUnits.CurrentUnitOfMeasureSystem== UnitOfMeasureSystem.UNITS_IN_ENGLISH)
             {
                 Document.TypeTextEx("Reference Pressure difference", 
                     CurrentUnits.Format("0.000", viewmodel.SpaceModel.InfilRefPressDiff),
@@ -137,7 +137,7 @@ namespace ValteNo.GUI.Reports
                     position: left,
                     textIndent: DefaultTextIndent);
             }
-            else if (viewmodel.SpaceModel.InfilModel == InfiltrationModels.WeatherDriven)
+            else if (viewmodel.SpaceModel.InfilModel == InfiltrationModels.WEATHER_DRIVEN)
             {
                 Document.TypeTextEx("Reference Pressure difference",
                     CurrentUnits.Format("##0.0", viewmodel.SpaceModel.InfilRefPressDiff),
@@ -814,7 +814,7 @@ namespace ValteNo.GUI.Reports
                 // Infiltration columns depend on model: constant has cooling and heating airflow
                 // plus simulation airflow in HAP mode; weather driven has one airflow. Units and
                 // Occurs follow either way.
-                if (configurator.SpaceModel.InfilModel == InfiltrationModels.Constant)
+                if (configurator.SpaceModel.InfilModel == InfiltrationModels.CONSTANT_INFIL)
                 {
                     t.AddColData(
                         UnitConversionIDs.NO_CONV,
@@ -869,7 +869,7 @@ namespace ValteNo.GUI.Reports
                 // The Infiltration header span must match the columns added: 9–12 for constant,
                 // 9–11 for weather driven, plus 13 in HAP mode. Constant outside HAP mode gives
                 // 9–12 for only 11 columns.
-                var infilRange = configurator.SpaceModel.InfilModel == InfiltrationModels.Constant
+                var infilRange = configurator.SpaceModel.InfilModel == InfiltrationModels.CONSTANT_INFIL
                     ? "9,10,11,12"
                     : "9,10,11";
                 if(ValteNo.GUI.HAPVersions.InHAPMode)
@@ -889,7 +889,7 @@ namespace ValteNo.GUI.Reports
                 t.AddHeaderRowData(2, "Activity Level", temp++, true, true, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
                 t.AddHeaderRowData(2, $"Sens. {powerLabel}", temp++, true, true, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
                 t.AddHeaderRowData(2, $"Latent {powerLabel}", temp++, true, true, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
-                if (configurator.SpaceModel.InfilModel == InfiltrationModels.Constant)
+                if (configurator.SpaceModel.InfilModel == InfiltrationModels.CONSTANT_INFIL)
                 {
                     t.AddHeaderRowData(2, "Constant Cooling Airflow", temp++, true, true, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
                     t.AddHeaderRowData(2, "Constant Heating Airflow", temp++, true, true, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
@@ -944,7 +944,7 @@ namespace ValteNo.GUI.Reports
                         };
                         // Row cells must follow the same branch as the column definitions so each
                         // row's count matches the table's columns.
-                        if (configurator.SpaceModel.InfilModel == InfiltrationModels.Constant)
+                        if (configurator.SpaceModel.InfilModel == InfiltrationModels.CONSTANT_INFIL)
                         {
                             cellData.Add(spaceInfo.InfilCoolAirflow.ToString(flowFormat));
                             cellData.Add(spaceInfo.InfilHeatAirflow.ToString(flowFormat));

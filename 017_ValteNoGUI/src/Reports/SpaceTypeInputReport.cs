@@ -13,6 +13,7 @@ namespace ValteNo.GUI.Reports
     using System.Runtime.InteropServices;
     using TERPT34;
     using Config = ValteNo.Configuration;
+    using static ValteNo.Configuration.SpaceModels.FieldInfo;
 
     /// <summary>
     /// Exposed to COM with a dual class interface, so the public members of this class form the

@@ -176,7 +176,7 @@ namespace ValteNo.GUI.SpaceModel
                     SetC1ColumnsVisibility(TableFieldID.ExhaustAirUnits, chkVentilation.Checked);
                     SetC1ColumnsVisibility(TableFieldID.VentSpaceUsage, chkVentilation.Checked);
                     break;
-                case SPM_DisplayGroup.ELECTRIC_EQUIPMENT:
+                case SPM_DisplayGroup.ELECTRIC:
                     SetC1ColumnsVisibility(TableFieldID.ElecSchedule, chkElecEquip.Checked);
                     SetC1ColumnsVisibility(TableFieldID.ElecWattage, chkElecEquip.Checked);
                     SetC1ColumnsVisibility(TableFieldID.ElecUnits, chkElecEquip.Checked);
@@ -195,7 +195,7 @@ namespace ValteNo.GUI.SpaceModel
                     SetC1ColumnsVisibility(TableFieldID.TaskUnits, chkTask.Checked);
                     SetC1ColumnsVisibility(TableFieldID.TaskWattage, chkTask.Checked);
                     break;
-                case SPM_DisplayGroup.OCCUPANTS:
+                case SPM_DisplayGroup.OCCUPANCY:
                     SetC1ColumnsVisibility(TableFieldID.OccupancyUnits, chkOccupants.Checked);
                     SetC1ColumnsVisibility(TableFieldID.PeopleLatent, chkOccupants.Checked);
                     SetC1ColumnsVisibility(TableFieldID.PeopleSchedule, chkOccupants.Checked);
@@ -203,7 +203,7 @@ namespace ValteNo.GUI.SpaceModel
                     SetC1ColumnsVisibility(TableFieldID.Occupancy, chkOccupants.Checked);
                     SetC1ColumnsVisibility(TableFieldID.ActivityLevel, chkOccupants.Checked);
                     break;
-                case SPM_DisplayGroup.MISC_EQUIP:
+                case SPM_DisplayGroup.MISC:
                     SetC1ColumnsVisibility(TableFieldID.MiscLatent, chkMisc.Checked);
                     SetC1ColumnsVisibility(TableFieldID.MiscLatentSchedule, chkMisc.Checked);
                     SetC1ColumnsVisibility(TableFieldID.MiscSensible, chkMisc.Checked);
@@ -223,14 +223,14 @@ namespace ValteNo.GUI.SpaceModel
                         SetVisibilityInfiltrationSimulationItems();
                         SetC1ColumnsVisibility(TableFieldID.InfilEnergySimAirflowUnits, chkInfiltration.Checked);
                         SetC1ColumnsVisibility(TableFieldID.InfilOccurs, chkInfiltration.Checked);
-                        SetC1ColumnsVisibility(TableFieldID.WeatherDrivenAirflow, vis: false);
+                        SetC1ColumnsVisibility(TableFieldID.WeatherDrivenAirflow, bVisible: false);
                     }
                     else
                     {
                         SetC1ColumnsVisibility(TableFieldID.WeatherDrivenAirflow, chkInfiltration.Checked);
-                        SetC1ColumnsVisibility(TableFieldID.InfilHeatAirflow, vis: false);
-                        SetC1ColumnsVisibility(TableFieldID.InfilEnergySimAirflow, vis: false);
-                        SetC1ColumnsVisibility(TableFieldID.InfilCoolAirflow, vis: false);
+                        SetC1ColumnsVisibility(TableFieldID.InfilHeatAirflow, bVisible: false);
+                        SetC1ColumnsVisibility(TableFieldID.InfilEnergySimAirflow, bVisible: false);
+                        SetC1ColumnsVisibility(TableFieldID.InfilCoolAirflow, bVisible: false);
                         SetC1ColumnsVisibility(TableFieldID.InfilEnergySimAirflowUnits, chkInfiltration.Checked);
                         SetC1ColumnsVisibility(TableFieldID.InfilOccurs, chkInfiltration.Checked);
                     }
@@ -317,7 +317,7 @@ namespace ValteNo.GUI.SpaceModel
             }
             if (eventsEnabled)
             {
-                SetupColumnsVisibility(SPM_DisplayGroup.ELECTRIC_EQUIPMENT);
+                SetupColumnsVisibility(SPM_DisplayGroup.ELECTRIC);
             }
         }
 
@@ -329,7 +329,7 @@ namespace ValteNo.GUI.SpaceModel
             }
             if (eventsEnabled)
             {
-                SetupColumnsVisibility(SPM_DisplayGroup.OCCUPANTS);
+                SetupColumnsVisibility(SPM_DisplayGroup.OCCUPANCY);
             }
         }
 
@@ -341,7 +341,7 @@ namespace ValteNo.GUI.SpaceModel
             }
             if (eventsEnabled)
             {
-                SetupColumnsVisibility(SPM_DisplayGroup.MISC_EQUIP);
+                SetupColumnsVisibility(SPM_DisplayGroup.MISC);
             }
         }
 

@@ -159,20 +159,20 @@ namespace ValteNo.GUI.SpaceModel
             // Any choice other than the constant radio button is stored as the Addison-Lewis
             // model.
             ViewController.SpaceModel.InfilModel = rdoConstInfil.Checked
-                ? InfiltrationModels.Constant
+                ? InfiltrationModels.CONSTANT_INFIL
                 : InfiltrationModels.AddisonLewis;
             ViewController.SpaceModel.InfilRefPressDiff.Quantity = (float)uncInfilRefPressDiff.Value;
             // SelectedValue must be an int, so a building has to be selected before this runs.
             ViewController.SpaceModel.BuildingID = ItemID.Create((int) cmbBuilding.SelectedValue);
 
-            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.Ventilation] = chkVentilation.Checked;
-            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.Daylighting] = chkDaylighting.Checked;
-            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.ElecEquip] = chkElecEquip.Checked;
-            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.Infiltration] = chkInfiltration.Checked;
-            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.Misc] = chkMisc.Checked;
-            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.Occupants] = chkOccupants.Checked;
-            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.Overhead] = chkOverhead.Checked;
-            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.Task] = chkTask.Checked;
+            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.VENTILATION] = chkVentilation.Checked;
+            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.DAYLIGHTING] = chkDaylighting.Checked;
+            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.ELECTRIC] = chkElecEquip.Checked;
+            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.INFILTRATION] = chkInfiltration.Checked;
+            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.MISC] = chkMisc.Checked;
+            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.OCCUPANCY] = chkOccupants.Checked;
+            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.OVERHEAD] = chkOverhead.Checked;
+            ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.TASK] = chkTask.Checked;
 
             // The grid data is copied after the header fields, overwriting space names and zone
             // ids set on the spaces.
@@ -204,9 +204,9 @@ namespace ValteNo.GUI.SpaceModel
 
             txtName.Text                = ViewController.SpaceModel.Name;
             txtNotes.Text               = ViewController.SpaceModel.Notes;
-            rdoConstInfil.Checked       = ViewController.SpaceModel.InfilModel == InfiltrationModels.Constant;
+            rdoConstInfil.Checked       = ViewController.SpaceModel.InfilModel == InfiltrationModels.CONSTANT_INFIL;
             // The two radio buttons are set from the same test, so exactly one is checked.
-            rdoWeatherInfil.Checked     = ViewController.SpaceModel.InfilModel != InfiltrationModels.Constant;
+            rdoWeatherInfil.Checked     = ViewController.SpaceModel.InfilModel != InfiltrationModels.CONSTANT_INFIL;
             uncInfilRefPressDiff.Value  = ViewController.SpaceModel.InfilRefPressDiff.Quantity;
             if (rdoWeatherInfil.Checked)
             {

@@ -269,14 +269,14 @@ namespace ValteNo.GUI.SpaceModel
             else
             {
                 chkAll.Checked = false;
-                chkVentilation.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.Ventilation];
-                chkInfiltration.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.Infiltration];
-                chkOccupants.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.Occupants];
-                chkMisc.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.Miscellanneous];
-                chkOverhead.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.OverheadLighting];
-                chkTask.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.TaskLighting];
-                chkDaylighting.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.Daylighting];
-                chkElecEquip.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.ElectricEquipment];
+                chkVentilation.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.VENTILATION];
+                chkInfiltration.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.INFILTRATION];
+                chkOccupants.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.OCCUPANCY];
+                chkMisc.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.MISC];
+                chkOverhead.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.OVERHEAD];
+                chkTask.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.TASK];
+                chkDaylighting.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.DAYLIGHTING];
+                chkElecEquip.Checked = ViewController.SpaceModel.DisplayGroup[SPM_DisplayGroup.ELECTRIC];
             }
 
             // Column visibility is set for each group from the stored flags, whatever the

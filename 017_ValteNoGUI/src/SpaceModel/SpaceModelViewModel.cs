@@ -312,12 +312,12 @@ namespace ValteNo.GUI.SpaceModel
 
             // SI values show two decimals and English values show none. For example, a 1.2 by 1.5
             // m window at 0.9 m displays as "1.20 x 1.50 , 0.90".
-            string sNoOfDecimals = CurrentUnits.CurrentUnitOfMeasureSystem == UnitOfMeasureSystem.SI ? "0.00" : "0";
-            string sEq = CurrentUnits.CurrentUnitOfMeasureSystem == UnitOfMeasureSystem.SI ? " , " : ", ";
+            string sNoOfDecimals = CurrentUnits.CurrentUnitOfMeasureSystem == UnitOfMeasureSystem.UNITS_IN_METRIC ? "0.00" : "0";
+            string sEq = CurrentUnits.CurrentUnitOfMeasureSystem == UnitOfMeasureSystem.UNITS_IN_METRIC ? " , " : ", ";
 
             // Only windows add their elevation after the size. Other opening types show just width
             // x height.
-            if (opening.OpeningType == OpeningTypes.Windows)            // Windows
+            if (opening.OpeningType == OpeningTypes.Window)            // Windows
             {
                 fenInfo.Dimension = CurrentUnits.Format( sNoOfDecimals, opening.Width )
                     + " x " + CurrentUnits.Format( sNoOfDecimals, opening.Height )
@@ -636,7 +636,7 @@ namespace ValteNo.GUI.SpaceModel
                     strSizeInfo = window.Name + " (Simple)";
                 }
 
-                if ((nType == -1) || (nType == (int)OpeningTypes.Windows) || (nType == (int)OpeningTypes.Skylights))
+                if ((nType == -1) || (nType == (int)OpeningTypes.Window) || (nType == (int)OpeningTypes.Skylight))
                 {
                     fenestrationAssmblies.Add( windowIndexItem.ID.Value, strSizeInfo );
                 }
@@ -644,7 +644,7 @@ namespace ValteNo.GUI.SpaceModel
 
             foreach (DoorIndexItem doorIndexItem in ProjectConfigurator.ProjectIndex.DoorIndex.Items)
             {
-                if ((nType == -1) || (nType == (int)OpeningTypes.Doors))
+                if ((nType == -1) || (nType == (int)OpeningTypes.Door))
                 {
                     fenestrationAssmblies.Add( doorIndexItem.ID.Value, doorIndexItem.Name );
                 }
@@ -884,7 +884,7 @@ namespace ValteNo.GUI.SpaceModel
         /// </summary>
         public void ResetOccupantLoads( ObservableSpaceInfo spaceInfo )
         {
-            if (spaceInfo.ActivityLevel == ( int )ActivityLevels.User) return; // Keep the exiting value inputs
+            if (spaceInfo.ActivityLevel == ( int )STM_People.ActivityLevels.USER_DEFINED) return; // Keep the exiting value inputs
 
             SpaceTypeDataRepository spaceModelRepository = new SpaceTypeDataRepository();
 

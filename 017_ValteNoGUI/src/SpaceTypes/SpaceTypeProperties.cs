@@ -1415,7 +1415,7 @@ namespace ValteNo.GUI.SpaceTypes
 
             string sStandardCaption = "Space Usage";
             string sVentStandardText = PRF_ProjectPrefs.VentilationStandardText(ViewModel.ProjPrefs.VentStandardCode);
-            if (ViewModel.ProjPrefs.VentStandardCode != PRF_VentilationStandards._NONE)
+            if (ViewModel.ProjPrefs.VentStandardCode != PRF_VentilationStandards.NONE)
                 sStandardCaption = sVentStandardText + "  " + sStandardCaption;
             colInfo = new TableColumnInfo(sStandardCaption, TableColumnTypes.DROPDOWN, ViewModel.VentSpaceUsages);
             colInfo.MappingName = "VentSpaceUsage";
@@ -2380,7 +2380,7 @@ namespace ValteNo.GUI.SpaceTypes
                         return CellValueChangeActionCodes.CREATE_NEW_SCHEDULE;
                     break;
                 case "VentSpaceUsage":
-                    if (ViewModel.ProjPrefs.VentStandardCode != PRF_VentilationStandards._NONE) //if vent standard is not none
+                    if (ViewModel.ProjPrefs.VentStandardCode != PRF_VentilationStandards.NONE) //if vent standard is not none
                     {
                         ViewModel.UpdateVentilationRequirementData(spaceTypeLineItem, sCellValue);
                         return CellValueChangeActionCodes.CHANGE_VENT_CELLS_FORMAT;

@@ -13,7 +13,7 @@ namespace ValteNo.GUI.WPFCommon
             // clearing an outer one's cursor.
             _previousCursor = Mouse.OverrideCursor;
 
-            Mouse.OverrideCursor = Cursors.Wait;
+            Mouse.OverrideCursor = System.Windows.Input.Cursors.Wait;
         }
 
         #region IDisposable Members

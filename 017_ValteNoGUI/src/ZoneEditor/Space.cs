@@ -3,6 +3,7 @@ using ValteNo.Configuration;
 using ValteNo.Configuration.Buildings;
 using ValteNo.GUI.Scene;
 using ValteNo.Project.Buildings;
+using Telvovel.eDesign.Extensions;
 
 namespace ValteNo.GUI.ZoneEditor
 {

@@ -14,16 +14,16 @@ namespace ValteNo.Configuration.AirSystems
 	{
 		public override void PopulateAirSystem(AS_AirSystem AirSystem )
 		{
-			AirSystem.EquipClass = AS_EquipmentTypes.Unitary;
-			AirSystem.SystemType = AS_SystemTypes.PkgDXFC;
+			AirSystem.EquipClass = AS_EquipmentTypes.ET_FANCOILS;
+			AirSystem.SystemType = AS_SystemTypes.ST_PACKAGED_DX_FAN_COIL;
 		}
 
 		public override void PopulateCoolSys(AS_CoolSys CoolSys )
 		{
 			CoolSys.Used = true;
-			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.Sizing;
+			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			CoolSys.SupAirVal = 58f;
-			CoolSys.SupAirReset = AS_SupplyAirTempTypes.Normal;
+			CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
 			CoolSys.FanCycled = false;
 			CoolSys.ResetTemp = 75f;
 			CoolSys.OAMinTemp = 95f;
@@ -50,17 +50,17 @@ namespace ValteNo.Configuration.AirSystems
 			// The cooling efficiency of 11 is an EER value, while the heating efficiency of 3.3 is
 			// a COP. The two numbers use different units and should not be compared directly.
 			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			CoolSys.DesignPowerOption = AS_PerformanceTypes.Design;
-			CoolSys.DXConfig = AS_DXConfigTypes.SingleStage;
+			CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			CoolSys.CutoffOAT2 = 15f;
 		}
 
 		public override void PopulateHeatSys(AS_HeatSys HeatSys )
 		{
 			HeatSys.Used = true;
-			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.Sizing;
+			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			HeatSys.SupAirVal = 95f;
-			HeatSys.SupAirReset = AS_SupplyAirTempTypes.Normal;
+			HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
 			HeatSys.FanCycled = false;
 			HeatSys.ResetTemp = 70f;
 			HeatSys.OAMinTemp = 50f;
@@ -74,15 +74,15 @@ namespace ValteNo.Configuration.AirSystems
 			HeatSys.DesignCapacity = 1f;
 			HeatSys.DesignPower = 3.3f;
 			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			HeatSys.DesignPowerOption = AS_PerformanceTypes.Design;
-			HeatSys.DXConfig = AS_DXConfigTypes.SingleStage;
+			HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			// This heating cutoff differs from the split-system heating cutoff of -4. Each is used
 			// by its own component.
 			HeatSys.CutoffOAT = -15f;
-			HeatSys.DirectHeatType = AS_DirectHeatTypes.Electric;
+			HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			HeatSys.DirectHeatCapacity = 1f;
 			HeatSys.DirectHeatEff = 0.85f;
-			HeatSys.DirectHeatOption = AS_PerformanceTypes.Rating;
+			HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			HeatSys.DirectHeatMiscElec = 0f;
 			HeatSys.AuxHeatUpperCutoff = 40f;
 		}
@@ -92,11 +92,11 @@ namespace ValteNo.Configuration.AirSystems
 			// The DOAS ventilation type pairs with the DOAS cooling source. The CO2 limits and
 			// per-capita sizing are still filled in, so a later switch to another ventilation type
 			// has values to start from.
-			OutVent.VentType = AS_VentilationControlTypes.DOAS;
+			OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
 			OutVent.DOASType = AS_DOASType.Common;
 			OutVent.MinCO2 = 100;
 			OutVent.MaxCO2 = 700;
-			OutVent.SizingMethod = AS_VentSizingMethods.PerCapita;
+			OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
 			OutVent.MinVentRate = 0f;
 			// ItemID.Empty marks that no schedule is attached.
 			OutVent.Schedule = ItemID.Empty;
@@ -119,11 +119,11 @@ namespace ValteNo.Configuration.AirSystems
 			// The fan is switched off, but its full set of values is still filled in. Turning it
 			// on later then starts from complete defaults rather than empty fields.
 			SupplyFan.Used = false;
-			SupplyFan.FanType = AS_FanTypes.CV;
-			SupplyFan.PerfUnits = AS_FanPerfUOM.AFLOW_CFM;
+			SupplyFan.FanType = AS_FanTypes.FT_Notused;
+			SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan.Value = 2f;
 			SupplyFan.Efficiency = 0.54f;
-			SupplyFan.Configuration = AS_FanConfigTypes.Draw_Through;
+			SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
 			// The fan power table is filled from index 1 to 11 and rises steadily to 1.000 at the
 			// last entry. Index 0 is never set here. Keep all three fan methods identical unless
 			// one fan is meant to behave differently.
@@ -138,7 +138,7 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan.KWvalues[9] = 0.810f;
 			SupplyFan.KWvalues[10] = 0.910f;
 			SupplyFan.KWvalues[11] = 1.000f;
-			SupplyFan.FanControl = AS_FanControlTypes.ConstantSpeed;
+			SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			SupplyFan.LowSpeedFlow = 100;
 			SupplyFan.MidSpeedFlow = 0;
 			// This is called after every fan field above has been assigned, so it sees the final
@@ -149,11 +149,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateReturnFan(AS_Fan ReturnFan )
 		{
 			ReturnFan.Used = false;
-			ReturnFan.FanType = AS_FanTypes.CAV;
-			ReturnFan.PerfUnits = AS_FanPerfUOM.AFLOW_CFM;
+			ReturnFan.FanType = AS_FanTypes.FT_Notused;
+			ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			ReturnFan.Value = 0f;
 			ReturnFan.Efficiency = 0.54f;
-			ReturnFan.Configuration = AS_FanConfigTypes.Blow_Through;
+			ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			ReturnFan.KWvalues[1] = 0.210f;
 			ReturnFan.KWvalues[2] = 0.270f;
 			ReturnFan.KWvalues[3] = 0.330f;
@@ -165,7 +165,7 @@ namespace ValteNo.Configuration.AirSystems
 			ReturnFan.KWvalues[9] = 0.810f;
 			ReturnFan.KWvalues[10] = 0.910f;
 			ReturnFan.KWvalues[11] = 1.000f;
-			ReturnFan.FanControl = AS_FanControlTypes.ConstantSpeed;
+			ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			ReturnFan.LowSpeedFlow = 100;
 			ReturnFan.MidSpeedFlow = 0;
 			AS_Defaulter.SetAFactorDefaults( ReturnFan );
@@ -174,11 +174,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateSupplyFan2(AS_Fan SupplyFan2 )
 		{
 			SupplyFan2.Used = false;
-			SupplyFan2.FanType = AS_FanTypes.CAV;
-			SupplyFan2.PerfUnits = AS_FanPerfUOM.AFLOW_CFM;
+			SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+			SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan2.Value = 0f;
 			SupplyFan2.Efficiency = 0.54f;
-			SupplyFan2.Configuration = AS_FanConfigTypes.Blow_Through;
+			SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			SupplyFan2.KWvalues[1] = 0.210f;
 			SupplyFan2.KWvalues[2] = 0.270f;
 			SupplyFan2.KWvalues[3] = 0.330f;
@@ -190,7 +190,7 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan2.KWvalues[9] = 0.810f;
 			SupplyFan2.KWvalues[10] = 0.910f;
 			SupplyFan2.KWvalues[11] = 1.000f;
-			SupplyFan2.FanControl = AS_FanControlTypes.ConstantSpeed;
+			SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			SupplyFan2.LowSpeedFlow = 100;
 			SupplyFan2.MidSpeedFlow = 0;
 			AS_Defaulter.SetAFactorDefaults( SupplyFan2 );
@@ -199,7 +199,7 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateEconomizer(AS_Economizer Economizer )
 		{
 			Economizer.Used = false;
-			Economizer.EconomizerType = AS_EconomizerControlTypes.DryBulb;
+			Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
 			Economizer.UpCutoff = 73f;
 			Economizer.LoCutoff = -60f;
 		}
@@ -219,13 +219,13 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.DesignCapacity = 1f;
 			PreHeat.DesignPower = 4.2f;
 			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			PreHeat.DesignPowerOption = AS_PerformanceTypes.Design;
-			PreHeat.DXConfig = AS_DXConfigTypes.SingleStage;
+			PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			PreHeat.CutoffOAT2 = 0f;
-			PreHeat.DirectHeatType = AS_DirectHeatTypes.Electric;
+			PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			PreHeat.DirectHeatCapacity = 1f;
 			PreHeat.DirectHeatEff = 0.85f;
-			PreHeat.DirectHeatOption = AS_PerformanceTypes.Rating;
+			PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			PreHeat.DirectHeatMiscElec = 0f;
 		}
 
@@ -244,13 +244,13 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.DesignCapacity = 1f;
 			PreCool.DesignPower = 11f;
 			PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			PreCool.DesignPowerOption = AS_PerformanceTypes.Design;
-			PreCool.DXConfig = AS_DXConfigTypes.SingleStage;
+			PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			PreCool.CutoffOAT2 = 0f;
 			PreCool.DirectHeatType = AS_DirectHeatTypes.NONE;
 			PreCool.DirectHeatCapacity = 0f;
 			PreCool.DirectHeatEff = 0f;
-			PreCool.DirectHeatOption = AS_PerformanceTypes.Rating;
+			PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			PreCool.DirectHeatMiscElec = 0f;
 		}
 
@@ -258,8 +258,8 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			Humidity.Used = false;
 			Humidity.Setpoint = 0.3f;
-			Humidity.DeviceType = AS_HumidificationDeviceTypes.Electric;
-			Humidity.HeatSource = AS_HeatCoolSourceTypes.Electric;
+			Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+			Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
 			Humidity.DevicePower = 0.327f;
 		}
 
@@ -311,12 +311,12 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.AutoSize = true;
 			SplitSystem.ClgSizingFactor = 0;
 			SplitSystem.HtgSizingFactor = 0;
-			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.Scroll;
+			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
 			SplitSystem.HeatRecoveryUsed = false;
 			SplitSystem.MinimumLoad = 10;
 			SplitSystem.PipeLength = 0f;
 			SplitSystem.PipeHeight = 0f;
-			SplitSystem.DesignPowerOption = AS_PerformanceTypes.Design;
+			SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 			SplitSystem.ClgDesignOADB = 95f;
 			SplitSystem.ClgDesignEWB = 67f;
 			SplitSystem.ClgDesignCapacity = 1f;
@@ -328,7 +328,7 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			SplitSystem.HtgDesignPower = 3.3f;
 			SplitSystem.HtgCutoffOADB = -4f;
-			SplitSystem.DirectHeatType = AS_DirectHeatTypes.Electric;
+			SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			SplitSystem.AuxHeatUpperCutoff = 40f;
 		}
 
@@ -356,7 +356,7 @@ namespace ValteNo.Configuration.AirSystems
 			ASD.SupplyFan1CFM = 0f;
 			ASD.SupplyFan2CFM = 0f;
 			ASD.VentCFM = 0f;
-			ASD.SizingMethod = AS_SizingMethodTypes.BestFlow;
+			ASD.SizingMethod = AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS;
 			ASD.CWDeltaT = 10f;
 			ASD.HWDeltaT = 20f;
 			ASD.CWSupplyTemp = 44f;

@@ -69,58 +69,58 @@ namespace ValteNo.Configuration.AirSystems
 			AS_Dflt_Base defaulter = null;
 			switch (systemType)
 			{
-				case AS_SystemTypes.SZCAV_NCV:
+				case AS_SystemTypes.ST_CAV_SINGLE_ZONE:
 					defaulter = new AS_Dflt_01_SZCAV();
 					// Only this type copies the flag; the other types leave it at false.
 					defaulter.ForRTINotHAP = ForRTINotHAP;
 					break;
-				case AS_SystemTypes.CAVTR_CV:
+				case AS_SystemTypes.ST_CAV_TERMINAL_REHEAT:
 					defaulter = new AS_Dflt_02_CAVTR();
 					break;
-				case HAP.Project.AirSystems.AS_SystemTypes.MZ2DCAV_CV:
+				case HAP.Project.AirSystems.AS_SystemTypes.ST_2_DECK_MULTIZONE:
 					defaulter = new AS_Dflt_03_2DMZ();
 					break;
-				case HAP.Project.AirSystems.AS_SystemTypes.MZ3DCAV_CV:
+				case HAP.Project.AirSystems.AS_SystemTypes.ST_3_DECK_MULTIZONE:
 					defaulter = new AS_Dflt_04_3DMZ();
 					break;
-				case AS_SystemTypes.DDCAV_CV:
+				case AS_SystemTypes.ST_CAV_DUAL_DUCT:
 					defaulter = new AS_Dflt_05_DDCAV();
 					break;
-				case AS_SystemTypes.MUADOAS_CV:
+				case AS_SystemTypes.ST_MAKEUP_AIR_DOAS:
 					defaulter = new AS_Dflt_06_MUADOAS();
 					break;
 				case HAP.Project.AirSystems.AS_SystemTypes.ST_VAV:
 					defaulter = new AS_Dflt_08_VAV();
 					break;
-				case HAP.Project.AirSystems.AS_SystemTypes.FD1VAV:
+				case HAP.Project.AirSystems.AS_SystemTypes.ST_VAV_1_FAN_DUAL_DUCT:
 					defaulter = new AS_Dflt_09_1FDDVAV();
 					break;
-				case HAP.Project.AirSystems.AS_SystemTypes.FD2VAV:
+				case HAP.Project.AirSystems.AS_SystemTypes.ST_VAV_2_FAN_DUAL_DUCT:
 					defaulter = new AS_Dflt_10_2FDDVAV();
 					break;				
 				case HAP.Project.AirSystems.AS_SystemTypes.ST_VVT:
 					defaulter = new AS_Dflt_11_VVT();
 					break;
-				case AS_SystemTypes.PKGFC:
+				case AS_SystemTypes.ST_PACKAGED_DX_FAN_COIL:
 					defaulter = new AS_Dflt_12_PkgDXFC();
 					break;
-				case AS_SystemTypes.SPLITFC:
+				case AS_SystemTypes.ST_SPLIT_DX_FAN_COIL:
 					defaulter = new AS_Dflt_13_SplitDXFC();
 					break;
 				case AS_SystemTypes.ST_WSHP:
 					defaulter = new AS_Dflt_14_WSHP();
 					break;
-				case AS_SystemTypes.PTAC2PRCV:
+				case AS_SystemTypes.ST_2_PIPE_FAN_COIL:
 					defaulter = new AS_Dflt_15_2PFC();
 					break;
-				case AS_SystemTypes.PTAC4PRCV:
+				case AS_SystemTypes.ST_4_PIPE_FAN_COIL:
 					defaulter = new AS_Dflt_16_4PFC();
 					break;
-				case AS_SystemTypes.PTHP:
+				case AS_SystemTypes.ST_CONVECTIVE_COOLING_AND_HEATING:
 					// Retired types throw instead of getting a defaulter, so old values cannot
 					// create them.
 					throw new Exception("System type is no longer used.");
-				case AS_SystemTypes.RTUPTAC:
+				case AS_SystemTypes.ST_UNUSED_OLD_4PIND:
 					throw new Exception("System type is no longer used.");
 				case AS_SystemTypes.ST_GWSHP:
 					defaulter = new AS_Dflt_18_GWSHP();
@@ -131,13 +131,13 @@ namespace ValteNo.Configuration.AirSystems
 				case AS_SystemTypes.ST_VRF:
 					defaulter = new AS_Dflt_20_VRF();
 					break;
-				case AS_SystemTypes.INDUCTIONCV:
+				case AS_SystemTypes.ST_INDUCTION_BEAM:
 					defaulter = new AS_Dflt_21_IB();
 					break;
-				case AS_SystemTypes.ACBEAMPASSIVE:
+				case AS_SystemTypes.ST_ACTIVE_CHILLED_BEAM:
 					defaulter = new AS_Dflt_22_ACB();
 					break;
-				case AS_SystemTypes.PTAC4PRND:
+				case AS_SystemTypes.ST_4_PIPE_INDUCTION:
 					defaulter = new AS_Dflt_23_4PIND();
 					break;
 				default:

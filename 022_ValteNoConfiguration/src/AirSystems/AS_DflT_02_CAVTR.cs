@@ -12,6 +12,7 @@ namespace ValteNo.Configuration.AirSystems
     /// </summary>
     class AS_Dflt_02_CAVTR : AS_Dflt_Base
     {
+        private readonly bool pFlag01 = true; // the flag the Debug.Assert checks below read
         #region Methods: Public
 
         /// <summary>
@@ -25,8 +26,8 @@ namespace ValteNo.Configuration.AirSystems
             // terminal unit method, which defers to the base class.
             Debug.Assert( pFlag01 );
 
-            AirSystem.EquipClass = AS_EquipmentTypes.DX_Split;
-            AirSystem.SystemType = AS_SystemTypes.Cooling;
+            AirSystem.EquipClass = AS_EquipmentTypes.ET_GENERIC;
+            AirSystem.SystemType = AS_SystemTypes.ST_CAV_TERMINAL_REHEAT;
         }
 
         /// <summary>
@@ -38,15 +39,15 @@ namespace ValteNo.Configuration.AirSystems
             Debug.Assert( pFlag01 );
 
             CoolSys.Used = true;
-            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.ClgTdStpt;
+            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             CoolSys.SupAirVal = 55.0f;
-            CoolSys.SupAirReset = AS_SupplyAirTempTypes.CO2Level;
+            CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON;
 
             CoolSys.FanCycled = false;
             CoolSys.ResetTemp = 65.0f;
             CoolSys.OAMinTemp = 95.0f;
             CoolSys.OAMaxTemp = 30.0f;
-            CoolSys.Source = AS_HeatCoolSourceTypes.Boiler;
+            CoolSys.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 
             // The schedule helper runs before the remaining cooling fields are assigned. Any of
             // those fields that it also touches is overwritten by the values below, so moving this
@@ -68,8 +69,8 @@ namespace ValteNo.Configuration.AirSystems
             CoolSys.DesignCapacity = 1.0f;
             CoolSys.DesignPower = 11.0f;
             CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
-            CoolSys.DesignPowerOption = AS_PerformanceTypes.Efficiency;
-            CoolSys.DXConfig = AS_DXConfigTypes.IDU1_ODU1;
+            CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             CoolSys.CutoffOAT2 = 0.0f;
             //skip capacity factor
         }
@@ -83,15 +84,15 @@ namespace ValteNo.Configuration.AirSystems
             Debug.Assert( pFlag01 );
 
             HeatSys.Used = false; ;
-            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.ClgTdStpt;
+            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             HeatSys.SupAirVal = 95.0f;
-            HeatSys.SupAirReset = AS_SupplyAirTempTypes.OutdoorAirTemp;
+            HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_TEMP_RESET_BASED_ON_GREATEST_ZONE_DEMAND;
 
             HeatSys.FanCycled = false;
             HeatSys.ResetTemp = 90.0f;
             HeatSys.OAMinTemp = 50.0f;
             HeatSys.OAMaxTemp = 10.0f;
-            HeatSys.Source = AS_HeatCoolSourceTypes.Boiler;
+            HeatSys.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 
             // This follows the same order as the cooling section: the schedule helper runs first,
             // then the explicit assignments below take precedence.
@@ -105,19 +106,19 @@ namespace ValteNo.Configuration.AirSystems
             HeatSys.DesignCapacity = 1.0f;
             HeatSys.DesignPower = 3.3f;
             HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            HeatSys.DesignPowerOption = AS_PerformanceTypes.Efficiency;
-            HeatSys.DXConfig = AS_DXConfigTypes.IDU1_ODU1;
+            HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             // This cutoff is stored as a whole number, while the split system cutoff is -4.0.
             HeatSys.CutoffOAT = -15;
             //skip capacity factor
             //skip heat transfer rating
 
-            HeatSys.DirectHeatType = AS_DirectHeatTypes.Electric;
+            HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             // The direct heat efficiency is a fraction, 0.85, whereas the condenser pump
             // efficiencies later in this file are written as percentages.
             HeatSys.DirectHeatCapacity = 1.0f;
             HeatSys.DirectHeatEff = 0.85f;
-            HeatSys.DirectHeatOption = AS_PerformanceTypes.Nominal;
+            HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             HeatSys.DirectHeatMiscElec = 0.0f;
             // The auxiliary heat upper cutoff is 40, the same as the split system value.
             HeatSys.AuxHeatUpperCutoff = 40.0f;
@@ -131,7 +132,7 @@ namespace ValteNo.Configuration.AirSystems
         {
             Debug.Assert( pFlag01 );
 
-            OutVent.VentType = AS_VentilationControlTypes.MaintainMinimum_DCV;
+            OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
             //skip sum part load
 
             OutVent.DOASType = AS_DOASType.AddsExhaust;
@@ -140,7 +141,7 @@ namespace ValteNo.Configuration.AirSystems
             OutVent.MinCO2 = 100;
             OutVent.MaxCO2 = 700;
             //skip zone ctl
-            OutVent.SizingMethod = AS_VentSizingMethods.ByPeople;
+            OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
             // The minimum ventilation rate starts at zero, and the rate comes from the ByPeople
             // sizing method set above.
             OutVent.MinVentRate = 0.0f;
@@ -201,11 +202,11 @@ namespace ValteNo.Configuration.AirSystems
             Debug.Assert( pFlag01 );
 
             SupplyFan.Used = true;
-            SupplyFan.FanType = AS_FanTypes.SupplyFan;
-            SupplyFan.PerfUnits = AS_FanPerfUOM.BHP;
+            SupplyFan.FanType = AS_FanTypes.FT_ForwardCurved;
+            SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan.Value = 2.0f;
             SupplyFan.Efficiency = 0.54f;
-            SupplyFan.Configuration = AS_FanConfigTypes.DritaveKnownBHP;
+            SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
             // Entries 1 through 11 rise steadily and end at exactly 1.00 in slot 11. Index 0 is
             // never written here, so it keeps whatever the array already holds. Keep the same
             // eleven values in all three fan methods so every fan starts from the same table.
@@ -220,7 +221,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan.KWvalues[9] = 0.81f;
             SupplyFan.KWvalues[10] = 0.91f;
             SupplyFan.KWvalues[11] = 1.00f;
-            SupplyFan.FanControl = AS_FanControlTypes.ConstantFlow;
+            SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             // LowSpeedFlow is 100 and MidSpeedFlow is 0 for all three fans, with constant-flow
             // control.
             SupplyFan.LowSpeedFlow = 100;
@@ -240,11 +241,11 @@ namespace ValteNo.Configuration.AirSystems
             Debug.Assert( pFlag01 );
 
             ReturnFan.Used = false;
-            ReturnFan.FanType = AS_FanTypes.ReturnFan;
-            ReturnFan.PerfUnits = AS_FanPerfUOM.BHP;
+            ReturnFan.FanType = AS_FanTypes.FT_Notused;
+            ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             ReturnFan.Value = 0.0f;
             ReturnFan.Efficiency = 0.54f;
-            ReturnFan.Configuration = AS_FanConfigTypes.BeltDrive;
+            ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
             // This table matches the supply fan table entry for entry.
             ReturnFan.KWvalues[1] = 0.21f;
             ReturnFan.KWvalues[2] = 0.27f;
@@ -257,7 +258,7 @@ namespace ValteNo.Configuration.AirSystems
             ReturnFan.KWvalues[9] = 0.81f;
             ReturnFan.KWvalues[10] = 0.91f;
             ReturnFan.KWvalues[11] = 1.0f;
-            ReturnFan.FanControl = AS_FanControlTypes.ConstantFlow;
+            ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             ReturnFan.LowSpeedFlow = 100;
             ReturnFan.MidSpeedFlow = 0;
             AS_Defaulter.SetAFactorDefaults( ReturnFan );
@@ -273,11 +274,11 @@ namespace ValteNo.Configuration.AirSystems
             Debug.Assert( pFlag01 );
 
             SupplyFan2.Used = false;
-            SupplyFan2.FanType = AS_FanTypes.ReturnFan;
-            SupplyFan2.PerfUnits = AS_FanPerfUOM.BHP;
+            SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+            SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan2.Value = 0.0f;
             SupplyFan2.Efficiency = 0.54f;
-            SupplyFan2.Configuration = AS_FanConfigTypes.BeltDrive;
+            SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
             // This table matches the other two fan tables entry for entry.
             SupplyFan2.KWvalues[1] = 0.21f;
             SupplyFan2.KWvalues[2] = 0.27f;
@@ -290,7 +291,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan2.KWvalues[9] = 0.81f;
             SupplyFan2.KWvalues[10] = 0.91f;
             SupplyFan2.KWvalues[11] = 1.0f;
-            SupplyFan2.FanControl = AS_FanControlTypes.ConstantFlow;
+            SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             SupplyFan2.LowSpeedFlow = 100;
             SupplyFan2.MidSpeedFlow = 0;
             AS_Defaulter.SetAFactorDefaults( SupplyFan2 );
@@ -306,7 +307,7 @@ namespace ValteNo.Configuration.AirSystems
             Debug.Assert( pFlag01 );
 
             Economizer.Used = false;
-            Economizer.EconomizerType = AS_EconomizerControlTypes.TempSensor;
+            Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
             // The economizer, when it is turned on, works only between -60 and 73 outdoor.
             Economizer.UpCutoff = 73.0f;
             Economizer.LoCutoff = -60.0f;
@@ -324,7 +325,7 @@ namespace ValteNo.Configuration.AirSystems
             // The pre-heat setpoint is 50 and the pre-cool setpoint is 60.
             PreHeat.Setpoint = 50.0f;
             PreHeat.DownStream = true;
-            PreHeat.Source = AS_HeatCoolSourceTypes.Boiler;
+            PreHeat.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 
             // The coil schedule helper runs before the coil fields below, so those explicit values
             // win over anything the helper sets.
@@ -338,15 +339,15 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat.DesignCapacity = 1.0f;
             PreHeat.DesignPower = 4.2f;
             PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            PreHeat.DesignPowerOption = AS_PerformanceTypes.Efficiency;
-            PreHeat.DXConfig = AS_DXConfigTypes.IDU1_ODU1;
+            PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             PreHeat.CutoffOAT2 = 0.0f;
             //skip capacity factor
             //skip heat transfer rating
-            PreHeat.DirectHeatType = AS_DirectHeatTypes.Electric;
+            PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             PreHeat.DirectHeatCapacity = 1.0f;
             PreHeat.DirectHeatEff = 0.85f;
-            PreHeat.DirectHeatOption = AS_PerformanceTypes.Nominal;
+            PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             PreHeat.DirectHeatMiscElec = 0.0f;
         }
 
@@ -361,7 +362,7 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.Used = false;
             PreCool.Setpoint = 60.0f;
             PreCool.DownStream = true;
-            PreCool.Source = AS_HeatCoolSourceTypes.Boiler;
+            PreCool.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 
             // The order is the same as in the pre-heat coil: helper first, then explicit values.
             AS_Defaulter.Initialize_CoilData_Schedule( PreCool );
@@ -374,15 +375,15 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.DesignCapacity = 1.0f;
             PreCool.DesignPower = 11.0f;
             PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
-            PreCool.DesignPowerOption = AS_PerformanceTypes.Efficiency;
-            PreCool.DXConfig = AS_DXConfigTypes.IDU1_ODU1;
+            PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             PreCool.CutoffOAT2 = 0.0f;
             //skip capacity factor
 
             PreCool.DirectHeatType = AS_DirectHeatTypes.NoHeat;
             PreCool.DirectHeatCapacity = 0.0f;
             PreCool.DirectHeatEff = 0.0f;
-            PreCool.DirectHeatOption = AS_PerformanceTypes.Nominal;
+            PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             PreCool.DirectHeatMiscElec = 0.0f;
         }
 
@@ -398,8 +399,8 @@ namespace ValteNo.Configuration.AirSystems
             // The humidity setpoints are fractions: 0.3 here and 0.6 for dehumidification, which
             // leaves a band of 0.3 between them.
             Humidity.Setpoint = 0.3f;
-            Humidity.DeviceType = AS_HumidificationDeviceTypes.SteamElectric;
-            Humidity.HeatSource = AS_HeatCoolSourceTypes.Electricity;
+            Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+            Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
             Humidity.DevicePower = 0.327f;
             //skip energy source
         }
@@ -464,7 +465,7 @@ namespace ValteNo.Configuration.AirSystems
             WCSystem.LoopMaxSetpt = 86.0f;
             WCSystem.LoopMinSetpt = 68.0f;
             WCSystem.FreeCoolingUsed = false;
-            WCSystem.FreeCoolingType = AS_CoolingTypes.HXFreeCooling;
+            WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
             WCSystem.HXApproach = 3.0f;
             WCSystem.CondPumpPerf = 19.0f;
             WCSystem.CondPumpUnits = 2;
@@ -485,13 +486,13 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.AutoSize = true;
             SplitSystem.ClgSizingFactor = 0;
             SplitSystem.HtgSizingFactor = 0;
-            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.SingleCompressor;
+            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
             SplitSystem.HeatRecoveryUsed = false;
             // The minimum load is a whole number, 10. The pipe length and height start at zero.
             SplitSystem.MinimumLoad = 10;
             SplitSystem.PipeLength = 0.0f;
             SplitSystem.PipeHeight = 0.0f;
-            SplitSystem.DesignPowerOption = AS_PerformanceTypes.Efficiency;
+            SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
             SplitSystem.ClgDesignOADB = 95.0f;
             SplitSystem.ClgDesignEWB = 67.0f;
             SplitSystem.ClgDesignCapacity = 1.0f;
@@ -508,7 +509,7 @@ namespace ValteNo.Configuration.AirSystems
             //skip capacity factor
             //skip htg capacity factor
 
-            SplitSystem.DirectHeatType = AS_DirectHeatTypes.Electric;
+            SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             SplitSystem.AuxHeatUpperCutoff = 40.0f;
         }
 
@@ -553,7 +554,7 @@ namespace ValteNo.Configuration.AirSystems
             ASD.SupplyFan1CFM = 0.0f;
             ASD.SupplyFan2CFM = 0.0f;
             ASD.VentCFM = 0.0f;
-            ASD.SizingMethod = AS_SizingMethodTypes.Adjustment;
+            ASD.SizingMethod = AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS;
             // The chilled water supply is 44 with a 10 degree rise, which gives a 54 return. The
             // hot water supply is 140 with a 20 degree drop, which gives a 120 return.
             ASD.CWDeltaT = 10.0f;

@@ -30,15 +30,15 @@ namespace ValteNo.Configuration.AirSystems
             // defaults apply unless the rooftop-unit flavor is chosen explicitly.
             if (this.ForRTINotHAP == true)
             {
-                AirSystem.EquipClass = AS_EquipmentTypes.PackagedRTU;
+                AirSystem.EquipClass = AS_EquipmentTypes.ET_PKG_RTU;
             }
             else
             {
-                AirSystem.EquipClass = AS_EquipmentTypes.Packaged;
+                AirSystem.EquipClass = AS_EquipmentTypes.ET_GENERIC;
             }
             // Both flavors share the single-zone constant-air system type; only the equipment
             // class differs by flag.
-            AirSystem.SystemType = AS_SystemTypes.ConstantAirSingleZone;
+            AirSystem.SystemType = AS_SystemTypes.ST_CAV_SINGLE_ZONE;
         }
 
         #endregion
@@ -50,10 +50,10 @@ namespace ValteNo.Configuration.AirSystems
             const string strFhP = "AS_CoolSys.Populate01 ";
             {
                 CoolSys.Used = true;
-                CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.Value;
+                CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 
                 CoolSys.SupAirVal = 58;
-                CoolSys.SupAirReset = AS_SupplyAirTempTypes.NONE;
+                CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
                 CoolSys.FanCycled = false;
                 CoolSys.ResetTemp = 75;
                 // OAMinTemp 95 is above OAMaxTemp 30; these are reset endpoints and are only
@@ -64,12 +64,12 @@ namespace ValteNo.Configuration.AirSystems
                 // flavor uses a chiller and auto-sizes the coil.
                 if (this.ForRTINotHAP == true)
                 {
-                    CoolSys.Source = AS_HeatCoolSourceTypes.HeatPump;
+                    CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
                     CoolSys.AutoSize = false;
                 }
                 else
                 {
-                    CoolSys.Source = AS_HeatCoolSourceTypes.Chiller;
+                    CoolSys.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
                     CoolSys.AutoSize = true;
                 }
                 // The schedule is initialized before the remaining cooling fields are set; the
@@ -86,9 +86,9 @@ namespace ValteNo.Configuration.AirSystems
                 // 11 is expressed in kW per ton because of the units set on the next line;
                 // changing the units without the value changes the meaning.
                 CoolSys.DesignPower = 11;
-                CoolSys.DesignPowerUnits = AS_DesignPowerUOM.KW_PER_TON;
-                CoolSys.DesignPowerOption = AS_PerformanceTypes.Performance;
-                CoolSys.DXConfig = AS_DXConfigTypes.HeatPump;
+                CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+                CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+                CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
                 CoolSys.CutoffOAT2 = 0;
             }
         }
@@ -99,16 +99,16 @@ namespace ValteNo.Configuration.AirSystems
             const string strFhP = "AS_HeatSys.Populate01 ";
             {
                 HeatSys.Used = true;
-                HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.Value;
+                HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
                 HeatSys.SupAirVal = 95;
-                HeatSys.SupAirReset = AS_SupplyAirTempTypes.NONE;
+                HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
                 HeatSys.FanCycled = false;
                 HeatSys.ResetTemp = 70;
                 // As with cooling, these reset temperatures only matter when a reset type other
                 // than NONE is chosen.
                 HeatSys.OAMinTemp = 50;
                 HeatSys.OAMaxTemp = 10;
-                HeatSys.Source = AS_HeatCoolSourceTypes.Chiller;
+                HeatSys.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
                 AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
                 // Heating auto-sizes only in the HAP flavor, matching the cooling coil choice.
                 if (this.ForRTINotHAP == true)
@@ -127,15 +127,15 @@ namespace ValteNo.Configuration.AirSystems
                 // the split system defaults use.
                 HeatSys.DesignPower = 3.3f;
                 HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-                HeatSys.DesignPowerOption = AS_PerformanceTypes.Performance;
-                HeatSys.DXConfig = AS_DXConfigTypes.HeatPump;
+                HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+                HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
                 // Heat pump cutoff below which the unit is not used; AuxHeatUpperCutoff at 40 sets
                 // the upper limit for auxiliary heat.
                 HeatSys.CutoffOAT = -15;
-                HeatSys.DirectHeatType = AS_DirectHeatTypes.None;
+                HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
                 HeatSys.DirectHeatCapacity = 1;
                 HeatSys.DirectHeatEff = 0.85f;
-                HeatSys.DirectHeatOption = AS_PerformanceTypes.BaseUnits;
+                HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
                 HeatSys.DirectHeatMiscElec = 0;
                 HeatSys.AuxHeatUpperCutoff = 40;
             }
@@ -146,11 +146,11 @@ namespace ValteNo.Configuration.AirSystems
         {
             // CO2 sensing with a fixed minimum; MinCO2 100 and MaxCO2 700 give the control band,
             // and a zero MinVentRate leaves sizing to people only.
-            OutVent.VentType = AS_VentilationControlTypes.CO2SensingFixedMin;
+            OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
             OutVent.DOASType = AS_DOASType.WithCommonSystem;
             OutVent.MinCO2 = 100;
             OutVent.MaxCO2 = 700;
-            OutVent.SizingMethod = AS_VentSizingMethods.PeopleOnly;
+            OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
             OutVent.MinVentRate = 0;
             // No ventilation schedule is assigned by default; ItemID.Empty marks the absence of a
             // linked item.
@@ -175,21 +175,21 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateSupplyFan(AS_Fan SupplyFan)
         {
             SupplyFan.Used = true;
-            SupplyFan.FanType = AS_FanTypes.SupplyFan;
+            SupplyFan.FanType = AS_FanTypes.FT_ForwardCurved;
             // The two flavors express fan performance differently: a static efficiency of 0.84 for
             // the rooftop-unit tool, brake kW-based units with 0.54 for HAP.
             if (this.ForRTINotHAP == true)
             {
-                SupplyFan.PerfUnits = AS_FanPerfUOM.STATIC_EFF;
+                SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
                 SupplyFan.Efficiency = 0.84f;
             }
             else
             {
-                SupplyFan.PerfUnits = AS_FanPerfUOM.BRAKE_KWZ;
+                SupplyFan.PerfUnits = AS_FanPerfUOM.FP_BrakeHorsepower;
                 SupplyFan.Efficiency = 0.54f;
             }
             SupplyFan.Value = 2;
-            SupplyFan.Configuration = AS_FanConfigTypes.Constant;
+            SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
             // Part-load kW fractions run from index 1 to 11 and rise to 1.0 at full flow; index 0
             // is left as set by the fan object.
             SupplyFan.KWvalues[1] = 0.21f;
@@ -205,7 +205,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan.KWvalues[11] = 1.0f;
             // For a three-speed fan, LowSpeedFlow 100 with MidSpeedFlow 0 effectively holds
             // constant flow at low speed for this constant-air system.
-            SupplyFan.FanControl = AS_FanControlTypes.NotVFDThreeSpeed;
+            SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             SupplyFan.LowSpeedFlow = 100;
             SupplyFan.MidSpeedFlow = 0;
             // Called last so the A-factor defaults are set after the performance and control
@@ -220,7 +220,7 @@ namespace ValteNo.Configuration.AirSystems
             // supply fan but stay unused; their type and configuration are left at enum defaults.
             ReturnFan.Used = false;
             ReturnFan.FanType = default(AS_FanTypes);
-            ReturnFan.PerfUnits = AS_FanPerfUOM.BRAKE_KWZ;
+            ReturnFan.PerfUnits = AS_FanPerfUOM.FP_BrakeHorsepower;
             ReturnFan.Value = 0;
             ReturnFan.Efficiency = 0.54f;
             ReturnFan.Configuration = default(AS_FanConfigTypes);
@@ -235,7 +235,7 @@ namespace ValteNo.Configuration.AirSystems
             ReturnFan.KWvalues[9] = 0.81f;
             ReturnFan.KWvalues[10] = 0.91f;
             ReturnFan.KWvalues[11] = 1.0f;
-            ReturnFan.FanControl = AS_FanControlTypes.NotVFDThreeSpeed;
+            ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             ReturnFan.LowSpeedFlow = 100;
             ReturnFan.MidSpeedFlow = 0;
             AS_Defaulter.SetAFactorDefaults(ReturnFan);
@@ -246,7 +246,7 @@ namespace ValteNo.Configuration.AirSystems
         {
             SupplyFan2.Used = false;
             SupplyFan2.FanType = default(AS_FanTypes);
-            SupplyFan2.PerfUnits = AS_FanPerfUOM.BRAKE_KWZ;
+            SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_BrakeHorsepower;
             SupplyFan2.Value = 0;
             SupplyFan2.Efficiency = 0.54f;
             SupplyFan2.Configuration = default(AS_FanConfigTypes);
@@ -261,7 +261,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan2.KWvalues[9] = 0.81f;
             SupplyFan2.KWvalues[10] = 0.91f;
             SupplyFan2.KWvalues[11] = 1.0f;
-            SupplyFan2.FanControl = AS_FanControlTypes.NotVFDThreeSpeed;
+            SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             SupplyFan2.LowSpeedFlow = 100;
             SupplyFan2.MidSpeedFlow = 0;
 
@@ -290,7 +290,7 @@ namespace ValteNo.Configuration.AirSystems
                 PreHeat.Setpoint = 50;
                 // Only downstream placement is supported, so this must stay true.
                 PreHeat.DownStream = true; //false can't happen now
-                PreHeat.Source = AS_HeatCoolSourceTypes.Chiller;
+                PreHeat.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
                 AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
                 PreHeat.CoilBypass = 0;
                 PreHeat.AutoSize = true;
@@ -300,13 +300,13 @@ namespace ValteNo.Configuration.AirSystems
                 PreHeat.DesignCapacity = 1;
                 PreHeat.DesignPower = 4.2f;
                 PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-                PreHeat.DesignPowerOption = AS_PerformanceTypes.Performance;
-                PreHeat.DXConfig = AS_DXConfigTypes.HeatPump;
+                PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+                PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
                 PreHeat.CutoffOAT2 = 0;
-                PreHeat.DirectHeatType = AS_DirectHeatTypes.None;
+                PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
                 PreHeat.DirectHeatCapacity = 1;
                 PreHeat.DirectHeatEff = 0.85f;
-                PreHeat.DirectHeatOption = AS_PerformanceTypes.BaseUnits;
+                PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
                 PreHeat.DirectHeatMiscElec = 0;
             }
         }
@@ -319,7 +319,7 @@ namespace ValteNo.Configuration.AirSystems
                 PreCool.Used = false;
                 PreCool.Setpoint = 60;
                 PreCool.DownStream = true;
-                PreCool.Source = AS_HeatCoolSourceTypes.Chiller;
+                PreCool.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
                 AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
                 PreCool.CoilBypass = 0.1f;
                 PreCool.AutoSize = true;
@@ -328,16 +328,16 @@ namespace ValteNo.Configuration.AirSystems
                 PreCool.DesignEWB = 67;
                 PreCool.DesignCapacity = 1;
                 PreCool.DesignPower = 11;
-                PreCool.DesignPowerUnits = AS_DesignPowerUOM.KW_PER_TON;
-                PreCool.DesignPowerOption = AS_PerformanceTypes.Performance;
-                PreCool.DXConfig = AS_DXConfigTypes.HeatPump;
+                PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+                PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+                PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
                 PreCool.CutoffOAT2 = 0;
                 // The pre-cool coil has no direct heat, so its capacity and efficiency are zero,
                 // unlike pre-heat, which uses 1 and 0.85.
                 PreCool.DirectHeatType = default(AS_DirectHeatTypes);
                 PreCool.DirectHeatCapacity = 0;
                 PreCool.DirectHeatEff = 0;
-                PreCool.DirectHeatOption = AS_PerformanceTypes.BaseUnits;
+                PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
                 PreCool.DirectHeatMiscElec = 0;
             }
         }
@@ -349,8 +349,8 @@ namespace ValteNo.Configuration.AirSystems
             // Humidity setpoints are fractions: 0.3 for humidification and 0.6 for
             // dehumidification below, with both devices off by default.
             Humidity.Setpoint = 0.3f;
-            Humidity.DeviceType = AS_HumidificationDeviceTypes.NoHumidifierDevice;
-            Humidity.HeatSource = AS_HeatCoolSourceTypes.NG;
+            Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+            Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
             Humidity.DevicePower = 0.327f;
         }
 
@@ -393,7 +393,7 @@ namespace ValteNo.Configuration.AirSystems
             WCSystem.LoopMaxSetpt = 86;
             WCSystem.LoopMinSetpt = 68;
             WCSystem.FreeCoolingUsed = false;
-            WCSystem.FreeCoolingType = AS_CoolingTypes.WaterSide;
+            WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
             WCSystem.HXApproach = 3;
             WCSystem.CondPumpPerf = 19;
             // Units code 2 applies to CondPumpPerf 19; the efficiencies are given as percentages,
@@ -409,16 +409,16 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.AutoSize = true;
             SplitSystem.ClgSizingFactor = 0;
             SplitSystem.HtgSizingFactor = 0;
-            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.Reciprocating;
+            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
             SplitSystem.HeatRecoveryUsed = false;
             SplitSystem.MinimumLoad = 10;
             SplitSystem.PipeLength = 0;
             SplitSystem.PipeHeight = 0;
-            SplitSystem.DesignPowerOption = AS_PerformanceTypes.Performance;
+            SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
             SplitSystem.ClgDesignOADB = 95;
             SplitSystem.ClgDesignEWB = 67;
             SplitSystem.ClgDesignCapacity = 1;
-            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.KW_PER_TON;
+            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             // The split system uses 10.8 kW per ton for cooling, slightly below the 11 on the
             // coil, and a COP of 3.3 for heating.
             SplitSystem.ClgDesignPower = 10.8f;
@@ -429,7 +429,7 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.HtgDesignPower = 3.3f;
             // The split system heating cutoff of -4 is warmer than the coil's -15 cutoff.
             SplitSystem.HtgCutoffOADB = -4;
-            SplitSystem.DirectHeatType = AS_DirectHeatTypes.None;
+            SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             SplitSystem.AuxHeatUpperCutoff = 40;
         }
 
@@ -474,7 +474,7 @@ namespace ValteNo.Configuration.AirSystems
             ASD.SupplyFan1CFM = 0;
             ASD.SupplyFan2CFM = 0;
             ASD.VentCFM = 0;
-            ASD.SizingMethod = AS_SizingMethodTypes.SizeToCoil;
+            ASD.SizingMethod = AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS;
             // Chilled water is sized at a 44 supply with a 10 delta, giving a 54 return; hot water
             // at 140 with a 20 delta gives a 120 return.
             ASD.CWDeltaT = 10;

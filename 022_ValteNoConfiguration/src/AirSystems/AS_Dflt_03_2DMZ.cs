@@ -12,16 +12,16 @@ namespace ValteNo.Configuration.AirSystems
     {
         public override void PopulateAirSystem(AS_AirSystem AirSystem)
         {
-            AirSystem.EquipClass = AS_EquipmentTypes.DoubleDuctMultiZoneSystem;
-            AirSystem.SystemType = AS_SystemTypes.Air_Handler;
+            AirSystem.EquipClass = AS_EquipmentTypes.ET_CW_AHU;
+            AirSystem.SystemType = AS_SystemTypes.ST_2_DECK_MULTIZONE;
         }
 
         public override void PopulateCoolSys(AS_CoolSys CoolSys)
         {
             CoolSys.Used = true;
-            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.Directly;
+            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             CoolSys.SupAirVal = 55.0f;
-            CoolSys.SupAirReset = AS_SupplyAirTempTypes.OA_Reset;
+            CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON;
             CoolSys.FanCycled = false;
             CoolSys.ResetTemp = 65.0f;
             // OAMinTemp is higher than OAMaxTemp here; the pair is read together with ResetTemp by
@@ -29,7 +29,7 @@ namespace ValteNo.Configuration.AirSystems
             // reset supply temperature.
             CoolSys.OAMinTemp = 95.0f;
             CoolSys.OAMaxTemp = 30.0f;
-            CoolSys.Source = AS_HeatCoolSourceTypes.Chiller;
+            CoolSys.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 
             // cooler is the same object as CoolSys, so settings through either name land on one
             // instance.
@@ -58,16 +58,16 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateHeatSys(AS_HeatSys HeatSys)
         {
             HeatSys.Used = true;
-            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.Directly;
+            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             HeatSys.SupAirVal = 95.0f;
-            HeatSys.SupAirReset = AS_SupplyAirTempTypes.OA_Reset;
+            HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON;
             HeatSys.FanCycled = false;
             HeatSys.ResetTemp = 90.0f;
             HeatSys.OAMinTemp = 50.0f;
             // As in the cooling defaults, OAMinTemp sits above OAMaxTemp; keep the pair in this
             // order when changing either value.
             HeatSys.OAMaxTemp = 10.0f;
-            HeatSys.Source = AS_HeatCoolSourceTypes.Boiler;
+            HeatSys.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 
             AS_HeatSys heater = HeatSys;
             // The heating schedule is initialized before the design values so those assignments
@@ -95,13 +95,13 @@ namespace ValteNo.Configuration.AirSystems
 
         public override void PopulateOutVent(AS_OutdoorVent OutVent)
         {
-            OutVent.VentType = AS_VentilationControlTypes.CO2;
+            OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
             OutVent.DOASType = AS_DOASType.OA_Economizer;
             // CO2 limits are stored as whole numbers; MinCO2 must stay below MaxCO2 for the CO2
             // range to be meaningful.
             OutVent.MinCO2 = 100;
             OutVent.MaxCO2 = 700;
-            OutVent.SizingMethod = AS_VentSizingMethods.OA_Rate;
+            OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
             OutVent.MinVentRate = 0.0f;
             // An empty schedule ID means no ventilation schedule is tied to the system yet.
             OutVent.Schedule = ItemID.Empty;
@@ -122,11 +122,11 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateSupplyFan(AS_Fan SupplyFan)
         {
             SupplyFan.Used = true;
-            SupplyFan.FanType = AS_FanTypes.SupplyFan;
-            SupplyFan.PerfUnits = AS_FanPerfUOM.InWC;
+            SupplyFan.FanType = AS_FanTypes.FT_ForwardCurved;
+            SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan.Value = 0.0f;
             SupplyFan.Efficiency = 0.54f;
-            SupplyFan.Configuration = AS_FanConfigTypes.DF_ICBI;
+            SupplyFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
 
             AS_Fan fan = SupplyFan;
             // KWvalues is filled from index 1 through 11, with a value of 1.0 at index 11; index 0
@@ -160,11 +160,11 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateReturnFan(AS_Fan ReturnFan)
         {
             ReturnFan.Used = false;
-            ReturnFan.FanType = AS_FanTypes.ReturnFan;
-            ReturnFan.PerfUnits = AS_FanPerfUOM.InWC;
+            ReturnFan.FanType = AS_FanTypes.FT_Notused;
+            ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             ReturnFan.Value = 0.0f;
             ReturnFan.Efficiency = 0.54f;
-            ReturnFan.Configuration = AS_FanConfigTypes.DF_ICBI;
+            ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
 
             AS_Fan fan = ReturnFan;
             fan.KWvalues[1] = 0.21f;
@@ -191,11 +191,11 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan2.Used = false;
             // The second supply fan is given the return fan type and starts unused; its curve
             // matches the other fans.
-            SupplyFan2.FanType = AS_FanTypes.ReturnFan;
-            SupplyFan2.PerfUnits = AS_FanPerfUOM.InWC;
+            SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+            SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan2.Value = 0.0f;
             SupplyFan2.Efficiency = 0.54f;
-            SupplyFan2.Configuration = AS_FanConfigTypes.DF_ICBI;
+            SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
 
             AS_Fan fan = SupplyFan2;
             fan.KWvalues[1] = 0.21f;
@@ -220,7 +220,7 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateEconomizer(AS_Economizer Economizer)
         {
             Economizer.Used = false;
-            Economizer.EconomizerType = AS_EconomizerControlTypes.FixedDrybulb;
+            Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
             Economizer.UpCutoff = 73.0f;
             // The economizer is off by default; the 73 F upper and -60 F lower cutoffs only take
             // effect once Used is set.
@@ -232,7 +232,7 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat.Used = false;
             PreHeat.Setpoint = 50.0f;
             PreHeat.DownStream = true;
-            PreHeat.Source = AS_HeatCoolSourceTypes.Boiler;
+            PreHeat.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 
             AS_PreHeatCoil preheat = PreHeat;
             // PreHeat is passed to the coil schedule initializer before its design values so the
@@ -262,7 +262,7 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.Used = false;
             PreCool.Setpoint = 60.0f;
             PreCool.DownStream = true;
-            PreCool.Source = AS_HeatCoolSourceTypes.Chiller;
+            PreCool.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 
             AS_PreCoolCoil precool = PreCool;
             // Same order as the preheat coil: schedule first, design values after.
@@ -294,8 +294,8 @@ namespace ValteNo.Configuration.AirSystems
             // Humidity setpoints are fractions, so 0.3 is 30 percent relative humidity; the
             // dehumidifier uses 0.6, giving a 30 to 60 percent band when both are enabled.
             Humidity.Setpoint = 0.3f;
-            Humidity.DeviceType = AS_HumidificationDeviceTypes.SteamGenerator;
-            Humidity.HeatSource = AS_HeatCoolSourceTypes.Chiller;
+            Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+            Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
             Humidity.DevicePower = 0.327f;
         }
 
@@ -347,12 +347,12 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.AutoSize = true;
             SplitSystem.ClgSizingFactor = 0;
             SplitSystem.HtgSizingFactor = 0;
-            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.Single_Stage;
+            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
             SplitSystem.HeatRecoveryUsed = false;
             SplitSystem.MinimumLoad = 10;
             SplitSystem.PipeLength = 0.0f;
             SplitSystem.PipeHeight = 0.0f;
-            SplitSystem.DesignPowerOption = AS_PerformanceTypes.IPLV;
+            SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
             SplitSystem.ClgDesignOADB = 95.0f;
             SplitSystem.ClgDesignEWB = 67.0f;
             SplitSystem.ClgDesignCapacity = 1.0f;
@@ -366,7 +366,7 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             SplitSystem.HtgDesignPower = 3.3f;
             SplitSystem.HtgCutoffOADB = -4.0f;
-            SplitSystem.DirectHeatType = AS_DirectHeatTypes.Heat_Recovery;
+            SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             SplitSystem.AuxHeatUpperCutoff = 40.0f;
         }
 
@@ -385,7 +385,7 @@ namespace ValteNo.Configuration.AirSystems
             ASD.SupplyFan1CFM = 0.0f;
             ASD.SupplyFan2CFM = 0.0f;
             ASD.VentCFM = 0.0f;
-            ASD.SizingMethod = AS_SizingMethodTypes.ExistingDucts;
+            ASD.SizingMethod = AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS;
             // Coil water temperatures: chilled water is supplied at 44 F with a 10 F rise,
             // returning at 54 F; hot water is supplied at 140 F with a 20 F drop, returning at 120
             // F.

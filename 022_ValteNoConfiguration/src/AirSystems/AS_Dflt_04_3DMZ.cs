@@ -11,23 +11,23 @@ namespace ValteNo.Configuration.AirSystems
 	{
 		public override void PopulateAirSystem(AS_AirSystem AirSystem)
 		{
-			AirSystem.EquipClass = AS_EquipmentTypes.StdAirSys_Commercial;
-			AirSystem.SystemType = AS_SystemTypes.VAVZoneTerm;
+			AirSystem.EquipClass = AS_EquipmentTypes.ET_CW_AHU;
+			AirSystem.SystemType = AS_SystemTypes.ST_3_DECK_MULTIZONE;
 		}
 
 		public override void PopulateCoolSys(AS_CoolSys CoolSys)
 		{
 			CoolSys.Used = true;
-			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.TotalMinAirExceptHCAir;
+			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			CoolSys.SupAirVal = 55f;
-			CoolSys.SupAirReset = AS_SupplyAirTempTypes.SATReset;
+			CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON;
 			CoolSys.FanCycled = false;
 			CoolSys.ResetTemp = 65f;
 			CoolSys.OAMinTemp = 95f;
 			// OAMinTemp is higher than OAMaxTemp here (95 vs 30); the code keeps this order, so do
 			// not swap the two when editing.
 			CoolSys.OAMaxTemp = 30f;
-			CoolSys.Source = AS_HeatCoolSourceTypes.ElectricChillerAndCondBldgW;
+			CoolSys.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 			// The local alias points to the same object as CoolSys, so the lines after the
 			// schedule call still change the passed-in coil.
 			AS_CoolSys aS_CoolSys = CoolSys;
@@ -52,15 +52,15 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateHeatSys(AS_HeatSys HeatSys)
 		{
 			HeatSys.Used = true;
-			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.TotalMinAirExceptHCAir;
+			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			HeatSys.SupAirVal = 95f;
-			HeatSys.SupAirReset = AS_SupplyAirTempTypes.SATReset;
+			HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON;
 			HeatSys.FanCycled = false;
 			HeatSys.ResetTemp = 90f;
 			HeatSys.OAMinTemp = 50f;
 			// As in cooling, OAMinTemp (50) is above OAMaxTemp (10); keep the pair as given.
 			HeatSys.OAMaxTemp = 10f;
-			HeatSys.Source = AS_HeatCoolSourceTypes.BoilerPlantAndHeatingI_R_W;
+			HeatSys.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 			AS_HeatSys aS_HeatSys = HeatSys;
 			// Same order as cooling: schedule set up between the control fields and the coil
 			// fields.
@@ -87,11 +87,11 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			// Ventilation uses demand control; the CO2 bounds below (100 to 700) only matter for
 			// that control type.
-			OutVent.VentType = AS_VentilationControlTypes.DCV;
+			OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
 			OutVent.DOASType = AS_DOASType.DOAS;
 			OutVent.MinCO2 = 100;
 			OutVent.MaxCO2 = 700;
-			OutVent.SizingMethod = AS_VentSizingMethods.Simplified;
+			OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
 			OutVent.MinVentRate = 0f;
 			OutVent.Schedule = ItemID.Empty;
 			OutVent.DampersOn = false;
@@ -111,11 +111,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateSupplyFan(AS_Fan SupplyFan)
 		{
 			SupplyFan.Used = true;
-			SupplyFan.FanType = AS_FanTypes.Forward;
-			SupplyFan.PerfUnits = AS_FanPerfUOM.kW_CFM;
+			SupplyFan.FanType = AS_FanTypes.FT_ForwardCurved;
+			SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan.Value = 0f;
 			SupplyFan.Efficiency = 0.54f;
-			SupplyFan.Configuration = AS_FanConfigTypes.DrawThruCondenser;
+			SupplyFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			AS_Fan aS_Fan = SupplyFan;
 			// KWvalues is filled from index 1 to 11, and index 0 is never written here. The values
 			// rise to 1.0 at index 11, so each entry reads as a fraction of full load. Example:
@@ -146,11 +146,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateReturnFan(AS_Fan ReturnFan)
 		{
 			ReturnFan.Used = false;
-			ReturnFan.FanType = AS_FanTypes.BackwardCurved;
-			ReturnFan.PerfUnits = AS_FanPerfUOM.kW_CFM;
+			ReturnFan.FanType = AS_FanTypes.FT_Notused;
+			ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			ReturnFan.Value = 0f;
 			ReturnFan.Efficiency = 0.54f;
-			ReturnFan.Configuration = AS_FanConfigTypes.DrawThruCondenser;
+			ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			AS_Fan aS_Fan = ReturnFan;
 			aS_Fan.KWvalues[1] = 0.21f;
 			aS_Fan.KWvalues[2] = 0.27f;
@@ -177,11 +177,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
 		{
 			SupplyFan2.Used = false;
-			SupplyFan2.FanType = AS_FanTypes.BackwardCurved;
-			SupplyFan2.PerfUnits = AS_FanPerfUOM.kW_CFM;
+			SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+			SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan2.Value = 0f;
 			SupplyFan2.Efficiency = 0.54f;
-			SupplyFan2.Configuration = AS_FanConfigTypes.DrawThruCondenser;
+			SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			AS_Fan aS_Fan = SupplyFan2;
 			aS_Fan.KWvalues[1] = 0.21f;
 			aS_Fan.KWvalues[2] = 0.27f;
@@ -206,7 +206,7 @@ namespace ValteNo.Configuration.AirSystems
 			// The economizer is off by default, but its dry-bulb cutoffs are filled in so turning
 			// it on needs no other edits.
 			Economizer.Used = false;
-			Economizer.EconomizerType = AS_EconomizerControlTypes.Drybulb;
+			Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
 			Economizer.UpCutoff = 73f;
 			Economizer.LoCutoff = -60f;
 		}
@@ -220,7 +220,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.Used = false;
 			PreHeat.Setpoint = 50f;
 			PreHeat.DownStream = true;
-			PreHeat.Source = AS_HeatCoolSourceTypes.BoilerPlantAndHeatingI_R_W;
+			PreHeat.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 			AS_PreHeatCoil aS_PreHeatCoil = PreHeat;
 			// Both pre-coils set up their schedule with the shared coil-data helper before setting
 			// the coil values below.
@@ -252,7 +252,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.Used = false;
 			PreCool.Setpoint = 60f;
 			PreCool.DownStream = true;
-			PreCool.Source = AS_HeatCoolSourceTypes.ElectricChillerAndCondBldgW;
+			PreCool.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 			AS_PreCoolCoil aS_PreCoolCoil = PreCool;
 			AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
 			aS_PreCoolCoil.CoilBypass = 0.1f;
@@ -279,8 +279,8 @@ namespace ValteNo.Configuration.AirSystems
 			// Setpoints are fractions, not percent: 0.3 means 30% humidity, and dehumidification's
 			// 0.6 means 60%.
 			Humidity.Setpoint = 0.3f;
-			Humidity.DeviceType = AS_HumidificationDeviceTypes.Steam;
-			Humidity.HeatSource = AS_HeatCoolSourceTypes.ElectricChillerAndCondBldgW;
+			Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+			Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
 			Humidity.DevicePower = 0.327f;
 		}
 
@@ -315,7 +315,7 @@ namespace ValteNo.Configuration.AirSystems
 			WCSystem.LoopMaxSetpt = 86f;
 			WCSystem.LoopMinSetpt = 68f;
 			WCSystem.FreeCoolingUsed = false;
-			WCSystem.FreeCoolingType = AS_CoolingTypes.Plate;
+			WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
 			WCSystem.HXApproach = 3f;
 			WCSystem.CondPumpPerf = 19f;
 			WCSystem.CondPumpUnits = 2;
@@ -328,28 +328,28 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.AutoSize = true;
 			SplitSystem.ClgSizingFactor = 0;
 			SplitSystem.HtgSizingFactor = 0;
-			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.SingleSpeed;
+			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
 			SplitSystem.HeatRecoveryUsed = false;
 			SplitSystem.MinimumLoad = 10;
 			SplitSystem.PipeLength = 0f;
 			SplitSystem.PipeHeight = 0f;
-			SplitSystem.DesignPowerOption = AS_PerformanceTypes.Design;
+			SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 			SplitSystem.ClgDesignOADB = 95f;
 			SplitSystem.ClgDesignEWB = 67f;
 			SplitSystem.ClgDesignCapacity = 1f;
-			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.TonPerKW;
+			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			// Split-system cooling power is 10.8 ton/kW, a little under the 11 used for the main
 			// cooling coil.
 			SplitSystem.ClgDesignPower = 10.8f;
 			SplitSystem.HtgDesignOADB = 47f;
 			SplitSystem.HtgDesignEDB = 70f;
 			SplitSystem.HtgDesignCapacity = 1f;
-			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.Btu_h;
+			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			SplitSystem.HtgDesignPower = 3.3f;
 			// The split-system heating cutoff is -4, while the main heating system's CutoffOAT is
 			// -15.
 			SplitSystem.HtgCutoffOADB = -4f;
-			SplitSystem.DirectHeatType = AS_DirectHeatTypes.Electric;
+			SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			SplitSystem.AuxHeatUpperCutoff = 40f;
 		}
 
@@ -368,7 +368,7 @@ namespace ValteNo.Configuration.AirSystems
 			ASD.SupplyFan1CFM = 0f;
 			ASD.SupplyFan2CFM = 0f;
 			ASD.VentCFM = 0f;
-			ASD.SizingMethod = AS_SizingMethodTypes.ASHRAE_62_1_2001;
+			ASD.SizingMethod = AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS;
 			ASD.CWDeltaT = 10f;
 			ASD.HWDeltaT = 20f;
 			ASD.CWSupplyTemp = 44f;

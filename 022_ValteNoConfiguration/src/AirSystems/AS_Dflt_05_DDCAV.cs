@@ -26,19 +26,19 @@ namespace ValteNo.Configuration.AirSystems
 
         public override void PopulateAirSystem(AS_AirSystem AirSystem)
         {
-            AirSystem.EquipClass = AS_EquipmentTypes.RTUs; // DX packaged systems
-            AirSystem.SystemType = AS_SystemTypes.DDCAV;
+            AirSystem.EquipClass = AS_EquipmentTypes.ET_CW_AHU; // DX packaged systems
+            AirSystem.SystemType = AS_SystemTypes.ST_CAV_DUAL_DUCT;
         }
 
         public override void PopulateCoolSys(AS_CoolSys CoolSys)
         {
             // Section 4                                       
             CoolSys.Used = true;
-            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.Fixed;
+            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             CoolSys.SupAirVal = 55;
             // The cooling supply air resets from the hot deck temperature. The heating coil uses
             // the same reset type, which ties the two decks of the dual-duct system together.
-            CoolSys.SupAirReset = AS_SupplyAirTempTypes.HotDeckTemp;
+            CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON;
 
             // Section 4 - check box
             CoolSys.FanCycled = false;  // Constant Operation
@@ -49,7 +49,7 @@ namespace ValteNo.Configuration.AirSystems
             CoolSys.ResetTemp = 65;
             CoolSys.OAMinTemp = 95;
             CoolSys.OAMaxTemp = 30;
-            CoolSys.Source = AS_HeatCoolSourceTypes.OAandRA;
+            CoolSys.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 
             // Section 10 - initialize system schedule
             AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
@@ -69,10 +69,10 @@ namespace ValteNo.Configuration.AirSystems
             CoolSys.DesignCapacity = 1;
             CoolSys.DesignPower = 11.0f;
             CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-            CoolSys.DesignPowerOption = AS_PerformanceTypes.Performance;
+            CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 
             // Section 13
-            CoolSys.DXConfig = AS_DXConfigTypes.SEER;
+            CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             CoolSys.CutoffOAT2 = 0;
         }
 
@@ -80,9 +80,9 @@ namespace ValteNo.Configuration.AirSystems
         {
             // Section 4                                       
             HeatSys.Used = true;
-            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.Fixed;
+            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             HeatSys.SupAirVal = 95;
-            HeatSys.SupAirReset = AS_SupplyAirTempTypes.HotDeckTemp;
+            HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON;
 
             // Section 4 - check box
             HeatSys.FanCycled = false;  // Constant Operation
@@ -92,7 +92,7 @@ namespace ValteNo.Configuration.AirSystems
             HeatSys.ResetTemp = 90;
             HeatSys.OAMinTemp = 50;
             HeatSys.OAMaxTemp = 10;
-            HeatSys.Source = AS_HeatCoolSourceTypes.AirHeatPump;
+            HeatSys.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 
             // Section 10 - initialize system schedule
             AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
@@ -107,21 +107,21 @@ namespace ValteNo.Configuration.AirSystems
             HeatSys.DesignCapacity = 1;
             HeatSys.DesignPower = 3.3f;
             HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            HeatSys.DesignPowerOption = AS_PerformanceTypes.Performance;
+            HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 
             // Section 12
-            HeatSys.DXConfig = AS_DXConfigTypes.SEER;
+            HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             // Below -15 F outdoor the compressor heating stops. The split system uses -4 F
             // instead.
             HeatSys.CutoffOAT = -15;
 
             // Section 13
-            HeatSys.DirectHeatType = AS_DirectHeatTypes.GMforOA;
+            HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             // The gas heat for outdoor air is sized to capacity 1 at 85 percent efficiency, and
             // its value is given as an input, not as performance.
             HeatSys.DirectHeatCapacity = 1;
             HeatSys.DirectHeatEff = 0.85f;
-            HeatSys.DirectHeatOption = AS_PerformanceTypes.Input;
+            HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             HeatSys.DirectHeatMiscElec = 0;
 
             // Auxiliary heat is allowed only below 40 F. The split-system defaults use the same
@@ -133,11 +133,11 @@ namespace ValteNo.Configuration.AirSystems
         {
             // Ventilation uses the EcoT control with a DOAS. The CO2 limits of 100 and 700 are
             // kept even though this control type may not read them.
-            OutVent.VentType = AS_VentilationControlTypes.EcoT;
+            OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
             OutVent.DOASType = AS_DOASType.DOAS;
             OutVent.MinCO2 = 100;
             OutVent.MaxCO2 = 700;
-            OutVent.SizingMethod = AS_VentSizingMethods.People;
+            OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
             OutVent.MinVentRate = 0;
             // No ventilation schedule is assigned by default.
             OutVent.Schedule = ItemID.Empty;
@@ -158,8 +158,8 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateSupplyFan(AS_Fan SupplyFan)
         {
             SupplyFan.Used = true;
-            SupplyFan.FanType = AS_FanTypes.Axial;
-            SupplyFan.PerfUnits = AS_FanPerfUOM.StaticPressure;
+            SupplyFan.FanType = AS_FanTypes.FT_ForwardCurved;
+            SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan.Value = 0;
             SupplyFan.Efficiency = 0.54f;
             SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
@@ -178,7 +178,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan.KWvalues[11] = 1.0f;
             // The fan is VFD controlled even though the system is constant volume. LowSpeedFlow =
             // 100 keeps the low-speed point at full flow.
-            SupplyFan.FanControl = AS_FanControlTypes.VFD;
+            SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             SupplyFan.LowSpeedFlow = 100;
             SupplyFan.MidSpeedFlow = 0;
 
@@ -189,8 +189,8 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateReturnFan(AS_Fan ReturnFan)
         {
             ReturnFan.Used = false;
-            ReturnFan.FanType = AS_FanTypes.Center;
-            ReturnFan.PerfUnits = AS_FanPerfUOM.StaticPressure;
+            ReturnFan.FanType = AS_FanTypes.FT_Notused;
+            ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             ReturnFan.Value = 0;
             ReturnFan.Efficiency = 0.54f;
             ReturnFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
@@ -207,7 +207,7 @@ namespace ValteNo.Configuration.AirSystems
             ReturnFan.KWvalues[9] = 0.81f;
             ReturnFan.KWvalues[10] = 0.91f;
             ReturnFan.KWvalues[11] = 1.0f;
-            ReturnFan.FanControl = AS_FanControlTypes.VFD;
+            ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             ReturnFan.LowSpeedFlow = 100;
             ReturnFan.MidSpeedFlow = 0;
 
@@ -218,8 +218,8 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
         {
             SupplyFan2.Used = false;
-            SupplyFan2.FanType = AS_FanTypes.Center;
-            SupplyFan2.PerfUnits = AS_FanPerfUOM.StaticPressure;
+            SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+            SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan2.Value = 0;
             SupplyFan2.Efficiency = 0.54f;
             SupplyFan2.Configuration = AS_FanConfigTypes.FC_DrawThru;
@@ -236,7 +236,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan2.KWvalues[9] = 0.81f;
             SupplyFan2.KWvalues[10] = 0.91f;
             SupplyFan2.KWvalues[11] = 1.0f;
-            SupplyFan2.FanControl = AS_FanControlTypes.VFD;
+            SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             SupplyFan2.LowSpeedFlow = 100;
             SupplyFan2.MidSpeedFlow = 0;
 
@@ -247,7 +247,7 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateEconomizer(AS_Economizer Economizer)
         {
             Economizer.Used = false;
-            Economizer.EconomizerType = AS_EconomizerControlTypes.DryBulb;
+            Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
             // The economizer is off. If a user turns it on, the dry-bulb limits are 73 F upper and
             // -60 F lower, so in practice only the upper limit applies.
             Economizer.UpCutoff = 73f;
@@ -262,7 +262,7 @@ namespace ValteNo.Configuration.AirSystems
             // The preheat and precool coils are off but still fully defined, so turning one on
             // gives working values straight away.
             PreHeat.DownStream = true;
-            PreHeat.Source = AS_HeatCoolSourceTypes.AirHeatPump;
+            PreHeat.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
             AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
 
             // Section 9
@@ -280,17 +280,17 @@ namespace ValteNo.Configuration.AirSystems
             // value.
             PreHeat.DesignPower = 4.2f;  // #6312
             PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            PreHeat.DesignPowerOption = AS_PerformanceTypes.Performance;
+            PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 
             // Section 11
-            PreHeat.DXConfig = AS_DXConfigTypes.SEER;
+            PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             PreHeat.CutoffOAT2 = 0;
 
             // Section 12
-            PreHeat.DirectHeatType = AS_DirectHeatTypes.GMforOA;
+            PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             PreHeat.DirectHeatCapacity = 1;
             PreHeat.DirectHeatEff = 0.85f;
-            PreHeat.DirectHeatOption = AS_PerformanceTypes.Input;
+            PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             PreHeat.DirectHeatMiscElec = 0;
         }
 
@@ -302,7 +302,7 @@ namespace ValteNo.Configuration.AirSystems
             // coil bypass.
             PreCool.Setpoint = 60;
             PreCool.DownStream = true;
-            PreCool.Source = AS_HeatCoolSourceTypes.OAandRA;
+            PreCool.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
             AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
 
             // Section 9
@@ -316,17 +316,17 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.DesignCapacity = 1;
             PreCool.DesignPower = 11.0f;
             PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-            PreCool.DesignPowerOption = AS_PerformanceTypes.Performance;
+            PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 
             // Section 11
-            PreCool.DXConfig = AS_DXConfigTypes.SEER;
+            PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             PreCool.CutoffOAT2 = 0;
 
             // Section 12
             PreCool.DirectHeatType = AS_DirectHeatTypes.None;
             PreCool.DirectHeatCapacity = 0;
             PreCool.DirectHeatEff = 0;
-            PreCool.DirectHeatOption = AS_PerformanceTypes.Input;
+            PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             PreCool.DirectHeatMiscElec = 0;
         }
 
@@ -336,8 +336,8 @@ namespace ValteNo.Configuration.AirSystems
             // Humidity setpoints are fractions, so 0.3 means 30 percent RH and 0.6 means 60
             // percent RH.
             Humidity.Setpoint = 0.3f;
-            Humidity.DeviceType = AS_HumidificationDeviceTypes.Steam;
-            Humidity.HeatSource = AS_HeatCoolSourceTypes.OAandRA;
+            Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+            Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
             Humidity.DevicePower = 0.327f;
         }
 
@@ -374,7 +374,7 @@ namespace ValteNo.Configuration.AirSystems
             WCSystem.LoopMinSetpt = 68; //WCVPAC specific
 
             WCSystem.FreeCoolingUsed = false;
-            WCSystem.FreeCoolingType = AS_CoolingTypes.Air; //WCVPAC specific
+            WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT; //WCVPAC specific
 
             WCSystem.HXApproach = 3; //WCVPAC specific
 
@@ -394,14 +394,14 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.HtgSizingFactor = 0;
 
             // Section 5
-            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.Standard;
+            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
             SplitSystem.HeatRecoveryUsed = false;
             SplitSystem.MinimumLoad = 10;
             SplitSystem.PipeLength = 0;
             SplitSystem.PipeHeight = 0;
 
             // Section 6               
-            SplitSystem.DesignPowerOption = AS_PerformanceTypes.Performance;
+            SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 
             // Section 7
             SplitSystem.ClgDesignOADB = 95;
@@ -420,7 +420,7 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.HtgCutoffOADB = -4;
 
             // Section 8            
-            SplitSystem.DirectHeatType = AS_DirectHeatTypes.GMforOA;
+            SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 
             // This matches the 40 F auxiliary heat cutoff in PopulateHeatSys. Keep the two values
             // in step.
@@ -449,7 +449,7 @@ namespace ValteNo.Configuration.AirSystems
             ASD.SupplyFan1CFM = 0;
             ASD.SupplyFan2CFM = 0;
             ASD.VentCFM = 0;
-            ASD.SizingMethod = AS_SizingMethodTypes.AllSpacesAndSystems;
+            ASD.SizingMethod = AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS;
             // The design delta T is 10 F for chilled water (44 F supply) and 20 F for hot water
             // (140 F supply).
             ASD.CWDeltaT = 10;

@@ -11,24 +11,24 @@ namespace ValteNo.Configuration.AirSystems
 	{
 		public override void PopulateAirSystem(AS_AirSystem AirSystem)
 		{
-			AirSystem.EquipClass = AS_EquipmentTypes.HVAC;
-			AirSystem.SystemType = AS_SystemTypes.SingleDuct_VAV;
+			AirSystem.EquipClass = AS_EquipmentTypes.ET_GENERIC;
+			AirSystem.SystemType = AS_SystemTypes.ST_VAV;
 		}
 
 		public override void PopulateCoolSys(AS_CoolSys CoolSys)
 		{
 			CoolSys.Used = true;
-			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.At_Temp;
+			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			// Cooling supply air is sized at a fixed temperature of 55, which is reset toward
 			// ResetTemp of 65.
 			CoolSys.SupAirVal = 55f;
-			CoolSys.SupAirReset = AS_SupplyAirTempTypes.Reset;
+			CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON;
 			CoolSys.FanCycled = false;
 			CoolSys.ResetTemp = 65f;
 			CoolSys.OAMinTemp = 95f;
 			// OAMaxTemp is lower than OAMinTemp here; the two are kept as given and not reordered.
 			CoolSys.OAMaxTemp = 30f;
-			CoolSys.Source = AS_HeatCoolSourceTypes.SourceNotUsed;
+			CoolSys.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 			// The schedule is initialized partway through, before the coil and design-rating
 			// fields below are assigned.
 			AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
@@ -54,15 +54,15 @@ namespace ValteNo.Configuration.AirSystems
 			// Central heating is off by default; heating comes from the reheat terminals set in
 			// PopulateZoneTerminalUnit.
 			HeatSys.Used = false;
-			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.At_Temp;
+			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			HeatSys.SupAirVal = 95f;
-			HeatSys.SupAirReset = AS_SupplyAirTempTypes.AuReset;
+			HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_TEMP_RESET_BASED_ON_GREATEST_ZONE_DEMAND;
 			HeatSys.FanCycled = false;
 			HeatSys.ResetTemp = 90f;
 			HeatSys.OAMinTemp = 50f;
 			// As with cooling, OAMaxTemp here is lower than OAMinTemp.
 			HeatSys.OAMaxTemp = 10f;
-			HeatSys.Source = AS_HeatCoolSourceTypes.SourceNotUsed;
+			HeatSys.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 			AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
 			HeatSys.AutoSize = true;
 			HeatSys.SizingFactor = 0;
@@ -85,11 +85,11 @@ namespace ValteNo.Configuration.AirSystems
 
 		public override void PopulateOutVent(AS_OutdoorVent OutVent)
 		{
-			OutVent.VentType = AS_VentilationControlTypes.Constant;
+			OutVent.VentType = AS_VentilationControlTypes.VC_Proportional;
 			OutVent.DOASType = AS_DOASType.Yes_65F_40F;
 			OutVent.MinCO2 = 100;
 			OutVent.MaxCO2 = 700;
-			OutVent.SizingMethod = AS_VentSizingMethods.PopAreaBase;
+			OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
 			OutVent.MinVentRate = 0f;
 			OutVent.Schedule = ItemID.Empty;
 			OutVent.DampersOn = false;
@@ -111,11 +111,11 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan.Used = true;
 			// Only the supply fan is variable volume and in use; the return fan and second supply
 			// fan are set up but left unused.
-			SupplyFan.FanType = AS_FanTypes.VariableVolume;
-			SupplyFan.PerfUnits = AS_FanPerfUOM.kW_per_cfm;
+			SupplyFan.FanType = AS_FanTypes.FT_ForwardCurved;
+			SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan.Value = 2f;
 			SupplyFan.Efficiency = 0.54f;
-			SupplyFan.Configuration = AS_FanConfigTypes.Drive;
+			SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
 			// Only indices 1 to 11 are written, rising to 1 at index 11; index 0 is left as it
 			// was.
 			SupplyFan.KWvalues[1] = 0.21f;
@@ -139,11 +139,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateReturnFan(AS_Fan ReturnFan)
 		{
 			ReturnFan.Used = false;
-			ReturnFan.FanType = AS_FanTypes.Constant;
-			ReturnFan.PerfUnits = AS_FanPerfUOM.kW_per_cfm;
+			ReturnFan.FanType = AS_FanTypes.FT_Notused;
+			ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			ReturnFan.Value = 0f;
 			ReturnFan.Efficiency = 0.54f;
-			ReturnFan.Configuration = AS_FanConfigTypes.Below;
+			ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			ReturnFan.KWvalues[1] = 0.21f;
 			ReturnFan.KWvalues[2] = 0.27f;
 			ReturnFan.KWvalues[3] = 0.33f;
@@ -164,11 +164,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
 		{
 			SupplyFan2.Used = false;
-			SupplyFan2.FanType = AS_FanTypes.Constant;
-			SupplyFan2.PerfUnits = AS_FanPerfUOM.kW_per_cfm;
+			SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+			SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan2.Value = 0f;
 			SupplyFan2.Efficiency = 0.54f;
-			SupplyFan2.Configuration = AS_FanConfigTypes.Below;
+			SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			SupplyFan2.KWvalues[1] = 0.21f;
 			SupplyFan2.KWvalues[2] = 0.27f;
 			SupplyFan2.KWvalues[3] = 0.33f;
@@ -189,7 +189,7 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateEconomizer(AS_Economizer Economizer)
 		{
 			Economizer.Used = false;
-			Economizer.EconomizerType = AS_EconomizerControlTypes.DryBulb;
+			Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
 			Economizer.UpCutoff = 73f;
 			Economizer.LoCutoff = -60f;
 		}
@@ -201,7 +201,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.Used = true;
 			PreHeat.Setpoint = 50f;
 			PreHeat.DownStream = true;
-			PreHeat.Source = AS_HeatCoolSourceTypes.SourceNotUsed;
+			PreHeat.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 			AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
 			PreHeat.CoilBypass = 0f;
 			PreHeat.AutoSize = true;
@@ -227,7 +227,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.Used = false;
 			PreCool.Setpoint = 60f;
 			PreCool.DownStream = true;
-			PreCool.Source = AS_HeatCoolSourceTypes.SourceNotUsed;
+			PreCool.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 			AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
 			PreCool.CoilBypass = 0.1f;
 			PreCool.AutoSize = true;
@@ -254,8 +254,8 @@ namespace ValteNo.Configuration.AirSystems
 			// Setpoints are fractions, so 0.3 means 30 percent and the dehumidifier's 0.6 means 60
 			// percent.
 			Humidity.Setpoint = 0.3f;
-			Humidity.DeviceType = AS_HumidificationDeviceTypes.ElectricSteam;
-			Humidity.HeatSource = AS_HeatCoolSourceTypes.WaterSource;
+			Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+			Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
 			Humidity.DevicePower = 0.327f;
 		}
 
@@ -292,7 +292,7 @@ namespace ValteNo.Configuration.AirSystems
 			WCSystem.LoopMaxSetpt = 86f;
 			WCSystem.LoopMinSetpt = 68f;
 			WCSystem.FreeCoolingUsed = false;
-			WCSystem.FreeCoolingType = AS_CoolingTypes.AutoReset;
+			WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
 			WCSystem.HXApproach = 3f;
 			WCSystem.CondPumpPerf = 19f;
 			WCSystem.CondPumpUnits = 2;
@@ -306,12 +306,12 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.AutoSize = true;
 			SplitSystem.ClgSizingFactor = 0;
 			SplitSystem.HtgSizingFactor = 0;
-			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.Single2Position;
+			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
 			SplitSystem.HeatRecoveryUsed = false;
 			SplitSystem.MinimumLoad = 10;
 			SplitSystem.PipeLength = 0f;
 			SplitSystem.PipeHeight = 0f;
-			SplitSystem.DesignPowerOption = AS_PerformanceTypes.FullLoad;
+			SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 			SplitSystem.ClgDesignOADB = 95f;
 			SplitSystem.ClgDesignEWB = 67f;
 			SplitSystem.ClgDesignCapacity = 1f;
@@ -325,7 +325,7 @@ namespace ValteNo.Configuration.AirSystems
 			// The split system cuts off heating at -4, while the heating system's CutoffOAT is
 			// -15.
 			SplitSystem.HtgCutoffOADB = -4f;
-			SplitSystem.DirectHeatType = AS_DirectHeatTypes.ElectricCoil;
+			SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			SplitSystem.AuxHeatUpperCutoff = 40f;
 		}
 
@@ -353,7 +353,7 @@ namespace ValteNo.Configuration.AirSystems
 			ASD.SupplyFan1CFM = 0f;
 			ASD.SupplyFan2CFM = 0f;
 			ASD.VentCFM = 0f;
-			ASD.SizingMethod = AS_SizingMethodTypes.ZoneVentilation;
+			ASD.SizingMethod = AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_INDIVIDUAL_PEAK_SPACE_LOADS;
 			// With these settings the chilled water is supplied at 44 and returns at 54 (a rise of
 			// 10), and the hot water at 140 returns at 120 (a drop of 20).
 			ASD.CWDeltaT = 10f;

@@ -19,20 +19,20 @@ namespace ValteNo.Configuration.AirSystems
         {
             // EquipClass and SystemType are set together, so the VAV class always goes with the
             // 1FDDVAV system type for this defaulter.
-            AirSystem.EquipClass = AS_EquipmentTypes.VAV;
-            AirSystem.SystemType = AS_SystemTypes._1FDDVAV;
+            AirSystem.EquipClass = AS_EquipmentTypes.ET_CW_AHU;
+            AirSystem.SystemType = AS_SystemTypes.ST_VAV_1_FAN_DUAL_DUCT;
         }
         public override void PopulateCoolSys(AS_CoolSys CoolSys)
         {
             CoolSys.Used = true;
-            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.Fixed;
+            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             CoolSys.SupAirVal = 55F;
-            CoolSys.SupAirReset = AS_SupplyAirTempTypes.Constant;
+            CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON;
             CoolSys.FanCycled = false;
             CoolSys.ResetTemp = 65F;
             CoolSys.OAMinTemp = 95F;
             CoolSys.OAMaxTemp = 30F;
-            CoolSys.Source = AS_HeatCoolSourceTypes.Electric;
+            CoolSys.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
             // The cooling schedule is set up by a shared AS_Defaulter helper between Source and
             // the sizing values. The same order is used for heating and for both coils.
             AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
@@ -50,21 +50,21 @@ namespace ValteNo.Configuration.AirSystems
             // the other changes the meaning of the number.
             CoolSys.DesignPower = 11F;
             CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-            CoolSys.DesignPowerOption = AS_PerformanceTypes.ByDesignCondition;
-            CoolSys.DXConfig = AS_DXConfigTypes.DX1Circuit;
+            CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             CoolSys.CutoffOAT2 = 0F;
         }
         public override void PopulateHeatSys(AS_HeatSys HeatSys)
         {
             HeatSys.Used = true;
-            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.Fixed;
+            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             HeatSys.SupAirVal = 95F;
-            HeatSys.SupAirReset = AS_SupplyAirTempTypes.Constant;
+            HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON;
             HeatSys.FanCycled = false;
             HeatSys.ResetTemp = 90F;
             HeatSys.OAMinTemp = 50F;
             HeatSys.OAMaxTemp = 10F;
-            HeatSys.Source = AS_HeatCoolSourceTypes.HeatPump;
+            HeatSys.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
             AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
             HeatSys.AutoSize = true;
             HeatSys.SizingFactor = 0;
@@ -75,26 +75,26 @@ namespace ValteNo.Configuration.AirSystems
             // default uses the same 3.3.
             HeatSys.DesignPower = 3.3F;
             HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            HeatSys.DesignPowerOption = AS_PerformanceTypes.ByDesignCondition;
-            HeatSys.DXConfig = AS_DXConfigTypes.DX1Circuit;
+            HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             // The heating cutoff of -15 differs from the split system's heating cutoff of -4. The
             // auxiliary upper cutoff of 40 is the same in both.
             HeatSys.CutoffOAT = -15F;
-            HeatSys.DirectHeatType = AS_DirectHeatTypes.NoDirectHeat;
+            HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             HeatSys.DirectHeatCapacity = 1F;
             HeatSys.DirectHeatEff = 0.85F;
-            HeatSys.DirectHeatOption = AS_PerformanceTypes.ByEfficiencyOption;
+            HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             HeatSys.DirectHeatMiscElec = 0F;
             HeatSys.AuxHeatUpperCutoff = 40F;
         }
         public override void PopulateOutVent(AS_OutdoorVent OutVent)
         {
-            OutVent.VentType = AS_VentilationControlTypes.Constant;
+            OutVent.VentType = AS_VentilationControlTypes.VC_Proportional;
             OutVent.DOASType = AS_DOASType.OAU;
             // The CO2 limits are stored even though VentType is Constant here.
             OutVent.MinCO2 = 100;
             OutVent.MaxCO2 = 700;
-            OutVent.SizingMethod = AS_VentSizingMethods.SumOfZonalPeakVents;
+            OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
             OutVent.MinVentRate = 0F;
             OutVent.Schedule = ItemID.Empty;
             OutVent.DampersOn = false;
@@ -111,15 +111,15 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateSupplyFan(AS_Fan SupplyFan)
         {
             SupplyFan.Used = true;
-            SupplyFan.FanType = AS_FanTypes.Draw_Through;
-            SupplyFan.PerfUnits = AS_FanPerfUOM.SP;
+            SupplyFan.FanType = AS_FanTypes.FT_ForwardCurved;
+            SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan.Value = 0F;
             SupplyFan.Efficiency = 0.54F;
             // The KWvalues entries below are written through a cast to
             // FreezableDictionaryBase<int, float>. If KWvalues is ever a different type, the "as"
             // cast yields null and the indexer throws a NullReferenceException. The keys run 1 to
             // 11 and the values rise from 0.21 to 1.0, so the last entry is 1.
-            SupplyFan.Configuration = AS_FanConfigTypes.Managed_By_Central_Plant;
+            SupplyFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
             (SupplyFan.KWvalues as FreezableDictionaryBase<int, float>)[1] = (0.21F);
             (SupplyFan.KWvalues as FreezableDictionaryBase<int, float>)[2] = (0.27F);
             (SupplyFan.KWvalues as FreezableDictionaryBase<int, float>)[3] = (0.33F);
@@ -131,7 +131,7 @@ namespace ValteNo.Configuration.AirSystems
             (SupplyFan.KWvalues as FreezableDictionaryBase<int, float>)[9] = (0.81F);
             (SupplyFan.KWvalues as FreezableDictionaryBase<int, float>)[10] = (0.91F);
             (SupplyFan.KWvalues as FreezableDictionaryBase<int, float>)[11] = (1F);
-            SupplyFan.FanControl = AS_FanControlTypes.Constant;
+            SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             // LowSpeedFlow is 100 and MidSpeedFlow is 0, with Constant fan control. The same pair
             // is used for all three fans.
             SupplyFan.LowSpeedFlow = (short)100;
@@ -141,13 +141,13 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateReturnFan(AS_Fan ReturnFan)
         {
             ReturnFan.Used = false;
-            ReturnFan.FanType = AS_FanTypes.Blow_Through;
-            ReturnFan.PerfUnits = AS_FanPerfUOM.SP;
+            ReturnFan.FanType = AS_FanTypes.FT_Notused;
+            ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             ReturnFan.Value = 0F;
             ReturnFan.Efficiency = 0.54F;
             // The return fan is off (Used is false), but it gets the same full set of values as
             // the supply fan, so the values are already there if Used is switched on.
-            ReturnFan.Configuration = AS_FanConfigTypes.Managed_By_Central_Plant;
+            ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
             (ReturnFan.KWvalues as FreezableDictionaryBase<int, float>)[1] = (0.21F);
             (ReturnFan.KWvalues as FreezableDictionaryBase<int, float>)[2] = (0.27F);
             (ReturnFan.KWvalues as FreezableDictionaryBase<int, float>)[3] = (0.33F);
@@ -159,7 +159,7 @@ namespace ValteNo.Configuration.AirSystems
             (ReturnFan.KWvalues as FreezableDictionaryBase<int, float>)[9] = (0.81F);
             (ReturnFan.KWvalues as FreezableDictionaryBase<int, float>)[10] = (0.91F);
             (ReturnFan.KWvalues as FreezableDictionaryBase<int, float>)[11] = (1F);
-            ReturnFan.FanControl = AS_FanControlTypes.Constant;
+            ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             ReturnFan.LowSpeedFlow = (short)100;
             ReturnFan.MidSpeedFlow = (short)0;
             AS_Defaulter.SetAFactorDefaults(ReturnFan);
@@ -167,13 +167,13 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
         {
             SupplyFan2.Used = false;
-            SupplyFan2.FanType = AS_FanTypes.Blow_Through;
-            SupplyFan2.PerfUnits = AS_FanPerfUOM.SP;
+            SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+            SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan2.Value = 0F;
             SupplyFan2.Efficiency = 0.54F;
             // The second supply fan is also off but fully populated. Its values match the return
             // fan apart from Used and FanType.
-            SupplyFan2.Configuration = AS_FanConfigTypes.Managed_By_Central_Plant;
+            SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
             (SupplyFan2.KWvalues as FreezableDictionaryBase<int, float>)[1] = (0.21F);
             (SupplyFan2.KWvalues as FreezableDictionaryBase<int, float>)[2] = (0.27F);
             (SupplyFan2.KWvalues as FreezableDictionaryBase<int, float>)[3] = (0.33F);
@@ -185,7 +185,7 @@ namespace ValteNo.Configuration.AirSystems
             (SupplyFan2.KWvalues as FreezableDictionaryBase<int, float>)[9] = (0.81F);
             (SupplyFan2.KWvalues as FreezableDictionaryBase<int, float>)[10] = (0.91F);
             (SupplyFan2.KWvalues as FreezableDictionaryBase<int, float>)[11] = (1F);
-            SupplyFan2.FanControl = AS_FanControlTypes.Constant;
+            SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             SupplyFan2.LowSpeedFlow = (short)100;
             SupplyFan2.MidSpeedFlow = (short)0;
             AS_Defaulter.SetAFactorDefaults(SupplyFan2);
@@ -196,7 +196,7 @@ namespace ValteNo.Configuration.AirSystems
             // The economizer is off, but its control type and cutoffs (73 and -60) are still
             // stored so they are in place if it is enabled.
             Economizer.Used = false;
-            Economizer.EconomizerType = AS_EconomizerControlTypes.BaselineTemp;
+            Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
             Economizer.UpCutoff = 73;
             Economizer.LoCutoff = -60;
         }
@@ -205,7 +205,7 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat.Used = true;
             PreHeat.Setpoint = 50;
             PreHeat.DownStream = true;
-            PreHeat.Source = AS_HeatCoolSourceTypes.HeatPump;
+            PreHeat.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
             AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
             PreHeat.CoilBypass = 0F;
             PreHeat.AutoSize = true;
@@ -217,13 +217,13 @@ namespace ValteNo.Configuration.AirSystems
             // coil's 3.3 at 47.
             PreHeat.DesignPower = 4.2F;
             PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            PreHeat.DesignPowerOption = AS_PerformanceTypes.ByDesignCondition;
-            PreHeat.DXConfig = AS_DXConfigTypes.DX1Circuit;
+            PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             PreHeat.CutoffOAT2 = 0F;
-            PreHeat.DirectHeatType = AS_DirectHeatTypes.NoDirectHeat;
+            PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             PreHeat.DirectHeatCapacity = 1F;
             PreHeat.DirectHeatEff = 0.85F;
-            PreHeat.DirectHeatOption = AS_PerformanceTypes.ByEfficiencyOption;
+            PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             PreHeat.DirectHeatMiscElec = 0F;
         }
         public override void PopulatePreCool(AS_PreCoolCoil PreCool)
@@ -233,7 +233,7 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.Used = false;
             PreCool.Setpoint = 60F;
             PreCool.DownStream = true;
-            PreCool.Source = AS_HeatCoolSourceTypes.Electric;
+            PreCool.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
             AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
             PreCool.CoilBypass = 0.1F;
             PreCool.AutoSize = true;
@@ -243,15 +243,15 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.DesignCapacity = 1F;
             PreCool.DesignPower = 11F;
             PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-            PreCool.DesignPowerOption = AS_PerformanceTypes.ByDesignCondition;
-            PreCool.DXConfig = AS_DXConfigTypes.DX1Circuit;
+            PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             PreCool.CutoffOAT2 = 0F;
             // Unlike the preheat coil, precool stores DirectHeatType as Electric, with zero
             // capacity and zero efficiency.
             PreCool.DirectHeatType = AS_DirectHeatTypes.Electric;
             PreCool.DirectHeatCapacity = 0F;
             PreCool.DirectHeatEff = 0F;
-            PreCool.DirectHeatOption = AS_PerformanceTypes.ByEfficiencyOption;
+            PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             PreCool.DirectHeatMiscElec = 0F;
         }
         public override void PopulateHumidity(AS_Humidifier Humidity)
@@ -260,8 +260,8 @@ namespace ValteNo.Configuration.AirSystems
             // The F suffix makes this float division, so the setpoint is stored as the fraction
             // 0.3, not 30. Written as 30 / 100 it would be integer division and give 0.
             Humidity.Setpoint = 30 / 100F;
-            Humidity.DeviceType = AS_HumidificationDeviceTypes.Electric;
-            Humidity.HeatSource = AS_HeatCoolSourceTypes.Electric;
+            Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+            Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
             Humidity.DevicePower = 0.327F;
         }
         public override void PopulateDehumid(AS_Dehumidifier Dehumid)
@@ -295,7 +295,7 @@ namespace ValteNo.Configuration.AirSystems
             WCSystem.LoopMaxSetpt = 86F;
             WCSystem.LoopMinSetpt = 68F;
             WCSystem.FreeCoolingUsed = false;
-            WCSystem.FreeCoolingType = AS_CoolingTypes.Water;
+            WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
             WCSystem.HXApproach = 3F;
             WCSystem.CondPumpPerf = 19F;
             WCSystem.CondPumpUnits = 2;
@@ -310,12 +310,12 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.AutoSize = true;
             SplitSystem.ClgSizingFactor = 0;
             SplitSystem.HtgSizingFactor = 0;
-            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.Single;
+            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
             SplitSystem.HeatRecoveryUsed = false;
             SplitSystem.MinimumLoad = 10;
             SplitSystem.PipeLength = 0F;
             SplitSystem.PipeHeight = 0F;
-            SplitSystem.DesignPowerOption = AS_PerformanceTypes.ByDesignCondition;
+            SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
             SplitSystem.ClgDesignOADB = 95F;
             SplitSystem.ClgDesignEWB = 67F;
             SplitSystem.ClgDesignCapacity = 1F;
@@ -329,7 +329,7 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             SplitSystem.HtgDesignPower = 3.3F;
             SplitSystem.HtgCutoffOADB = -4F;
-            SplitSystem.DirectHeatType = AS_DirectHeatTypes.NoDirectHeat;
+            SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             SplitSystem.AuxHeatUpperCutoff = 40F;
         }
         public override void PopulateChangeover(AS_ChangeoverControl ChangeoverControl)
@@ -356,7 +356,7 @@ namespace ValteNo.Configuration.AirSystems
             ASD.SupplyFan1CFM = 0f;
             ASD.SupplyFan2CFM = 0f;
             ASD.VentCFM = 0f;
-            ASD.SizingMethod = AS_SizingMethodTypes.Largest;
+            ASD.SizingMethod = AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_INDIVIDUAL_PEAK_SPACE_LOADS;
             // The chilled-water delta-T (10) with a 44 supply gives a 54 return. The hot-water
             // delta-T (20) with a 140 supply gives a 120 return.
             ASD.CWDeltaT = 10f;

@@ -7,8 +7,8 @@ namespace ValteNo.Configuration.AirSystems
 	{
 		public override void PopulateAirSystem(AS_AirSystem AirSystem)
 		{
-			AirSystem.EquipClass = AS_EquipmentTypes.ConstantFanSpace;
-			AirSystem.SystemType = AS_SystemTypes.TwoPipeFanTerminalUnit;
+			AirSystem.EquipClass = AS_EquipmentTypes.ET_CW_AHU;
+			AirSystem.SystemType = AS_SystemTypes.ST_VAV_2_FAN_DUAL_DUCT;
 		}
 		public override void PopulateCoolSys(AS_CoolSys CoolSys)
 		{
@@ -90,11 +90,11 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			// The outdoor air rate follows CO2, kept between 100 and 700. The minimum ventilation
 			// rate is 0 and no schedule is set.
-			OutVent.VentType = AS_VentilationControlTypes.CO2Dependent;
+			OutVent.VentType = AS_VentilationControlTypes.VC_Proportional;
 			OutVent.DOASType = AS_DOASType.ConstantRate;
 			OutVent.MinCO2 = 100;
 			OutVent.MaxCO2 = 700;
-			OutVent.SizingMethod = AS_VentSizingMethods.ASHRAE621998;
+			OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
 			OutVent.MinVentRate = 0f;
 			// An empty ID means no schedule is assigned.
 			OutVent.Schedule = ItemID.Empty;
@@ -112,13 +112,13 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateSupplyFan(AS_Fan SupplyFan)
 		{
 			SupplyFan.Used = true;
-			SupplyFan.FanType = AS_FanTypes.Belt;
-			SupplyFan.PerfUnits = AS_FanPerfUOM.EnergyConsumption;
+			SupplyFan.FanType = AS_FanTypes.FT_ForwardCurved;
+			SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan.Value = 0f;
 			SupplyFan.Efficiency = 0.54f;
 			// The eleven slots from 1 to 11 rise steadily to 1.0 at slot 11. Slot 0 is not written
 			// here and keeps whatever value it already held.
-			SupplyFan.Configuration = AS_FanConfigTypes.VAV;
+			SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
 			(SupplyFan.KWvalues)[1] = 0.21f;
 			(SupplyFan.KWvalues)[2] = 0.27f;
 			(SupplyFan.KWvalues)[3] = 0.33f;
@@ -142,11 +142,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateReturnFan(AS_Fan ReturnFan)
 		{
 			ReturnFan.Used = false;
-			ReturnFan.FanType = AS_FanTypes.Direct;
-			ReturnFan.PerfUnits = AS_FanPerfUOM.EnergyConsumption;
+			ReturnFan.FanType = AS_FanTypes.FT_Notused;
+			ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			ReturnFan.Value = 0f;
 			ReturnFan.Efficiency = 0.54f;
-			ReturnFan.Configuration = AS_FanConfigTypes.Constant;
+			ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			(ReturnFan.KWvalues)[1] = 0.21f;
 			(ReturnFan.KWvalues)[2] = 0.27f;
 			(ReturnFan.KWvalues)[3] = 0.33f;
@@ -169,11 +169,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
 		{
 			SupplyFan2.Used = true;
-			SupplyFan2.FanType = AS_FanTypes.Belt;
-			SupplyFan2.PerfUnits = AS_FanPerfUOM.EnergyConsumption;
+			SupplyFan2.FanType = AS_FanTypes.FT_ForwardCurved;
+			SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan2.Value = 0f;
 			SupplyFan2.Efficiency = 0.54f;
-			SupplyFan2.Configuration = AS_FanConfigTypes.Constant;
+			SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			(SupplyFan2.KWvalues)[1] = 0.21f;
 			(SupplyFan2.KWvalues)[2] = 0.27f;
 			(SupplyFan2.KWvalues)[3] = 0.33f;
@@ -198,7 +198,7 @@ namespace ValteNo.Configuration.AirSystems
 			// The economizer starts disabled, but its dry-bulb limits are still filled in so that
 			// enabling it gives usable cutoffs straight away.
 			Economizer.Used = false;
-			Economizer.EconomizerType = AS_EconomizerControlTypes.DryBulb;
+			Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
 			Economizer.UpCutoff = 73f;
 			Economizer.LoCutoff = -60f;
 		}
@@ -209,7 +209,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.Used = false;
 			PreHeat.Setpoint = 50f;
 			PreHeat.DownStream = true;
-			PreHeat.Source = AS_HeatCoolSourceTypes.HeatPump;
+			PreHeat.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 			ref AS_PreHeatCoil preHeat = ref PreHeat;
 			// The coil's schedule is initialized before its design values are written, so the
 			// values below are the ones that remain.
@@ -238,7 +238,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.Used = false;
 			PreCool.Setpoint = 60f;
 			PreCool.DownStream = true;
-			PreCool.Source = AS_HeatCoolSourceTypes.ElectricDirect;
+			PreCool.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 			ref AS_PreCoolCoil preCool = ref PreCool;
 			// The same order is kept for the pre-cool coil: schedule first, then design values.
 			AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
@@ -266,8 +266,8 @@ namespace ValteNo.Configuration.AirSystems
 			// are both fractions.
 			Humidity.Used = false;
 			Humidity.Setpoint = 0.3f;
-			Humidity.DeviceType = AS_HumidificationDeviceTypes.Steam;
-			Humidity.HeatSource = AS_HeatCoolSourceTypes.ElectricDirect;
+			Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+			Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
 			Humidity.DevicePower = 0.327f;
 		}
 		public override void PopulateDehumid(AS_Dehumidifier Dehumid)

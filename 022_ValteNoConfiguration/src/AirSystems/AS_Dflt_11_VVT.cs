@@ -9,27 +9,27 @@ namespace ValteNo.Configuration.AirSystems
 	{
 		public override void PopulateAirSystem(AS_AirSystem AirSystem)
 		{
-            AirSystem.EquipClass = AS_EquipmentTypes.Unitary;
+            AirSystem.EquipClass = AS_EquipmentTypes.ET_GENERIC;
 			// The equipment class stays Unitary while the system type is VAV_rh; the zone terminal
 			// default below is set to match.
-			AirSystem.SystemType = AS_SystemTypes.VAV_rh;
+			AirSystem.SystemType = AS_SystemTypes.ST_VVT;
 		}	
 
 		public override void PopulateCoolSys(AS_CoolSys CoolSys)
 		{
 			CoolSys.Used = true;
-			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.userinput;
+			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			// With userinput sizing this 58 is the cooling supply air value, reset on schedule up
 			// to ResetTemp of 65.
 			CoolSys.SupAirVal = 58F;
-			CoolSys.SupAirReset = AS_SupplyAirTempTypes.resetscheduled;
+			CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON;
 			CoolSys.FanCycled = false;
 			CoolSys.ResetTemp = 65F;
 			// OAMinTemp is above OAMaxTemp here (95 against 30); the two values are kept as given,
 			// not swapped.
 			CoolSys.OAMinTemp = 95F;
 			CoolSys.OAMaxTemp = 30F;
-			CoolSys.Source = AS_HeatCoolSourceTypes.inhouse;
+			CoolSys.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 			// The schedule is initialized after Used, the supply air settings and Source are
 			// assigned, and before the sizing fields below.
 			AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
@@ -48,9 +48,9 @@ namespace ValteNo.Configuration.AirSystems
 			CoolSys.DesignEWB = cDesignWetBulb;
 			CoolSys.DesignCapacity = 1;
 			CoolSys.DesignPower = 11;
-			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.EERBtupWh;
-			CoolSys.DesignPowerOption = AS_PerformanceTypes.fullspecs; ;
-			CoolSys.DXConfig = AS_DXConfigTypes.single;
+			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+			CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF; ;
+			CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 
             CoolSys.CutoffOAT2 = 0;
 		}	
@@ -58,16 +58,16 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateHeatSys(AS_HeatSys HeatSys)
 		{
             HeatSys.Used = true;
-            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.userinput;
+            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             // With userinput sizing this 95 is the heating supply air value, with ResetTemp at 90.
             HeatSys.SupAirVal = 95F;
-            HeatSys.SupAirReset = AS_SupplyAirTempTypes.resetscheduled;
+            HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON;
             HeatSys.FanCycled = false;
             HeatSys.ResetTemp = 90F;
             HeatSys.OAMinTemp = 50F;
             // As with cooling, OAMinTemp (50) is above OAMaxTemp (10).
             HeatSys.OAMaxTemp = 10F;
-            HeatSys.Source = AS_HeatCoolSourceTypes.inhouse;
+            HeatSys.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 			// Same order as the cooling system: schedule setup follows the supply air and Source
 			// settings.
 			AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
@@ -82,14 +82,14 @@ namespace ValteNo.Configuration.AirSystems
 			HeatSys.DesignCapacity = 1;
 			HeatSys.DesignPower = 3.3F;
 			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			HeatSys.DesignPowerOption = AS_PerformanceTypes.fullspecs; ;
-			HeatSys.DXConfig = AS_DXConfigTypes.single;
+			HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF; ;
+			HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 
 			HeatSys.CutoffOAT = -15;
-			HeatSys.DirectHeatType = AS_DirectHeatTypes.none;
+			HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			HeatSys.DirectHeatCapacity = 1;
 			HeatSys.DirectHeatEff = 0.85F;
-			HeatSys.DirectHeatOption = AS_PerformanceTypes.engineeringdefaults;
+			HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			HeatSys.DirectHeatMiscElec = 0;
 
 			HeatSys.AuxHeatUpperCutoff = 40F;
@@ -97,11 +97,11 @@ namespace ValteNo.Configuration.AirSystems
 
 		public override void PopulateOutVent(AS_OutdoorVent OutVent)
 		{
-			OutVent.VentType = AS_VentilationControlTypes.autostandard62;
+			OutVent.VentType = AS_VentilationControlTypes.VC_Proportional;
 			OutVent.DOASType = AS_DOASType.None;
 			OutVent.MinCO2 = 100;
 			OutVent.MaxCO2 = 700;
-			OutVent.SizingMethod = AS_VentSizingMethods.perperson5;
+			OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
 			OutVent.MinVentRate = 0;
             OutVent.Schedule = ItemID.Empty;
 			OutVent.DampersOn = false;
@@ -121,11 +121,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateSupplyFan(AS_Fan SupplyFan)
 		{
 			SupplyFan.Used = true;
-			SupplyFan.FanType = AS_FanTypes.SinglePlusVAV;
-			SupplyFan.PerfUnits = AS_FanPerfUOM.inH2O;
+			SupplyFan.FanType = AS_FanTypes.FT_ForwardCurved;
+			SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan.Value = 2.0F;
 			SupplyFan.Efficiency = 0.54F;
-			SupplyFan.Configuration = AS_FanConfigTypes.blowthrough;
+			SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
 			// KWvalues fills indices 1 through 11 only; index 0 is left as the array already holds
 			// it, so an array shorter than 12 entries would fail here.
 			SupplyFan.KWvalues[1] = 0.21F;
@@ -139,7 +139,7 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan.KWvalues[9] = 0.81F;
 			SupplyFan.KWvalues[10] = 0.91F;
 			SupplyFan.KWvalues[11] = 1.0F;
-			SupplyFan.FanControl = AS_FanControlTypes.variablespeed;
+			SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			// LowSpeedFlow is 100 and MidSpeedFlow is 0 with variable speed control.
 			SupplyFan.LowSpeedFlow = 100;
 			SupplyFan.MidSpeedFlow = 0;
@@ -154,11 +154,11 @@ namespace ValteNo.Configuration.AirSystems
 			// The return fan is off by default, but its fields are still filled so that turning it
 			// on starts from complete values.
 			ReturnFan.Used = false;
-			ReturnFan.FanType = AS_FanTypes.Single;
-			ReturnFan.PerfUnits = AS_FanPerfUOM.inH2O;
+			ReturnFan.FanType = AS_FanTypes.FT_Notused;
+			ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			ReturnFan.Value = 0;
 			ReturnFan.Efficiency = 0.54F;
-			ReturnFan.Configuration = AS_FanConfigTypes.blowthrough;
+			ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			ReturnFan.KWvalues[1] = 0.21F;
 			ReturnFan.KWvalues[2] = 0.27F;
 			ReturnFan.KWvalues[3] = 0.33F;
@@ -170,7 +170,7 @@ namespace ValteNo.Configuration.AirSystems
 			ReturnFan.KWvalues[9] = 0.81F;
 			ReturnFan.KWvalues[10] = 0.91F;
 			ReturnFan.KWvalues[11] = 1.0F;
-			ReturnFan.FanControl = AS_FanControlTypes.variablespeed;
+			ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			ReturnFan.LowSpeedFlow = 100;
 			ReturnFan.MidSpeedFlow = 0;
 
@@ -183,11 +183,11 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			// The second supply fan is off by default and filled the same way as the return fan.
 			SupplyFan2.Used = false;
-			SupplyFan2.FanType = AS_FanTypes.Single;
-			SupplyFan2.PerfUnits = AS_FanPerfUOM.inH2O;
+			SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+			SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan2.Value = 0;
 			SupplyFan2.Efficiency = 0.54F;
-			SupplyFan2.Configuration = AS_FanConfigTypes.blowthrough;
+			SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			SupplyFan2.KWvalues[1] = 0.21F;
 			SupplyFan2.KWvalues[2] = 0.27F;
 			SupplyFan2.KWvalues[3] = 0.33F;
@@ -199,7 +199,7 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan2.KWvalues[9] = 0.81F;
 			SupplyFan2.KWvalues[10] = 0.91F;
 			SupplyFan2.KWvalues[11] = 1.0F;
-			SupplyFan2.FanControl = AS_FanControlTypes.variablespeed;
+			SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			SupplyFan2.LowSpeedFlow = 100;
 			SupplyFan2.MidSpeedFlow = 0;
 
@@ -212,7 +212,7 @@ namespace ValteNo.Configuration.AirSystems
 			// The economizer is off by default; the DryBulb type and the 73 and -60 cutoffs take
 			// effect only when it is turned on.
 			Economizer.Used = false;
-			Economizer.EconomizerType = AS_EconomizerControlTypes.DryBulb;
+			Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
 			Economizer.UpCutoff = 73;
 			Economizer.LoCutoff = -60;
 		}	
@@ -222,7 +222,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.Used = false;
 			PreHeat.Setpoint = 50;
 			PreHeat.DownStream = true;
-			PreHeat.Source = AS_HeatCoolSourceTypes.inhouse;
+			PreHeat.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 			// Schedule setup follows Used, Setpoint, DownStream and Source, matching the order
 			// used for the main coils.
 			AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
@@ -237,14 +237,14 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.DesignCapacity = 1;
 			PreHeat.DesignPower = 4.2F;
 			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			PreHeat.DesignPowerOption = AS_PerformanceTypes.fullspecs; ;
-			PreHeat.DXConfig = AS_DXConfigTypes.single;
+			PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF; ;
+			PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 
 			PreHeat.CutoffOAT2 = 0;
-			PreHeat.DirectHeatType = AS_DirectHeatTypes.none;
+			PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			PreHeat.DirectHeatCapacity = 1;
 			PreHeat.DirectHeatEff = 0.85F;
-			PreHeat.DirectHeatOption = AS_PerformanceTypes.engineeringdefaults;
+			PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			PreHeat.DirectHeatMiscElec = 0;
 		}
 
@@ -253,7 +253,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.Used = false;
 			PreCool.Setpoint = 60;
 			PreCool.DownStream = true;
-            PreCool.Source = AS_HeatCoolSourceTypes.inhouse;
+            PreCool.Source = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
             // Same order as the preheat coil: schedule setup after Source.
             AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
 
@@ -267,9 +267,9 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.DesignEWB = cDesignWetBulb;
 			PreCool.DesignCapacity = 1;
 			PreCool.DesignPower = 11;
-            PreCool.DesignPowerUnits = AS_DesignPowerUOM.EERBtupWh;
-			PreCool.DesignPowerOption = AS_PerformanceTypes.fullspecs; ;
-			PreCool.DXConfig = AS_DXConfigTypes.single;
+            PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+			PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF; ;
+			PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 
 			PreCool.CutoffOAT2 = 0;
 			PreCool.DirectHeatType = AS_DirectHeatTypes.none;
@@ -277,7 +277,7 @@ namespace ValteNo.Configuration.AirSystems
 			// coil uses 1 and 0.85.
 			PreCool.DirectHeatCapacity = 0;
 			PreCool.DirectHeatEff = 0;
-			PreCool.DirectHeatOption = AS_PerformanceTypes.engineeringdefaults;
+			PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			PreCool.DirectHeatMiscElec = 0;
 		}
 
@@ -286,8 +286,8 @@ namespace ValteNo.Configuration.AirSystems
 			Humidity.Used = false;
 			// Setpoints are fractions: 0.3 for humidification and 0.6 below for dehumidification.
 			Humidity.Setpoint = 0.3F;
-			Humidity.DeviceType = AS_HumidificationDeviceTypes.ElectricSteam;
-			Humidity.HeatSource = AS_HeatCoolSourceTypes.external;
+			Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+			Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
 			Humidity.DevicePower = 0.327F;
 		}
 
@@ -321,7 +321,7 @@ namespace ValteNo.Configuration.AirSystems
 			WCSystem.LoopMaxSetpt = 86;
 			WCSystem.LoopMinSetpt = 68;
 			WCSystem.FreeCoolingUsed = false;
-			WCSystem.FreeCoolingType = AS_CoolingTypes.Chilled;
+			WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
 			WCSystem.HXApproach = 3;
 			WCSystem.CondPumpPerf = 19;
 			WCSystem.CondPumpUnits = 2;
@@ -334,17 +334,17 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.AutoSize = true;
 			SplitSystem.ClgSizingFactor = 0;
 			SplitSystem.HtgSizingFactor = 0;
-			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.Undefined;
+			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
 			SplitSystem.HeatRecoveryUsed = false;
 			SplitSystem.MinimumLoad = 10;
 			SplitSystem.PipeLength = 0;
 			SplitSystem.PipeHeight = 0;
-			SplitSystem.DesignPowerOption = AS_PerformanceTypes.fullspecs;
+			SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 
 			SplitSystem.ClgDesignOADB = 95F;
 			SplitSystem.ClgDesignEWB = 67F;
 			SplitSystem.ClgDesignCapacity = 1;
-            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.EERBtupWh;
+            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			SplitSystem.ClgDesignPower = 10.8F;
 
 			SplitSystem.HtgDesignOADB = 47;
@@ -353,7 +353,7 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			SplitSystem.HtgDesignPower = 3.3f;
 			SplitSystem.HtgCutoffOADB = -4;
-			SplitSystem.DirectHeatType = AS_DirectHeatTypes.none;
+			SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			SplitSystem.AuxHeatUpperCutoff = 40;
 		}
 
@@ -381,7 +381,7 @@ namespace ValteNo.Configuration.AirSystems
 			ASD.SupplyFan1CFM = 0;
 			ASD.SupplyFan2CFM = 0;
 			ASD.VentCFM = 0;
-			ASD.SizingMethod = AS_SizingMethodTypes.SupplyFlowPlusMOA;
+			ASD.SizingMethod = AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_INDIVIDUAL_PEAK_SPACE_LOADS;
 			ASD.CWDeltaT = 10;
 			ASD.HWDeltaT = 20;
 			ASD.CWSupplyTemp = 44;

@@ -19,8 +19,8 @@ namespace ValteNo.Configuration.AirSystems
         /// <remarks></remarks>
         public override void PopulateAirSystem(AS_AirSystem AirSystem)
         {
-            AirSystem.EquipClass = AS_EquipmentTypes.Split_System;
-            AirSystem.SystemType = AS_SystemTypes.Split_System;
+            AirSystem.EquipClass = AS_EquipmentTypes.ET_FANCOILS;
+            AirSystem.SystemType = AS_SystemTypes.ST_SPLIT_DX_FAN_COIL;
 
         }
         /// <summary>
@@ -33,9 +33,9 @@ namespace ValteNo.Configuration.AirSystems
 
             CoolSys.Used = true;
 
-            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.NoReset;
+            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             CoolSys.SupAirVal = 58;
-            CoolSys.SupAirReset = AS_SupplyAirTempTypes.Reset_OA;
+            CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
             CoolSys.FanCycled = false;
             CoolSys.ResetTemp = 75;
             // The supply air spec is NoReset, so these outdoor-air reset points are stored
@@ -45,7 +45,7 @@ namespace ValteNo.Configuration.AirSystems
             // temperature. The heating defaults follow the same pattern (50 and 10), so any change
             // should keep the pair in this order unless the reset logic is checked too.
             CoolSys.OAMaxTemp = 30;
-            CoolSys.Source = AS_HeatCoolSourceTypes.DX_Compressor_Electric;
+            CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
 
             // This call runs after Source is set and before the sizing and performance fields, so
             // any of those fields it touches are overwritten by the assignments below. Moving it
@@ -81,16 +81,16 @@ namespace ValteNo.Configuration.AirSystems
 
             HeatSys.Used = true;
 
-            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.NoReset;
+            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             HeatSys.SupAirVal = 95;
-            HeatSys.SupAirReset = AS_SupplyAirTempTypes.Reset_OA;
+            HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
             HeatSys.FanCycled = false;
             HeatSys.ResetTemp = 70;
             HeatSys.OAMinTemp = 50;
             HeatSys.OAMaxTemp = 10;
             // The heating coil source is None_Direct, so the DX heating fields below are kept only
             // as defaults in case the user picks a DX source later.
-            HeatSys.Source = AS_HeatCoolSourceTypes.None_Direct;        // 5.1 made defaults none
+            HeatSys.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;        // 5.1 made defaults none
 
             // As with cooling, the schedule defaulter runs before the sizing and performance
             // fields, so those later assignments take precedence.
@@ -128,13 +128,13 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateOutVent(AS_OutdoorVent OutVent)
         {
 
-            OutVent.VentType = AS_VentilationControlTypes.Constant;
+            OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
             OutVent.DOASType = AS_DOASType.ConstantRate;
             // The CO2 limits are stored even though VentType is Constant. They take effect only if
             // the user chooses a CO2-based control.
             OutVent.MinCO2 = 100;
             OutVent.MaxCO2 = 700;
-            OutVent.SizingMethod = AS_VentSizingMethods.Constant;
+            OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
             // A minimum ventilation rate of 0 means this system brings in no outdoor air by
             // default.
             OutVent.MinVentRate = 0f;       // 5.1 Changed from 1.0 to 0
@@ -171,11 +171,11 @@ namespace ValteNo.Configuration.AirSystems
             // The supply fan is off by default, yet its full fan data is still filled in so that
             // enabling it gives a complete fan.
             SupplyFan.Used = false;
-            SupplyFan.FanType = AS_FanTypes.Brake_Horsepower;
-            SupplyFan.PerfUnits = AS_FanPerfUOM.Static_Pressure_in_wg;
+            SupplyFan.FanType = AS_FanTypes.FT_Notused;
+            SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan.Value = 2f;
             SupplyFan.Efficiency = 0.54f;
-            SupplyFan.Configuration = AS_FanConfigTypes.ConstantVolume;
+            SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
             // KWvalues is filled from index 1 through 11 and index 0 is never assigned here, so
             // the table is one-based. It rises to 1 at index 11, which puts these values on a
             // scale where 1 is the largest. The same table is repeated for the return fan and the
@@ -209,10 +209,10 @@ namespace ValteNo.Configuration.AirSystems
         {
             ReturnFan.Used = false;
             ReturnFan.FanType = AS_FanTypes.FT_ForwardCurved;
-            ReturnFan.PerfUnits = AS_FanPerfUOM.Static_Pressure_in_wg;
+            ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             ReturnFan.Value = 0f;
             ReturnFan.Efficiency = 0.54f;
-            ReturnFan.Configuration = AS_FanConfigTypes.None;
+            ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
             ReturnFan.KWvalues[1] = 0.21f;
             ReturnFan.KWvalues[2] = 0.27f;
             ReturnFan.KWvalues[3] = 0.33f;
@@ -240,10 +240,10 @@ namespace ValteNo.Configuration.AirSystems
         {
             SupplyFan2.Used = false;
             SupplyFan2.FanType = AS_FanTypes.FT_ForwardCurved;
-            SupplyFan2.PerfUnits = AS_FanPerfUOM.Static_Pressure_in_wg;
+            SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan2.Value = 0f;
             SupplyFan2.Efficiency = 0.54f;
-            SupplyFan2.Configuration = AS_FanConfigTypes.None;
+            SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
             SupplyFan2.KWvalues[1] = 0.21f;
             SupplyFan2.KWvalues[2] = 0.27f;
             SupplyFan2.KWvalues[3] = 0.33f;
@@ -270,7 +270,7 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateEconomizer(AS_Economizer Economizer)
         {
             Economizer.Used = false;
-            Economizer.EconomizerType = AS_EconomizerControlTypes.DryBulb;
+            Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
             Economizer.UpCutoff = 73;
             // The lower cutoff of -60 is far below normal design conditions, so only the upper
             // cutoff of 73 limits the dry-bulb economizer in practice.
@@ -287,7 +287,7 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat.Used = false;
             PreHeat.Setpoint = 70;
             PreHeat.DownStream = true;
-            PreHeat.Source = AS_HeatCoolSourceTypes.None_Direct;
+            PreHeat.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 
             // This runs before the sizing and performance fields below, as with the main coils, so
             // the later assignments override anything it sets.
@@ -324,7 +324,7 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.Used = false;
             PreCool.Setpoint = 75;
             PreCool.DownStream = true;
-            PreCool.Source = AS_HeatCoolSourceTypes.DX_Compressor_Electric;
+            PreCool.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
 
             AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
 
@@ -359,8 +359,8 @@ namespace ValteNo.Configuration.AirSystems
             // The humidity setpoints are fractions, not percent: 0.3 here and 0.6 for
             // dehumidification.
             Humidity.Setpoint = 0.3f;
-            Humidity.DeviceType = AS_HumidificationDeviceTypes.Electric_Steam;
-            Humidity.HeatSource = AS_HeatCoolSourceTypes.None_Direct;
+            Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+            Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
             Humidity.DevicePower = 0.327f;
         }
         /// <summary>
@@ -412,7 +412,7 @@ namespace ValteNo.Configuration.AirSystems
             WCSystem.LoopMaxSetpt = 86;
             WCSystem.LoopMinSetpt = 68;
             WCSystem.FreeCoolingUsed = false;
-            WCSystem.FreeCoolingType = AS_CoolingTypes.DryBulb;
+            WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
             WCSystem.HXApproach = 3;
             WCSystem.CondPumpPerf = 19;
             // CondPumpUnits is a raw number rather than an enum, so 2 only means something to the
@@ -433,13 +433,13 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.ClgSizingFactor = 0;
             SplitSystem.HtgSizingFactor = 0;
 
-            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.TwoSpeed;
+            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
             SplitSystem.HeatRecoveryUsed = false;
             SplitSystem.MinimumLoad = 10;
             SplitSystem.PipeLength = 0;
             SplitSystem.PipeHeight = 0;
 
-            SplitSystem.DesignPowerOption = AS_PerformanceTypes.DesignValues;
+            SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 
             SplitSystem.ClgDesignOADB = 95;
             SplitSystem.ClgDesignEWB = 67;
@@ -457,7 +457,7 @@ namespace ValteNo.Configuration.AirSystems
             // cutoff of -15 and may differ from it.
             SplitSystem.HtgCutoffOADB = -4;
 
-            SplitSystem.DirectHeatType = AS_DirectHeatTypes.ElectricResistance;
+            SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             SplitSystem.AuxHeatUpperCutoff = 40;
         }
         /// <summary>
@@ -498,7 +498,7 @@ namespace ValteNo.Configuration.AirSystems
             ASD.VentCFM = 0;
             // RTU1 selects the newer of the two RTU sizing methods, replacing Local as the
             // default.
-            ASD.SizingMethod = AS_SizingMethodTypes.RTU1;           // 5.1 changed from Local (defaulted to Lcoal in eQUEST) to RTU 1 (RTU 1 is new 5.1 type in addition to old RTU)
+            ASD.SizingMethod = AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS;           // 5.1 changed from Local (defaulted to Lcoal in eQUEST) to RTU 1 (RTU 1 is new 5.1 type in addition to old RTU)
             ASD.CWDeltaT = 10;
             ASD.HWDeltaT = 20;
             ASD.CWSupplyTemp = 44;

@@ -14,23 +14,23 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateAirSystem(AS_AirSystem AirSystem)
 		{
 			// The equipment class and the system type are both set to WSHP for this system.
-			AirSystem.EquipClass = AS_EquipmentTypes.WSHP;
+			AirSystem.EquipClass = AS_EquipmentTypes.ET_FANCOILS;
 			AirSystem.SystemType = AS_SystemTypes.ST_WSHP;
 		}
 
 		public override void PopulateCoolSys(AS_CoolSys CoolSys)
 		{
 			CoolSys.Used = true;
-			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.TempSetpoint;
+			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			CoolSys.SupAirVal = 58f;
-			CoolSys.SupAirReset = AS_SupplyAirTempTypes.Control;
+			CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
 			CoolSys.FanCycled = false;
 			CoolSys.ResetTemp = 75f;
 			CoolSys.OAMinTemp = 95f;
 			CoolSys.OAMaxTemp = 30f;
 			// Cooling draws from the water loop. Its loop parameters come from
 			// PopulateWCSystemData.
-			CoolSys.Source = AS_HeatCoolSourceTypes.WaterLoop;
+			CoolSys.Source = AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX;
 			AS_CoolSys coolSys = CoolSys;
 			// CoolSys and coolSys refer to the same object. The schedule is initialized after the
 			// header fields are set, so those values are already in place when the helper runs.
@@ -54,15 +54,15 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateHeatSys(AS_HeatSys HeatSys)
 		{
 			HeatSys.Used = true;
-			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.TempSetpoint;
+			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			HeatSys.SupAirVal = 95f;
-			HeatSys.SupAirReset = AS_SupplyAirTempTypes.Control;
+			HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
 			HeatSys.FanCycled = false;
 			HeatSys.ResetTemp = 70f;
 			HeatSys.OAMinTemp = 50f;
 			HeatSys.OAMaxTemp = 10f;
 			// Heating uses the same water loop as cooling.
-			HeatSys.Source = AS_HeatCoolSourceTypes.WaterLoop;
+			HeatSys.Source = AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX;
 			AS_HeatSys heatSys = HeatSys;
 			// Same ordering as the cooling section: the schedule is initialized after the header
 			// fields, and the design values below take precedence over anything the helper assigns
@@ -88,11 +88,11 @@ namespace ValteNo.Configuration.AirSystems
 
 		public override void PopulateOutVent(AS_OutdoorVent OutVent)
 		{
-			OutVent.VentType = AS_VentilationControlTypes.FixedQuantity;
+			OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
 			OutVent.DOASType = AS_DOASType.DOASnoHeatCool;
 			OutVent.MinCO2 = 100;
 			OutVent.MaxCO2 = 700;
-			OutVent.SizingMethod = AS_VentSizingMethods.USstd;
+			OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
 			OutVent.MinVentRate = 0f;
 			// ItemID.Empty leaves the ventilation schedule unlinked.
 			OutVent.Schedule = ItemID.Empty;
@@ -115,11 +115,11 @@ namespace ValteNo.Configuration.AirSystems
 			// The fan is off, but its data is still filled in, so turning Used on starts from a
 			// complete set of values.
 			SupplyFan.Used = false;
-			SupplyFan.FanType = AS_FanTypes.VarVol;
-			SupplyFan.PerfUnits = AS_FanPerfUOM.BHP;
+			SupplyFan.FanType = AS_FanTypes.FT_Notused;
+			SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan.Value = 2f;
 			SupplyFan.Efficiency = 0.54f;
-			SupplyFan.Configuration = AS_FanConfigTypes.SupplyOnly;
+			SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
 			// The kW table uses keys 1 to 11, with values rising to 1 at key 11. Each key is
 			// written exactly once, so running this again produces the same table. The same table
 			// is repeated for every fan below.
@@ -147,11 +147,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateReturnFan(AS_Fan ReturnFan)
 		{
 			ReturnFan.Used = false;
-			ReturnFan.FanType = AS_FanTypes.ConstVol;
-			ReturnFan.PerfUnits = AS_FanPerfUOM.BHP;
+			ReturnFan.FanType = AS_FanTypes.FT_Notused;
+			ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			ReturnFan.Value = 0f;
 			ReturnFan.Efficiency = 0.54f;
-			ReturnFan.Configuration = AS_FanConfigTypes.ReturnOnly;
+			ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			AS_Fan returnFan = ReturnFan;
 			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[1] = 0.21f;
 			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[2] = 0.27f;
@@ -175,11 +175,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
 		{
 			SupplyFan2.Used = false;
-			SupplyFan2.FanType = AS_FanTypes.ConstVol;
-			SupplyFan2.PerfUnits = AS_FanPerfUOM.BHP;
+			SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+			SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan2.Value = 0f;
 			SupplyFan2.Efficiency = 0.54f;
-			SupplyFan2.Configuration = AS_FanConfigTypes.ReturnOnly;
+			SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			AS_Fan supplyFan = SupplyFan2;
 			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[1] = 0.21f;
 			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[2] = 0.27f;
@@ -270,7 +270,7 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			Humidity.Used = false;
 			Humidity.Setpoint = 0.3f;
-			Humidity.DeviceType = AS_HumidificationDeviceTypes.SteamJet;
+			Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
 			Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 			Humidity.DevicePower = 0.327f;
 		}
@@ -310,7 +310,7 @@ namespace ValteNo.Configuration.AirSystems
 			WCSystem.LoopMaxSetpt = 86f;
 			WCSystem.LoopMinSetpt = 68f;
 			WCSystem.FreeCoolingUsed = false;
-			WCSystem.FreeCoolingType = AS_CoolingTypes.DryCooler;
+			WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
 			WCSystem.HXApproach = 3f;
 			WCSystem.CondPumpPerf = 19f;
 			WCSystem.CondPumpUnits = 2;
@@ -323,12 +323,12 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.AutoSize = true;
 			SplitSystem.ClgSizingFactor = 0;
 			SplitSystem.HtgSizingFactor = 0;
-			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.Single;
+			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
 			SplitSystem.HeatRecoveryUsed = false;
 			SplitSystem.MinimumLoad = 10;
 			SplitSystem.PipeLength = 0f;
 			SplitSystem.PipeHeight = 0f;
-			SplitSystem.DesignPowerOption = AS_PerformanceTypes.EER;
+			SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 			SplitSystem.ClgDesignOADB = 95f;
 			SplitSystem.ClgDesignEWB = 67f;
 			SplitSystem.ClgDesignCapacity = 1f;
@@ -337,10 +337,10 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.HtgDesignOADB = 47f;
 			SplitSystem.HtgDesignEDB = 70f;
 			SplitSystem.HtgDesignCapacity = 1f;
-			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.Btuh;
+			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			SplitSystem.HtgDesignPower = 3.3f;
 			SplitSystem.HtgCutoffOADB = -4f;
-			SplitSystem.DirectHeatType = AS_DirectHeatTypes.Unknown;
+			SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			SplitSystem.AuxHeatUpperCutoff = 40f;
 		}
 
@@ -385,7 +385,7 @@ namespace ValteNo.Configuration.AirSystems
 			ASD.SupplyFan1CFM = 0f;
 			ASD.SupplyFan2CFM = 0f;
 			ASD.VentCFM = 0f;
-			ASD.SizingMethod = AS_SizingMethodTypes.AS_Part_load;
+			ASD.SizingMethod = AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS;
 			// With a 44 degree chilled water supply and a 10 degree rise, the return is 54. With a
 			// 140 degree hot water supply and a 20 degree drop, the return is 120.
 			ASD.CWDeltaT = 10f;

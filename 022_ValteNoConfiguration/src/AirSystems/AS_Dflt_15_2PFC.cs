@@ -11,8 +11,8 @@ namespace ValteNo.Configuration.AirSystems
     {
         public override void PopulateAirSystem(AS_AirSystem AirSystem)
         {
-            AirSystem.EquipClass = AS_EquipmentTypes.Commercial;
-            AirSystem.SystemType = AS_SystemTypes.PTAC;
+            AirSystem.EquipClass = AS_EquipmentTypes.ET_FANCOILS;
+            AirSystem.SystemType = AS_SystemTypes.ST_2_PIPE_FAN_COIL;
         }
 
         /// <summary>
@@ -25,14 +25,14 @@ namespace ValteNo.Configuration.AirSystems
             // Added 10/22/2004:
             CoolSys.Used = true;
 
-            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.FixedTemp;
+            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             CoolSys.SupAirVal = 58.0F;
-            CoolSys.SupAirReset = AS_SupplyAirTempTypes.Constant;
+            CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
             CoolSys.FanCycled = false;
             CoolSys.ResetTemp = 75.0F;
             CoolSys.OAMinTemp = 95.0F;
             CoolSys.OAMaxTemp = 30.0F;
-            CoolSys.Source = AS_HeatCoolSourceTypes.DX_CoolInd;
+            CoolSys.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 
             // The schedule is initialized before the coil bypass and sizing fields are set, so any
             // of those fields it touches end up with the values below.
@@ -51,9 +51,9 @@ namespace ValteNo.Configuration.AirSystems
             // modeled efficiency.
             CoolSys.DesignCapacity = 1.0F;
             CoolSys.DesignPower = 11.0F;
-            CoolSys.DesignPowerUnits = AS_DesignPowerUOM.KW_Per_Ton;
-            CoolSys.DesignPowerOption = AS_PerformanceTypes.Total;
-            CoolSys.DXConfig = AS_DXConfigTypes.Standard;
+            CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+            CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 
             CoolSys.CutoffOAT2 = 15F;
         }
@@ -67,14 +67,14 @@ namespace ValteNo.Configuration.AirSystems
             // Added 10/22/2004:
             HeatSys.Used = true;
 
-            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.FixedTemp;
+            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             HeatSys.SupAirVal = 95.0F;
-            HeatSys.SupAirReset = AS_SupplyAirTempTypes.Constant;
+            HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
             HeatSys.FanCycled = false;
             HeatSys.ResetTemp = 70.0F;
             HeatSys.OAMinTemp = 50.0F;
             HeatSys.OAMaxTemp = 10.0F;
-            HeatSys.Source = AS_HeatCoolSourceTypes.AuxHeatP1;
+            HeatSys.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 
             AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
 
@@ -87,19 +87,19 @@ namespace ValteNo.Configuration.AirSystems
             // 3.3 is read as kW per MBH because of DesignPowerUnits; keep the value and the units
             // in step.
             HeatSys.DesignPower = 3.3F;
-            HeatSys.DesignPowerUnits = AS_DesignPowerUOM.KW_Per_MBH;
-            HeatSys.DesignPowerOption = AS_PerformanceTypes.Total;
-            HeatSys.DXConfig = AS_DXConfigTypes.Standard;
+            HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+            HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 
             // CutoffOAT of -15 F and AuxHeatUpperCutoff of 40 F bound the range of outdoor
             // temperatures that decides between the primary and the direct or auxiliary heat.
             HeatSys.CutoffOAT = -15.0F;
 
-            HeatSys.DirectHeatType = AS_DirectHeatTypes.Net;
+            HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             HeatSys.DirectHeatCapacity = 1.0F;
             // 0.85 is a fraction, not a percentage.
             HeatSys.DirectHeatEff = 0.85F;
-            HeatSys.DirectHeatOption = AS_PerformanceTypes.Compressor;
+            HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             HeatSys.DirectHeatMiscElec = 0.0F;
 
             HeatSys.AuxHeatUpperCutoff = 40F;
@@ -109,11 +109,11 @@ namespace ValteNo.Configuration.AirSystems
         {
             // With no dedicated outdoor air unit, a zero minimum rate and an empty schedule,
             // ventilation is set only by the hourly control and the absolute-max sizing method.
-            OutVent.VentType = AS_VentilationControlTypes.Hourly;
+            OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
             OutVent.DOASType = AS_DOASType.None;
             OutVent.MinCO2 = 100;
             OutVent.MaxCO2 = 700;
-            OutVent.SizingMethod = AS_VentSizingMethods.AbsoluteMax;
+            OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
             OutVent.MinVentRate = 0.0F;
             OutVent.Schedule = ItemID.Empty;
             OutVent.DampersOn = false;
@@ -137,8 +137,8 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateSupplyFan(AS_Fan SupplyFan)
         {
             SupplyFan.Used = false;
-            SupplyFan.FanType = AS_FanTypes.VFD;
-            SupplyFan.PerfUnits = AS_FanPerfUOM.kW_PerKcfm;
+            SupplyFan.FanType = AS_FanTypes.FT_Notused;
+            SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan.Value = 2.0F;
             SupplyFan.Efficiency = 0.54F;
             SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
@@ -148,7 +148,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan.KWvalues[4] = 0.4F; SupplyFan.KWvalues[5] = 0.46F; SupplyFan.KWvalues[6] = 0.54F;
             SupplyFan.KWvalues[7] = 0.61F; SupplyFan.KWvalues[8] = 0.72F; SupplyFan.KWvalues[9] = 0.81F;
             SupplyFan.KWvalues[10] = 0.91F; SupplyFan.KWvalues[11] = 1.00F;
-            SupplyFan.FanControl = AS_FanControlTypes.None;
+            SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             SupplyFan.LowSpeedFlow = 100;
             SupplyFan.MidSpeedFlow = 0;
 
@@ -163,8 +163,8 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateReturnFan(AS_Fan ReturnFan)
         {
             ReturnFan.Used = false;
-            ReturnFan.FanType = AS_FanTypes.None;
-            ReturnFan.PerfUnits = AS_FanPerfUOM.kW_PerKcfm;
+            ReturnFan.FanType = AS_FanTypes.FT_Notused;
+            ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             ReturnFan.Value = 0.0F;
             ReturnFan.Efficiency = 0.54F;
             ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
@@ -172,7 +172,7 @@ namespace ValteNo.Configuration.AirSystems
             ReturnFan.KWvalues[4] = 0.4F; ReturnFan.KWvalues[5] = 0.46F; ReturnFan.KWvalues[6] = 0.54F;
             ReturnFan.KWvalues[7] = 0.61F; ReturnFan.KWvalues[8] = 0.72F; ReturnFan.KWvalues[9] = 0.81F;
             ReturnFan.KWvalues[10] = 0.91F; ReturnFan.KWvalues[11] = 1.00F;
-            ReturnFan.FanControl = AS_FanControlTypes.None;
+            ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             ReturnFan.LowSpeedFlow = 100;
             ReturnFan.MidSpeedFlow = 0;
 
@@ -182,8 +182,8 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
         {
             SupplyFan2.Used = false;
-            SupplyFan2.FanType = AS_FanTypes.None;
-            SupplyFan2.PerfUnits = AS_FanPerfUOM.kW_PerKcfm;
+            SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+            SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan2.Value = 0.0F;
             SupplyFan2.Efficiency = 0.54F;
             SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
@@ -191,7 +191,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan2.KWvalues[4] = 0.4F; SupplyFan2.KWvalues[5] = 0.46F; SupplyFan2.KWvalues[6] = 0.54F;
             SupplyFan2.KWvalues[7] = 0.61F; SupplyFan2.KWvalues[8] = 0.72F; SupplyFan2.KWvalues[9] = 0.81F;
             SupplyFan2.KWvalues[10] = 0.91F; SupplyFan2.KWvalues[11] = 1.00F;
-            SupplyFan2.FanControl = AS_FanControlTypes.None;
+            SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             SupplyFan2.LowSpeedFlow = 100;
             SupplyFan2.MidSpeedFlow = 0;
 
@@ -201,7 +201,7 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateEconomizer(AS_Economizer Economizer)
         {
             Economizer.Used = false;
-            Economizer.EconomizerType = AS_EconomizerControlTypes.DryBulb;
+            Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
             // Dry-bulb limits from -60 F to 73 F; this has no effect while Used is false.
             Economizer.UpCutoff = 73.0F;
             Economizer.LoCutoff = -60.0F;
@@ -212,7 +212,7 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat.Used = false;
             PreHeat.Setpoint = 70.0F;
             PreHeat.DownStream = true;
-            PreHeat.Source = AS_HeatCoolSourceTypes.AuxHeatP1;
+            PreHeat.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 
             AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
             PreHeat.CoilBypass = 0.0F;
@@ -223,18 +223,18 @@ namespace ValteNo.Configuration.AirSystems
 
             PreHeat.DesignCapacity = 1.0F;
             PreHeat.DesignPower = 4.2F;
-            PreHeat.DesignPowerUnits = AS_DesignPowerUOM.KW_Per_MBH;
-            PreHeat.DesignPowerOption = AS_PerformanceTypes.Total;
-            PreHeat.DXConfig = AS_DXConfigTypes.Standard;
+            PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+            PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 
             // A cutoff of zero on the unused pre-heat and pre-cool coils leaves them without an
             // outdoor-temperature lockout value.
             PreHeat.CutoffOAT2 = 0.0F;
 
-            PreHeat.DirectHeatType = AS_DirectHeatTypes.Net;
+            PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             PreHeat.DirectHeatCapacity = 1.0F;
             PreHeat.DirectHeatEff = 0.85F;
-            PreHeat.DirectHeatOption = AS_PerformanceTypes.Compressor;
+            PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             PreHeat.DirectHeatMiscElec = 0.0F;
         }
 
@@ -243,7 +243,7 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.Used = false;
             PreCool.Setpoint = 75.0F;
             PreCool.DownStream = true;
-            PreCool.Source = AS_HeatCoolSourceTypes.DX_CoolInd;
+            PreCool.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 
             AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
             PreCool.CoilBypass = 0.1F;
@@ -254,16 +254,16 @@ namespace ValteNo.Configuration.AirSystems
 
             PreCool.DesignCapacity = 1.0F;
             PreCool.DesignPower = 11.0F;
-            PreCool.DesignPowerUnits = AS_DesignPowerUOM.KW_Per_Ton;
-            PreCool.DesignPowerOption = AS_PerformanceTypes.Total;
-            PreCool.DXConfig = AS_DXConfigTypes.Standard;
+            PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+            PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 
             PreCool.CutoffOAT2 = 0.0F;
 
             PreCool.DirectHeatType = AS_DirectHeatTypes.None;
             PreCool.DirectHeatCapacity = 0.0F;
             PreCool.DirectHeatEff = 0.0F;
-            PreCool.DirectHeatOption = AS_PerformanceTypes.Compressor;
+            PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             PreCool.DirectHeatMiscElec = 0.0F;
         }
 
@@ -272,8 +272,8 @@ namespace ValteNo.Configuration.AirSystems
             Humidity.Used = false;
             // Humidity setpoints are fractions: 0.3 means 30% and 0.6 means 60%.
             Humidity.Setpoint = 0.3F;
-            Humidity.DeviceType = AS_HumidificationDeviceTypes.ElecResistance;
-            Humidity.HeatSource = AS_HeatCoolSourceTypes.DX_CoolInd;
+            Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+            Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
             Humidity.DevicePower = 0.327F;
         }
 
@@ -310,7 +310,7 @@ namespace ValteNo.Configuration.AirSystems
             WCSystem.LoopMaxSetpt = 86;
             WCSystem.LoopMinSetpt = 68;
             WCSystem.FreeCoolingUsed = false;
-            WCSystem.FreeCoolingType = AS_CoolingTypes.NoFC;
+            WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
             WCSystem.HXApproach = 3;
             WCSystem.CondPumpPerf = 19;
             // Unit code 2 makes 19 read as kW per thousand gpm, and the pump efficiencies 70 and
@@ -329,29 +329,29 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.AutoSize = true;
             SplitSystem.ClgSizingFactor = (short)0;
             SplitSystem.HtgSizingFactor = (short)0;
-            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.SingleStage;
+            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
             SplitSystem.HeatRecoveryUsed = false;
             SplitSystem.MinimumLoad = (short)10;
             SplitSystem.PipeLength = 0.0F;
             SplitSystem.PipeHeight = 0.0F;
-            SplitSystem.DesignPowerOption = AS_PerformanceTypes.Total;
+            SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 
             SplitSystem.ClgDesignOADB = 95.0F;
             SplitSystem.ClgDesignEWB = 67.0F;
             SplitSystem.ClgDesignCapacity = 1.0F;
-            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.KW_Per_Ton;
+            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             SplitSystem.ClgDesignPower = 10.8F;
 
             SplitSystem.HtgDesignOADB = 47.0F;
             SplitSystem.HtgDesignEDB = 70.0F;
             SplitSystem.HtgDesignCapacity = 1.0F;
-            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.KW_Per_MBH;
+            SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             SplitSystem.HtgDesignPower = 3.3F;
             // The split-system heating cutoff is -4 F, which is not the same as the -15 F cutoff
             // used by the heating coil.
             SplitSystem.HtgCutoffOADB = -4.0F;
 
-            SplitSystem.DirectHeatType = AS_DirectHeatTypes.Net;
+            SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             SplitSystem.AuxHeatUpperCutoff = 40.0F;
         }
 
@@ -384,7 +384,7 @@ namespace ValteNo.Configuration.AirSystems
             ASD.VentCFM = 0.0F;
 
             // per #3895
-            ASD.SizingMethod = AS_SizingMethodTypes.OccVentilation;
+            ASD.SizingMethod = AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS;
 
             // Water temperature differences of 10 F for chilled water and 20 F for hot water, with
             // supply temperatures of 44 F and 140 F, give chilled-water returns of 54 F and

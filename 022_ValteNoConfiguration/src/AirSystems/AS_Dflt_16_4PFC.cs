@@ -12,21 +12,21 @@ namespace ValteNo.Configuration.AirSystems
 	{
 		public override void PopulateAirSystem(AS_AirSystem AirSystem)
 		{
-			AirSystem.EquipClass = AS_EquipmentTypes.Packaged;
-			AirSystem.SystemType = AS_SystemTypes.PackagedFC;
+			AirSystem.EquipClass = AS_EquipmentTypes.ET_FANCOILS;
+			AirSystem.SystemType = AS_SystemTypes.ST_4_PIPE_FAN_COIL;
 		}
 
 		public override void PopulateCoolSys(AS_CoolSys CoolSys)
 		{
 			CoolSys.Used = true;
-			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.Temperature;
+			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			CoolSys.SupAirVal = 58.0f;
-			CoolSys.SupAirReset = AS_SupplyAirTempTypes.FCOnly;
+			CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
 			CoolSys.FanCycled = false;
 			CoolSys.ResetTemp = 75.0f;
 			CoolSys.OAMinTemp = 95.0f;
 			CoolSys.OAMaxTemp = 30.0f;
-			CoolSys.Source = AS_HeatCoolSourceTypes.DirExp;
+			CoolSys.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 			// The schedule is filled by the shared defaulter rather than set here, so all system
 			// types start with the same cooling schedule.
 			AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
@@ -44,22 +44,22 @@ namespace ValteNo.Configuration.AirSystems
 			CoolSys.DesignCapacity = 1.0f;
 			CoolSys.DesignPower = 11.0f;
 			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			CoolSys.DesignPowerOption = AS_PerformanceTypes.Design;
-			CoolSys.DXConfig = AS_DXConfigTypes.Standard;
+			CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			CoolSys.CutoffOAT2 = 15.0f;
 		}
 
 		public override void PopulateHeatSys(AS_HeatSys HeatSys)
 		{
 			HeatSys.Used = true;
-			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.Temperature;
+			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			HeatSys.SupAirVal = 95.0f;
-			HeatSys.SupAirReset = AS_SupplyAirTempTypes.FCOnly;
+			HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
 			HeatSys.FanCycled = false;
 			HeatSys.ResetTemp = 70.0f;
 			HeatSys.OAMinTemp = 50.0f;
 			HeatSys.OAMaxTemp = 10.0f;
-			HeatSys.Source = AS_HeatCoolSourceTypes.HPNModDualDuct;
+			HeatSys.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 			// The heating schedule comes from the shared defaulter, like the cooling schedule.
 			AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
 			HeatSys.AutoSize = true;
@@ -71,25 +71,25 @@ namespace ValteNo.Configuration.AirSystems
 			HeatSys.DesignCapacity = 1.0f;
 			HeatSys.DesignPower = 3.3f;
 			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			HeatSys.DesignPowerOption = AS_PerformanceTypes.Design;
-			HeatSys.DXConfig = AS_DXConfigTypes.Standard;
+			HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			HeatSys.CutoffOAT = -15.0f;
-			HeatSys.DirectHeatType = AS_DirectHeatTypes.Electric;
+			HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			HeatSys.DirectHeatCapacity = 1.0f;
 			// The efficiency is stored as a fraction: 85.0f/100 gives 0.85.
 			HeatSys.DirectHeatEff = 85.0f/100;
-			HeatSys.DirectHeatOption = AS_PerformanceTypes.Rating;
+			HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			HeatSys.DirectHeatMiscElec = 0.0f;
 			HeatSys.AuxHeatUpperCutoff = 40.0f;
 		}
 
 		public override void PopulateOutVent(AS_OutdoorVent OutVent)
 		{
-			OutVent.VentType = AS_VentilationControlTypes.Constant;
+			OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
 			OutVent.DOASType = AS_DOASType.On;
 			OutVent.MinCO2 = 100;
 			OutVent.MaxCO2 = 700;
-			OutVent.SizingMethod = AS_VentSizingMethods.RPPMethod;
+			OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
 			OutVent.MinVentRate = 0.0f;
 			// No ventilation schedule is assigned by default.
 			OutVent.Schedule = ItemID.Empty;
@@ -112,8 +112,8 @@ namespace ValteNo.Configuration.AirSystems
 			// The fan is off by default, but its fields are still filled so that turning it on
 			// starts from valid values.
 			SupplyFan.Used = false;
-			SupplyFan.FanType = AS_FanTypes.Airfoil;
-			SupplyFan.PerfUnits = AS_FanPerfUOM.StaticPressure;
+			SupplyFan.FanType = AS_FanTypes.FT_Notused;
+			SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan.Value = 2.0f;
 			SupplyFan.Efficiency = 0.54f;
 			SupplyFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
@@ -131,7 +131,7 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan.KWvalues[(int) FanHeatLocation.Accy3] = 0.81f;
 			SupplyFan.KWvalues[(int) FanHeatLocation.Accy4] = 0.91f;
 			SupplyFan.KWvalues[(int) FanHeatLocation.Accy5] = 1.00f;
-			SupplyFan.FanControl = AS_FanControlTypes.ConstVolume;
+			SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			SupplyFan.LowSpeedFlow = 100;
 			SupplyFan.MidSpeedFlow = 0;
 			// Runs after every other fan field is assigned, so the helper sees the final fan type,
@@ -142,8 +142,8 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateReturnFan(AS_Fan ReturnFan)
 		{
 			ReturnFan.Used = false;
-			ReturnFan.FanType = AS_FanTypes.Centrifugal;
-			ReturnFan.PerfUnits = AS_FanPerfUOM.StaticPressure;
+			ReturnFan.FanType = AS_FanTypes.FT_Notused;
+			ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			ReturnFan.Value = 0.0f;
 			ReturnFan.Efficiency = 0.54f;
 			ReturnFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
@@ -158,7 +158,7 @@ namespace ValteNo.Configuration.AirSystems
 			ReturnFan.KWvalues[(int) FanHeatLocation.Accy3] = 0.81f;
 			ReturnFan.KWvalues[(int) FanHeatLocation.Accy4] = 0.91f;
 			ReturnFan.KWvalues[(int) FanHeatLocation.Accy5] = 1.00f;
-			ReturnFan.FanControl = AS_FanControlTypes.ConstVolume;
+			ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			ReturnFan.LowSpeedFlow = 100;
 			ReturnFan.MidSpeedFlow = 0;
 			// Same order rule as the supply fan: the A-factor defaults are applied last.
@@ -168,8 +168,8 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
 		{
 			SupplyFan2.Used = false;
-			SupplyFan2.FanType = AS_FanTypes.Centrifugal;
-			SupplyFan2.PerfUnits = AS_FanPerfUOM.StaticPressure;
+			SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+			SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan2.Value = 0.0f;
 			SupplyFan2.Efficiency = 0.54f;
 			SupplyFan2.Configuration = AS_FanConfigTypes.FC_DrawThru;
@@ -184,7 +184,7 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan2.KWvalues[(int) FanHeatLocation.Accy3] = 0.81f;
 			SupplyFan2.KWvalues[(int) FanHeatLocation.Accy4] = 0.91f;
 			SupplyFan2.KWvalues[(int) FanHeatLocation.Accy5] = 1.00f;
-			SupplyFan2.FanControl = AS_FanControlTypes.ConstVolume;
+			SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			SupplyFan2.LowSpeedFlow = 100;
 			SupplyFan2.MidSpeedFlow = 0;
 			// Same order rule as the supply fan: the A-factor defaults are applied last.
@@ -194,7 +194,7 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateEconomizer(AS_Economizer Economizer)
 		{
 			Economizer.Used = false;
-			Economizer.EconomizerType = AS_EconomizerControlTypes.DryBulb;
+			Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
 			Economizer.UpCutoff = 73.0f;
 			Economizer.LoCutoff = -60.0f;
 		}
@@ -204,7 +204,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.Used = false;
 			PreHeat.Setpoint = 70.0f;
 			PreHeat.DownStream = true;
-			PreHeat.Source = AS_HeatCoolSourceTypes.HPNModDualDuct;
+			PreHeat.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 			// The coil schedule comes from the shared defaulter.
 			AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
 			PreHeat.CoilBypass = 0;
@@ -215,14 +215,14 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.DesignCapacity = 1.0f;
 			PreHeat.DesignPower = 4.2f;
 			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			PreHeat.DesignPowerOption = AS_PerformanceTypes.Design;
-			PreHeat.DXConfig = AS_DXConfigTypes.Standard;
+			PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			PreHeat.CutoffOAT2 = 0.0f;
-			PreHeat.DirectHeatType = AS_DirectHeatTypes.Electric;
+			PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			PreHeat.DirectHeatCapacity = 1.0f;
 			// The efficiency is stored as a fraction: 85.0f/100 gives 0.85.
 			PreHeat.DirectHeatEff = 85.0f/100;
-			PreHeat.DirectHeatOption = AS_PerformanceTypes.Rating;
+			PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			PreHeat.DirectHeatMiscElec = 0.0f;
 		}
 
@@ -231,7 +231,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.Used = false;
 			PreCool.Setpoint = 75.0f;
 			PreCool.DownStream = true;
-			PreCool.Source = AS_HeatCoolSourceTypes.DirExp;
+			PreCool.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 			// The coil schedule comes from the shared defaulter.
 			AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
 			// Stored as a fraction like the main cooling coil bypass: 10.0f/100 gives 0.10.
@@ -243,13 +243,13 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.DesignCapacity = 1.0f;
 			PreCool.DesignPower = 11.0f;
 			PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			PreCool.DesignPowerOption = AS_PerformanceTypes.Design;
-			PreCool.DXConfig = AS_DXConfigTypes.Standard;
+			PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			PreCool.CutoffOAT2 = 0.0f;
 			PreCool.DirectHeatType = AS_DirectHeatTypes.None;
 			PreCool.DirectHeatCapacity = 0.0f;
 			PreCool.DirectHeatEff = 0.0f;
-			PreCool.DirectHeatOption = AS_PerformanceTypes.Rating;
+			PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			PreCool.DirectHeatMiscElec = 0.0f;
 		}
 
@@ -257,8 +257,8 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			Humidity.Used = false;
 			Humidity.Setpoint = 0.3f;
-			Humidity.DeviceType = AS_HumidificationDeviceTypes.Steam;
-			Humidity.HeatSource = AS_HeatCoolSourceTypes.DirExp;
+			Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+			Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
 			Humidity.DevicePower = 0.327f;
 		}
 
@@ -295,7 +295,7 @@ namespace ValteNo.Configuration.AirSystems
 			WCSystem.LoopMaxSetpt = 86.0f;
 			WCSystem.LoopMinSetpt = 68.0f;
 			WCSystem.FreeCoolingUsed = false;
-			WCSystem.FreeCoolingType = AS_CoolingTypes.CHW_Sep;
+			WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
 			WCSystem.HXApproach = 3.0f;
 			WCSystem.CondPumpPerf = 19.0f;
 			WCSystem.CondPumpUnits = 2;
@@ -308,12 +308,12 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.AutoSize = true;
 			SplitSystem.ClgSizingFactor = 0;
 			SplitSystem.HtgSizingFactor = 0;
-			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.SingleSpeed;
+			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
 			SplitSystem.HeatRecoveryUsed = false;
 			SplitSystem.MinimumLoad = 10;
 			SplitSystem.PipeLength = 0.0f;
 			SplitSystem.PipeHeight = 0.0f;
-			SplitSystem.DesignPowerOption = AS_PerformanceTypes.Design;
+			SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 			SplitSystem.ClgDesignOADB = 95.0f;
 			SplitSystem.ClgDesignEWB = 67.0f;
 			SplitSystem.ClgDesignCapacity = 1.0f;
@@ -325,7 +325,7 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			SplitSystem.HtgDesignPower = 3.3f;
 			SplitSystem.HtgCutoffOADB = -4.0f;
-			SplitSystem.DirectHeatType = AS_DirectHeatTypes.Electric;
+			SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			SplitSystem.AuxHeatUpperCutoff = 40.0f;
 		}
 
@@ -351,7 +351,7 @@ namespace ValteNo.Configuration.AirSystems
 			ASD.SupplyFan1CFM = 0.0f;
 			ASD.SupplyFan2CFM = 0.0f;
 			ASD.VentCFM = 0.0f;
-			ASD.SizingMethod = AS_SizingMethodTypes.PkgForcedAir;
+			ASD.SizingMethod = AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS;
 			// With a 44 supply and a 10 degree rise, chilled water returns at 54.
 			ASD.CWDeltaT = 10.0f;
 			ASD.HWDeltaT = 20.0f;

@@ -16,8 +16,8 @@ namespace ValteNo.Configuration.AirSystems
         {
             // Marks the system as water-source heat pump equipment; the system type below pairs it
             // with a dedicated outdoor-air unit.
-            AirSystem.EquipClass = AS_EquipmentTypes.WSHP;
-            AirSystem.SystemType = AS_SystemTypes.AHUDOAS_GWSHP;
+            AirSystem.EquipClass = AS_EquipmentTypes.ET_FANCOILS;
+            AirSystem.SystemType = AS_SystemTypes.ST_GWSHP;
         }
 
         #endregion
@@ -28,16 +28,16 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateCoolSys(AS_CoolSys CoolSys)
         {
             CoolSys.Used = true;
-            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.BTU;
+            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             CoolSys.SupAirVal = 58f;
-            CoolSys.SupAirReset = AS_SupplyAirTempTypes.Calculated;
+            CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
             CoolSys.FanCycled = false;
             CoolSys.ResetTemp = 75f;
             // The minimum outdoor temperature (95) is higher than the maximum (30); both fields
             // are kept exactly as given.
             CoolSys.OAMinTemp = 95f;
             CoolSys.OAMaxTemp = 30f;
-            CoolSys.Source = AS_HeatCoolSourceTypes.HeatPump;
+            CoolSys.Source = AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX;
             // The alias refers to the same object, so the schedule call below and the later
             // assignments all act on the passed-in cooling data.
             AS_CoolSys CoolSys2 = CoolSys;
@@ -74,14 +74,14 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateHeatSys(AS_HeatSys HeatSys)
         {
             HeatSys.Used = true;
-            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.BTU;
+            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             HeatSys.SupAirVal = 95f;
-            HeatSys.SupAirReset = AS_SupplyAirTempTypes.Calculated;
+            HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
             HeatSys.FanCycled = false;
             HeatSys.ResetTemp = 70f;
             HeatSys.OAMinTemp = 50f;
             HeatSys.OAMaxTemp = 10f;
-            HeatSys.Source = AS_HeatCoolSourceTypes.HeatPump;
+            HeatSys.Source = AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX;
             AS_HeatSys HeatSys2 = HeatSys;
             // As with cooling, the schedule is initialized first and the coil fields assigned
             // after it take precedence.
@@ -114,7 +114,7 @@ namespace ValteNo.Configuration.AirSystems
         // Token: 0x06001BEE RID: 7150 RVA: 0x00045B8C File Offset: 0x00043D8C
         public override void PopulateOutVent(AS_OutdoorVent OutVent)
         {
-            OutVent.VentType = AS_VentilationControlTypes.Dedicated;
+            OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
             // Ventilation is handled by a dedicated outdoor-air unit, so the economizer, return
             // plenum and central fans are all turned off further down.
             OutVent.DOASType = AS_DOASType.SControl;
@@ -122,7 +122,7 @@ namespace ValteNo.Configuration.AirSystems
             OutVent.MaxCO2 = 700;
             // Direct CFM sizing with a minimum of 0 and no schedule leaves the ventilation airflow
             // to be entered per project.
-            OutVent.SizingMethod = AS_VentSizingMethods.CFM_Direct;
+            OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
             OutVent.MinVentRate = 0f;
             OutVent.Schedule = ItemID.Empty;
             OutVent.DampersOn = false;
@@ -150,8 +150,8 @@ namespace ValteNo.Configuration.AirSystems
             // The supply fan is turned off, but its full curve is still filled in so that
             // switching it on in the UI starts from sensible values.
             SupplyFan.Used = false;
-            SupplyFan.FanType = AS_FanTypes.AirfoilSF;
-            SupplyFan.PerfUnits = AS_FanPerfUOM.CFM;
+            SupplyFan.FanType = AS_FanTypes.FT_Notused;
+            SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan.Value = 2f;
             SupplyFan.Efficiency = 0.54f;
             SupplyFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
@@ -170,7 +170,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan2.KWvalues[9] = 0.81f;
             SupplyFan2.KWvalues[10] = 0.91f;
             SupplyFan2.KWvalues[11] = 1f;
-            SupplyFan2.FanControl = AS_FanControlTypes.ContinuousFan;
+            SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             SupplyFan2.LowSpeedFlow = 100;
             SupplyFan2.MidSpeedFlow = 0;
             // Called last, after the fan type, control and flow fields are assigned, so the
@@ -182,8 +182,8 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateReturnFan(AS_Fan ReturnFan)
         {
             ReturnFan.Used = false;
-            ReturnFan.FanType = AS_FanTypes.BackwardInclined;
-            ReturnFan.PerfUnits = AS_FanPerfUOM.CFM;
+            ReturnFan.FanType = AS_FanTypes.FT_Notused;
+            ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             ReturnFan.Value = 0f;
             ReturnFan.Efficiency = 0.54f;
             ReturnFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
@@ -209,8 +209,8 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
         {
             SupplyFan2.Used = false;
-            SupplyFan2.FanType = AS_FanTypes.BackwardInclined;
-            SupplyFan2.PerfUnits = AS_FanPerfUOM.CFM;
+            SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+            SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan2.Value = 0f;
             SupplyFan2.Efficiency = 0.54f;
             SupplyFan2.Configuration = AS_FanConfigTypes.FC_DrawThru;
@@ -259,7 +259,7 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat.DownStream = true;
             // A source of None on an unused pre-heat coil means this system adds no central
             // pre-heat.
-            PreHeat.Source = AS_HeatCoolSourceTypes.None;
+            PreHeat.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
             AS_PreHeatCoil PreHeat2 = PreHeat;
             AS_Defaulter.Initialize_CoilData_Schedule(PreHeat2);
             PreHeat2.CoilBypass = 0f;
@@ -286,7 +286,7 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.Used = false;
             PreCool.Setpoint = 75f;
             PreCool.DownStream = true;
-            PreCool.Source = AS_HeatCoolSourceTypes.CoolingCoil;
+            PreCool.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
             AS_PreCoolCoil PreCool2 = PreCool;
             AS_Defaulter.Initialize_CoilData_Schedule(PreCool2);
             PreCool2.CoilBypass = 0.1f;
@@ -318,8 +318,8 @@ namespace ValteNo.Configuration.AirSystems
             // The humidifier setpoint of 0.3 and the dehumidifier setpoint of 0.6 are written as
             // fractions, i.e. 30% and 60%; both devices are unused by default.
             Humidity.Setpoint = 0.3f;
-            Humidity.DeviceType = AS_HumidificationDeviceTypes.ResistanceElementTypeElectric;
-            Humidity.HeatSource = AS_HeatCoolSourceTypes.None;
+            Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+            Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
             Humidity.DevicePower = 0.327f;
         }
 
@@ -373,7 +373,7 @@ namespace ValteNo.Configuration.AirSystems
             WCSystem.LoopMaxSetpt = 86f;
             WCSystem.LoopMinSetpt = 68f;
             WCSystem.FreeCoolingUsed = false;
-            WCSystem.FreeCoolingType = AS_CoolingTypes.AirSide;
+            WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
             WCSystem.HXApproach = 3f;
             WCSystem.CondPumpPerf = 19f;
             // The pump performance value of 19 is read together with the unit code 2 on this line;
@@ -397,12 +397,12 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.AutoSize = true;
             SplitSystem.ClgSizingFactor = 0;
             SplitSystem.HtgSizingFactor = 0;
-            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.SingleTwoStage;
+            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
             SplitSystem.HeatRecoveryUsed = false;
             SplitSystem.MinimumLoad = 10;
             SplitSystem.PipeLength = 0f;
             SplitSystem.PipeHeight = 0f;
-            SplitSystem.DesignPowerOption = AS_PerformanceTypes.ConstantPerformance;
+            SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
             SplitSystem.ClgDesignOADB = 95f;
             SplitSystem.ClgDesignEWB = 67f;
             SplitSystem.ClgDesignCapacity = 1f;
@@ -414,7 +414,7 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             SplitSystem.HtgDesignPower = 3.3f;
             SplitSystem.HtgCutoffOADB = -4f;
-            SplitSystem.DirectHeatType = AS_DirectHeatTypes.Gas;
+            SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             SplitSystem.AuxHeatUpperCutoff = 40f;
         }
 
@@ -477,7 +477,7 @@ namespace ValteNo.Configuration.AirSystems
             ASD.SupplyFan1CFM = 0f;
             ASD.SupplyFan2CFM = 0f;
             ASD.VentCFM = 0f;
-            ASD.SizingMethod = AS_SizingMethodTypes.UseHeatingRatio;
+            ASD.SizingMethod = AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS;
 
             // The water temperature differences pair with the supply temperatures: 44 supply with
             // a delta T of 10 gives 54 return, and 140 supply with a delta T of 20 gives 120

@@ -14,22 +14,22 @@ namespace ValteNo.Configuration.AirSystems
 
         override public void PopulateAirSystem(Project.AirSystems.AS_AirSystem AirSystem)
         {
-            AirSystem.EquipClass = Project.AirSystems.AS_EquipmentTypes.HeatPumpGroup;
-            AirSystem.SystemType = Project.AirSystems.AS_SystemTypes._19;
+            AirSystem.EquipClass = Project.AirSystems.AS_EquipmentTypes.ET_FANCOILS;
+            AirSystem.SystemType = Project.AirSystems.AS_SystemTypes.ST_GSHP;
         }
         override public void PopulateCoolSys(Project.AirSystems.AS_CoolSys CoolSys)
         {
             CoolSys.Used = true;
-            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.SpecifyDT;
+            CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             CoolSys.SupAirVal = 58;
-            CoolSys.SupAirReset = AS_SupplyAirTempTypes.NoReset;
+            CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
             CoolSys.FanCycled = false;
             CoolSys.ResetTemp = 75;
             CoolSys.OAMinTemp = 95;
             // OAMaxTemp (30) is below OAMinTemp (95) for cooling, the reverse of the heating pair;
             // keep this order unless every consumer of the pair is changed with it.
             CoolSys.OAMaxTemp = 30;
-            CoolSys.Source = AS_HeatCoolSourceTypes.NonCentralDX;
+            CoolSys.Source = AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX;
             // The schedule is initialized between the source and the coil bypass, so a schedule
             // helper that reads Source sees NonCentralDX rather than an earlier value.
             AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
@@ -55,16 +55,16 @@ namespace ValteNo.Configuration.AirSystems
         override public void PopulateHeatSys(Project.AirSystems.AS_HeatSys HeatSys)
         {
             HeatSys.Used = true;
-            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.SpecifyDT;
+            HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             HeatSys.SupAirVal = 95;
-            HeatSys.SupAirReset = AS_SupplyAirTempTypes.NoReset;
+            HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
             HeatSys.FanCycled = false;
             HeatSys.ResetTemp = 70;
             HeatSys.OAMinTemp = 50;
             // As with cooling, OAMinTemp (50) is above OAMaxTemp (10) here; the pair is not stored
             // in ascending order.
             HeatSys.OAMaxTemp = 10;
-            HeatSys.Source = AS_HeatCoolSourceTypes.NonCentralDX;
+            HeatSys.Source = AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX;
             AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
             HeatSys.AutoSize = true;
             HeatSys.SizingFactor = 0;
@@ -91,11 +91,11 @@ namespace ValteNo.Configuration.AirSystems
         }
         override public void PopulateOutVent(Project.AirSystems.AS_OutdoorVent OutVent)
         {
-            OutVent.VentType = AS_VentilationControlTypes.Constant;
+            OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
             OutVent.DOASType = AS_DOASType.StandardDOAS;
             OutVent.MinCO2 = 100;
             OutVent.MaxCO2 = 700;
-            OutVent.SizingMethod = AS_VentSizingMethods.ASHRAE62_1_2004;
+            OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
             OutVent.MinVentRate = 0;
             // An empty schedule ID means no ventilation schedule is assigned by default.
             OutVent.Schedule = ItemID.Empty;
@@ -115,11 +115,11 @@ namespace ValteNo.Configuration.AirSystems
             // The supply fan is turned off, but its data is still filled in so the values are
             // ready if a user turns the fan on.
             SupplyFan.Used = false;
-            SupplyFan.FanType = AS_FanTypes.WaterLoop;
-            SupplyFan.PerfUnits = AS_FanPerfUOM.InchesWater;
+            SupplyFan.FanType = AS_FanTypes.FT_Notused;
+            SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan.Value = 2.0F;
             SupplyFan.Efficiency = 0.54F;
-            SupplyFan.Configuration = AS_FanConfigTypes.Plug;
+            SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
             // KWvalues is filled starting at index 1, not 0; index 0 is never set here. The values
             // rise with the index up to 1.0 at index 11.
             SupplyFan.KWvalues[1] = 0.21F;
@@ -148,11 +148,11 @@ namespace ValteNo.Configuration.AirSystems
             // The return fan and second supply fan use the DXCooling type with a Direct
             // configuration, unlike the supply fan's WaterLoop type with a Plug configuration;
             // both start unused and with zero pressure.
-            ReturnFan.FanType = AS_FanTypes.DXCooling;
-            ReturnFan.PerfUnits = AS_FanPerfUOM.InchesWater;
+            ReturnFan.FanType = AS_FanTypes.FT_Notused;
+            ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             ReturnFan.Value = 0.0F;
             ReturnFan.Efficiency = 0.54F;
-            ReturnFan.Configuration = AS_FanConfigTypes.Direct;
+            ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
             ReturnFan.KWvalues[1] = 0.21F;
             ReturnFan.KWvalues[2] = 0.27F;
             ReturnFan.KWvalues[3] = 0.33F;
@@ -172,11 +172,11 @@ namespace ValteNo.Configuration.AirSystems
         override public void PopulateSupplyFan2(Project.AirSystems.AS_Fan SupplyFan2)
         {
             SupplyFan2.Used = false;
-            SupplyFan2.FanType = AS_FanTypes.DXCooling;
-            SupplyFan2.PerfUnits = AS_FanPerfUOM.InchesWater;
+            SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+            SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
             SupplyFan2.Value = 0.0F;
             SupplyFan2.Efficiency = 0.54F;
-            SupplyFan2.Configuration = AS_FanConfigTypes.Direct;
+            SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
             SupplyFan2.KWvalues[1] = 0.21F;
             SupplyFan2.KWvalues[2] = 0.27F;
             SupplyFan2.KWvalues[3] = 0.33F;
@@ -196,7 +196,7 @@ namespace ValteNo.Configuration.AirSystems
         override public void PopulateEconomizer(Project.AirSystems.AS_Economizer Economizer)
         {
             Economizer.Used = false;
-            Economizer.EconomizerType = AS_EconomizerControlTypes.Fixed;
+            Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
             Economizer.UpCutoff = 73;
             // The -60 lower cutoff sits far below normal design temperatures, so only the 73 upper
             // cutoff limits the economizer in practice.
@@ -207,7 +207,7 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat.Used = false;
             PreHeat.Setpoint = 70;
             PreHeat.DownStream = true;
-            PreHeat.Source = AS_HeatCoolSourceTypes.Direct;
+            PreHeat.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
             AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
             PreHeat.CoilBypass = 0;
             PreHeat.AutoSize = true;
@@ -231,7 +231,7 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.Used = false;
             PreCool.Setpoint = 75;
             PreCool.DownStream = true;
-            PreCool.Source = AS_HeatCoolSourceTypes.Central;
+            PreCool.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
             AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
             PreCool.CoilBypass = 0.1F;
             PreCool.AutoSize = true;
@@ -256,8 +256,8 @@ namespace ValteNo.Configuration.AirSystems
             // Setpoints are fractions: 0.3 is 30 % relative humidity for humidifying and 0.6 is 60
             // % for dehumidifying.
             Humidity.Setpoint = 0.3F;
-            Humidity.DeviceType = AS_HumidificationDeviceTypes.Steam;
-            Humidity.HeatSource = AS_HeatCoolSourceTypes.Direct;
+            Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+            Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
             Humidity.DevicePower = 0.327F;
         }
         override public void PopulateDehumid(Project.AirSystems.AS_Dehumidifier Dehumid)
@@ -294,7 +294,7 @@ namespace ValteNo.Configuration.AirSystems
             WCSystem.LoopMaxSetpt = 86;
             WCSystem.LoopMinSetpt = 68;
             WCSystem.FreeCoolingUsed = false;
-            WCSystem.FreeCoolingType = AS_CoolingTypes.Water;
+            WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
             WCSystem.HXApproach = 3;
             WCSystem.CondPumpPerf = 19;
             // Pump units is a plain number code, not an enum; 2 chooses the unit in which
@@ -308,16 +308,16 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.AutoSize = true;
             SplitSystem.ClgSizingFactor = 0;
             SplitSystem.HtgSizingFactor = 0;
-            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.Scroll;
+            SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
             SplitSystem.HeatRecoveryUsed = false;
             SplitSystem.MinimumLoad = 10;
             SplitSystem.PipeLength = 0;
             SplitSystem.PipeHeight = 0;
-            SplitSystem.DesignPowerOption = AS_PerformanceTypes.CapacityFactors;
+            SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
             SplitSystem.ClgDesignOADB = 95;
             SplitSystem.ClgDesignEWB = 67;
             SplitSystem.ClgDesignCapacity = 1.0F;
-            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.EERBtuWperWpermin;
+            SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
             // The split system default is 10.8 EER, a little below the 11.0 used for the cooling
             // system above.
             SplitSystem.ClgDesignPower = 10.8F;
@@ -327,7 +327,7 @@ namespace ValteNo.Configuration.AirSystems
             SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             SplitSystem.HtgDesignPower = 3.3F;
             SplitSystem.HtgCutoffOADB = -4;
-            SplitSystem.DirectHeatType = AS_DirectHeatTypes.Electric;
+            SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             SplitSystem.AuxHeatUpperCutoff = 40;
         }
         override public void PopulateChangeover(Project.AirSystems.AS_ChangeoverControl ChangeoverControl)
@@ -367,7 +367,7 @@ namespace ValteNo.Configuration.AirSystems
             ASD.SupplyFan1CFM = 0;
             ASD.SupplyFan2CFM = 0;
             ASD.VentCFM = 0;
-            ASD.SizingMethod = AS_SizingMethodTypes.UserAirflows;
+            ASD.SizingMethod = AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS;
             // The chilled water delta T of 10 from a 44 supply gives a 54 return; the hot water
             // delta T of 20 from a 140 supply gives a 120 return.
             ASD.CWDeltaT = 10;

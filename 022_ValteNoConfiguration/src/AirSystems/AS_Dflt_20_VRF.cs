@@ -10,16 +10,16 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			// A VRF system is classed as DX single-zone equipment; the split-system, terminal and
 			// changeover defaults below assume this pairing.
-			AirSystem.EquipClass = AS_EquipmentTypes.DXSZ;
+			AirSystem.EquipClass = AS_EquipmentTypes.ET_FANCOILS;
 			AirSystem.SystemType = AS_SystemTypes.ST_VRF;
 		}
 
 		public override void PopulateCoolSys(AS_CoolSys CoolSys)
 		{
 			CoolSys.Used = true;
-			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.Calculated;
+			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			CoolSys.SupAirVal = 58f;
-			CoolSys.SupAirReset = AS_SupplyAirTempTypes.None;
+			CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
 			CoolSys.FanCycled = false;
 			CoolSys.ResetTemp = 75f;
 			CoolSys.OAMinTemp = 95f;
@@ -27,7 +27,7 @@ namespace ValteNo.Configuration.AirSystems
 			// pattern (50 vs 10); keep that ordering unless the reset logic that reads these is
 			// changed with it.
 			CoolSys.OAMaxTemp = 30f;
-			CoolSys.Source = AS_HeatCoolSourceTypes.CentralEquip;
+			CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
 			// coolSys is the same object as CoolSys, so the settings below still land on the
 			// caller's instance; the shared schedule initializer runs between the two groups, so
 			// any field it also sets keeps the value written after it.
@@ -54,14 +54,14 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateHeatSys(AS_HeatSys HeatSys)
 		{
 			HeatSys.Used = true;
-			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.Calculated;
+			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			HeatSys.SupAirVal = 95f;
-			HeatSys.SupAirReset = AS_SupplyAirTempTypes.None;
+			HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
 			HeatSys.FanCycled = false;
 			HeatSys.ResetTemp = 70f;
 			HeatSys.OAMinTemp = 50f;
 			HeatSys.OAMaxTemp = 10f;
-			HeatSys.Source = AS_HeatCoolSourceTypes.CentralEquip;
+			HeatSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
 			// heatSys is the same object as HeatSys. The schedule initializer runs after the
 			// supply air settings and before the sizing and direct-heat settings, so values
 			// written below win over anything it also sets.
@@ -87,13 +87,13 @@ namespace ValteNo.Configuration.AirSystems
 
 		public override void PopulateOutVent(AS_OutdoorVent OutVent)
 		{
-			OutVent.VentType = AS_VentilationControlTypes.Fixed;
+			OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
 			OutVent.DOASType = AS_DOASType.Optimal;
 			// MinCO2 and MaxCO2 only matter for CO2-based ventilation control; with VentType Fixed
 			// they are stored but not acted on by this configuration.
 			OutVent.MinCO2 = 100;
 			OutVent.MaxCO2 = 700;
-			OutVent.SizingMethod = AS_VentSizingMethods.ASHRAE62301;
+			OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
 			OutVent.MinVentRate = 0f;
 			OutVent.Schedule = ItemID.Empty;
 			OutVent.DampersOn = false;
@@ -113,11 +113,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateSupplyFan(AS_Fan SupplyFan)
 		{
 			SupplyFan.Used = false;
-			SupplyFan.FanType = AS_FanTypes.Axial;
-			SupplyFan.PerfUnits = AS_FanPerfUOM.Static;
+			SupplyFan.FanType = AS_FanTypes.FT_Notused;
+			SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan.Value = 2f;
 			SupplyFan.Efficiency = 0.54f;
-			SupplyFan.Configuration = AS_FanConfigTypes.Blowthrough;
+			SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
 			// supplyFan is only another name for SupplyFan; the KWvalues table below is written
 			// through the original parameter.
 			AS_Fan supplyFan = SupplyFan;
@@ -143,11 +143,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateReturnFan(AS_Fan ReturnFan)
 		{
 			ReturnFan.Used = false;
-			ReturnFan.FanType = AS_FanTypes.Blank;
-			ReturnFan.PerfUnits = AS_FanPerfUOM.Static;
+			ReturnFan.FanType = AS_FanTypes.FT_Notused;
+			ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			ReturnFan.Value = 0f;
 			ReturnFan.Efficiency = 0.54f;
-			ReturnFan.Configuration = AS_FanConfigTypes.DrawThrough;
+			ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			AS_Fan returnFan = ReturnFan;
 			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[1] = 0.21f;
 			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[2] = 0.27f;
@@ -169,11 +169,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
 		{
 			SupplyFan2.Used = false;
-			SupplyFan2.FanType = AS_FanTypes.Blank;
-			SupplyFan2.PerfUnits = AS_FanPerfUOM.Static;
+			SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+			SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan2.Value = 0f;
 			SupplyFan2.Efficiency = 0.54f;
-			SupplyFan2.Configuration = AS_FanConfigTypes.DrawThrough;
+			SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			AS_Fan supplyFan = SupplyFan2;
 			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[1] = 0.21f;
 			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[2] = 0.27f;
@@ -195,7 +195,7 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateEconomizer(AS_Economizer Economizer)
 		{
 			Economizer.Used = false;
-			Economizer.EconomizerType = AS_EconomizerControlTypes.DryBulb;
+			Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
 			Economizer.UpCutoff = 73f;
 			Economizer.LoCutoff = -60f;
 		}
@@ -264,8 +264,8 @@ namespace ValteNo.Configuration.AirSystems
 			// Humidity setpoints are fractions: 0.3 here and 0.6 for dehumidification mean 30% and
 			// 60% relative humidity.
 			Humidity.Setpoint = 0.3f;
-			Humidity.DeviceType = AS_HumidificationDeviceTypes.Steam;
-			Humidity.HeatSource = AS_HeatCoolSourceTypes.DirectFired;
+			Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+			Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
 			Humidity.DevicePower = 0.327f;
 		}
 
@@ -298,7 +298,7 @@ namespace ValteNo.Configuration.AirSystems
 			WCSystem.LoopMaxSetpt = 86f;
 			WCSystem.LoopMinSetpt = 68f;
 			WCSystem.FreeCoolingUsed = false;
-			WCSystem.FreeCoolingType = AS_CoolingTypes.Hybrid;
+			WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
 			WCSystem.HXApproach = 3f;
 			WCSystem.CondPumpPerf = 19f;
 			WCSystem.CondPumpUnits = 2;
@@ -311,18 +311,18 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.AutoSize = true;
 			SplitSystem.ClgSizingFactor = 0;
 			SplitSystem.HtgSizingFactor = 0;
-			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.SingleSpeed;
+			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Rotary;
 			SplitSystem.HeatRecoveryUsed = false;
 			// MinimumLoad is an integer, and 10 matches the whole-number percentages used for
 			// LowSpeedFlow (100) and MinimumFlow (30).
 			SplitSystem.MinimumLoad = 10;
 			SplitSystem.PipeLength = 0f;
 			SplitSystem.PipeHeight = 0f;
-			SplitSystem.DesignPowerOption = AS_PerformanceTypes.Efficiency;
+			SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 			SplitSystem.ClgDesignOADB = 95f;
 			SplitSystem.ClgDesignEWB = 67f;
 			SplitSystem.ClgDesignCapacity = 1f;
-			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.Power;
+			SplitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			// Split-system cooling uses 10.9 rather than the 11 on the cooling coil; the two
 			// fields are set independently, so changing one does not update the other.
 			SplitSystem.ClgDesignPower = 10.9f;
@@ -334,7 +334,7 @@ namespace ValteNo.Configuration.AirSystems
 			// The split system stops heat pump heating at -4 and allows auxiliary heat up to 70,
 			// while the heating coil uses -15 and 40; each block keeps its own cutoff pair.
 			SplitSystem.HtgCutoffOADB = -4f;
-			SplitSystem.DirectHeatType = AS_DirectHeatTypes.NaturalGas;
+			SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			SplitSystem.AuxHeatUpperCutoff = 70f;
 		}
 
@@ -360,7 +360,7 @@ namespace ValteNo.Configuration.AirSystems
 			ASD.SupplyFan1CFM = 0f;
 			ASD.SupplyFan2CFM = 0f;
 			ASD.VentCFM = 0f;
-			ASD.SizingMethod = AS_SizingMethodTypes.Custom;
+			ASD.SizingMethod = AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS;
 			ASD.CWDeltaT = 10f;
 			ASD.HWDeltaT = 20f;
 			ASD.CWSupplyTemp = 44f;

@@ -12,16 +12,16 @@ namespace ValteNo.Configuration.AirSystems
 	{
 		public override void PopulateAirSystem(AS_AirSystem AirSystem)
 		{
-			AirSystem.EquipClass = AS_EquipmentTypes.VAV;
-			AirSystem.SystemType = AS_SystemTypes.ConstFanVAVTerm;
+			AirSystem.EquipClass = AS_EquipmentTypes.ET_FANCOILS;
+			AirSystem.SystemType = AS_SystemTypes.ST_INDUCTION_BEAM;
 		}
 
 		public override void PopulateCoolSys(AS_CoolSys CoolSys)
 		{
 			CoolSys.Used = true;
-			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.DeltaT;
+			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			CoolSys.SupAirVal = 58f;
-			CoolSys.SupAirReset = AS_SupplyAirTempTypes.OAMax;
+			CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
 			CoolSys.FanCycled = false;
 			CoolSys.ResetTemp = 75f;
 			CoolSys.OAMinTemp = 95f;
@@ -29,7 +29,7 @@ namespace ValteNo.Configuration.AirSystems
 			// Keep these pairs together as they are when editing, since the shown code never
 			// compares them.
 			CoolSys.OAMaxTemp = 30f;
-			CoolSys.Source = AS_HeatCoolSourceTypes.WaterCooled;
+			CoolSys.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 			// The schedule is initialized after the source is set, and the sizing and design
 			// values that follow are assigned afterwards, so they are not left at whatever this
 			// helper sets for them.
@@ -45,8 +45,8 @@ namespace ValteNo.Configuration.AirSystems
 			CoolSys.DesignCapacity = 1f;
 			CoolSys.DesignPower = 11f;
 			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			CoolSys.DesignPowerOption = AS_PerformanceTypes.NoFan;
-			CoolSys.DXConfig = AS_DXConfigTypes.Piping;
+			CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			// In the shown code only cooling and the coils set CutoffOAT2, while heating sets
 			// CutoffOAT.
 			CoolSys.CutoffOAT2 = 15f;
@@ -55,14 +55,14 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateHeatSys(AS_HeatSys HeatSys)
 		{
 			HeatSys.Used = true;
-			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.DeltaT;
+			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			HeatSys.SupAirVal = 95f;
-			HeatSys.SupAirReset = AS_SupplyAirTempTypes.OAMax;
+			HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
 			HeatSys.FanCycled = false;
 			HeatSys.ResetTemp = 70f;
 			HeatSys.OAMinTemp = 50f;
 			HeatSys.OAMaxTemp = 10f;
-			HeatSys.Source = AS_HeatCoolSourceTypes.Electric;
+			HeatSys.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 			AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
 			HeatSys.AutoSize = true;
 			HeatSys.SizingFactor = 0;
@@ -71,25 +71,25 @@ namespace ValteNo.Configuration.AirSystems
 			HeatSys.DesignCapacity = 1f;
 			HeatSys.DesignPower = 3.3f;
 			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			HeatSys.DesignPowerOption = AS_PerformanceTypes.NoFan;
-			HeatSys.DXConfig = AS_DXConfigTypes.Piping;
+			HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			HeatSys.CutoffOAT = -15f;
-			HeatSys.DirectHeatType = AS_DirectHeatTypes.Electric;
+			HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			HeatSys.DirectHeatCapacity = 1f;
 			HeatSys.DirectHeatEff = 0.85f;
-			HeatSys.DirectHeatOption = AS_PerformanceTypes.WithFan;
+			HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			HeatSys.DirectHeatMiscElec = 0f;
 			HeatSys.AuxHeatUpperCutoff = 40f;
 		}
 
 		public override void PopulateOutVent(AS_OutdoorVent OutVent)
 		{
-			OutVent.VentType = AS_VentilationControlTypes.CO2ASHRAE;
+			OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
 			OutVent.DOASType = AS_DOASType.RotaryWheel;
 			// The CO2 limits are whole numbers, with the minimum (100) below the maximum (700).
 			OutVent.MinCO2 = 100;
 			OutVent.MaxCO2 = 700;
-			OutVent.SizingMethod = AS_VentSizingMethods.MinimumFresh;
+			OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
 			OutVent.MinVentRate = 0f;
 			// ItemID.Empty leaves the vent schedule unassigned. Tower and boiler IDs on the water
 			// loop are left empty the same way.
@@ -111,13 +111,13 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateSupplyFan(AS_Fan SupplyFan)
 		{
 			SupplyFan.Used = true;
-			SupplyFan.FanType = AS_FanTypes.VFD;
+			SupplyFan.FanType = AS_FanTypes.FT_ForwardCurvedwithVariableFrequencyDrive;
 			// With BhpPerCfm units, Value holds the fan performance figure: 5 for the supply fan
 			// and 1.5 for the return fan.
-			SupplyFan.PerfUnits = AS_FanPerfUOM.BhpPerCfm;
+			SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan.Value = 5f;
 			SupplyFan.Efficiency = 0.48f;
-			SupplyFan.Configuration = AS_FanConfigTypes.Blowthrough;
+			SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
 			// Index 0 is never assigned here. Indexes 1 to 11 hold a rising kW fraction curve that
 			// ends at 1 (full power), so index 11 must stay at 1 if the curve is edited.
 			SupplyFan.KWvalues[1] = 0.06f;
@@ -131,7 +131,7 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan.KWvalues[9] = 0.6f;
 			SupplyFan.KWvalues[10] = 0.77f;
 			SupplyFan.KWvalues[11] = 1f;
-			SupplyFan.FanControl = AS_FanControlTypes.StartStop;
+			SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			SupplyFan.LowSpeedFlow = 100;
 			SupplyFan.MidSpeedFlow = 0;
 			SupplyFan.UnoccFlow = 0.5f;
@@ -143,11 +143,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateReturnFan(AS_Fan ReturnFan)
 		{
 			ReturnFan.Used = true;
-			ReturnFan.FanType = AS_FanTypes.VFD;
-			ReturnFan.PerfUnits = AS_FanPerfUOM.BhpPerCfm;
+			ReturnFan.FanType = AS_FanTypes.FT_ForwardCurvedwithVariableFrequencyDrive;
+			ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			ReturnFan.Value = 1.5f;
 			ReturnFan.Efficiency = 0.48f;
-			ReturnFan.Configuration = AS_FanConfigTypes.Draw;
+			ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			ReturnFan.KWvalues[1] = 0.06f;
 			ReturnFan.KWvalues[2] = 0.07f;
 			ReturnFan.KWvalues[3] = 0.09f;
@@ -159,7 +159,7 @@ namespace ValteNo.Configuration.AirSystems
 			ReturnFan.KWvalues[9] = 0.6f;
 			ReturnFan.KWvalues[10] = 0.77f;
 			ReturnFan.KWvalues[11] = 1f;
-			ReturnFan.FanControl = AS_FanControlTypes.StartStop;
+			ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			ReturnFan.LowSpeedFlow = 100;
 			ReturnFan.MidSpeedFlow = 0;
 			AS_Defaulter.SetAFactorDefaults(ReturnFan);
@@ -171,11 +171,11 @@ namespace ValteNo.Configuration.AirSystems
 			// starts from a complete set of values. Its kW curve differs from the primary fans and
 			// also ends at 1.
 			SupplyFan2.Used = false;
-			SupplyFan2.FanType = AS_FanTypes.Discrete;
-			SupplyFan2.PerfUnits = AS_FanPerfUOM.BhpPerCfm;
+			SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+			SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan2.Value = 0f;
 			SupplyFan2.Efficiency = 0.54f;
-			SupplyFan2.Configuration = AS_FanConfigTypes.Draw;
+			SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			SupplyFan2.KWvalues[1] = 0.21f;
 			SupplyFan2.KWvalues[2] = 0.27f;
 			SupplyFan2.KWvalues[3] = 0.33f;
@@ -187,8 +187,8 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan2.KWvalues[9] = 0.81f;
 			SupplyFan2.KWvalues[10] = 0.91f;
 			SupplyFan2.KWvalues[11] = 1f;
-			SupplyFan2.FanControl = AS_FanControlTypes.StartStop;
-			SupplyFan2.UnoccFanControl = AS_UnoccFanControl.SameAsOccMode;
+			SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			SupplyFan2.UnoccFanControl = AS_UnoccFanControl.UFC_CYCLED_ON_DEMAND;
 			SupplyFan2.LowSpeedFlow = 100;
 			SupplyFan2.MidSpeedFlow = 0;
 			AS_Defaulter.SetAFactorDefaults(SupplyFan2);
@@ -198,7 +198,7 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			// The economizer is off, with its cutoffs kept ready: UpCutoff 73 and LoCutoff -60.
 			Economizer.Used = false;
-			Economizer.EconomizerType = AS_EconomizerControlTypes.TemperatureEnthalpy;
+			Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
 			Economizer.UpCutoff = 73f;
 			Economizer.LoCutoff = -60f;
 		}
@@ -209,7 +209,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.Setpoint = 60f;
 			PreHeat.UnoccSetpoint = 56f;
 			PreHeat.DownStream = true;
-			PreHeat.Source = AS_HeatCoolSourceTypes.Electric;
+			PreHeat.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 			AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
 			PreHeat.CoilBypass = 0f;
 			PreHeat.AutoSize = true;
@@ -219,13 +219,13 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.DesignCapacity = 1f;
 			PreHeat.DesignPower = 4.2f;
 			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			PreHeat.DesignPowerOption = AS_PerformanceTypes.NoFan;
-			PreHeat.DXConfig = AS_DXConfigTypes.Piping;
+			PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			PreHeat.CutoffOAT2 = 0f;
-			PreHeat.DirectHeatType = AS_DirectHeatTypes.Electric;
+			PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			PreHeat.DirectHeatCapacity = 1f;
 			PreHeat.DirectHeatEff = 0.85f;
-			PreHeat.DirectHeatOption = AS_PerformanceTypes.WithFan;
+			PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			PreHeat.DirectHeatMiscElec = 0f;
 		}
 
@@ -235,7 +235,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.Setpoint = 60f;
 			PreCool.UnoccSetpoint = 64f;
 			PreCool.DownStream = true;
-			PreCool.Source = AS_HeatCoolSourceTypes.WaterCooled;
+			PreCool.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 			AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
 			PreCool.CoilBypass = 0.1f;
 			PreCool.AutoSize = true;
@@ -245,13 +245,13 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.DesignCapacity = 1f;
 			PreCool.DesignPower = 11f;
 			PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			PreCool.DesignPowerOption = AS_PerformanceTypes.NoFan;
-			PreCool.DXConfig = AS_DXConfigTypes.Piping;
+			PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			PreCool.CutoffOAT2 = 0f;
 			PreCool.DirectHeatType = AS_DirectHeatTypes.NoDevice;
 			PreCool.DirectHeatCapacity = 0f;
 			PreCool.DirectHeatEff = 0f;
-			PreCool.DirectHeatOption = AS_PerformanceTypes.WithFan;
+			PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			PreCool.DirectHeatMiscElec = 0f;
 		}
 
@@ -261,8 +261,8 @@ namespace ValteNo.Configuration.AirSystems
 			// Humidity setpoints are fractions: 0.3 here for humidification and 0.6 for
 			// dehumidification.
 			Humidity.Setpoint = 0.3f;
-			Humidity.DeviceType = AS_HumidificationDeviceTypes.Electric;
-			Humidity.HeatSource = AS_HeatCoolSourceTypes.WaterCooled;
+			Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+			Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
 			Humidity.DevicePower = 0.327f;
 		}
 
@@ -299,7 +299,7 @@ namespace ValteNo.Configuration.AirSystems
 			WCSystem.LoopMaxSetpt = 86f;
 			WCSystem.LoopMinSetpt = 68f;
 			WCSystem.FreeCoolingUsed = false;
-			WCSystem.FreeCoolingType = AS_CoolingTypes.WATERCOOLED;
+			WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
 			WCSystem.HXApproach = 3f;
 			WCSystem.CondPumpPerf = 19f;
 			WCSystem.CondPumpUnits = 2;
@@ -314,12 +314,12 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.AutoSize = true;
 			SplitSystem.ClgSizingFactor = 0;
 			SplitSystem.HtgSizingFactor = 0;
-			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VariableSpeed;
+			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
 			SplitSystem.HeatRecoveryUsed = false;
 			SplitSystem.MinimumLoad = 10;
 			SplitSystem.PipeLength = 0f;
 			SplitSystem.PipeHeight = 0f;
-			SplitSystem.DesignPowerOption = AS_PerformanceTypes.NoFan;
+			SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 			SplitSystem.ClgDesignOADB = 95f;
 			SplitSystem.ClgDesignEWB = 67f;
 			SplitSystem.ClgDesignCapacity = 1f;
@@ -331,7 +331,7 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			SplitSystem.HtgDesignPower = 3.3f;
 			SplitSystem.HtgCutoffOADB = -4f;
-			SplitSystem.DirectHeatType = AS_DirectHeatTypes.Electric;
+			SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			SplitSystem.AuxHeatUpperCutoff = 40f;
 		}
 
@@ -363,7 +363,7 @@ namespace ValteNo.Configuration.AirSystems
 			ASD.SupplyFan1CFM = 0f;
 			ASD.SupplyFan2CFM = 0f;
 			ASD.VentCFM = 0f;
-			ASD.SizingMethod = AS_SizingMethodTypes.Coincident;
+			ASD.SizingMethod = AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_COINCIDENT_SPACE_LOADS;
 			ASD.CWDeltaT = 10f;
 			ASD.HWDeltaT = 20f;
 			ASD.CWSupplyTemp = 44f;

@@ -11,21 +11,21 @@ namespace ValteNo.Configuration.AirSystems
 	{
 		public override void PopulateAirSystem(AS_AirSystem AirSystem)
 		{
-			AirSystem.EquipClass = AS_EquipmentTypes.eAS_RESIBSPLITUnitary;
-			AirSystem.SystemType = AS_SystemTypes.eAS_ResiBalGasHP;
+			AirSystem.EquipClass = AS_EquipmentTypes.ET_FANCOILS;
+			AirSystem.SystemType = AS_SystemTypes.ST_ACTIVE_CHILLED_BEAM;
 		}
 
 		public override void PopulateCoolSys(AS_CoolSys CoolSys)
 		{
 			CoolSys.Used = true;
-			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.eAS_AirflowRate;
+			CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			CoolSys.SupAirVal = 58f;
-			CoolSys.SupAirReset = AS_SupplyAirTempTypes.eAS_NoReset;
+			CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
 			CoolSys.FanCycled = false;
 			CoolSys.ResetTemp = 75f;
 			CoolSys.OAMinTemp = 95f;
 			CoolSys.OAMaxTemp = 30f;
-			CoolSys.Source = AS_HeatCoolSourceTypes.eAS_Electric;
+			CoolSys.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 			// The alias refers to the same object as CoolSys, so values set through it land on the
 			// passed-in instance. The schedule initializer runs between the two groups of
 			// assignments, so anything it sets among the later fields is overwritten here.
@@ -50,14 +50,14 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateHeatSys(AS_HeatSys HeatSys)
 		{
 			HeatSys.Used = true;
-			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.eAS_AirflowRate;
+			HeatSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			HeatSys.SupAirVal = 95f;
-			HeatSys.SupAirReset = AS_SupplyAirTempTypes.eAS_NoReset;
+			HeatSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CYCLED_OR_STAGED_COIL_FAN_ON;
 			HeatSys.FanCycled = false;
 			HeatSys.ResetTemp = 70f;
 			HeatSys.OAMinTemp = 50f;
 			HeatSys.OAMaxTemp = 10f;
-			HeatSys.Source = AS_HeatCoolSourceTypes.eAS_HeatPump;
+			HeatSys.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 			AS_HeatSys aS_HeatSys = HeatSys;
 			// Runs after Source and the other headline fields are set and before the sizing
 			// fields, so the sizing values below win over anything the initializer assigns to
@@ -85,11 +85,11 @@ namespace ValteNo.Configuration.AirSystems
 
 		public override void PopulateOutVent(AS_OutdoorVent OutVent)
 		{
-			OutVent.VentType = AS_VentilationControlTypes.eAS_InSystemControl;
+			OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
 			OutVent.DOASType = AS_DOASType.eAS_ConstantFlow;
 			OutVent.MinCO2 = 100;
 			OutVent.MaxCO2 = 700;
-			OutVent.SizingMethod = AS_VentSizingMethods.eAS_OutdoorAir;
+			OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
 			OutVent.MinVentRate = 0f;
 			OutVent.Schedule = ItemID.Empty;
 			OutVent.DampersOn = false;
@@ -109,11 +109,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateSupplyFan(AS_Fan SupplyFan)
 		{
 			SupplyFan.Used = true;
-			SupplyFan.FanType = AS_FanTypes.eAS_Cubic;
-			SupplyFan.PerfUnits = AS_FanPerfUOM.eAS_HP;
+			SupplyFan.FanType = AS_FanTypes.FT_ForwardCurved;
+			SupplyFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan.Value = 5f;
 			SupplyFan.Efficiency = 0.54f;
-			SupplyFan.Configuration = AS_FanConfigTypes.eAS_BIFURCATED;
+			SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
 			AS_Fan aS_Fan = SupplyFan;
 			// Fan power curve, one entry per index 1 to 11, rising to 1.0 at the top entry. Index
 			// 0 is never written here and keeps whatever the fan object already holds. The same
@@ -142,11 +142,11 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateReturnFan(AS_Fan ReturnFan)
 		{
 			ReturnFan.Used = true;
-			ReturnFan.FanType = AS_FanTypes.eAS_Cubic;
-			ReturnFan.PerfUnits = AS_FanPerfUOM.eAS_HP;
+			ReturnFan.FanType = AS_FanTypes.FT_ForwardCurved;
+			ReturnFan.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			ReturnFan.Value = 1.5f;
 			ReturnFan.Efficiency = 0.54f;
-			ReturnFan.Configuration = AS_FanConfigTypes.eAS_UPBLAST;
+			ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			AS_Fan aS_Fan = ReturnFan;
 			aS_Fan.KWvalues[1] = 0.21f;
 			aS_Fan.KWvalues[2] = 0.27f;
@@ -172,11 +172,11 @@ namespace ValteNo.Configuration.AirSystems
 			// Left disabled. The remaining fields are still filled in so that the values are
 			// consistent if a user turns this fan on.
 			SupplyFan2.Used = false;
-			SupplyFan2.FanType = AS_FanTypes.eAS_Dependent;
-			SupplyFan2.PerfUnits = AS_FanPerfUOM.eAS_HP;
+			SupplyFan2.FanType = AS_FanTypes.FT_Notused;
+			SupplyFan2.PerfUnits = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan2.Value = 0f;
 			SupplyFan2.Efficiency = 0.54f;
-			SupplyFan2.Configuration = AS_FanConfigTypes.eAS_UPBLAST;
+			SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
 			AS_Fan aS_Fan = SupplyFan2;
 			aS_Fan.KWvalues[1] = 0.21f;
 			aS_Fan.KWvalues[2] = 0.27f;
@@ -199,7 +199,7 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			// Economizer is off by default. The cutoffs are preset for use if it is enabled.
 			Economizer.Used = false;
-			Economizer.EconomizerType = AS_EconomizerControlTypes.eAS_DryBulbEnthalpy;
+			Economizer.EconomizerType = AS_EconomizerControlTypes.ECT_None;
 			Economizer.UpCutoff = 73f;
 			Economizer.LoCutoff = -60f;
 		}
@@ -210,7 +210,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.Setpoint = 55f;
 			PreHeat.UnoccSetpoint = 51f;
 			PreHeat.DownStream = true;
-			PreHeat.Source = AS_HeatCoolSourceTypes.eAS_HeatPump;
+			PreHeat.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 			AS_PreHeatCoil aS_PreHeatCoil = PreHeat;
 			// The same coil-schedule initializer serves both the preheat and precool coils. It
 			// runs before the coil-specific fields, which overwrite anything it sets among them.
@@ -239,7 +239,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.Setpoint = 55f;
 			PreCool.UnoccSetpoint = 59f;
 			PreCool.DownStream = true;
-			PreCool.Source = AS_HeatCoolSourceTypes.eAS_Electric;
+			PreCool.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 			AS_PreCoolCoil aS_PreCoolCoil = PreCool;
 			AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
 			aS_PreCoolCoil.CoilBypass = 0.1f;
@@ -268,8 +268,8 @@ namespace ValteNo.Configuration.AirSystems
 			// fraction of relative humidity, here 30 %.
 			Humidity.Used = false;
 			Humidity.Setpoint = 0.3f;
-			Humidity.DeviceType = AS_HumidificationDeviceTypes.eAS_Steam;
-			Humidity.HeatSource = AS_HeatCoolSourceTypes.eAS_Electric;
+			Humidity.DeviceType = AS_HumidificationDeviceTypes.HT_DirectSteamInjection;
+			Humidity.HeatSource = AS_HeatCoolSourceTypes.ST_STEAM;
 			Humidity.DevicePower = 0.327f;
 		}
 
@@ -307,7 +307,7 @@ namespace ValteNo.Configuration.AirSystems
 			WCSystem.LoopMaxSetpt = 86f;
 			WCSystem.LoopMinSetpt = 68f;
 			WCSystem.FreeCoolingUsed = false;
-			WCSystem.FreeCoolingType = AS_CoolingTypes.eAS_TowerCooling;
+			WCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
 			WCSystem.HXApproach = 3f;
 			WCSystem.CondPumpPerf = 19f;
 			WCSystem.CondPumpUnits = 2;
@@ -320,12 +320,12 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.AutoSize = true;
 			SplitSystem.ClgSizingFactor = 0;
 			SplitSystem.HtgSizingFactor = 0;
-			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.eAS_1Stage;
+			SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
 			SplitSystem.HeatRecoveryUsed = false;
 			SplitSystem.MinimumLoad = 10;
 			SplitSystem.PipeLength = 0f;
 			SplitSystem.PipeHeight = 0f;
-			SplitSystem.DesignPowerOption = AS_PerformanceTypes.eAS_PlantData;
+			SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 			SplitSystem.ClgDesignOADB = 95f;
 			SplitSystem.ClgDesignEWB = 67f;
 			SplitSystem.ClgDesignCapacity = 1f;
@@ -336,12 +336,12 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.HtgDesignOADB = 47f;
 			SplitSystem.HtgDesignEDB = 70f;
 			SplitSystem.HtgDesignCapacity = 1f;
-			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.eAS_COPh;
+			SplitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			SplitSystem.HtgDesignPower = 3.3f;
 			// Heat-pump heating cutoff is -4 °F, while the heating system above uses -15 °F. The
 			// two are separate settings and are not synchronized.
 			SplitSystem.HtgCutoffOADB = -4f;
-			SplitSystem.DirectHeatType = AS_DirectHeatTypes.eAS_NoDirectHeat;
+			SplitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			SplitSystem.AuxHeatUpperCutoff = 40f;
 		}
 
@@ -369,7 +369,7 @@ namespace ValteNo.Configuration.AirSystems
 			ASD.SupplyFan1CFM = 0f;
 			ASD.SupplyFan2CFM = 0f;
 			ASD.VentCFM = 0f;
-			ASD.SizingMethod = AS_SizingMethodTypes.eAS_FloorArea;
+			ASD.SizingMethod = AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_COINCIDENT_SPACE_LOADS;
 			// Chilled water 44 °F supply with a 10 °F rise returns at 54 °F. Hot water 140 °F
 			// supply with a 20 °F drop returns at 120 °F.
 			ASD.CWDeltaT = 10f;

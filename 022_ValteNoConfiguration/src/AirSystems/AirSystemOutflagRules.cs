@@ -391,13 +391,13 @@ namespace ValteNo.Configuration.AirSystems
 					// count as residential heat.
 					switch (zdef.HeatingUnit.HeatUnitType)
 					{
-						case BaseboardHeatTypes.sbWaterCoil:
-						case BaseboardHeatTypes.sbConvector:
+						case AS_SupplementalHeatUnitTypes.sbWaterCoil:
+						case AS_SupplementalHeatUnitTypes.sbConvector:
 							foundHeatPump = true;
 							break;
 
-						case BaseboardHeatTypes.sbElectric:
-						case BaseboardHeatTypes.sbGas:
+						case AS_SupplementalHeatUnitTypes.sbElectric:
+						case AS_SupplementalHeatUnitTypes.sbGas:
 							foundHeatPump = true;
 							foundResHeat = true;
 							break;
@@ -405,9 +405,9 @@ namespace ValteNo.Configuration.AirSystems
 
 					switch (zdef.SupplyTerminal.TermType)
 					{
-						case AS_ZoneSupplyTerminalTypes.hUnderFloor:
-						case AS_ZoneSupplyTerminalTypes.hAboveCeiling:
-						case AS_ZoneSupplyTerminalTypes.hCeilingHood:
+						case AS_SupplyTerminalTypes.hUnderFloor:
+						case AS_SupplyTerminalTypes.hAboveCeiling:
+						case AS_SupplyTerminalTypes.hCeilingHood:
 							foundHood = true;
 							break;
 					}

@@ -239,23 +239,23 @@ namespace ValteNo.Configuration.Alternatives
         {
             // The indexer expects a status entry to already exist for this space model; nothing is
             // added here when it is missing.
-            _Alternative.SpaceModelStatuses[spaceModelID].DesignStatus = ALT_Alternative.Statuses.Completed;
+            _Alternative.SpaceModelStatuses[spaceModelID].DesignStatus = ALT_Alternative.Statuses.Calculated;
         }
 
         public void SetAirSysEnergyStatusToCompleted(ItemID spaceModelID)
         {
-            _Alternative.SpaceModelStatuses[spaceModelID].EnergyStatus = ALT_Alternative.Statuses.Completed;
+            _Alternative.SpaceModelStatuses[spaceModelID].EnergyStatus = ALT_Alternative.Statuses.Calculated;
         }
 
         public void SetPlantDesignStatusToCompleted(ItemID plantID)
         {
             // The indexer expects a status entry to already exist for this plant.
-            _Alternative.PlantStatuses[plantID].DesignStatus = ALT_Alternative.Statuses.Completed;
+            _Alternative.PlantStatuses[plantID].DesignStatus = ALT_Alternative.Statuses.Calculated;
         }
 
         public void SetPlantEnergyStatusToCompleted(ItemID plantID)
         {
-            _Alternative.PlantStatuses[plantID].EnergyStatus = ALT_Alternative.Statuses.Completed;
+            _Alternative.PlantStatuses[plantID].EnergyStatus = ALT_Alternative.Statuses.Calculated;
         }
 
         public void GetSubjectBuildingAndSpaceModel(out ItemID buildingId, out ItemID spaceModelID)

@@ -233,9 +233,9 @@ namespace ValteNo.Configuration.Alternatives
                         if (!plnt.SuppliesOnlySHW)
                         {
                             var spModID = ProjectConfigurator.ProjectIndex.AirSystemIndex[sysID].SpaceModelID;
-                            if (alt.SpaceModelStatuses[spModID].DesignStatus != ALT_Alternative.Statuses.OK)
+                            if (alt.SpaceModelStatuses[spModID].DesignStatus != ALT_Alternative.Statuses.Calculated)
                                 alt.PlantStatuses[plntID].ResetDesignStatus();
-                            if (alt.SpaceModelStatuses[spModID].EnergyStatus != ALT_Alternative.Statuses.OK)
+                            if (alt.SpaceModelStatuses[spModID].EnergyStatus != ALT_Alternative.Statuses.Calculated)
                                 alt.PlantStatuses[plntID].ResetEnergyStatus();
                         }
 
@@ -264,7 +264,7 @@ namespace ValteNo.Configuration.Alternatives
         {
             var altConfig = new AlternativeConfigurator(ProjectConfigurator, alt);
             var allLinkedSysIDs = altConfig.AllLinkedSystemIDs();
-            if (alt.AlternativeEnergyStatus != ALT_Alternative.Statuses.OK)
+            if (alt.AlternativeEnergyStatus != ALT_Alternative.Statuses.Calculated)
                 foreach (var analCtxtAndEnergyResIDPair in alt.EnergyResults.ToList())
                 {
                     var analCtxt = analCtxtAndEnergyResIDPair.Key;
@@ -294,14 +294,14 @@ namespace ValteNo.Configuration.Alternatives
                     // A system's design results survive only if its space model design status is
                     // OK and the system is still linked. Otherwise the stored result is deleted
                     // and the ID cleared, so no entry points at deleted data.
-                    if (spModStat.DesignStatus != ALT_Alternative.Statuses.OK ||
+                    if (spModStat.DesignStatus != ALT_Alternative.Statuses.Calculated ||
                         !allLinkedSysIDs.Contains(spModStatAirSysResID.Key))
                     {
                         ProjectConfigurator.DeleteAirSysDesignResults(spModStatAirSysResID.Value.DesignResultsID);
                         spModStatAirSysResID.Value.DesignResultsID = ItemID.Empty;
                     }
 
-                    if (spModStat.EnergyStatus != ALT_Alternative.Statuses.OK ||
+                    if (spModStat.EnergyStatus != ALT_Alternative.Statuses.Calculated ||
                         !allLinkedSysIDs.Contains(spModStatAirSysResID.Key))
                     {
                         ProjectConfigurator.DeleteAirSysEnergyResults(spModStatAirSysResID.Value.EnergyResultsID);
@@ -329,13 +329,13 @@ namespace ValteNo.Configuration.Alternatives
             var unmatchedPlnts = new System.Collections.Generic.HashSet<ItemID>();
             foreach (var plntIDAndStat in alt.PlantStatuses)
             {
-                if (plntIDAndStat.Value.DesignStatus != ALT_Alternative.Statuses.OK)
+                if (plntIDAndStat.Value.DesignStatus != ALT_Alternative.Statuses.Calculated)
                 {
                     ProjectConfigurator.DeletePlantDesignResults(plntIDAndStat.Value.Results.DesignResultsID);
                     plntIDAndStat.Value.Results.DesignResultsID = ItemID.Empty;
                 }
 
-                if (plntIDAndStat.Value.EnergyStatus != ALT_Alternative.Statuses.OK)
+                if (plntIDAndStat.Value.EnergyStatus != ALT_Alternative.Statuses.Calculated)
                 {
                     ProjectConfigurator.DeletePlantEnergyResults(plntIDAndStat.Value.Results.EnergyResultsID);
                     plntIDAndStat.Value.Results.EnergyResultsID = ItemID.Empty;
@@ -369,11 +369,11 @@ namespace ValteNo.Configuration.Alternatives
         private ALT_Alternative.Statuses CreateAggregateStatus(
             System.Collections.Generic.IEnumerable<ALT_Alternative.Statuses> statuses)
         {
-            if (statuses.Any(x => x == ALT_Alternative.Statuses.CalcNeeded))
-                return ALT_Alternative.Statuses.CalcNeeded;
+            if (statuses.Any(x => x == ALT_Alternative.Statuses.RecalcRequired))
+                return ALT_Alternative.Statuses.RecalcRequired;
             if (statuses.Any(x => x == ALT_Alternative.Statuses.Error))
                 return ALT_Alternative.Statuses.Error;
-            return statuses.Count() > 0 ? ALT_Alternative.Statuses.OK : ALT_Alternative.Statuses.None;
+            return statuses.Count() > 0 ? ALT_Alternative.Statuses.Calculated : ALT_Alternative.Statuses.NotApplicable;
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ public class ShellSummarizer
 		{
 			// Only the Bottom role of a horizontal surface counts as roof; other horizontal
 			// exterior surfaces add nothing here.
-			if (surface.Role == ExtrudedSurface.RoleWithinSpace.Bottom)
+			if (surface.Role == ExtrudedSurface.RoleWithinSpace.Ceiling)
 				summary.Exposures[exposure].RoofArea.Quantity += area;
 		}
 		else if (surface.BoundaryCondition.HasGradeContact)

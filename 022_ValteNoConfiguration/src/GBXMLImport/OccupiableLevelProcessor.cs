@@ -82,7 +82,7 @@ internal class OccupiableLevelProcessor : LevelProcessor
                 AddBoundaryLines(boundaryLines);
                 // An interior wall whose orientation is unknown is treated as an air wall. Its
                 // lines stay in the outline too, so the regions are still split by it.
-                if (sp.SurfaceType == SurfaceTypes.InteriorWall && sp.Orientation == WallOrientations.Unknown)
+                if (sp.SurfaceType == SurfaceTypes.InteriorWall && sp.Orientation == SurfaceOrientation.Oblique)
                 {
                     airWalls.AddRange(boundaryLines);
                 }

@@ -86,7 +86,7 @@ namespace ValteNo.Configuration.GBXMLImport
             polygon2D = roof.RoofOutlineInteger;         
             // Only a closed flat outline that is tilted is analyzed; a horizontal plane has no
             // slope direction to take an orientation from.
-            if (roof.ShapeType == RoofShapeDefinitionTypes.ClosedFlat && !GeometryOperations.IsPlaneHorizontal(roof.Normal))
+            if (roof.ShapeType == RoofShapeType.Rectangle && !GeometryOperations.IsPlaneHorizontal(roof.Normal))
                 (hapRoofShape, hapRoofOrientation) = RoofShapeAnalysis.GetSingleSlopeRoofShape(roof);
             else
                 hapRoofShape = default(RoofShapes);

@@ -28,7 +28,7 @@ namespace ValteNo.Configuration.GBXMLImport {
                               .Select(polygon => new RoofProcessor(polygon, roof.Normal, roof.Plane))
                               .ToList();
             foreach (var r in divided) {
-                r.ShapeType = Rectangle.IsPolygonRectangular(r.RoofOutlineInteger) ? RoofShapeType.Rectangle : RoofShapeType.General;
+                r.ShapeType = Rectangle.IsPolygonRectangular(r.RoofOutlineInteger) ? RoofShapeType.Rectangle : RoofShapeType.Other;
             }
             return divided;
         }

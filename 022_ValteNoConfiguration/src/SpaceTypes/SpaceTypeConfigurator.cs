@@ -154,7 +154,7 @@ namespace ValteNo.Configuration.SpaceTypes
                             space.Lighting.SpaceUsageID          = energyUsageTypeInfo.ID;
                             // The lighting power density is only overwritten when a matching usage
                             // was found.
-                            space.Lighting.OverheadPower = new Power_WSQFT(energyUsageTypeInfo.LPD);
+                            space.Lighting.OverheadPower = energyUsageTypeInfo.LPD;
                         }
                         else
                         {
@@ -194,8 +194,8 @@ namespace ValteNo.Configuration.SpaceTypes
                         if (ventUsageTypeInfo != null)
                         {
                             space.Ventilation.SpaceUsageID = ventUsageTypeInfo.ID;
-                            space.Ventilation.OAReq1 = new Airflow_CFMPerson(ventUsageTypeInfo.OA1);
-                            space.Ventilation.OAReq2 = new Airflow_CFMSQFT(ventUsageTypeInfo.OA2);
+                            space.Ventilation.OAReq1 = ventUsageTypeInfo.OA1;
+                            space.Ventilation.OAReq2 = ventUsageTypeInfo.OA2;
                         }
                         else
                         {

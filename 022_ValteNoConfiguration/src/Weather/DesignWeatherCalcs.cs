@@ -31,30 +31,30 @@ namespace ValteNo.Configuration.Weather
             fDB_TEMP_PROFILES = new Dictionary<TimeOfDay, float>();
             try
             {
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD00 ] = 0.82F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD01 ] = 0.88F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD02 ] = 0.92F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD03 ] = 0.95F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD04 ] = 0.98F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD05 ] = 1.00F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD06 ] = 0.98F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD07 ] = 0.91F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD08 ] = 0.74F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD09 ] = 0.55F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD10 ] = 0.38F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD11 ] = 0.23F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD12 ] = 0.13F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD13 ] = 0.05F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD14 ] = 0.00F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD15 ] = 0.00F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD16 ] = 0.06F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD17 ] = 0.14F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD18 ] = 0.24F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD19 ] = 0.39F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD20 ] = 0.50F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD21 ] = 0.59F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD22 ] = 0.68F;
-                fDB_TEMP_PROFILES[ TimeOfDay.TOD23 ] = 0.75F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour01_0000 ] = 0.82F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour02_0100 ] = 0.88F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour03_0200 ] = 0.92F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour04_0300 ] = 0.95F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour05_0400 ] = 0.98F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour06_0500 ] = 1.00F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour07_0600 ] = 0.98F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour08_0700 ] = 0.91F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour09_0800 ] = 0.74F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour10_0900 ] = 0.55F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour11_1000 ] = 0.38F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour12_1100 ] = 0.23F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour13_1200 ] = 0.13F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour14_1300 ] = 0.05F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour15_1400 ] = 0.00F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour16_1500 ] = 0.00F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour17_1600 ] = 0.06F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour18_1700 ] = 0.14F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour19_1800 ] = 0.24F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour20_1900 ] = 0.39F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour21_2000 ] = 0.50F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour22_2100 ] = 0.59F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour23_2200 ] = 0.68F;
+                fDB_TEMP_PROFILES[ TimeOfDay.Hour24_2300 ] = 0.75F;
             }
             catch( Exception ex )
             {
@@ -105,10 +105,10 @@ namespace ValteNo.Configuration.Weather
             // When the requested type is absent, the first listed cooling condition is used. A
             // station with no cooling conditions throws.
             ProcessSummerCoolingDesignCondition(weather, data,
-                DesignConditionTypes.ColdestMonth_MeanDailyMax_2_Pt_5);
+                DesignConditionTypes._1_);
             // Must follow the BaromPress assignment, because the winter wet-bulb is derived with
             // it.
-            ProcessWinterHeatingDesignCondition(weather, data, DesignConditionTypes.Heating_99Pt6);
+            ProcessWinterHeatingDesignCondition(weather, data, DesignConditionTypes._99_6_);
 
             weather.DayLightSavings = data.TimeZone.DSTUsed;
             // The DST days and months are written only when DST is used. Otherwise earlier values
@@ -175,7 +175,7 @@ namespace ValteNo.Configuration.Weather
                 weather.SummerWB = data.CoolingDesignConditions[ 0 ].MCWB;
                 weather.CoolingDesignCondition = data.CoolingDesignConditions[ 0 ].TypeID;
             }
-            weather.CoolingDesignCategory = WTD_DesWeather.DesignConditionCategory.PctCooling;
+            weather.CoolingDesignCategory = DesignConditionCategory._Cooling_DB_MCWB_;
         }
 
         private static void ProcessSummerDehumidificationDesignCondition(WTD_DesWeather weather,
@@ -227,7 +227,7 @@ namespace ValteNo.Configuration.Weather
                 weather.HeatingDesignCondition = data.HeatingDesignConditions[ 0 ].TypeID;
             }
 
-            weather.HeatingDesignCategory = WTD_DesWeather.DesignConditionCategory.PctHeating;
+            weather.HeatingDesignCategory = DesignConditionCategory._Heating_DB_;
 
             // The winter wet-bulb assumes 50% relative humidity at the winter design DB.
             var sh = Psychrometrics.SpecHumFromDBRH(weather.BaromPress, weather.WinterDB, 0.50);
@@ -251,7 +251,7 @@ namespace ValteNo.Configuration.Weather
             try
             {
                 var temp_hourly_WB = new Dictionary<DesignTime, float>();
-                var temp_T2 = new TelvovelTable3TemperatureCorrections();
+                var temp_T2 = new ValteNo.Project.Weather.WTH_TempCorr();
 
                 // This range is summer design DB minus winter design DB, not the daily range. It
                 // is the input used to look up the monthly corrections.
@@ -316,7 +316,7 @@ namespace ValteNo.Configuration.Weather
 
                     // T4[0] gets the dry-bulb correction and T4[1] gets the wet-bulb correction
                     // for this table month. Both are added to the summer design values.
-                    temp_T2.GetTemperatureCorrections(sngDRange, iTableMonth, ref T4[0], ref T4[1]);
+                    temp_T2.GetTemperatureCorrections(sngDRange, (short)iTableMonth, ref T4[0], ref T4[1]);
 
                     var db = weather.SummerDB + T4[0];
 

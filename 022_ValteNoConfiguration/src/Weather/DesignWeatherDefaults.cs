@@ -17,7 +17,7 @@ namespace ValteNo.Configuration.Weather
             wthr.GrdReflect = (float)0.2;
             wthr.FirstDesMonth = Project.Schedules.Months.January;
             wthr.LastDesMonth = Project.Schedules.Months.December;
-            wthr.DataSource = WTD_DesWeather.DataSourceType.Library;
+            wthr.DataSource = DataSourceType.ASHRAEDefault;
 
         }
 

@@ -111,7 +111,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 			// NotUsed, Title 24 standards, non-electric heating, and capacities above the last
 			// band in some tables. Callers should treat 0 as "no minimum".
 			fDesignPower = 0;
-			nDesignPowerUnits = AS_DesignPowerUOM.COP;
+			nDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			// Every classification needs a case here; a value with no case reaches the default and
 			// throws.
 			switch (nEqptGroup)
@@ -127,60 +127,60 @@ namespace ValteNo.Calculations.AirSystemDesign
 						{
 							switch (energyStd)
 							{
-								case PRF_EnergyStandards.NotUsed:
+								case PRF_EnergyStandards.Not_Defined:
 									break;
 								case PRF_EnergyStandards.Ashrae901989:
-									nDesignPowerUnits = AS_DesignPowerUOM.EER;
+									nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 									// This is the default for capacities at or above 760 MBH. The
 									// if-chain below overwrites it for every smaller band, so the
 									// chain must keep its ascending order.
 									fDesignPower = 9.2f;
 									if (kw < 65) //65,000 Btu/hr threshold
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.SEER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
 										fDesignPower = 12;
 									}
 									else if (kw < 135)
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 10.3f;
 									}
 									else if (kw < 240)
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 9.7f;
 									}
 									else if (kw < 760)
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 9.5f;
 									}
 									break;
 								case PRF_EnergyStandards.Ashrae901999:
 								case PRF_EnergyStandards.Ashrae902001:
-								case PRF_EnergyStandards.Ashrae902004:
-								case PRF_EnergyStandards.Ashrae902007:
-								case PRF_EnergyStandards.Ashrae902010:
-								case PRF_EnergyStandards.Ashrae902013:
-									nDesignPowerUnits = AS_DesignPowerUOM.EER;
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
+									nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 									fDesignPower = 9.7f;
 									if (kw < 65)
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.SEER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
 										// The 2004/2007 value of 14 SEER applies only to
 										// single-package units; split units under those standards
 										// fall through to 13.
-										if ((energyStd == PRF_EnergyStandards.Ashrae902004 || energyStd == PRF_EnergyStandards.Ashrae902007) &&
+										if ((energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2004 || energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2007) &&
 										    nEqptGroup == EqptClassification.SINGLE_PACKAGE)
 										{
 											fDesignPower = 14f;
 										}
-										else if (energyStd == PRF_EnergyStandards.Ashrae902010 ||energyStd == PRF_EnergyStandards.Ashrae902013)
+										else if (energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2010 ||energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2013)
 										{
 											// From 2010 on, units under 65 MBH are rated in SEER2
 											// rather than SEER, so the unit must change together
 											// with the value.
-											nDesignPowerUnits = AS_DesignPowerUOM.SEER2; // 14 SEER = 13.45 * 1.052
+											nDesignPowerUnits = AS_DesignPowerUOM.DP_SEER2; // 14 SEER = 13.45 * 1.052
 											fDesignPower = 13.4f;
 										}
 										else
@@ -188,17 +188,17 @@ namespace ValteNo.Calculations.AirSystemDesign
 									}
 									else if (kw < 135)
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 11.2f;
 									}
 									else if (kw < 240)
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 11f;
 									}
 									else if (kw < 760)
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 10f;
 									}
 									break;
@@ -213,47 +213,47 @@ namespace ValteNo.Calculations.AirSystemDesign
 							{
 								switch (energyStd)
 								{
-									case PRF_EnergyStandards.NotUsed:
+									case PRF_EnergyStandards.Not_Defined:
 										break;
 									case PRF_EnergyStandards.Ashrae901989:
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 9f;
 										if (kw < 65) // 65,000 Btu/hr threshold
 										{
-											nDesignPowerUnits = AS_DesignPowerUOM.SEER;
+											nDesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
 											fDesignPower = 12.0f;
 										}
 										else if (kw < 135)
 										{
-											nDesignPowerUnits = AS_DesignPowerUOM.EER;
+											nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 											fDesignPower = 10.1f;
 										}
 										else if (kw < 240)
 										{
-											nDesignPowerUnits = AS_DesignPowerUOM.EER;
+											nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 											fDesignPower = 9.3f;
 										}
 										break;
 									case PRF_EnergyStandards.Ashrae901999:
 									case PRF_EnergyStandards.Ashrae902001:
-									case PRF_EnergyStandards.Ashrae902004:
-									case PRF_EnergyStandards.Ashrae902007:
-									case PRF_EnergyStandards.Ashrae902010:
-									case PRF_EnergyStandards.Ashrae902013:
+									case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+									case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
+									case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+									case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
 										// 9.5 covers 240 MBH and above. Heat-pump tables have no
 										// 760 band, so this value applies to all larger units.
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 9.5f;
 										if (kw < 65)
 										{
-											nDesignPowerUnits = AS_DesignPowerUOM.SEER;
-											if (energyStd == PRF_EnergyStandards.Ashrae902004 || energyStd == PRF_EnergyStandards.Ashrae902007)
+											nDesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
+											if (energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2004 || energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2007)
 											{
 												fDesignPower = 14.0f;
 											}
-											else if (energyStd == PRF_EnergyStandards.Ashrae902010 || energyStd == PRF_EnergyStandards.Ashrae902013)
+											else if (energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2010 || energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2013)
 											{
-												nDesignPowerUnits = AS_DesignPowerUOM.SEER2; // 14.3 SEER = 13.59 * 1.052
+												nDesignPowerUnits = AS_DesignPowerUOM.DP_SEER2; // 14.3 SEER = 13.59 * 1.052
 												if (nEqptGroup == EqptClassification.SINGLE_PACKAGE)
 													fDesignPower = 13.4f;
 												else
@@ -264,12 +264,12 @@ namespace ValteNo.Calculations.AirSystemDesign
 										}
 										else if (kw < 135)
 										{
-											nDesignPowerUnits = AS_DesignPowerUOM.EER;
+											nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 											fDesignPower = 11f;
 										}
 										else if (kw < 240)
 										{
-											nDesignPowerUnits = AS_DesignPowerUOM.EER;
+											nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 											fDesignPower = 10.6f;
 										}
 										break;
@@ -279,45 +279,45 @@ namespace ValteNo.Calculations.AirSystemDesign
 							{
 								switch (energyStd)
 								{
-									case PRF_EnergyStandards.NotUsed:
+									case PRF_EnergyStandards.Not_Defined:
 										break;
 									case PRF_EnergyStandards.Ashrae901989:
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 8.8f;
 										if (kw < 65) // 65,000 Btu/hr threshold
 										{
-											nDesignPowerUnits = AS_DesignPowerUOM.SEER;
+											nDesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
 											fDesignPower = 12.0f;
 										}
 										else if (kw < 135)
 										{
-											nDesignPowerUnits = AS_DesignPowerUOM.EER;
+											nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 											fDesignPower = 9.9f;
 										}
 										else if (kw < 240)
 										{
-											nDesignPowerUnits = AS_DesignPowerUOM.EER;
+											nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 											fDesignPower = 9.1f;
 										}
 										break;
 									case PRF_EnergyStandards.Ashrae901999:
 									case PRF_EnergyStandards.Ashrae902001:
-									case PRF_EnergyStandards.Ashrae902004:
-									case PRF_EnergyStandards.Ashrae902007:
-									case PRF_EnergyStandards.Ashrae902010:
-									case PRF_EnergyStandards.Ashrae902013:
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+									case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+									case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
+									case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+									case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 9.3f;
 										if (kw < 65)
 										{
-											nDesignPowerUnits = AS_DesignPowerUOM.SEER;
-											if (energyStd == PRF_EnergyStandards.Ashrae902004 || energyStd == PRF_EnergyStandards.Ashrae902007)
+											nDesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
+											if (energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2004 || energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2007)
 											{
 												fDesignPower = 14.0f;
 											}
-											else if (energyStd == PRF_EnergyStandards.Ashrae902010 || energyStd == PRF_EnergyStandards.Ashrae902013)
+											else if (energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2010 || energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2013)
 											{
-												nDesignPowerUnits = AS_DesignPowerUOM.SEER2; // 14.3 SEER = 13.59 * 1.052
+												nDesignPowerUnits = AS_DesignPowerUOM.DP_SEER2; // 14.3 SEER = 13.59 * 1.052
 												if (nEqptGroup == EqptClassification.SINGLE_PACKAGE)
 													fDesignPower = 13.4f;
 												else
@@ -328,12 +328,12 @@ namespace ValteNo.Calculations.AirSystemDesign
 										}
 										else if (kw < 135)
 										{ 
-											nDesignPowerUnits = AS_DesignPowerUOM.EER;
+											nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 											fDesignPower = 10.8f;
 										}
 										else if (kw < 240)
 										{
-											nDesignPowerUnits = AS_DesignPowerUOM.EER;
+											nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 											fDesignPower = 10.4f;
 										}
 										break;
@@ -344,51 +344,51 @@ namespace ValteNo.Calculations.AirSystemDesign
 						{
 							switch (energyStd)
 							{
-								case PRF_EnergyStandards.NotUsed:
+								case PRF_EnergyStandards.Not_Defined:
 									break;
 								case PRF_EnergyStandards.Ashrae901989:
-									nDesignPowerUnits = AS_DesignPowerUOM.EER;
+									nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 									fDesignPower = 9.0f;
 									if (kw < 65) // 65,000 Btu/hr threshold
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.SEER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
 										fDesignPower = 12.0f;
 									}
 									else if (kw < 135)
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 10.1f;
 									}
 									else if (kw < 240)
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 9.5f;
 									}
 									else if (kw < 760)
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 9.3f;
 									}
 									break;
 								case PRF_EnergyStandards.Ashrae901999:
 								case PRF_EnergyStandards.Ashrae902001:
-								case PRF_EnergyStandards.Ashrae902004:
-								case PRF_EnergyStandards.Ashrae902007:
-								case PRF_EnergyStandards.Ashrae902010:
-								case PRF_EnergyStandards.Ashrae902013:
-									nDesignPowerUnits = AS_DesignPowerUOM.EER;
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
+									nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 									fDesignPower = 9.5f;
 									if (kw < 65)
 									{ 
-										nDesignPowerUnits = AS_DesignPowerUOM.SEER;
-										if ((energyStd == PRF_EnergyStandards.Ashrae902004 || energyStd == PRF_EnergyStandards.Ashrae902007) &&
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
+										if ((energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2004 || energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2007) &&
 										    nEqptGroup == EqptClassification.SINGLE_PACKAGE)
 										{
 											fDesignPower = 14f;
 										}
-										else if (energyStd == PRF_EnergyStandards.Ashrae902010 || energyStd == PRF_EnergyStandards.Ashrae902013)
+										else if (energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2010 || energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2013)
 										{
-											nDesignPowerUnits = AS_DesignPowerUOM.SEER2; // 14.3 SEER = 13.59 * 1.052
+											nDesignPowerUnits = AS_DesignPowerUOM.DP_SEER2; // 14.3 SEER = 13.59 * 1.052
 											fDesignPower = 13.4f;
 										}
 										else
@@ -396,17 +396,17 @@ namespace ValteNo.Calculations.AirSystemDesign
 									}
 									else if (kw < 135)
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 11f;
 									}
 									else if (kw < 240)
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 10.8f;
 									}
 									else if (kw < 760)
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.EER;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 										fDesignPower = 9.8f;
 									}
 									break;
@@ -422,32 +422,32 @@ namespace ValteNo.Calculations.AirSystemDesign
 						{
 							switch (energyStd)
 							{
-								case PRF_EnergyStandards.NotUsed:
+								case PRF_EnergyStandards.Not_Defined:
 									break;
 								case PRF_EnergyStandards.Ashrae901989:
-									nDesignPowerUnits = AS_DesignPowerUOM.COP;
+									nDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 									fDesignPower = 3.1f;
 									if (kw < 65)
 									{ 
-										nDesignPowerUnits = AS_DesignPowerUOM.HSPF;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_HSPF;
 										fDesignPower = 7.4f;
 									}
 									else if (kw < 135)
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.COP;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 										fDesignPower =3.2f;
 									}
 									break;
 								case PRF_EnergyStandards.Ashrae901999:
 								case PRF_EnergyStandards.Ashrae902001:
-								case PRF_EnergyStandards.Ashrae902004:
-								case PRF_EnergyStandards.Ashrae902007:
-									nDesignPowerUnits = AS_DesignPowerUOM.COP;
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
+									nDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 									fDesignPower = 3.2f;
 									if (kw < 65)
 									{ 
-										nDesignPowerUnits = AS_DesignPowerUOM.HSPF;
-										if (energyStd == PRF_EnergyStandards.Ashrae902004 || energyStd == PRF_EnergyStandards.Ashrae902007)
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_HSPF;
+										if (energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2004 || energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2007)
 										{
 											if (nEqptGroup == EqptClassification.SINGLE_PACKAGE)
 												fDesignPower = 8.0f;
@@ -459,19 +459,19 @@ namespace ValteNo.Calculations.AirSystemDesign
 									}
 									else if (kw < 135)
 									{
-										nDesignPowerUnits = AS_DesignPowerUOM.COP;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 										fDesignPower = 3.3f;
 									}
 									break;
 								// Units are set to COP first; only the under-65 band switches them
 								// to HSPF2. At 240 MBH and above, the result is 3.2 COP.
-								case PRF_EnergyStandards.Ashrae902010:
-								case PRF_EnergyStandards.Ashrae902013:
-									nDesignPowerUnits = AS_DesignPowerUOM.COP;
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
+									nDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 									fDesignPower = 3.2f;
 									if (kw < 65)
 									{ 
-										nDesignPowerUnits = AS_DesignPowerUOM.HSPF2;
+										nDesignPowerUnits = AS_DesignPowerUOM.DP_HSPF2;
 										if (nEqptGroup == EqptClassification.SINGLE_PACKAGE)
 										{
 											fDesignPower = 6.7f;
@@ -501,10 +501,10 @@ namespace ValteNo.Calculations.AirSystemDesign
 						// heating has no effect on it.
 						if (clgSource == AS_HeatCoolSourceTypes.Electric)
 						{
-							nDesignPowerUnits = AS_DesignPowerUOM.EER;
+							nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 							switch (energyStd)
 							{
-								case PRF_EnergyStandards.NotUsed:
+								case PRF_EnergyStandards.Not_Defined:
 									break;
 								case PRF_EnergyStandards.Ashrae901989:
 									fDesignPower = 8.6f;
@@ -521,12 +521,12 @@ namespace ValteNo.Calculations.AirSystemDesign
 										fDesignPower = 8.9f;
 									}
 									break;
-								case PRF_EnergyStandards.Ashrae902004:
-								case PRF_EnergyStandards.Ashrae902007:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
 									fDesignPower = 10.0f;
 									break;
-								case PRF_EnergyStandards.Ashrae902010:
-								case PRF_EnergyStandards.Ashrae902013:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
 									fDesignPower = 10f;
 									if (kw < 65)
 									{
@@ -545,10 +545,10 @@ namespace ValteNo.Calculations.AirSystemDesign
 							// this block.
 							if (!bHeatingUsed || nHtgSource == AS_HeatCoolSourceTypes.NotApplicable)
 							{
-								nDesignPowerUnits = AS_DesignPowerUOM.EER;
+								nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 								switch (energyStd)
 								{
-									case PRF_EnergyStandards.NotUsed : break;
+									case PRF_EnergyStandards.Not_Defined : break;
 									case PRF_EnergyStandards.Ashrae901989:
 									case PRF_EnergyStandards.Ashrae901999:
 										fDesignPower = 11f;
@@ -562,10 +562,10 @@ namespace ValteNo.Calculations.AirSystemDesign
 										}
 										break;
 									case PRF_EnergyStandards.Ashrae902001:
-									case PRF_EnergyStandards.Ashrae902004:
-									case PRF_EnergyStandards.Ashrae902007:
-									case PRF_EnergyStandards.Ashrae902010:
-									case PRF_EnergyStandards.Ashrae902013:
+									case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+									case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
+									case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+									case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
 										fDesignPower = 12.2f;
 										if (kw < 65)
 										{
@@ -594,10 +594,10 @@ namespace ValteNo.Calculations.AirSystemDesign
 					else // heating
 					{
 						// Heating for this group is reported in EER, as the values below are set.
-						nDesignPowerUnits = AS_DesignPowerUOM.EER;
+						nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 						switch (energyStd)
 						{
-							case PRF_EnergyStandards.NotUsed: break;
+							case PRF_EnergyStandards.Not_Defined: break;
 							case PRF_EnergyStandards.Ashrae901989:
 							case PRF_EnergyStandards.Ashrae901999:
 								fDesignPower = 10.8f;
@@ -611,10 +611,10 @@ namespace ValteNo.Calculations.AirSystemDesign
 								}
 								break;
 							case PRF_EnergyStandards.Ashrae902001:
-							case PRF_EnergyStandards.Ashrae902004:
-							case PRF_EnergyStandards.Ashrae902007:
-							case PRF_EnergyStandards.Ashrae902010:
-							case PRF_EnergyStandards.Ashrae902013:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
 								fDesignPower = 12f;
 								if (kw < 65)
 								{
@@ -657,21 +657,21 @@ namespace ValteNo.Calculations.AirSystemDesign
 					{
 						if (nHtgSource == AS_HeatCoolSourceTypes.Electric)
 						{
-							nDesignPowerUnits = AS_DesignPowerUOM.EER;
+							nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 							switch (energyStd)
 							{
-								case PRF_EnergyStandards.NotUsed: break;
+								case PRF_EnergyStandards.Not_Defined: break;
 								case PRF_EnergyStandards.Ashrae901989:
 								case PRF_EnergyStandards.Ashrae901999:
 									fDesignPower = 12.3f - 0.213f*nMinCapSizeTon;
 									break;
 								case PRF_EnergyStandards.Ashrae902001:
-								case PRF_EnergyStandards.Ashrae902004:
-								case PRF_EnergyStandards.Ashrae902007:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
 									fDesignPower = 14.0f - 0.300f*nMinCapSizeTon;
 									break;
-								case PRF_EnergyStandards.Ashrae902010:
-								case PRF_EnergyStandards.Ashrae902013:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
 									// The 2010/2013 case tests the unclamped kw, so its fixed end
 									// values (11.9 and 9.5) match what the clamped formula gives
 									// at 7 and 15. That keeps the curve continuous.
@@ -689,10 +689,10 @@ namespace ValteNo.Calculations.AirSystemDesign
 						}
 						else
 						{
-							nDesignPowerUnits = AS_DesignPowerUOM.EER;
+							nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 							switch (energyStd)
 							{
-								case PRF_EnergyStandards.NotUsed: break;
+								case PRF_EnergyStandards.Not_Defined: break;
 								case PRF_EnergyStandards.Ashrae901989:
 								case PRF_EnergyStandards.Ashrae901999:
 									fDesignPower = 12.5f - 0.213f*nMinCapSizeTon;
@@ -700,12 +700,12 @@ namespace ValteNo.Calculations.AirSystemDesign
 								case PRF_EnergyStandards.Ashrae902001:
 									fDesignPower = 13.8f - 0.300f*nMinCapSizeTon;
 									break;
-								case PRF_EnergyStandards.Ashrae902004:
-								case PRF_EnergyStandards.Ashrae902007:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
 									fDesignPower = 14.0f - 0.300f*nMinCapSizeTon;
 									break;
-								case PRF_EnergyStandards.Ashrae902010:
-								case PRF_EnergyStandards.Ashrae902013:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
 									if (kw < 7.0000)
 										fDesignPower = 11.9f; // from IP screen - The maximum value is 11.9 EER
 									else if (kw <= 15.0000)
@@ -723,10 +723,10 @@ namespace ValteNo.Calculations.AirSystemDesign
 					{
 						if (nHtgSource == AS_HeatCoolSourceTypes.Electric)
 						{
-							nDesignPowerUnits = AS_DesignPowerUOM.COP;
+							nDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 							switch (energyStd)
 							{
-								case PRF_EnergyStandards.NotUsed: break;
+								case PRF_EnergyStandards.Not_Defined: break;
 								case PRF_EnergyStandards.Ashrae901989:
 								case PRF_EnergyStandards.Ashrae901999:
 									// Example: at 10 on the clamped scale, 3.2 - 0.026*10 = 2.94
@@ -734,12 +734,12 @@ namespace ValteNo.Calculations.AirSystemDesign
 									fDesignPower = 3.2f - 0.026f*nMinCapSizeTon;
 									break;
 								case PRF_EnergyStandards.Ashrae902001:
-								case PRF_EnergyStandards.Ashrae902004:
-								case PRF_EnergyStandards.Ashrae902007:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
 									fDesignPower = 3.7f - (float)0.052*nMinCapSizeTon;
 									break;
-								case PRF_EnergyStandards.Ashrae902010:
-								case PRF_EnergyStandards.Ashrae902013:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+								case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
 									// The end values match the formula at the clamp limits. 3.7 -
 									// 0.052*7 = about 3.34, and 3.7 - 0.052*15 = 2.92, shown
 									// rounded as 3.3 and 2.9.
@@ -762,10 +762,10 @@ namespace ValteNo.Calculations.AirSystemDesign
 				{
 					if (nApplication == Application.Cooling)
 					{
-						nDesignPowerUnits = AS_DesignPowerUOM.EER;
+						nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 						switch (energyStd)
 						{
-							case PRF_EnergyStandards.NotUsed: break;
+							case PRF_EnergyStandards.Not_Defined: break;
 							case PRF_EnergyStandards.Ashrae901989:
 							case PRF_EnergyStandards.Ashrae901999:
 							case PRF_EnergyStandards.Ashrae902001:
@@ -777,10 +777,10 @@ namespace ValteNo.Calculations.AirSystemDesign
 									fDesignPower = 11.2f;
 								}
 								break;
-							case PRF_EnergyStandards.Ashrae902004:
-							case PRF_EnergyStandards.Ashrae902007:
-							case PRF_EnergyStandards.Ashrae902010:
-							case PRF_EnergyStandards.Ashrae902013:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
 								fDesignPower = 13f;
 								if (kw < 17)
 								{
@@ -794,19 +794,19 @@ namespace ValteNo.Calculations.AirSystemDesign
 					}
 					else
 					{
-						nDesignPowerUnits = AS_DesignPowerUOM.COP;
+						nDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 						switch (energyStd)
 						{
-							case PRF_EnergyStandards.NotUsed : break;
+							case PRF_EnergyStandards.Not_Defined : break;
 							case PRF_EnergyStandards.Ashrae901989:
 							case PRF_EnergyStandards.Ashrae901999:
 							case PRF_EnergyStandards.Ashrae902001:
 								fDesignPower = 4.2f;
 								break;
-							case PRF_EnergyStandards.Ashrae902004:
-							case PRF_EnergyStandards.Ashrae902007:
-							case PRF_EnergyStandards.Ashrae902010:
-							case PRF_EnergyStandards.Ashrae902013:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
 								fDesignPower = 4.3f;
 								break;
 							case PRF_EnergyStandards.Title24_2013:
@@ -820,19 +820,19 @@ namespace ValteNo.Calculations.AirSystemDesign
 				{
 					if (nApplication == Application.Cooling)
 					{
-						nDesignPowerUnits = AS_DesignPowerUOM.EER;
+						nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 						switch (energyStd)
 						{
-							case PRF_EnergyStandards.NotUsed: break;
+							case PRF_EnergyStandards.Not_Defined: break;
 							case PRF_EnergyStandards.Ashrae901989:
 							case PRF_EnergyStandards.Ashrae901999:
 							case PRF_EnergyStandards.Ashrae902001:
 								fDesignPower = 16.2f;
 								break;
-							case PRF_EnergyStandards.Ashrae902004:
-							case PRF_EnergyStandards.Ashrae902007:
-							case PRF_EnergyStandards.Ashrae902010:
-							case PRF_EnergyStandards.Ashrae902013:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
 								fDesignPower = 18.0f;
 								break;
 							case PRF_EnergyStandards.Title24_2013:
@@ -842,19 +842,19 @@ namespace ValteNo.Calculations.AirSystemDesign
 					}
 					else
 					{
-						nDesignPowerUnits = AS_DesignPowerUOM.COP;
+						nDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 						switch (energyStd)
 						{
-							case PRF_EnergyStandards.NotUsed : break;
+							case PRF_EnergyStandards.Not_Defined : break;
 							case PRF_EnergyStandards.Ashrae901989:
 							case PRF_EnergyStandards.Ashrae901999:
 							case PRF_EnergyStandards.Ashrae902001:
 								fDesignPower = 3.6f;
 								break;
-							case PRF_EnergyStandards.Ashrae902004:
-							case PRF_EnergyStandards.Ashrae902007:
-							case PRF_EnergyStandards.Ashrae902010:
-							case PRF_EnergyStandards.Ashrae902013:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
 								fDesignPower = 3.7f;
 								break;
 							case PRF_EnergyStandards.Title24_2013:
@@ -868,19 +868,19 @@ namespace ValteNo.Calculations.AirSystemDesign
 				{
 					if (nApplication == Application.Cooling)
 					{
-						nDesignPowerUnits = AS_DesignPowerUOM.EER;
+						nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 						switch (energyStd)
 						{
-							case PRF_EnergyStandards.NotUsed: break;
+							case PRF_EnergyStandards.Not_Defined: break;
 							case PRF_EnergyStandards.Ashrae901989:
 							case PRF_EnergyStandards.Ashrae901999:
 							case PRF_EnergyStandards.Ashrae902001:
 								fDesignPower = 13.4f;
 								break;
-							case PRF_EnergyStandards.Ashrae902004:
-							case PRF_EnergyStandards.Ashrae902007:
-							case PRF_EnergyStandards.Ashrae902010:
-							case PRF_EnergyStandards.Ashrae902013:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
 								fDesignPower = 14.1f;
 								break;
 							case PRF_EnergyStandards.Title24_2013:
@@ -890,19 +890,19 @@ namespace ValteNo.Calculations.AirSystemDesign
 					}
 					else
 					{
-						nDesignPowerUnits = AS_DesignPowerUOM.COP;
+						nDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 						switch (energyStd)
 						{
-							case PRF_EnergyStandards.NotUsed : break;
+							case PRF_EnergyStandards.Not_Defined : break;
 							case PRF_EnergyStandards.Ashrae901989:
 							case PRF_EnergyStandards.Ashrae901999:
 							case PRF_EnergyStandards.Ashrae902001:
 								fDesignPower = 3.1f;
 								break;
-							case PRF_EnergyStandards.Ashrae902004:
-							case PRF_EnergyStandards.Ashrae902007:
-							case PRF_EnergyStandards.Ashrae902010:
-							case PRF_EnergyStandards.Ashrae902013:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+							case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
 								fDesignPower = 3.2f;
 								break;
 							case PRF_EnergyStandards.Title24_2013:
@@ -934,9 +934,9 @@ namespace ValteNo.Calculations.AirSystemDesign
 				return;
 			if (sys.SplitSystem.DesignPowerOption != AS_PerformanceTypes.DesignPower)
 				return;
-			if (energyStd != PRF_EnergyStandards.Ashrae902001 && energyStd != PRF_EnergyStandards.Ashrae902004 &&
-			    energyStd != PRF_EnergyStandards.Ashrae902007 && energyStd != PRF_EnergyStandards.Ashrae902010 &&
-			    energyStd != PRF_EnergyStandards.Ashrae902013)
+			if (energyStd != PRF_EnergyStandards.Ashrae902001 && energyStd != PRF_EnergyStandards.ASHRAE_Std_90_1_2004 &&
+			    energyStd != PRF_EnergyStandards.ASHRAE_Std_90_1_2007 && energyStd != PRF_EnergyStandards.ASHRAE_Std_90_1_2010 &&
+			    energyStd != PRF_EnergyStandards.ASHRAE_Std_90_1_2013)
 				return;
 			AS_SplitSystem split = sys.SplitSystem;
 
@@ -950,26 +950,26 @@ namespace ValteNo.Calculations.AirSystemDesign
 			if (!sys.HeatSys.Used ||
 			     sys.HeatSys.Used && sys.HeatSys.Source == AS_HeatCoolSourceTypes.NotApplicable)
 			{
-				if (energyStd == PRF_EnergyStandards.Ashrae902013)
+				if (energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2013)
 				{
 					if (kw < 65)
 					{
-						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.SEER2;
+						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_SEER2;
 						VRFOutdoorUnitDesignResult.CoolingDesignPower = 13.4f;
 					}
 					else if (kw < 135)
 					{
-						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 						VRFOutdoorUnitDesignResult.CoolingDesignPower = 10.5f;
 					}
 					else if (kw < 240)
 					{
-						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 						VRFOutdoorUnitDesignResult.CoolingDesignPower = 10.3f;
 					}
 					else // >= 240 MBH
 					{
-						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 						VRFOutdoorUnitDesignResult.CoolingDesignPower = 9.5f;
 					}
 				}
@@ -977,22 +977,22 @@ namespace ValteNo.Calculations.AirSystemDesign
 				{
 					if (kw < 65)
 					{
-						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.SEER;
+						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
 						VRFOutdoorUnitDesignResult.CoolingDesignPower = 13f;
 					}
 					else if (kw < 135)
 					{
-						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 						VRFOutdoorUnitDesignResult.CoolingDesignPower = 11.2f;
 					}
 					else if (kw < 240)
 					{
-						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 						VRFOutdoorUnitDesignResult.CoolingDesignPower = 11f;
 					}
 					else // >= 240 MBH
 					{
-						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+						VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 						VRFOutdoorUnitDesignResult.CoolingDesignPower = 10f;
 					}
 				}
@@ -1003,26 +1003,26 @@ namespace ValteNo.Calculations.AirSystemDesign
 				// the same band.
 				if (split.HeatRecoveryUsed)
 				{
-					if (energyStd == PRF_EnergyStandards.Ashrae902013)
+					if (energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2013)
 					{
 						if (kw < 65)
 						{
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.SEER2;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_SEER2;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 13.4f;
 						}
 						else if (kw < 135)
 						{
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 10.1f;
 						}
 						else if (kw < 240)
 						{
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 9.7f;
 						}
 						else
 						{ // >= 240 MBH
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 8.9f;
 						}
 					}
@@ -1030,48 +1030,48 @@ namespace ValteNo.Calculations.AirSystemDesign
 					{
 						if (kw < 65)
 						{
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.SEER;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 13f;
 						}
 						else if (kw < 135)
 						{
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 10.8f;
 						}
 						else if (kw < 240)
 						{
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 10.4f;
 						}
 						else // >= 240 MBH
 						{
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 9.3f;
 						}
 					}
 				}
 				else // no heat recovery
 				{
-					if (energyStd == PRF_EnergyStandards.Ashrae902013)
+					if (energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2013)
 					{
 						if (kw < 65)
 						{
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.SEER2;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_SEER2;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 13.4f;
 						}
 						else if (kw < 135)
 						{
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 10.3f;
 						}
 						else if (kw < 240)
 						{
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 9.9f;
 						}
 						else
 						{ // >= 240 MBH
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 9.1f;
 						}
 					}
@@ -1079,22 +1079,22 @@ namespace ValteNo.Calculations.AirSystemDesign
 					{
 						if (kw < 65)
 						{
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.SEER;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_SEER;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 13f;
 						}
 						else if (kw < 135)
 						{
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 11f;
 						}
 						else if (kw < 240)
 						{
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 10.6f;
 						}
 						else // >= 240 MBH
 						{
-							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.EER;
+							VRFOutdoorUnitDesignResult.CoolingDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 							VRFOutdoorUnitDesignResult.CoolingDesignPower = 9.5f;
 						}
 					}
@@ -1105,25 +1105,25 @@ namespace ValteNo.Calculations.AirSystemDesign
 			// system has no heating.
 			if (kw < 65) // 65,000 btu/h
 			{
-				if (energyStd == PRF_EnergyStandards.Ashrae902013)
+				if (energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2013)
 				{
-					VRFOutdoorUnitDesignResult.HeatingDesignPowerUnits = AS_DesignPowerUOM.HSPF2;
+					VRFOutdoorUnitDesignResult.HeatingDesignPowerUnits = AS_DesignPowerUOM.DP_HSPF2;
 					VRFOutdoorUnitDesignResult.HeatingDesignPower = 7.5f;
 				}
 				else
 				{
-					VRFOutdoorUnitDesignResult.HeatingDesignPowerUnits = AS_DesignPowerUOM.HSPF;
+					VRFOutdoorUnitDesignResult.HeatingDesignPowerUnits = AS_DesignPowerUOM.DP_HSPF;
 					VRFOutdoorUnitDesignResult.HeatingDesignPower = 7.7f;
 				}
 			}
 			else if (kw < 135) // 135,000 btu/h
 			{
-				VRFOutdoorUnitDesignResult.HeatingDesignPowerUnits = AS_DesignPowerUOM.COP;
+				VRFOutdoorUnitDesignResult.HeatingDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 				VRFOutdoorUnitDesignResult.HeatingDesignPower = 3.3f;
 			}
 			else // >= 135,000 btu/h
 			{
-				VRFOutdoorUnitDesignResult.HeatingDesignPowerUnits = AS_DesignPowerUOM.COP;
+				VRFOutdoorUnitDesignResult.HeatingDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 				VRFOutdoorUnitDesignResult.HeatingDesignPower = 3.2f;
 			}
 		}
@@ -1142,8 +1142,8 @@ namespace ValteNo.Calculations.AirSystemDesign
 					case PRF_EnergyStandards.Ashrae901989:
 					case PRF_EnergyStandards.Ashrae901999:
 					case PRF_EnergyStandards.Ashrae902001:
-					case PRF_EnergyStandards.Ashrae902004:
-					case PRF_EnergyStandards.Ashrae902007:
+					case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+					case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
 						// The capacity passed in is output, but the thresholds are on input, so
 						// output is divided by the efficiency being tested. Example: 180 MBH
 						// output / 0.78 = about 230.8 MBH input, which is at least 225, so the
@@ -1156,7 +1156,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 						{
 							return 80.0f;
 						}
-					case PRF_EnergyStandards.Ashrae902010:
+					case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
 						if (kw/0.80f < 225) // input < 225 MBH
 						{
 							return 80.0f;
@@ -1165,7 +1165,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 						{
 							return 81.0f;
 						}
-					case PRF_EnergyStandards.Ashrae902013:
+					case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
 						// Only the 225-400 MBH input band returns 81; below 225 and at 400 or
 						// above both return 80. Example: 300 MBH output / 0.81 = about 370 MBH
 						// input, so the result is 81.
@@ -1189,8 +1189,8 @@ namespace ValteNo.Calculations.AirSystemDesign
 				case PRF_EnergyStandards.Ashrae901989:
 				case PRF_EnergyStandards.Ashrae901999:
 				case PRF_EnergyStandards.Ashrae902001:
-				case PRF_EnergyStandards.Ashrae902004:
-				case PRF_EnergyStandards.Ashrae902007:
+				case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
+				case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
 					// The divisor here is the double literal 0.78, so the comparison is made in
 					// double, not float. Results can differ from a float division only right at
 					// the 225 MBH boundary.
@@ -1202,8 +1202,8 @@ namespace ValteNo.Calculations.AirSystemDesign
 					{
 						return 81.0f;
 					}
-				case PRF_EnergyStandards.Ashrae902010:
-				case PRF_EnergyStandards.Ashrae902013:
+				case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+				case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
 					// Efficiency drops from 83 to 82 as the input rises past 225 MBH. Example: 190
 					// MBH output / 0.83 = about 228.9 MBH input, so the result is 82.
 					if (kw/0.83f < 225) // input < 225 MBH

@@ -100,7 +100,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                break;
             }
 
-            case AS_SizingMethodTypes.SumOfSpaces:
+            case AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS:
             {
                importedAirflowSizer = AirflowSizer_SumOfSpaces.Create( system.SystemType );
                break;
@@ -481,7 +481,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             case AS_SystemTypes.BaseboardHWWC:
             case AS_SystemTypes.Induction2Pipe:
             case AS_SystemTypes.Induction3Pipe:
-            case AS_SystemTypes.Induction4Pipe:
+            case AS_SystemTypes.ST_4_PIPE_INDUCTION:
             case AS_SystemTypes.FPWelectric:
             case AS_SystemTypes.BaseboardElec:
             case AS_SystemTypes.UnitVent:
@@ -614,7 +614,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                AdjustSpaceAirflows();
                break;
             }
-            case AS_SizingMethodTypes.SumOfSpaces:
+            case AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS:
             {
                SizeCFMByPeakSpc( Results.SupplyClgTemp, Results.SupplyHtgTemp );
                break;
@@ -742,7 +742,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             case AS_SizingMethodTypes.PctOfCoolingBySpace:
             case AS_SizingMethodTypes.PctOfHeatingBySpace:
-            case AS_SizingMethodTypes.SumOfSpaces:
+            case AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS:
             {
                foreach( int Z in Parameters.AirSystem.ZoneIDs )
                {
@@ -790,7 +790,7 @@ namespace ValteNo.Calculations.AirSystemDesign
          {
             int Z = zoneDef.ZoneID;
 
-            if( zoneDef.HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.None )
+            if( zoneDef.HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.HU_NOT_USED )
             {
                float zoneHtgLoad = -Parameters.DesignResults.Summary.Zone[Z].MaxHeating;
 
@@ -1289,7 +1289,7 @@ namespace ValteNo.Calculations.AirSystemDesign
          centralResults.ZoneEquipment.ZoneHtgUsed = false;
          foreach( int Z in Parameters.AirSystem.ZoneIDs )
          {
-            if( Parameters.AirSystem.ZoneComponents.Zones[Z].HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.None )
+            if( Parameters.AirSystem.ZoneComponents.Zones[Z].HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.HU_NOT_USED )
             {
                centralResults.ZoneEquipment.ZoneHtgUsed = true;
                break;
@@ -1385,7 +1385,7 @@ namespace ValteNo.Calculations.AirSystemDesign
          float reheatcfm;
 
          // A zone with a supplemental heating unit needs no airflow for reheat.
-         if( Parameters.AirSystem.ZoneComponents.Zones[Z].HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.None )
+         if( Parameters.AirSystem.ZoneComponents.Zones[Z].HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.HU_NOT_USED )
          {
             reheatcfm = 0.0f;
          }

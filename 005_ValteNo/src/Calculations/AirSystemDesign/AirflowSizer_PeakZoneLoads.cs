@@ -59,14 +59,14 @@ namespace ValteNo.Calculations.AirSystemDesign
 				case AS_SystemTypes.FCUWSHPBoilerBasedSingleDuctPlenum :
 				case AS_SystemTypes.FCUWSHPBoilerBasedMultiDuct :
 				case AS_SystemTypes.FCUChilledWaterDXCoilBasedMultiDuct :
-				case AS_SystemTypes.FCUFourPipeSingleDuct :
-				case AS_SystemTypes.FCUTwoPipeSingleDuct :
+				case AS_SystemTypes.ST_4_PIPE_FAN_COIL :
+				case AS_SystemTypes.ST_2_PIPE_FAN_COIL :
 					return new AirflowSizer_PeakZoneLoads_Terminals();
 
-				case AS_SystemTypes.Convective :
+				case AS_SystemTypes.ST_CONVECTIVE_COOLING_AND_HEATING :
 					return new AirflowSizer_PeakZoneLoads_Convective();
 
-				case AS_SystemTypes.MakeupAirDOAS :
+				case AS_SystemTypes.ST_MAKEUP_AIR_DOAS :
 					return new AirflowSizer_PeakZoneLoads_MakeupAirDOAS();
 				
 				default :

@@ -24,12 +24,12 @@ namespace ValteNo.Calculations.AirSystemDesign
             // Any system type not listed throws, so adding a system type needs a case here.
             switch (systemType)
             {
-                case AS_SystemTypes.CAV_SingleZone:
-                case AS_SystemTypes.CAV_TerminalReheat:
+                case AS_SystemTypes.ST_CAV_SINGLE_ZONE:
+                case AS_SystemTypes.ST_CAV_TERMINAL_REHEAT:
                     return new AirflowSizer_SumOfSpaces_CAVSingleDuct();
-                case AS_SystemTypes.CAV_DualDuct:
+                case AS_SystemTypes.ST_CAV_DUAL_DUCT:
                 case AS_SystemTypes.CAV_Multizone:
-                case AS_SystemTypes.CAV_TwoDeckMultizone:
+                case AS_SystemTypes.ST_2_DECK_MULTIZONE:
                     return new AirflowSizer_SumOfSpaces_CAVMultiDuct();
                 case AS_SystemTypes.VAV_SingleDuct:
                     return new AirflowSizer_SumOfSpaces_VAVSingleDuct();
@@ -41,14 +41,14 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_SystemTypes.WaterSourceHeatPump:
                 case AS_SystemTypes.PackagedTerminalAC:
                 case AS_SystemTypes.PackagedTerminalHP:
-                case AS_SystemTypes.SplitDXFanCoil:
+                case AS_SystemTypes.ST_SPLIT_DX_FAN_COIL:
                 case AS_SystemTypes.ChilledBeam:
                 case AS_SystemTypes.VariableRefrigerantFlow:
                 case AS_SystemTypes.RadiantPanel:
                     return new AirflowSizer_SumOfSpaces_Terminals();
-                case AS_SystemTypes.Convective:
+                case AS_SystemTypes.ST_CONVECTIVE_COOLING_AND_HEATING:
                     return new AirflowSizer_SumOfSpaces_Convective();
-                case AS_SystemTypes.MakeupAir_DOAS:
+                case AS_SystemTypes.ST_MAKEUP_AIR_DOAS:
                     return new AirflowSizer_SumOfSpaces_MakeupAirDOAS();
                 default:
                     throw UnexpectedValueException.Create(systemType);

@@ -113,7 +113,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                 case AS_AirflowSpec.MaxPercent: fAbsoluteFlow = (airflowValue * fMaxCFM) * 0.01f; break;
 
-                case AS_AirflowSpec.ACH: fAbsoluteFlow = (airflowValue * fVolume) / 60f; break;
+                case AS_AirflowSpec.VU_ACH: fAbsoluteFlow = (airflowValue * fVolume) / 60f; break;
 
                 default: throw UnexpectedValueException.Create(airflowSpec);
             }
@@ -155,7 +155,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                         case AS_AirflowSpec.MaxPercent: fAbsoluteFlow = fMinAirValue * fMaxCFM * 0.01f; break;
 
-                        case AS_AirflowSpec.ACH: fAbsoluteFlow = (fMinAirValue * fVolume) / 60f; break;
+                        case AS_AirflowSpec.VU_ACH: fAbsoluteFlow = (fMinAirValue * fVolume) / 60f; break;
                     }
                     break;
 
@@ -177,7 +177,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                         case AS_AirflowSpec.MaxPercent: fAbsoluteFlow = fMinAirValue * fMaxCFM * 0.01f; break;
 
-                        case AS_AirflowSpec.ACH: fAbsoluteFlow = (fMinAirValue * fVolume) / 60f; break;
+                        case AS_AirflowSpec.VU_ACH: fAbsoluteFlow = (fMinAirValue * fVolume) / 60f; break;
                     }
                     break;
 

@@ -1410,12 +1410,12 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             switch (designPowerUnits)
             {
-                case AirSystems.AS_DesignPowerUOM.KW:
+                case AirSystems.AS_DesignPowerUOM.DP_KW:
                     // kW input is converted to watts and divided by the power ratio. For example,
                     // 5 kW at a ratio of 1.05 gives 5000 / 1.05 ≈ 4762 W.
                     ratedPower = designPowerValue * 1000 / powerRatio; //* *1000 to convert from KW to W.
                     break;
-                case AirSystems.AS_DesignPowerUOM.EER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
                 case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
                 case AirSystems.AS_DesignPowerUOM.Custom:
@@ -1452,7 +1452,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     ratedPower = totalPowerEIR - fanDesignKW / 0.001f;
 
                     break;
-                case AirSystems.AS_DesignPowerUOM.COP:
+                case AirSystems.AS_DesignPowerUOM.DP_COP:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
                 case AirSystems.AS_DesignPowerUOM.DistrictHeating:
                 case AirSystems.AS_DesignPowerUOM.Custom_Heating:
@@ -1477,11 +1477,11 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             switch (designPowerUnits)
             {
-                case AirSystems.AS_DesignPowerUOM.KW:
+                case AirSystems.AS_DesignPowerUOM.DP_KW:
                     designPowerWatts = designPowerValue * 1000;
                     break;
 
-                case AirSystems.AS_DesignPowerUOM.EER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER:
                 case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
                     // The guard keeps the denominator 1 + 0.005203 × (85 − T) positive.
                     if (0.005203f * (85 - Tdesign) > -1)
@@ -1507,7 +1507,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     designPowerWatts = eirChange - fanDesignKW;
                     break;
 
-                case AirSystems.AS_DesignPowerUOM.COP:
+                case AirSystems.AS_DesignPowerUOM.DP_COP:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
                 case AirSystems.AS_DesignPowerUOM.Custom:
@@ -1544,7 +1544,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             switch (designPowerUnits)
             {
-                case AirSystems.AS_DesignPowerUOM.COP:
+                case AirSystems.AS_DesignPowerUOM.DP_COP:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
                 case AirSystems.AS_DesignPowerUOM.DistrictHeating:
                 case AirSystems.AS_DesignPowerUOM.Custom_Heating:
@@ -1578,11 +1578,11 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                     ratingsPower = totalPowerEIR - fanDesignKW * 1000;
                     break;
-                case AirSystems.AS_DesignPowerUOM.KW:
+                case AirSystems.AS_DesignPowerUOM.DP_KW:
 
                     ratingsPower = designPowerValue * 1000 / powerRatio; //* *1000 to convert from KW to W.
                     break;
-                case AirSystems.AS_DesignPowerUOM.EER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
                 case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
                 case AirSystems.AS_DesignPowerUOM.Custom:
@@ -1606,11 +1606,11 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             switch (designPowerUnits)
             {
-                case AirSystems.AS_DesignPowerUOM.KW:
+                case AirSystems.AS_DesignPowerUOM.DP_KW:
                     designPowerWatts = designPowerValue * 1000;
                     break;
 
-                case AirSystems.AS_DesignPowerUOM.EER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER:
                 case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
                     if (0.005203f * (85 - Tdesign) > -1)
                     {
@@ -1630,7 +1630,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     designPowerWatts = eirChange - fanDesignKW;
                     break;
 
-                case AirSystems.AS_DesignPowerUOM.COP:
+                case AirSystems.AS_DesignPowerUOM.DP_COP:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
                 case AirSystems.AS_DesignPowerUOM.Custom:
@@ -1686,7 +1686,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             switch (designPowerUnits)
             {
-                case AirSystems.AS_DesignPowerUOM.KW:
+                case AirSystems.AS_DesignPowerUOM.DP_KW:
 
                     PowerCapRatio_WSHPCooling(DXConfig, 85, Tw_design, Twb_design, grossDesCapacity,
                         designAirFlow, out capacityRatio, out powerRatio, out ratedCFMperTon, out ratedGPMperTon);
@@ -1695,7 +1695,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     grossRatedCapacity = grossDesCapacity / capacityRatio;
                     break;
 
-                case AirSystems.AS_DesignPowerUOM.EER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER:
                 case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
 
                     PowerCapRatio_WSHPCooling(DXConfig, (float)T_w_EER, Tw_design, Twb_design, grossDesCapacity,
@@ -1710,7 +1710,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                     ratedPower = totalPowerEIR - fanDesignKW * 1000;
                     break;
-                case AirSystems.AS_DesignPowerUOM.COP:
+                case AirSystems.AS_DesignPowerUOM.DP_COP:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
                 case AirSystems.AS_DesignPowerUOM.Custom:
@@ -1732,7 +1732,7 @@ namespace ValteNo.Calculations.AirSystemDesign
         {
             switch (designPowerUnits)
             {
-                case AirSystems.AS_DesignPowerUOM.COP:
+                case AirSystems.AS_DesignPowerUOM.DP_COP:
                 case AirSystems.AS_DesignPowerUOM.DistrictHeating:
                     var ecFlowRatio = 0f;
                     // The guard keeps 1 − 0.005199 × (70 − T) positive, so the divisor never
@@ -1757,7 +1757,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     }
 
                     return eirChange - fanDesignKW;
-                case AirSystems.AS_DesignPowerUOM.KW:
+                case AirSystems.AS_DesignPowerUOM.DP_KW:
                     return (designPowerValue * 1000);
                 default:
                     throw UnexpectedValueException.Create(designPowerUnits);
@@ -1808,7 +1808,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             switch (designPowerUnits)
             {
-                case AirSystems.AS_DesignPowerUOM.COP:
+                case AirSystems.AS_DesignPowerUOM.DP_COP:
                 case AirSystems.AS_DesignPowerUOM.DistrictHeating:
                     PowerCapRatio_WSHPHeating(DXConfig, (float)T_w_COP, Tw_design, Tdb_design, grossDesCapacity,
                         designAirFlow, out capacityRatio, out powerRatio, out ratedCFMperTon, out ratedGPMperTon);
@@ -1821,7 +1821,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     ratedPower = totalPowerEIR - fanDesignKW * 1000;
                     break;
 
-                case AirSystems.AS_DesignPowerUOM.KW:
+                case AirSystems.AS_DesignPowerUOM.DP_KW:
 
                     PowerCapRatio_WSHPHeating(DXConfig, 70, Tw_design, Tdb_design, grossDesCapacity,
                         designAirFlow, out capacityRatio, out powerRatio, out ratedCFMperTon, out ratedGPMperTon);
@@ -1829,7 +1829,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     ratedPower = designPowerValue * 1000 / powerRatio;
                     grossRatedCapacity = grossDesCapacity / capacityRatio;
                     break;
-                case AirSystems.AS_DesignPowerUOM.EER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
                 case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
@@ -1879,7 +1879,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             totalPowerEIR = clgDesignPower;
             switch (clgDesignPowerUnits)
             {
-                case AirSystems.AS_DesignPowerUOM.KW:
+                case AirSystems.AS_DesignPowerUOM.DP_KW:
 
                     if (totalCoolingCapacity * fPowerRatio > 0.0001)
                     {
@@ -1893,7 +1893,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     }
                     break;
 
-                case AirSystems.AS_DesignPowerUOM.EER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
                 case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
                 case AirSystems.AS_DesignPowerUOM.Custom:
@@ -1933,7 +1933,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     }
 
                     break;
-                case AirSystems.AS_DesignPowerUOM.COP:
+                case AirSystems.AS_DesignPowerUOM.DP_COP:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
                 case AirSystems.AS_DesignPowerUOM.DistrictHeating:
                 case AirSystems.AS_DesignPowerUOM.Custom_Heating:
@@ -1977,7 +1977,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             switch (htgDesignPowerUnits)
             {
-                case AirSystems.AS_DesignPowerUOM.COP:
+                case AirSystems.AS_DesignPowerUOM.DP_COP:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
                 case AirSystems.AS_DesignPowerUOM.DistrictHeating:
                 case AirSystems.AS_DesignPowerUOM.Custom_Heating:
@@ -2015,7 +2015,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     }
                     break;
 
-                case AirSystems.AS_DesignPowerUOM.KW:
+                case AirSystems.AS_DesignPowerUOM.DP_KW:
 
                     if (totalCoolingCapacity * fPowerRatio > 0.0001)
                     {
@@ -2027,7 +2027,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     }
                     break;
 
-                case AirSystems.AS_DesignPowerUOM.EER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER:
                 case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
                 case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
                 case AirSystems.AS_DesignPowerUOM.Custom:
@@ -2628,10 +2628,10 @@ namespace ValteNo.Calculations.AirSystemDesign
             string fileName;
             switch (compressorType)
             {
-                case AirSystems.AS_SplitSystemCompressorTypes.Scroll:
+                case AirSystems.AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll:
                     fileName = "VRF_Scroll.xlsx";
                     break;
-                case AirSystems.AS_SplitSystemCompressorTypes.Rotary:
+                case AirSystems.AS_SplitSystemCompressorTypes.VRF_Rotary:
                     fileName = "VRF_Rotary.xlsx";
                     break;
 

@@ -146,7 +146,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_FanPerfUOM.ASHRAE9012004AppendixG:
                     switch (energyStd)
                     {
-                        case PRF_EnergyStandards.E90_1_04:
+                        case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
                             {
                                 switch (airsys.SystemType)
                                 {
@@ -206,11 +206,11 @@ namespace ValteNo.Calculations.AirSystemDesign
                             }
                             break;
 
-                        case PRF_EnergyStandards.E90_1_07:
-                        case PRF_EnergyStandards.E90_1_10:
-                        case PRF_EnergyStandards.E90_1_13:
-                        case PRF_EnergyStandards.E90_1_16:
-                        case PRF_EnergyStandards.E90_1_19:
+                        case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
+                        case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
+                        case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
+                        case PRF_EnergyStandards.ASHRAE_Std_90_1_2016:
+                        case PRF_EnergyStandards.ASHRAE_Std_90_1_2019:
                         case PRF_EnergyStandards.IECC_17:
                             {
                                 switch (airsys.SystemType)
@@ -234,7 +234,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                 // For every standard except 90.1-2007, a VAV reheat system with
                                 // heating only also uses the flat 0.3 W/cfm.
-                                if (energyStd != PRF_EnergyStandards.E90_1_07 &&
+                                if (energyStd != PRF_EnergyStandards.ASHRAE_Std_90_1_2007 &&
                                     airsys.SystemType == AS_SystemTypes.VAVreheat
                                     && airsys.CoolSys.Used  == false && airsys.HeatSys.Used == true)
                                 {
@@ -399,10 +399,10 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             switch (nEnergyStandard)
             {
-                case PRF_EnergyStandards.E90_1_07:
-                case PRF_EnergyStandards.E90_1_13:
-                case PRF_EnergyStandards.E90_1_16:
-                case PRF_EnergyStandards.E90_1_19:
+                case PRF_EnergyStandards.ASHRAE_Std_90_1_2007:
+                case PRF_EnergyStandards.ASHRAE_Std_90_1_2013:
+                case PRF_EnergyStandards.ASHRAE_Std_90_1_2016:
+                case PRF_EnergyStandards.ASHRAE_Std_90_1_2019:
                 case PRF_EnergyStandards.IECC_17:
                     {
                         SortedList<float, float> baselineEffTableTEFC = new SortedList<float, float>()
@@ -443,7 +443,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
                 // 90.1-2010 uses its own higher efficiency table; the other listed standards share
                 // the one above.
-                case PRF_EnergyStandards.E90_1_10:
+                case PRF_EnergyStandards.ASHRAE_Std_90_1_2010:
                     {
                         SortedList<float, float> baselineEfficiencyTable = new SortedList<float, float>()
                         {

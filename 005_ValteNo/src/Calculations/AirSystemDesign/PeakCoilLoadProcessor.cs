@@ -270,7 +270,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         s.HeatingPeak.HeatingCoilAirStateIn.DB = z.HeatingCoil.AirStateIn.DB;
                         s.HeatingPeak.HeatingCoilAirStateOut.DB = z.HeatingCoil.AirStateOut.DB;
                         s.HeatingPeak.PeakTime = t;
-                        if (sys.HeatSys.Source == AS_HeatCoolSourceTypes.HotWater || sys.HeatSys.Source == AS_HeatCoolSourceTypes.Generic)
+                        if (sys.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER || sys.HeatSys.Source == AS_HeatCoolSourceTypes.Generic)
                         {
                             s.HeatingPeak.HeatingCoilWaterFlow = Water.CalcGPMFromLoad(z.HeatingCoil.SensibleHeatExchange, sys.AirflowSizing.HWDeltaT);
                         }
@@ -361,7 +361,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 s.Airflow = h.Airflow;
                 s.AirStateOut.DB = h.AirStateOut.DB;
                 s.AirStateIn.DB = h.AirStateIn.DB;
-                if (sys.HeatSys.Source == AS_HeatCoolSourceTypes.HotWater || sys.HeatSys.Source == AS_HeatCoolSourceTypes.Generic)
+                if (sys.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER || sys.HeatSys.Source == AS_HeatCoolSourceTypes.Generic)
                 {
                     s.WaterFlow = Water.CalcGPMFromLoad(h.SensibleHeatExchange, sys.AirflowSizing.HWDeltaT);
                 }
@@ -386,7 +386,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 s.AirStateIn.DB = h.AirStateIn.DB;
                 // The reheat water flow follows the dehumidifier's source, not the heating
                 // system's source.
-                if (sys.Dehumidifier.Source == AS_HeatCoolSourceTypes.HotWater || sys.Dehumidifier.Source == AS_HeatCoolSourceTypes.Generic)
+                if (sys.Dehumidifier.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER || sys.Dehumidifier.Source == AS_HeatCoolSourceTypes.Generic)
                 {
                     s.WaterFlow = Water.CalcGPMFromLoad(s.TotalLoad, sys.AirflowSizing.HWDeltaT);
                 }
@@ -449,17 +449,17 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             // Only electric-sourced coils in WSHP systems feed heat to or draw it from the source
             // water loop.
-            if (sys.SystemType == AS_SystemTypes.WSHP && sys.PrecoolCoil.Used && sys.PrecoolCoil.Source == AS_HeatCoolSourceTypes.Electric)
+            if (sys.SystemType == AS_SystemTypes.ST_WSHP && sys.PrecoolCoil.Used && sys.PrecoolCoil.Source == AS_HeatCoolSourceTypes.Electric)
             {
                 clgCoilCond += adr.Hourly[t].Central.PrecoolCoil.TotalHeatExchange;
             }
 
-            if (sys.SystemType == AS_SystemTypes.WSHP && sys.PreheatCoil.Used && sys.PreheatCoil.Source == AS_HeatCoolSourceTypes.Electric)
+            if (sys.SystemType == AS_SystemTypes.ST_WSHP && sys.PreheatCoil.Used && sys.PreheatCoil.Source == AS_HeatCoolSourceTypes.Electric)
             {
                 htgCoilCond += adr.Hourly[t].Central.PreheatCoil.TotalHeatExchange;
             }
 
-            if (sys.SystemType == AS_SystemTypes.WSHP && sys.CoolSys.Used && sys.CoolSys.Source == AS_HeatCoolSourceTypes.Electric)
+            if (sys.SystemType == AS_SystemTypes.ST_WSHP && sys.CoolSys.Used && sys.CoolSys.Source == AS_HeatCoolSourceTypes.Electric)
             {
                 foreach (int zoneID in sys.ZoneIDs)
                 {
@@ -467,7 +467,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 }
             }
 
-            if (sys.SystemType == AS_SystemTypes.WSHP && sys.HeatSys.Used && sys.HeatSys.Source == AS_HeatCoolSourceTypes.Electric)
+            if (sys.SystemType == AS_SystemTypes.ST_WSHP && sys.HeatSys.Used && sys.HeatSys.Source == AS_HeatCoolSourceTypes.Electric)
             {
                 foreach (int zoneID in sys.ZoneIDs)
                 {
@@ -784,7 +784,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 // and airflow. Otherwise earlier values are kept.
                 if (s.TotalLoad > 0f && s.Airflow > 0f)
                 {
-                    if (sys.PreheatCoil.Source == AS_HeatCoolSourceTypes.HotWater || sys.PreheatCoil.Source == AS_HeatCoolSourceTypes.Generic)
+                    if (sys.PreheatCoil.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER || sys.PreheatCoil.Source == AS_HeatCoolSourceTypes.Generic)
                     {
                         s.WaterFlow = Water.CalcGPMFromLoad(s.TotalLoad, sys.AirflowSizing.HWDeltaT);
                     }
@@ -845,7 +845,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             // Piping losses are based on the coincident loads found above. If a peak time is
             // missing, the load keeps its prior value.
-            if (sys.SplitSystem.CompressorType == AS_SplitSystemCompressorTypes.Rotary)
+            if (sys.SplitSystem.CompressorType == AS_SplitSystemCompressorTypes.VRF_Rotary)
             {
                 cd.CoolingDesignPipeLoss = RotaryVRFPipingLosses.CalculateCoolingLineLosses(sys, cd.CoolingPeakCoincidentLoad);
                 cd.HeatingDesignPipeLoss = RotaryVRFPipingLosses.CalculateHeatingLineLosses(sys, cd.HeatingPeakCoincidentLoad);

@@ -12,6 +12,7 @@ using ValteNo.Project.DesignWeather;
 using Telvovel.eDesign.ReferenceData;
 using ValteNo.Project.CalculationResults.SpaceModelEnergy;
 using ValteNo.Calculations.CalculationControl;
+using Outflags = ValteNo.Project.CalculationResults.OutflagRepository.Outflags;
 
 
 namespace ValteNo.Calculations.AirSystemEnergy

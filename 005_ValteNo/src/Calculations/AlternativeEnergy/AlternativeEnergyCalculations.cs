@@ -20,6 +20,7 @@ using ValteNo.Project.AirSystems;
 using ValteNo.Configuration.Alternatives;
 using ValteNo.Calculations.CalculationControl;
 using Months = ValteNo.Project.Schedules.Months;
+using Outflags = ValteNo.Project.CalculationResults.OutflagRepository.Outflags;
 
 namespace ValteNo.Calculations.AlternativeEnergy {
     /// <summary>
@@ -110,7 +111,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                 m_results.UtilityMeters[lMeter].EnergyUnits = "na";
                 m_results.UtilityMeters[lMeter].DemandUnits = "na";
                 
-                if (lMeter == ALT_Meters.Electric
+                if (lMeter == ALT_Meters.PP_ELEC_METER1
                     || m_results.PowerUseProfiles[lMeter].Any(x => x > 0.001)) {
                         CalcEnergyBill(lMeter);
                 }
@@ -281,7 +282,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                         liLEEDType = liCompType;
                     }
 
-                    if(ret && liType != ALT_Meters.None) {
+                    if(ret && liType != ALT_Meters.PP_NONE) {
                         oSTimer.Reset(8760);
                         while(oSTimer.NextHour()) {
                             // Plant results are read by hour of year, but the totals are written
@@ -306,7 +307,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                     case Telvovel.eDesign.Plants.Inputs.Plants.PlantTypes.StandardChillerSystem:
                     case Telvovel.eDesign.Plants.Inputs.Plants.PlantTypes.HeatPumpSystem:
                     case Telvovel.eDesign.Plants.Inputs.Plants.PlantTypes.ChangeoverSystem:
-                    case Telvovel.eDesign.Plants.Inputs.Plants.PlantTypes.Chiller: {
+                    case Telvovel.eDesign.Plants.Inputs.Plants.PlantTypes.CHILLER: {
                         oSTimer.Reset(8760);
                         while(oSTimer.NextHour()) {
                             if(lR.IsLoadUnmetLEEDClg[oSTimer.CurHourOfSim]) {
@@ -356,7 +357,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                     int liITPT;
                     bool ret = OutflagClassifier.Classify(flg, out liType, out liBin, out liCompType, out liITPT);
                     if(ret) {
-                        if(liType != ALT_Meters.None) {
+                        if(liType != ALT_Meters.PP_NONE) {
                             oSTimer.Reset(8760);
                             while(oSTimer.NextHour()) {
                                 float result = (float)lE.HourlyResults.OutputCategory[flg][oSTimer.CurHourOfSim];
@@ -428,17 +429,17 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                         double lightPower = rSR.UnconditionedSpaceLightingPower[oSTimer.CurHourOfSim-1];
                         double equipPower = rSR.UnconditionedSpaceEquipmentPower[oSTimer.CurHourOfSim-1];
 
-                        m_results.PowerUseProfiles[ALT_Meters.Electric][oSTimer.CurHourOfSim] += (float)lightPower;
-                        m_results.PowerUseProfiles[ALT_Meters.Electric][oSTimer.CurHourOfSim] += (float)equipPower;
+                        m_results.PowerUseProfiles[ALT_Meters.PP_ELEC_METER1][oSTimer.CurHourOfSim] += (float)lightPower;
+                        m_results.PowerUseProfiles[ALT_Meters.PP_ELEC_METER1][oSTimer.CurHourOfSim] += (float)equipPower;
                     
                         m_results.MonthlyEnergyUseByTypes[ALT_EnergyCategories.SpaceUnconditioned][oSTimer.CurMonth] += (float)lightPower;
                         m_results.MonthlyEnergyUseByTypes[ALT_EnergyCategories.SpaceUnconditioned][oSTimer.CurMonth] += (float)equipPower;
                     
-                        m_results.MonEnergyCxEs[ALT_SystemComponents.SpaceUnconditionedLight][ALT_Meters.Electric][oSTimer.CurMonth] += (float)lightPower;
-                        m_results.MonEnergyCxEs[ALT_SystemComponents.SpaceUnconditionedEquip][ALT_Meters.Electric][oSTimer.CurMonth] += (float)equipPower;
+                        m_results.MonEnergyCxEs[ALT_SystemComponents.SpaceUnconditionedLight][ALT_Meters.PP_ELEC_METER1][oSTimer.CurMonth] += (float)lightPower;
+                        m_results.MonEnergyCxEs[ALT_SystemComponents.SpaceUnconditionedEquip][ALT_Meters.PP_ELEC_METER1][oSTimer.CurMonth] += (float)equipPower;
                     
-                        LEEDEnergyProfiles[ALT_SystemComponents.SpaceUnconditionedLight][ALT_Meters.Electric][oSTimer.CurHourOfSim] += (float)lightPower;
-                        LEEDEnergyProfiles[ALT_SystemComponents.SpaceUnconditionedEquip][ALT_Meters.Electric][oSTimer.CurHourOfSim] += (float)equipPower;
+                        LEEDEnergyProfiles[ALT_SystemComponents.SpaceUnconditionedLight][ALT_Meters.PP_ELEC_METER1][oSTimer.CurHourOfSim] += (float)lightPower;
+                        LEEDEnergyProfiles[ALT_SystemComponents.SpaceUnconditionedEquip][ALT_Meters.PP_ELEC_METER1][oSTimer.CurHourOfSim] += (float)equipPower;
                     }
                 }
             
@@ -481,7 +482,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
             Months lieMonth = 0;
             float lfEMult = 0.0f;
 
-            if(Meter == ALT_Meters.Electric) {
+            if(Meter == ALT_Meters.PP_ELEC_METER1) {
                 isElectricMeter = true;
                 // A demand in kVA divides kW by the power factor, which is given as a percentage.
                 // For example, a power factor of 85 gives 1 / 0.85, about 1.176. A power factor
@@ -539,7 +540,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
 
             // The ALL_Periods period is valid in every month whether or not time of day is used.
             for(Months lMon = Months.January; lMon <= Months.December; lMon++) {
-                oCost.PeriodMonthValid[SCH_TimeOfDayPeriod.ALL_Periods][lMon] = true;
+                oCost.PeriodMonthValid[SCH_TimeOfDayPeriod.TOD_ALL][lMon] = true;
             }
 
             liDOW = oWthr.JanOne;
@@ -558,7 +559,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                     liDayCnt = 1;
                     lbPMCUsedHere = false;
                     if(oRate.PMCUsed && oRate.RateStyle == URT_Style.Custom
-                        && (oRate.Seasons[lieMonth] == oRate.PMCSeason || oRate.PMCSeason == URT_UtilityRate.SeasonTypes.Annual)) {
+                        && (oRate.Seasons[lieMonth] == oRate.PMCSeason || oRate.PMCSeason == URT_UtilityRate.SeasonTypes.ALL_SEASON)) {
                             lbPMCUsedHere = true;
                     }
                 }
@@ -587,7 +588,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                     liHr++;
                     // Energy is summed from the meter profile before scaling, so power factor and
                     // multipliers affect demand only and never the energy use.
-                    oCost.EnergyUse[SCH_TimeOfDayPeriod.ALL_Periods][lieMonth] += m_results.PowerUseProfiles[Meter][liHr];
+                    oCost.EnergyUse[SCH_TimeOfDayPeriod.TOD_ALL][lieMonth] += m_results.PowerUseProfiles[Meter][liHr];
 
                     if(oRate.TimeOfDaySchedulingUsed) {
                         oeTimePeriod = oSchedule.Profiles[oSchProf].HourlyPeriodTypes(liCC);
@@ -601,7 +602,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                     if(lbPMCUsedHere) {
                         bool lbApplyPMC = false;
                         if(oRate.TimeOfDaySchedulingUsed) {
-                            if(oSchedule.Profiles[oSchProf].HourlyPeriodTypes(liCC) == oRate.PMCPeriod || oRate.PMCPeriod == SCH_TimeOfDayPeriod.ALL_Periods) {
+                            if(oSchedule.Profiles[oSchProf].HourlyPeriodTypes(liCC) == oRate.PMCPeriod || oRate.PMCPeriod == SCH_TimeOfDayPeriod.TOD_ALL) {
                                 lbApplyPMC = true;
                             }
                         }
@@ -611,7 +612,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                     }
 
                     if(isElectricMeter) {
-                        SCH_TimeOfDayPeriod lePeriod = SCH_TimeOfDayPeriod.ALL_Periods;
+                        SCH_TimeOfDayPeriod lePeriod = SCH_TimeOfDayPeriod.TOD_ALL;
                         if(lValue > oCost.MaxDemand[lePeriod][lieMonth]) {
                             oCost.MaxDemand[lePeriod][lieMonth] = lValue;
                             m_results.TimeOfDayResults[lePeriod][Meter][lieMonth].DemandDay = liDayCnt;
@@ -627,9 +628,9 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                     else { demand += lValue; }
                 }
                 if(!isElectricMeter) {
-                    SCH_TimeOfDayPeriod lePeriod = SCH_TimeOfDayPeriod.ALL_Periods;
+                    SCH_TimeOfDayPeriod lePeriod = SCH_TimeOfDayPeriod.TOD_ALL;
                     if(demand > oCost.MaxDemand[lePeriod][lieMonth]) {
-                        oCost.MaxDemand[SCH_TimeOfDayPeriod.ALL_Periods][lieMonth] = demand;
+                        oCost.MaxDemand[SCH_TimeOfDayPeriod.TOD_ALL][lieMonth] = demand;
                         m_results.TimeOfDayResults[lePeriod][Meter][lieMonth].DemandDay = liDayCnt;
                         m_results.TimeOfDayResults[lePeriod][Meter][lieMonth].DemandHour = -1;
                     }
@@ -661,7 +662,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
             oCost = new EnergyCosts();
 
             if(Parameters.CurrentAlternative.UtilityRateIDs[aeMeterType].IsSet) {
-                if(aeMeterType == ALT_Meters.Electric) {
+                if(aeMeterType == ALT_Meters.PP_ELEC_METER1) {
                     oRate = Parameters.ProjectConfigurator.RetrieveElectricRate(Parameters.CurrentAlternative.UtilityRateIDs[aeMeterType]);
                 }
                 else {
@@ -669,7 +670,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                 }
             } 
             else { // no rate assigned - use default simple rate structure
-                if(aeMeterType == ALT_Meters.Electric) {
+                if(aeMeterType == ALT_Meters.PP_ELEC_METER1) {
                     oRate = Parameters.ProjectConfigurator.CreateDefaultElectricRate();
                 }
                 else {
@@ -693,7 +694,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
             }
             
             switch(aeMeterType) {
-                case ALT_Meters.Electric: {
+                case ALT_Meters.PP_ELEC_METER1: {
                     liIncb.Add(ALT_EnergyCategories.LightingFixturesInterior);
                     liIncb.Add(ALT_EnergyCategories.SpaceUnconditioned);
                     break; 
@@ -755,7 +756,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
 
             m_results.UtilityMeters[aeMeterType].EnergyUnits = oRate.EnergyUnits;
             m_results.UtilityMeters[aeMeterType].EnergyConv = (float)oRate.EnergyConv;
-            if(aeMeterType == ALT_Meters.Electric) {
+            if(aeMeterType == ALT_Meters.PP_ELEC_METER1) {
                 m_results.CurrSymbol = ms_CurrencyLabel;
                 if(oRate.DemandUnits == URT_UtilityRate.DemandUnitTypes.kW) {
                     m_results.UtilityMeters[aeMeterType].DemandUnits = "kW";
@@ -878,7 +879,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                 lResults.Tax = (float)oCost.MonTaxCharge[eMon];
                 lResults.MeterCharge = (float)oCost.MonTotCharge[eMon];
 
-                lResults.MeterEnergy = (float)oCost.EnergyUse[SCH_TimeOfDayPeriod.ALL_Periods][eMon];
+                lResults.MeterEnergy = (float)oCost.EnergyUse[SCH_TimeOfDayPeriod.TOD_ALL][eMon];
                 lResults.MeterRate = (float)oCost.MonAvgPrice[eMon];
 
                 foreach(SCH_TimeOfDayPeriod period in SCH_Schedule.AllTimeOfDayPeriods) {
@@ -918,7 +919,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
             engEff = Parameters.CurrentAlternative.ElecGenEfficiency * 0.01f;
             
             foreach(ALT_Meters lehMtr in ALT_Alternative.AllMeters) {
-                if(lehMtr == ALT_Meters.Electric) {
+                if(lehMtr == ALT_Meters.PP_ELEC_METER1) {
                     engConv = 3.412121f;
                     engEffl = engEff;
                     if(engEffl < 0.000001) {
@@ -933,7 +934,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                 List<ALT_EnergyCategories> liIncb = new List<ALT_EnergyCategories>();
                 
                 switch(lehMtr) {
-                    case ALT_Meters.Electric: {
+                    case ALT_Meters.PP_ELEC_METER1: {
                         liIncb.Add(ALT_EnergyCategories.LightingFixturesInterior);
                         liIncb.Add(ALT_EnergyCategories.SpaceUnconditioned);
                         break; }

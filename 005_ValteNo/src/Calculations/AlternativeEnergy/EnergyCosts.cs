@@ -201,7 +201,7 @@ namespace ValteNo.Calculations.AlternativeEnergy
             ResetOutputs();
 
             // get total energy for all periods
-            totalenergycharge = EnergyUse[SCH_TimeOfDayPeriod.All].Values.Sum();
+            totalenergycharge = EnergyUse[SCH_TimeOfDayPeriod.TOD_ALL].Values.Sum();
 
             if (totalenergycharge > 0.000001)
             {
@@ -238,9 +238,9 @@ namespace ValteNo.Calculations.AlternativeEnergy
                     MonTaxCharge[currentmonth] = MonTotCharge[currentmonth] * TaxRate;
                     MonTotCharge[currentmonth] += MonTaxCharge[currentmonth];
 
-                    if (EnergyUse[SCH_TimeOfDayPeriod.All][currentmonth] > 0.000001)
+                    if (EnergyUse[SCH_TimeOfDayPeriod.TOD_ALL][currentmonth] > 0.000001)
                     {
-                        MonAvgPrice[currentmonth] = MonTotCharge[currentmonth] / EnergyUse[SCH_TimeOfDayPeriod.All][currentmonth];
+                        MonAvgPrice[currentmonth] = MonTotCharge[currentmonth] / EnergyUse[SCH_TimeOfDayPeriod.TOD_ALL][currentmonth];
                     }
                     else if (MonTotCharge[currentmonth] > 0.0)
                     {
@@ -270,7 +270,7 @@ namespace ValteNo.Calculations.AlternativeEnergy
                     {
                         totalchargewithoutdemand += MonTotCharge[currentmonth];
 
-                        if (EnergyUse[SCH_TimeOfDayPeriod.All][currentmonth] > 0.000001)
+                        if (EnergyUse[SCH_TimeOfDayPeriod.TOD_ALL][currentmonth] > 0.000001)
                         {
                             totaldemandcharge += MonTotCharge[currentmonth];
                         }

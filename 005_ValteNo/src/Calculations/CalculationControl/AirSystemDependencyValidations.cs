@@ -29,8 +29,8 @@ namespace ValteNo.Calculations.CalculationControl {
     /// </summary>
     void CheckSystem() {
       CheckSystemXSpaceModel();
-      if (system.OutdoorVent.VentType == AS_VentilationControlTypes.Scheduled) {
-        CheckSchedule(system, system.OutdoorVent.Schedule, SCH_ScheduleTypes.Fractional, ErrorType.AirSys206, ErrorType.AirSys207);
+      if (system.OutdoorVent.VentType == AS_VentilationControlTypes.VC_Scheduled) {
+        CheckSchedule(system, system.OutdoorVent.Schedule, SCH_ScheduleTypes.ST_FRACTIONAL, ErrorType.AirSys206, ErrorType.AirSys207);
       }
       CheckSchedule(system, system.ZoneComponents.TstatSchedule, SCH_ScheduleTypes.OnOffTemperature, ErrorType.AirSys208, ErrorType.AirSys209);
       if (Context.IsSimulation() && (system.EquipClass == AS_EquipmentTypes.CoolingOnly)) {
@@ -38,15 +38,15 @@ namespace ValteNo.Calculations.CalculationControl {
       }
       // Heat rejection and boiler links are only checked in the general and simulation contexts.
       if ((Context == Contexts.General) || Context.IsSimulation()) {
-        if (((system.SystemType == AS_SystemTypes.WSHP) && (system.WCVPACSystem.SourceType == AS_WSHPSourceType.Fluid)) ||
+        if (((system.SystemType == AS_SystemTypes.ST_WSHP) && (system.WCVPACSystem.SourceType == AS_WSHPSourceType.Fluid)) ||
         (system.SystemType == AS_SystemTypes.HR_WSHP) || (system.SystemType == AS_SystemTypes.HTHUB_WSHP) ||
         ((system.EquipClass == AS_EquipmentTypes.CentralAirHandler) && (system.CoolSys.Source == AS_HeatCoolSourceTypes.Water))) {
           // The tower index lookup below only runs when TowerID is set; otherwise AirSys210 is the
           // only tower error.
           if (!system.WCVPACSystem.TowerID.IsSet) ErrorManager.InsertError(ErrorType.AirSys210, system);
-          else if ((system.SystemType == AS_SystemTypes.WSHP) || (system.SystemType == AS_SystemTypes.HTHUB_WSHP) || (system.SystemType == AS_SystemTypes.HR_WSHP)) {
+          else if ((system.SystemType == AS_SystemTypes.ST_WSHP) || (system.SystemType == AS_SystemTypes.HTHUB_WSHP) || (system.SystemType == AS_SystemTypes.HR_WSHP)) {
             var ech = ProjectConfigurator.ProjectIndex.HeatRejectionIndex[system.WCVPACSystem.TowerID].ECWTModel;
-            if ((system.SystemType == AS_SystemTypes.WSHP) && (ech != HeatRejectionTypes.Tower) && (ech != HeatRejectionTypes.User)) {
+            if ((system.SystemType == AS_SystemTypes.ST_WSHP) && (ech != HeatRejectionTypes.DETAILED_CLGTWR_MODEL) && (ech != HeatRejectionTypes.User)) {
               ErrorManager.InsertError(ErrorType.AirSys213, system);
             }
             if ((system.SystemType == AS_SystemTypes.HTHUB_WSHP) || (system.SystemType == AS_SystemTypes.HR_WSHP)) {
@@ -56,7 +56,7 @@ namespace ValteNo.Calculations.CalculationControl {
             }
           }
         }
-        if ((system.SystemType == AS_SystemTypes.WSHP) && (system.WCVPACSystem.SourceType == AS_WSHPSourceType.Fluid) && (!system.WCVPACSystem.BoilerID.IsSet)) {
+        if ((system.SystemType == AS_SystemTypes.ST_WSHP) && (system.WCVPACSystem.SourceType == AS_WSHPSourceType.Fluid) && (!system.WCVPACSystem.BoilerID.IsSet)) {
           ErrorManager.InsertError(ErrorType.AirSys211, system);
         }
       }

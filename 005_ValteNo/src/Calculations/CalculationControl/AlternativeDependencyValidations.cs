@@ -63,7 +63,7 @@ namespace ValteNo.Calculations.CalculationControl
             {
                 foreach (var meterUtilityRatePair in alternative.UtilityRateIDs)
                 {
-                    if (meterUtilityRatePair.Key == ALT_Meters.Electric)
+                    if (meterUtilityRatePair.Key == ALT_Meters.PP_ELEC_METER1)
                     {
                         // Unset rates are skipped here. A fuel that is used without a rate is
                         // reported later by CheckAlternativeMeters.
@@ -148,7 +148,7 @@ namespace ValteNo.Calculations.CalculationControl
             foreach(var pID in alternative.PlantIDs)
             {
                 PlantIndexItem idxItem = ProjectConfigurator.ProjectIndex.PlantIndex[pID];
-                if (idxItem.Type != PlantTypes.Hot_Water && idxItem.Type != PlantTypes.Electric_Resistance)
+                if (idxItem.Type != PlantTypes.HOT_WATER && idxItem.Type != PlantTypes.Electric_Resistance)
                     return false;
             }
             return true;
@@ -168,10 +168,10 @@ namespace ValteNo.Calculations.CalculationControl
                 // hwSysIDs.
                 if (plant.PlantType == PlantTypes.Cooling
                     || plant.PlantType == PlantTypes.Electric_Cooling
-                    || plant.PlantType == PlantTypes.District_Cooling
+                    || plant.PlantType == PlantTypes.REMOTE_SOURCE_CW
                     || plant.PlantType == PlantTypes.Heat_Pump
-                    || plant.PlantType == PlantTypes.Heat_Recovery
-                    || plant.PlantType == PlantTypes.Changeover
+                    || plant.PlantType == PlantTypes.HEAT_RECOVERY
+                    || plant.PlantType == PlantTypes.CHANGEOVER
                     || plant.PlantType == PlantTypes.Geothermal)
                     foreach (var sysID in plant.SystemIDs)
                         if (cwSysIDs.Keys.Contains(sysID))
@@ -180,10 +180,10 @@ namespace ValteNo.Calculations.CalculationControl
                             cwSysIDs[sysID] = 1;
                 if (plant.PlantType == PlantTypes.Heating
                     || plant.PlantType == PlantTypes.Electric_Heating
-                    || plant.PlantType == PlantTypes.District_Heating
+                    || plant.PlantType == PlantTypes.REMOTE_SOURCE_HW
                     || plant.PlantType == PlantTypes.Heat_Pump
-                    || plant.PlantType == PlantTypes.Heat_Recovery
-                    || plant.PlantType == PlantTypes.Changeover
+                    || plant.PlantType == PlantTypes.HEAT_RECOVERY
+                    || plant.PlantType == PlantTypes.CHANGEOVER
                     || plant.PlantType == PlantTypes.Geothermal)
                     foreach (var sysID in plant.SystemIDs)
                         if (hwSysIDs.Keys.Contains(sysID))
@@ -192,7 +192,7 @@ namespace ValteNo.Calculations.CalculationControl
                             hwSysIDs[sysID] = 1;
                 if (plant.PlantType == PlantTypes.Steam_Generator
                     || plant.PlantType == PlantTypes.Electric_Steam
-                    || plant.PlantType == PlantTypes.District_Steam)
+                    || plant.PlantType == PlantTypes.REMOTE_SOURCE_STEAM)
                     foreach (var sysID in plant.SystemIDs)
                         if (stmSysIDs.Keys.Contains(sysID))
                             stmSysIDs[sysID]++;
@@ -276,23 +276,23 @@ namespace ValteNo.Calculations.CalculationControl
                 // required for that meter.
                 switch (proc.Type)
                 {
-                    case ALT_PowerTypes.Electric:
-                        fuelSourceUsed[ALT_Meters.Electric] = true;
+                    case ALT_PowerTypes.PT_ELECTRIC:
+                        fuelSourceUsed[ALT_Meters.PP_ELEC_METER1] = true;
                         break;
-                    case ALT_PowerTypes.Nat_Gas:
-                        fuelSourceUsed[ALT_Meters.NGas] = true;
+                    case ALT_PowerTypes.PT_NATURAL_GAS:
+                        fuelSourceUsed[ALT_Meters.PP_NATURAL_GAS_METER] = true;
                         break;
-                    case ALT_PowerTypes.Oil_2:
-                        fuelSourceUsed[ALT_Meters.Oil_2] = true;
+                    case ALT_PowerTypes.PT_FUEL_OIL:
+                        fuelSourceUsed[ALT_Meters.PP_FUEL_OIL_METER] = true;
                         break;
-                    case ALT_PowerTypes.Propane:
-                        fuelSourceUsed[ALT_Meters.Propane] = true;
+                    case ALT_PowerTypes.PT_PROPANE:
+                        fuelSourceUsed[ALT_Meters.PP_PROPANE_METER] = true;
                         break;
                     case ALT_PowerTypes.Stream:
                         fuelSourceUsed[ALT_Meters.Stream] = true;
                         break;
-                    case ALT_PowerTypes.District_Hot:
-                        fuelSourceUsed[ALT_Meters.ChW] = true;
+                    case ALT_PowerTypes.PT_REMOTE_HOT_WATER:
+                        fuelSourceUsed[ALT_Meters.PP_REMOTE_SOURCE_CW_METER] = true;
                         break;
                     default:
                         // Any power type not listed here stops validation with an exception
@@ -310,25 +310,25 @@ namespace ValteNo.Calculations.CalculationControl
                 if(fuelSourceUsed[meter] && ! alternative.UtilityRateIDs[meter].IsSet)
                     switch (meter)
                     {
-                        case ALT_Meters.Electric:
+                        case ALT_Meters.PP_ELEC_METER1:
                             ErrorManager.InsertError(ErrorType.Alternative008, alternative);
                             break;
-                        case ALT_Meters.NGas:
+                        case ALT_Meters.PP_NATURAL_GAS_METER:
                             ErrorManager.InsertError(ErrorType.Alternative010, alternative);
                             break;
-                        case ALT_Meters.Oil_2:
+                        case ALT_Meters.PP_FUEL_OIL_METER:
                             ErrorManager.InsertError(ErrorType.Alternative011, alternative);
                             break;
-                        case ALT_Meters.Propane:
+                        case ALT_Meters.PP_PROPANE_METER:
                             ErrorManager.InsertError(ErrorType.Alternative012, alternative);
                             break;
                         case ALT_Meters.Stream:
                             ErrorManager.InsertError(ErrorType.Alternative013, alternative);
                             break;
-                        case ALT_Meters.ChW:
+                        case ALT_Meters.PP_REMOTE_SOURCE_CW_METER:
                             ErrorManager.InsertError(ErrorType.Alternative014, alternative);
                             break;
-                        case ALT_Meters.DistHW:
+                        case ALT_Meters.PP_REMOTE_SOURCE_HW_METER:
                             ErrorManager.InsertError(ErrorType.Alternative015, alternative);
                             break;
                     }

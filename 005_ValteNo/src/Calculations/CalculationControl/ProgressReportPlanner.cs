@@ -9,6 +9,8 @@ using ValteNo.Project.CalculationResults.AirSystemEnergy;
 using static ValteNo.Project.DesignTime;
 using ValteNo.Project.Plants;
 using ValteNo.Project.SpaceModel;
+using ValteNo.Project.CalculationResults;
+using Outflags = ValteNo.Project.CalculationResults.OutflagRepository.Outflags;
 
 namespace ValteNo.Calculations.CalculationControl
 {

@@ -164,15 +164,15 @@ namespace ValteNo.Calculations.CalculationControl
 				// Each surface type is checked against its expected assembly type. Only walls pass
 				// a wall subtype and only floors pass a floor subtype. Doors and roofs pass a null
 				// mismatch code because only the assembly type is compared for them.
-				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.ExteriorWalls, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorWall, null, ErrorType.SpaceModel316, ErrorType.SpaceModel331);
-				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.UndergroundWalls, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.UndergroundWall, null, ErrorType.SpaceModel316, ErrorType.SpaceModel332);
-				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.InteriorWalls, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.InteriorWall, null, ErrorType.SpaceModel316, ErrorType.SpaceModel330);
+				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.EXT_ABOVE_GRADE_WALL, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorWall, null, ErrorType.SpaceModel316, ErrorType.SpaceModel331);
+				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.EXT_BELOW_GRADE_WALL, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.UndergroundWall, null, ErrorType.SpaceModel316, ErrorType.SpaceModel332);
+				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.INT_WALL, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.InteriorWall, null, ErrorType.SpaceModel316, ErrorType.SpaceModel330);
 				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.Doors, ConstructionAssemblyTypes.Door, null, null, ErrorType.SpaceModel326, null);
 				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.Floors, ConstructionAssemblyTypes.Floor, null, FloorAssemblyTypes.Floor, ErrorType.SpaceModel328, ErrorType.SpaceModel334);
 				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.FloorsAboveUnconditionedSpace, ConstructionAssemblyTypes.Floor, null, FloorAssemblyTypes.FloorAboveUnconditioned, ErrorType.SpaceModel328, ErrorType.SpaceModel335);
-				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.FloorsOverOutdoorAir, ConstructionAssemblyTypes.Floor, null, FloorAssemblyTypes.FloorOverOutdoor, ErrorType.SpaceModel328, ErrorType.SpaceModel336);
-				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.UndergroundFloors, ConstructionAssemblyTypes.Floor, null, FloorAssemblyTypes.UndergroundFloor, ErrorType.SpaceModel328, ErrorType.SpaceModel337);
-				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.Roof, ConstructionAssemblyTypes.Roof, null, null, ErrorType.SpaceModel320, null);
+				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.EXT_FLOOR_ABOVE_AMBIENT, ConstructionAssemblyTypes.Floor, null, FloorAssemblyTypes.FloorOverOutdoor, ErrorType.SpaceModel328, ErrorType.SpaceModel336);
+				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.EXT_FLOOR_BELOW_GRADE, ConstructionAssemblyTypes.Floor, null, FloorAssemblyTypes.UndergroundFloor, ErrorType.SpaceModel328, ErrorType.SpaceModel337);
+				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.ROOF, ConstructionAssemblyTypes.Roof, null, null, ErrorType.SpaceModel320, null);
 			}
 		}
 

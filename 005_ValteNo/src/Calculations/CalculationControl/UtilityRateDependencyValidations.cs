@@ -110,7 +110,7 @@ namespace ValteNo.Calculations.CalculationControl
                 }
                 // Annual is marked even when no profile hour names it, so charges on the Annual
                 // period always pass for the Entire season.
-                schTODPeriodUsed[SCH_TimeOfDayPeriod.Annual] = true; // Annual time period is always used
+                schTODPeriodUsed[SCH_TimeOfDayPeriod.TOD_ALL] = true; // Annual time period is always used
             }
             //If we have Seasonal Scheduling used
             if(rate.SeasonalSchedulingUsed)
@@ -124,7 +124,7 @@ namespace ValteNo.Calculations.CalculationControl
                     seasonUsed[rate.Seasons[monthCounter]] = true;
                     monthInSeason[monthCounter] = rate.Seasons[monthCounter];
                 }
-                seasonUsed[URT_UtilityRate.SeasonTypes.Entire] = true; //Entire year is always used
+                seasonUsed[URT_UtilityRate.SeasonTypes.ALL_SEASON] = true; //Entire year is always used
             }
             //Else All seasons are ultimately used.
 
@@ -179,9 +179,9 @@ namespace ValteNo.Calculations.CalculationControl
             // Every non-Entire season that is used allows the Annual period.
             foreach(URT_UtilityRate.SeasonTypes curSeason in URT_UtilityRate.AllSeasonTypes)
             {
-                if(curSeason != URT_UtilityRate.SeasonTypes.Entire && seasonUsed[curSeason]) //Non-Entire seasons
+                if(curSeason != URT_UtilityRate.SeasonTypes.ALL_SEASON && seasonUsed[curSeason]) //Non-Entire seasons
                 {
-                    seasonAllowedTimePeriod[curSeason][SCH_TimeOfDayPeriod.Annual] = true;
+                    seasonAllowedTimePeriod[curSeason][SCH_TimeOfDayPeriod.TOD_ALL] = true;
                 }
             }
 
@@ -190,12 +190,12 @@ namespace ValteNo.Calculations.CalculationControl
             {
                 if(schTODPeriodUsed[timeOfDay])
                 {
-                    seasonAllowedTimePeriod[URT_UtilityRate.SeasonTypes.Entire][timeOfDay] = true;
+                    seasonAllowedTimePeriod[URT_UtilityRate.SeasonTypes.ALL_SEASON][timeOfDay] = true;
                 }
             }
 
             // Entire/Annual is always allowed, whatever the schedule holds.
-            seasonAllowedTimePeriod[URT_UtilityRate.SeasonTypes.Entire][SCH_TimeOfDayPeriod.Annual] = true; // Annual period always used
+            seasonAllowedTimePeriod[URT_UtilityRate.SeasonTypes.ALL_SEASON][SCH_TimeOfDayPeriod.TOD_ALL] = true; // Annual period always used
 
             // NOW we are going to check Each rate to see if it passes the "viable" checks
             //Go through the viable entries in the ECs and DCs
@@ -260,7 +260,7 @@ namespace ValteNo.Calculations.CalculationControl
             // Coverage checks: every allowed non-Annual period, or every allowed non-Entire
             // season, needs an energy charge on itself or on a broader Annual or Entire fallback.
             // The outer test is true whenever either kind of scheduling is on.
-            if(rate.SeasonalSchedulingUsed || rate.TimeOfDaySchedulingUsed || !allowedProfileInSeason[URT_UtilityRate.SeasonTypes.Entire][SCH_TimeOfDayPeriod.Annual])
+            if(rate.SeasonalSchedulingUsed || rate.TimeOfDaySchedulingUsed || !allowedProfileInSeason[URT_UtilityRate.SeasonTypes.ALL_SEASON][SCH_TimeOfDayPeriod.TOD_ALL])
             {
                 if(rate.SeasonalSchedulingUsed && !rate.TimeOfDaySchedulingUsed)
                 {
@@ -268,7 +268,7 @@ namespace ValteNo.Calculations.CalculationControl
                     {
                         // With seasons only, a used season fails when there is an energy charge
                         // for neither that season's Annual period nor Entire/Annual.
-                        if(season != URT_UtilityRate.SeasonTypes.Entire && seasonAllowedTimePeriod[season][SCH_TimeOfDayPeriod.Annual] && !allowedProfileInSeason[season][SCH_TimeOfDayPeriod.Annual] && !allowedProfileInSeason[URT_UtilityRate.SeasonTypes.Entire][SCH_TimeOfDayPeriod.Annual])
+                        if(season != URT_UtilityRate.SeasonTypes.ALL_SEASON && seasonAllowedTimePeriod[season][SCH_TimeOfDayPeriod.TOD_ALL] && !allowedProfileInSeason[season][SCH_TimeOfDayPeriod.TOD_ALL] && !allowedProfileInSeason[URT_UtilityRate.SeasonTypes.ALL_SEASON][SCH_TimeOfDayPeriod.TOD_ALL])
                         {
                             return false;
                         }
@@ -280,7 +280,7 @@ namespace ValteNo.Calculations.CalculationControl
                     {
                         // With time of day only, a used period fails when there is an energy
                         // charge for neither Entire on that period nor Entire/Annual.
-                        if(timeOfDay != SCH_TimeOfDayPeriod.Annual && seasonAllowedTimePeriod[URT_UtilityRate.SeasonTypes.Entire][timeOfDay] && !allowedProfileInSeason[URT_UtilityRate.SeasonTypes.Entire][timeOfDay] && !allowedProfileInSeason[URT_UtilityRate.SeasonTypes.Entire][SCH_TimeOfDayPeriod.Annual])
+                        if(timeOfDay != SCH_TimeOfDayPeriod.TOD_ALL && seasonAllowedTimePeriod[URT_UtilityRate.SeasonTypes.ALL_SEASON][timeOfDay] && !allowedProfileInSeason[URT_UtilityRate.SeasonTypes.ALL_SEASON][timeOfDay] && !allowedProfileInSeason[URT_UtilityRate.SeasonTypes.ALL_SEASON][SCH_TimeOfDayPeriod.TOD_ALL])
                         {
                             return false;
                         }
@@ -290,14 +290,14 @@ namespace ValteNo.Calculations.CalculationControl
                 {
                     foreach(URT_UtilityRate.SeasonTypes season in URT_UtilityRate.AllSeasonTypes)
                     {
-                        if(season != URT_UtilityRate.SeasonTypes.Entire)
+                        if(season != URT_UtilityRate.SeasonTypes.ALL_SEASON)
                         {
                             foreach(SCH_TimeOfDayPeriod timeOfDay in SCH_Schedule.AllTimeOfDayPeriods)
                             {
                                 // With both, a pair fails only when none of the four charges is
                                 // present: season/period, Entire/period, season/Annual or
                                 // Entire/Annual.
-                                if(timeOfDay != SCH_TimeOfDayPeriod.Annual && seasonAllowedTimePeriod[season][timeOfDay] && !allowedProfileInSeason[season][timeOfDay] && !allowedProfileInSeason[URT_UtilityRate.SeasonTypes.Entire][timeOfDay] && !allowedProfileInSeason[season][SCH_TimeOfDayPeriod.Annual] && !allowedProfileInSeason[URT_UtilityRate.SeasonTypes.Entire][SCH_TimeOfDayPeriod.Annual])
+                                if(timeOfDay != SCH_TimeOfDayPeriod.TOD_ALL && seasonAllowedTimePeriod[season][timeOfDay] && !allowedProfileInSeason[season][timeOfDay] && !allowedProfileInSeason[URT_UtilityRate.SeasonTypes.ALL_SEASON][timeOfDay] && !allowedProfileInSeason[season][SCH_TimeOfDayPeriod.TOD_ALL] && !allowedProfileInSeason[URT_UtilityRate.SeasonTypes.ALL_SEASON][SCH_TimeOfDayPeriod.TOD_ALL])
                                 {
                                     return false;
                                 }

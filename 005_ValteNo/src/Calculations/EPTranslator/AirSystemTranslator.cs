@@ -325,7 +325,7 @@ namespace ValteNo.Calculations.EPTranslator
 			//-------------Central Heating-------------
 			if (this.airSystem.HeatSys.Used)
 			{
-				if (this.airSystem.SystemType != AS_SystemTypes.NoFansConstVol && this.airSystem.EquipClass != AS_EquipmentTypes.UnitHeater && this.airSystem.SystemType != AS_SystemTypes.VAV)
+				if (this.airSystem.SystemType != AS_SystemTypes.NoFansConstVol && this.airSystem.EquipClass != AS_EquipmentTypes.UnitHeater && this.airSystem.SystemType != AS_SystemTypes.ST_VAV)
 				{
 
 					this.centralHeatingTranslator.model = this.osmodel;
@@ -614,13 +614,13 @@ namespace ValteNo.Calculations.EPTranslator
 			}
 
 			// Dehumidification reheat names are not recorded for VAV systems.
-			if (this.airSystem.Dehumidifier.Used && airSystem.SystemType != AS_SystemTypes.VAV)
+			if (this.airSystem.Dehumidifier.Used && airSystem.SystemType != AS_SystemTypes.ST_VAV)
 			{
 				dataRepository.AddDehumidReheatCoilName(this.airSystem.ID, this.osDehumidificationReheatCoil.name().get());
 				dataRepository.AddDehumidReheatCoilInletNode(this.airSystem.ID, this.dehumidReheatCoilInletNode.name().get());
 				dataRepository.AddDehumidReheatCoilOutletNode(this.airSystem.ID, this.dehumidReheatCoilOutletNode.name().get());
 			}
-			if (this.airSystem.EquipClass != AS_EquipmentTypes.UnitHeater && this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.DXHeatPump && this.osAuxiliaryHeatingCoil != null && airSystem.SystemType != AS_SystemTypes.VAV)
+			if (this.airSystem.EquipClass != AS_EquipmentTypes.UnitHeater && this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.DXHeatPump && this.osAuxiliaryHeatingCoil != null && airSystem.SystemType != AS_SystemTypes.ST_VAV)
 			{
 				this.dataRepository.AddAuxheatingCoilName(this.airSystem.ID, this.osAuxiliaryHeatingCoil.name().get());
 			}
@@ -1096,7 +1096,7 @@ namespace ValteNo.Calculations.EPTranslator
 			program2.addLine("ENDIF"); //Changeover is allowed
 			program2.addLine("ENDIF"); //End of Min Cycle step passed or not
 			//--------------
-			if (this.airSystem.PrecoolCoil.Used == true && this.airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ChilledWater)
+			if (this.airSystem.PrecoolCoil.Used == true && this.airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
 			{
 				// The sensor reads a clone of the schedule, so the original user schedule value
 				// stays observable while the actuator overrides it. A schedule value of 0 is
@@ -1114,7 +1114,7 @@ namespace ValteNo.Calculations.EPTranslator
 			}
 			//changeoverTimer and preheat setting
 			// For change-over to happen in preheat, the heating source of preheat coil can't be electricity since this case will always be heating
-			if (this.airSystem.PreheatCoil.Used == true && (this.airSystem.PreheatCoil.Source == AS_HeatCoolSourceTypes.HotWater || this.airSystem.PreheatCoil.Source == AS_HeatCoolSourceTypes.Steam))
+			if (this.airSystem.PreheatCoil.Used == true && (this.airSystem.PreheatCoil.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER || this.airSystem.PreheatCoil.Source == AS_HeatCoolSourceTypes.ST_STEAM))
 			{
 				OS.EnergyManagementSystemSensor sensor_preheatSchedule = new OS.EnergyManagementSystemSensor(this.osmodel, "Schedule Value");
 				OS.ModelObject clonedschedulepreheat = this.osPreheatCoilSchedule.clone();
@@ -1128,7 +1128,7 @@ namespace ValteNo.Calculations.EPTranslator
 				program2.addLine("SET " + actuator_preheatSchedule.nameString() + " = 1 - " + gVMode.nameString());
 				program2.addLine("ENDIF");
 			}
-			if (airSystem.CoolSys.Used == true && airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.ChilledWater)
+			if (airSystem.CoolSys.Used == true && airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
 			{
 				if (this.airSystem.EquipClass != AS_EquipmentTypes.UnitHeater)
 				{
@@ -1155,7 +1155,7 @@ namespace ValteNo.Calculations.EPTranslator
 					program2.addLine("ENDIF");
 				}
 			}
-			if (this.airSystem.HeatSys.Used == true && this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.HotWater)
+			if (this.airSystem.HeatSys.Used == true && this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER)
 			{
 				if (this.airSystem.EquipClass != AS_EquipmentTypes.UnitHeater)
 				{
@@ -1187,7 +1187,7 @@ namespace ValteNo.Calculations.EPTranslator
 			bool UseZoneHeating = false;
 			foreach (int zoneID in this.airSystem.ZoneIDs)
 			{
-				if (this.airSystem.ZoneComponents.Zones[zoneID].HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.NoSupplementalHeat)
+				if (this.airSystem.ZoneComponents.Zones[zoneID].HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.HU_NOT_USED)
 				{
 					UseZoneHeating = true;
 					break;
@@ -1195,7 +1195,7 @@ namespace ValteNo.Calculations.EPTranslator
 			}
 			if (UseZoneHeating == true)
 			{
-				if (this.airSystem.ZoneComponents.HeatingSource == AS_HeatCoolSourceTypes.HotWater || this.airSystem.ZoneComponents.HeatingSource == AS_HeatCoolSourceTypes.Steam)
+				if (this.airSystem.ZoneComponents.HeatingSource == AS_HeatCoolSourceTypes.ST_HOT_WATER || this.airSystem.ZoneComponents.HeatingSource == AS_HeatCoolSourceTypes.ST_STEAM)
 				{
 					OS.EnergyManagementSystemSensor sensor_zoneheatingSchedule = new OS.EnergyManagementSystemSensor(this.osmodel, "Schedule Value");
 					OS.ModelObject clonedzoneheatingSchedule = this.osZoneHeatingUnitSchedule.clone();

@@ -79,7 +79,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             // Only BlowThrough gives a blow-through placement. Every other configuration falls to
             // DrawThrough, and GenerateUnitarySystemInnerNodeNames applies the same split.
-            if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.BlowThrough)
+            if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_BlowThru)
             {
                 this.unitarySystem.setFanPlacement("BlowThrough");
             }
@@ -438,7 +438,7 @@ namespace ValteNo.Calculations.EPTranslator
             systemInletNode = mixedAirInletNode;
             // For a blow-through unit, the fan outlet feeds the first coil that is present, or the
             // system outlet when there are no coils.
-            if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.BlowThrough)
+            if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_BlowThru)
             {
                 if (this.airSystem.CoolSys.Used)
                 {
@@ -488,7 +488,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 // Cooling is always the first coil, so its inlet is either the blow-through fan
                 // outlet or the system inlet.
-                if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.BlowThrough)
+                if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_BlowThru)
                 {
                     coolingCoilInetNode = fanOutletNode;
                 }
@@ -502,12 +502,12 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     coolingCoilOutNode = systemName + " Cooling Coil - Heating Coil Node";
                 }
-                else if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.BlowThrough &&
+                else if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_BlowThru &&
                     this.airSystem.Dehumidifier.Used)
                 {
                     coolingCoilOutNode = systemName + " Cooling Coil - Supplemental Coil Node";
                 }
-                else if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.DrawThrough)
+                else if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_DrawThru)
                 {
                     // For a draw-through unit without heating, the cooling coil outlet is the fan
                     // inlet named above.
@@ -531,7 +531,7 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     heatingCoilInetNode = coolingCoilOutNode;
                 }
-                else if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.BlowThrough)
+                else if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_BlowThru)
                 {
                     heatingCoilInetNode = fanOutletNode;
                 }
@@ -540,12 +540,12 @@ namespace ValteNo.Calculations.EPTranslator
                     heatingCoilInetNode = mixedAirInletNode;
                 }
 
-                if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.BlowThrough &&
+                if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_BlowThru &&
                     this.airSystem.Dehumidifier.Used)
                 {
                     heatingCoilOutNode = systemName + " Heating Coil - Supplemental Coil Node";
                 }
-                else if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.DrawThrough)
+                else if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_DrawThru)
                 {
                     // For a draw-through unit, the heating coil outlet is the fan inlet.
                     heatingCoilOutNode = systemInletNode;
@@ -564,7 +564,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 // For a draw-through unit, the reheat coil always follows the fan. For a
                 // blow-through unit, it follows the last coil present.
-                if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.DrawThrough)
+                if (this.airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_DrawThru)
                 {
                     dehumidCoolCoilInetNode = fanOutletNode;
                 }

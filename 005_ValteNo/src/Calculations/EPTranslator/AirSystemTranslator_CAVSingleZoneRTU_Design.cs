@@ -79,13 +79,13 @@ namespace ValteNo.Calculations.EPTranslator
                 // need the supply fan configuration in order to put in the correct position (on the draw through or blow through)for downsteam heating coil and humidifier for attach error free 
                 switch (airSystem.SupplyFan.Configuration)
                 {
-                    case AS_FanConfigTypes.DrawThru:
+                    case AS_FanConfigTypes.FC_DrawThru:
                         // Draw-through places cooling after the fan, on its outlet node;
                         // blow-through places it on the fan inlet so the fan pushes air through
                         // the coil.
                         osUnitary_CentralCool.addToNode(osmodel.getNode(osSupplyFan.outletModelObject().get().handle()).get());
                         break;
-                    case AS_FanConfigTypes.BlowThru:
+                    case AS_FanConfigTypes.FC_BlowThru:
                         osUnitary_CentralCool.addToNode(osmodel.getNode(osSupplyFan.inletModelObject().get().handle()).get());
                         break;
                     default:
@@ -109,13 +109,13 @@ namespace ValteNo.Calculations.EPTranslator
 
                     switch (airSystem.SupplyFan.Configuration)
                     {
-                        case AS_FanConfigTypes.DrawThru:
+                        case AS_FanConfigTypes.FC_DrawThru:
                             // For draw-through the reheat coil follows the cooling component
                             // directly; for blow-through the cooling sits upstream of the fan, so
                             // the reheat goes on the fan outlet, downstream of both.
                             osDehumidificationReheatCoil.addToNode(GetComponentInletOutletNode(osUnitary_CentralCool, InletOutlet.Outlet));
                             break;
-                        case AS_FanConfigTypes.BlowThru:
+                        case AS_FanConfigTypes.FC_BlowThru:
                             osDehumidificationReheatCoil.addToNode(osmodel.getNode(osSupplyFan.outletModelObject().get().handle()).get());
                             break;
                         default:
@@ -135,12 +135,12 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 switch (airSystem.SupplyFan.Configuration)
                 {
-                    case AS_FanConfigTypes.DrawThru:
+                    case AS_FanConfigTypes.FC_DrawThru:
                         // With no cooling, the heating coil takes the position the cooling
                         // component would have had relative to the fan.
                         osCentralHeatingCoil.addToNode(osmodel.getNode(osSupplyFan.outletModelObject().get().handle()).get());
                         break;
-                    case AS_FanConfigTypes.BlowThru:
+                    case AS_FanConfigTypes.FC_BlowThru:
                         osCentralHeatingCoil.addToNode(osmodel.getNode(osSupplyFan.inletModelObject().get().handle()).get());
                         break;
                     default:
@@ -158,7 +158,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 // for chiller-based analysis, the cooling coil and the unitary system don't exist (these is no unitary system and no need to set humidity controller and no need to add reheat)
                 // the cooling coil is on the supply fan (either on the upstream of fan or downstream of fan)
-                if (airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.ChilledWater)
+                if (airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
                 {
                     // Inlet and outlet nodes are read from whatever object sits on the loop: the
                     // unitary system when one exists, otherwise the coil itself.

@@ -64,11 +64,11 @@ namespace ValteNo.Calculations.EPTranslator
 					// first; draw-through places it on the fan inlet, so the coil comes first.
 					switch (airSystem.SupplyFan.Configuration)
 					{
-						case AS_FanConfigTypes.BlowThrough:
+						case AS_FanConfigTypes.FC_BlowThru:
 							osUnitary_CentralCool.addToNode(
 								osmodel.getNode(osSupplyFan.outletModelObject().get().handle()).get());
 							break;
-						case AS_FanConfigTypes.DrawThrough:
+						case AS_FanConfigTypes.FC_DrawThru:
 							osUnitary_CentralCool.addToNode(
 								osmodel.getNode(osSupplyFan.inletModelObject().get().handle()).get());
 							break;
@@ -80,11 +80,11 @@ namespace ValteNo.Calculations.EPTranslator
 				{
 					switch (airSystem.SupplyFan.Configuration)
 					{
-						case AS_FanConfigTypes.BlowThrough:
+						case AS_FanConfigTypes.FC_BlowThru:
 							osCentralCoolingCoil.addToNode(
 								osmodel.getNode(osSupplyFan.outletModelObject().get().handle()).get());
 							break;
-						case AS_FanConfigTypes.DrawThrough:
+						case AS_FanConfigTypes.FC_DrawThru:
 							osCentralCoolingCoil.addToNode(
 								osmodel.getNode(osSupplyFan.inletModelObject().get().handle()).get());
 							break;
@@ -100,11 +100,11 @@ namespace ValteNo.Calculations.EPTranslator
 				{
 					switch (airSystem.SupplyFan.Configuration)
 					{
-						case AS_FanConfigTypes.BlowThrough:
+						case AS_FanConfigTypes.FC_BlowThru:
 							osDehumidificationReheatCoil.addToNode(
 								GetComponentInletOutletNode(osCentralCoolingCoil, InletOutlet.Outlet));
 							break;
-						case AS_FanConfigTypes.DrawThrough:
+						case AS_FanConfigTypes.FC_DrawThru:
 							osDehumidificationReheatCoil.addToNode(
 								osmodel.getNode(osSupplyFan.outletModelObject().get().handle()).get());
 							break;
@@ -284,7 +284,7 @@ namespace ValteNo.Calculations.EPTranslator
 			{
 				// For chilled water, dehumidification is made to control humidity ratio as well as
 				// temperature. DX coil names are listed so they can be handled later.
-				if (airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.ChilledWater)
+				if (airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
 				{
 					((CoilCoolingWater)osCentralCoolingCoil).controllerWaterCoil().get()
 						.setControlVariable("TemperatureAndHumidityRatio");

@@ -163,7 +163,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // This is the humidity ratio at the precool setpoint temperature and the
                 // dehumidifier RH setpoint.
                 double dehumidifier_spec = Telvovel.eDesign.Psychrometrics.SpecHumFromDBRH(desBaromPress, airSystem.PrecoolCoil.Setpoint, airSystem.Dehumidifier.Setpoint);
-                if (airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ChilledWater)
+                if (airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
                 {
                     // With chilled water, the coil cannot dry air below saturation at 0.3 above
                     // the water supply temperature. The setpoint is raised to at least that
@@ -342,7 +342,7 @@ namespace ValteNo.Calculations.EPTranslator
             // humidity, while DX and VRF coils are listed for dehumidification handling elsewhere.
             if ((airSystem.Dehumidifier.Used))
             {
-                if (airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ChilledWater)
+                if (airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
                 {
                     ((CoilCoolingWater)osPreCoolCoil).controllerWaterCoil().get().setControlVariable("TemperatureAndHumidityRatio");
                 }
@@ -658,7 +658,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // Gas, LPG and Propane all produce a natural gas coil.
                 case AS_DirectHeatTypes.Gas:
                 case AS_DirectHeatTypes.LPG:
-                case AS_DirectHeatTypes.Propane:
+                case AS_DirectHeatTypes.DHT_PROPANE:
                     {
                         var auxHeatPropane = new CoilHeatingGas(osmodel, osAuxiliaryHeatingCoilSchedule);
                         auxHeatPropane.setFuelType("NaturalGas");

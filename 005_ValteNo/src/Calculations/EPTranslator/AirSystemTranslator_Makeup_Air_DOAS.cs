@@ -49,14 +49,14 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 switch (airSystem.SupplyFan.Configuration)
                 {
-                    case AS_FanConfigTypes.BlowThrough:
+                    case AS_FanConfigTypes.FC_BlowThru:
                         {
                             // Blow-through: the cooling coil goes on the node after the fan.
                             // Draw-through: it goes on the node before the fan.
                             osCentralCoolingCoil.addToNode(osmodel.getNode(osSupplyFan.outletModelObject().get().handle()).get());
                             break;
                         }
-                    case AS_FanConfigTypes.DrawThrough:
+                    case AS_FanConfigTypes.FC_DrawThru:
                         {
                             osCentralCoolingCoil.addToNode(osmodel.getNode(osSupplyFan.inletModelObject().get().handle()).get());
                             break;

@@ -100,7 +100,7 @@ namespace ValteNo.Calculations.EPTranslator
 		{
 			unitarySystem = new AirLoopHVACUnitarySystem(osmodel);
 			IDFTools.CreateNameWithID(unitarySystem, airSystem.Name, "DOASunitarySystem");
-			if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.BlowThrough)
+			if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_BlowThru)
 			{
 				unitarySystem.setFanPlacement("BlowThrough");
 			}
@@ -304,7 +304,7 @@ namespace ValteNo.Calculations.EPTranslator
 			// Draw-through with a coil overwrites this below. Blow-through keeps the unitary
 			// inlet, because there the fan is first in the air path.
 			supplyFanInletNodeName = inletNodeName;
-			if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.BlowThrough)
+			if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_BlowThru)
 			{
 				if (airSystem.CoolSys.Used)
 				{
@@ -342,7 +342,7 @@ namespace ValteNo.Calculations.EPTranslator
 			dataRepository.AddSupplyFanOutletNode(airSystem.ID, supplyFanOutletNodeName);
 			if (airSystem.CoolSys.Used)
 			{
-				if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.BlowThrough)
+				if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_BlowThru)
 				{
 					centralCoolingCoilInletNodeName = supplyFanOutletNodeName;
 				}
@@ -354,11 +354,11 @@ namespace ValteNo.Calculations.EPTranslator
 				{
 					centralCoolingCoilOutletNodeName = unitarySystemName + " Cooling Coil - Heating Coil Node";
 				}
-				else if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.BlowThrough && airSystem.Dehumidifier.Used)
+				else if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_BlowThru && airSystem.Dehumidifier.Used)
 				{
 					centralCoolingCoilOutletNodeName = unitarySystemName + " Cooling Coil - Supplemental Coil Node";
 				}
-				else if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.DrawThrough)
+				else if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_DrawThru)
 				{
 					// In draw-through, the last coil feeds the fan, so the coil outlet is the fan
 					// inlet node named above.
@@ -379,7 +379,7 @@ namespace ValteNo.Calculations.EPTranslator
 					// cooling-to-heating node.
 					centralHeatingCoilInletNodeName = centralCoolingCoilOutletNodeName;
 				}
-				else if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.BlowThrough)
+				else if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_BlowThru)
 				{
 					centralHeatingCoilInletNodeName = supplyFanOutletNodeName;
 				}
@@ -387,11 +387,11 @@ namespace ValteNo.Calculations.EPTranslator
 				{
 					centralHeatingCoilInletNodeName = inletNodeName;
 				}
-				if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.BlowThrough && airSystem.Dehumidifier.Used)
+				if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_BlowThru && airSystem.Dehumidifier.Used)
 				{
 					centralHeatingCoilOutletNodeName = unitarySystemName + " Heating Coil - Supplemental Coil Node";
 				}
-				else if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.DrawThrough)
+				else if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_DrawThru)
 				{
 					centralHeatingCoilOutletNodeName = supplyFanInletNodeName;
 				}
@@ -406,7 +406,7 @@ namespace ValteNo.Calculations.EPTranslator
 			// its inlet is whichever node comes just before it in the air path.
 			if (airSystem.Dehumidifier.Used || airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.FossilFuel)
 			{
-				if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.DrawThrough)
+				if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_DrawThru)
 				{
 					dehumidReheatCoilInletNodeName = supplyFanOutletNodeName;
 				}

@@ -114,7 +114,7 @@ namespace ValteNo.Calculations.EPTranslator
 			{
 				// For air cooled DX the nodes are taken from the unitary component, which
 				// ConfigureAirLoop always creates for this source.
-				if (airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.AirCooledDX)
+				if (airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
 				{
 					centralCoolingCoilInletNode = GetComponentInletOutletNode(osUnitary_CentralCool, InletOutlet.Inlet);
 					centralCoolingCoilOutletNode = GetComponentInletOutletNode(osUnitary_CentralCool, InletOutlet.Outlet);
@@ -234,7 +234,7 @@ namespace ValteNo.Calculations.EPTranslator
 			osSetpointmanagerAirloopcoolingHTG.addToNode(osAirLoop.supplyOutletNode());
 			if (airSystem.Dehumidifier.Used)
 			{
-				if (airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.ChilledWater)
+				if (airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
 				{
 					((CoilCoolingWater)osCentralCoolingCoil).controllerWaterCoil().get().setControlVariable("TemperatureAndHumidityRatio");
 				}

@@ -112,7 +112,7 @@ namespace ValteNo.Calculations.EPTranslator
 				}) ;
 			}
 
-			if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.BlowThru)
+			if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_BlowThru)
 			{
 				unitarySystemVVT.setSupplyAirFanPlacement("BlowThrough");
 			}
@@ -246,7 +246,7 @@ namespace ValteNo.Calculations.EPTranslator
 			// into this splitter node.
 			string bypassDuctSplitterNode = unitarySystemName + " Bypass Duct Splitter Node";
 
-			if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.BlowThru)
+			if (airSystem.SupplyFan.Configuration == AS_FanConfigTypes.FC_BlowThru)
 			{
 				supplyFanInletNode = unitarySystemName + " Mixed Air Node";
 				supplyFanOutletNode = unitarySystemName + " Fan Outlet Node";

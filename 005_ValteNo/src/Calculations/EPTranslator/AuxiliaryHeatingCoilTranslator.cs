@@ -45,7 +45,7 @@ namespace ValteNo.Calculations.EPTranslator
 																 heatingCoilResults.DirectHeatEff,
 																 airSystem.HeatSys.DirectHeatMiscElec);
 					break;
-				case AS_HeatCoolSourceTypes.HOT_WATER:
+				case AS_HeatCoolSourceTypes.ST_HOT_WATER:
 					// Hot water auxiliary heating is rejected rather than translated.
 					throw new NotSupportedException();
 				default:
@@ -75,7 +75,7 @@ namespace ValteNo.Calculations.EPTranslator
 					case AS_DirectHeatTypes.Gas:
 						auxSource = AS_HeatCoolSourceTypes.DIRECT_GAS;
 						break;
-					case AS_DirectHeatTypes.Oil:
+					case AS_DirectHeatTypes.DHT_FUEL_OIL:
 						auxSource = AS_HeatCoolSourceTypes.DIRECT_OIL;
 						break;
 					default:

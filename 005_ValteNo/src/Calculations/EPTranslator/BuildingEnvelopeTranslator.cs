@@ -604,14 +604,14 @@ namespace ValteNo.Calculations.EPTranslator
             // lower. The top/bottom split below relies on that order.
             Point3dVector polygonPoints = reOrganizeSurfaceVertices(newPolygonPoints);
             // Set up surface within OpenStudio
-            if (doorShape.Type == DoorTypes.Opaque || doorShape.Type == DoorTypes.Frame ||
-                (doorShape.Type == DoorTypes.Glass && (doorShape.GlassFraction == 0.0 || doorShape.GlassFraction == 100)))
+            if (doorShape.Type == DoorTypes.OpaqueDoor || doorShape.Type == DoorTypes.Frame ||
+                (doorShape.Type == DoorTypes.GlassDoor && (doorShape.GlassFraction == 0.0 || doorShape.GlassFraction == 100)))
             {
                 OpenStudio.SubSurface subSurface = new OpenStudio.SubSurface(polygonPoints, model);
                 IDFTools.CreateNameWithID(subSurface, new string[] { doorName });
 
 	            // hap opaque door or description indicates it acts like a windows
-	            if (doorShape.Type == DoorTypes.Opaque || (doorShape.Type == DoorTypes.Glass && doorShape.GlassFraction == 100.0))
+	            if (doorShape.Type == DoorTypes.OpaqueDoor || (doorShape.Type == DoorTypes.GlassDoor && doorShape.GlassFraction == 100.0))
 	            {
 	                // get door surface material from hap using takinng the negative constructionAssembly ID
 	                subSurface.setConstruction(hapIDTracker.GetConstructionbyHAPConstructionID(ItemID.Create(0 - hapDoor.ConstructionAssemblyID.Value)));

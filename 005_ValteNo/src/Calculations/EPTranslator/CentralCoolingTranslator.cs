@@ -139,7 +139,7 @@ namespace ValteNo.Calculations.EPTranslator
             // throws rather than leaving the coil unset.
             switch (centralCooling.Source)
             {
-                case AS_HeatCoolSourceTypes.ChilledWater:
+                case AS_HeatCoolSourceTypes.ST_CHILLED_WATER:
                     
                     centralCoolingCoil = TranslateWaterCoolingCoil(this.availabilitySchedule);
                     break;
@@ -150,7 +150,7 @@ namespace ValteNo.Calculations.EPTranslator
                     // central position.
                     centralCoolingCoil = TranslateDXCoolingCoil(this.availabilitySchedule, CoolingCoilPosition.CentralCoolingCoil, 0);
                     break;
-                case AS_HeatCoolSourceTypes.WSHP:
+                case AS_HeatCoolSourceTypes.ST_WATERSOURCE_HEAT_PUMP:
                     // A WSHP coil also needs a demand branch on sourceWaterPlant, so that loop
                     // must exist before this runs.
                     centralCoolingCoil = TranslateWSHPCoolingCoil(CoolingCoilPosition.CentralCoolingCoil, 0);

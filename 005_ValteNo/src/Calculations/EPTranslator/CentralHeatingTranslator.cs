@@ -38,14 +38,14 @@ namespace ValteNo.Calculations.EPTranslator
             switch (HAPHeatingCoilInputInfo.Source)
             {
                 case AS_HeatCoolSourceTypes.RawElec:
-                case AS_HeatCoolSourceTypes.ChilledWater:
+                case AS_HeatCoolSourceTypes.ST_CHILLED_WATER:
                 case AS_HeatCoolSourceTypes.TES:
                 case AS_HeatCoolSourceTypes.DoasWSHP:
                     _heatingCoil = TranslateElectricHeatingCoil(availabilitySchedule, "_ElecCoil_", hapInputInfo.TotalLoad);
                     break;
-                case AS_HeatCoolSourceTypes.NatGas:
-                case AS_HeatCoolSourceTypes.Propane:
-                case AS_HeatCoolSourceTypes.FuelOil2:
+                case AS_HeatCoolSourceTypes.ST_COMBUST_NAT_GAS:
+                case AS_HeatCoolSourceTypes.ST_COMBUST_PROPANE:
+                case AS_HeatCoolSourceTypes.ST_COMBUST_FUEL_OIL:
                     // Combustion fuels share one coil type; the capacity and efficiency come from
                     // the design results, and the miscellaneous electric load comes from the
                     // input.
@@ -54,7 +54,7 @@ namespace ValteNo.Calculations.EPTranslator
                 case AS_HeatCoolSourceTypes.DX: //OK to be used with a central AHU, a unitary system will not check DX heating coils for the Heating coils field.
                     _heatingCoil = TranslateDXSingleSpeedHeatingCoil(availabilitySchedule, "_DXHeatingCoil_", false);
                     break;
-                case AS_HeatCoolSourceTypes.WSHP:
+                case AS_HeatCoolSourceTypes.ST_WATERSOURCE_HEAT_PUMP:
                     // water source heat pump coil
                     _heatingCoil = new CoilHeatingWaterToAirHeatPumpEquationFit(this.model);
                     // connect the heat pump coil to the source water loop

@@ -222,7 +222,7 @@ namespace ValteNo.Calculations.EPTranslator
                     thermalZoneTranslator.sourceWaterUsed = true;
                     thermalZoneTranslator.sourceWaterLoop = sourceWaterLoop.sourceWaterLoop;
                 }
-                if (system.SystemType == AS_SystemTypes.VRF)
+                if (system.SystemType == AS_SystemTypes.ST_VRF)
                     thermalZoneTranslator.vrfOutdoorUnit = vrfOutdoorUnit.CreateVRFOutdoorUnit(system.Name);
 
                 thermalZoneTranslator.airLoop = airsystemTranslator.osAirLoop;

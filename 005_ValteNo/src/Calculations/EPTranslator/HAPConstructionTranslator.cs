@@ -230,11 +230,11 @@ namespace ValteNo.Calculations.EPTranslator
             // combination door stores both, one for each part.
             switch (door.Type)
             {
-                case DoorTypes.Glass:
+                case DoorTypes.GlassDoor:
                     var construction3 = doorConstructionTranslator.TranslateGlassDoorConstruction();
                     hapIDTracker.surfaceConstructionSet.constructionList.Add(ValteNo.Project.ItemID.Create(-assemblyID.Value), (ConstructionBase)construction3);
                     break;
-                case DoorTypes.Opaque:
+                case DoorTypes.OpaqueDoor:
                     var construction2 = doorConstructionTranslator.TranslateOpaqueDoorConstruction();
                     hapIDTracker.surfaceConstructionSet.constructionList.Add(assemblyID, (ConstructionBase)construction2);
                     break;

@@ -161,7 +161,7 @@ namespace ValteNo.Calculations.EPTranslator
                 .GetRecursiveDependenciesOf(Parameters.CurrentAlternative.ID)
                 .Where(c => c.Category == CategoryType.Schedules)
                 .Select(c => c.ID)
-                .Where(id => scheduleIndex.ScheduleIndex[id].Type == SCH_ScheduleTypes.Fractional);
+                .Where(id => scheduleIndex.ScheduleIndex[id].Type == SCH_ScheduleTypes.ST_FRACTIONAL);
 
 
             // Cleared before the loop so ids from an earlier alternative are not mixed with the

@@ -135,24 +135,24 @@ namespace ValteNo.Calculations.EPTranslator
 
             // Only hot-water and steam sources get a demand branch. The matching plant loop
             // property must be set for these sources.
-            if (heatSource == AS_HeatCoolSourceTypes.HotWater)
+            if (heatSource == AS_HeatCoolSourceTypes.ST_HOT_WATER)
             {
                 hotWaterPlant.addDemandBranchForComponent(coil);
             }
-            else if (heatSource == AS_HeatCoolSourceTypes.Steam)
+            else if (heatSource == AS_HeatCoolSourceTypes.ST_STEAM)
             {
                 steamPlant.addDemandBranchForComponent(coil);
             }
             coil.setAvailabilitySchedule(availabilitySchedule);
             coil.setPerformanceInputMethod("NominalCapacity");
-            if (heatSource == AS_HeatCoolSourceTypes.HotWater)
+            if (heatSource == AS_HeatCoolSourceTypes.ST_HOT_WATER)
             {
                 // The rated water temperature drop is 11.11 K for both sources: 60 to 48.89 here,
                 // and 82 to 70.89 for steam.
                 coil.setRatedInletWaterTemperature(60);
                 coil.setRatedOutletWaterTemperature(48.89);
             }
-            else if (heatSource == AS_HeatCoolSourceTypes.Steam)
+            else if (heatSource == AS_HeatCoolSourceTypes.ST_STEAM)
             {
                 coil.setRatedInletWaterTemperature(82);
                 coil.setRatedOutletWaterTemperature(70.89);

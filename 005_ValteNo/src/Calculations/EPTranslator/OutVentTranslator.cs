@@ -74,7 +74,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             switch (outdoorVent.VentType)
             {
-                case AS_VentilationControlTypes.Proportional:
+                case AS_VentilationControlTypes.VC_Proportional:
                     TranslateProportionalVentilation();
                     break;
 
@@ -82,7 +82,7 @@ namespace ValteNo.Calculations.EPTranslator
                     TranslateConstantVentilation();
                     break;
 
-                case AS_VentilationControlTypes.Scheduled:
+                case AS_VentilationControlTypes.VC_Scheduled:
                     TranslateScheduledVentilation();
                     break;
 

@@ -5,6 +5,7 @@ using System.Linq;
 using ValteNo.Project;
 using ValteNo.Project.CalculationResults.AirSystemEnergy;
 using Telvovel.eDesign.UnitsOfMeasure;
+using Outflags = ValteNo.Project.CalculationResults.OutflagRepository.Outflags;
 
 namespace ValteNo.Calculations.EPTranslator
 {

@@ -1,5 +1,6 @@
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project.CalculationResults.AirSystemEnergy;
+using Outflags = ValteNo.Project.CalculationResults.OutflagRepository.Outflags;
 
 namespace ValteNo.Calculations.EPTranslator
 {

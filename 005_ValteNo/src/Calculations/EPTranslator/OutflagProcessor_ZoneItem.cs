@@ -2,6 +2,7 @@ using ValteNo.Project.CalculationResults.AirSystemEnergy;
 using ValteNo.Project.AirSystems;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project;
+using Outflags = ValteNo.Project.CalculationResults.OutflagRepository.Outflags;
 
 namespace ValteNo.Calculations.EPTranslator
 {
@@ -45,14 +46,14 @@ namespace ValteNo.Calculations.EPTranslator
                         // here; for any other system keyValue stays null and the zone adds
                         // nothing.
                         if (airSystem.SystemType == AS_SystemTypes.FourPipeFanCoil ||
-                            (airSystem.EquipClass == AS_EquipmentTypes.PTAC && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.HotWater))
+                            (airSystem.EquipClass == AS_EquipmentTypes.PTAC && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER))
                         {
                             keyValue = dataRepository.GetZoneTerminalUnitSupplementalHeatingCoilName(this.airSystem.ID, zoneIndex);
                             this.uom = UnitConversionIDs.BTUHR_TO_W;
                             // A four-pipe fan coil with hot-water heating in use reports its
                             // supplemental heat through a baseboard object, so the baseboard
                             // variable is read instead of the coil variable.
-                            if (airSystem.SystemType == AS_SystemTypes.FourPipeFanCoil && airSystem.HeatSys.Used && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.HotWater)
+                            if (airSystem.SystemType == AS_SystemTypes.FourPipeFanCoil && airSystem.HeatSys.Used && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER)
                             {
                                 variableName = "Baseboard Total Heating Rate";
                             }
@@ -84,9 +85,9 @@ namespace ValteNo.Calculations.EPTranslator
                         // variable for hot-water four-pipe fan coils, heating coil variable
                         // otherwise.
                         if (airSystem.SystemType == AS_SystemTypes.FourPipeFanCoil ||
-                            (airSystem.EquipClass == AS_EquipmentTypes.PTAC && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.HotWater))
+                            (airSystem.EquipClass == AS_EquipmentTypes.PTAC && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER))
                         {
-                            if (airSystem.SystemType == AS_SystemTypes.FourPipeFanCoil && airSystem.HeatSys.Used && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.HotWater)
+                            if (airSystem.SystemType == AS_SystemTypes.FourPipeFanCoil && airSystem.HeatSys.Used && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER)
                             {
                                 variableName = "Baseboard Electricity Rate";
                             }
@@ -100,7 +101,7 @@ namespace ValteNo.Calculations.EPTranslator
                     case Outflags.ZonePTACGasHeatPower:
                     case Outflags.ZoneFanCoilTotalHeatingGasPower:
                         if (airSystem.SystemType == AS_SystemTypes.FourPipeFanCoil ||
-                            (airSystem.EquipClass == AS_EquipmentTypes.PTAC && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.HotWater))
+                            (airSystem.EquipClass == AS_EquipmentTypes.PTAC && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER))
                         {
                             // Gas rate is reported in Btuh here, unlike the electric cases, which
                             // use Watts.

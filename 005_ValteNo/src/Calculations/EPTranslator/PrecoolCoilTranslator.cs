@@ -37,7 +37,7 @@ namespace ValteNo.Calculations.EPTranslator
 				case AS_HeatCoolSourceTypes.DX:
 					translatedCoil = TranslateDXCoolingCoil(availabilitySchedule, CoolingCoilPosition.PreCoolingCoil, 0);
 					break;
-				case AS_HeatCoolSourceTypes.WSHP:
+				case AS_HeatCoolSourceTypes.ST_WATERSOURCE_HEAT_PUMP:
 					translatedCoil = TranslateWSHPCoolingCoil(CoolingCoilPosition.PreCoolingCoil, 0);
 					// A water-source heat pump coil must also be placed on the demand side of the
 					// source water loop.

@@ -39,16 +39,16 @@ namespace ValteNo.Calculations.EPTranslator
 				// Hot water, steam and hydronic sources are modeled as electric coils sized to the
 				// preheat coil's total load.
 				case AS_HeatCoolSourceTypes.Electric:
-				case AS_HeatCoolSourceTypes.Hotwater:
-				case AS_HeatCoolSourceTypes.Steam:
+				case AS_HeatCoolSourceTypes.ST_HOT_WATER:
+				case AS_HeatCoolSourceTypes.ST_STEAM:
 				case AS_HeatCoolSourceTypes.HydronicBased:
 					translatedCoil = TranslateElectricHeatingCoil(availabilitySchedule,
 						"_ElecCoil_Preheat_",
 						preheatCoilResults.TotalLoad);
 					break;
-				case AS_HeatCoolSourceTypes.NaturalGas:
-				case AS_HeatCoolSourceTypes.FuelOil2:
-				case AS_HeatCoolSourceTypes.Propane:
+				case AS_HeatCoolSourceTypes.ST_COMBUST_NAT_GAS:
+				case AS_HeatCoolSourceTypes.ST_COMBUST_FUEL_OIL:
+				case AS_HeatCoolSourceTypes.ST_COMBUST_PROPANE:
 					// Combustion sources use the direct-heat capacity, efficiency and
 					// miscellaneous electric load from the design results.
 					translatedCoil = TranslateCombustionHeatingCoil(availabilitySchedule,
@@ -57,7 +57,7 @@ namespace ValteNo.Calculations.EPTranslator
 						preheatCoilResults.DirectHeatEff,
 						hapPreheatCoil.DirectHeatMiscElec);
 					break;
-				case AS_HeatCoolSourceTypes.WSHP:
+				case AS_HeatCoolSourceTypes.ST_WATERSOURCE_HEAT_PUMP:
 					translatedCoil = TranslateWSHPHeatingCoil(HeatingCoilPosition.PreHeatingCoil, 0);
 					// A water-source heat pump coil must also be placed on the demand side of the
 					// source water loop.

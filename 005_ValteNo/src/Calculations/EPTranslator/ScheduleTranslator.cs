@@ -681,9 +681,9 @@ namespace ValteNo.Calculations.EPTranslator
                 double[] values = new double[24];
                 for (int i = 0; i < 24; i++)
                 {
-                    if (HAPthermostatSchedule.Profiles[profileItem].HourlyOccupancy(i) == SCH_OccupancyType.Unoccupied)
+                    if (HAPthermostatSchedule.Profiles[profileItem].HourlyOccupancy(i) == SCH_OccupancyType.SOTV_UNOCCUPIED)
                         values[i] = leakRate / 100.0;
-                    else if (HAPthermostatSchedule.Profiles[profileItem].HourlyOccupancy(i) == SCH_OccupancyType.Occupied)
+                    else if (HAPthermostatSchedule.Profiles[profileItem].HourlyOccupancy(i) == SCH_OccupancyType.SOTV_OCCUPIED)
                         values[i] = 1;
                 }
                 var scheduleDay = CreateScheduleDay(null, null, values);
@@ -926,7 +926,7 @@ namespace ValteNo.Calculations.EPTranslator
                         if (month == Months.DesHtg)
                             continue;
 
-                        var profileID = HAPthermostatSchedule.Assignments[month][SCH_Days.Design];
+                        var profileID = HAPthermostatSchedule.Assignments[month][SCH_Days.Design_Day];
                         var mainScheduleDay = scheduleDayMap[profileID];
 
                         // The summer design day variant is stored under the profile id + 8, so it
@@ -1110,35 +1110,35 @@ namespace ValteNo.Calculations.EPTranslator
         {
             switch (day)
             {
-                case SCH_Days.Mon:
+                case SCH_Days.Monday:
                     scheduleWeek.setMondaySchedule(scheduleDay);
                     break;
-                case SCH_Days.Tue:
+                case SCH_Days.Tuesday:
                     scheduleWeek.setTuesdaySchedule(scheduleDay);
                     break;
-                case SCH_Days.Wed:
+                case SCH_Days.Wednesday:
                     scheduleWeek.setWednesdaySchedule(scheduleDay);
                     break;
-                case SCH_Days.Thu:
+                case SCH_Days.Thursday:
                     scheduleWeek.setThursdaySchedule(scheduleDay);
                     break;
-                case SCH_Days.Fri:
+                case SCH_Days.Friday:
                     scheduleWeek.setFridaySchedule(scheduleDay);
                     break;
-                case SCH_Days.Sat:
+                case SCH_Days.Saturday:
                     scheduleWeek.setSaturdaySchedule(scheduleDay);
                     break;
-                case SCH_Days.Sun:
+                case SCH_Days.Sunday:
                     scheduleWeek.setSundaySchedule(scheduleDay);
                     break;
-                case SCH_Days.Hol:
+                case SCH_Days.Holiday:
                     scheduleWeek.setHolidaySchedule(scheduleDay);
                     // Holiday profiles also fill both custom days, so no custom-day slot is left
                     // unset on the week.
                     scheduleWeek.setCustomDay1Schedule(scheduleDay);
                     scheduleWeek.setCustomDay2Schedule(scheduleDay);
                     break;
-                case SCH_Days.Design:
+                case SCH_Days.Design_Day:
                     scheduleWeek.setSummerDesignDaySchedule(scheduleDay);
                     break;
                 default:
@@ -1160,7 +1160,7 @@ namespace ValteNo.Calculations.EPTranslator
                 double[] values = new double[24];
                 for (int i = 0; i < 24; i++)
                 {
-                    if (HAPthermostatSchedule.Profiles[profileItem].HourlyOccupancy(i) == SCH_OccupancyType.Occupied)
+                    if (HAPthermostatSchedule.Profiles[profileItem].HourlyOccupancy(i) == SCH_OccupancyType.SOTV_OCCUPIED)
                         values[i] = occSetpt;
                     else
                         values[i] = unoccSetpt;
@@ -1401,7 +1401,7 @@ namespace ValteNo.Calculations.EPTranslator
             var hourlyValue = new double[24];
             for (int hour = 0; hour < 24; hour++)
             {
-                if (HAPthermostatSchedule.Profiles[profileId].HourlyOccupancy(hour) == SCH_OccupancyType.Occupied)
+                if (HAPthermostatSchedule.Profiles[profileId].HourlyOccupancy(hour) == SCH_OccupancyType.SOTV_OCCUPIED)
                     hourlyValue[hour] = occupiedSetpoint;
                 else
                     hourlyValue[hour] = unoccupiedSetpoint;
@@ -1497,7 +1497,7 @@ namespace ValteNo.Calculations.EPTranslator
                     // have local heating DOAS.
                     if (!airSystem.HeatSys.Used || !airSystem.HeatSys.ScheduleFlags[month])
                     {
-                        if (airSystem.ZoneComponents.Zones[zoneID].HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.None && airSystem.ZoneComponents.HeatingUnitFlags[month])
+                        if (airSystem.ZoneComponents.Zones[zoneID].HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.HU_NOT_USED && airSystem.ZoneComponents.HeatingUnitFlags[month])
                         {
                             //do nothing
                         }
@@ -1515,7 +1515,7 @@ namespace ValteNo.Calculations.EPTranslator
                             }
 
                             if (airSystem.IsTerminalSystem() && airSystem.SystemType != AS_SystemTypes.Slab &&
-                                airSystem.SystemType != AS_SystemTypes.CHW_Beam && airSystem.SystemType != AS_SystemTypes.Active_Beam
+                                airSystem.SystemType != AS_SystemTypes.CHW_Beam && airSystem.SystemType != AS_SystemTypes.ST_ACTIVE_CHILLED_BEAM
                                 && airSystem.OutdoorVent.DOASType == AS_DOASType.DOAS_UnitsWithLocalCoolingAndHeating)
                             {
                                 setoffseason = '1';

@@ -399,7 +399,7 @@ namespace ValteNo.Calculations.EPTranslator
                     PLR_Mfr.CreateNameWithID(hapBoiler.Name, "PLRCurve");
                     return PLR_Mfr;
 
-                case BoilerModelingMethods.Condensing:
+                case BoilerModelingMethods.CONDENSING_BOILER:
                     CurveBicubic PLR_Condensing = new CurveBicubic(osModel);
                     PLR_Condensing.setCoefficient1Constant(1.111720116);
                     PLR_Condensing.setCoefficient2x(0.078614078);
@@ -433,7 +433,7 @@ namespace ValteNo.Calculations.EPTranslator
             OpenStudio.StraightComponent epHeatRejection;
             switch (hapHeatRejection.HeatRejectionType)
             {
-                case HeatRejectionTypes.CoolingTower:
+                case HeatRejectionTypes.DETAILED_CLGTWR_MODEL:
                     SizeCoolingTower(hapHeatRejection);
                     switch (hapHeatRejection.TowerControl)
                     {
@@ -462,7 +462,7 @@ namespace ValteNo.Calculations.EPTranslator
                     epHeatRejection = TranslateTemperatureSource(hapHeatRejection);
                     break;
 
-                case HeatRejectionTypes.DryCooler:
+                case HeatRejectionTypes.DRY_COOLER:
                     SizeCoolingTower(hapHeatRejection);
                     epHeatRejection = TranslateDryCooler(hapHeatRejection);
                     break;
@@ -677,13 +677,13 @@ namespace ValteNo.Calculations.EPTranslator
                 float designEWT;
                 switch (tower.HeatRejectionType)
                 {
-                    case HeatRejectionTypes.CoolingTower:
+                    case HeatRejectionTypes.DETAILED_CLGTWR_MODEL:
                         // For a wet tower the design exit temperature is the wet-bulb plus the
                         // approach.
                         designEWT = tower.DesignWetBulb.Quantity + tower.DesignApproach.Quantity;
                         break;
 
-                    case HeatRejectionTypes.DryCooler:
+                    case HeatRejectionTypes.DRY_COOLER:
                         designEWT = tower.DesignDryBulb.Quantity + tower.DesignApproach.Quantity;
                         break;
 

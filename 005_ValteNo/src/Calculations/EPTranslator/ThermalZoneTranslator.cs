@@ -8,6 +8,7 @@ using OpenStudio;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Outflags = ValteNo.Project.CalculationResults.OutflagRepository.Outflags;
 
 namespace ValteNo.Calculations.EPTranslator
 {
@@ -589,13 +590,13 @@ namespace ValteNo.Calculations.EPTranslator
                 // Otherwise this stops at the first zone with a unit.
                 if (airSystem.ZoneComponents.AllZoneHtgUnitsSame)
                 {
-                    return airSystem.ZoneComponents.Zones.Values.First().HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.None;
+                    return airSystem.ZoneComponents.Zones.Values.First().HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.HU_NOT_USED;
                 }
                 else
                 {
                     foreach (var zoneId in airSystem.ZoneIDs)
                     {
-                        if (airSystem.ZoneComponents.Zones[zoneId].HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.None)
+                        if (airSystem.ZoneComponents.Zones[zoneId].HeatingUnit.HeatUnitType != AS_SupplementalHeatUnitTypes.HU_NOT_USED)
                         {
                             return true;
                         }

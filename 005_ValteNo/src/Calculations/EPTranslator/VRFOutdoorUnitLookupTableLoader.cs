@@ -57,11 +57,11 @@ namespace ValteNo.Calculations.EPTranslator
             // Only Scroll and Rotary are handled; any other type throws before any file is read.
             switch (VRFCompressorType)
             {
-                case AS_SplitSystemCompressorTypes.Scroll:
+                case AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll:
                     fileName = "VRF_Scroll.xlsx";
                     VRFODUPerformanceData = dataRepository.VRFPerformanceData_Scroll;
                     break;
-                case AS_SplitSystemCompressorTypes.Rotary:
+                case AS_SplitSystemCompressorTypes.VRF_Rotary:
                     fileName = "VRF_Rotary.xlsx";
                     VRFODUPerformanceData = dataRepository.VRFPerformanceData_Rotary;
                     break;

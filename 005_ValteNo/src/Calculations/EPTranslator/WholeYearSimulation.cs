@@ -213,7 +213,7 @@ namespace ValteNo.Calculations.EPTranslator
             VRFPerformanceData vrfPerformanceData;
             // Only Rotary selects the rotary data; every other compressor type falls back to the
             // scroll data.
-            if (this.airSystem.SplitSystem.CompressorType == AS_SplitSystemCompressorTypes.Rotary)
+            if (this.airSystem.SplitSystem.CompressorType == AS_SplitSystemCompressorTypes.VRF_Rotary)
                 vrfPerformanceData = this.dataRepository.VRFPerformanceData_Rotary;
             else
                 vrfPerformanceData = this.dataRepository.VRFPerformanceData_Scroll;

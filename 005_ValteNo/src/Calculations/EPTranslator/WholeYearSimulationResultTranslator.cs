@@ -14,6 +14,7 @@ using ValteNo.Project.CalculationResults;
 using ValteNo.Project.CalculationResults.AirSystemEnergy;
 using ValteNo.Project.ExtrudedBuildings;
 using OpenStudio;
+using Outflags = ValteNo.Project.CalculationResults.OutflagRepository.Outflags;
 
 /// <summary>
 /// Takes in the runtime data containing the EnergyPlus results and translate the results back into HAP CalculationResult objects.
@@ -185,7 +186,7 @@ internal class WholeYearSimulationResultTranslator : ResultTranslator
                 Outflags heatOutflag;
                 // The cooling-coil outflag tested each hour depends on whether cooling uses
                 // chilled water.
-                if (airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.ChilledWater)
+                if (airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
                 {
                     heatOutflag = Outflags.CentralCoilCooling;
                 }
@@ -204,7 +205,7 @@ internal class WholeYearSimulationResultTranslator : ResultTranslator
                     {
                         switch (coolSystemSource)
                         {
-                            case AS_HeatCoolSourceTypes.ChilledWater:
+                            case AS_HeatCoolSourceTypes.ST_CHILLED_WATER:
                                 results.OutputCategory[Outflags.DehumidificationRemoval][m] = 0.0;
                                 results.OutputCategory[Outflags.DehumidificationCoilCooling][m] = 0.0;
                                 break;

@@ -85,7 +85,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             switch (heatUnitType)
             {
-                case AS_SupplementalHeatUnitTypes.NotUsed: result = new ZoneHeatingUnitTranslator_NotUsed(); break;
+                case AS_SupplementalHeatUnitTypes.HU_NOT_USED: result = new ZoneHeatingUnitTranslator_NotUsed(); break;
                 case AS_SupplementalHeatUnitTypes.BaseboardElec: result = ZoneHeatingUnitTranslator_Baseboard.Create(); break;
                 case AS_SupplementalHeatUnitTypes.FanCoil: result = ZoneHeatingUnitTranslator_FanCoil.Create(); break;
                 default: throw UnexpectedValueException.Create(heatUnitType);

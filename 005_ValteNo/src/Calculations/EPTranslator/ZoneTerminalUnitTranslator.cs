@@ -444,7 +444,7 @@ namespace ValteNo.Calculations.EPTranslator
                 this.DrawThru = false;
             }
 
-            if (this.airSystem.SystemType == Project.AirSystems.AS_SystemTypes.VRF)
+            if (this.airSystem.SystemType == Project.AirSystems.AS_SystemTypes.ST_VRF)
             {
                 this.DrawThru = true;
             }
@@ -471,7 +471,7 @@ namespace ValteNo.Calculations.EPTranslator
             switch (coolSource)
             {
                 case Project.AirSystems.AS_HeatCoolSourceTypes.DX:
-                    if(this.airSystem.SystemType == Project.AirSystems.AS_SystemTypes.VRF)
+                    if(this.airSystem.SystemType == Project.AirSystems.AS_SystemTypes.ST_VRF)
                     {
                         // DX and chilled-water coils are connected to plant loops here.
                         // chilledWaterPlant and sourceWaterPlant must not be null for those
@@ -483,7 +483,7 @@ namespace ValteNo.Calculations.EPTranslator
                         coolingCoil = this.terminalCoolingCoilTranslator.TranslateACDXTerminalCoolingCoil();
                     }
                     break;
-                case Project.AirSystems.AS_HeatCoolSourceTypes.Chilledwater:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_CHILLED_WATER:
                     coolingCoil = this.terminalCoolingCoilTranslator.TranslateCWCoolingCoil();
                     this.chilledWaterPlant.addDemandBranchForComponent(coolingCoil);
                     break;
@@ -505,7 +505,7 @@ namespace ValteNo.Calculations.EPTranslator
             switch (heatSource)
             {
                 case Project.AirSystems.AS_HeatCoolSourceTypes.DX:
-                    if (this.airSystem.SystemType == Project.AirSystems.AS_SystemTypes.VRF)
+                    if (this.airSystem.SystemType == Project.AirSystems.AS_SystemTypes.ST_VRF)
                     {
                         heatingCoil = this.terminalHeatingCoilTranslator.TranslateVRFHeatingCoil();
                         if (this.airSystem.HeatSys.Used)
@@ -553,8 +553,8 @@ namespace ValteNo.Calculations.EPTranslator
                     }
                     this.dataRepository.SetZoneTerminalUnitHeatingCoilType(this.airSystem.ID, this.zoneID, TerminalHeatCoilType.AirSourceHeatPump);
                     break;
-                case Project.AirSystems.AS_HeatCoolSourceTypes.Chilledwater:
-                    if (this.airSystem.SystemType == Project.AirSystems.AS_SystemTypes.VRF)
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_CHILLED_WATER:
+                    if (this.airSystem.SystemType == Project.AirSystems.AS_SystemTypes.ST_VRF)
                     {
                         // A VRF terminal needs a DX heating coil even when the chosen source
                         // cannot feed it, so an always-off coil is added. Any real heating comes
@@ -591,9 +591,9 @@ namespace ValteNo.Calculations.EPTranslator
                     heatingCoil = this.terminalHeatingCoilTranslator.TranslateCombustionTerminalHeatingCoil();
                     this.dataRepository.SetZoneTerminalUnitHeatingCoilType(this.airSystem.ID, this.zoneID, TerminalHeatCoilType.NaturalGas);
                     break;
-                case Project.AirSystems.AS_HeatCoolSourceTypes.HotWater:
-                case Project.AirSystems.AS_HeatCoolSourceTypes.Steam:
-                    if (this.airSystem.SystemType == Project.AirSystems.AS_SystemTypes.VRF)
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_HOT_WATER:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_STEAM:
+                    if (this.airSystem.SystemType == Project.AirSystems.AS_SystemTypes.ST_VRF)
                     {
                         heatingCoil = new OpenStudio.CoilHeatingDXVariableRefrigerantFlow(this.model);
                         ((OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil).setAvailabilitySchedule(this.model.alwaysOffDiscreteSchedule());
@@ -826,7 +826,7 @@ namespace ValteNo.Calculations.EPTranslator
                     }
                     ((OpenStudio.ZoneHVACWaterToAirHeatPump)zoneFanCoilUnit).setMaximumSupplyAirTemperaturefromSupplementalHeater(Units.EnglishToMetric(this.airSystem.HeatSys.SupAirVal, UnitConversionIDs.F_TO_C));
                     break;
-                case Project.AirSystems.AS_SystemTypes.VRF:
+                case Project.AirSystems.AS_SystemTypes.ST_VRF:
 
                         zoneFanCoilUnit = new OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow(this.model,
                             (OpenStudio.CoilCoolingDXVariableRefrigerantFlow)coolingCoil, (OpenStudio.CoilHeatingDXVariableRefrigerantFlow)heatingCoil, terminalOnOffFan);
@@ -1274,9 +1274,9 @@ namespace ValteNo.Calculations.EPTranslator
             switch (heatSource)
             {
                 case Project.AirSystems.AS_HeatCoolSourceTypes.None:
-                case Project.AirSystems.AS_HeatCoolSourceTypes.Chilledwater:
-                case Project.AirSystems.AS_HeatCoolSourceTypes.HotWater:
-                case Project.AirSystems.AS_HeatCoolSourceTypes.Steam:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_CHILLED_WATER:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_HOT_WATER:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_STEAM:
 
 
                     OpenStudio.CoilHeatingElectric reheatCoil = new OpenStudio.CoilHeatingElectric(model);

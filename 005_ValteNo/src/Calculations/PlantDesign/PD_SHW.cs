@@ -719,7 +719,7 @@ namespace ValteNo.Calculations.PlantDesign
                         functionReturnValue = true;
                     break;
                 case PlantSHWStoredHWPrioRule.Schedule:
-                    if (this.GetCurScheduleOccupancyValue(this.m_obSchdResupply) == SCH_OccupancyType.Occupied)
+                    if (this.GetCurScheduleOccupancyValue(this.m_obSchdResupply) == SCH_OccupancyType.SOTV_OCCUPIED)
                         functionReturnValue = true;
                     break;
                 default:

@@ -75,12 +75,12 @@ namespace ValteNo.Calculations.PlantDesign
                     float cl = 0;
 
                     var coolcoilsource = sys.CoolSys.Source;
-                    if (coolcoilsource == AS_HeatCoolSourceTypes.ChilledWater
+                    if (coolcoilsource == AS_HeatCoolSourceTypes.ST_CHILLED_WATER
                         || coolcoilsource == AS_HeatCoolSourceTypes.DX)
                         cl += cd.CoolingCoil.TotalHeatExchange;
 
                     var precoilsource = sys.PrecoolCoil.Source;
-                    if (precoilsource == AS_HeatCoolSourceTypes.ChilledWater
+                    if (precoilsource == AS_HeatCoolSourceTypes.ST_CHILLED_WATER
                         || precoilsource == AS_HeatCoolSourceTypes.DX)
                         cl += cd.PrecoolCoil.TotalHeatExchange;
 
@@ -92,7 +92,7 @@ namespace ValteNo.Calculations.PlantDesign
                         || sys.SystemType == AS_SystemTypes.VRF_FourPipeAccessory
                         || sys.SystemType == AS_SystemTypes.VRF_TwoPipeHR))
                         || ( sys.SystemType == AS_SystemTypes.SZ_FurnaceAndPackagedCooling
-                        && sys.CoolSys.Source== AS_HeatCoolSourceTypes.ChilledWater))
+                        && sys.CoolSys.Source== AS_HeatCoolSourceTypes.ST_CHILLED_WATER))
                         cl += (float)cd.ZoneAggregate.TerminalCoolingTotalConditioning;
 
                     // LoadHourARC.HStlNetCl+LoadHourARC.Cool*3.412
@@ -120,8 +120,8 @@ namespace ValteNo.Calculations.PlantDesign
             // If the plant does not supply hot water, it is treated as steam. Only components
             // whose source matches that type are counted.
             AS_HeatCoolSourceTypes hottype = plant.SuppliesHotWater()
-                ? AS_HeatCoolSourceTypes.HotWater
-                : AS_HeatCoolSourceTypes.Steam;
+                ? AS_HeatCoolSourceTypes.ST_HOT_WATER
+                : AS_HeatCoolSourceTypes.ST_STEAM;
 
             foreach (ItemID syskey in plant.SystemIDs)
             {
@@ -164,8 +164,8 @@ namespace ValteNo.Calculations.PlantDesign
                             // HW loop supplies direct heat accessory
                             if (sys.SystemType == AS_SystemTypes.VRF_HeatPump
                                 && sys.HeatSys.Source == AS_HeatCoolSourceTypes.HeatPump
-                                && sys.SplitSystem.DirectHeatType == AS_DirectHeatTypes.HotWater
-                                && hottype == AS_HeatCoolSourceTypes.HotWater)
+                                && sys.SplitSystem.DirectHeatType == AS_DirectHeatTypes.DHT_HOT_WATER
+                                && hottype == AS_HeatCoolSourceTypes.ST_HOT_WATER)
                                 hl += cd.ZoneAggregate.TerminalHeatingSensibleLoad;
 
                             // HW loop serves humidifier tank heating elements

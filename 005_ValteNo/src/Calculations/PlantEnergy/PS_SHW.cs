@@ -587,7 +587,7 @@ namespace ValteNo.Calculations.PlantEnergy
                     break;
                 case PlantSHWStoredHWPrioRule.Schedule_Or_Control:
                     // Storage resupply gets priority only in unoccupied schedule hours.
-                    if (GetCurScheduleOccupancyValue(m_obSchdResupply) == SCH_OccupancyType.Unoccupied)
+                    if (GetCurScheduleOccupancyValue(m_obSchdResupply) == SCH_OccupancyType.SOTV_UNOCCUPIED)
                     {
                         versatile = true;
                     }

@@ -20,7 +20,7 @@ using ValteNo.Project.SimulationWeather;
 using AirSysEnergy = ValteNo.Project.CalculationResults.AirSystemEnergy.AirSysEnergyResults;
 using DesignResults = ValteNo.Project.CalculationResults.PlantDesign.PlantDesignResults;
 using Energy = ValteNo.Project.CalculationResults.PlantEnergy.PlantEnergyResults;
-using Inflags = ValteNo.Project.CalculationResults.AirSystemEnergy.Outflags;
+using Inflags = ValteNo.Project.CalculationResults.OutflagRepository.Outflags;
 using OccProfile = System.Double[];
 using OpConds = Telvovel.eDesign.Plants.Calculations.PlantOperatingConditions;
 using WeatherData = ValteNo.Project.SimulationWeather.WTA_SimWeather;
@@ -158,7 +158,7 @@ public class PlantEnergyCalculations
 
     private bool ShouldStoreDesignResults(Plant plant)
     {
-        return plant.PlantType == PlantTypes.Chiller &&
+        return plant.PlantType == PlantTypes.CHILLER &&
                (plant.HeatRecType == PlantHeatRecoveryType.Single ||
                 plant.HeatRecType == PlantHeatRecoveryType.Dual);
     }

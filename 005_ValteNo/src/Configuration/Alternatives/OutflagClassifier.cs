@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 using TelvovelEngineOutflags = Telvovel.eDesign.Plants.Configuration.Plants.Outflags;
-using HAPOutflags = ValteNo.Project.CalculationResults.AirSystemEnergy.Outflags;
+using HAPOutflags = ValteNo.Project.CalculationResults.OutflagRepository.Outflags;
 
 using HAPMeters = ValteNo.Project.Alternatives.ALT_Meters;
 using HAPEnergyCategories = ValteNo.Project.Alternatives.ALT_EnergyCategories;

@@ -119,8 +119,8 @@ namespace ValteNo.Configuration.Buildings
             spaceHeights.IsRaisedFloorUsed = spaceHeights.RaisedFloorOption switch
             {
                 SpaceHeightOptions.AsBuilding => levelHeights.IsRaisedFloorUsed,
-                SpaceHeightOptions.AsLevel => false,
-                SpaceHeightOptions.Special => true,
+                SpaceHeightOptions.SameAsLevel => false,
+                SpaceHeightOptions.Customized => true,
                 _ => throw UnexpectedValueException.Create(spaceHeights.RaisedFloorOption),
             };
             spaceHeights.RaisedFloorHeight = spaceHeights.RaisedFloorOption switch
@@ -128,16 +128,16 @@ namespace ValteNo.Configuration.Buildings
                 SpaceHeightOptions.AsBuilding => levelHeights.IsRaisedFloorUsed
                     ? levelHeights.RaisedFloorHeight
                     : Zero,
-                SpaceHeightOptions.AsLevel => Zero,
-                SpaceHeightOptions.Special => spaceInputs.RaisedFloorHeight,
+                SpaceHeightOptions.SameAsLevel => Zero,
+                SpaceHeightOptions.Customized => spaceInputs.RaisedFloorHeight,
                 _ => throw UnexpectedValueException.Create(spaceHeights.RaisedFloorOption),
             };
             spaceHeights.CeilingSpaceOption = bif(spaceInputs.CeilingSpaceOption, ref spaceInputs);
             spaceHeights.IsCeilingSpaceUsed = spaceHeights.CeilingSpaceOption switch
             {
                 SpaceHeightOptions.AsBuilding => levelHeights.IsCeilingSpaceUsed,
-                SpaceHeightOptions.AsLevel => false,
-                SpaceHeightOptions.Special => true,
+                SpaceHeightOptions.SameAsLevel => false,
+                SpaceHeightOptions.Customized => true,
                 _ => throw UnexpectedValueException.Create(spaceHeights.CeilingSpaceOption),
             };
             // When the void is off, floor-to-ceiling takes the whole storey less the raised floor,
@@ -149,10 +149,10 @@ namespace ValteNo.Configuration.Buildings
                     : SubtractWithZeroCheck(
                         spaceHeights.LevelToLevelHeight,
                         spaceHeights.RaisedFloorHeight),
-                SpaceHeightOptions.AsLevel => SubtractWithZeroCheck(
+                SpaceHeightOptions.SameAsLevel => SubtractWithZeroCheck(
                     spaceHeights.LevelToLevelHeight,
                     spaceHeights.RaisedFloorHeight),
-                SpaceHeightOptions.Special => spaceInputs.FloorToCeilingHeight,
+                SpaceHeightOptions.Customized => spaceInputs.FloorToCeilingHeight,
                 _ => throw UnexpectedValueException.Create(spaceHeights.CeilingSpaceOption),
             };
             // The void comes last because it depends on both floor-to-ceiling and the raised floor
@@ -332,7 +332,7 @@ namespace ValteNo.Configuration.Buildings
             if (spaceInputs.IsUnmodeled)
             {
                 // Don't offer "inherit" on unmodeled
-                return SpaceHeightOptions.AsLevel;
+                return SpaceHeightOptions.SameAsLevel;
             }
             else
             {

@@ -24,7 +24,7 @@ namespace ValteNo.Configuration.Plants
             // A boiler or chiller plant with no SHW modeled never reports any system as
             // incompatible.
             if (plant.SHWMaxSupplyRateUnits == PlantSHWUsageRateUnits.NotModeled
-                && (plant.PlantType == PlantTypes.Boiler || plant.PlantType == PlantTypes.Chiller))
+                && (plant.PlantType == PlantTypes.Boiler || plant.PlantType == PlantTypes.CHILLER))
             {
                 yield break;
             }

@@ -2,6 +2,7 @@ using Telvovel.eDesign;
 using ValteNo.Configuration;
 using ValteNo.Configuration.Plants;
 using ValteNo.Project;
+using ValteNo.Project.BuildingElements;
 using ValteNo.Project.Chillers;
 using ValteNo.Project.Plants;
 using ValteNo.Project.ProjectIndex;

@@ -14,7 +14,7 @@ namespace ValteNo.Calculations.PlantEnergy
         public double[] Efficiency = new double[12];
         private HeatSources m_lFuelType;
         private double m_dLoad;
-        private LoadStatuses m_nLoadStatus;
+        private LoadStatus.LoadStatuses m_nLoadStatus;
         private double m_dMiscKW;
         private BLR_ModelingMethods m_lPartLoadModel;
         public double[] PLRPoints = new double[12];
@@ -199,7 +199,7 @@ namespace ValteNo.Calculations.PlantEnergy
 
             m_dPower = 0;
             m_dMiscKW = 0;
-            m_nLoadStatus = LoadStatuses.NO_LOAD;
+            m_nLoadStatus = ValteNo.Calculations.PlantEnergy.LoadStatus.LoadStatuses.NONE;
 
             // no load from loop plant 
             if (m_dLoad < 0.001)

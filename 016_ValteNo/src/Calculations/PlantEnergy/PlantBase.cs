@@ -24,7 +24,7 @@ namespace ValteNo.Calculations.PlantEnergy
         private readonly PlantControls m_PlantControls;
         private bool m_bWSUnitsExist;
         private double m_dTotCoilLoad;
-        private LoadStatuses m_LoadStatus;
+        private LoadStatus.LoadStatuses m_LoadStatus;
 
         #endregion
 
@@ -43,7 +43,7 @@ namespace ValteNo.Calculations.PlantEnergy
         public PlantControls PlantControls => m_PlantControls;
         public bool WSUnitsExist { get => m_bWSUnitsExist; set { m_bWSUnitsExist = value; } }
         public double TotCoilLoad { get => m_dTotCoilLoad; set { m_dTotCoilLoad = value; } }
-        public LoadStatuses LoadStatus { get => m_LoadStatus; set { m_LoadStatus = value; } }
+        public LoadStatus.LoadStatuses LoadStatus { get => m_LoadStatus; set { m_LoadStatus = value; } }
         #endregion
 
         #region Constructor

@@ -1,5 +1,6 @@
 using System;
 using ValteNo.Project.Plants;
+using ValteNo.Project.Systems;
 
 namespace ValteNo.Calculations.PlantEnergy
 {

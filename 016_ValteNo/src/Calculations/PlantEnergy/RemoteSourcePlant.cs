@@ -1,6 +1,9 @@
 using System;
 using Telvovel.eDesign.ReferenceData;
 using ValteNo.Project;
+using Telvovel.eDesign.Exceptions;
+using Telvovel.eDesign.Translator;
+using Telvovel.eDesign.Compression;
 using Telvovel.eDesign;
 using ValteNo.Project.Plants;
 

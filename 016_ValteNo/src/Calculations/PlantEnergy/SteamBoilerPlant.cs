@@ -14,7 +14,7 @@ public class SteamBoilerPlant
 
 	private PlantControls m_PlantControls;
 
-	private LoadStatuses m_nLoadStatus;
+	private LoadStatus.LoadStatuses m_nLoadStatus;
 
 	private short m_nNumBoilersOn;
 
@@ -72,7 +72,7 @@ public class SteamBoilerPlant
 		}
 	}
 
-	public LoadStatuses LoadStatus
+	public LoadStatus.LoadStatuses LoadStatus
 	{
 		get
 		{
@@ -156,7 +156,7 @@ public class SteamBoilerPlant
 		m_dTotBoilerGas = 0.0;
 		m_dTotBoilerOil = 0.0;
 		m_dTotBoilerPropane = 0.0;
-		m_nLoadStatus = LoadStatuses.NO_LOAD;
+		m_nLoadStatus = ValteNo.Calculations.PlantEnergy.LoadStatus.LoadStatuses.NoLoad;
 		foreach (Boiler boiler in Boilers)
 		{
 			Boiler = boiler;

@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ValteNo.Configuration;
+using ValteNo.Project;
+using ValteNo.Project.ReportOptions;
+using Xunit;
+
+namespace ValteNo.GUI.Tests
+{
+    /// <summary>
+    /// The host's form jobs, through CSharpFormLoader with a new project; each dialog is closed by code
+    /// once it is up (under Xvfb), so the job runs from loading the form to its result.
+    /// </summary>
+    public class FormLoaderTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "ValteNoGUITests_" + Guid.NewGuid().ToString("N"));
+        private readonly CSharpFormLoader loader;
+        private readonly List<string> shown = new List<string>();
+
+        public FormLoaderTests()
+        {
+            Directory.CreateDirectory(folder);
+            var configurator = new ProjectConfigurator { WorkingFolder = folder };
+            configurator.CreateDefaultProjectData();
+            loader = new CSharpFormLoader { ProjectConfigurator = configurator };
+            Application.Idle += CloseOpenDialog;
+        }
+
+        public void Dispose()
+        {
+            Application.Idle -= CloseOpenDialog;
+            Directory.Delete(folder, true);
+        }
+
+        private void CloseOpenDialog(object sender, EventArgs e)
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                shown.Add(form.GetType().Name);
+                form.DialogResult = DialogResult.Cancel;
+            }
+        }
+
+        [Fact]
+        public void ShowSpaceModelForm_ShowsTheSpaceModelForm()
+        {
+            var spaceModel = loader.ProjectConfigurator.CreateDefaultSpaceModel();
+
+            DialogResult result = loader.ShowSpaceModelForm(0, spaceModel);
+
+            Assert.Equal(DialogResult.Cancel, result);
+            Assert.Contains("SpaceModelProperties", shown);
+        }
+
+        [Fact]
+        public void ShowSpaceTypesForm_ShowsTheSpaceTypesForm()
+        {
+            DialogResult result = loader.ShowSpaceTypesForm(0);
+
+            Assert.Equal(DialogResult.Cancel, result);
+            Assert.Contains("SpaceTypeProperties", shown);
+        }
+
+        [Fact]
+        public void ShowReportOptionsForm_ShowsTheReportOptionsForm()
+        {
+            DialogResult result = loader.ShowReportOptionsForm(0, loader.CreateItemIDList(), ReportOptionsMode.Design);
+
+            Assert.Equal(DialogResult.Cancel, result);
+            Assert.Contains("ReportOptionsProperties", shown);
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System.Linq;
+using ValteNo.Wizards.UtilityRateWizard.Model;
+using ValteNo.Wizards.UtilityRateWizard.ViewModel;
+using Xunit;
+
+namespace ValteNo.Wizards.Tests
+{
+    // The utility-rate wizard's pages, built from the defaulted input the way UtilityWizardViewModel builds them.
+    public class UtilityRateWizardTests
+    {
+        private static (UtilityRateInputData input, ElectricViewModel electric, FuelRatesViewModel fuels, UtilityWizardMenuViewModel menu) Open()
+        {
+            var controlData = new UtilityRateControlData("$");
+            var inputData = new UtilityRateInputData();
+            UserInputDefaulter.DefaultEnergyInput(inputData.EnergyInput, controlData.ElectricControlData);
+            UserInputDefaulter.DefaultFuelRateInput(inputData.FuelRateInput, controlData.FuelRateControlData);
+            var electric = new ElectricViewModel(inputData.EnergyInput, controlData.ElectricControlData);
+            var fuels = new FuelRatesViewModel(inputData.FuelRateInput, controlData.FuelRateControlData);
+            return (inputData, electric, fuels, new UtilityWizardMenuViewModel(electric));
+        }
+
+        [Fact]
+        public void DetailedRateWithSteppedEnergyPricesReachesTheInput()
+        {
+            var (input, electric, fuels, menu) = Open();
+
+            electric.SelectedRateType = ElectricRateType.Detailed;
+            Assert.True(electric.DisplayDetailedInformation);
+            Assert.Equal("1 of 3", menu.FooterStatusText);
+
+            var energy = electric.EnergyChargeViewModel;
+            energy.SelectedChargeType = EnergyChargeType.KilowattHourBlock;
+            Assert.Equal("3 Steps", energy.SelectedChargeStep.StepName);
+            Assert.Equal(new[] { true, true, false }, energy.ChargeBlocks.Select(b => b.IsBlockSizeEditable));
+            energy.ChargeBlocks[0].SelectedPrice = 0.09;
+            energy.ChargeBlocks[0].SelectedBlockSize = 1000;
+            Assert.Equal(EnergyChargeType.KilowattHourBlock, input.EnergyInput.EnergyChargeType);
+            Assert.Equal(3, input.EnergyInput.EnergyCharges.Count);
+            Assert.Equal(0.09, input.EnergyInput.EnergyCharges[0].Price);
+            Assert.Equal(1000, input.EnergyInput.EnergyCharges[0].BlockSize);
+
+            fuels.PropaneViewModel.SelectedFuelRateUsed = true;
+            fuels.PropaneViewModel.SelectedPrice = 2.5;
+            Assert.True(input.FuelRateInput.FuelRates[FuelRateType.Propane].IsFuelRateUsed);
+            Assert.Equal(2.5, input.FuelRateInput.FuelRates[FuelRateType.Propane].Price);
+        }
+    }
+}
