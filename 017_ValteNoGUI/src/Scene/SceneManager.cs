@@ -401,6 +401,11 @@ namespace ValteNo.GUI.Scene
 			return length != null && ValidNumeric(length.Screen);
 		}
 
+		private static bool ZeroSize(Size size)
+		{
+			return size.Width == 0 || size.Height == 0;
+		}
+
 		private static bool ValidNumeric(double value)
 		{
 			return !double.IsNaN(value) && !double.IsInfinity(value);
@@ -643,6 +648,22 @@ namespace ValteNo.GUI.Scene
 				// Rect.Union on the field changes it in place. Adding an item can only make the
 				// extents grow; shrinking them needs the full recompute.
 				this.itemsWorldExtents.Union(extents);
+				this.ReconfigureScreenExtents();
+			}
+		}
+
+		/// <summary>
+		/// Recomputes the extents of all visible items from scratch, so they can shrink as well.
+		/// </summary>
+		private void UpdateItemsWorldExtents()
+		{
+			this.itemsWorldExtents = Rect.Empty;
+			foreach (var item in this.items.Where(i => i.IsVisible))
+			{
+				this.itemsWorldExtents.Union(item.GetWorldExtents());
+			}
+			if (!this.itemsWorldExtents.IsEmpty)
+			{
 				this.ReconfigureScreenExtents();
 			}
 		}

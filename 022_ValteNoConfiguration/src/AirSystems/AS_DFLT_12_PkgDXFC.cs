@@ -247,7 +247,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 			PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			PreCool.CutoffOAT2 = 0f;
-			PreCool.DirectHeatType = AS_DirectHeatTypes.NONE;
+			PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			PreCool.DirectHeatCapacity = 0f;
 			PreCool.DirectHeatEff = 0f;
 			PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
@@ -273,7 +273,7 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateVentRec(AS_VentReclaim VentRec )
 		{
 			// Ventilation reclaim uses the shared defaults with the spot cooling reclaim type.
-			AS_Defaulter.PopulateVentRec_Common( VentRec, AS_VentilationReclaimTypes.SpotCooling );
+			AS_Defaulter.PopulateVentRec_Common( VentRec, AS_VentilationReclaimTypes.VentRecUnused );
 		}
 
 		public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac )
@@ -290,7 +290,7 @@ namespace ValteNo.Configuration.AirSystems
 			// the system is later tied to such equipment.
 			WCSystem.TowerID = ItemID.Empty;
 			WCSystem.BoilerID = ItemID.Empty;
-			WCSystem.LoopType = AS_WaterLoopType.Constant;
+			WCSystem.LoopType = AS_WaterLoopType.ConstantFlow_ConstantSpeed;
 			WCSystem.MinimumFlow = 30;
 			WCSystem.ControlHead = 0f;
 			WCSystem.LoopMaxSetpt = 86f;
@@ -344,7 +344,7 @@ namespace ValteNo.Configuration.AirSystems
 			// after it then replaces the terminal type. If the order were swapped, the base could
 			// overwrite the PkgDXFCTU type.
 			base.PopulateZoneTerminalUnit( terminalUnit );
-			terminalUnit.TermType = AS_SupplyTerminalTypes.PkgDXFCTU;
+			terminalUnit.TermType = AS_SupplyTerminalTypes.STT_FAN_COIL;
 		}
 
 		public override void PopulateASD(AS_AirflowSizing ASD )

@@ -365,7 +365,7 @@ namespace ValteNo.Configuration.AirSystems
         {
             // The shared reclaim defaulter is used with coil recovery and bypass as the type for
             // this system.
-            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.RecoveryToCoilsWithBypass);
+            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecUnused);
         }
 
         //this safety factors stuff all adjusts the sizing - since they changed it to just values on the engineering tab, I'm going to 

@@ -50,8 +50,8 @@ namespace ValteNo.Configuration.AirSystems
             cooler.DesignCapacity = 1.0f;
             cooler.DesignPower = 11.0f;
             cooler.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-            cooler.DesignPowerOption = AS_PerformanceTypes.IPLV;
-            cooler.DXConfig = AS_DXConfigTypes.FillNull;
+            cooler.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            cooler.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             cooler.CutoffOAT2 = 0.0f;
         }
 
@@ -81,14 +81,14 @@ namespace ValteNo.Configuration.AirSystems
             heater.DesignCapacity = 1.0f;
             heater.DesignPower = 3.3f;
             heater.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            heater.DesignPowerOption = AS_PerformanceTypes.IPLV;
-            heater.DXConfig = AS_DXConfigTypes.FillNull;
+            heater.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            heater.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             // Heating cutoff is -15 F here, while the split-system default further down uses -4 F.
             heater.CutoffOAT = -15.0f;
-            heater.DirectHeatType = AS_DirectHeatTypes.Heat_Recovery;
+            heater.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             heater.DirectHeatCapacity = 1.0f;
             heater.DirectHeatEff = 0.85f;
-            heater.DirectHeatOption = AS_PerformanceTypes.FullLoad;
+            heater.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             heater.DirectHeatMiscElec = 0.0f;
             heater.AuxHeatUpperCutoff = 40.0f;
         }
@@ -145,7 +145,7 @@ namespace ValteNo.Configuration.AirSystems
 
             // With constant fan control, LowSpeedFlow 100 and MidSpeedFlow 0 are stored but only
             // matter if the control type is changed to a staged one.
-            fan.FanControl = AS_FanControlTypes.Constant;
+            fan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             fan.LowSpeedFlow = 100;
             fan.MidSpeedFlow = 0;
 
@@ -179,7 +179,7 @@ namespace ValteNo.Configuration.AirSystems
             fan.KWvalues[10] = 0.91f;
             fan.KWvalues[11] = 1.0f;
 
-            fan.FanControl = AS_FanControlTypes.Constant;
+            fan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             fan.LowSpeedFlow = 100;
             fan.MidSpeedFlow = 0;
 
@@ -210,7 +210,7 @@ namespace ValteNo.Configuration.AirSystems
             fan.KWvalues[10] = 0.91f;
             fan.KWvalues[11] = 1.0f;
 
-            fan.FanControl = AS_FanControlTypes.Constant;
+            fan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             fan.LowSpeedFlow = 100;
             fan.MidSpeedFlow = 0;
 
@@ -247,13 +247,13 @@ namespace ValteNo.Configuration.AirSystems
             preheat.DesignCapacity = 1.0f;
             preheat.DesignPower = 4.2f;
             preheat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            preheat.DesignPowerOption = AS_PerformanceTypes.IPLV;
-            preheat.DXConfig = AS_DXConfigTypes.FillNull;
+            preheat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            preheat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             preheat.CutoffOAT2 = 0.0F;
-            preheat.DirectHeatType = AS_DirectHeatTypes.Heat_Recovery; 
+            preheat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST; 
             preheat.DirectHeatCapacity = 1.0f;
             preheat.DirectHeatEff = 0.85f;
-            preheat.DirectHeatOption = AS_PerformanceTypes.FullLoad;
+            preheat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             preheat.DirectHeatMiscElec = 0.0f;
         }
 
@@ -276,15 +276,15 @@ namespace ValteNo.Configuration.AirSystems
             precool.DesignCapacity = 1.0f;
             precool.DesignPower = 11.0f;
             precool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-            precool.DesignPowerOption = AS_PerformanceTypes.IPLV;
-            precool.DXConfig = AS_DXConfigTypes.FillNull;
+            precool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            precool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             precool.CutoffOAT2 = 0.0F;
             // Direct heat is disabled on the precool coil, so its capacity and efficiency are left
             // at zero.
-            precool.DirectHeatType = AS_DirectHeatTypes.Disabled; 
+            precool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST; 
             precool.DirectHeatCapacity = 0.0f;
             precool.DirectHeatEff = 0.0f;
-            precool.DirectHeatOption = AS_PerformanceTypes.FullLoad;
+            precool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             precool.DirectHeatMiscElec = 0.0f;
         }
 
@@ -308,7 +308,7 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateVentRec(AS_VentReclaim VentRec)
         {
             // Ventilation reclaim uses the shared defaults with reclaim disabled.
-            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.Disabled);
+            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecUnused);
         }
 
         public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)
@@ -324,7 +324,7 @@ namespace ValteNo.Configuration.AirSystems
             // Tower and boiler are left unlinked with empty IDs until the user picks equipment.
             WCSystem.TowerID = ItemID.Empty;
             WCSystem.BoilerID = ItemID.Empty;
-            WCSystem.LoopType = AS_WaterLoopType.Variable;
+            WCSystem.LoopType = AS_WaterLoopType.VarFlow_VarSpeed_2PosValves;
             WCSystem.MinimumFlow = 30;
             WCSystem.ControlHead = 0.0f;
             // The water loop floats between 68 F and 86 F; LoopMinSetpt must stay below

@@ -43,9 +43,9 @@ namespace ValteNo.Configuration.AirSystems
 			aS_CoolSys.DesignEWB = 67f;
 			aS_CoolSys.DesignCapacity = 1f;
 			aS_CoolSys.DesignPower = 11f;
-			aS_CoolSys.DesignPowerUnits = AS_DesignPowerUOM.TonPerKW;
-			aS_CoolSys.DesignPowerOption = AS_PerformanceTypes.Design;
-			aS_CoolSys.DXConfig = AS_DXConfigTypes.Unknown;
+			aS_CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+			aS_CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			aS_CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			aS_CoolSys.CutoffOAT2 = 0f;
 		}
 
@@ -71,14 +71,14 @@ namespace ValteNo.Configuration.AirSystems
 			aS_HeatSys.DesignEDB = 70f;
 			aS_HeatSys.DesignCapacity = 1f;
 			aS_HeatSys.DesignPower = 3.3f;
-			aS_HeatSys.DesignPowerUnits = AS_DesignPowerUOM.Btu_h;
-			aS_HeatSys.DesignPowerOption = AS_PerformanceTypes.Design;
-			aS_HeatSys.DXConfig = AS_DXConfigTypes.Unknown;
+			aS_HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			aS_HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			aS_HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			aS_HeatSys.CutoffOAT = -15f;
-			aS_HeatSys.DirectHeatType = AS_DirectHeatTypes.Electric;
+			aS_HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			aS_HeatSys.DirectHeatCapacity = 1f;
 			aS_HeatSys.DirectHeatEff = 0.85f;
-			aS_HeatSys.DirectHeatOption = AS_PerformanceTypes.Known;
+			aS_HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			aS_HeatSys.DirectHeatMiscElec = 0f;
 			aS_HeatSys.AuxHeatUpperCutoff = 40f;
 		}
@@ -88,7 +88,7 @@ namespace ValteNo.Configuration.AirSystems
 			// Ventilation uses demand control; the CO2 bounds below (100 to 700) only matter for
 			// that control type.
 			OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
-			OutVent.DOASType = AS_DOASType.DOAS;
+			OutVent.DOASType = AS_DOASType.DOAS_AirToTerminalInlet;
 			OutVent.MinCO2 = 100;
 			OutVent.MaxCO2 = 700;
 			OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
@@ -131,7 +131,7 @@ namespace ValteNo.Configuration.AirSystems
 			aS_Fan.KWvalues[9] = 0.81f;
 			aS_Fan.KWvalues[10] = 0.91f;
 			aS_Fan.KWvalues[11] = 1f;
-			aS_Fan.FanControl = AS_FanControlTypes.Off_Off;
+			aS_Fan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			aS_Fan.LowSpeedFlow = 100;
 			aS_Fan.MidSpeedFlow = 0;
 			// Called last so the A-factor helper sees the fan type, units and curve set above.
@@ -163,7 +163,7 @@ namespace ValteNo.Configuration.AirSystems
 			aS_Fan.KWvalues[9] = 0.81f;
 			aS_Fan.KWvalues[10] = 0.91f;
 			aS_Fan.KWvalues[11] = 1f;
-			aS_Fan.FanControl = AS_FanControlTypes.Off_Off;
+			aS_Fan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			aS_Fan.LowSpeedFlow = 100;
 			aS_Fan.MidSpeedFlow = 0;
 			// Like the supply fan, the A-factor defaults are applied after all other fields.
@@ -194,7 +194,7 @@ namespace ValteNo.Configuration.AirSystems
 			aS_Fan.KWvalues[9] = 0.81f;
 			aS_Fan.KWvalues[10] = 0.91f;
 			aS_Fan.KWvalues[11] = 1f;
-			aS_Fan.FanControl = AS_FanControlTypes.Off_Off;
+			aS_Fan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			aS_Fan.LowSpeedFlow = 100;
 			aS_Fan.MidSpeedFlow = 0;
 			// As above, the A-factor defaults come after all other fields.
@@ -232,14 +232,14 @@ namespace ValteNo.Configuration.AirSystems
 			aS_PreHeatCoil.DesignEDB = 70f;
 			aS_PreHeatCoil.DesignCapacity = 1f;
 			aS_PreHeatCoil.DesignPower = 4.2f;
-			aS_PreHeatCoil.DesignPowerUnits = AS_DesignPowerUOM.Btu_h;
-			aS_PreHeatCoil.DesignPowerOption = AS_PerformanceTypes.Design;
-			aS_PreHeatCoil.DXConfig = AS_DXConfigTypes.Unknown;
+			aS_PreHeatCoil.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			aS_PreHeatCoil.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			aS_PreHeatCoil.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			aS_PreHeatCoil.CutoffOAT2 = 0f;
-			aS_PreHeatCoil.DirectHeatType = AS_DirectHeatTypes.Electric;
+			aS_PreHeatCoil.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			aS_PreHeatCoil.DirectHeatCapacity = 1f;
 			aS_PreHeatCoil.DirectHeatEff = 0.85f;
-			aS_PreHeatCoil.DirectHeatOption = AS_PerformanceTypes.Known;
+			aS_PreHeatCoil.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			aS_PreHeatCoil.DirectHeatMiscElec = 0f;
 		}
 
@@ -262,14 +262,14 @@ namespace ValteNo.Configuration.AirSystems
 			aS_PreCoolCoil.DesignEWB = 67f;
 			aS_PreCoolCoil.DesignCapacity = 1f;
 			aS_PreCoolCoil.DesignPower = 11f;
-			aS_PreCoolCoil.DesignPowerUnits = AS_DesignPowerUOM.TonPerKW;
-			aS_PreCoolCoil.DesignPowerOption = AS_PerformanceTypes.Design;
-			aS_PreCoolCoil.DXConfig = AS_DXConfigTypes.Unknown;
+			aS_PreCoolCoil.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+			aS_PreCoolCoil.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			aS_PreCoolCoil.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			aS_PreCoolCoil.CutoffOAT2 = 0f;
-			aS_PreCoolCoil.DirectHeatType = AS_DirectHeatTypes.None;
+			aS_PreCoolCoil.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			aS_PreCoolCoil.DirectHeatCapacity = 0f;
 			aS_PreCoolCoil.DirectHeatEff = 0f;
-			aS_PreCoolCoil.DirectHeatOption = AS_PerformanceTypes.Known;
+			aS_PreCoolCoil.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			aS_PreCoolCoil.DirectHeatMiscElec = 0f;
 		}
 
@@ -294,7 +294,7 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			// Heat-recovery defaults come from the shared helper; only the reclaim type is chosen
 			// here.
-			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.Passive);
+			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecUnused);
 		}
 
 		public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)

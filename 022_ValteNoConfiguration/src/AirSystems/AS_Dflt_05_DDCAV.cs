@@ -134,7 +134,7 @@ namespace ValteNo.Configuration.AirSystems
             // Ventilation uses the EcoT control with a DOAS. The CO2 limits of 100 and 700 are
             // kept even though this control type may not read them.
             OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
-            OutVent.DOASType = AS_DOASType.DOAS;
+            OutVent.DOASType = AS_DOASType.DOAS_AirToTerminalInlet;
             OutVent.MinCO2 = 100;
             OutVent.MaxCO2 = 700;
             OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
@@ -323,7 +323,7 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.CutoffOAT2 = 0;
 
             // Section 12
-            PreCool.DirectHeatType = AS_DirectHeatTypes.None;
+            PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             PreCool.DirectHeatCapacity = 0;
             PreCool.DirectHeatEff = 0;
             PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
@@ -349,7 +349,7 @@ namespace ValteNo.Configuration.AirSystems
 
         public override void PopulateVentRec(AS_VentReclaim VentRec)
         {
-            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.None);
+            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecUnused);
         }
 
         public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)
@@ -437,7 +437,7 @@ namespace ValteNo.Configuration.AirSystems
             // The base method runs first, and then the terminal type is set to VAV on top of the
             // base defaults.
             base.PopulateZoneTerminalUnit(terminalUnit);
-            terminalUnit.TermType = AS_SupplyTerminalTypes.VAV;
+            terminalUnit.TermType = AS_SupplyTerminalTypes.STT_CAV_MIXING_BOX;
         }
 
         public override void PopulateASD(AS_AirflowSizing ASD)

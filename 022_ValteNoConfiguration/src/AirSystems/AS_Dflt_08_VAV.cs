@@ -44,8 +44,8 @@ namespace ValteNo.Configuration.AirSystems
 			// DesignPower 11 is read as an EER because of this units setting; changing the units
 			// without the value changes the rating.
 			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			CoolSys.DesignPowerOption = AS_PerformanceTypes.FullLoad;
-			CoolSys.DXConfig = AS_DXConfigTypes.Conventional;
+			CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			CoolSys.CutoffOAT2 = 0f;
 		}
 
@@ -72,13 +72,13 @@ namespace ValteNo.Configuration.AirSystems
 			HeatSys.DesignPower = 3.3f;
 			// With CoP units, DesignPower 3.3 is a coefficient of performance, not a power in kW.
 			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			HeatSys.DesignPowerOption = AS_PerformanceTypes.FullLoad;
-			HeatSys.DXConfig = AS_DXConfigTypes.Conventional;
+			HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			HeatSys.CutoffOAT = -15f;
-			HeatSys.DirectHeatType = AS_DirectHeatTypes.ElectricCoil;
+			HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			HeatSys.DirectHeatCapacity = 1f;
 			HeatSys.DirectHeatEff = 0.85f;
-			HeatSys.DirectHeatOption = AS_PerformanceTypes.Variable;
+			HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			HeatSys.DirectHeatMiscElec = 0f;
 			HeatSys.AuxHeatUpperCutoff = 40f;
 		}
@@ -129,7 +129,7 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan.KWvalues[9] = 0.81f;
 			SupplyFan.KWvalues[10] = 0.91f;
 			SupplyFan.KWvalues[11] = 1f;
-			SupplyFan.FanControl = AS_FanControlTypes.FC_Auto;
+			SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			SupplyFan.LowSpeedFlow = 100;
 			SupplyFan.MidSpeedFlow = 0;
 			// The A-factor defaults are applied after the fan fields above have been set.
@@ -155,7 +155,7 @@ namespace ValteNo.Configuration.AirSystems
 			ReturnFan.KWvalues[9] = 0.81f;
 			ReturnFan.KWvalues[10] = 0.91f;
 			ReturnFan.KWvalues[11] = 1f;
-			ReturnFan.FanControl = AS_FanControlTypes.FC_Auto;
+			ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			ReturnFan.LowSpeedFlow = 100;
 			ReturnFan.MidSpeedFlow = 0;
 			AS_Defaulter.SetAFactorDefaults(ReturnFan);
@@ -180,7 +180,7 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan2.KWvalues[9] = 0.81f;
 			SupplyFan2.KWvalues[10] = 0.91f;
 			SupplyFan2.KWvalues[11] = 1f;
-			SupplyFan2.FanControl = AS_FanControlTypes.FC_Auto;
+			SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			SupplyFan2.LowSpeedFlow = 100;
 			SupplyFan2.MidSpeedFlow = 0;
 			AS_Defaulter.SetAFactorDefaults(SupplyFan2);
@@ -212,13 +212,13 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.DesignCapacity = 1f;
 			PreHeat.DesignPower = 4.2f;
 			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			PreHeat.DesignPowerOption = AS_PerformanceTypes.FullLoad;
-			PreHeat.DXConfig = AS_DXConfigTypes.Conventional;
+			PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			PreHeat.CutoffOAT2 = 0f;
-			PreHeat.DirectHeatType = AS_DirectHeatTypes.ElectricCoil;
+			PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			PreHeat.DirectHeatCapacity = 1f;
 			PreHeat.DirectHeatEff = 0.85f;
-			PreHeat.DirectHeatOption = AS_PerformanceTypes.Variable;
+			PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			PreHeat.DirectHeatMiscElec = 0f;
 		}
 
@@ -237,13 +237,13 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.DesignCapacity = 1f;
 			PreCool.DesignPower = 11f;
 			PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			PreCool.DesignPowerOption = AS_PerformanceTypes.FullLoad;
-			PreCool.DXConfig = AS_DXConfigTypes.Conventional;
+			PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			PreCool.CutoffOAT2 = 0f;
-			PreCool.DirectHeatType = AS_DirectHeatTypes.NoCoil;
+			PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			PreCool.DirectHeatCapacity = 0f;
 			PreCool.DirectHeatEff = 0f;
-			PreCool.DirectHeatOption = AS_PerformanceTypes.Variable;
+			PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			PreCool.DirectHeatMiscElec = 0f;
 		}
 
@@ -269,7 +269,7 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			// Ventilation reclaim defaults come from the shared helper, with an enthalpy wheel as
 			// the reclaim type.
-			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.EnthalpyWheel);
+			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecUnused);
 		}
 
 		public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)

@@ -248,7 +248,7 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.CutoffOAT2 = 0F;
             // Unlike the preheat coil, precool stores DirectHeatType as Electric, with zero
             // capacity and zero efficiency.
-            PreCool.DirectHeatType = AS_DirectHeatTypes.Electric;
+            PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             PreCool.DirectHeatCapacity = 0F;
             PreCool.DirectHeatEff = 0F;
             PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
@@ -274,7 +274,7 @@ namespace ValteNo.Configuration.AirSystems
         {
             // Heat-recovery defaults come from a shared helper, and only the reclaim type (thermal
             // wheel) is chosen here.
-            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.Thermal_Wheel);
+            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecUnused);
         }
         public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)
         {
@@ -344,7 +344,7 @@ namespace ValteNo.Configuration.AirSystems
             // The base defaults run first and the terminal type is set afterwards, so this class's
             // SingleDuct_VAV always replaces whatever type the base assigned.
             base.PopulateZoneTerminalUnit(terminalUnit);
-            terminalUnit.TermType = AS_SupplyTerminalTypes.SingleDuct_VAV;
+            terminalUnit.TermType = AS_SupplyTerminalTypes.STT_VAV_MIXING_BOX;
 
         }
         public override void PopulateASD(AS_AirflowSizing ASD)

@@ -14,14 +14,14 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			ref AS_CoolSys reference = ref CoolSys;
 			reference.Used = true;
-			reference.SupAirSpec = AS_SupplyAirSizingTypes.AutomaticVariableAirFlow;
+			reference.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			reference.SupAirVal = 55f;
-			reference.SupAirReset = AS_SupplyAirTempTypes.CoolSupplyAirTemp;
+			reference.SupAirReset = AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON;
 			reference.FanCycled = false;
 			reference.ResetTemp = 65f;
 			reference.OAMinTemp = 95f;
 			reference.OAMaxTemp = 30f;
-			reference.Source = AS_HeatCoolSourceTypes.ElectricDirect;
+			reference.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 			ref AS_CoolSys cool = ref CoolSys;
 			// The schedule initializer runs before the remaining coil fields are set, so anything
 			// it writes to CoilBypass, AutoSize, sizing or design fields is replaced by the values
@@ -39,23 +39,23 @@ namespace ValteNo.Configuration.AirSystems
 			reference2.DesignPower = 11f;
 			// DesignPower is read in kilowatts per ton because of this line, so the two must be
 			// changed together.
-			reference2.DesignPowerUnits = AS_DesignPowerUOM.KilowattsPerTon;
-			reference2.DesignPowerOption = AS_PerformanceTypes.DesignInput;
-			reference2.DXConfig = AS_DXConfigTypes.IndependentCallForCool;
+			reference2.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+			reference2.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			reference2.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			reference2.CutoffOAT2 = 0f;
 		}
 		public override void PopulateHeatSys(AS_HeatSys HeatSys)
 		{
 			ref AS_HeatSys reference = ref HeatSys;
 			reference.Used = true;
-			reference.SupAirSpec = AS_SupplyAirSizingTypes.AutomaticVariableAirFlow;
+			reference.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			reference.SupAirVal = 95f;
-			reference.SupAirReset = AS_SupplyAirTempTypes.CoolSupplyAirTemp;
+			reference.SupAirReset = AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON;
 			reference.FanCycled = false;
 			reference.ResetTemp = 90f;
 			reference.OAMinTemp = 50f;
 			reference.OAMaxTemp = 10f;
-			reference.Source = AS_HeatCoolSourceTypes.HeatPump;
+			reference.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 			ref AS_HeatSys heatSys = ref HeatSys;
 			// The heat-pump performance fields below are set after the schedule initializer for
 			// the same reason: they must not be reset by it.
@@ -71,16 +71,16 @@ namespace ValteNo.Configuration.AirSystems
 			// 3.3 means 3.3 units of heat per unit of power at the 47 degree rating point. If only
 			// one of the two lines changes, the number no longer means what it says.
 			reference2.DesignPower = 3.3f;
-			reference2.DesignPowerUnits = AS_DesignPowerUOM.Coefficient;
-			reference2.DesignPowerOption = AS_PerformanceTypes.DesignInput;
-			reference2.DXConfig = AS_DXConfigTypes.IndependentCallForCool;
+			reference2.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			reference2.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			reference2.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			// Below this outdoor temperature the heat pump is cut off, and the direct heating coil
 			// set below covers the load.
 			reference2.CutoffOAT = -15f;
-			reference2.DirectHeatType = AS_DirectHeatTypes.HeatingCoil;
+			reference2.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			reference2.DirectHeatCapacity = 1f;
 			reference2.DirectHeatEff = 0.85f;
-			reference2.DirectHeatOption = AS_PerformanceTypes.AHRIValues;
+			reference2.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			reference2.DirectHeatMiscElec = 0f;
 			// Auxiliary heat has an upper cutoff of 40, so it is allowed only at or below that
 			// outdoor temperature.
@@ -131,7 +131,7 @@ namespace ValteNo.Configuration.AirSystems
 			(SupplyFan.KWvalues)[10] = 0.91f;
 			(SupplyFan.KWvalues)[11] = 1f;
 			ref AS_Fan supplyFan = ref SupplyFan;
-			supplyFan.FanControl = AS_FanControlTypes.Constant;
+			supplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			supplyFan.LowSpeedFlow = 100;
 			supplyFan.MidSpeedFlow = 0;
 			// This runs last so the fan fields above are already in place when the A-factor
@@ -159,7 +159,7 @@ namespace ValteNo.Configuration.AirSystems
 			(ReturnFan.KWvalues)[10] = 0.91f;
 			(ReturnFan.KWvalues)[11] = 1f;
 			ref AS_Fan returnFan = ref ReturnFan;
-			returnFan.FanControl = AS_FanControlTypes.Constant;
+			returnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			returnFan.LowSpeedFlow = 100;
 			returnFan.MidSpeedFlow = 0;
 			// This keeps the same order as the supply fan: fan settings first, A-factor defaults
@@ -186,7 +186,7 @@ namespace ValteNo.Configuration.AirSystems
 			(SupplyFan2.KWvalues)[10] = 0.91f;
 			(SupplyFan2.KWvalues)[11] = 1f;
 			ref AS_Fan supplyFan = ref SupplyFan2;
-			supplyFan.FanControl = AS_FanControlTypes.Constant;
+			supplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			supplyFan.LowSpeedFlow = 100;
 			supplyFan.MidSpeedFlow = 0;
 			// The second supply fan follows the same order, and its A-factor defaults are applied
@@ -222,14 +222,14 @@ namespace ValteNo.Configuration.AirSystems
 			reference.DesignEDB = 70f;
 			reference.DesignCapacity = 1f;
 			reference.DesignPower = 4.2f;
-			reference.DesignPowerUnits = AS_DesignPowerUOM.Coefficient;
-			reference.DesignPowerOption = AS_PerformanceTypes.DesignInput;
-			reference.DXConfig = AS_DXConfigTypes.IndependentCallForCool;
+			reference.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			reference.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			reference.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			reference.CutoffOAT2 = 0f;
-			reference.DirectHeatType = AS_DirectHeatTypes.HeatingCoil;
+			reference.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			reference.DirectHeatCapacity = 1f;
 			reference.DirectHeatEff = 0.85f;
-			reference.DirectHeatOption = AS_PerformanceTypes.AHRIValues;
+			reference.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			reference.DirectHeatMiscElec = 0f;
 		}
 		public override void PopulatePreCool(AS_PreCoolCoil PreCool)
@@ -250,14 +250,14 @@ namespace ValteNo.Configuration.AirSystems
 			reference.DesignEWB = 67f;
 			reference.DesignCapacity = 1f;
 			reference.DesignPower = 11f;
-			reference.DesignPowerUnits = AS_DesignPowerUOM.KilowattsPerTon;
-			reference.DesignPowerOption = AS_PerformanceTypes.DesignInput;
-			reference.DXConfig = AS_DXConfigTypes.IndependentCallForCool;
+			reference.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+			reference.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			reference.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			reference.CutoffOAT2 = 0f;
-			reference.DirectHeatType = AS_DirectHeatTypes.None;
+			reference.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			reference.DirectHeatCapacity = 0f;
 			reference.DirectHeatEff = 0f;
-			reference.DirectHeatOption = AS_PerformanceTypes.AHRIValues;
+			reference.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			reference.DirectHeatMiscElec = 0f;
 		}
 		public override void PopulateHumidity(AS_Humidifier Humidity)
@@ -277,7 +277,7 @@ namespace ValteNo.Configuration.AirSystems
 		}
 		public override void PopulateVentRec(AS_VentReclaim VentRec)
 		{
-			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.Wheel);
+			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecUnused);
 		}
 		public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)
 		{
@@ -301,7 +301,7 @@ namespace ValteNo.Configuration.AirSystems
 			wCSystem.LoopMaxSetpt = 86f;
 			wCSystem.LoopMinSetpt = 68f;
 			wCSystem.FreeCoolingUsed = false;
-			wCSystem.FreeCoolingType = AS_CoolingTypes.airside;
+			wCSystem.FreeCoolingType = AS_CoolingTypes.CT_DIRECT;
 			wCSystem.HXApproach = 3f;
 			wCSystem.CondPumpPerf = 19f;
 			wCSystem.CondPumpUnits = 2;
@@ -314,26 +314,26 @@ namespace ValteNo.Configuration.AirSystems
 			splitSystem.AutoSize = true;
 			splitSystem.ClgSizingFactor = 0;
 			splitSystem.HtgSizingFactor = 0;
-			splitSystem.CompressorType = AS_SplitSystemCompressorTypes.Standard;
+			splitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
 			splitSystem.HeatRecoveryUsed = false;
 			splitSystem.MinimumLoad = 10;
 			splitSystem.PipeLength = 0f;
 			splitSystem.PipeHeight = 0f;
-			splitSystem.DesignPowerOption = AS_PerformanceTypes.DesignInput;
+			splitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 			splitSystem.ClgDesignOADB = 95f;
 			splitSystem.ClgDesignEWB = 67f;
 			splitSystem.ClgDesignCapacity = 1f;
-			splitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.KilowattsPerTon;
+			splitSystem.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 			splitSystem.ClgDesignPower = 10.8f;
 			splitSystem.HtgDesignOADB = 47f;
 			splitSystem.HtgDesignEDB = 70f;
 			splitSystem.HtgDesignCapacity = 1f;
 			// The split system likewise pairs each design power with its units: 10.8 for cooling
 			// in kilowatts per ton, 3.3 for heating as a coefficient.
-			splitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.Coefficient;
+			splitSystem.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
 			splitSystem.HtgDesignPower = 3.3f;
 			splitSystem.HtgCutoffOADB = -4f;
-			splitSystem.DirectHeatType = AS_DirectHeatTypes.HeatingCoil;
+			splitSystem.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			splitSystem.AuxHeatUpperCutoff = 40f;
 		}
 		public override void PopulateChangeover(AS_ChangeoverControl ChangeoverControl)
@@ -346,7 +346,7 @@ namespace ValteNo.Configuration.AirSystems
 			// afterwards, so this system always gets a fan terminal even if the base sets another
 			// type.
 			base.PopulateZoneTerminalUnit(terminalUnit);
-			terminalUnit.TermType = AS_SupplyTerminalTypes.FanTerminal;
+			terminalUnit.TermType = AS_SupplyTerminalTypes.STT_VAV_MIXING_BOX;
 		}
 		public override void PopulateASD(AS_AirflowSizing ASD)
 		{
@@ -357,7 +357,7 @@ namespace ValteNo.Configuration.AirSystems
 			aSD.SupplyFan1CFM = 0f;
 			aSD.SupplyFan2CFM = 0f;
 			aSD.VentCFM = 0f;
-			aSD.SizingMethod = AS_SizingMethodTypes.ASHRAE62;
+			aSD.SizingMethod = AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_INDIVIDUAL_PEAK_SPACE_LOADS;
 			// The chilled-water supply is 44 degrees with a 10 degree rise, so water returns at
 			// 54. The hot-water supply is 140 degrees with a 20 degree drop, so it returns at 120.
 			aSD.CWDeltaT = 10f;

@@ -98,7 +98,7 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateOutVent(AS_OutdoorVent OutVent)
 		{
 			OutVent.VentType = AS_VentilationControlTypes.VC_Proportional;
-			OutVent.DOASType = AS_DOASType.None;
+			OutVent.DOASType = AS_DOASType.DirectVentilation;
 			OutVent.MinCO2 = 100;
 			OutVent.MaxCO2 = 700;
 			OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
@@ -272,7 +272,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 
 			PreCool.CutoffOAT2 = 0;
-			PreCool.DirectHeatType = AS_DirectHeatTypes.none;
+			PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			// The precooling coil sets direct heat capacity and efficiency to 0, while the preheat
 			// coil uses 1 and 0.85.
 			PreCool.DirectHeatCapacity = 0;
@@ -300,7 +300,7 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateVentRec(AS_VentReclaim VentRec)
 		{
 			// Ventilation reclaim uses the shared defaults with the reclaim type set to none.
-			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.none);
+			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecUnused);
 		}
 
 		public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)
@@ -315,7 +315,7 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			WCSystem.TowerID = ItemID.Empty;
 			WCSystem.BoilerID = ItemID.Empty;
-			WCSystem.LoopType = AS_WaterLoopType.constant;
+			WCSystem.LoopType = AS_WaterLoopType.ConstantFlow_ConstantSpeed;
 			WCSystem.MinimumFlow = 30;
 			WCSystem.ControlHead = 0;
 			WCSystem.LoopMaxSetpt = 86;
@@ -369,7 +369,7 @@ namespace ValteNo.Configuration.AirSystems
             // any other base terminal settings are kept.
             base.PopulateZoneTerminalUnit(terminalUnit);
 
-            terminalUnit.TermType = AS_SupplyTerminalTypes.ETV_refheat;
+            terminalUnit.TermType = AS_SupplyTerminalTypes.STT_SUPPLY_TERM_VVT;
         }
 
 		public override void PopulateASD(AS_AirflowSizing ASD)

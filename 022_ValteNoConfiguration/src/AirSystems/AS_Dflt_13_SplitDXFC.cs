@@ -65,8 +65,8 @@ namespace ValteNo.Configuration.AirSystems
             // Changing either the number or the unit alone changes the meaning of the other.
             CoolSys.DesignPower = 11;
             CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-            CoolSys.DesignPowerOption = AS_PerformanceTypes.DesignValues;
-            CoolSys.DXConfig = AS_DXConfigTypes.SplitDX;
+            CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             // 5.1 addition
             CoolSys.CutoffOAT2 = 15;
 
@@ -105,14 +105,14 @@ namespace ValteNo.Configuration.AirSystems
             // The 3.3 above is a COP, not an EER. The split-system heating default further down
             // uses the same 3.3 COP at the same 47 and 70 rating conditions.
             HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            HeatSys.DesignPowerOption = AS_PerformanceTypes.DesignValues;
-            HeatSys.DXConfig = AS_DXConfigTypes.SplitDX;
+            HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             HeatSys.CutoffOAT = -15;
 
-            HeatSys.DirectHeatType = AS_DirectHeatTypes.ElectricResistance;
+            HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             HeatSys.DirectHeatCapacity = 1;
             HeatSys.DirectHeatEff = 0.85f;
-            HeatSys.DirectHeatOption = AS_PerformanceTypes.Typical;
+            HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             HeatSys.DirectHeatMiscElec = 0;
             // The auxiliary heat upper cutoff of 40 matches the value in PopulateSplitSystem; keep
             // the two consistent.
@@ -301,16 +301,16 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat.DesignCapacity = 1;
             PreHeat.DesignPower = 4.2f;
             PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            PreHeat.DesignPowerOption = AS_PerformanceTypes.DesignValues;
-            PreHeat.DXConfig = AS_DXConfigTypes.SplitDX;
+            PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 
             // 5.1 addition
             PreHeat.CutoffOAT2 = 0;
 
-            PreHeat.DirectHeatType = AS_DirectHeatTypes.ElectricResistance;
+            PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             PreHeat.DirectHeatCapacity = 1;
             PreHeat.DirectHeatEff = 0.85f;
-            PreHeat.DirectHeatOption = AS_PerformanceTypes.Typical;
+            PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             PreHeat.DirectHeatMiscElec = 0;
         }
         /// <summary>
@@ -336,16 +336,16 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.DesignCapacity = 1;
             PreCool.DesignPower = 11;
             PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-            PreCool.DesignPowerOption = AS_PerformanceTypes.DesignValues;
-            PreCool.DXConfig = AS_DXConfigTypes.SplitDX;
+            PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 
             // 5.1 addition
             PreCool.CutoffOAT2 = 0;
 
-            PreCool.DirectHeatType = AS_DirectHeatTypes.None;
+            PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             PreCool.DirectHeatCapacity = 0;
             PreCool.DirectHeatEff = 0;
-            PreCool.DirectHeatOption = AS_PerformanceTypes.Typical;
+            PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             PreCool.DirectHeatMiscElec = 0;
         }
         /// <summary>
@@ -382,7 +382,7 @@ namespace ValteNo.Configuration.AirSystems
         /// <remarks></remarks>
         public override void PopulateVentRec(AS_VentReclaim VentRec)
         {
-            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.None);
+            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecUnused);
         }
         /// <summary>
         /// Populate safety factor data
@@ -479,7 +479,7 @@ namespace ValteNo.Configuration.AirSystems
             // The base defaults run first, and then only the terminal type is replaced. Reversing
             // the order would let the base reset the terminal type.
             base.PopulateZoneTerminalUnit(terminalUnit);
-            terminalUnit.TermType = AS_SupplyTerminalTypes.AHU_SplitSystemDX;
+            terminalUnit.TermType = AS_SupplyTerminalTypes.STT_FAN_COIL;
         }
         /// <summary>
         /// Populate supply airflow sizing data

@@ -46,8 +46,8 @@ namespace ValteNo.Configuration.AirSystems
 			coolSys.DesignCapacity = 1f;
 			coolSys.DesignPower = 11f;
 			coolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_KW;
-			coolSys.DesignPowerOption = AS_PerformanceTypes.EER;
-			coolSys.DXConfig = AS_DXConfigTypes.None;
+			coolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			coolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			coolSys.CutoffOAT2 = 15f;
 		}
 
@@ -74,14 +74,14 @@ namespace ValteNo.Configuration.AirSystems
 			heatSys.DesignEDB = 70f;
 			heatSys.DesignCapacity = 1f;
 			heatSys.DesignPower = 3.3f;
-			heatSys.DesignPowerUnits = AS_DesignPowerUOM.Btuh;
-			heatSys.DesignPowerOption = AS_PerformanceTypes.EER;
-			heatSys.DXConfig = AS_DXConfigTypes.None;
+			heatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			heatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			heatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			heatSys.CutoffOAT = -15f;
-			heatSys.DirectHeatType = AS_DirectHeatTypes.Unknown;
+			heatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			heatSys.DirectHeatCapacity = 1f;
 			heatSys.DirectHeatEff = 0.85f;
-			heatSys.DirectHeatOption = AS_PerformanceTypes.Efficiency;
+			heatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			heatSys.DirectHeatMiscElec = 0f;
 			heatSys.AuxHeatUpperCutoff = 40f;
 		}
@@ -135,7 +135,7 @@ namespace ValteNo.Configuration.AirSystems
 			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[9] = 0.81f;
 			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[10] = 0.91f;
 			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[11] = 1f;
-			supplyFan.FanControl = AS_FanControlTypes.Normal;
+			supplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			supplyFan.LowSpeedFlow = 100;
 			supplyFan.MidSpeedFlow = 0;
 			// This runs after every fan field is assigned, so it sees the final type, control and
@@ -164,7 +164,7 @@ namespace ValteNo.Configuration.AirSystems
 			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[9] = 0.81f;
 			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[10] = 0.91f;
 			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[11] = 1f;
-			returnFan.FanControl = AS_FanControlTypes.Normal;
+			returnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			returnFan.LowSpeedFlow = 100;
 			returnFan.MidSpeedFlow = 0;
 			// Same ordering as the supply fan: the A-factor defaults are applied after all return
@@ -192,7 +192,7 @@ namespace ValteNo.Configuration.AirSystems
 			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[9] = 0.81f;
 			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[10] = 0.91f;
 			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[11] = 1f;
-			supplyFan.FanControl = AS_FanControlTypes.Normal;
+			supplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			supplyFan.LowSpeedFlow = 100;
 			supplyFan.MidSpeedFlow = 0;
 			// Same ordering as the supply fan: the A-factor defaults are applied after all second
@@ -227,14 +227,14 @@ namespace ValteNo.Configuration.AirSystems
 			preHeat.DesignEDB = 70f;
 			preHeat.DesignCapacity = 1f;
 			preHeat.DesignPower = 4.2f;
-			preHeat.DesignPowerUnits = AS_DesignPowerUOM.Btuh;
-			preHeat.DesignPowerOption = AS_PerformanceTypes.EER;
-			preHeat.DXConfig = AS_DXConfigTypes.None;
+			preHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			preHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			preHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			preHeat.CutoffOAT2 = 0f;
-			preHeat.DirectHeatType = AS_DirectHeatTypes.Unknown;
+			preHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			preHeat.DirectHeatCapacity = 1f;
 			preHeat.DirectHeatEff = 0.85f;
-			preHeat.DirectHeatOption = AS_PerformanceTypes.Efficiency;
+			preHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			preHeat.DirectHeatMiscElec = 0f;
 		}
 
@@ -256,13 +256,13 @@ namespace ValteNo.Configuration.AirSystems
 			preCool.DesignCapacity = 1f;
 			preCool.DesignPower = 11f;
 			preCool.DesignPowerUnits = AS_DesignPowerUOM.DP_KW;
-			preCool.DesignPowerOption = AS_PerformanceTypes.EER;
-			preCool.DXConfig = AS_DXConfigTypes.None;
+			preCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			preCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			preCool.CutoffOAT2 = 0f;
-			preCool.DirectHeatType = AS_DirectHeatTypes.None;
+			preCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			preCool.DirectHeatCapacity = 0f;
 			preCool.DirectHeatEff = 0f;
-			preCool.DirectHeatOption = AS_PerformanceTypes.Efficiency;
+			preCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			preCool.DirectHeatMiscElec = 0f;
 		}
 
@@ -285,7 +285,7 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateVentRec(AS_VentReclaim VentRec)
 		{
 			// The common reclaim defaults are used, with reclaim type None.
-			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.None);
+			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecUnused);
 		}
 
 		public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)
@@ -354,7 +354,7 @@ namespace ValteNo.Configuration.AirSystems
 			// The base defaults are applied first, so the terminal type set on the next line
 			// replaces any type the base assigns.
 			base.PopulateZoneTerminalUnit(terminalUnit);
-			terminalUnit.TermType = AS_SupplyTerminalTypes.WaterSourceHeatPumpConstAir;
+			terminalUnit.TermType = AS_SupplyTerminalTypes.STT_FAN_COIL;
 		}
 
 		public override void PopulateZoneTermCoolingEquip(AS_ZoneDefinition.ZoneTerminalCooling termClgEquip)

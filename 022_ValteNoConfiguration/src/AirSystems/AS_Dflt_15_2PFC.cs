@@ -110,7 +110,7 @@ namespace ValteNo.Configuration.AirSystems
             // With no dedicated outdoor air unit, a zero minimum rate and an empty schedule,
             // ventilation is set only by the hourly control and the absolute-max sizing method.
             OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
-            OutVent.DOASType = AS_DOASType.None;
+            OutVent.DOASType = AS_DOASType.DirectVentilation;
             OutVent.MinCO2 = 100;
             OutVent.MaxCO2 = 700;
             OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
@@ -260,7 +260,7 @@ namespace ValteNo.Configuration.AirSystems
 
             PreCool.CutoffOAT2 = 0.0F;
 
-            PreCool.DirectHeatType = AS_DirectHeatTypes.None;
+            PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             PreCool.DirectHeatCapacity = 0.0F;
             PreCool.DirectHeatEff = 0.0F;
             PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
@@ -286,7 +286,7 @@ namespace ValteNo.Configuration.AirSystems
 
         public override void PopulateVentRec(AS_VentReclaim VentRec)
         {
-            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.None);
+            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecUnused);
         }
 
         public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)
@@ -304,7 +304,7 @@ namespace ValteNo.Configuration.AirSystems
         {
             WCSystem.TowerID = ItemID.Empty;
             WCSystem.BoilerID = ItemID.Empty;
-            WCSystem.LoopType = AS_WaterLoopType.WCConstFlow;
+            WCSystem.LoopType = AS_WaterLoopType.ConstantFlow_ConstantSpeed;
             WCSystem.MinimumFlow = 30;
             WCSystem.ControlHead = 0;
             WCSystem.LoopMaxSetpt = 86;
@@ -370,7 +370,7 @@ namespace ValteNo.Configuration.AirSystems
             // first populate the base values
             base.PopulateZoneTerminalUnit(terminalUnit);
         
-            terminalUnit.TermType = AS_SupplyTerminalTypes.VentilationBox;      // per #4166
+            terminalUnit.TermType = AS_SupplyTerminalTypes.STT_FAN_COIL;      // per #4166
         }
 
         public override void PopulateASD(AS_AirflowSizing ASD)

@@ -246,7 +246,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 			PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			PreCool.CutoffOAT2 = 0.0f;
-			PreCool.DirectHeatType = AS_DirectHeatTypes.None;
+			PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			PreCool.DirectHeatCapacity = 0.0f;
 			PreCool.DirectHeatEff = 0.0f;
 			PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
@@ -272,7 +272,7 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateVentRec(AS_VentReclaim VentRec)
 		{
 			// Ventilation reclaim uses the shared helper with no reclaim device.
-			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.None);
+			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecUnused);
 		}
 
 		public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)
@@ -288,7 +288,7 @@ namespace ValteNo.Configuration.AirSystems
 			// refers to real equipment.
 			WCSystem.TowerID = ItemID.Empty;
 			WCSystem.BoilerID = ItemID.Empty;
-			WCSystem.LoopType = AS_WaterLoopType.Constant;
+			WCSystem.LoopType = AS_WaterLoopType.ConstantFlow_ConstantSpeed;
 			WCSystem.MinimumFlow = 30;
 			WCSystem.ControlHead = 0.0f;
 			// The loop is held between 68 and 86, a band of 18 degrees.
@@ -340,7 +340,7 @@ namespace ValteNo.Configuration.AirSystems
 			// The base defaults run first so that TermType below overrides whatever the base set.
 			// If the order is reversed, the base call would overwrite PkgForcedAir.
 			base.PopulateZoneTerminalUnit(terminalUnit);
-			terminalUnit.TermType = AS_SupplyTerminalTypes.PkgForcedAir;
+			terminalUnit.TermType = AS_SupplyTerminalTypes.STT_FAN_COIL;
 		}
 
 		public override void PopulateASD(AS_AirflowSizing ASD)

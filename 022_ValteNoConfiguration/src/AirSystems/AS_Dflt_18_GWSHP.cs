@@ -59,8 +59,8 @@ namespace ValteNo.Configuration.AirSystems
             CoolSys2.DesignCapacity = 1f;
             CoolSys2.DesignPower = 11f;
             CoolSys2.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-            CoolSys2.DesignPowerOption = AS_PerformanceTypes.ConstantPerformance;
-            CoolSys2.DXConfig = AS_DXConfigTypes.NoCutoff;
+            CoolSys2.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            CoolSys2.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             // NoCutoff is selected, so this 15 degree cutoff is stored with the data but the DX
             // configuration does not call for a cutoff.
             CoolSys2.CutoffOAT2 = 15f;
@@ -93,16 +93,16 @@ namespace ValteNo.Configuration.AirSystems
             HeatSys2.DesignCapacity = 1f;
             HeatSys2.DesignPower = 3.3f;
             HeatSys2.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            HeatSys2.DesignPowerOption = AS_PerformanceTypes.ConstantPerformance;
+            HeatSys2.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
             // No compressor cutoff is selected, so the -15 degree value below is stored only. The
             // gas direct heat (0.85 efficiency) is set up as auxiliary heat with an upper cutoff
             // of 40.
-            HeatSys2.DXConfig = AS_DXConfigTypes.NoCutoff;
+            HeatSys2.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             HeatSys2.CutoffOAT = -15f;
-            HeatSys2.DirectHeatType = AS_DirectHeatTypes.Gas;
+            HeatSys2.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             HeatSys2.DirectHeatCapacity = 1f;
             HeatSys2.DirectHeatEff = 0.85f;
-            HeatSys2.DirectHeatOption = AS_PerformanceTypes.TypicalPerformance;
+            HeatSys2.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             HeatSys2.DirectHeatMiscElec = 0f;
             HeatSys2.AuxHeatUpperCutoff = 40f;
         }
@@ -199,7 +199,7 @@ namespace ValteNo.Configuration.AirSystems
             ReturnFan2.KWvalues[9] = 0.81f;
             ReturnFan2.KWvalues[10] = 0.91f;
             ReturnFan2.KWvalues[11] = 1f;
-            ReturnFan2.FanControl = AS_FanControlTypes.ContinuousFan;
+            ReturnFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             ReturnFan2.LowSpeedFlow = 100;
             ReturnFan2.MidSpeedFlow = 0;
             AS_Defaulter.SetAFactorDefaults(ReturnFan2);
@@ -226,7 +226,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan2Copy.KWvalues[9] = 0.81f;
             SupplyFan2Copy.KWvalues[10] = 0.91f;
             SupplyFan2Copy.KWvalues[11] = 1f;
-            SupplyFan2Copy.FanControl = AS_FanControlTypes.ContinuousFan;
+            SupplyFan2Copy.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             SupplyFan2Copy.LowSpeedFlow = 100;
             SupplyFan2Copy.MidSpeedFlow = 0;
             AS_Defaulter.SetAFactorDefaults(SupplyFan2Copy);
@@ -270,13 +270,13 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat2.DesignCapacity = 1f;
             PreHeat2.DesignPower = 3.6f;
             PreHeat2.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            PreHeat2.DesignPowerOption = AS_PerformanceTypes.ConstantPerformance;
-            PreHeat2.DXConfig = AS_DXConfigTypes.NoCutoff;
+            PreHeat2.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            PreHeat2.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             PreHeat2.CutoffOAT2 = 0f;
-            PreHeat2.DirectHeatType = AS_DirectHeatTypes.Gas;
+            PreHeat2.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             PreHeat2.DirectHeatCapacity = 1f;
             PreHeat2.DirectHeatEff = 0.85f;
-            PreHeat2.DirectHeatOption = AS_PerformanceTypes.TypicalPerformance;
+            PreHeat2.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             PreHeat2.DirectHeatMiscElec = 0f;
         }
 
@@ -297,13 +297,13 @@ namespace ValteNo.Configuration.AirSystems
             PreCool2.DesignCapacity = 1f;
             PreCool2.DesignPower = 11f;
             PreCool2.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-            PreCool2.DesignPowerOption = AS_PerformanceTypes.ConstantPerformance;
-            PreCool2.DXConfig = AS_DXConfigTypes.NoCutoff;
+            PreCool2.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            PreCool2.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             PreCool2.CutoffOAT2 = 0f;
-            PreCool2.DirectHeatType = AS_DirectHeatTypes.None;
+            PreCool2.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             PreCool2.DirectHeatCapacity = 0f;
             PreCool2.DirectHeatEff = 0f;
-            PreCool2.DirectHeatOption = AS_PerformanceTypes.TypicalPerformance;
+            PreCool2.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             PreCool2.DirectHeatMiscElec = 0f;
         }
 
@@ -340,7 +340,7 @@ namespace ValteNo.Configuration.AirSystems
         {
             // The shared helper fills in the energy recovery fields with no heat recovery
             // selected.
-            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.NoHeatRecovery);
+            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecUnused);
         }
 
         #endregion
@@ -440,7 +440,7 @@ namespace ValteNo.Configuration.AirSystems
             // The base defaults are applied first, and then the terminal type is replaced with a
             // closed-loop WSHP unit.
             base.PopulateZoneTerminalUnit(terminalUnit);
-            terminalUnit.TermType = AS_SupplyTerminalTypes.ClosedLoopWSHP;
+            terminalUnit.TermType = AS_SupplyTerminalTypes.STT_FAN_COIL;
         }
 
         // Token: 0x06001C00 RID: 7168 RVA: 0x000463D5 File Offset: 0x000445D5

@@ -47,9 +47,9 @@ namespace ValteNo.Configuration.AirSystems
             // EER 11.0 in Btu/W means 11 Btu/h of cooling per watt of input, about 3.2 W of
             // cooling per W of input, since 1 W is 3.412 Btu/h.
             CoolSys.DesignPower = 11.0F;
-            CoolSys.DesignPowerUnits = AS_DesignPowerUOM.EERBtuWperWpermin;
-            CoolSys.DesignPowerOption = AS_PerformanceTypes.CapacityFactors;
-            CoolSys.DXConfig = AS_DXConfigTypes.Standard;
+            CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+            CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             CoolSys.CutoffOAT2 = 15;
         }
         override public void PopulateHeatSys(Project.AirSystems.AS_HeatSys HeatSys)
@@ -74,16 +74,16 @@ namespace ValteNo.Configuration.AirSystems
             // A COP of 3.3 gives 3.3 kW of heat for each kW of electrical input.
             HeatSys.DesignPower = 3.3F;
             HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            HeatSys.DesignPowerOption = AS_PerformanceTypes.CapacityFactors;
-            HeatSys.DXConfig = AS_DXConfigTypes.Standard;
+            HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             // The outdoor cutoff is -15 here, while the split system cutoff below is -4; the two
             // defaults differ.
             HeatSys.CutoffOAT = -15.0F;
-            HeatSys.DirectHeatType = AS_DirectHeatTypes.Electric;
+            HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             HeatSys.DirectHeatCapacity = 1.0F;
             // An efficiency of 0.85 means 1.0 kW of fuel gives 0.85 kW of heat delivered.
             HeatSys.DirectHeatEff = 0.85F;
-            HeatSys.DirectHeatOption = AS_PerformanceTypes.Default;
+            HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             HeatSys.DirectHeatMiscElec = 0;
             // Auxiliary heat may run only at or below 40 °F outdoors; the same value is used for
             // the split system, so change both together.
@@ -92,7 +92,7 @@ namespace ValteNo.Configuration.AirSystems
         override public void PopulateOutVent(Project.AirSystems.AS_OutdoorVent OutVent)
         {
             OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
-            OutVent.DOASType = AS_DOASType.StandardDOAS;
+            OutVent.DOASType = AS_DOASType.DOAS_AirToTerminalInlet;
             OutVent.MinCO2 = 100;
             OutVent.MaxCO2 = 700;
             OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
@@ -133,7 +133,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan.KWvalues[9] = 0.81F;
             SupplyFan.KWvalues[10] = 0.91F;
             SupplyFan.KWvalues[11] = 1.0F;
-            SupplyFan.FanControl = AS_FanControlTypes.Constant;
+            SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             // Low speed flow of 100 matches full flow, which fits the Constant fan control set
             // just before it.
             SupplyFan.LowSpeedFlow = 100;
@@ -164,7 +164,7 @@ namespace ValteNo.Configuration.AirSystems
             ReturnFan.KWvalues[9] = 0.81F;
             ReturnFan.KWvalues[10] = 0.91F;
             ReturnFan.KWvalues[11] = 1.0F;
-            ReturnFan.FanControl = AS_FanControlTypes.Constant;
+            ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             ReturnFan.LowSpeedFlow = 100;
             ReturnFan.MidSpeedFlow = 0;
             AS_Defaulter.SetAFactorDefaults(ReturnFan);
@@ -188,7 +188,7 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan2.KWvalues[9] = 0.81F;
             SupplyFan2.KWvalues[10] = 0.91F;
             SupplyFan2.KWvalues[11] = 1.0F;
-            SupplyFan2.FanControl = AS_FanControlTypes.Constant;
+            SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             SupplyFan2.LowSpeedFlow = 100;
             SupplyFan2.MidSpeedFlow = 0;
             AS_Defaulter.SetAFactorDefaults(SupplyFan2);
@@ -217,13 +217,13 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat.DesignCapacity = 1.0F;
             PreHeat.DesignPower = 3.1F;
             PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            PreHeat.DesignPowerOption = AS_PerformanceTypes.CapacityFactors;
-            PreHeat.DXConfig = AS_DXConfigTypes.Standard;
+            PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             PreHeat.CutoffOAT2 = 0;
-            PreHeat.DirectHeatType = AS_DirectHeatTypes.Electric;
+            PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             PreHeat.DirectHeatCapacity = 1.0F;
             PreHeat.DirectHeatEff = 0.85F;
-            PreHeat.DirectHeatOption = AS_PerformanceTypes.Default;
+            PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             PreHeat.DirectHeatMiscElec = 0;
         }
         override public void PopulatePreCool(Project.AirSystems.AS_PreCoolCoil PreCool)
@@ -240,14 +240,14 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.DesignEWB = 67;
             PreCool.DesignCapacity = 1.0F;
             PreCool.DesignPower = 11.0F;
-            PreCool.DesignPowerUnits = AS_DesignPowerUOM.EERBtuWperWpermin;
-            PreCool.DesignPowerOption = AS_PerformanceTypes.CapacityFactors;
-            PreCool.DXConfig = AS_DXConfigTypes.Standard;
+            PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+            PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             PreCool.CutoffOAT2 = 0;
-            PreCool.DirectHeatType = AS_DirectHeatTypes.None;
+            PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
             PreCool.DirectHeatCapacity = 0;
             PreCool.DirectHeatEff = 0;
-            PreCool.DirectHeatOption = AS_PerformanceTypes.Default;
+            PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
             PreCool.DirectHeatMiscElec = 0;
         }
         override public void PopulateHumidity(Project.AirSystems.AS_Humidifier Humidity)
@@ -270,7 +270,7 @@ namespace ValteNo.Configuration.AirSystems
         {
             // Shared vent reclaim defaults are used, with a plate exchanger chosen for this
             // system.
-            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.Plate);
+            AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecUnused);
         }
         override public void PopulateSafetyFac(Project.AirSystems.AS_SafetyFactors SafetyFac)
         {
@@ -340,7 +340,7 @@ namespace ValteNo.Configuration.AirSystems
             // The base defaults are applied first, and only the terminal type is then overwritten;
             // reversing the order would let the base undo the DX setting.
             base.PopulateZoneTerminalUnit(terminalUnit);
-            terminalUnit.TermType = AS_SupplyTerminalTypes.DX;
+            terminalUnit.TermType = AS_SupplyTerminalTypes.STT_FAN_COIL;
         }
         override public void PopulateZoneTermCoolingEquip(Project.AirSystems.AS_ZoneDefinition.ZoneTerminalCooling termClgEquip)
         {

@@ -45,9 +45,9 @@ namespace ValteNo.Configuration.AirSystems
 			// unit of capacity; heating below states its 3.3 as a COP instead.
 			coolSys.DesignCapacity = 1f;
 			coolSys.DesignPower = 11f;
-			coolSys.DesignPowerUnits = AS_DesignPowerUOM.Power;
-			coolSys.DesignPowerOption = AS_PerformanceTypes.Efficiency;
-			coolSys.DXConfig = AS_DXConfigTypes.Split;
+			coolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+			coolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			coolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			coolSys.CutoffOAT2 = 15f;
 		}
 
@@ -74,13 +74,13 @@ namespace ValteNo.Configuration.AirSystems
 			heatSys.DesignCapacity = 1f;
 			heatSys.DesignPower = 3.3f;
 			heatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			heatSys.DesignPowerOption = AS_PerformanceTypes.Efficiency;
-			heatSys.DXConfig = AS_DXConfigTypes.Split;
+			heatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			heatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			heatSys.CutoffOAT = -15f;
-			heatSys.DirectHeatType = AS_DirectHeatTypes.NaturalGas;
+			heatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			heatSys.DirectHeatCapacity = 1f;
 			heatSys.DirectHeatEff = 0.85f;
-			heatSys.DirectHeatOption = AS_PerformanceTypes.Capacity;
+			heatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			heatSys.DirectHeatMiscElec = 0f;
 			heatSys.AuxHeatUpperCutoff = 40f;
 		}
@@ -132,7 +132,7 @@ namespace ValteNo.Configuration.AirSystems
 			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[9] = 0.81f;
 			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[10] = 0.91f;
 			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[11] = 1f;
-			supplyFan.FanControl = AS_FanControlTypes.Constant;
+			supplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			supplyFan.LowSpeedFlow = 100;
 			supplyFan.MidSpeedFlow = 0;
 			// SetAFactorDefaults runs last, after type, efficiency, KW table and control are set,
@@ -160,7 +160,7 @@ namespace ValteNo.Configuration.AirSystems
 			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[9] = 0.81f;
 			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[10] = 0.91f;
 			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[11] = 1f;
-			returnFan.FanControl = AS_FanControlTypes.Constant;
+			returnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			returnFan.LowSpeedFlow = 100;
 			returnFan.MidSpeedFlow = 0;
 			AS_Defaulter.SetAFactorDefaults(ReturnFan);
@@ -186,7 +186,7 @@ namespace ValteNo.Configuration.AirSystems
 			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[9] = 0.81f;
 			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[10] = 0.91f;
 			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[11] = 1f;
-			supplyFan.FanControl = AS_FanControlTypes.Constant;
+			supplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			supplyFan.LowSpeedFlow = 100;
 			supplyFan.MidSpeedFlow = 0;
 			AS_Defaulter.SetAFactorDefaults(SupplyFan2);
@@ -205,7 +205,7 @@ namespace ValteNo.Configuration.AirSystems
 			((AS_PreCoil)PreHeat).Used = false;
 			((AS_PreCoil)PreHeat).Setpoint = 70f;
 			((AS_PreCoil)PreHeat).DownStream = true;
-			((AS_PreCoil)PreHeat).Source = AS_HeatCoolSourceTypes.DirectFired;
+			((AS_PreCoil)PreHeat).Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 			// PreHeat converts implicitly to AS_PreCoil here, so preCoil and PreHeat are the same
 			// coil; DesignEDB is set through PreHeat because it is declared on the heating coil
 			// type rather than on the shared base.
@@ -219,13 +219,13 @@ namespace ValteNo.Configuration.AirSystems
 			preCoil.DesignCapacity = 1f;
 			preCoil.DesignPower = 4.2f;
 			preCoil.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			preCoil.DesignPowerOption = AS_PerformanceTypes.Efficiency;
-			preCoil.DXConfig = AS_DXConfigTypes.Split;
+			preCoil.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			preCoil.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			preCoil.CutoffOAT2 = 0f;
-			preCoil.DirectHeatType = AS_DirectHeatTypes.NaturalGas;
+			preCoil.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			preCoil.DirectHeatCapacity = 1f;
 			preCoil.DirectHeatEff = 0.85f;
-			preCoil.DirectHeatOption = AS_PerformanceTypes.Capacity;
+			preCoil.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			preCoil.DirectHeatMiscElec = 0f;
 		}
 
@@ -234,7 +234,7 @@ namespace ValteNo.Configuration.AirSystems
 			((AS_PreCoil)PreCool).Used = false;
 			((AS_PreCoil)PreCool).Setpoint = 75f;
 			((AS_PreCoil)PreCool).DownStream = true;
-			((AS_PreCoil)PreCool).Source = AS_HeatCoolSourceTypes.CentralEquip;
+			((AS_PreCoil)PreCool).Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
 			// PreCool and preCoil are the same coil; DesignEWB is set through PreCool because it
 			// is declared on the cooling coil type. Direct heat is cleared to None with zero
 			// capacity and efficiency, since a precooling coil has no burner.
@@ -247,14 +247,14 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.DesignEWB = 67f;
 			preCoil.DesignCapacity = 1f;
 			preCoil.DesignPower = 11f;
-			preCoil.DesignPowerUnits = AS_DesignPowerUOM.Power;
-			preCoil.DesignPowerOption = AS_PerformanceTypes.Efficiency;
-			preCoil.DXConfig = AS_DXConfigTypes.Split;
+			preCoil.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+			preCoil.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			preCoil.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			preCoil.CutoffOAT2 = 0f;
-			preCoil.DirectHeatType = AS_DirectHeatTypes.None;
+			preCoil.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			preCoil.DirectHeatCapacity = 0f;
 			preCoil.DirectHeatEff = 0f;
-			preCoil.DirectHeatOption = AS_PerformanceTypes.Capacity;
+			preCoil.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			preCoil.DirectHeatMiscElec = 0f;
 		}
 
@@ -278,7 +278,7 @@ namespace ValteNo.Configuration.AirSystems
 
 		public override void PopulateVentRec(AS_VentReclaim VentRec)
 		{
-			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.None);
+			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecUnused);
 		}
 
 		public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)
@@ -348,7 +348,7 @@ namespace ValteNo.Configuration.AirSystems
 			// The base terminal defaults are applied first, and only the terminal type is then
 			// overridden, so this class depends on everything else the base sets.
 			base.PopulateZoneTerminalUnit(terminalUnit);
-			terminalUnit.TermType = AS_SupplyTerminalTypes.OpenOnly;
+			terminalUnit.TermType = AS_SupplyTerminalTypes.STT_FAN_COIL;
 		}
 
 		public override void PopulateASD(AS_AirflowSizing ASD)

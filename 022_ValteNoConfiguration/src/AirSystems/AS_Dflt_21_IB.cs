@@ -248,7 +248,7 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 			PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			PreCool.CutoffOAT2 = 0f;
-			PreCool.DirectHeatType = AS_DirectHeatTypes.NoDevice;
+			PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			PreCool.DirectHeatCapacity = 0f;
 			PreCool.DirectHeatEff = 0f;
 			PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
@@ -277,7 +277,7 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			// The shared ventilation reclaim defaults are used, with a rotary wheel type chosen to
 			// match the rotary-wheel DOAS type set on the outdoor ventilation.
-			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.RotaryWheel);
+			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecSensibleLatent);
 		}
 
 		public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)
@@ -348,7 +348,7 @@ namespace ValteNo.Configuration.AirSystems
 			// airflow ratio from this class replace them. Moving the base call after these lines
 			// would undo these settings.
 			base.PopulateZoneTerminalUnit(terminalUnit);
-			terminalUnit.TermType = AS_SupplyTerminalTypes.VAV;
+			terminalUnit.TermType = AS_SupplyTerminalTypes.STT_INDUCTION_BEAM;
 			terminalUnit.CoilBypass = 0.09f;
 			terminalUnit.AirflowRatio = 3f;
 		}

@@ -42,8 +42,8 @@ namespace ValteNo.Configuration.AirSystems
 			// With EER units, 11 means 11 Btu/h of cooling per watt of input at the 95 °F / 67 °F
 			// rating point.
 			aS_CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			aS_CoolSys.DesignPowerOption = AS_PerformanceTypes.eAS_PlantData;
-			aS_CoolSys.DXConfig = AS_DXConfigTypes.eAS_CondFansCyclingWithCompressor;
+			aS_CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			aS_CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			aS_CoolSys.CutoffOAT2 = 15f;
 		}
 
@@ -71,14 +71,14 @@ namespace ValteNo.Configuration.AirSystems
 			aS_HeatSys.DesignPower = 3.3f;
 			// With COPh units, 3.3 means 3.3 units of heat delivered per unit of electric input at
 			// the 47 °F rating point set above.
-			aS_HeatSys.DesignPowerUnits = AS_DesignPowerUOM.eAS_COPh;
-			aS_HeatSys.DesignPowerOption = AS_PerformanceTypes.eAS_PlantData;
-			aS_HeatSys.DXConfig = AS_DXConfigTypes.eAS_CondFansCyclingWithCompressor;
+			aS_HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			aS_HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			aS_HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			aS_HeatSys.CutoffOAT = -15f;
-			aS_HeatSys.DirectHeatType = AS_DirectHeatTypes.eAS_NoDirectHeat;
+			aS_HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			aS_HeatSys.DirectHeatCapacity = 1f;
 			aS_HeatSys.DirectHeatEff = 0.85f;
-			aS_HeatSys.DirectHeatOption = AS_PerformanceTypes.eAS_ManufacturerData;
+			aS_HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			aS_HeatSys.DirectHeatMiscElec = 0f;
 			aS_HeatSys.AuxHeatUpperCutoff = 40f;
 		}
@@ -129,7 +129,7 @@ namespace ValteNo.Configuration.AirSystems
 			aS_Fan.KWvalues[9] = 0.81f;
 			aS_Fan.KWvalues[10] = 0.91f;
 			aS_Fan.KWvalues[11] = 1f;
-			aS_Fan.FanControl = AS_FanControlTypes.eAS_ConstantVolume;
+			aS_Fan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			aS_Fan.UnoccFanControl = AS_UnoccFanControl.UFC_CYCLED_ON_DEMAND;
 			aS_Fan.LowSpeedFlow = 100;
 			aS_Fan.MidSpeedFlow = 0;
@@ -159,7 +159,7 @@ namespace ValteNo.Configuration.AirSystems
 			aS_Fan.KWvalues[9] = 0.81f;
 			aS_Fan.KWvalues[10] = 0.91f;
 			aS_Fan.KWvalues[11] = 1f;
-			aS_Fan.FanControl = AS_FanControlTypes.eAS_ConstantVolume;
+			aS_Fan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			aS_Fan.LowSpeedFlow = 100;
 			aS_Fan.MidSpeedFlow = 0;
 			// The return fan sets no unoccupied control or unoccupied flow, so those keep whatever
@@ -189,7 +189,7 @@ namespace ValteNo.Configuration.AirSystems
 			aS_Fan.KWvalues[9] = 0.81f;
 			aS_Fan.KWvalues[10] = 0.91f;
 			aS_Fan.KWvalues[11] = 1f;
-			aS_Fan.FanControl = AS_FanControlTypes.eAS_ConstantVolume;
+			aS_Fan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			aS_Fan.LowSpeedFlow = 100;
 			aS_Fan.MidSpeedFlow = 0;
 			AS_Defaulter.SetAFactorDefaults(SupplyFan2);
@@ -222,14 +222,14 @@ namespace ValteNo.Configuration.AirSystems
 			aS_PreHeatCoil.DesignEDB = 70f;
 			aS_PreHeatCoil.DesignCapacity = 1f;
 			aS_PreHeatCoil.DesignPower = 4.2f;
-			aS_PreHeatCoil.DesignPowerUnits = AS_DesignPowerUOM.eAS_COPh;
-			aS_PreHeatCoil.DesignPowerOption = AS_PerformanceTypes.eAS_PlantData;
-			aS_PreHeatCoil.DXConfig = AS_DXConfigTypes.eAS_CondFansCyclingWithCompressor;
+			aS_PreHeatCoil.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			aS_PreHeatCoil.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			aS_PreHeatCoil.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			aS_PreHeatCoil.CutoffOAT2 = 0f;
-			aS_PreHeatCoil.DirectHeatType = AS_DirectHeatTypes.eAS_NoDirectHeat;
+			aS_PreHeatCoil.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			aS_PreHeatCoil.DirectHeatCapacity = 1f;
 			aS_PreHeatCoil.DirectHeatEff = 0.85f;
-			aS_PreHeatCoil.DirectHeatOption = AS_PerformanceTypes.eAS_ManufacturerData;
+			aS_PreHeatCoil.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			aS_PreHeatCoil.DirectHeatMiscElec = 0f;
 		}
 
@@ -250,15 +250,15 @@ namespace ValteNo.Configuration.AirSystems
 			aS_PreCoolCoil.DesignCapacity = 1f;
 			aS_PreCoolCoil.DesignPower = 11f;
 			aS_PreCoolCoil.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			aS_PreCoolCoil.DesignPowerOption = AS_PerformanceTypes.eAS_PlantData;
-			aS_PreCoolCoil.DXConfig = AS_DXConfigTypes.eAS_CondFansCyclingWithCompressor;
+			aS_PreCoolCoil.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			aS_PreCoolCoil.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			aS_PreCoolCoil.CutoffOAT2 = 0f;
 			// Electric direct heat is selected, but capacity and efficiency are zero, so no heat
 			// output comes from this default.
-			aS_PreCoolCoil.DirectHeatType = AS_DirectHeatTypes.eAS_ElectricHeat;
+			aS_PreCoolCoil.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			aS_PreCoolCoil.DirectHeatCapacity = 0f;
 			aS_PreCoolCoil.DirectHeatEff = 0f;
-			aS_PreCoolCoil.DirectHeatOption = AS_PerformanceTypes.eAS_ManufacturerData;
+			aS_PreCoolCoil.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
 			aS_PreCoolCoil.DirectHeatMiscElec = 0f;
 		}
 
@@ -283,7 +283,7 @@ namespace ValteNo.Configuration.AirSystems
 
 		public override void PopulateVentRec(AS_VentReclaim VentRec)
 		{
-			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.eAS_OutdoorAirOnly);
+			AS_Defaulter.PopulateVentRec_Common(VentRec, AS_VentilationReclaimTypes.VentRecSensibleLatent);
 		}
 
 		public override void PopulateSafetyFac(AS_SafetyFactors SafetyFac)
@@ -356,7 +356,7 @@ namespace ValteNo.Configuration.AirSystems
 			// The base defaults are applied first, and then only the terminal type and airflow
 			// ratio are replaced. Reordering these calls would let the base values overwrite both.
 			base.PopulateZoneTerminalUnit(terminalUnit);
-			terminalUnit.TermType = AS_SupplyTerminalTypes.eAS_Terminal_WC_Radiator;
+			terminalUnit.TermType = AS_SupplyTerminalTypes.STT_ACTIVE_CHILLED_BEAM;
 			terminalUnit.AirflowRatio = 3f;
 		}
 

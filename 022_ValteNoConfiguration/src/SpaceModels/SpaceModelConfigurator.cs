@@ -262,7 +262,7 @@ namespace ValteNo.Configuration.SpaceModels
 				// With no ventilation standard the usage ID is reset to 0 but the OA requirements
 				// keep their old values; when no match is found for the new standard the same
 				// happens.
-				if (newStdCode == PRF_VentilationStandards.NONE)
+				if (newStdCode == PRF_VentilationStandards.USER_DEFINED)
 					space.Ventilation.SpaceUsageID = 0;
 				else
 				{

@@ -181,7 +181,7 @@ namespace ValteNo.Configuration.SpaceTypes
                 {
                     Project.SpaceTypes.SPT_SpaceType space = this.ProjectConfigurator.RetrieveSpaceType(spaceTypeIndex.ID);
 
-                    if (newStdCode == Project.Preferences.PRF_VentilationStandards.None)
+                    if (newStdCode == Project.Preferences.PRF_VentilationStandards.USER_DEFINED)
                     {
                         space.Ventilation.SpaceUsageID = 0;
                     }

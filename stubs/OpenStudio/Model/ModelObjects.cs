@@ -4058,9 +4058,9 @@ namespace OpenStudio
             Set("Model", model);
         }
 
-        public bool setKeyValue(double value)
+        public bool setKeyValue(string keyValue)
         {
-            return Set("KeyValue", value);
+            return Set("KeyValue", keyValue);
         }
 
         public bool setReportingFrequency(string value)

@@ -1,4 +1,4 @@
-using rds = ValteNo.Project.CalculationResults.AirSystemEnergy;
+using rds = ValteNo.Project.CalculationResults.OutflagRepository;
 using Telvovel.eDesign;
 using Telvovel.eDesign.UnitsOfMeasure;
 using static ValteNo.Calculations.EPTranslator.OutputProcessor;

@@ -21,16 +21,16 @@ namespace ValteNo.GUI.Building.View.Roofs
 				case RoofShapes.Flat:
 					return ImageSources.RoofFlat;
 
-				case RoofShapes.SingleSlopeRA:
+				case RoofShapes.SingleSlopeR:
 					return ImageSources.RoofSingleSlopeR;
 
-				case RoofShapes.SingleSlopeLA:
+				case RoofShapes.SingleSlopeL:
 					return ImageSources.RoofSingleSlopeL;
 
-				case RoofShapes.SingleSlopeTA:
+				case RoofShapes.SingleSlopeT:
 					return ImageSources.RoofSingleSlopeT;
 
-				case RoofShapes.SingleSlopeBA:
+				case RoofShapes.SingleSlopeB:
 					return ImageSources.RoofSingleSlopeB;
 
 				case RoofShapes.HipTR:
@@ -45,16 +45,16 @@ namespace ValteNo.GUI.Building.View.Roofs
 				case RoofShapes.HipBL:
 					return ImageSources.RoofHip3DBL;
 
-				case RoofShapes.Valley3DTR:
+				case RoofShapes.ValleyTR:
 					return ImageSources.RoofValley3DTR;
 
-				case RoofShapes.Valley3DBR:
+				case RoofShapes.ValleyBR:
 					return ImageSources.RoofValley3DBR;
 
-				case RoofShapes.Valley3DTL:
+				case RoofShapes.ValleyTL:
 					return ImageSources.RoofValley3DTL;
 
-				case RoofShapes.Valley3DBL:
+				case RoofShapes.ValleyBL:
 					return ImageSources.RoofValley3DBL;
 			}
 			// A shape with no case here throws, so each new RoofShapes value needs its own image

@@ -447,6 +447,14 @@ namespace ValteNo.GUI.Building.ViewModel.FloorPlans
 			archivePixelsPerMM = SelectedFloorPlanImage.PixelsPerMM;
 		}
 
+		private void RecordIfLastCalibrationResultedInChanges(FloorPlanViewModel floorPlan)
+		{
+			lastCalibrationResultedInChanges = archiveIsOrientationCalibrated != floorPlan.IsOrientationCalibrated
+				|| archiveAngleOfNorth != floorPlan.AngleOfNorth
+				|| archiveIsScaleCalibrated != floorPlan.IsScaleCalibrated
+				|| archivePixelsPerMM != floorPlan.PixelsPerMM;
+		}
+
 		private void NotifyChangesFloorPlanImages()
 		{
 			OnPropertyChanged(nameof(SortedFloorPlanImages));

@@ -93,6 +93,14 @@ namespace ValteNo.GUI.Building.ViewModel.FloorPlans
       }
 
       /// <summary>
+      /// The angle of the arrow from start to end, in degrees clockwise from the world's +Y axis.
+      /// </summary>
+      private void CalcAngle()
+      {
+         OrientationAngle = Math.Atan2(EndPosition.World.X - StartPosition.World.X, EndPosition.World.Y - StartPosition.World.Y) * 180.0 / Math.PI;
+      }
+
+      /// <summary>
       /// Sets the position of angle display text.
       /// </summary>
       private void SetAngleTextPosition()

@@ -19,8 +19,8 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         /// </summary>
         public OpeningTypes Type { get => type; set { if (type == value) return; type = value; OnPropertyChanged(nameof(ShowSingleWindow)); OnPropertyChanged(nameof(ShowSingleDoor)); OnPropertyChanged(nameof(ShowSkylight)); OnPropertyChanged(nameof(Type)); } }
         public SceneCoordinate Position { get => position; set { if (object.Equals(position, value)) return; position = value; OnPropertyChanged(nameof(Position)); } }
-        public bool ShowSingleWindow { get { return Type == OpeningTypes.SingleWindow; } }
-        public bool ShowSingleDoor { get { return Type == OpeningTypes.SingleDoor; } }
+        public bool ShowSingleWindow { get { return Type == OpeningTypes.Window; } }
+        public bool ShowSingleDoor { get { return Type == OpeningTypes.Door; } }
         public bool ShowSkylight { get { return Type == OpeningTypes.Skylight; } }
 
         /// <summary>

@@ -36,6 +36,15 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
             return groups;
         }
 
+        /// <summary>
+        /// A roof level has no height, so it overlaps a level whose span holds its bottom, ends included.
+        /// </summary>
+        private static bool HasRoofLevelOverlapping(ILevelDiagramDropdownItem a, ILevelDiagramDropdownItem b)
+        {
+            return (a.ForceToBackInOverlapGroup && b.Bottom <= a.Bottom && a.Bottom <= b.Top)
+                || (b.ForceToBackInOverlapGroup && a.Bottom <= b.Bottom && b.Bottom <= a.Top);
+        }
+
         private static bool IsVerticallyOverlapping(ILevelDiagramDropdownItem a, ILevelDiagramDropdownItem b)
         {
             // The check passes only when a.Bottom <= b.Top and b.Bottom < a.Top. For example,
@@ -46,6 +55,16 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
             }
 
             return false;
+        }
+    }
+    internal static class LevelDiagramDropdownItemExtensions
+    {
+        /// <summary>
+        /// Roof levels, drawn behind the others, get a darker color than occupiable levels.
+        /// </summary>
+        public static void SetColor(this ILevelDiagramDropdownItem item)
+        {
+            item.Color = item.ForceToBackInOverlapGroup ? System.Windows.Media.Brushes.SlateGray : System.Windows.Media.Brushes.LightSteelBlue;
         }
     }
 }

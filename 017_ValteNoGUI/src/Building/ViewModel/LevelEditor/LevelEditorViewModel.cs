@@ -931,6 +931,18 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
             selectedSceneItemWhenModeLastChanged = SceneManager.SelectedItem;
         }
 
+        private void NudgeSelectedItem(Key key)
+        {
+            var (dx, dy) = GetNudgedMotion(key);
+            switch (SceneManager.SelectedItem)
+            {
+                case SketchRegionBoundaryItem boundary: NudgeRegionBoundary(boundary, dx, dy); break;
+                case SketchStubWallItem stub: NudgeStub(stub, dx, dy); break;
+                case StraightGuidelineItem gl: NudgeStraightGuidelineitem(gl, dx, dy); break;
+            }
+            BuildingViewModel.HandleDone();
+        }
+
         private void NudgeRegionBoundary(SketchRegionBoundaryItem boundary, double dx, double dy)
         {
             var (handleA_scene, handleB_scene) = NudgeSketchBoundaryItem(boundary, dx, dy);

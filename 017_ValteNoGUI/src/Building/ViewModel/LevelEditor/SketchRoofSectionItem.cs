@@ -183,7 +183,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         /// </summary>
         private void SetPitchFieldInfo()
         {
-            if (this.Shape == RoofShapes.Invalid)
+            if (this.Shape == RoofShapes.undefined)
             {
                 return;
             }
@@ -250,7 +250,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
             base.UpdateView();
 
             // With an Invalid shape no roof is drawn, and RoofGeometry keeps its last value.
-            if (this.RoofSectionData.Shape != RoofShapes.Invalid)
+            if (this.RoofSectionData.Shape != RoofShapes.undefined)
             {
                 // Each pitched surface is flattened to XY, rounded to integer points and mapped
                 // from world to screen coordinates.

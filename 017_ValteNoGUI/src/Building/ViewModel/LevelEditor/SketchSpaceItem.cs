@@ -36,7 +36,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 		}
 		private TxnManager<SketchSpaceItem, Space> txnManager;
 
-		public OccupiableLevel OccupiableLevel { get { return Level; } }
+		public OccupiableLevel OccupiableLevel { get { return Level as OccupiableLevel; } }
 		public override void SaveDataChanges()
 		{
 			txnManager.SaveToDataObject();
@@ -54,7 +54,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 		}
 		
 		
-		public Space SpaceData { get { return Data; } }
+		public Space SpaceData { get { return Data as Space; } }
 
 		/// <summary>
 		/// Keeps IsMultiLevel and IsUnmodeled exclusive. Each fix-up setter raises its own change
@@ -81,8 +81,8 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 				{
                     // When a space becomes modeled again, both height options are reset to follow
                     // the building.
-                    CeilingSpaceOption = SpaceHeightOptions.Building;
-                    RaisedFloorOption = SpaceHeightOptions.Building;
+                    CeilingSpaceOption = SpaceHeightOptions.SameAsLevel;
+                    RaisedFloorOption = SpaceHeightOptions.SameAsLevel;
                 }
             }
 

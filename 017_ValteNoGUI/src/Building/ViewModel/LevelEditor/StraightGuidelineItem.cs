@@ -124,6 +124,17 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
     }
 
     /// <summary>
+    /// Recomputes the screen ends and the direction from the two world points.
+    /// </summary>
+    private void Refresh()
+    {
+      if (Data == null || SceneManager == null) { return; }
+      Start = Position1;
+      End = Position2;
+      PrincipleDirection = 180 - (Data.Point1.ToPoint2D() - Data.Point2.ToPoint2D()).SignedAngleTo(MathNet.Spatial.Euclidean.Vector2D.YAxis, false, false).Degrees;
+    }
+
+    /// <summary>
     /// Empty extents keep guidelines out of any zoom-to-fit calculation.
     /// </summary>
     public override Rect GetWorldExtents()

@@ -69,7 +69,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         IEnumerable<IEnumerable<SceneCoordinate>> figures = l.Sections.Select(ConvertCoordinates);
         var pathGeometry = new PathGeometry()
         {
-          Figures = PathFigureHelper.CoordinatesToPathFigures(figures, close: true)
+          Figures = PathFigureHelper.CoordinatesToPathFigures(figures, isClosed: true)
         };
 
         var item = new WallGroupGeometryItem()

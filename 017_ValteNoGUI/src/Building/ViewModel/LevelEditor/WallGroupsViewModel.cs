@@ -596,7 +596,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         }
 
         private static readonly IEnumerable<string> vmPropertiesWhichAffectOutput =
-            new [] { nameof(OpeningTemplateViewModel.TotalWidth), nameof(OpeningTemplateViewModel.Width) };
+            new [] { nameof(OpeningTemplateViewModel.TotalWidth), nameof(Openings.SingleSectionOpeningTemplateViewModel.Width) };
 
         /// <summary>
         /// Width edits on the shared opening template also move the opening end points. This

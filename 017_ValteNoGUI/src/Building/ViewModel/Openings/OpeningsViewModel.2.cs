@@ -165,7 +165,7 @@ namespace ValteNo.GUI.Building.ViewModel.Openings {
         /// </summary>
         public string DeletionWarningMessage => ReferenceCount == 0 ? $"Remove \"{Name}\"?" : $"Remove \"{Name}\" and all openings ({ReferenceCount}) based on it?";
 
-        public bool IsWindow => Type == ValteNo.Project.Buildings.OpeningTypes.SingleSection;
+        public bool IsWindow => Type == ValteNo.Project.Buildings.OpeningTypes.Window;
 
         public bool IsDoor => Type == ValteNo.Project.Buildings.OpeningTypes.Door;
 
