@@ -274,6 +274,14 @@ namespace ValteNo.Project
             return DuringClgDesign ? $"{MonthName} {(int) Hour}:00" : MonthName;
         }
 
+        /// <summary>
+        /// For example, "Jul 14:00", with a bare "Design Heating" for heating.
+        /// </summary>
+        public string ToShortString()
+        {
+            return DuringClgDesign ? $"{MonthName.Substring(0, 3)} {(int) Hour}:00" : MonthName;
+        }
+
         #region Enumerations
 
         [ComVisible(true)]

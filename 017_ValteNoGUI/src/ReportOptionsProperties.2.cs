@@ -164,23 +164,23 @@ namespace ValteNo.GUI
 		{
 			// Each report type maps to its own set of controls. A null means that report has no
 			// control for that setting, for example no graph or no peak choice.
-			RPT_AirSysDesOptions.Settings option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.AirSystemLoadSummaryReport];
+			RPT_AirSysDesOptions.Settings option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.AirSystemDesignLoadSummary];
 			UpdateOptionFromSystemDesignTab(option, chkSysLoadSummaryTable, null, null, chkSysLoadSummaryPeak, cmbSysLoadSummaryMonth, null, cmbSysLoadSummaryHour);
-			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.SystemSizingReport];
+			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.AirSystemSizingSummary];
 			UpdateOptionFromSystemDesignTab(option, chkSysSizingSummary, null, chkSysSizingSummaryXlsx, null, null, null, null);
-			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.HourlyAirSystemLoadsReport];
+			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.HourlyAirSystemLoads];
 			UpdateOptionFromSystemDesignTab(option, chkHourlySysLoadTable, chkHourlySysLoadGraph, null, null, cmbHourlySysLoadFromMonth, cmbHourlySysLoadToMonth, null);
-			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.HourlyZLsReport];
+			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.HourlyZoneLoads];
 			UpdateOptionFromSystemDesignTab(option, chkHourlyZoneLoadTable, chkHourlyZoneLoadGraph, null, null, cmbHourlyZoneLoadFromMonth, cmbHourlyZoneLoadToMonth, null);
-			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.PsychrometricsReport];
+			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.SystemPsychrometrics];
 			UpdateOptionFromSystemDesignTab(option, chkSysPsychrometricsTable, chkSysPsychrometricsGraph, null, chkSysPsychrometricsPeak, cmbSysPsychrometricsMonth, null, cmbSysPsychrometricsHour);
-			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.VentilationSummaryReport];
+			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.VentilationSizingSummary];
 			UpdateOptionFromSystemDesignTab(option, chkVentSizingSummary, null, chkVentSizingSummaryXlsx, null, null, null, null);
-			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.ZoneSizingReport];
+			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.ZoneSizingSummary];
 			UpdateOptionFromSystemDesignTab(option, chkZoneSizingSummary, null, chkZoneSizingSummaryXlsx, null, null, null, null);
-			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.ZoneLoadSummaryReport];
+			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.ZoneDesignHeatGainsLossesSummary];
 			UpdateOptionFromSystemDesignTab(option, chkZoneLoadSummaryTable, null, null, chkZoneLoadSummaryPeak, cmbZoneLoadSummaryMonth, null, cmbZoneLoadSummaryHour);
-			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.SpaceLoadSummaryReport];
+			option = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.SpaceDesignHeatGainsLossesSummary];
 			UpdateOptionFromSystemDesignTab(option, chkSpaceLoadSummaryTable, null, null, chkSpaceLoadSummaryPeak, cmbSpaceLoadSummaryMonth, null, cmbSpaceLoadSummaryHour);
 			// Replaces the stored system selections per alternative with the current list
 			// selection.
@@ -189,31 +189,31 @@ namespace ValteNo.GUI
 
 		private void UpdateDataHandlerForPlantDesignReportOptions()
 		{
-			RPT_PltDesOptions.Settings option = ViewController.Options.PltDesign.Options[PLANT_DES_REPORT_TYPES.PlantSizingReport];
+			RPT_PltDesOptions.Settings option = ViewController.Options.PltDesign.Options[PLANT_DES_REPORT_TYPES.SIZING_SUMMARY];
 			UpdateOptionFromPlantDesignTab(option, chkPlantSizingSummary, null, null, null);
-			option = ViewController.Options.PltDesign.Options[PLANT_DES_REPORT_TYPES.HourlyPlantLoadReport];
+			option = ViewController.Options.PltDesign.Options[PLANT_DES_REPORT_TYPES.HOURLY_CHILLER_LOAD_PROFILES];
 			UpdateOptionFromPlantDesignTab(option, chkHourlyLoadProfileTable, chkHourlyLoadProfileGraph, cmbHourlyLoadProfileFromMonth, cmbHourlyLoadProfileToMonth);
 			UpdateAltObjListFromC1ListView(c1ListPlantDesign, "PlantID", ViewController.Options.PltDesign.AlternativePlantLists);
 		}
 
 		private void UpdateDataHandlerForAlternativeReportOptions()
 		{
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.AnnualUtilityCalculationsReport] = chkAnnualCompCosts.Checked;
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.AnnualAltCostReport] = chkAnnualCostSummary.Checked;
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.AnnualCHWPlantEnergyUsageReport] = chkAnnualEnergySummary.Checked;
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.AnnualCostsByEnergyTypeReport] = chkAnnualEnergyCosts.Checked;
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.BillingReport] = chkBillingDetails.Checked;
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.CHWPlantEnergySummaryReport] = chkEnergyByType.Checked;
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.CHWPlantCompEnergySummaryReport] = chkEnergyByComp.Checked;
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.CHWPlantHVACvNonHVACEnergySummaryReport] = chkHVACandNonHVACCosts.Checked;
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.PerformanceRating] = chkPerfRatingSummary.Checked;
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.MonthlyCompCostsReport] = chkMonthlyCompCosts.Checked;
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.MonthlyCostsByEnergyTypeReport] = chkMonthlyEnergyCosts.Checked;
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.MonthlyAltCompCostsReport] = chkMonthyEnergyByType.Checked;
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.MonthlyUtilityCalcsReport] = chkMonthlyEnergyByComp.Checked;
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.UseProfileReport] = chkUseProfileTable.Checked;
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.UseProfileCSVReport] = chkUseProfileCSV.Checked;
-			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.UseProfileGraph] = chkUseProfileGraph.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.ANNUAL_COMPONENT_COSTS] = chkAnnualCompCosts.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.ANNUAL_COST_SUMMARY] = chkAnnualCostSummary.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.ANNUAL_ENERGY_AND_EMISSIONS_SUMMARY] = chkAnnualEnergySummary.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.ANNUAL_ENERGY_COSTS] = chkAnnualEnergyCosts.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.BILLING_DETAILS] = chkBillingDetails.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.ENERGY_BUDGET_BY_ENERGY_SOURCE] = chkEnergyByType.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.ENERGY_BUDGET_BY_SYSTEM_COMPONENT] = chkEnergyByComp.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.HVAC_AND_NON_HVAC_COST_TOTALS] = chkHVACandNonHVACCosts.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.PERF_RATING_SUMMARY] = chkPerfRatingSummary.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.MONTHLY_COMPONENT_COSTS] = chkMonthlyCompCosts.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.MONTHLY_ENERGY_COSTS] = chkMonthlyEnergyCosts.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.MONTHLY_ENERGY_USE_BY_ENERGY_TYPE] = chkMonthyEnergyByType.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.MONTHLY_ENERGY_USE_BY_SYSTEM_COMPONENT] = chkMonthlyEnergyByComp.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.USE_PROFILES_TABULAR] = chkUseProfileTable.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.USE_PROFILES_CSV_FILE] = chkUseProfileCSV.Checked;
+			ViewController.Options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.USE_PROFILES_GRAPHICAL] = chkUseProfileGraph.Checked;
 			// A combo box without a selected value leaves the stored meter type unchanged rather
 			// than clearing it.
 			if (cmbUseProfileEnergyType.SelectedValue != null)
@@ -246,32 +246,32 @@ namespace ValteNo.GUI
 
 		private void UpdateDataHandlerForPlantSimulationReportOptions()
 		{
-			RPT_PltSimOptions.Settings option = ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.MonthlyPlantSimReport];
+			RPT_PltSimOptions.Settings option = ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.SIMULATION_RESULTS_MONTHLY];
 			UpdateOptionFromPlantSimulationTab(option, chkPlantSimMonthlyTable, chkPlantSimMonthlyGraph, chkPlantSimMonthlyCSV, null, null, null);
-			option = ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.DailyPlantSimReport];
+			option = ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.SIMULATION_RESULTS_DAILY];
 			UpdateOptionFromPlantSimulationTab(option, chkPlantSimDailyTable, chkPlantSimDailyGraph, chkPlantSimDailyCSV, cmbPlantSimDailyMonth, null, null);
-			option = ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.HourlyPlantSimLoadReport];
+			option = ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.SIMULATION_RESULTS_HOURLY];
 			UpdateOptionFromPlantSimulationTab(option, chkPlantSimHourlyTable, chkPlantSimHourlyGraph, chkPlantSimHourlyCSV, null, wpfPlantSimHourlyFromDate, wpfPlantSimHourlyToDate);
-			option = ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.PlantUnmetLoadHoursReport];
+			option = ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.UNMET_LOADS];
 			UpdateOptionFromPlantSimulationTab(option, chkPlantSimUnmet, null, null, null, null, null);
 			UpdateAltObjListFromC1ListView(c1ListPlantSimulation, "PlantID", ViewController.Options.PltSim.AlternativePlantLists);
-			UpdateGraphFlagsFromCheckedListBox(ViewController.Options.PltSim.GraphFlags, chkboxPlantSimGraphSpecs);
+			UpdateGraphFlagsFromCheckedListBox(ViewController.Options.PltSim.GraphFlagList, chkboxPlantSimGraphSpecs);
 		}
 
 		private void UpdateDataHandlerForSystemSimulationReportOptions()
 		{
-			RPT_AirSysSimOptions.Settings option = ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.MonthlySystemSimReport];
+			RPT_AirSysSimOptions.Settings option = ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.MonthlySystemSimulationResults];
 			UpdateOptionFromSystemSimulationTab(option, chkSysSimMonthlyTable, chkSysSimMonthlyGraph, chkSysSimMonthlyCSV, null, null, null);
-			option = ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.DailySystemSimReport];
+			option = ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.DailySystemSimulationResults];
 			UpdateOptionFromSystemSimulationTab(option, chkSysSimDailyTable, chkSysSimDailyGraph, chkSysSimDailyCSV, cmbSysSimDailyMonth, null, null);
-			option = ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.HourlySystemSimLoadsReport];
+			option = ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.HourlySystemSimulationResults];
 			UpdateOptionFromSystemSimulationTab(option, chkSysSimHourlyTable, chkSysSimHourlyGraph, chkSysSimHourlyCSV, null, wpfSysSimHourlyFromDate, wpfSysSimHourlyToDate);
 			option = ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.ZoneTemperatureReport];
 			UpdateOptionFromSystemSimulationTab(option, chkSysSimiZoneTemperature, null, null, null, null, null);
-			option = ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.UnconditionedSpacePeakTempReport];
+			option = ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.UncondSpacePeakTemp];
 			UpdateOptionFromSystemSimulationTab(option, chkUncondSpacePeakTemp, null, null, null, null, null);
 			UpdateAltObjListFromC1ListView(c1ListSysSimulation, "SysID", ViewController.Options.AirSysSim.AlternativeSystemLists);
-			UpdateGraphFlagsFromCheckedListBox(ViewController.Options.AirSysSim.GraphFlags, chkboxSysSimGraphSpecs);
+			UpdateGraphFlagsFromCheckedListBox(ViewController.Options.AirSysSim.GraphFlagList, chkboxSysSimGraphSpecs);
 		}
 
 		/// <summary>
@@ -396,7 +396,7 @@ namespace ValteNo.GUI
 			string text = "Some months in the selected month range for the following report(s) are outside of the design calculation range:\n\n";
 			checked
 			{
-				RPT_AirSysDesOptions.Settings settings = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.HourlyAirSystemLoadsReport];
+				RPT_AirSysDesOptions.Settings settings = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.HourlyAirSystemLoads];
 				if (settings.CSVSelected || settings.TextReportSelected || settings.GraphReportSelected)
 				{
 					if (!IsSelectedMonthsInDesignCalcRange(settings.StartMonth, settings.EndMonth))
@@ -404,7 +404,7 @@ namespace ValteNo.GUI
 						result = text + "Hourly system loads report\n";
 					}
 				}
-				settings = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.HourlyZLsReport];
+				settings = ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.HourlyZoneLoads];
 				if (settings.CSVSelected || settings.TextReportSelected || settings.GraphReportSelected)
 				{
 					if (!IsSelectedMonthsInDesignCalcRange(settings.StartMonth, settings.EndMonth))
@@ -414,7 +414,7 @@ namespace ValteNo.GUI
 						result = ((result.Length > 0) ? (result + "Hourly zone loads report\n") : (text + "Hourly zone loads report\n"));
 					}
 				}
-				RPT_PltDesOptions.Settings settings2 = ViewController.Options.PltDesign.Options[PLANT_DES_REPORT_TYPES.HourlyPlantLoadReport];
+				RPT_PltDesOptions.Settings settings2 = ViewController.Options.PltDesign.Options[PLANT_DES_REPORT_TYPES.HOURLY_CHILLER_LOAD_PROFILES];
 				if (settings2.CSVSelected || settings2.TextReportSelected || settings2.GraphReportSelected)
 				{
 					if (!IsSelectedMonthsInDesignCalcRange(settings2.StartMonth, settings2.EndMonth))

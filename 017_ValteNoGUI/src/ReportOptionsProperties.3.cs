@@ -137,7 +137,7 @@ namespace ValteNo.GUI
             // If the IZ text report is selected, hasSys stays false even though no systems were
             // picked, so that report alone keeps the final "no reports" check from firing.
             if (! this.ViewController.Options.AirSysSim.
-              Options[Project.ReportOptions.SYSTEM_SIM_REPORT_TYPES.IZ].TextReportSelected)
+              Options[Project.ReportOptions.SYSTEM_SIM_REPORT_TYPES.ZoneTemperatureReport].TextReportSelected)
               hasSys = true;
           }
         }
@@ -175,7 +175,7 @@ namespace ValteNo.GUI
         if (this.ViewController.Options.PltSim.TotalGraphReports > 0)
         {
           //maximum of 3 graph items
-          if (this.ViewController.Options.PltSim.GraphFlags.Count > 3)
+          if (this.ViewController.Options.PltSim.GraphFlagList.Count > 3)
           {
             msg = "You may select a maximum of 3 items for the plant graph. Please make corrections and " +
               "try again.";
@@ -194,7 +194,7 @@ namespace ValteNo.GUI
 
           //do checked graph flags have the same units of measure?
           if(!this.ViewController.Configurator.GraphFlagsHaveSameUnits(
-            this.ViewController.Options.PltSim.GraphFlags))
+            this.ViewController.Options.PltSim.GraphFlagList))
           {
             msg = "All graph spec data items must have the same " +
               "units of measure. Please make corrections and try again.";
@@ -207,7 +207,7 @@ namespace ValteNo.GUI
         if (this.ViewController.Options.AirSysSim.TotalGraphReports > 0)
         {
           //maximum of 3 graph items
-          if (this.ViewController.Options.AirSysSim.GraphFlags.Count > 3)
+          if (this.ViewController.Options.AirSysSim.GraphFlagList.Count > 3)
           {
             msg = "You may select a maximum of 3 items for the system graph. Please make corrections and " +
               "try again.";
@@ -226,7 +226,7 @@ namespace ValteNo.GUI
 
           //do checked graph flags have the same units of measure?
           if(!this.ViewController.Configurator.GraphFlagsHaveSameUnits(
-            this.ViewController.Options.AirSysSim.GraphFlags))
+            this.ViewController.Options.AirSysSim.GraphFlagList))
           {
             msg = "All graph spec data items must have the same " +
               "units of measure. Please make corrections and try again.";

@@ -326,7 +326,7 @@ namespace ValteNo.GUI
         {            
             // Keys are month numbers sorted ascending. ToDictionary throws if two entries share a
             // month number.
-            return DesignTime.AllDesignCoolingMonths.OrderBy(o => o.GetMonth()).ToDictionary(m => m.GetMonth(), m => m.GetDescription());
+            return DesignTime.AllDesignCoolingMonths.OrderBy(o => (int)o).ToDictionary(m => (int)m, m => m.GetDescription());
         }
 
         private Dictionary<int, string> LoadDesignMonthList()
@@ -537,7 +537,7 @@ namespace ValteNo.GUI
             {
                 ALT_Alternative alt = ViewController.ProjectConfigurator.RetrieveAlternative(altId);                
 
-                IEnumerable<AirSystemIndexItem> airSystems = from sysId in alt.AirSystemIDs
+                IEnumerable<AirSystemIndexItem> airSystems = from sysId in alt.SystemIDs
                                                              let indexItem = ViewController.ProjectConfigurator.ProjectIndex.AirSystemIndex[sysId]
                                                              orderby indexItem.Name
                                                              select indexItem;
@@ -626,7 +626,8 @@ namespace ValteNo.GUI
 
             foreach (Outflags outflag in outflagList)
             {
-                if (OutflagRepository.Entries.TryGetValue(outflag, out IOutflagInfo outflagInfo))
+                // The repository is keyed by its own Outflags, matched here by name.
+                if (Enum.TryParse(outflag.ToString(), out OutflagRepository.Outflags repositoryFlag) && OutflagRepository.Entries.TryGetValue(repositoryFlag, out OutflagRepository.OutflagInfo outflagInfo))
                 {
                     // Add throws if the input list repeats an outflag.
                     datasource.Add(outflag, FormatOutflagInfo(outflagInfo));

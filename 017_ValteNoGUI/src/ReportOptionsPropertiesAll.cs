@@ -261,6 +261,42 @@ namespace ValteNo.GUI
 			return;
 		}
 
+		// system and plant simulation settings have the same members, so both hand on to one function
+		private void SetupSystemSimulationReportOption(RPT_AirSysSimOptions.Settings option, CheckBox chkTable, CheckBox chkGraph, CheckBox chkCSV, ComboBox cmbForMonth,
+			WPFCommon.YearlessDatePicker dateFrom, WPFCommon.YearlessDatePicker dateTo, Label lblFrom, Label lblTo, bool singleSelection)
+		{
+			SetupSimulationReportOption(option.TextReportSelected, option.GraphReportSelected, option.CSVSelected, option.FirstMonth, option.FirstDay, option.LastMonth, option.LastDay,
+				chkTable, chkGraph, chkCSV, cmbForMonth, dateFrom, dateTo, lblFrom, lblTo, singleSelection);
+		}
+
+		private void SetupPlantSimulationReportOption(RPT_PltSimOptions.Settings option, CheckBox chkTable, CheckBox chkGraph, CheckBox chkCSV, ComboBox cmbForMonth,
+			WPFCommon.YearlessDatePicker dateFrom, WPFCommon.YearlessDatePicker dateTo, Label lblFrom, Label lblTo, bool singleSelection)
+		{
+			SetupSimulationReportOption(option.TextReportSelected, option.GraphReportSelected, option.CSVSelected, option.FirstMonth, option.FirstDay, option.LastMonth, option.LastDay,
+				chkTable, chkGraph, chkCSV, cmbForMonth, dateFrom, dateTo, lblFrom, lblTo, singleSelection);
+		}
+
+		// the graph report needs the graph series list, which is shown only for a single selection;
+		// the month and date controls are shown only while a table or graph report is selected
+		private void SetupSimulationReportOption(bool text, bool graph, bool csv, Months firstMonth, short firstDay, Months lastMonth, short lastDay,
+			CheckBox chkTable, CheckBox chkGraph, CheckBox chkCSV, ComboBox cmbForMonth,
+			WPFCommon.YearlessDatePicker dateFrom, WPFCommon.YearlessDatePicker dateTo, Label lblFrom, Label lblTo, bool singleSelection)
+		{
+			if (chkTable != null) chkTable.Checked = text;
+			if (chkGraph != null) { chkGraph.Checked = graph; chkGraph.Enabled = singleSelection; }
+			if (chkCSV != null) chkCSV.Checked = csv;
+			if (cmbForMonth != null) SetListIndexByItemData(cmbForMonth, (int)firstMonth);
+			if (dateFrom != null) { dateFrom.SelectedMonth = (WPFCommon.YearlessDatePicker.Months)firstMonth; dateFrom.SelectedDayOfMonth = firstDay; }
+			if (dateTo != null) { dateTo.SelectedMonth = (WPFCommon.YearlessDatePicker.Months)lastMonth; dateTo.SelectedDayOfMonth = lastDay; }
+
+			bool visible = text || graph;
+			if (cmbForMonth != null) cmbForMonth.Visible = visible;
+			if (dateFrom != null) dateFrom.Visibility = visible ? System.Windows.Visibility.Visible : System.Windows.Visibility.Hidden;
+			if (dateTo != null) dateTo.Visibility = visible ? System.Windows.Visibility.Visible : System.Windows.Visibility.Hidden;
+			if (lblFrom != null) lblFrom.Visible = visible;
+			if (lblTo != null) lblTo.Visible = visible;
+		}
+
 		// update the properties from the 'Features' tab
 		// different dictionaries has different properties
 		// so 2 similar functions is made for different things to be setted
@@ -403,7 +439,7 @@ namespace ValteNo.GUI
 		private void RefreshSystemDesignTab()
 		{
 			// Load Spaces Loads Summary option
-			var opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.spacesLoadsSummary];
+			var opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.AirSystemDesignLoadSummary];
 			this.SetupSystemDesignReportOption(opt, this.chkSysLoadSummaryTable, null, null, this.chkSysLoadSummaryPeak, this.cmbSysLoadSummaryMonth, null, this.cmbSysLoadSummaryHour);
 
 			// Load Sizing Summary
@@ -411,15 +447,15 @@ namespace ValteNo.GUI
 			this.SetupSystemDesignReportOption(opt, this.chkSysSizingSummary, null, this.chkSysSizingSummaryXlsx, null, null, null, null);
 
 			// Load Load/Supply - Heating/Cooling (Hourly) option
-			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.hourlySystemLoadsSummary];
+			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.HourlyAirSystemLoads];
 			this.SetupSystemDesignReportOption(opt, this.chkHourlySysLoadTable, this.chkHourlySysLoadGraph, null, null, this.cmbHourlySysLoadFromMonth, this.cmbHourlySysLoadToMonth, null, this.lblHourlySysLoadTo);
 
 			// Load Zone Loads (Hourly) option
-			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.hourlyZoneLoadsSummary];
+			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.HourlyZoneLoads];
 			this.SetupSystemDesignReportOption(opt, this.chkHourlyZoneLoadTable, this.chkHourlyZoneLoadGraph, null, null, this.cmbHourlyZoneLoadFromMonth, this.cmbHourlyZoneLoadToMonth, null, this.lblHourlyZoneLoadTo);
 
 			// Load System Psychrometrics at Peak option
-			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.psychrometricSummary];
+			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.SystemPsychrometrics];
 			this.SetupSystemDesignReportOption(opt, this.chkSysPsychrometricsTable, this.chkSysPsychrometricsGraph, null, this.chkSysPsychrometricsPeak, this.cmbSysPsychrometricsMonth, null, this.cmbSysPsychrometricsHour);
 
 			// Load Ventilation Sizing Summary option
@@ -431,11 +467,11 @@ namespace ValteNo.GUI
 			this.SetupSystemDesignReportOption(opt, this.chkZoneSizingSummary, null, this.chkZoneSizingSummaryXlsx, null, null, null, null);
 
 			// Load Zone Loads Summary option
-			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.zonesLoadsSummary];
+			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.ZoneDesignHeatGainsLossesSummary];
 			this.SetupSystemDesignReportOption(opt, this.chkZoneLoadSummaryTable, null, null, this.chkZoneLoadSummaryPeak, this.cmbZoneLoadSummaryMonth, null, this.cmbZoneLoadSummaryHour);
 
 			// Load Spaces Multipliers Load Summary
-			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.multipliersLoadSummary];
+			opt = this.ViewController.Options.AirSysDesign.Options[SYSTEM_DES_REPORT_TYPES.SpaceDesignHeatGainsLossesSummary];
 			this.SetupSystemDesignReportOption(opt, this.chkSpaceLoadSummaryTable, null, null, this.chkSpaceLoadSummaryPeak, this.cmbSpaceLoadSummaryMonth, null, this.cmbSpaceLoadSummaryHour);
 
 			this.SetC1ListViewSelection(this.c1ListSysDesign, "SysID", this.ViewController.Options.AirSysDesign.AlternativeSystemLists);
@@ -449,11 +485,11 @@ namespace ValteNo.GUI
 		private void RefreshPlantDesignTab()
 		{
 			// Load Plant Sizing Summary option
-			var opt = this.ViewController.Options.PltDesign.Options[PLANT_DES_REPORT_TYPES.plantSizingSummary];
+			var opt = this.ViewController.Options.PltDesign.Options[PLANT_DES_REPORT_TYPES.SIZING_SUMMARY];
 			this.SetupPlantDesignReportOption(opt, this.chkPlantSizingSummary, null, null, null);
 
 			// Load Load/Supply - Heating/Cooling (Hourly) option
-			opt = this.ViewController.Options.PltDesign.Options[PLANT_DES_REPORT_TYPES.hourlyPlantLoadsSummary];
+			opt = this.ViewController.Options.PltDesign.Options[PLANT_DES_REPORT_TYPES.HOURLY_CHILLER_LOAD_PROFILES];
 			this.SetupPlantDesignReportOption(opt, this.chkHourlyLoadProfileTable, this.chkHourlyLoadProfileGraph, this.cmbHourlyLoadProfileFromMonth, this.cmbHourlyLoadProfileToMonth, this.lblHourlyLoadProfileTo);
 
 			this.SetC1ListViewSelection(this.c1ListPlantDesign, "PlantID", this.ViewController.Options.PltDesign.AlternativePlantLists);
@@ -474,7 +510,7 @@ namespace ValteNo.GUI
 				Dictionary<OutflagRepository.Outflags, string> outflags;
 				this.SetupGraphSpecifications(this.ViewController.Options.AirSysSim.OutputFlags, out outflags);		// same dictionary output flags in Energy Results
 
-				this.SetupGraphFlags<OutflagRepository.Outflags>(this.chkboxSysSimGraphSpecs, this.ViewController.Options.AirSysSim.GraphFlags, outflags);	// this is to set the checked and unchecked flags in the graph specifications
+				this.SetupGraphFlags<OutflagRepository.Outflags>(this.chkboxSysSimGraphSpecs, this.ViewController.Options.AirSysSim.GraphFlagList, outflags);	// this is to set the checked and unchecked flags in the graph specifications
 
 				this.chkboxSysSimGraphSpecs.Visible = true;								// make this visible when user selected a sim alternatives
 				// With no graph report selected the series list is cleared and disabled, so stale
@@ -496,29 +532,63 @@ namespace ValteNo.GUI
 			}
 
 			// loading of monthly system simulation report
-			var opt = this.ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.simMonthly];
+			var opt = this.ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.MonthlySystemSimulationResults];
 			// The last argument tells each report whether exactly one alternative is selected, the
 			// same test used for the graph series above.
 			this.SetupSystemSimulationReportOption(opt, this.chkSysSimMonthlyTable, this.chkSysSimMonthlyGraph, this.chkSysSimMonthlyCSV, null, null, null, null, null, (this.c1ListSysSimulation.SelectedIndices.Count == 1));
 
 			// loading of daily system simulation report
-			opt = this.ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.simDaily];
+			opt = this.ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.DailySystemSimulationResults];
 			this.SetupSystemSimulationReportOption(opt, this.chkSysSimDailyTable, this.chkSysSimDailyGraph, this.chkSysSimDailyCSV, this.cmbSysSimDailyMonth, null, null, null, this.lblSysSimFor, (this.c1ListSysSimulation.SelectedIndices.Count == 1));
 
 			// loading of hourly system simulation report
-			opt = this.ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.simHourly];
+			opt = this.ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.HourlySystemSimulationResults];
 			this.SetupSystemSimulationReportOption(opt, this.chkSysSimHourlyTable, this.chkSysSimHourlyGraph, this.chkSysSimHourlyCSV, null, this.wpfSysSimHourlyFromDate, this.wpfSysSimHourlyToDate, this.lblSysSimFrom, this.lblSysSimTo, (this.c1ListSysSimulation.SelectedIndices.Count == 1));
 
 			// loading of conditioned space temperature report
-			opt = this.ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.simConditionedSpace];
+			opt = this.ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.ZoneTemperatureReport];
 			this.SetupSystemSimulationReportOption(opt, this.chkSysSimiZoneTemperature, null, null, null, null, null, null, null, (this.c1ListSysSimulation.SelectedIndices.Count == 1));
 
 			// loading of peak unconditioned space temp reports
-			opt = this.ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.simPeakUnconditionedSpace];
+			opt = this.ViewController.Options.AirSysSim.Options[SYSTEM_SIM_REPORT_TYPES.UncondSpacePeakTemp];
 			this.SetupSystemSimulationReportOption(opt, this.chkUncondSpacePeakTemp, null, null, null, null, null, null, null, (this.c1ListSysSimulation.SelectedIndices.Count == 1));
 
 			this.tabSysSim.Text = "   System Reports (" + this.ViewController.Options.AirSysSim.TotalReports.ToString() + ")     ";
 			return;
+		}
+
+		// the alternative tab shows the stored selections, the reverse of UpdateDataHandlerForAlternativeReportOptions
+		private void RefreshAlternativeTab()
+		{
+			var altSim = this.ViewController.Options.AltSim;
+			this.chkAnnualCompCosts.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.ANNUAL_COMPONENT_COSTS];
+			this.chkAnnualCostSummary.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.ANNUAL_COST_SUMMARY];
+			this.chkAnnualEnergySummary.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.ANNUAL_ENERGY_AND_EMISSIONS_SUMMARY];
+			this.chkAnnualEnergyCosts.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.ANNUAL_ENERGY_COSTS];
+			this.chkBillingDetails.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.BILLING_DETAILS];
+			this.chkEnergyByType.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.ENERGY_BUDGET_BY_ENERGY_SOURCE];
+			this.chkEnergyByComp.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.ENERGY_BUDGET_BY_SYSTEM_COMPONENT];
+			this.chkHVACandNonHVACCosts.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.HVAC_AND_NON_HVAC_COST_TOTALS];
+			this.chkPerfRatingSummary.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.PERF_RATING_SUMMARY];
+			this.chkMonthlyCompCosts.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.MONTHLY_COMPONENT_COSTS];
+			this.chkMonthlyEnergyCosts.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.MONTHLY_ENERGY_COSTS];
+			this.chkMonthyEnergyByType.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.MONTHLY_ENERGY_USE_BY_ENERGY_TYPE];
+			this.chkMonthlyEnergyByComp.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.MONTHLY_ENERGY_USE_BY_SYSTEM_COMPONENT];
+			this.chkUseProfileTable.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.USE_PROFILES_TABULAR];
+			this.chkUseProfileCSV.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.USE_PROFILES_CSV_FILE];
+			this.chkUseProfileGraph.Checked = altSim.ReportSelections[ALT_SIM_REPORT_TYPES.USE_PROFILES_GRAPHICAL];
+			this.SetListIndexByItemData(this.cmbUseProfileEnergyType, (int)altSim.UseProfileType);
+			this.SetListIndexByItemData(this.cmbBillingEnergyType, (int)altSim.BillDetailType);
+			this.wpfDatePickerFrom.SelectedMonth = (WPFCommon.YearlessDatePicker.Months)altSim.FirstMonth;
+			this.wpfDatePickerFrom.SelectedDayOfMonth = altSim.FirstDay;
+			this.wpfDatePickerTo.SelectedMonth = (WPFCommon.YearlessDatePicker.Months)altSim.LastMonth;
+			this.wpfDatePickerTo.SelectedDayOfMonth = altSim.LastDay;
+			this.chkGenerateAsLEED.Checked = altSim.PerfRatingGenerateAsLEED;
+			this.chkBaselineRotations.Checked = altSim.PerfRatingDoBaselineRotations;
+			this.cmbProposedDesign.SelectedValue = altSim.PerfRatingProposedAlternativeID;
+			this.cmbBaseline.SelectedValue = altSim.PerfRatingBaselineAlternativeID;
+
+			this.tabAlternativeSim.Text = "Alternative (" + altSim.CountOfSelected.ToString() + ")";
 		}
 
 		private void RefreshPlantSimulationTab()
@@ -534,12 +604,12 @@ namespace ValteNo.GUI
 				var eventEnabled = this.eventsEnabled;
 				this.eventsEnabled = false;
 
-				Dictionary<eDesign.Plants.Configuration.Plants.Outflags, string> outflags;
+				Dictionary<OutflagRepository.Outflags, string> outflags;
 				this.SetupGraphSpecifications(this.ViewController.Options.PltSim.OutputFlags, out outflags);		// same dictionary output flags in Energy Results
 
 				this.eventsEnabled = eventEnabled;
 
-				this.SetupGraphFlags<eDesign.Plants.Configuration.Plants.Outflags>(this.chkboxPlantSimGraphSpecs, this.ViewController.Options.PltSim.GraphFlags, outflags);	// this is to set the checked and unchecked flags in the graph specifications
+				this.SetupGraphFlags<OutflagRepository.Outflags>(this.chkboxPlantSimGraphSpecs, this.ViewController.Options.PltSim.GraphFlagList, outflags);	// this is to set the checked and unchecked flags in the graph specifications
 
 				this.chkboxPlantSimGraphSpecs.Visible = true;								// make this visible when user selected a plant alternatives
 				if (this.ViewController.Options.PltSim.TotalGraphReports > 0)
@@ -558,16 +628,16 @@ namespace ValteNo.GUI
 				this.chkboxPlantSimGraphSpecs.Visible = false;
 			}
 
-			var opt = this.ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.simMonthly];
+			var opt = this.ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.SIMULATION_RESULTS_MONTHLY];
 			this.SetupPlantSimulationReportOption(opt, this.chkPlantSimMonthlyTable, this.chkPlantSimMonthlyGraph, this.chkPlantSimMonthlyCSV, null, null, null, null, null, (this.c1ListPlantSimulation.SelectedIndices.Count == 1));
 
-			opt = this.ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.simDaily];
+			opt = this.ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.SIMULATION_RESULTS_DAILY];
 			this.SetupPlantSimulationReportOption(opt, this.chkPlantSimDailyTable, this.chkPlantSimDailyGraph, this.chkPlantSimDailyCSV, this.cmbPlantSimDailyMonth, null, null, null, this.lblPlantSimFor, (this.c1ListPlantSimulation.SelectedIndices.Count == 1));
 
-			opt = this.ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.simHourly];
+			opt = this.ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.SIMULATION_RESULTS_HOURLY];
 			this.SetupPlantSimulationReportOption(opt, this.chkPlantSimHourlyTable, this.chkPlantSimHourlyGraph, this.chkPlantSimHourlyCSV, null, this.wpfPlantSimHourlyFromDate, this.wpfPlantSimHourlyToDate, this.lblPlantSimFrom, this.lblPlantSimTo, (this.c1ListPlantSimulation.SelectedIndices.Count == 1));
 
-			opt = this.ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.simPeakUnmet];
+			opt = this.ViewController.Options.PltSim.Options[PLANT_SIM_REPORT_TYPES.UNMET_LOADS];
 			this.SetupPlantSimulationReportOption(opt, this.chkPlantSimUnmet, null, null, null, null, null, null, null, (this.c1ListPlantSimulation.SelectedIndices.Count == 1));
 
 			this.tabPlantSim.Text = "   Plant Reports (" + this.ViewController.Options.PltSim.TotalReports.ToString() + ")     ";
@@ -662,7 +732,7 @@ namespace ValteNo.GUI
 
 				c1ChkReturn.Checked = SettingsManager.RoamingUserSettings.ReturnToReportOptionsForm;
 
-				if (this.reportMode == ReportOptionsMode.DesignReports)
+				if (this.reportMode == ReportOptionsMode.Design)
 				{
 					this.RefreshDesignReportOptionTabs();
 				}

@@ -32,7 +32,7 @@ namespace ValteNo.GUI
     public class TestHelper
     {
         private ProjectConfigurator ma;
-        private List<Outflags> mb;
+        private List<OutflagRepository.Outflags> mb;
         private List<OutflagRepository.Outflags> mc;
         private List<string> md;
         private List<DesignDataFlags> me;
@@ -40,7 +40,7 @@ namespace ValteNo.GUI
 
         public TestHelper()
         {
-            mb = new List<Outflags>();
+            mb = new List<OutflagRepository.Outflags>();
             mc = new List<OutflagRepository.Outflags>();
             md = new List<string>();
             me = new List<DesignDataFlags>();
@@ -60,7 +60,7 @@ namespace ValteNo.GUI
         }
 
         [ComVisible(false)]
-        public List<Outflags> PlantOutputFlags
+        public List<OutflagRepository.Outflags> PlantOutputFlags
         {
             get
             {
@@ -173,7 +173,7 @@ namespace ValteNo.GUI
                                     SysDesignDataFlags.Add(DesignDataFlags.Central_ReturnFan);
                                 if (results.Summary.Central.OutdoorVentilation.Used && !SysDesignDataFlags.Contains(DesignDataFlags.Central_OutdoorVentilation))
                                     SysDesignDataFlags.Add(DesignDataFlags.Central_OutdoorVentilation);
-                                if (sys.SystemType == AS_SystemTypes.VRF && !SysDesignDataFlags.Contains(DesignDataFlags.Central_VRFOutdoorUnit))
+                                if (sys.SystemType == AS_SystemTypes.ST_VRF && !SysDesignDataFlags.Contains(DesignDataFlags.Central_VRFOutdoorUnit))
                                     SysDesignDataFlags.Add(DesignDataFlags.Central_VRFOutdoorUnit);
 
                                 // Zone airflow and sensible load blocks are added for every system
@@ -187,9 +187,9 @@ namespace ValteNo.GUI
 
                                 // Zone FCU coil capacity blocks are added only when a system's
                                 // equipment class is FCU.
-                                if (sys.EquipClass == AS_EquipmentTypes.FCU && !SysDesignDataFlags.Contains(DesignDataFlags.Zone_CoolingPeak_CoolingCoilTotalLoad))
+                                if (sys.EquipClass == AS_EquipmentTypes.ET_FANCOILS && !SysDesignDataFlags.Contains(DesignDataFlags.Zone_CoolingPeak_CoolingCoilTotalLoad))
                                     SysDesignDataFlags.Add(DesignDataFlags.Zone_CoolingPeak_CoolingCoilTotalLoad);
-                                if (sys.EquipClass == AS_EquipmentTypes.FCU && !SysDesignDataFlags.Contains(DesignDataFlags.Zone_HeatingPeak_HeatingCoilTotalLoad))
+                                if (sys.EquipClass == AS_EquipmentTypes.ET_FANCOILS && !SysDesignDataFlags.Contains(DesignDataFlags.Zone_HeatingPeak_HeatingCoilTotalLoad))
                                     SysDesignDataFlags.Add(DesignDataFlags.Zone_HeatingPeak_HeatingCoilTotalLoad);
                                 // Reheat and space heating capacity are both keyed to the same
                                 // ZoneHtgUsed indicator.
@@ -198,7 +198,7 @@ namespace ValteNo.GUI
                                 if (results.Summary.Central.ZoneEquipment.ZoneHtgUsed && !SysDesignDataFlags.Contains(DesignDataFlags.Zone_ReheatCapacity))
                                     SysDesignDataFlags.Add(DesignDataFlags.Zone_ReheatCapacity);
                                 // The zone minimum airflow block is added only for VAV systems.
-                                if (sys.SystemType == AS_SystemTypes.VAV && !SysDesignDataFlags.Contains(DesignDataFlags.Zone_MinAirFlow))
+                                if (sys.SystemType == AS_SystemTypes.ST_VAV && !SysDesignDataFlags.Contains(DesignDataFlags.Zone_MinAirFlow))
                                     SysDesignDataFlags.Add(DesignDataFlags.Zone_MinAirFlow);
                             }
                         }
@@ -271,9 +271,9 @@ namespace ValteNo.GUI
                         {
                             var plant = ProjectConfig.RetrievePlant(id);
                             if (PlantOutputFlags.Count == 0)
-                                PlantOutputFlags.AddRange(plant.OutputFlags);
+                                PlantOutputFlags.AddRange(plant.General.OutputFlags);
                             else
-                                PlantOutputFlags = PlantOutputFlags.Union(plant.OutputFlags).ToList();
+                                PlantOutputFlags = PlantOutputFlags.Union(plant.General.OutputFlags).ToList();
                         }
                     }
                 }
@@ -437,7 +437,7 @@ namespace ValteNo.GUI
             {
                 // FCU systems show the precool coil as "Vent Cooling Coil". The field count stays
                 // three either way.
-                if (obSys.EquipClass == AS_EquipmentTypes.FCU)
+                if (obSys.EquipClass == AS_EquipmentTypes.ET_FANCOILS)
                 {
                     csv.WriteField("Vent Cooling Coil");
                     csv.WriteField("Vent Cooling Coil");
@@ -452,7 +452,7 @@ namespace ValteNo.GUI
             }
             if (SysDesignDataFlags.Contains(DesignDataFlags.Central_PreheatCoil))
             {
-                if (obSys.EquipClass == AS_EquipmentTypes.FCU)
+                if (obSys.EquipClass == AS_EquipmentTypes.ET_FANCOILS)
                 {
                     csv.WriteField("Vent Heating Coil");
                     csv.WriteField("Vent Heating Coil");
@@ -475,7 +475,7 @@ namespace ValteNo.GUI
                 csv.WriteField("Humidifier");
             if (SysDesignDataFlags.Contains(DesignDataFlags.Central_SupplyFan))
             {
-                if (obSys.EquipClass == AS_EquipmentTypes.FCU)
+                if (obSys.EquipClass == AS_EquipmentTypes.ET_FANCOILS)
                 {
                     csv.WriteField("Vent Fan");
                     csv.WriteField("Vent Fan");
@@ -488,7 +488,7 @@ namespace ValteNo.GUI
             }
             if (SysDesignDataFlags.Contains(DesignDataFlags.Central_ReturnFan))
             {
-                if (obSys.EquipClass == AS_EquipmentTypes.FCU)
+                if (obSys.EquipClass == AS_EquipmentTypes.ET_FANCOILS)
                 {
                     csv.WriteField("Exhaust Fan");
                     csv.WriteField("Exhaust Fan");

@@ -204,7 +204,7 @@ namespace ValteNo.ProjectConversion
                 // If the effectiveness spec is "Default", use none (that's what it meant)
                 if (zone.SupplyTerminal.AirDistributionEffectivenessSpec == AS_ZoneAirDistributionEffectivenessSpec.Default)
                 {
-                    zone.SupplyTerminal.AirDistributionEffectivenessSpec = AS_ZoneAirDistributionEffectivenessSpec.None;
+                    zone.SupplyTerminal.AirDistributionEffectivenessSpec = AS_ZoneAirDistributionEffectivenessSpec.ZADES_NOT_USED;
                     zone.SupplyTerminal.AirDistributionEffectiveness = AS_ZoneAirDistributionEffectiveness.No_EffectivenessSpecified;
                 }
 

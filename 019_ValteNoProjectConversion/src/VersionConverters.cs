@@ -11,6 +11,10 @@ namespace ValteNo.ProjectConversion
         public static void RegisterAll(ProjectDataStore store)
         {
             store.RegisterVersionConverter(new HAP51to52());
+            store.RegisterVersionConverter(new HAP52to60());
+            store.RegisterVersionConverter(new HAP52to60(DataSpecifications.SDL52, DataSpecifications.SDL61));
+            store.RegisterVersionConverter(new HAP61to62());
+            store.RegisterVersionConverter(new HAP61to62(DataSpecifications.SDL61, DataSpecifications.SDL62));
             store.RegisterVersionConverter(new SDL61toHAP61());
         }
     }

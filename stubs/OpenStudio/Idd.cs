@@ -106,15 +106,30 @@ namespace OpenStudio
         }
     }
 
-    /// <summary>An object type's position in the dictionary, which orders the objects of a file.</summary>
+    /// <summary>An object type: its name and its position in the dictionary, which orders the objects of a file.</summary>
     public class IddObjectType
     {
         readonly int index;
+        readonly string typeName;
 
-        internal IddObjectType(int index)
+        internal IddObjectType(int index, string typeName)
         {
             this.index = index;
+            this.typeName = typeName;
         }
+
+        /// <summary>The type named as in the dictionary or with "_" for ":" ("Controller_OutdoorAir").</summary>
+        public IddObjectType(string name)
+        {
+            typeName = name.Replace('_', ':');
+            OptionalIddObject o = new IddFileAndFactoryWrapper(new IddFileType("EnergyPlus")).iddFile().getObject(typeName);
+            index = o.is_initialized() ? o.get().type().index : int.MaxValue;
+            if (o.is_initialized())
+                typeName = o.get().name();
+        }
+
+        /// <summary>The type's name in the dictionary ("Controller:OutdoorAir").</summary>
+        public string valueName() { return typeName; }
 
         public bool GreaterThan(IddObjectType other) { return index > other.index; }
 
@@ -146,7 +161,7 @@ namespace OpenStudio
 
         internal string group() { return groupName; }
 
-        public IddObjectType type() { return new IddObjectType(index); }
+        public IddObjectType type() { return new IddObjectType(index, typeName); }
 
         internal int NonextensibleCount { get { return Fields.Count - ExtensibleSize; } }
 

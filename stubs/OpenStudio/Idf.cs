@@ -118,6 +118,23 @@ namespace OpenStudio
             idd = iddObject;
         }
 
+        /// <summary>A blank object of the type (the catch-all definition when the dictionary lacks it).</summary>
+        public IdfObject(IddObjectType type) : this(type, false)
+        {
+        }
+
+        /// <summary>With fastName, an object with a name field gets a unique name at once.</summary>
+        public IdfObject(IddObjectType type, bool fastName)
+        {
+            IddFile file = new IddFileAndFactoryWrapper(new IddFileType("EnergyPlus")).iddFile();
+            OptionalIddObject o = file.getObject(type.valueName());
+            idd = o.is_initialized() ? o.get() : file.Unknown(type.valueName());
+            if (fastName)
+                setName("{" + Guid.NewGuid().ToString() + "}");
+        }
+
+        public OptionalFoundationKiva to_FoundationKiva() { return new OptionalFoundationKiva(this as FoundationKiva); }
+
         public IddObject iddObject() { return idd; }
 
         public OptionalString name()
@@ -257,6 +274,11 @@ namespace OpenStudio
         public Path(string p)
         {
             path = p;
+        }
+
+        public Path(Path other)
+        {
+            path = other.path;
         }
 
         public override string ToString() { return path; }

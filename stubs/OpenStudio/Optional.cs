@@ -26,6 +26,15 @@ namespace OpenStudio
                 throw new System.InvalidOperationException("The optional value is not set.");
             return value;
         }
+
+        /// <summary>The value; throws when it is missing.</summary>
+        public T __ref__() { return get(); }
+
+        /// <summary>The value as text, "" when it is missing.</summary>
+        public string __str__()
+        {
+            return set ? System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture) : "";
+        }
     }
 
     public class OptionalString : Optional<string>

@@ -6,6 +6,8 @@ using System.Linq;
 using System.Reflection;
 using Microsoft.Office.Interop.Access.Dao;
 using Telvovel.eDesign.ProjectDataStorage;
+using ValteNo.Project;
+using ValteNo.Project.FileStorage;
 using Xunit;
 using LegacyProjectData = legacy::ValteNo.Project.COM_ProjectData;
 
@@ -102,6 +104,29 @@ namespace ValteNo.ProjectConversion.Tests
                 using (var zip = ZipFile.OpenRead(saved))
                 using (var reader = new StreamReader(zip.GetEntry("DataSpecification.txt").Open()))
                     Assert.Contains("ApplicationIdentifier=HAP", reader.ReadToEnd());
+            }
+        }
+
+        [Fact]
+        public void AVersion61ProjectHasItsReportOptionKeysRenamedWhenItOpens()
+        {
+            string reportOptions = FilenameCreator.GenerateFilenameWithoutID(CategoryType.ReportOptions);
+            string archive = Path.Combine(folder, "hap61.e3a");
+            using (var store = NewStore("HAP", "6.1.0"))
+            {
+                store.CreateNew();
+                ValteNo.Project.ProjectIndex.ProjectIndex.InitializeProjectIndexDatabase(store.WorkingFolder);
+                PlainTextReaderWriter.Save("{\"BRT_LEED_SUMMARY\":true,\"LEEDBldgIDProposed\":3,\"LEEDBldgIDBaseline0\":4}",
+                    Path.Combine(store.WorkingFolder, reportOptions));
+                store.SaveAs(archive, false);
+            }
+
+            using (var store = NewStore("HAP", "6.2.0"))
+            {
+                VersionConverters.RegisterAll(store);
+                store.Open(archive);
+                Assert.Equal("{\"PERF_RATING_SUMMARY\":true,\"PerfRatingProposedAlternativeID\":3,\"PerfRatingBaselineAlternativeID\":4}",
+                    PlainTextReaderWriter.Load(Path.Combine(store.WorkingFolder, reportOptions)));
             }
         }
 

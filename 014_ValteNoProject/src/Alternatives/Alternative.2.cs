@@ -45,6 +45,14 @@ namespace ValteNo.Project.Alternatives
         [EnumMetadata("Remote Chilled Water", 8)]
         PP_REMOTE_SOURCE_CW_METER = 8,
         FUEL1 = 9,
+        Cooking,
+        GenDiesel,
+        GenNatGas,
+        GenPropane,
+        Heating,
+        PRIMARY,
+        Stream,
+        WaterProcessing,
     }
 
     /// <summary>
@@ -63,6 +71,14 @@ namespace ValteNo.Project.Alternatives
         PT_REMOTE_STEAM = 6,
         PT_REMOTE_CHILLED_WATER = 7,
         Equipment = 8,
+        Kitchen,
+        Other,
+        Outdoor,
+        Plug,
+        Refrigeration,
+        Standard,
+        Stream,
+        Telecom,
     }
 
     /// <summary>
@@ -83,5 +99,15 @@ namespace ValteNo.Project.Alternatives
         SC_ELEC_EQUIPMENT = 8,
         SC_MISC_ELEC_EQUIPMENT = 9,
         SC_MISC_FUEL_USE = 10,
+        COOLING,
+        EXHAUSTFAN,
+        EnergyProduced,
+        GENERAL,
+        HEATING,
+        MISCEQPMENT,
+        PlantDirectLoad,
+        ROOMFAN,
+        SpaceUnconditionedEquip,
+        SpaceUnconditionedLight,
     }
 }

@@ -82,7 +82,33 @@ namespace ValteNo.Project.Alternatives
         EC_NONHVAC_REMOTE_HOTWATER = 12,
 
         // NON-HVAC tab Remote Steam
-        EC_NONHVAC_REMOTE_STEAM = 13
+        EC_NONHVAC_REMOTE_STEAM = 13,
+        CookingGas,
+        CookingPropane,
+        ELECTRICITY,
+        ELECTRICITYMISC,
+        FUELOIL,
+        FUELOILMISC,
+        GenDiesel,
+        GenNatGas,
+        GenPropane,
+        HOTWATER,
+        HOTWATERMISC,
+        HPHWDiesel,
+        HPHWNatGas,
+        HPHWPropane,
+        HeatingGas,
+        HeatingPropane,
+        LightingFixturesInterior,
+        NATURALGAS,
+        NATURALGASMISC,
+        NONE,
+        PROPANE,
+        PROPANEMISC,
+        STEAM,
+        STEAMMISC,
+        SpaceUnconditioned,
+        WaterProcessing,
     }
 
     /// <summary>

@@ -24,8 +24,6 @@ namespace ValteNo.Project.Buildings
         Skylight = 1,
         [EnumMetadata("Door", 3)]
         Door = 2,
-        FixedWindow = 3,
-        ManualOperableWindow = 4,
     }
 
     /// <summary>

@@ -21,6 +21,12 @@ namespace ValteNo.Project.Buildings
         NotAPlenum = 7,
         Plenum = 8,
         Unoccupied = 9,
+        CeilingPlenum,
+        Cooridor,
+        ElevatorCore,
+        ReturnPlenum,
+        Underfloor,
+        UnderfloorPlenum,
     }
 
     /// <summary>
@@ -31,5 +37,6 @@ namespace ValteNo.Project.Buildings
         SameAsLevel = 0,
         None = 1,
         Customized = 2,
+        AsBuilding,
     }
 }

@@ -24,38 +24,7 @@ namespace ValteNo.Project.Chillers
         CT_AIR_COOLED_PACKAGED_SCREW = 10,
         CT_AIR_COOLED_PACKAGED_RECIPROCATING = 11,
         CT_AIR_COOLED_PACKAGED_SCROLL = 12,
-        AirCooledScrewHP = 13,
-        A_C_Packaged_Reciprocating = 14,
-        PkgScroll = 15,
-        WaterCooledReciprocSemiHerm = 16,
-        WaterColdPkgScrew = 17,
-        WP_PKRECIP = 18,
-        Packaged_Scroll = 19,
         AbsorptionSingleEffect = 20,
-        W_C_AbsDoubleEffect = 21,
-        DirectFiredAbsorption = 22,
-        ElecConWCCH_Centrifugal = 23,
-        ElecConAbCH_ElecDriven = 24,
-        ElecConAbCH_GasFiredAbChiller = 25,
-        ElecConAbCH_SteamHotWaterAbChiller = 26,
-        EngConAbCH_Exhaust = 27,
-        EngConAbCH_JacketSteam = 28,
-        EngConAbCH_JacketWater = 29,
-        NGConAbCHChiller = 30,
-        ReConWCCH_Centrifugal = 31,
-        ReConWCCH_Reciprocating = 32,
-        StConAbCHChiller = 33,
-        StConFiredAbCH = 34,
-        AC08 = 35,
-        Calc_Air_Cooled = 36,
-        Method_1_Air_Cooled = 37,
-        Method_1_Water_Cooled = 38,
-        Method_2_Air_Cooled = 39,
-        Method_2_Water_Cooled = 40,
-        Method_3_Standard = 41,
-        Method_3_High_Efficiency = 42,
-        Method_4 = 43,
-        Method_5 = 44,
         Heat_Pump_Air_Source = 45,
         Heat_Pump_Water_Source = 46,
         Heat_Recovery_Heat_Pump = 47,
@@ -79,10 +48,6 @@ namespace ValteNo.Project.Chillers
         DXFC_NotUsed = 0,
         DXFC_NonIntegrated = 1,
         DXFC_Integrated = 2,
-        UseFreeCoolingMap = 3,
-        DryCooler = 4,
-        Option_1 = 5,
-        Option_2 = 6,
     }
 
     /// <summary>
@@ -94,18 +59,6 @@ namespace ValteNo.Project.Chillers
     {
         DXFC_UOM_Absolute = 10,
         DXFC_UOM_Relative = 20,
-        PercentCoolingLoad = 21,
-        FlowPDropByAP = 22,
-        F = 23,
-        FCHP = 24,
-        DegreeF = 25,
-        TMBF = 26,
-        SIIP = 27,
-        metric = 28,
-        EvapPercentLoad = 29,
-        USDegreeF_Ton_KWperTon = 30,
-        USDegreeC_KwatKw_KwperKw = 31,
-        COP = 32,
     }
 
     [ComVisible(true)]
@@ -116,16 +69,6 @@ namespace ValteNo.Project.Chillers
         IS_AUTO_GENERATED = 1,
         IS_PUBLIC_IMPORTED_DATA = 2,
         IS_PRIVATE_IMPORTED_DATA = 3,
-        Selected = 4,
-        Manufacturer = 5,
-        Manual = 6,
-        UserInput = 7,
-        Telvovel = 8,
-        STD = 9,
-        Default = 10,
-        ASHRAEStandard = 11,
-        FullLoadCondition = 12,
-        ARIStd = 13,
     }
 
     [ComVisible(true)]
@@ -154,10 +97,6 @@ namespace ValteNo.Project.Chillers
         CFT_PROPANE = 6,
         CFT_REMOTE_SOURCE_HOT_WATER = 7,
         CFT_REMOTE_SOURCE_STEAM = 8,
-        kW = 9,
-        Steam = 10,
-        FlueGasTemp = 11,
-        Gas = 12,
         Dual_Natural_Gas_Diesel = 13,
         Dual_Natural_Gas_Biogas = 14,
         Dual_Biogas_Diesel = 15,
@@ -174,18 +113,6 @@ namespace ValteNo.Project.Chillers
         FT_CoolingOnly = 10,
         FT_Reversible = 20,
         FT_HeatingOnly = 30,
-        AirCooledPackagedScrew = 31,
-        AirCooled = 32,
-        Stripped = 33,
-        Clg = 34,
-        Cooling = 35,
-        HeatRecovery = 36,
-        PK = 37,
-        AbsorptionChiller = 38,
-        HACAP_KW = 39,
-        Primary = 40,
-        Heat_Recovery = 41,
-        Cogeneration = 42,
     }
 
     [ComVisible(true)]
@@ -200,12 +127,6 @@ namespace ValteNo.Project.Chillers
         CHL_HR_HeatRecoveryCondenser = 10,
         CHL_HR_DoubleBundleCondenser = 20,
         CHL_HR_Desuperheater = 30,
-        Face_Bypass = 31,
-        Auxillary = 32,
-        UseMaxAvailable = 33,
-        WatertoWater = 34,
-        ProportionalWithHR = 35,
-        WasteHeat = 36,
     }
 
     [ComVisible(true)]
@@ -217,9 +138,6 @@ namespace ValteNo.Project.Chillers
         /// </summary>
         InputPower_kW_Per_Ton = 0,
         InputPower_kW = 1,
-        HP = 2,
-        EER = 3,
-        Ton = 4,
     }
 
     [ComVisible(true)]
@@ -231,21 +149,6 @@ namespace ValteNo.Project.Chillers
         /// </summary>
         DT_LOAD_LEVELS_PERCENT = 0,
         DT_CHILLER_UNLOADING_STAGES = 1,
-        PLV = 2,
-        Number = 3,
-        ColumnDataType_Number = 4,
-        FacEntering = 5,
-        CurrentFLA = 6,
-        TempHL_Comp = 7,
-        TypeLvg = 8,
-        LCW = 9,
-        ENT = 10,
-        CHLD_Tons = 11,
-        PowerInput = 12,
-        mapDT_LWTLWT = 13,
-        EnteringCW = 14,
-        EWTUsesLWT = 15,
-        Temperatures = 16,
     }
 
     [ComVisible(true)]

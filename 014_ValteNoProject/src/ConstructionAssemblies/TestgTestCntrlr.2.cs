@@ -21,6 +21,9 @@ namespace ValteNo.Project.ConstructionAssemblies
         Floor = 3,
         [EnumMetadata("Ceiling Assembly", 50)]
         Ceiling = 4,
+        Door,
+        FenestrationBasedwall,
+        RoofAttic,
     }
 
     /// <summary>
@@ -38,6 +41,10 @@ namespace ValteNo.Project.ConstructionAssemblies
         Horizontal = 2,
         [EnumMetadata("Vertical and Horizontal Exterior Insulation", 40)]
         VerticalAndHorizontal = 3,
+        Combination,
+        FullCoverage,
+        PerimeterHorizontalBeyondWalls,
+        Wall,
     }
 
     /// <summary>
@@ -65,6 +72,13 @@ namespace ValteNo.Project.ConstructionAssemblies
         WoodFrame = 7,
         [EnumMetadata("Concrete Slab Floor", 90)]
         ConcreteSlab = 8,
+        Floor,
+        FloorAboveUnconditioned,
+        FloorOverOutdoor,
+        SlabOnGradeFoundationSlab,
+        SlabOnGradeSlab,
+        UndergroundFloor,
+        UpFloor,
     }
 
     /// <summary>
@@ -103,5 +117,10 @@ namespace ValteNo.Project.ConstructionAssemblies
         ExteriorLight = 4,
         [EnumMetadata("Exterior Wall, Heavy", 60)]
         ExteriorHeavy = 5,
+        AboveGrade,
+        BasementFoundationWall,
+        DividedPartition,
+        ExteriorWall,
+        UndergroundWall,
     }
 }

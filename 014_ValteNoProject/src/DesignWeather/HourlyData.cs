@@ -46,6 +46,17 @@ namespace ValteNo.Project.DesignWeather
         public float HrAngle { get; set; }
         [ComVisible(false)]
         public FrozenEntryDictionary<ExposureDirection, ExposureData> Exposure { get; private set; }
+            = new FrozenEntryDictionary<ExposureDirection, ExposureData>();
+
+        public HourlyData()
+        {
+            // One entry for each exposure direction, then the key set is frozen.
+            foreach (var exp in ExposureDirectionExtensions.AllExposureDirections())
+            {
+                Exposure[exp] = new ExposureData();
+            }
+            Exposure.FreezeEntries();
+        }
 
         [Obsolete("For COM interop")]
         public ExposureData Exposure_(ExposureDirection exp)

@@ -20,7 +20,5 @@ namespace ValteNo.Project.ExtrudedBuildings
     {
         Primary = 0,
         Secondary = 1,
-        Uncontrolled_Daylight_Area = 2,
-        Lighting_Area_Controlled_By_Window_Daylight = 3,
     }
 }

@@ -35,7 +35,6 @@ namespace ValteNo.Project.ExtrudedBuildings
             Ceiling,
             Roof,
             Underfloor = 4,
-            Normal = 5,
         }
         /// <summary>
         /// Keyed by opening ID, so adding a second opening with the same ID replaces the first.

@@ -35,7 +35,6 @@ namespace ValteNo.Project.Plants
 		PCT_SEQ_PART_LOAD_CHILLER_HILO_LOADS,
 		PCT_EQUAL_UNLOADING,
 		PCT_MAX,
-		STAGING = 6,
 	}
 
 	[ComVisible(true)]
@@ -152,22 +151,6 @@ namespace ValteNo.Project.Plants
 		[EnumMetadata("Remote Source Steam", 15)]
 		PT_REMOTE_SOURCE_STEAM = 10,
 		CentralGeothermalHeatPump = 71,
-		ChilledAndHotWater = 72,
-		Generic_Chilled_Water = 73,
-		Generic_Hot_Water = 74,
-		Chilled_Water_Storage = 75,
-		Water_Source_Heat_Pump_Loop = 76,
-		Ground_Source_Heat_Pump_Loop = 77,
-		Condenser_Water_Loop = 78,
-		Steam_System = 79,
-		Chilled_Water = 80,
-		Dual_Source_Heat_Pump = 81,
-		Hot_Water_System = 82,
-		Service_Hot_Water_System = 83,
-		Central_Energy_Plant = 84,
-		Remote_Cooling = 85,
-		Remote_Heating_Source = 86,
-		Remote_Steam_Source = 87,
 	}
 
 	[ComVisible(true)]
@@ -189,7 +172,6 @@ namespace ValteNo.Project.Plants
 		PPU_FTWG = 0, 
 		PPU_KW, 
 		PPU_W_GPM,
-		GPM_FT = 3,
 	};
 
 	[ComVisible(true)]
@@ -202,7 +184,6 @@ namespace ValteNo.Project.Plants
 		/// </summary>
 		HEATLOSS_PERCENTAGE = 10,
 		HEATLOSS_BTU_PER_HR_GAL_F = 20,
-		F = 21,
 	}
 
 
@@ -240,7 +221,6 @@ namespace ValteNo.Project.Plants
 		pltAutoSizeCapacityClg = 20,
 		pltAutoSizeCapacityHtg = 30,
 		pltAutoSizeCapacities = 40,
-		PEAK_LOAD = 41,
 	}
 	
 
@@ -250,7 +230,6 @@ namespace ValteNo.Project.Plants
 	{
 		CTC_ONE_TOWER_PER_CW_CHILLER = 0,
 		CTC_ONE_TOWER_SHARED_BY_CW_CHILLER_IN_PLANT = 1,
-		INDIVIDUAL = 2,
 		Shared = 3,
 		Dedicated = 4,
 	}

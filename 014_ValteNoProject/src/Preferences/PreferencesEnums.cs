@@ -21,7 +21,13 @@ namespace ValteNo.Project.Preferences
 		/// <summary>
 		/// Set to 999 so new standards can be added below it without moving this value.
 		/// </summary>
-		AHSRAE_Std_90_1_Any = 999
+		AHSRAE_Std_90_1_Any = 999,
+		Ashrae901989,
+		Ashrae901999,
+		Ashrae902001,
+		IECC_17,
+		Title24_2013,
+		Title24_2016,
 	}
 
 	[ComVisible(true)]
@@ -59,5 +65,10 @@ namespace ValteNo.Project.Preferences
 		ASHRAE_Std_62_1_2019,
 		NONE = 8,
 		None = 9,
+		ACCA436_93,
+		ASHRAE621_2004_Canada,
+		ASHRAE621_2004_US,
+		ASHRAE622_2004_Canada,
+		ASHRAE622_2004_US,
 	}
 }

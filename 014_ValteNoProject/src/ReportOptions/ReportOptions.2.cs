@@ -23,8 +23,22 @@ namespace ValteNo.Project.ReportOptions
 		USE_PROFILES_GRAPHICAL = 13,
 		USE_PROFILES_CSV_FILE = 14,
 		PERF_RATING_SUMMARY = 15,
-		BILLING_SUMMARY = 16,
-		SIMULATION = 17,
+		PERF_RATING,
+		OutdoorConditionsDetails,
+		OutdoorConditionsSummary,
+		EnergyConsumptionSummaryForEachFuel,
+		EnergyConsumptionSummaryForSelectedFuels,
+		PlantConsumptionSummaryForEachFuelWithLeastCostSelection,
+		PlantConsumptionSummaryForSelectedFuelsWithLeastCostSelection,
+		TemperatureVsEnthalpyPsychrometricPath,
+		DemandVsSupply,
+		EnergyConsumptionVsOutdoorAirTemperature,
+		EnergyConsumptionVsTotalLoad,
+		ComparisonOfOutdoorTemperatureRepresentations,
+		DownsizingCurvesForPrimaryCHW,
+		OutdoorConditionsSummaryWithTemperatureDeviationReport,
+		GridType,
+		TemperaturePsychrometricOrHourlyPaths,
 	}
 
 	[ComVisible(true)]
@@ -52,6 +66,10 @@ namespace ValteNo.Project.ReportOptions
 		COMPLETE_BILLING = 5,
 		SIMULATION_SUMMARY = 6,
 		PLANT_WINDOW_SHADING_ANALYSIS_REPORT = 7,
+		PlantConsumptionSummaryForSelectedFuels,
+		PlantConsumptionSummaryForEachFuel,
+		ConsumptionAndTemperaturesVsTime,
+		OutdoorConditionsSummary,
 	}
 
 	[ComVisible(true)]
@@ -88,7 +106,6 @@ namespace ValteNo.Project.ReportOptions
 		SYSTEM_HEAT_SUMMARY = 15,
 		ZONE_COOLING_SUMMARY = 16,
 		ZONE_HEATING_SUMMARY = 17,
-		SPACE_DESIGN_SUMMARY = 18,
 	}
 
 	[ComVisible(true)]
@@ -108,6 +125,11 @@ namespace ValteNo.Project.ReportOptions
 		ZONE_REPORT = 8,
 		WINDOW_SHADING_ANALYSIS_REPORT = 9,
 		SUMMARY_REPORT = 10,
+		ConditionedSpaceComplianceDetails,
+		OutdoorConditionsSummary,
+		LoadsSummary,
+		SideBySideSystemComparisonData,
+		OutdoorConditionsDetails,
 	}
 
 	[ComVisible(true)]

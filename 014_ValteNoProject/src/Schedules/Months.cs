@@ -34,6 +34,12 @@ namespace ValteNo.Project.Schedules
 		Friday,
 		Saturday,
 		Sunday,
-		Holiday
+		Holiday,
+		AllDays,
+		DayType,
+		OCHoliday,
+		PeakDay,
+		WD23,
+		WeekDay,
 	}
 }

@@ -25,5 +25,9 @@ namespace ValteNo.Project.Schedules
 		/// </summary>
 		ST_RATE = 2,
 		BYPASS = 3,
+		Occupancy,
+		OnOffTemperature,
+		Percntg_Time_Day,
+		Schedule,
 	}
 }

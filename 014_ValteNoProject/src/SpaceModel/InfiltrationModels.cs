@@ -15,6 +15,8 @@ namespace ValteNo.Project.SpaceModel
 		/// <summary>
 		/// Weather driven infiltration methodology.
 		/// </summary>
-		[EnumMetadata("Weather Driven Infiltration", 2)] WEATHER_DRIVEN
+		[EnumMetadata("Weather Driven Infiltration", 2)] WEATHER_DRIVEN,
+		AirChangeMethod,
+		WeatherDirven,
 	}
 }

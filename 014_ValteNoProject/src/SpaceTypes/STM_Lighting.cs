@@ -23,7 +23,12 @@ namespace ValteNo.Project.SpaceTypes
             [EnumMetadata("Cont. Dimming to 10%", 2)] CONT_DIM_10PCT,
             [EnumMetadata("Cont. Dimming to 10%, then Off", 3)] CONT_DIM_10PCT_OFF,
             [EnumMetadata("Stepped (100--67--33--0)", 4)] STEPPED_67_33,
-            [EnumMetadata("Stepped (100--75--50--25--0)", 5)] STEPPED_75_50_25
+            [EnumMetadata("Stepped (100--75--50--25--0)", 5)] STEPPED_75_50_25,
+            Basic,
+            ContinuousDimming,
+            ContinuousDimmingOff,
+            Stepped,
+            Stepped4Step,
         }
 
         [ComVisible(true), Guid("4ECAADE6-3A7A-4768-80A6-57900F81B1CF")]
@@ -70,6 +75,20 @@ namespace ValteNo.Project.SpaceTypes
             /// </summary>
             [EnumMetadata("Incandescent: Downlight", 10)] INCANDESCENT_DOWNLIGHT,
     Recessed = 11,
+    EfficientFluorescentWithTandemWiring,
+    FluorescentWithElectronicBallast,
+    FluorescentWithMagneticBallast,
+    Incandescent_or_Halogen,
+    RecessedDirectIndirect,
+    RecessedFluorDiffuser,
+    RecessedIndirect,
+    RecessedLensMasked,
+    RecessedSemiSpecCool,
+    RecessedSemiSpecWarm,
+    SurfaceDownLight,
+    SurfaceUplight,
+    SuspendedLensMasked,
+    SuspendedSemiSpecCool,
         }
         #endregion
 

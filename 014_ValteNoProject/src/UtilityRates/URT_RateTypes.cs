@@ -24,7 +24,5 @@ namespace ValteNo.Project.UtilityRates
 		///  Fuel Tariff (defined for each Fuel Type)
 		/// </summary>
 		TD_FUEL,
-		Rate = 2,
-		Utility = 3,
 	}
 }

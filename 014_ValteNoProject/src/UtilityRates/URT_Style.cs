@@ -20,5 +20,6 @@ namespace ValteNo.Project.UtilityRates
 		/// </summary>
 		RS_COMPLEX,
 		HAP = 3,
+		Custom,
 	}
 }

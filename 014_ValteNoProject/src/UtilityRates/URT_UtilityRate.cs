@@ -89,7 +89,6 @@ namespace ValteNo.Project.UtilityRates
             MID_SEASON = 2,
             WINTER = 3,
             ALL_SEASON = 4,
-            Both = 5,
         }
         
         [Obsolete("For COM interop")]

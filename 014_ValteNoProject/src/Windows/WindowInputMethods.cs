@@ -18,6 +18,8 @@ namespace ValteNo.Project.Windows
 		/// <summary>
 		/// User enters specific glass / frame.
 		/// </summary>
-		Detailed
+		Detailed,
+		OverallUSHGCVT,
+		Dimensions,
 	}
 }

@@ -81,11 +81,11 @@ namespace ValteNo.GUI.GBXMLImport
                 {
                     CreateSubSectionHeading($"Building '{bldg.Name}'", true, true, "", true);
 
-                    this.Document.TypeTextEx("ID", bldg.ID, indentDepth: 0.25, showFormFeeders: true);
-                    this.Document.TypeTextEx("Number of spaces", bldg.Spaces.Count, indentDepth: 0.25);
+                    this.Document.TypeTextEx("ID", bldg.ID, TextIndent: 0.25);
+                    this.Document.TypeTextEx("Number of spaces", bldg.Spaces.Count, TextIndent: 0.25);
 
                     this.Document.TypeParagraph();
-                    this.Document.TypeText("Spaces:", TextStyle: TextStyles.TS_BOLD);
+                    this.Document.TypeText("Spaces:", TextFmtStyle: TextStyles.TS_BOLD);
 
                     var table = new RWOrphanCells();
                     table.SetParent(this.Document);
@@ -115,6 +115,26 @@ namespace ValteNo.GUI.GBXMLImport
             else
             {
                 Document.TypeText("No buildings were imported.");
+            }
+        }
+
+        private void AddHeaderRow(RWOrphanCells table, params object[] headings)
+        {
+            table.AddRow();
+            foreach (var heading in headings)
+            {
+                FormatHeadingCell(table.AddCell(heading));
+            }
+        }
+
+        private static void AddRow(RWOrphanCells table, params object[] values)
+        {
+            table.AddRow();
+            foreach (var value in values)
+            {
+                var cell = table.AddCell(value);
+                cell.width = 1.5f;
+                cell.Borders.Visible = true;
             }
         }
 

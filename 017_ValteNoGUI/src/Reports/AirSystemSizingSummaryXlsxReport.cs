@@ -693,7 +693,7 @@ namespace ValteNo.GUI.Reports
                         {
                             // Diversity is only reported for these three system types. For all
                             // others the cell stays blank even when the fan is used.
-                            if (obSys.SystemType == AS_SystemTypes.SZCAV || obSys.SystemType == AS_SystemTypes.SZVAV || obSys.SystemType == AS_SystemTypes.DualDuct)
+                            if (obSys.SystemType == AS_SystemTypes.ST_CAV_SINGLE_ZONE || obSys.SystemType == AS_SystemTypes.SZVAV || obSys.SystemType == AS_SystemTypes.ST_CAV_DUAL_DUCT)
                             {
                                 // Diversity is the percentage by which fan airflow falls below the
                                 // cooling coil's summed maximum airflow. For example, fan 9000 and

@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Media.TextFormatting;
 using Telvovel.eDesign.Reports;
@@ -31,6 +33,70 @@ namespace ValteNo.GUI.Reports
         /// The project configurator.
         /// </value>
         public ProjectConfigurator ProjectConfigurator { get; set; }
+
+        /// <summary>
+        /// The left indent, in inches, of the label and value lines.
+        /// </summary>
+        protected const double DefaultTextIndent = 0.25;
+
+        /// <summary>
+        /// Writes a table: the header rows of the header (each cell spanning its columns; the column
+        /// headings when it has none), then one row per data row. The column widths are scaled down
+        /// to fit the table width less the indent. A data row with values beyond the columns is a
+        /// heading row: bold, with the second extra value as its background color.
+        /// </summary>
+        protected void CreateTable(TableHeader header, DataTable data, double tableWidth, double indent = 0, bool borders = true, bool showHeader = true)
+        {
+            var columns = header.ColData.Rows.Cast<DataRow>().ToList();
+            double totalWidth = columns.Sum(c => Convert.ToDouble(c["Column_Width"]));
+            double scale = totalWidth > tableWidth - indent ? (tableWidth - indent) / totalWidth : 1;
+            Func<IEnumerable<int>, float> width = indices => (float)(indices.Sum(i => Convert.ToDouble(columns[i - 1]["Column_Width"])) * scale);
+            var table = new RWOrphanCells();
+            table.SetParent(Document);
+            table.AllowBreakAcrossPages = true;
+            if (showHeader && header.HeaderRowData.Count == 0)
+            {
+                table.AddRow();
+                foreach (var column in columns)
+                {
+                    var cell = table.AddCell(column["Header_Text"]);
+                    cell.width = width(new[] { Convert.ToInt32(column["Field_ID"]) });
+                    cell.FontBold = true;
+                    cell.Borders.Visible = borders;
+                }
+            }
+            foreach (var headerRow in showHeader ? header.HeaderRowData.OrderBy(h => h.Key).Select(h => h.Value) : Enumerable.Empty<DataTable>())
+            {
+                table.AddRow();
+                foreach (DataRow cellData in headerRow.Rows)
+                {
+                    var cell = table.AddCell(cellData["Header_Text"]);
+                    cell.width = width((IEnumerable<int>)cellData["Cols_Indices"]);
+                    cell.VAlign = (TextAlignStyles)Convert.ToInt32(cellData["V_Align"]);
+                    cell.align = (TextAlignStyles)Convert.ToInt32(cellData["H_Align"]);
+                    cell.FontBold = true;
+                    cell.Borders.Visible = borders;
+                }
+            }
+            foreach (DataRow row in data.Rows)
+            {
+                table.AddRow();
+                bool heading = data.Columns.Count > columns.Count + 1 && !(row[columns.Count] is DBNull);
+                for (int i = 0; i < columns.Count; i++)
+                {
+                    var cell = table.AddCell(row[i]);
+                    cell.width = width(new[] { i + 1 });
+                    cell.align = (TextAlignStyles)Convert.ToInt32(columns[i]["Cell_Align"]);
+                    cell.Borders.Visible = borders;
+                    if (heading)
+                    {
+                        cell.FontBold = true;
+                        cell.BackColor = Convert.ToUInt32(row[columns.Count + 1]);
+                    }
+                }
+            }
+            table.Render(Document);
+        }
 
         /// <summary>
         /// Writes the report for the listed items into Document: by default one item after the other.

@@ -122,9 +122,9 @@ namespace ValteNo.GUI.Reports
                 : "Weather Driven Infiltration";
 
             CreateSectionHeading("General Information");
-            Document.TypeTextEx("Space Model", viewmodel.SpaceModel.Name, tabStyle: TabAlignConstants.TT_RIGHT, tabLead: TabLeadConstants.TL_DOT, position: left, textIndent: DefaultTextIndent);
-            Document.TypeTextEx("Building", building, tabStyle: TabAlignConstants.TT_RIGHT, tabLead: TabLeadConstants.TL_DOT, position: left, textIndent: DefaultTextIndent);
-            Document.TypeTextEx("Infiltration Model", infilModel, tabStyle: TabAlignConstants.TT_RIGHT, tabLead: TabLeadConstants.TL_DOT, position: left, textIndent: DefaultTextIndent);
+            Document.TypeTextEx("Space Model", viewmodel.SpaceModel.Name, TabAlign: TabAlignConstants.TT_RIGHT, TabLead: TabLeadConstants.TL_DOT, TabDefPos: left, TextIndent: DefaultTextIndent);
+            Document.TypeTextEx("Building", building, TabAlign: TabAlignConstants.TT_RIGHT, TabLead: TabLeadConstants.TL_DOT, TabDefPos: left, TextIndent: DefaultTextIndent);
+            Document.TypeTextEx("Infiltration Model", infilModel, TabAlign: TabAlignConstants.TT_RIGHT, TabLead: TabLeadConstants.TL_DOT, TabDefPos: left, TextIndent: DefaultTextIndent);
             // Reference pressure shows three decimals in IP units and one decimal otherwise;
             // nothing is printed for the constant model.
             if (viewmodel.SpaceModel.InfilModel == InfiltrationModels.WEATHER_DRIVEN
@@ -132,19 +132,19 @@ namespace ValteNo.GUI.Reports
             {
                 Document.TypeTextEx("Reference Pressure difference", 
                     CurrentUnits.Format("0.000", viewmodel.SpaceModel.InfilRefPressDiff),
-                    tabStyle: TabAlignConstants.TT_RIGHT,
-                    tabLead: TabLeadConstants.TL_DOT,
-                    position: left,
-                    textIndent: DefaultTextIndent);
+                    TabAlign: TabAlignConstants.TT_RIGHT,
+                    TabLead: TabLeadConstants.TL_DOT,
+                    TabDefPos: left,
+                    TextIndent: DefaultTextIndent);
             }
             else if (viewmodel.SpaceModel.InfilModel == InfiltrationModels.WEATHER_DRIVEN)
             {
                 Document.TypeTextEx("Reference Pressure difference",
                     CurrentUnits.Format("##0.0", viewmodel.SpaceModel.InfilRefPressDiff),
-                    tabStyle: TabAlignConstants.TT_RIGHT,
-                    tabLead: TabLeadConstants.TL_DOT,
-                    position: left,
-                    textIndent: DefaultTextIndent);
+                    TabAlign: TabAlignConstants.TT_RIGHT,
+                    TabLead: TabLeadConstants.TL_DOT,
+                    TabDefPos: left,
+                    TextIndent: DefaultTextIndent);
             }
             Document.TypeText("Notes:", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, DefaultTextIndent, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, false);
             using (var t = new Telvovel.eDesign.Reports.TableHeader())
@@ -366,18 +366,18 @@ namespace ValteNo.GUI.Reports
 
                         // Each airflow is formatted by the numeric format of its own unit kind, so
                         // two rows can differ in decimals.
-                        var format1 = FieldInfo.AirflowSpecInfo.Info(spaceInfo.Req1Units).NumericFormat;
-                        var format2 = FieldInfo.AirflowSpecInfo.Info(spaceInfo.Req2Units).NumericFormat;
-                        var format3 = FieldInfo.AirflowSpecInfo.Info(spaceInfo.ExhaustAirUnits).NumericFormat;
+                        var format1 = FieldInfo.AirflowSpecInfo.Info((UnitConversionIDs)spaceInfo.Req1Units).NumericFormat;
+                        var format2 = FieldInfo.AirflowSpecInfo.Info((UnitConversionIDs)spaceInfo.Req2Units).NumericFormat;
+                        var format3 = FieldInfo.AirflowSpecInfo.Info((UnitConversionIDs)spaceInfo.ExhaustAirUnits).NumericFormat;
 
-                        var label1 = CurrentUnits.LabelInCurrentUnits(spaceInfo.Req1Units);
-                        var label2 = CurrentUnits.LabelInCurrentUnits(spaceInfo.Req2Units);
+                        var label1 = CurrentUnits.LabelInCurrentUnits((UnitConversionIDs)spaceInfo.Req1Units);
+                        var label2 = CurrentUnits.LabelInCurrentUnits((UnitConversionIDs)spaceInfo.Req2Units);
 
                         var area = validBuilding
                             ? spaceInfo.FloorArea.ToString()
                             : "-";
 
-                        var label3 = CurrentUnits.LabelInCurrentUnits(spaceInfo.ExhaustAirUnits);
+                        var label3 = CurrentUnits.LabelInCurrentUnits((UnitConversionIDs)spaceInfo.ExhaustAirUnits);
 
                         table.Rows.Add(idx,
                                       spaceInfo.SpaceName,
@@ -554,11 +554,11 @@ namespace ValteNo.GUI.Reports
                             ? configurator.EnergySpaceUsages[spaceInfo.EnergySpaceUsage]
                             : "User Defined";
 
-                        var format1 = FieldInfo.PowerSpecInfo.Info(spaceInfo.OverheadUnits).NumericFormat;
-                        var format2 = FieldInfo.IllumSpecInfo.Info(spaceInfo.DaylightingSetpointUnits).NumericFormat;
+                        var format1 = FieldInfo.PowerSpecInfo.Info((UnitConversionIDs)spaceInfo.OverheadUnits).NumericFormat;
+                        var format2 = FieldInfo.IllumSpecInfo.Info((UnitConversionIDs)spaceInfo.DaylightingSetpointUnits).NumericFormat;
 
-                        var label1 = CurrentUnits.LabelInCurrentUnits(spaceInfo.OverheadUnits);
-                        var label2 = CurrentUnits.LabelInCurrentUnits(spaceInfo.DaylightingSetpointUnits);
+                        var label1 = CurrentUnits.LabelInCurrentUnits((UnitConversionIDs)spaceInfo.OverheadUnits);
+                        var label2 = CurrentUnits.LabelInCurrentUnits((UnitConversionIDs)spaceInfo.DaylightingSetpointUnits);
 
                         var schedule = configurator.Schedules[spaceInfo.OverheadSchedule];
 
@@ -724,11 +724,11 @@ namespace ValteNo.GUI.Reports
                         idx += 1;
                         var spaceInfo = configurator.FindSpaceInfoBySpaceID(space.SpaceID);
 
-                        var format1 = FieldInfo.PowerSpecInfo.Info(spaceInfo.TaskUnits).NumericFormat;
-                        var format2 = FieldInfo.PowerSpecInfo.Info(spaceInfo.ElecUnits).NumericFormat;
+                        var format1 = FieldInfo.PowerSpecInfo.Info((UnitConversionIDs)spaceInfo.TaskUnits).NumericFormat;
+                        var format2 = FieldInfo.PowerSpecInfo.Info((UnitConversionIDs)spaceInfo.ElecUnits).NumericFormat;
 
-                        var label1 = CurrentUnits.LabelInCurrentUnits(spaceInfo.TaskUnits);
-                        var label2 = CurrentUnits.LabelInCurrentUnits(spaceInfo.ElecUnits);
+                        var label1 = CurrentUnits.LabelInCurrentUnits((UnitConversionIDs)spaceInfo.TaskUnits);
+                        var label2 = CurrentUnits.LabelInCurrentUnits((UnitConversionIDs)spaceInfo.ElecUnits);
 
                         var schedule1 = configurator.Schedules[spaceInfo.TaskSchedule];
                         var schedule2 = configurator.Schedules[spaceInfo.ElecSchedule];
@@ -921,15 +921,15 @@ namespace ValteNo.GUI.Reports
 
                         var schedule = configurator.Schedules[spaceInfo.PeopleSchedule];
 
-                        var spaceSpecificFlowLabel = CurrentUnits.LabelInCurrentUnits(spaceInfo.OccupancyUnits);
+                        var spaceSpecificFlowLabel = CurrentUnits.LabelInCurrentUnits((UnitConversionIDs)spaceInfo.OccupancyUnits);
                         var activityLevel = FieldInfo.ActivityLevels.ToIDsAndText()[spaceInfo.ActivityLevel];
                         // The units label and format always come from the simulation airflow
                         // units, including for cooling, heating and weather-driven airflows.
-                        var energyLabel = CurrentUnits.LabelInCurrentUnits(spaceInfo.InfilEnergySimAirflowUnits);
+                        var energyLabel = CurrentUnits.LabelInCurrentUnits((UnitConversionIDs)spaceInfo.InfilEnergySimAirflowUnits);
                         var occurs = FieldInfo.InfiltrationOccurTypes.ToIDsAndText()[spaceInfo.InfilOccurs];
 
-                        var occFormat = FieldInfo.OccupantsSpecInfo.Info(spaceInfo.OccupancyUnits).NumericFormat;
-                        var flowFormat = FieldInfo.InfiltrationSpecInfo.Info(spaceInfo.InfilEnergySimAirflowUnits).NumericFormat;
+                        var occFormat = FieldInfo.OccupantsSpecInfo.Info((UnitConversionIDs)spaceInfo.OccupancyUnits).NumericFormat;
+                        var flowFormat = FieldInfo.InfiltrationSpecInfo.Info((UnitConversionIDs)spaceInfo.InfilEnergySimAirflowUnits).NumericFormat;
 
                         List<object> cellData = new List<object>()
                         {
@@ -1291,32 +1291,32 @@ namespace ValteNo.GUI.Reports
             var wwr = CurrentUnits.FormatQuantity("#0.0", summary.TotalWindowToWallRatio);
 
             Document.TypeParagraph();
-            Document.TypeText("ASHRAE 90.1 Vertical Glazing Summary:", style: TextStyles.TS_BOLD);
+            Document.TypeText("ASHRAE 90.1 Vertical Glazing Summary:", TextFmtStyle: TextStyles.TS_BOLD);
             Document.TypeParagraph();
             Document.TypeTextEx("Total Window Opening Glazing Area",
                 areaGlassWindow,
                 label,
-                tabStyle: TabAlignConstants.TT_RIGHT,
-                tabLead: TabLeadConstants.TL_DOT,
-                textIndent: DefaultTextIndent);
+                TabAlign: TabAlignConstants.TT_RIGHT,
+                TabLead: TabLeadConstants.TL_DOT,
+                TextIndent: DefaultTextIndent);
             Document.TypeTextEx("Total Door Opening Glazing Area",
                 areaGlassDoor,
                 label,
-                tabStyle: TabAlignConstants.TT_RIGHT,
-                tabLead: TabLeadConstants.TL_DOT,
-                textIndent: DefaultTextIndent);
+                TabAlign: TabAlignConstants.TT_RIGHT,
+                TabLead: TabLeadConstants.TL_DOT,
+                TextIndent: DefaultTextIndent);
             Document.TypeTextEx("Total Gross Above Grade Wall Area",
                 wallAreaAboveGrade,
                 label,
-                tabStyle: TabAlignConstants.TT_RIGHT,
-                tabLead: TabLeadConstants.TL_DOT,
-                textIndent: DefaultTextIndent);
+                TabAlign: TabAlignConstants.TT_RIGHT,
+                TabLead: TabLeadConstants.TL_DOT,
+                TextIndent: DefaultTextIndent);
             Document.TypeTextEx("Window-to-wall Ratio (WWR)",
                 wwr,
                 label2,
-                tabStyle: TabAlignConstants.TT_RIGHT,
-                tabLead: TabLeadConstants.TL_DOT,
-                textIndent: DefaultTextIndent);
+                TabAlign: TabAlignConstants.TT_RIGHT,
+                TabLead: TabLeadConstants.TL_DOT,
+                TextIndent: DefaultTextIndent);
         }
     }
 }

@@ -654,18 +654,17 @@ namespace ValteNo.GUI.Scene
 
 		/// <summary>
 		/// Recomputes the extents of all visible items from scratch, so they can shrink as well.
+		/// With no extents at all the constructor's unit square is used.
 		/// </summary>
 		private void UpdateItemsWorldExtents()
 		{
-			this.itemsWorldExtents = Rect.Empty;
+			var extents = Rect.Empty;
 			foreach (var item in this.items.Where(i => i.IsVisible))
 			{
-				this.itemsWorldExtents.Union(item.GetWorldExtents());
+				extents.Union(item.GetWorldExtents());
 			}
-			if (!this.itemsWorldExtents.IsEmpty)
-			{
-				this.ReconfigureScreenExtents();
-			}
+			this.itemsWorldExtents = extents.IsEmpty ? new Rect(0, 0, 1, 1) : extents;
+			this.ReconfigureScreenExtents();
 		}
 
 		internal void NotifyItemWorldSizeChange()

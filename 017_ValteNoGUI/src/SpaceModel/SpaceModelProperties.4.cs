@@ -160,7 +160,7 @@ namespace ValteNo.GUI.SpaceModel
             // model.
             ViewController.SpaceModel.InfilModel = rdoConstInfil.Checked
                 ? InfiltrationModels.CONSTANT_INFIL
-                : InfiltrationModels.AddisonLewis;
+                : InfiltrationModels.WEATHER_DRIVEN;
             ViewController.SpaceModel.InfilRefPressDiff.Quantity = (float)uncInfilRefPressDiff.Value;
             // SelectedValue must be an int, so a building has to be selected before this runs.
             ViewController.SpaceModel.BuildingID = ItemID.Create((int) cmbBuilding.SelectedValue);
@@ -285,7 +285,7 @@ namespace ValteNo.GUI.SpaceModel
             switch (HandleCellChangeInSpacesTable(spaceID, columnName, sCellValue))
             {
                 case CellValueChangeActionCodes.CREATE_NEW_SCHEDULE:
-                    ViewController.VB6Bridge.ShowScheduleFormCreateNew(SCH_ScheduleTypes.Occupant, mCBHandle);
+                    ViewController.VB6Bridge.ShowScheduleFormCreateNew(SCH_ScheduleTypes.Occupancy, mCBHandle);
                     break;
                 case CellValueChangeActionCodes.EDIT_SPACE_TYPES:
                     SpaceTypes.SpaceTypeController spaceTypeDilaogController = new()
@@ -380,7 +380,7 @@ namespace ValteNo.GUI.SpaceModel
                     return CellValueChangeActionCodes.COMPARE_WITH_SPACE_TYPE;
 
                 case "EnergySpaceUsage":
-                    if (ViewModel.ProjPrefs.EnergyStandardCode != PRF_EnergyStandards.None)
+                    if (ViewModel.ProjPrefs.EnergyStandardCode != PRF_EnergyStandards.Not_Defined)
                     {
                         ViewModel.UpdateLPDRequirementData(spaceInfo, sCellValue);
                     }

@@ -921,6 +921,114 @@ namespace ValteNo.GUI.SpaceModel
             lblMax.Text = "";
         }
 
+        /// <summary>
+        /// Entering a field shows its label in the status bar, as entering a grid cell shows the
+        /// column's header.
+        /// </summary>
+        private void ShowFieldStatus(Label label)
+        {
+            ResetStatusInfo();
+            lblStatus.Text = label.Text;
+        }
+
+        private void txtName_Enter(object sender, EventArgs e) => ShowFieldStatus(lblName);
+
+        private void txtNotes_Enter(object sender, EventArgs e) => ShowFieldStatus(lblNotes);
+
+        private void cmbBuilding_Click(object sender, EventArgs e) => ShowFieldStatus(lblBuilding);
+
+        private void uncInfilRefPressDiff_Enter(object sender, EventArgs e)
+        {
+            ShowFieldStatus(lblInfilRefPressDiff);
+            lblMin.Text = "Min: " + uncInfilRefPressDiff.Min.ToString();
+            lblMax.Text = "Max: " + uncInfilRefPressDiff.Max.ToString();
+        }
+
+        /// <summary>
+        /// The pressure difference applies only to the weather-driven model, as on loading.
+        /// </summary>
+        private void rdoConstInfil_CheckedChanged(object sender, EventArgs e)
+        {
+            uncInfilRefPressDiff.Enabled = !rdoConstInfil.Checked;
+            lblInfilRefPressDiff.Enabled = !rdoConstInfil.Checked;
+            uncInfilRefPressDiff.Blanked = rdoConstInfil.Checked;
+        }
+
+        /// <summary>
+        /// The openings grids share one menu: copy and paste act on the grid it was opened on, and
+        /// only over its data rows.
+        /// </summary>
+        private void contextMenuStrip3_Opening(object sender, CancelEventArgs e)
+        {
+            C1FlexGrid grid = (C1FlexGrid)contextMenuStrip3.SourceControl;
+            if (grid.MouseRow < grid.Rows.Fixed || grid.MouseRow >= grid.Rows.Count || grid.Rows[grid.MouseRow].IsNode)
+            {
+                e.Cancel = true;
+            }
+            pasteOpeningItem.Enabled = Clipboard.GetText().Length > 0;
+        }
+
+        private void copyOpeningItem_Click(object sender, EventArgs e)
+        {
+            ((C1FlexGrid)contextMenuStrip3.SourceControl).Copy();
+        }
+
+        private void pasteOpeningItem_Click(object sender, EventArgs e)
+        {
+            PasteDataIntoFenestrationOrEnvelopTable((C1FlexGrid)contextMenuStrip3.SourceControl);
+        }
+
+        /// <summary>
+        /// Pastes clipboard text into the editable visible cells of a fenestration or envelope
+        /// grid from the selection's top-left cell, with the same checks as the Spaces grid.
+        /// Always returns true, so the grid's own paste never runs.
+        /// </summary>
+        private bool PasteDataIntoFenestrationOrEnvelopTable(C1FlexGrid grid)
+        {
+            CellRange range = grid.Selection;
+            if (range.c1 < 0 || range.r1 < grid.Rows.Fixed)
+                return true;
+
+            var clipboardTable = new Dictionary<int, Dictionary<int, string>>();
+            int clipboardRowCount = 0, clipboardColCount = 0;
+            string strErrorMessage = IsClipboardDataPasteable(Clipboard.GetText(), clipboardTable, ref clipboardRowCount, ref clipboardColCount, false);
+            if (strErrorMessage.Length > 0)
+            {
+                if (strErrorMessage != "No data")
+                    MessageBox.Show(strErrorMessage, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return true;
+            }
+
+            var rows = Enumerable.Range(range.r1, grid.Rows.Count - range.r1).Where(i => grid.Rows[i].IsVisible && !grid.Rows[i].IsNode).Take(clipboardRowCount).ToList();
+            var cols = Enumerable.Range(range.c1, grid.Cols.Count - range.c1).Where(j => grid.Cols[j].IsVisible).Take(clipboardColCount).ToList();
+            var userData = cols.Select((j, n) => new { n, data = grid.Cols[j].UserData }).ToDictionary(x => x.n, x => x.data);
+            if (GetCompatibilityOfPastedData(userData, clipboardTable, rows.Count, cols.Count) < 100)
+            {
+                MessageBox.Show("The data on the clipboard is not compatible with the grid.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return true;
+            }
+
+            for (int r = 0; r < rows.Count; r++)
+            {
+                for (int c = 0; c < cols.Count; c++)
+                {
+                    if (grid.Cols[cols[c]].AllowEditing && clipboardTable[r][c].Length > 0)
+                        grid[rows[r], cols[c]] = clipboardTable[r][c];
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The parsing and the type check are shared with the Space Types grid; messages are left
+        /// to the caller.
+        /// </summary>
+        private string IsClipboardDataPasteable(string text, Dictionary<int, Dictionary<int, string>> data, ref int nRows, ref int nCols, bool showMessages)
+            => SpaceTypes.SpaceTypeProperties.IsClipboardDataPasteable(text, data, ref nRows, ref nCols);
+
+        private double GetCompatibilityOfPastedData(Dictionary<int, object> columnData, Dictionary<int, Dictionary<int, string>> data, int nRows, int nCols)
+            => SpaceTypes.SpaceTypeProperties.GetCompatibilityOfPastedData(columnData, data, nRows, nCols);
+
         #endregion other methods
 
         #region Tab GUI methods

@@ -370,7 +370,7 @@ namespace ValteNo.GUI.SpaceModel
                 if (f.ShowDialog() == DialogResult.OK)
                 { 
                 var selAction = f.autoZoning;
-                if (selAction != AutoZoningScheme.Undefined && ViewModel != null)
+                if (selAction != AutoZoningScheme.NO_ACTION && ViewModel != null)
                 {
 
                     // The configurator changes the zone of each space in the model. The loop then

@@ -11,6 +11,7 @@ using Telvovel.eDesign.Enums;
 using Telvovel.eDesign.FieldMetadata;
 using Telvovel.eDesign.ReferenceData;
 using Telvovel.eDesign.ReferenceData.ASHRAE90_1SpaceUsages;
+using Telvovel.eDesign.ReferenceData.SpaceTypes;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Configuration;
 using ValteNo.Configuration.Buildings;
@@ -492,7 +493,7 @@ namespace ValteNo.GUI.SpaceModel
             VentSpaceUsages.Clear();
             VentSpaceUsages.Add( 0, "User Defined" );
 
-            if (ProjPrefs.VentStandardCode != VENTILATIONSTDS_CODE.NoVentilationStandard)
+            if (ProjPrefs.VentStandardCode != VENTILATIONSTDS_CODE.NONE)
             {
                 foreach (KeyValuePair<int, ISpaceUsageType> spaceUsageType in 
                     SPACETYPEDATA_USAGE.GetSpaceUsages(ProjPrefs.VentStandardCode, 
@@ -513,7 +514,7 @@ namespace ValteNo.GUI.SpaceModel
             Dictionary<int, string> energySpaceUsages = new Dictionary<int, string>();
             energySpaceUsages.Add( 0, "User Defined" );
 
-            if (ProjPrefs.EnergyStandardCode != ENERGYSTDS_CODE.NoEnergyStandard)
+            if (ProjPrefs.EnergyStandardCode != ENERGYSTDS_CODE.Not_Defined)
             {
                 foreach (KeyValuePair<int, IEnergySpaceUsageType> energySpaceUsageType in
                     SPACE_USAGE_TO_LIGHTING_METHOD.GetSpaceUsages(ProjPrefs.EnergyStandardCode,
@@ -594,11 +595,11 @@ namespace ValteNo.GUI.SpaceModel
 
             foreach (ConstructionAssemblyIndexItem envelopeIndexItem in ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.Items)
             {
-                if ((nType == -1) || (((int)envelopeIndexItem.AssemblyType == nType) && (((envelopeIndexItem.AssemblyType == ConstructionAssemblyTypes.AboveGroundWall)
+                if ((nType == -1) || (((int)envelopeIndexItem.AssemblyType == nType) && (((envelopeIndexItem.AssemblyType == ConstructionAssemblyTypes.Wall)
                    && ((nSubType == 0) || ((int)envelopeIndexItem.WallType == nSubType))) ||
-                   ((envelopeIndexItem.AssemblyType == ConstructionAssemblyTypes.FloorSlab) && ((nSubType == 0) || ((int)envelopeIndexItem.FloorType == nSubType))) ||
-                   ((envelopeIndexItem.AssemblyType != ConstructionAssemblyTypes.AboveGroundWall)
-                   && (envelopeIndexItem.AssemblyType != ConstructionAssemblyTypes.FloorSlab)))))
+                   ((envelopeIndexItem.AssemblyType == ConstructionAssemblyTypes.Floor) && ((nSubType == 0) || ((int)envelopeIndexItem.FloorType == nSubType))) ||
+                   ((envelopeIndexItem.AssemblyType != ConstructionAssemblyTypes.Wall)
+                   && (envelopeIndexItem.AssemblyType != ConstructionAssemblyTypes.Floor)))))
                 {
                     envelopeAssmblies.Add( envelopeIndexItem.ID.Value, envelopeIndexItem.Name );
                 }

@@ -167,7 +167,7 @@ namespace ValteNo.GUI.SpaceModel
 			this.ViewController = controller;
 			this._zoneEditor = zoneEditor;
 			// Stays NONE unless OK is pressed, so Cancel or closing the window reports NONE.
-			this.autoZoning = AutoZoningScheme.NONE;
+			this.autoZoning = AutoZoningScheme.NO_ACTION;
 		}
 
 		private void btnCancel_Click(object sender, EventArgs e)
@@ -189,16 +189,16 @@ namespace ValteNo.GUI.SpaceModel
 			}
 			else if (this.rdoSingleZone.Checked)
 			{
-				this.autoZoning = AutoZoningScheme.ONE_ZONE_FOR_BUILDING;
+				this.autoZoning = AutoZoningScheme.SINGLE_ZONE_FOR_ALL_SPACES;
 			}
 			else
 			{
-				this.autoZoning = AutoZoningScheme.NONE;
+				this.autoZoning = AutoZoningScheme.NO_ACTION;
 			}
 			// Confirmation is asked only when a scheme is chosen and the editor already has zone
 			// assignments or unconditioned spaces. Answering No returns with the dialog still
 			// open, though autoZoning already holds the picked scheme.
-			if (this.autoZoning != AutoZoningScheme.NONE && (this._zoneEditor.ZoneAssignments.Count<ValueTuple<int, string, Color, IEnumerable<int>>>() > 0 || this._zoneEditor.UnconditionedSpaces.Count<int>() > 0) && MessageBox.Show("The selected option will replace all existing zones with new zones. Is it okay to proceed?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+			if (this.autoZoning != AutoZoningScheme.NO_ACTION && (this._zoneEditor.ZoneAssignments.Count<ValueTuple<int, string, Color, IEnumerable<int>>>() > 0 || this._zoneEditor.UnconditionedSpaces.Count<int>() > 0) && MessageBox.Show("The selected option will replace all existing zones with new zones. Is it okay to proceed?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 			{
 				return;
 			}

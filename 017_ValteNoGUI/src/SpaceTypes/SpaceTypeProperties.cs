@@ -12,6 +12,7 @@ using Telvovel.eDesign.WinForms;
 using ValteNo.Configuration;
 using ValteNo.Configuration.SpaceModels;
 using ValteNo.Configuration.SpaceTypes;
+using Telvovel.eDesign.ReferenceData.SpaceTypes;
 using ValteNo.GUI.CheckboxDialog;
 using C1.Win.C1FlexGrid;
 using Telvovel.eDesign.UnitsOfMeasure;
@@ -916,7 +917,7 @@ namespace ValteNo.GUI.SpaceTypes
         /// same number of tabs as the first one, or the paste is rejected as a whole. "No data" is
         /// a sentinel the caller checks for so that it stays silent.
         /// </summary>
-        private string IsClipboardDataPasteable(string text, Dictionary<int, Dictionary<int, string>> data, ref int nRows, ref int nCols)
+        internal static string IsClipboardDataPasteable(string text, Dictionary<int, Dictionary<int, string>> data, ref int nRows, ref int nCols)
         {
             string[] rows = text.Split('\n');
             int r = 0;
@@ -960,7 +961,7 @@ namespace ValteNo.GUI.SpaceTypes
         /// number gives (100*11)/12 = 91, and the paste is refused. Integer division floors the
         /// result, so 11 of 12 cannot round up to 100.
         /// </summary>
-        private double GetCompatibilityOfPastedData(Dictionary<int, object> columnData, Dictionary<int, Dictionary<int, string>> data, int nRows, int nCols)
+        internal static double GetCompatibilityOfPastedData(Dictionary<int, object> columnData, Dictionary<int, Dictionary<int, string>> data, int nRows, int nCols)
         {
             int nTotalCount = 0;
             int nErrors = 0;
@@ -1296,7 +1297,7 @@ namespace ValteNo.GUI.SpaceTypes
             switch (nCode)
             {
                 case CellValueChangeActionCodes.CREATE_NEW_SCHEDULE:
-                    ViewController.VB6Bridge.ShowScheduleFormCreateNew(SCH_ScheduleTypes.ASHRAE_90_Schedule, handle);
+                    ViewController.VB6Bridge.ShowScheduleFormCreateNew(SCH_ScheduleTypes.ST_FRACTIONAL, handle);
                     break;
                 case CellValueChangeActionCodes.CHANGE_PRIOR_CELL_FORMAT:
                     // The units columns sit right after the value column they describe, so e.Col -
@@ -1427,7 +1428,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F1";
             SpacesColumns.Add(3, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.AirflowSpecInfo.GetIDsAndText(UnitConversionIDs.CFM_TO_LPS));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.AirflowSpecInfo.GetIDsAndText((int)UnitConversionIDs.CFM_TO_LPS));
             colInfo.MappingName = "Req1Units";
             SpacesColumns.Add(4, colInfo);
 
@@ -1439,7 +1440,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(5, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.AirflowSpecInfo.GetIDsAndText(UnitConversionIDs.CFM_TO_LPS));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.AirflowSpecInfo.GetIDsAndText((int)UnitConversionIDs.CFM_TO_LPS));
             colInfo.MappingName = "Req2Units";
             SpacesColumns.Add(6, colInfo);
 
@@ -1449,7 +1450,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F1";
             SpacesColumns.Add(7, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.AirflowSpecInfo.GetIDsAndText(UnitConversionIDs.CFM_TO_LPS));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.AirflowSpecInfo.GetIDsAndText((int)UnitConversionIDs.CFM_TO_LPS));
             colInfo.MappingName = "ExhaustAirUnits";
             SpacesColumns.Add(8, colInfo);
 
@@ -1467,7 +1468,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(11, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.PowerSpecInfo.GetIDsAndText(UnitConversionIDs.BTUHR_TO_W));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.PowerSpecInfo.GetIDsAndText((int)UnitConversionIDs.BTUHR_TO_W));
             colInfo.MappingName = "OverheadUnits";
             SpacesColumns.Add(12, colInfo);
 
@@ -1495,7 +1496,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(17, colInfo);
 
-            colInfo = new TableColumnInfo("Setpoint Units", TableColumnTypes.DROPDOWN, FieldInfo.IllumSpecInfo.GetIDsAndText(UnitConversionIDs.FOOT_CANDLE));
+            colInfo = new TableColumnInfo("Setpoint Units", TableColumnTypes.DROPDOWN, FieldInfo.IllumSpecInfo.GetIDsAndText((int)UnitConversionIDs.FOOT_CANDLE));
             colInfo.MappingName = "DaylightingSetpointUnits";
             SpacesColumns.Add(18, colInfo);
 
@@ -1505,7 +1506,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(20, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.PowerSpecInfo.GetIDsAndText(UnitConversionIDs.BTUHR_TO_W));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.PowerSpecInfo.GetIDsAndText((int)UnitConversionIDs.BTUHR_TO_W));
             colInfo.MappingName = "TaskUnits";
             SpacesColumns.Add(21, colInfo);
 
@@ -1519,7 +1520,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(23, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.PowerSpecInfo.GetIDsAndText(UnitConversionIDs.BTUHR_TO_W));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.PowerSpecInfo.GetIDsAndText((int)UnitConversionIDs.BTUHR_TO_W));
             colInfo.MappingName = "ElecUnits";
             SpacesColumns.Add(24, colInfo);
 
@@ -1532,7 +1533,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(26, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.OccupantsSpecInfo.GetIDsAndText(UnitConversionIDs.SQFT_PERSON));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.OccupantsSpecInfo.GetIDsAndText((int)UnitConversionIDs.SQFT_PERSON));
             colInfo.MappingName = "OccupancyUnits";
             SpacesColumns.Add(27, colInfo);
 
@@ -1591,7 +1592,7 @@ namespace ValteNo.GUI.SpaceTypes
             // The cool and heat units columns stay hidden. Their values follow
             // InfilEnergySimAirflowUnits (see HandleCellChangeInSpacesTable), so only one units
             // selector is shown for infiltration.
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.InfiltrationSpecInfo.GetIDsAndText(UnitConversionIDs.CFM_TO_LPS));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.InfiltrationSpecInfo.GetIDsAndText((int)UnitConversionIDs.CFM_TO_LPS));
             colInfo.MappingName = "InfilCoolAirflowUnits";
             colInfo.Show = false;
             SpacesColumns.Add(37, colInfo);
@@ -1602,7 +1603,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(38, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.InfiltrationSpecInfo.GetIDsAndText(UnitConversionIDs.CFM_TO_LPS));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.InfiltrationSpecInfo.GetIDsAndText((int)UnitConversionIDs.CFM_TO_LPS));
             colInfo.MappingName = "InfilHeatAirflowUnits";
             colInfo.Show = false;
             SpacesColumns.Add(39, colInfo);
@@ -1613,7 +1614,7 @@ namespace ValteNo.GUI.SpaceTypes
             colInfo.Format = "F2";
             SpacesColumns.Add(40, colInfo);
 
-            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.InfiltrationSpecInfo.GetIDsAndText(UnitConversionIDs.CFM_TO_LPS));
+            colInfo = new TableColumnInfo("Units", TableColumnTypes.DROPDOWN, FieldInfo.InfiltrationSpecInfo.GetIDsAndText((int)UnitConversionIDs.CFM_TO_LPS));
             colInfo.MappingName = "InfilEnergySimAirflowUnits";
             SpacesColumns.Add(41, colInfo);
 
@@ -2387,7 +2388,7 @@ namespace ValteNo.GUI.SpaceTypes
                     }
                     break;
                 case "EnergySpaceUsage":
-                    if (ViewModel.ProjPrefs.EnergyStandardCode != PRF_EnergyStandards._NONE) //if energy standard is not none
+                    if (ViewModel.ProjPrefs.EnergyStandardCode != PRF_EnergyStandards.Not_Defined) //if energy standard is not none
                     {
                         ViewModel.UpdateLPDRequirementData(spaceTypeLineItem, sCellValue);
                         return CellValueChangeActionCodes.CHANGE_OVERHEAD_CELL_FORMAT;

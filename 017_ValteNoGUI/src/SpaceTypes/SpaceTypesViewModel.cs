@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Telvovel.eDesign.UnitsOfMeasure;
 using Telvovel.eDesign.ReferenceData;
+using Telvovel.eDesign.ReferenceData.SpaceTypes;
 using ASHRAE62_1SpaceUsages = Telvovel.eDesign.ReferenceData.ASHRAE62_1SpaceUsages;
 using ASHRAE90_1SpaceUsages = Telvovel.eDesign.ReferenceData.ASHRAE90_1SpaceUsages;
 using ValteNo.Project.Preferences;

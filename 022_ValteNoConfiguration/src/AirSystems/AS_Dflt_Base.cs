@@ -78,11 +78,11 @@ namespace ValteNo.Configuration.AirSystems
         /// </summary>
         public virtual void PopulateZoneComponents(AS_ZoneComponents zoneComponents)
 		{
-			zoneComponents.ReheatSource = Project.AirSystems.AS_HeatCoolSourceTypes.NotUsed;				// AS_ZoneComponents
+			zoneComponents.ReheatSource = Project.AirSystems.AS_HeatCoolSourceTypes.ST_IRRELEVANT;				// AS_ZoneComponents
 			// Every per-zone flag starts true, and every "all zones same" switch is set true
 			// below, so the master zone alone defines all zones.
 			zoneComponents.ReheatCoilFlags.SetAll(true);
-			zoneComponents.HeatingSource = Project.AirSystems.AS_HeatCoolSourceTypes.NotUsed;
+			zoneComponents.HeatingSource = Project.AirSystems.AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 			zoneComponents.HeatingUnitFlags.SetAll(true);
 			zoneComponents.TermClgScheduleFlags.SetAll(true);
 			zoneComponents.TstatSchedule = Project.ItemID.Empty;
@@ -133,7 +133,7 @@ namespace ValteNo.Configuration.AirSystems
 			heatingUnit.HeatUnitType = Project.AirSystems.AS_SupplementalHeatUnitTypes.Electric;		// AS_ZoneDefinition.ZoneHeating
 			// Supply temperature matches TermSupTemp, both set to 95.
 			heatingUnit.HeatUnitSupTemp = 95f;
-			heatingUnit.HeatUnitFanSpec = Project.AirSystems.AS_FanPerfUOM.BHP;
+			heatingUnit.HeatUnitFanSpec = Project.AirSystems.AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			// Fan value is zero, so the heating unit adds no fan power until one is entered.
 			heatingUnit.HeatUnitFanVal = 0f;
 			heatingUnit.HeatUnitFanEff = 0.5f;
@@ -145,7 +145,7 @@ namespace ValteNo.Configuration.AirSystems
 			terminalUnit.AirDistribution = Project.AirSystems.AS_ZoneAirDistribution.CoolingOnly_Default;
 			terminalUnit.AirDistributionEffectivenessSpec = Project.AirSystems.AS_ZoneAirDistributionEffectivenessSpec.SuppliedByODAS;
 			terminalUnit.AirDistributionEffectiveness = Project.AirSystems.AS_ZoneAirDistributionEffectiveness.Cooling;
-			terminalUnit.MinAirSpec = HAP.Project.AirSystems.AS_AirflowSpec.PercentOccCooling;
+			terminalUnit.MinAirSpec = HAP.Project.AirSystems.AS_AirflowSpec.VU_CFMPERSON;
 			// With the minimum given as a percent of occupied cooling airflow, zero sets no
 			// minimum.
 			terminalUnit.MinAirValue = 0f;
@@ -169,7 +169,7 @@ namespace ValteNo.Configuration.AirSystems
 			termClgEquip.ClgDesignCapacity = 1f;
 			termClgEquip.ClgDesignPower = 11f;
 			termClgEquip.ClgDesignPowerUnits = Project.AirSystems.AS_DesignPowerUOM.DP_EER;
-			termClgEquip.ClgDesignPowerOption = Project.AirSystems.AS_PerformanceTypes.SystemTool_Calc;
+			termClgEquip.ClgDesignPowerOption = Project.AirSystems.AS_PerformanceTypes.ptARI_PERF;
 			termClgEquip.ClgDXConfig = Project.AirSystems.AS_TermClgDXConfigType.DXDX;
 			termClgEquip.ClgCutoffOAT = 0f;
 		}
@@ -185,12 +185,12 @@ namespace ValteNo.Configuration.AirSystems
 			termHtgEquip.HtgDesignCapacity = 1f;
 			termHtgEquip.HtgDesignPower = 3.3f;
 			termHtgEquip.HtgDesignPowerUnits = Project.AirSystems.AS_DesignPowerUOM.DP_COP;
-			termHtgEquip.HtgDesignPowerOption = Project.AirSystems.AS_PerformanceTypes.SystemTool_Calc;
+			termHtgEquip.HtgDesignPowerOption = Project.AirSystems.AS_PerformanceTypes.ptARI_PERF;
 			termHtgEquip.HtgCutoffOAT = -15f;
 			// Direct heat values are marked as user-entered, unlike the calculated values above.
 			termHtgEquip.DirectHeatCapacity = 1f;
 			termHtgEquip.DirectHeatEff = 0.85f;
-			termHtgEquip.DirectHeatOption = Project.AirSystems.AS_PerformanceTypes.UserEntered;
+			termHtgEquip.DirectHeatOption = Project.AirSystems.AS_PerformanceTypes.ptCOMP_KW;
 			termHtgEquip.DirectHeatMiscElec = 0f;
 		}
 

@@ -16,7 +16,7 @@ namespace ValteNo.Configuration.Chillers
             // to 4 and columns 1 to 10.
             Opmode.NumRows = 4;
             Opmode.NumColumns = 10;
-            Opmode.ColumnDataType = CHL_MapDataTypes.PLV;
+            Opmode.ColumnDataType = CHL_MapDataTypes.DT_LOAD_LEVELS_PERCENT;
 
             m.MapRowHeading[1] = 85;
             m.MapRowHeading[2] = 75;
@@ -86,13 +86,13 @@ namespace ValteNo.Configuration.Chillers
         private static void ChillerType10(CHL_Chiller chiller)
         {
             chiller.Name = "A/C Packaged Screw Chiller";
-            chiller.FunctionType = CHL_FunctionTypes.AirCooledPackagedScrew;
-            chiller.ChillerType = CHL_ChillerTypes.AirCooledScrewHP;
+            chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
+            chiller.ChillerType = CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCREW;
             chiller.Notes = "";
-            chiller.DesInputSource = CHL_DataSourceTypes.Selected;
-            chiller.PerfMapSource = CHL_DataSourceTypes.Selected;
+            chiller.DesInputSource = CHL_DataSourceTypes.IS_USER_DEFINED;
+            chiller.PerfMapSource = CHL_DataSourceTypes.IS_USER_DEFINED;
             chiller.AutoSize = true;
-            chiller.FuelType = CHL_FuelTypes.kW;
+            chiller.FuelType = CHL_FuelTypes.CFT_ELECTRIC;
             chiller.EngineEff = 100;
             chiller.AvgOperatingLoss = 9;
             chiller.UnitElectric = 0;
@@ -104,7 +104,7 @@ namespace ValteNo.Configuration.Chillers
             chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
             chiller.MaxHeatRecovery = 20;
             chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
-            chiller.DXFCUOM = CHL_DXFCUOM.PercentCoolingLoad;
+            chiller.DXFCUOM = CHL_DXFCUOM.DXFC_UOM_Relative;
             chiller.IPLV = 0;
             // Opmode is an alias of CoolingMode, so the assignments below change the chiller's own
             // cooling mode.

@@ -24,7 +24,7 @@ namespace ValteNo.Configuration.Chillers
 			// must match the 1-based indices used below.
 			Opmode.NumRows = 5;
 			Opmode.NumColumns = 10;
-			Opmode.ColumnDataType = CHL_MapDataTypes.Number;
+			Opmode.ColumnDataType = CHL_MapDataTypes.DT_LOAD_LEVELS_PERCENT;
 
 			// Row headings run from high to low and end at 0, so row 5 covers the lowest entries.
 			PerfMap.MapRowHeading[1] = 125;
@@ -122,11 +122,11 @@ namespace ValteNo.Configuration.Chillers
 			var OpMode = chiller.CoolingMode;
 
 			chiller.Name = "A/C Packaged Reciprocating";
-			chiller.FunctionType = CHL_FunctionTypes.AirCooled;
-            chiller.ChillerType = CHL_ChillerTypes.A_C_Packaged_Reciprocating;
+			chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
+            chiller.ChillerType = CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_RECIPROCATING;
 			chiller.Notes = "";
-			chiller.DesInputSource = CHL_DataSourceTypes.Manufacturer;
-			chiller.PerfMapSource = CHL_DataSourceTypes.Manufacturer;
+			chiller.DesInputSource = CHL_DataSourceTypes.IS_USER_DEFINED;
+			chiller.PerfMapSource = CHL_DataSourceTypes.IS_USER_DEFINED;
 			chiller.AutoSize = true;
 			chiller.FuelType = CHL_FuelTypes.CFT_ELECTRIC;
 			chiller.EngineEff = Convert.ToSingle(100);
@@ -136,10 +136,10 @@ namespace ValteNo.Configuration.Chillers
 			chiller.MinECWT = Convert.ToSingle(60);
 			chiller.MinUnloading = Convert.ToSingle(20);
 			chiller.HotGasBypass = false;
-			chiller.HeatRecoveryMethod = CHL_HeatRecMethods.Face_Bypass;
+			chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
 			chiller.MaxHeatRecovery = Convert.ToSingle(20);
 			chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
-			chiller.DXFCUOM = CHL_DXFCUOM.FlowPDropByAP;
+			chiller.DXFCUOM = CHL_DXFCUOM.DXFC_UOM_Relative;
 			chiller.IPLV = 0;
 
 			// Cooling design point: 44 leaving water and 95 entering, with no condenser flow
@@ -148,7 +148,7 @@ namespace ValteNo.Configuration.Chillers
 			OpMode.FLEnteringTemp = 95;
 			OpMode.FLCapacity = 100;
 			OpMode.FLPower = Convert.ToSingle(1.15);
-			OpMode.FLPowerUnits = CHL_InputPower.HP;
+			OpMode.FLPowerUnits = CHL_InputPower.InputPower_kW_Per_Ton;
 			OpMode.EvapFlow = Convert.ToSingle(2.4);
 			OpMode.EvapFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
 			OpMode.CondFlow = 0;
@@ -165,7 +165,7 @@ namespace ValteNo.Configuration.Chillers
 			OpMode.FLEnteringTemp = 100;
 			OpMode.FLCapacity = 100;
 			OpMode.FLPower = Convert.ToSingle(1.134);
-			OpMode.FLPowerUnits = CHL_InputPower.HP;
+			OpMode.FLPowerUnits = CHL_InputPower.InputPower_kW_Per_Ton;
 			OpMode.EvapFlow = Convert.ToSingle(2.4);
 			OpMode.EvapFlowUnits = Project.Plants.COM_FlowUOM.FLOW_GPM;
 			// Heat recovery mode gives a condenser flow of 3, while cooling mode gives 0.

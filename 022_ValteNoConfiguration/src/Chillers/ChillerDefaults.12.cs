@@ -19,7 +19,7 @@ namespace ValteNo.Configuration.Chillers
             // headings. MapPower is filled as [row][column] over that same 5 x 10 range.
             Opmode.NumRows = 5;
             Opmode.NumColumns = 10;
-            Opmode.ColumnDataType = CHL_MapDataTypes.ColumnDataType_Number;
+            Opmode.ColumnDataType = CHL_MapDataTypes.DT_LOAD_LEVELS_PERCENT;
 
 
             // row defn

@@ -19,11 +19,11 @@ namespace ValteNo.Configuration.Chillers
         private static void ChillerType12(CHL_Chiller chiller)
         {
             chiller.Name = "A/C Packaged Scroll";
-            chiller.FunctionType = CHL_FunctionTypes.Stripped;
-            chiller.ChillerType = CHL_ChillerType.PkgScroll;
+            chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
+            chiller.ChillerType = CHL_ChillerType.CT_AIR_COOLED_PACKAGED_SCROLL;
             chiller.Notes = "";
-            chiller.DesInputSource = CHL_DataSourceTypes.Manual;
-            chiller.PerfMapSource = CHL_DataSourceTypes.Manual;
+            chiller.DesInputSource = CHL_DataSourceTypes.IS_USER_DEFINED;
+            chiller.PerfMapSource = CHL_DataSourceTypes.IS_USER_DEFINED;
             chiller.AutoSize = true;
             chiller.FuelType = CHL_FuelTypes.CFT_ELECTRIC;
             // With electricity as the fuel, engine efficiency is left at 100 and steam heat
@@ -35,10 +35,10 @@ namespace ValteNo.Configuration.Chillers
             chiller.MinECWT = 60;
             chiller.MinUnloading = 20;
             chiller.HotGasBypass = false;
-            chiller.HeatRecoveryMethod = CHL_HeatRecMethods.Auxillary;
+            chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
             chiller.MaxHeatRecovery = 20;
             chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
-            chiller.DXFCUOM = CHL_DXFCUOM.F;
+            chiller.DXFCUOM = CHL_DXFCUOM.DXFC_UOM_Relative;
             chiller.IPLV = 0;
             //Cooling Mode
             var cooling = chiller.CoolingMode;
@@ -46,7 +46,7 @@ namespace ValteNo.Configuration.Chillers
             cooling.FLEnteringTemp = 95;
             cooling.FLCapacity = 40;
             cooling.FLPower = 1.2f;
-            cooling.FLPowerUnits = CHL_InputPower.EER;
+            cooling.FLPowerUnits = CHL_InputPower.InputPower_kW_Per_Ton;
             cooling.EvapFlow = 2.4f;
             cooling.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
             // Condenser flow is zero in cooling mode, while heat recovery mode below sets it to 3
@@ -62,7 +62,7 @@ namespace ValteNo.Configuration.Chillers
             heatRecovery.FLEnteringTemp = 100;
             heatRecovery.FLCapacity = 40;
             heatRecovery.FLPower = 1.134f;
-            heatRecovery.FLPowerUnits = CHL_InputPower.EER;
+            heatRecovery.FLPowerUnits = CHL_InputPower.InputPower_kW_Per_Ton;
             heatRecovery.EvapFlow = 2.4f;
             heatRecovery.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
             heatRecovery.CondFlow = 3f;
@@ -79,7 +79,7 @@ namespace ValteNo.Configuration.Chillers
             // is 100. The rated point and the map agree only while these three values are kept in
             // step.
             heating.FLPower = 0.10585f;
-            heating.FLPowerUnits = CHL_InputPower.EER;
+            heating.FLPowerUnits = CHL_InputPower.InputPower_kW_Per_Ton;
             heating.EvapFlow = 0f;
             heating.EvapFlowUnits = COM_FlowUOM.NA;
             heating.CondFlow = 10.692f;
@@ -90,7 +90,7 @@ namespace ValteNo.Configuration.Chillers
             heating.NumColumns = 11;
             // The column headings are read as the entering-side factor. The row headings are the
             // temperatures listed in the Rows block.
-            heating.ColumnDataType = CHL_MapDataTypes.FacEntering;
+            heating.ColumnDataType = CHL_MapDataTypes.DT_LOAD_LEVELS_PERCENT;
             // Coefficients for the heating power and capacity temperature correction. They are set
             // together with the map below and must be kept consistent with it.
             heating.TempPwrCoeffA = -0.0071111f;

@@ -23,7 +23,7 @@ namespace ValteNo.Configuration.Chillers
             // written from index 1, so rows run 1 to 5 and columns run 1 to 10.
             Opmode.NumRows = 5;
             Opmode.NumColumns = 10;
-            Opmode.ColumnDataType = CHL_MapDataTypes.CurrentFLA;
+            Opmode.ColumnDataType = CHL_MapDataTypes.DT_LOAD_LEVELS_PERCENT;
 
             // Row headings descend from 115 to 75, and the fifth row has a heading of 0.
             prfm.MapRowHeading[1] = 115.0f;

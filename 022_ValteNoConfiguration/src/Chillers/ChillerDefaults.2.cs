@@ -16,7 +16,7 @@ namespace ValteNo.Configuration.Chillers
 			var map = Opmode.PerfMap;
 			Opmode.NumRows = 8;
 			Opmode.NumColumns = 10;
-			Opmode.ColumnDataType = CHL_MapDataTypes.TempHL_Comp;
+			Opmode.ColumnDataType = CHL_MapDataTypes.DT_LOAD_LEVELS_PERCENT;
 			// Row and column headings start at index 1, and both run in descending order.
 			map.MapRowHeading[1] = 115f;
 			map.MapRowHeading[2] = 100f;
@@ -135,11 +135,11 @@ namespace ValteNo.Configuration.Chillers
 		private static void ChillerType02(CHL_Chiller chiller)
 		{
 			chiller.Name = "W/C Rotary Screw Chiller";
-			chiller.FunctionType = CHL_FunctionTypes.Clg;
-			chiller.ChillerType = CHL_ChillerTypes.WaterCooledReciprocSemiHerm;
+			chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
+			chiller.ChillerType = CHL_ChillerTypes.CT_WATER_COOLED_ROTARY_SCREW;
 			chiller.Notes = "";
-			chiller.DesInputSource = CHL_DataSourceTypes.UserInput;
-			chiller.PerfMapSource = CHL_DataSourceTypes.UserInput;
+			chiller.DesInputSource = CHL_DataSourceTypes.IS_USER_DEFINED;
+			chiller.PerfMapSource = CHL_DataSourceTypes.IS_USER_DEFINED;
 			chiller.AutoSize = true;
 			chiller.FuelType = CHL_FuelTypes.CFT_ELECTRIC;
 			chiller.EngineEff = 100.0f;
@@ -151,8 +151,8 @@ namespace ValteNo.Configuration.Chillers
 			chiller.HotGasBypass = false;
 			chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
 			chiller.MaxHeatRecovery = 20.0f;
-			chiller.DXFreeCooling = CHL_DXFCOptions.UseFreeCoolingMap;
-			chiller.DXFCUOM = CHL_DXFCUOM.FCHP;
+			chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
+			chiller.DXFCUOM = CHL_DXFCUOM.DXFC_UOM_Relative;
 			chiller.IPLV = 0.0f;
 			var mode = chiller.CoolingMode;
 			mode.FLLeavingWaterTemp = 44f;

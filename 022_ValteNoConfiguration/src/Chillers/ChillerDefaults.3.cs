@@ -18,7 +18,7 @@ namespace ValteNo.Configuration.Chillers
             Opmode.NumRows = 8;
             Opmode.NumColumns = 10;
 
-            Opmode.ColumnDataType = CHL_MapDataTypes.TypeLvg;
+            Opmode.ColumnDataType = CHL_MapDataTypes.DT_LOAD_LEVELS_PERCENT;
 
             // Indexing starts at 1 for both rows and columns, and index 0 is never set here. Row
             // headings fall from 110 to 60, and the power rows below use the same order.

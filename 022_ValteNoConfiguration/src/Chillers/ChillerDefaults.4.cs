@@ -22,12 +22,12 @@ namespace ValteNo.Configuration.Chillers
 		{
 			chiller.Name = "W/C Packaged Screw Chiller";
 			// These flags combine, so the chiller is marked for both cooling and heat recovery.
-			chiller.FunctionType = CHL_FunctionTypes.Cooling | CHL_FunctionTypes.HeatRecovery;
-			chiller.ChillerType = CHL_ChillerTypes.WaterColdPkgScrew;
+			chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
+			chiller.ChillerType = CHL_ChillerTypes.CT_WATER_COOLED_PACKAGED_SCREW;
 			chiller.Notes = string.Empty;
 			// This one chained assignment sets both the design input source and the
 			// performance-map source.
-			chiller.DesInputSource = chiller.PerfMapSource = CHL_DataSourceTypes.Telvovel;
+			chiller.DesInputSource = chiller.PerfMapSource = CHL_DataSourceTypes.IS_USER_DEFINED;
 			chiller.AutoSize = true;
 			chiller.FuelType = CHL_FuelTypes.CFT_ELECTRIC;
 			chiller.EngineEff = 100;
@@ -37,10 +37,10 @@ namespace ValteNo.Configuration.Chillers
 			chiller.MinECWT = 60;
 			chiller.MinUnloading = 20;
 			chiller.HotGasBypass = false;
-			chiller.HeatRecoveryMethod = CHL_HeatRecMethods.UseMaxAvailable;
+			chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
 			chiller.MaxHeatRecovery = 20;
 			chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
-			chiller.DXFCUOM = CHL_DXFCUOM.DegreeF;
+			chiller.DXFCUOM = CHL_DXFCUOM.DXFC_UOM_Relative;
 			chiller.IPLV = 0;
 
 			// COOLING OPERATION
@@ -82,7 +82,7 @@ namespace ValteNo.Configuration.Chillers
 			hcMode.CondFlowUnits = COM_FlowUOM.LPM;
 			hcMode.NumRows = 5;
 			hcMode.NumColumns = 11;
-			hcMode.ColumnDataType = CHL_MapDataTypes.LCW;
+			hcMode.ColumnDataType = CHL_MapDataTypes.DT_LOAD_LEVELS_PERCENT;
 			hcMode.TempPwrCoeffA = 0.0160556f;
 			hcMode.TempPwrCoeffB = 0.00012346f;
 			hcMode.TempCapCoeffA = -0.00138889f;

@@ -15,7 +15,7 @@ namespace ValteNo.Configuration.Chillers
             // are filled from index 1, and index 0 is never written here.
             Opmode.NumRows = 8;
             Opmode.NumColumns = 10;
-            Opmode.ColumnDataType = CHL_MapDataTypes.ENT;
+            Opmode.ColumnDataType = CHL_MapDataTypes.DT_LOAD_LEVELS_PERCENT;
 
 
             // Row headings run from 110 down to 60 and must stay in descending order to match the
@@ -157,11 +157,11 @@ namespace ValteNo.Configuration.Chillers
         {
 
             chiller.Name = "W/C Packaged Reciprocating Chiller";
-            chiller.FunctionType = CHL_FunctionTypes.PK;
-            chiller.ChillerType = CHL_ChillerTypes.WP_PKRECIP;
+            chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
+            chiller.ChillerType = CHL_ChillerTypes.CT_WATER_COOLED_PACKAGED_RECIPROCATING;
             chiller.Notes = "";
-            chiller.DesInputSource = CHL_DataSourceTypes.STD;
-            chiller.PerfMapSource = CHL_DataSourceTypes.STD;
+            chiller.DesInputSource = CHL_DataSourceTypes.IS_USER_DEFINED;
+            chiller.PerfMapSource = CHL_DataSourceTypes.IS_USER_DEFINED;
             chiller.AutoSize = true;
             chiller.FuelType = CHL_FuelTypes.CFT_ELECTRIC;
             chiller.EngineEff = 100;
@@ -176,7 +176,7 @@ namespace ValteNo.Configuration.Chillers
             chiller.MaxHeatRecovery = 20;
 
             chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
-            chiller.DXFCUOM = CHL_DXFCUOM.TMBF;
+            chiller.DXFCUOM = CHL_DXFCUOM.DXFC_UOM_Relative;
             chiller.IPLV = 0;
 
             // The full-load design point is 44 leaving water, 85 entering, capacity 50 and power

@@ -12,7 +12,7 @@ namespace ValteNo.Configuration.Chillers
 			// is never written, so every table here is 1-based.
 			Opmode.NumRows = 8;
 			Opmode.NumColumns = 10;
-			Opmode.ColumnDataType = CHL_MapDataTypes.CHLD_Tons;
+			Opmode.ColumnDataType = CHL_MapDataTypes.DT_LOAD_LEVELS_PERCENT;
 			// Row headings run in descending order from 110 down to 60. Rows 1 to 8 of every power
 			// column line up with these headings.
 			perfMap.MapRowHeading[1] = 110f;

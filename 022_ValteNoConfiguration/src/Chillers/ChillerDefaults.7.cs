@@ -17,11 +17,11 @@ namespace ValteNo.Configuration.Chillers
         {
             chiller.Name = "W/C Packaged Scroll Chiller";
             chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
-            chiller.ChillerType = CHL_ChillerTypes.Packaged_Scroll;
+            chiller.ChillerType = CHL_ChillerTypes.CT_WATER_COOLED_PACKAGED_SCROLL;
 
             chiller.Notes = "";
-            chiller.DesInputSource = CHL_DataSourceTypes.Default;
-            chiller.PerfMapSource = CHL_DataSourceTypes.Default;
+            chiller.DesInputSource = CHL_DataSourceTypes.IS_USER_DEFINED;
+            chiller.PerfMapSource = CHL_DataSourceTypes.IS_USER_DEFINED;
             chiller.AutoSize = true;
             chiller.FuelType = CHL_FuelTypes.CFT_ELECTRIC;
             chiller.EngineEff = 100F;
@@ -32,10 +32,10 @@ namespace ValteNo.Configuration.Chillers
             chiller.MinECWT = 60F;
             chiller.MinUnloading = 20F;
             chiller.HotGasBypass = false;
-            chiller.HeatRecoveryMethod = CHL_HeatRecMethods.WatertoWater;
+            chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
             chiller.MaxHeatRecovery = 20F;
-            chiller.DXFreeCooling = CHL_DXFCOptions.DryCooler;
-            chiller.DXFCUOM = CHL_DXFCUOM.SIIP;
+            chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
+            chiller.DXFCUOM = CHL_DXFCUOM.DXFC_UOM_Relative;
             chiller.IPLV = 0F;
 
             var CoolingMode = chiller.CoolingMode;
@@ -74,7 +74,7 @@ namespace ValteNo.Configuration.Chillers
             HeatingMode.CondFlowUnits = COM_FlowUOM.Eus;
             HeatingMode.NumRows = 6;
             HeatingMode.NumColumns = 11;
-            HeatingMode.ColumnDataType = CHL_MapDataTypes.PowerInput;
+            HeatingMode.ColumnDataType = CHL_MapDataTypes.DT_LOAD_LEVELS_PERCENT;
             HeatingMode.TempPwrCoeffA = 0.01189f;
             HeatingMode.TempPwrCoeffB = 0.0000926f;
             HeatingMode.TempCapCoeffA = -0.002444f;
@@ -208,13 +208,13 @@ namespace ValteNo.Configuration.Chillers
         {
             chiller.Name = "W/C Single-Effect Absorption";
             chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
-            chiller.ChillerType = CHL_ChillerTypes.AbsorptionSingleEffect;
+            chiller.ChillerType = CHL_ChillerTypes.CT_WATER_COOLED_SINGLEEFFECT_ABSORPTION;
 
             chiller.Notes = "";
-            chiller.DesInputSource = CHL_DataSourceTypes.Default;
-            chiller.PerfMapSource = CHL_DataSourceTypes.Default;
+            chiller.DesInputSource = CHL_DataSourceTypes.IS_USER_DEFINED;
+            chiller.PerfMapSource = CHL_DataSourceTypes.IS_USER_DEFINED;
             chiller.AutoSize = true;
-            chiller.FuelType = CHL_FuelTypes.Steam;
+            chiller.FuelType = CHL_FuelTypes.CFT_REMOTE_SOURCE_STEAM;
             chiller.EngineEff = 100F;
             chiller.AvgOperatingLoss = 0F;
             chiller.UnitElectric = 6F;
@@ -222,10 +222,10 @@ namespace ValteNo.Configuration.Chillers
             chiller.MinECWT = 60F;
             chiller.MinUnloading = 10F;
             chiller.HotGasBypass = false;
-            chiller.HeatRecoveryMethod = CHL_HeatRecMethods.WatertoWater;
+            chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
             chiller.MaxHeatRecovery = 20F;
-            chiller.DXFreeCooling = CHL_DXFCOptions.DryCooler;
-            chiller.DXFCUOM = CHL_DXFCUOM.SIIP;
+            chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
+            chiller.DXFCUOM = CHL_DXFCUOM.DXFC_UOM_Relative;
             chiller.IPLV = 0F;
         
             var CoolingMode = chiller.CoolingMode;

@@ -17,7 +17,7 @@ namespace ValteNo.Configuration.Chillers
             var map = Opmode.PerfMap;
             Opmode.NumRows = 6;
             Opmode.NumColumns = 11;
-            Opmode.ColumnDataType = CHL_MapDataTypes.mapDT_LWTLWT;
+            Opmode.ColumnDataType = CHL_MapDataTypes.DT_LOAD_LEVELS_PERCENT;
 
             // Headings and the power table use index 1 onward; index 0 is never written here.
             map.MapRowHeading[1] = 85;
@@ -128,13 +128,13 @@ namespace ValteNo.Configuration.Chillers
             // Defaults for the double-effect unit; every field is overwritten, so any earlier
             // contents of the chiller are lost.
             chiller.Name = "W/C Double-Effect Absorption";
-            chiller.FunctionType = CHL_FunctionTypes.AbsorptionChiller;
-            chiller.ChillerType = CHL_ChillerTypes.W_C_AbsDoubleEffect;
+            chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
+            chiller.ChillerType = CHL_ChillerTypes.CT_WATER_COOLED_DOUBLEEFFECT_ABSORPTION;
             chiller.Notes = "";
-            chiller.DesInputSource = CHL_DataSourceTypes.ASHRAEStandard;
-            chiller.PerfMapSource = CHL_DataSourceTypes.ASHRAEStandard;
+            chiller.DesInputSource = CHL_DataSourceTypes.IS_USER_DEFINED;
+            chiller.PerfMapSource = CHL_DataSourceTypes.IS_USER_DEFINED;
             chiller.AutoSize = true;
-            chiller.FuelType = CHL_FuelTypes.FlueGasTemp;
+            chiller.FuelType = CHL_FuelTypes.CFT_REMOTE_SOURCE_STEAM;
             chiller.EngineEff = 100f;
             chiller.AvgOperatingLoss = 0f;
             // SteamHeatContent and UnitElectric are set even though FuelType is FlueGasTemp.
@@ -143,10 +143,10 @@ namespace ValteNo.Configuration.Chillers
             chiller.MinECWT = 60f;
             chiller.MinUnloading = 10f;
             chiller.HotGasBypass = false;
-            chiller.HeatRecoveryMethod = CHL_HeatRecMethods.ProportionalWithHR ;
+            chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
             chiller.MaxHeatRecovery = 20f;
             chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
-            chiller.DXFCUOM = CHL_DXFCUOM.metric;
+            chiller.DXFCUOM = CHL_DXFCUOM.DXFC_UOM_Relative;
             chiller.IPLV = 0f;
 
             var cMode = chiller.CoolingMode;
@@ -154,7 +154,7 @@ namespace ValteNo.Configuration.Chillers
             cMode.FLEnteringTemp = 85F;
             cMode.FLCapacity = 500F;
             cMode.FLPower = 9.7F;
-            cMode.FLPowerUnits = CHL_InputPower.Ton;
+            cMode.FLPowerUnits = CHL_InputPower.InputPower_kW;
             cMode.EvapFlow = 2.4F;
             cMode.EvapFlowUnits = COM_FlowUOM.FLOW_GPM;
             cMode.CondFlow = 3.75F;

@@ -17,7 +17,7 @@ internal static partial class ChillerDefaults
         // temperature rows and nine columns.
         Opmode.NumRows = 6;
         Opmode.NumColumns = 9;
-        Opmode.ColumnDataType = CHL_MapDataTypes.EnteringCW;
+        Opmode.ColumnDataType = CHL_MapDataTypes.DT_LOAD_LEVELS_PERCENT;
         // Rows run from 85 down to 60 in steps of 5, with the highest temperature in row 1.
         map.MapRowHeading[1] = 85.0f;
         map.MapRowHeading[2] = 80.0f;
@@ -104,13 +104,13 @@ internal static partial class ChillerDefaults
     private static void ChillerType09(CHL_Chiller chiller)
     {
         chiller.Name = "W/C Engine Chiller";
-        chiller.FunctionType = CHL_FunctionTypes.Cooling;
-        chiller.ChillerType = CHL_ChillerTypes.DirectFiredAbsorption;
+        chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
+        chiller.ChillerType = CHL_ChillerTypes.CT_WATER_COOLED_ENGINE_CHILLER;
         chiller.Notes = "";
-        chiller.DesInputSource = CHL_DataSourceTypes.Manual;
-        chiller.PerfMapSource = CHL_DataSourceTypes.Manual;
+        chiller.DesInputSource = CHL_DataSourceTypes.IS_USER_DEFINED;
+        chiller.PerfMapSource = CHL_DataSourceTypes.IS_USER_DEFINED;
         chiller.AutoSize = true;
-        chiller.FuelType = CHL_FuelTypes.Gas;
+        chiller.FuelType = CHL_FuelTypes.CFT_NATURAL_GAS;
         chiller.EngineEff = 70f;
         chiller.AvgOperatingLoss = 0f;
         chiller.UnitElectric = 3.0f;
@@ -119,10 +119,10 @@ internal static partial class ChillerDefaults
         chiller.MinECWT = 60.0f;
         chiller.MinUnloading = 20.0f;
         chiller.HotGasBypass = false;
-        chiller.HeatRecoveryMethod = CHL_HeatRecMethods.WasteHeat;
+        chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
         chiller.MaxHeatRecovery = 20.0f;
         chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
-        chiller.DXFCUOM = CHL_DXFCUOM.EvapPercentLoad;
+        chiller.DXFCUOM = CHL_DXFCUOM.DXFC_UOM_Relative;
         chiller.IPLV = 0.0f;
 
         // clgMode is only a shorter name for chiller.CoolingMode, which is read back again below.

@@ -49,51 +49,51 @@ namespace ValteNo.Configuration.Chillers
 
 			switch (chillerType)
 			{
-				case CHL_ChillerTypes.ElecConAbCH_ElecDriven:
+				case CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_RECIPROCATING:
 					ChillerType11(chiller);
 				break;
 
-				case CHL_ChillerTypes.ElecConAbCH_GasFiredAbChiller:
+				case CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCREW:
 					ChillerType10(chiller);
 				break;
 
-				case CHL_ChillerTypes.ElecConAbCH_SteamHotWaterAbChiller:
+				case CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCROLL:
 					ChillerType12(chiller);
 				break;
 
-				case CHL_ChillerTypes.ElecConWCCH_Centrifugal:
+				case CHL_ChillerTypes.CT_WATER_COOLED_CENTRIFUGAL:
 					ChillerType01(chiller);
 				break;
 
-				case CHL_ChillerTypes.EngConAbCH_Exhaust:
+				case CHL_ChillerTypes.CT_WATER_COOLED_DIRECTFIRED_ABSORPTION:
 					ChillerType08(chiller);
 				break;
 
-				case CHL_ChillerTypes.EngConAbCH_JacketSteam:
+				case CHL_ChillerTypes.CT_WATER_COOLED_DOUBLEEFFECT_ABSORPTION:
 					ChillerType07(chiller);
 				break;
 
-				case CHL_ChillerTypes.EngConAbCH_JacketWater:
+				case CHL_ChillerTypes.CT_WATER_COOLED_ENGINE_CHILLER:
 					ChillerType09(chiller);
 				break;
 
-				case CHL_ChillerTypes.NGConAbCHChiller:
+				case CHL_ChillerTypes.CT_WATER_COOLED_PACKAGED_RECIPROCATING:
 					ChillerType04(chiller);
 				break;
 
-				case CHL_ChillerTypes.ReConWCCH_Centrifugal:
+				case CHL_ChillerTypes.CT_WATER_COOLED_PACKAGED_SCREW:
 					ChillerType03(chiller);
 				break;
 
-				case CHL_ChillerTypes.ReConWCCH_Reciprocating:
+				case CHL_ChillerTypes.CT_WATER_COOLED_PACKAGED_SCROLL:
 					ChillerType05(chiller);
 				break;
 
-				case CHL_ChillerTypes.StConAbCHChiller:
+				case CHL_ChillerTypes.CT_WATER_COOLED_ROTARY_SCREW:
 					ChillerType02(chiller);
 				break;
 
-				case CHL_ChillerTypes.StConFiredAbCH:
+				case CHL_ChillerTypes.CT_WATER_COOLED_SINGLEEFFECT_ABSORPTION:
 					ChillerType06(chiller);
 				break;
 
@@ -120,11 +120,11 @@ namespace ValteNo.Configuration.Chillers
 				chiller.DXFCData[DT].Power = 0;
 			}
 
-			chiller.DXFCUOM = CHL_DXFCUOM.USDegreeF_Ton_KWperTon;
+			chiller.DXFCUOM = CHL_DXFCUOM.DXFC_UOM_Relative;
 
 			// Options 1 and 2 fill points 1 to 3, from the largest temperature difference to the
 			// smallest; None keeps the zeros set above, and any other value throws.
-			if (DXFCOption == CHL_DXFCOptions.Option_1)
+			if (DXFCOption == CHL_DXFCOptions.DXFC_NonIntegrated)
 			{
 				chiller.DXFCDeltaT[1] = 30;
 				chiller.DXFCCapacity[1] = 60.9F;
@@ -136,7 +136,7 @@ namespace ValteNo.Configuration.Chillers
 				chiller.DXFCCapacity[3] = 47.3F;
 				chiller.DXFCPower[3] = 0.23F;
 			}
-			else if (DXFCOption == CHL_DXFCOptions.Option_2)
+			else if (DXFCOption == CHL_DXFCOptions.DXFC_Integrated)
 			{
 				chiller.DXFCDeltaT[1] = 30;
 				chiller.DXFCCapacity[1] = 65.9F;
@@ -168,11 +168,11 @@ namespace ValteNo.Configuration.Chillers
 		private static void SetDefaultCommonData(CHL_Chiller chiller)
 		{
 			chiller.Name = "Default Chiller";
-			chiller.FunctionType = CHL_FunctionTypes.HACAP_KW;
-			chiller.ChillerType = CHL_ChillerTypes.ElecConWCCH_Centrifugal;
+			chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
+			chiller.ChillerType = CHL_ChillerTypes.CT_WATER_COOLED_CENTRIFUGAL;
 			chiller.Notes = "";
-			chiller.DesInputSource = CHL_DataSourceTypes.FullLoadCondition;
-			chiller.PerfMapSource = CHL_DataSourceTypes.FullLoadCondition;
+			chiller.DesInputSource = CHL_DataSourceTypes.IS_USER_DEFINED;
+			chiller.PerfMapSource = CHL_DataSourceTypes.IS_USER_DEFINED;
 			chiller.AutoSize = false;
 			chiller.FuelType = CHL_FuelTypes.CFT_NATURAL_GAS;
 			chiller.EngineEff = 0;
@@ -189,7 +189,7 @@ namespace ValteNo.Configuration.Chillers
 			// With None this only zeroes every free-cooling point and sets the unit to °F/ton; the
 			// next line then replaces that unit, so the two lines must stay in this order.
 			SetDXFCDefaults(chiller.DXFreeCooling, chiller);
-			chiller.DXFCUOM = CHL_DXFCUOM.USDegreeC_KwatKw_KwperKw;
+			chiller.DXFCUOM = CHL_DXFCUOM.DXFC_UOM_Relative;
 		}
 
 		/// <summary>
@@ -232,7 +232,7 @@ namespace ValteNo.Configuration.Chillers
 			// type sets real sizes.
 			mode.NumRows = 0;
 			mode.NumColumns = 0;
-			mode.ColumnDataType = CHL_MapDataTypes.EWTUsesLWT;
+			mode.ColumnDataType = CHL_MapDataTypes.DT_LOAD_LEVELS_PERCENT;
 			mode.FLLeavingWaterTemp = 0;
 			mode.FLEnteringTemp = 0;
 			mode.FLCapacity = 0;
@@ -291,11 +291,11 @@ namespace ValteNo.Configuration.Chillers
 		private static void ChillerType01(CHL_Chiller chiller)
 		{
 			chiller.Name = "W/C Centrifugal Chiller";
-			chiller.FunctionType = CHL_FunctionTypes.HACAP_KW;
-			chiller.ChillerType = CHL_ChillerTypes.ElecConWCCH_Centrifugal;
+			chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
+			chiller.ChillerType = CHL_ChillerTypes.CT_WATER_COOLED_CENTRIFUGAL;
 			chiller.Notes = "";
-			chiller.DesInputSource = CHL_DataSourceTypes.FullLoadCondition;
-			chiller.PerfMapSource = CHL_DataSourceTypes.FullLoadCondition;
+			chiller.DesInputSource = CHL_DataSourceTypes.IS_USER_DEFINED;
+			chiller.PerfMapSource = CHL_DataSourceTypes.IS_USER_DEFINED;
 			// Unlike the common defaults, this type is auto-sized, so the 500 capacity below is a
 			// starting value.
 			chiller.AutoSize = true;
@@ -310,7 +310,7 @@ namespace ValteNo.Configuration.Chillers
 			chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
 			chiller.MaxHeatRecovery = 20;
 			chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
-			chiller.DXFCUOM = CHL_DXFCUOM.USDegreeF_Ton_KWperTon;
+			chiller.DXFCUOM = CHL_DXFCUOM.DXFC_UOM_Relative;
 			chiller.IPLV = 0;
 
 			var CoolingMode = chiller.CoolingMode;

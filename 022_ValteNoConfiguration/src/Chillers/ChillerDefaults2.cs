@@ -15,7 +15,7 @@ namespace ValteNo.Configuration.Chillers
             // here starts at 1.
             Opmode.NumRows = 6;
             Opmode.NumColumns = 11;
-            Opmode.ColumnDataType = CHL_MapDataTypes.Temperatures;
+            Opmode.ColumnDataType = CHL_MapDataTypes.DT_LOAD_LEVELS_PERCENT;
             // Row headings run from 85 down to 60 in steps of 5, so the first row matches the
             // full-load entering temperature used by the chiller defaults.
             map.MapRowHeading[1] = 85;
@@ -119,12 +119,12 @@ namespace ValteNo.Configuration.Chillers
         {
             chiller.Name = "W/C Direct Fired Absorption";
             chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
-            chiller.ChillerType = CHL_ChillerTypes.AC08;
+            chiller.ChillerType = CHL_ChillerTypes.CT_WATER_COOLED_DIRECTFIRED_ABSORPTION;
             chiller.Notes = "";
-            chiller.DesInputSource = CHL_DataSourceTypes.ARIStd;
-            chiller.PerfMapSource = CHL_DataSourceTypes.ARIStd;
+            chiller.DesInputSource = CHL_DataSourceTypes.IS_USER_DEFINED;
+            chiller.PerfMapSource = CHL_DataSourceTypes.IS_USER_DEFINED;
             chiller.AutoSize = true;
-            chiller.FuelType = CHL_FuelTypes.Gas;
+            chiller.FuelType = CHL_FuelTypes.CFT_NATURAL_GAS;
             chiller.EngineEff = 100F;
             chiller.AvgOperatingLoss = 0F;
             // Unit electric is stored as 0.2 plus 10, giving 10.2.
@@ -137,7 +137,7 @@ namespace ValteNo.Configuration.Chillers
             chiller.HeatRecoveryMethod = CHL_HeatRecMethods.CHL_HR_NotUsed;
             chiller.MaxHeatRecovery = 20;
             chiller.DXFreeCooling = CHL_DXFCOptions.DXFC_NotUsed;
-            chiller.DXFCUOM = CHL_DXFCUOM.COP;
+            chiller.DXFCUOM = CHL_DXFCUOM.DXFC_UOM_Relative;
             chiller.IPLV = 0;
 
             var mode = chiller.CoolingMode;

@@ -94,10 +94,10 @@ namespace ValteNo.Configuration.ExtrudedBuildings
             potential_Lighting_Controlled_Areas = potential_Lighting_Controlled_Areas?.Difference(windowControlledArea);
 
             //controlled window types placed in middle of controlled window area
-            AddSensors(exspace, floorZ, windowControlledArea, DaylightAreaType.Lighting_Area_Controlled_By_Window_Daylight);
+            AddSensors(exspace, floorZ, windowControlledArea, DaylightAreaType.Primary);
 
             //uncontrolled window types placed in middle of uncontrolled daylighting area
-            AddSensors(exspace, floorZ, potential_Lighting_Controlled_Areas, DaylightAreaType.Uncontrolled_Daylight_Area);
+            AddSensors(exspace, floorZ, potential_Lighting_Controlled_Areas, DaylightAreaType.Secondary);
         }
 
         private void AddSensors(ExtrudedSpace exspace, int floorZ, Polygon controlledArea, DaylightAreaType type)

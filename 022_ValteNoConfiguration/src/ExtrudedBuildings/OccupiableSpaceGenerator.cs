@@ -141,7 +141,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 				}
 				else
 				{
-					var (created, surface) = ExtrudedBuilding.TryCreateAndAddSurfaceToSpace(space, space.ID, renderingSurfacePoly, ExtrudedSurface.RoleWithinSpace.Normal);
+					var (created, surface) = ExtrudedBuilding.TryCreateAndAddSurfaceToSpace(space, space.ID, renderingSurfacePoly, ExtrudedSurface.RoleWithinSpace.Wall);
 					if (created)
 					{
 						// only spaces without a specific architectural function get openings
@@ -178,7 +178,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 							IntegerPoint3D.InflateXY(ew, Utility.Round(top))
 						);
 
-						var (created, _) = ExtrudedBuilding.TryCreateAndAddSurfaceToSpace(space, space.ID, renderingSurfacePoly, ExtrudedSurface.RoleWithinSpace.Normal);
+						var (created, _) = ExtrudedBuilding.TryCreateAndAddSurfaceToSpace(space, space.ID, renderingSurfacePoly, ExtrudedSurface.RoleWithinSpace.Wall);
 					}
 				}
 			}

@@ -20,7 +20,7 @@ namespace ValteNo.Configuration.GBXMLImport
 			(double minHeight, double maxHeight) = GetLevelHeight(roofProcessors);
 			MinHeight = minHeight;
 			MaxHeight = maxHeight;
-			LevelHAP.RoofPeakHeight = (DimensionedQuantity)UnitNormalizer.NormalizeUnit((float)MaxHeight, LengthUnits.Feet);
+			LevelHAP.RoofPeakHeight = (DimensionedQuantity)UnitNormalizer.NormalizeUnit((float)MaxHeight, LengthUnits.Millimeters);
 
 			// create a union of all the polygons represented by all the roof processors on the level
 			roofLevelOutline = roofProcessors.Select(r => r.RoofOutline).Union();

@@ -41,7 +41,7 @@ namespace ValteNo.Configuration.GBXMLImport
         }
 
         /// <summary>
-        /// Metric units are scaled before MetricToEnglishF. English units are converted straight to
+        /// Metric units are scaled to millimeters before MetricToEnglishF. English units are converted straight to
         /// feet, for example 2 yards gives 6 and 24 inches gives 2. An unlisted unit returns null.
         /// </summary>
         public static eDesign.UnitsOfMeasure.Length_Foot_MM NormalizeUnit(float value, LengthUnits lengthUnit)
@@ -49,15 +49,13 @@ namespace ValteNo.Configuration.GBXMLImport
             switch (lengthUnit)
             {
                 case LengthUnits.Centimeters:
-                    // The centimeter factor is 1e6, which is above the 1e3 used for decimeters.
-                    // The ratios between metric cases do not follow the ones between the units.
-                    return new eDesign.UnitsOfMeasure.Length_Foot_MM(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 1e6f, eDesign.UnitsOfMeasure.UnitConversionIDs.FT_TO_MM));
-                case LengthUnits.Decimeters:
-                    return new eDesign.UnitsOfMeasure.Length_Foot_MM(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 1e3f, eDesign.UnitsOfMeasure.UnitConversionIDs.FT_TO_MM));
-                case LengthUnits.Millimeters:
                     return new eDesign.UnitsOfMeasure.Length_Foot_MM(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 10f, eDesign.UnitsOfMeasure.UnitConversionIDs.FT_TO_MM));
-                case LengthUnits.Meters:
+                case LengthUnits.Decimeters:
+                    return new eDesign.UnitsOfMeasure.Length_Foot_MM(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 100f, eDesign.UnitsOfMeasure.UnitConversionIDs.FT_TO_MM));
+                case LengthUnits.Millimeters:
                     return new eDesign.UnitsOfMeasure.Length_Foot_MM(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value, eDesign.UnitsOfMeasure.UnitConversionIDs.FT_TO_MM));
+                case LengthUnits.Meters:
+                    return new eDesign.UnitsOfMeasure.Length_Foot_MM(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 1000f, eDesign.UnitsOfMeasure.UnitConversionIDs.FT_TO_MM));
                 case LengthUnits.Miles:
                     return new eDesign.UnitsOfMeasure.Length_Foot_MM(value * 5280f);
                 case LengthUnits.Yards:
@@ -90,13 +88,13 @@ namespace ValteNo.Configuration.GBXMLImport
             switch (areaUnit)
             {
                 case AreaUnits.SquareCentimeters:
-                    return new eDesign.UnitsOfMeasure.Area(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 1e6f, eDesign.UnitsOfMeasure.UnitConversionIDs.SQFT_TO_SQM));
-                case AreaUnits.SquareDecimeters:
-                    return new eDesign.UnitsOfMeasure.Area(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value, eDesign.UnitsOfMeasure.UnitConversionIDs.SQFT_TO_SQM));
-                case AreaUnits.SquareMillimeters:
                     return new eDesign.UnitsOfMeasure.Area(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value / 1e4f, eDesign.UnitsOfMeasure.UnitConversionIDs.SQFT_TO_SQM));
-                case AreaUnits.SquareMeters:
+                case AreaUnits.SquareDecimeters:
+                    return new eDesign.UnitsOfMeasure.Area(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value / 1e2f, eDesign.UnitsOfMeasure.UnitConversionIDs.SQFT_TO_SQM));
+                case AreaUnits.SquareMillimeters:
                     return new eDesign.UnitsOfMeasure.Area(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value / 1e6f, eDesign.UnitsOfMeasure.UnitConversionIDs.SQFT_TO_SQM));
+                case AreaUnits.SquareMeters:
+                    return new eDesign.UnitsOfMeasure.Area(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value, eDesign.UnitsOfMeasure.UnitConversionIDs.SQFT_TO_SQM));
                 case AreaUnits.SquareMiles:
                     // Square miles use 5280 squared, which is 2.78784e7 square feet.
                     return new eDesign.UnitsOfMeasure.Area(value * 2.78784e7f);
@@ -124,13 +122,13 @@ namespace ValteNo.Configuration.GBXMLImport
             switch (volumeUnit)
             {
                 case VolumeUnits.CubicCentimeters:
-                    return new eDesign.UnitsOfMeasure.Volume(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value * 1e9f, eDesign.UnitsOfMeasure.UnitConversionIDs.CUFT_TO_M3));
-                case VolumeUnits.CubicDecimeters:
-                    return new eDesign.UnitsOfMeasure.Volume(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value, eDesign.UnitsOfMeasure.UnitConversionIDs.CUFT_TO_M3));
-                case VolumeUnits.CubicMillimeters:
                     return new eDesign.UnitsOfMeasure.Volume(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value / 1e6f, eDesign.UnitsOfMeasure.UnitConversionIDs.CUFT_TO_M3));
-                case VolumeUnits.CubicMeters:
+                case VolumeUnits.CubicDecimeters:
+                    return new eDesign.UnitsOfMeasure.Volume(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value / 1e3f, eDesign.UnitsOfMeasure.UnitConversionIDs.CUFT_TO_M3));
+                case VolumeUnits.CubicMillimeters:
                     return new eDesign.UnitsOfMeasure.Volume(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value / 1e9f, eDesign.UnitsOfMeasure.UnitConversionIDs.CUFT_TO_M3));
+                case VolumeUnits.CubicMeters:
+                    return new eDesign.UnitsOfMeasure.Volume(eDesign.UnitsOfMeasure.Units.MetricToEnglishF(value, eDesign.UnitsOfMeasure.UnitConversionIDs.CUFT_TO_M3));
                 case VolumeUnits.CubicMiles:
                     // Cubic miles use 5280 cubed, which is about 1.47198e11 cubic feet.
                     return new eDesign.UnitsOfMeasure.Volume(value * 1.4719795E+11f);
@@ -139,9 +137,7 @@ namespace ValteNo.Configuration.GBXMLImport
                 case VolumeUnits.CubicFeet:
                     return new eDesign.UnitsOfMeasure.Volume(value);
                 case VolumeUnits.CubicInches:
-                    // Cubic inches are multiplied by 1728 here, while square inches are divided by
-                    // 144 above.
-                    return new eDesign.UnitsOfMeasure.Volume(value * 1728f);
+                    return new eDesign.UnitsOfMeasure.Volume(value / 1728f);
             }
             return null;
         }

@@ -43,7 +43,7 @@ namespace ValteNo.Configuration.Plants
 			shw.StoredHWVolume = 265;
 			shw.StoredHWMinTemp = 110;
 			shw.StoredHWLossFactor = 0.0;
-			shw.StoredHWLossFactorUnits = PLT_SHW_STORED_HEATLOSS_UNITS.F;
+			shw.StoredHWLossFactorUnits = PLT_SHW_STORED_HEATLOSS_UNITS.HEATLOSS_BTU_PER_HR_GAL_F;
 			shw.StoredHWPriorityResupplyUsed = false;
 			shw.StoredHWPriorityRule = PLT_SHW_STORED_HW_PRIO_RULE.OUTDOOR_TEMP;
 			shw.StoredHWPrioritySchedID = ItemID.Empty;
@@ -86,7 +86,7 @@ namespace ValteNo.Configuration.Plants
 		/// <param name="general"></param>
 		private static void SetGeneral(PLT_General general)
 		{
-			general.PlantType = PLT_PlantTypes.ChilledAndHotWater;
+			general.PlantType = PLT_PlantTypes.PT_CHANGEOVER;
 			general.Notes = "";
 
 		} // SetGeneral()
@@ -97,13 +97,13 @@ namespace ValteNo.Configuration.Plants
 		/// <param name="details"></param>
 		private static void SetDetails(PLT_Details details)
 		{
-			details.SizingMethod = PLT_SizingMethod.PEAK_LOAD;
+			details.SizingMethod = PLT_SizingMethod.pltAutoSizeCapacities;
 			
 			// Cooling is oversized by 15 and heating by 25; both split load evenly across units
 			// and use staged control with a changeover delay of 15.
 			details.ConfigCooling.SizingFactor = 15;
 			details.ConfigCooling.AutoSizingProportion = PLT_UnitSizing.EQUAL;
-			details.ConfigCooling.ControlSequence = PLT_ControlTypes.STAGING;
+			details.ConfigCooling.ControlSequence = PLT_ControlTypes.PCT_SEQUENCED;
 			// Cooling water temperature resets between two outdoor points: 44 at 80 OADB and 44 at
 			// 60 OADB, so the default range gives a fixed 44.
 			details.ConfigCooling.LWTControl = PLT_LWTControlType.FIXED_OADB;
@@ -115,7 +115,7 @@ namespace ValteNo.Configuration.Plants
 
 			details.ConfigHeating.SizingFactor = 25;
 			details.ConfigHeating.AutoSizingProportion = PLT_UnitSizing.EQUAL;
-			details.ConfigHeating.ControlSequence = PLT_ControlTypes.STAGING;
+			details.ConfigHeating.ControlSequence = PLT_ControlTypes.PCT_SEQUENCED;
 			details.ConfigHeating.LWTControl = PLT_LWTControlType.FIXED_OADB;
 			// Heating holds 180 at both 20 and 50 OADB, so the default reset is flat as well.
 			details.ConfigHeating.DesignLWT = 180;
@@ -124,7 +124,7 @@ namespace ValteNo.Configuration.Plants
 			details.ConfigHeating.LimitLwtOADB = 50;
 			details.ConfigHeating.CODelay = 15;	
 
-			details.ClgTowerConfig = PLT_TowerConfigTypes.INDIVIDUAL;
+			details.ClgTowerConfig = PLT_TowerConfigTypes.CTC_ONE_TOWER_PER_CW_CHILLER;
 			details.FreeClgUsed = false;
 			details.FreeClgType = PLT_FreeCoolingTypes.AUTO;
 			details.FreeClgHXApp = 3;
@@ -326,7 +326,7 @@ namespace ValteNo.Configuration.Plants
 				pump.Label = label;
 				// Loop pumps use GPM_FT performance units, while the service hot water pump from
 				// SetPump uses W_GPM; both share 70% mechanical and 94% electrical efficiency.
-				pump.PerfUOM = PLT_PumpPerfUnits.GPM_FT;
+				pump.PerfUOM = PLT_PumpPerfUnits.PPU_FTWG;
 				pump.Performance = 0; 
 				pump.FlowUOM = COM_FlowUOM.FLOW_GPM;
 				pump.Flow = 0;

@@ -55,45 +55,45 @@ namespace ValteNo.Configuration.Plants
             // change the result.
             switch (plant.General.PlantType)
             {
-                case PLT_PlantTypes.Chilled_Water:
+                case PLT_PlantTypes.PT_CHILLER:
                     SetFlags_CW(plant, flags);
                     SetFlags_Eqpt(plant, flags);
                     break;
-                case PLT_PlantTypes.Remote_Cooling:
+                case PLT_PlantTypes.PT_REMOTE_SOURCE_CW:
                     SetFlags_RmtCW(plant, flags);
                     break;
-                case PLT_PlantTypes.Hot_Water_System:
+                case PLT_PlantTypes.PT_HOT_WATER:
                     SetFlags_HWLoads(plant, flags);
                     SetFlags_HWSupply(plant, flags);
                     SetFlags_SHW(plant, flags);
                     SetFlags_Eqpt(plant, flags);
                     break;
-                case PLT_PlantTypes.Service_Hot_Water_System:
+                case PLT_PlantTypes.PT_SERVICE_HOT_WATER:
                     SetFlags_HWSupply(plant, flags);
                     SetFlags_SHW(plant, flags);
                     SetFlags_Eqpt(plant, flags);
                     break;
-                case PLT_PlantTypes.Steam_System:
+                case PLT_PlantTypes.PT_STEAM_BOILER:
                     SetFlags_Steam(plant, flags);
                     SetFlags_SHW(plant, flags);
                     SetFlags_Eqpt(plant, flags);
                     break;
-                case PLT_PlantTypes.Remote_Heating_Source:
+                case PLT_PlantTypes.PT_REMOTE_SOURCE_HW:
                     SetFlags_RmtHW(plant, flags);
                     SetFlags_SHW(plant, flags);
                     break;
-                case PLT_PlantTypes.Remote_Steam_Source:
+                case PLT_PlantTypes.PT_REMOTE_SOURCE_STEAM:
                     SetFlags_RmtStm(plant, flags);
                     SetFlags_SHW(plant, flags);
                     break;
-                case PLT_PlantTypes.Central_Energy_Plant:
+                case PLT_PlantTypes.PT_CHANGEOVER:
                     SetFlags_CW(plant, flags);
                     SetFlags_HWLoads(plant, flags);
                     SetFlags_HWSupply(plant, flags);
                     SetFlags_SHW(plant, flags);
                     SetFlags_Eqpt(plant, flags);
                     break;
-                case PLT_PlantTypes.Dual_Source_Heat_Pump:
+                case PLT_PlantTypes.PT_HEAT_RECOVERY:
                     SetFlags_CW(plant, flags);
                     SetFlags_HWLoads(plant, flags);
                     SetFlags_HWSupply(plant, flags);
@@ -104,13 +104,13 @@ namespace ValteNo.Configuration.Plants
                 // These types fall through on purpose and get no flags, which leaves the set empty
                 // after the Clear above. Any PLT_PlantTypes value not listed here throws, so
                 // adding a new plant type means adding a case here.
-                case PLT_PlantTypes.Generic_Chilled_Water:
-                case PLT_PlantTypes.Generic_Hot_Water:
+                case PLT_PlantTypes.PT_GENERIC_CW:
+                case PLT_PlantTypes.PT_GENERIC_HW:
                 case PLT_PlantTypes.PT_GENERIC_STEAM:
-                case PLT_PlantTypes.Chilled_Water_Storage:
-                case PLT_PlantTypes.Water_Source_Heat_Pump_Loop:
-                case PLT_PlantTypes.Ground_Source_Heat_Pump_Loop:
-                case PLT_PlantTypes.Condenser_Water_Loop:
+                case PLT_PlantTypes.PT_COOL_STORAGE:
+                case PLT_PlantTypes.PT_GENERIC_CHANGEOVER:
+                case PLT_PlantTypes.PT_GENERIC_SERVICEHW:
+                case PLT_PlantTypes.PT_GENERIC_HEAT_RECOVERY:
                     break;
                 default:
                     throw UnexpectedValueException.Create(plant.General.PlantType);
@@ -196,13 +196,13 @@ namespace ValteNo.Configuration.Plants
                 // none of the CHL_* chiller type flags below are written.
                 switch (functionType)
                 {
-                    case CHL_FunctionTypes.Primary:
+                    case CHL_FunctionTypes.FT_CoolingOnly:
                         primaryChiller = true;
                         break;
-                    case CHL_FunctionTypes.Heat_Recovery:
+                    case CHL_FunctionTypes.FT_Reversible:
                         heatRecoveryChiller = true;
                         break;
-                    case CHL_FunctionTypes.Cogeneration:
+                    case CHL_FunctionTypes.FT_HeatingOnly:
                         cogenChiller = true;
                         break;
                 }
@@ -212,20 +212,20 @@ namespace ValteNo.Configuration.Plants
                 // count as electric but do not turn on the source loop.
                 switch (chillerType)
                 {
-                    case CHL_ChillerTypes.Calc_Air_Cooled:
-                    case CHL_ChillerTypes.Method_1_Air_Cooled:
-                    case CHL_ChillerTypes.Method_1_Water_Cooled:
-                    case CHL_ChillerTypes.Method_2_Air_Cooled:
-                    case CHL_ChillerTypes.Method_2_Water_Cooled:
+                    case CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCREW:
+                    case CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_RECIPROCATING:
+                    case CHL_ChillerTypes.CT_WATER_COOLED_CENTRIFUGAL:
+                    case CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCROLL:
+                    case CHL_ChillerTypes.CT_WATER_COOLED_ROTARY_SCREW:
                         electricChiller = true;
                         sourceLoop = true;
                         break;
-                    case CHL_ChillerTypes.Method_3_Standard:
-                    case CHL_ChillerTypes.Method_3_High_Efficiency:
+                    case CHL_ChillerTypes.CT_WATER_COOLED_SINGLEEFFECT_ABSORPTION:
+                    case CHL_ChillerTypes.CT_WATER_COOLED_DOUBLEEFFECT_ABSORPTION:
                         hotWaterAbsorption = true;
                         sourceLoop = true;
                         break;
-                    case CHL_ChillerTypes.Method_4:
+                    case CHL_ChillerTypes.CT_WATER_COOLED_ENGINE_CHILLER:
                         sourceLoop = true;
                         // Method_4 reports only dual fuel combinations. A single fuel engine
                         // chiller still turns on the source loop but gets no engine fuel flag.
@@ -242,7 +242,7 @@ namespace ValteNo.Configuration.Plants
                                 break;
                         }
                         break;
-                    case CHL_ChillerTypes.Method_5:
+                    case CHL_ChillerTypes.CT_WATER_COOLED_DIRECTFIRED_ABSORPTION:
                         sourceLoop = true;
                         switch (chillerIndexItem.FuelType)
                         {
@@ -263,7 +263,7 @@ namespace ValteNo.Configuration.Plants
             }
             // Free cooling through a shared tower needs the source loop section even when no
             // chiller asked for it.
-            if (details.FreeClgUsed && details.ClgTowerConfig == PLT_TowerConfigTypes.Shared)
+            if (details.FreeClgUsed && details.ClgTowerConfig == PLT_TowerConfigTypes.CTC_ONE_TOWER_SHARED_BY_CW_CHILLER_IN_PLANT)
             {
                 sourceLoop = true;
             }
@@ -344,7 +344,7 @@ namespace ValteNo.Configuration.Plants
                 flags.Add(Outflags.OUT003);
                 // The boiler report section depends on plant type: steam for steam systems, hot
                 // water for everything else.
-                if (plant.General.PlantType == PLT_PlantTypes.Steam_System)
+                if (plant.General.PlantType == PLT_PlantTypes.PT_STEAM_BOILER)
                 {
                     flags.Add(Outflags.RCEQ_STM);
                 }
@@ -466,7 +466,7 @@ namespace ValteNo.Configuration.Plants
             // With dedicated towers, OUT009 is set if any cooling, heating or heat recovery item
             // uses a tower modelled by DOE-2.2 or the detailed method. Union removes repeated
             // items, and the loop stops at the first match.
-            if (details.ClgTowerConfig == PLT_TowerConfigTypes.Dedicated)
+            if (details.ClgTowerConfig == PLT_TowerConfigTypes.CTC_ONE_TOWER_PER_CW_CHILLER)
             {
                 foreach (PLT_EquipmentList.EquipmentItem equipmentItem in ((IEnumerable<PLT_EquipmentList.EquipmentItem>)plant.Details.CoolingEqpt.Entries.Values).Union((IEnumerable<PLT_EquipmentList.EquipmentItem>)plant.Details.HeatingEqpt.Entries.Values).Union((IEnumerable<PLT_EquipmentList.EquipmentItem>)plant.Details.HeatRecEqpt.Entries.Values))
                 {
@@ -483,7 +483,7 @@ namespace ValteNo.Configuration.Plants
             }
             // A shared tower is checked only when one is assigned. An empty ID adds no OUT009 and
             // makes no index lookup.
-            if (details.ClgTowerConfig == PLT_TowerConfigTypes.Shared && details.SharedTowerID != ItemID.Empty)
+            if (details.ClgTowerConfig == PLT_TowerConfigTypes.CTC_ONE_TOWER_SHARED_BY_CW_CHILLER_IN_PLANT && details.SharedTowerID != ItemID.Empty)
             {
                 HeatRejectionIndexItem towerIndexItem = ProjectConfigurator.ProjectIndex.HeatRejectionIndex[details.SharedTowerID];
                 if (towerIndexItem.ECWTModel == TWR_ModelingMethods.US_DOE_2_2 || towerIndexItem.ECWTModel == TWR_ModelingMethods.TM_DETAILED_CLGTWR_MODEL)
@@ -499,15 +499,15 @@ namespace ValteNo.Configuration.Plants
             // as Steam_System, only OUT009 can come from this method.
             switch (plant.General.PlantType)
             {
-                case PLT_PlantTypes.Chilled_Water:
-                case PLT_PlantTypes.Dual_Source_Heat_Pump:
+                case PLT_PlantTypes.PT_CHILLER:
+                case PLT_PlantTypes.PT_HEAT_RECOVERY:
                     flags.Add(Outflags.SRC_CW);
                     break;
-                case PLT_PlantTypes.Hot_Water_System:
-                case PLT_PlantTypes.Service_Hot_Water_System:
+                case PLT_PlantTypes.PT_HOT_WATER:
+                case PLT_PlantTypes.PT_SERVICE_HOT_WATER:
                     flags.Add(Outflags.RCEQ_HTG);
                     break;
-                case PLT_PlantTypes.Central_Energy_Plant:
+                case PLT_PlantTypes.PT_CHANGEOVER:
                     flags.Add(Outflags.RCSYS_CEP);
                     break;
             }

@@ -71,7 +71,7 @@ namespace ValteNo.Configuration.ReportOptions
       SetStandard_AirSysDesign(rptopts.Options[SYSTEM_DES_REPORT_TYPES.SYSTEM_HEAT_SUMMARY]);
       SetStandard_AirSysDesign(rptopts.Options[SYSTEM_DES_REPORT_TYPES.ZONE_COOLING_SUMMARY]);
       SetStandard_AirSysDesign(rptopts.Options[SYSTEM_DES_REPORT_TYPES.ZONE_HEATING_SUMMARY]);
-      SetStandard_AirSysDesign(rptopts.Options[SYSTEM_DES_REPORT_TYPES.SPACE_DESIGN_SUMMARY]);
+      SetStandard_AirSysDesign(rptopts.Options[SYSTEM_DES_REPORT_TYPES.SpaceDesignHeatGainsLossesSummary]);
       // These five start from the standard text-on settings and are then switched back off, so
       // only the other design reports print text by default; the order matters because the shared
       // setter turns text on.
@@ -187,8 +187,8 @@ namespace ValteNo.Configuration.ReportOptions
       rptopts.SelectedAlternatives.Clear();
       // Only the billing summary and simulation reports remain selected after every entry was set
       // to false.
-      rptopts.ReportSelections[ALT_SIM_REPORT_TYPES.BILLING_SUMMARY] = true;
-      rptopts.ReportSelections[ALT_SIM_REPORT_TYPES.SIMULATION] = true;
+      rptopts.ReportSelections[ALT_SIM_REPORT_TYPES.ANNUAL_COST_SUMMARY] = true;
+      rptopts.ReportSelections[ALT_SIM_REPORT_TYPES.ANNUAL_ENERGY_AND_EMISSIONS_SUMMARY] = true;
       rptopts.BillDetailType = ALT_Meters.FUEL1;
       rptopts.UseProfileType = ALT_Meters.FUEL1;
       rptopts.FirstMonth = Months.January;

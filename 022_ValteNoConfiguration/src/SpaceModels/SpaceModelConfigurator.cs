@@ -137,7 +137,7 @@ namespace ValteNo.Configuration.SpaceModels
 					continue;
 				}
 
-				if (f.OpeningType == OpeningTypes.FixedWindow || f.OpeningType == OpeningTypes.ManualOperableWindow)
+				if (f.OpeningType == OpeningTypes.Window || f.OpeningType == OpeningTypes.Window)
 					if (!ProjectConfigurator.ProjectIndex.WindowIndex.Contains(f.AssemblyID))
 						f.AssemblyID = ItemID.Empty;
 			}

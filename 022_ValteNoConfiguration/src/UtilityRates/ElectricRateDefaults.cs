@@ -15,7 +15,7 @@ namespace ValteNo.Configuration.UtilityRates
             // month is set to Both, which matches seasonal scheduling being off.
             for (int i = 1; i <= 12; i++)
             {
-                rate.Seasons[(Project.Schedules.Months)i] = URT_UtilityRate.SeasonTypes.Both;
+                rate.Seasons[(Project.Schedules.Months)i] = URT_UtilityRate.SeasonTypes.ALL_SEASON;
             }
 
             // Keys are copied with ToList so the loop does not enumerate the dictionary while its
@@ -33,7 +33,7 @@ namespace ValteNo.Configuration.UtilityRates
             // Steps start unused, so a reset rate adds no demand charge until a step is turned on.
             charge.DCStepUsed = false;
 
-            charge.DCSeason = URT_UtilityRate.SeasonTypes.Both;
+            charge.DCSeason = URT_UtilityRate.SeasonTypes.ALL_SEASON;
             charge.DCPeriod = Project.Schedules.SCH_TimeOfDayPeriod.TOD_ALL;
             // A block of 9999999 is effectively unlimited, so a single step covers all demand.
             charge.DCBlkSize = 9999999d;
@@ -49,7 +49,7 @@ namespace ValteNo.Configuration.UtilityRates
             charge.ECStepType = URT_UtilityRate.EnergyChargeStepTypes.First;
             charge.ECStepUsed = false;
 
-            charge.ECSeason = URT_UtilityRate.SeasonTypes.Both;
+            charge.ECSeason = URT_UtilityRate.SeasonTypes.ALL_SEASON;
             charge.ECPeriod = Project.Schedules.SCH_TimeOfDayPeriod.TOD_ALL;
             // The same near-unlimited block size lets one step take all energy use.
             charge.ECBlkSize = 9999999d;
@@ -64,13 +64,13 @@ namespace ValteNo.Configuration.UtilityRates
             rate.Name = "Default Electric Rate";
             rate.CurrSymbol = "$";
             rate.RateStyle = URT_Style.HAP;
-            rate.RateType = URT_RateTypes.Rate;
+            rate.RateType = URT_RateTypes.TD_ELECTRIC;
             // Electric energy is in kWh with a conversion factor of 1, so each unit billed equals
             // one kWh.
             rate.EnergyUnits = "kWh";
             rate.EnergyConv = 1;
             rate.FlatRate = 0;
-            rate.DemandUnits = URT_UtilityRate.DemandUnitTypes.kW;
+            rate.DemandUnits = URT_UtilityRate.DemandUnitTypes.KW_OR_HP;
             rate.FixedCharge = 0;
             rate.MinCharge = 0;
             rate.TaxRate = 0;
@@ -110,7 +110,7 @@ namespace ValteNo.Configuration.UtilityRates
             //power factor multiplier
             rate.PMCUsed = false;
             rate.PMCMult = 100;
-            rate.PMCSeason = URT_UtilityRate.SeasonTypes.Both;
+            rate.PMCSeason = URT_UtilityRate.SeasonTypes.ALL_SEASON;
             rate.PMCPeriod = Project.Schedules.SCH_TimeOfDayPeriod.TOD_ALL;
             rate.PFMUsed = false;
             rate.PFMMult = 100;

@@ -31,7 +31,7 @@ namespace ValteNo.Configuration.UtilityRates
         {
             charge.DCStepUsed = false;
 
-            charge.DCSeason = URT_UtilityRate.SeasonTypes.Both;
+            charge.DCSeason = URT_UtilityRate.SeasonTypes.ALL_SEASON;
             charge.DCPeriod = Project.Schedules.SCH_TimeOfDayPeriod.TOD_ALL;
             charge.DCBlkSize = 9999999d;
 
@@ -44,7 +44,7 @@ namespace ValteNo.Configuration.UtilityRates
             charge.ECStepType = URT_UtilityRate.EnergyChargeStepTypes.First;
             charge.ECStepUsed = false;
 
-            charge.ECSeason = URT_UtilityRate.SeasonTypes.Both;
+            charge.ECSeason = URT_UtilityRate.SeasonTypes.ALL_SEASON;
             charge.ECPeriod = Project.Schedules.SCH_TimeOfDayPeriod.TOD_ALL;
             // A block size of 9999999 acts as unlimited, so one step can cover all fuel use.
             charge.ECBlkSize = 9999999d;
@@ -66,13 +66,13 @@ namespace ValteNo.Configuration.UtilityRates
             rate.CurrSymbol = "$";
             rate.RateStyle = URT_Style.HAP;
             // Fuel rates start as Utility, while electric rates start as Rate.
-            rate.RateType = URT_RateTypes.Utility;
+            rate.RateType = URT_RateTypes.TD_FUEL;
             // Energy is billed in Therms with a conversion of 100, unlike electric, which uses 1.
             rate.EnergyUnits = "Therm";
             rate.EnergyConv = 100;
             rate.FlatRate = 0;
             // Demand units are kW here, the same as the electric default.
-            rate.DemandUnits = URT_UtilityRate.DemandUnitTypes.kW;
+            rate.DemandUnits = URT_UtilityRate.DemandUnitTypes.KW_OR_HP;
             rate.FixedCharge = 0;
             rate.MinCharge = 0;
             rate.TaxRate = 0;
@@ -110,7 +110,7 @@ namespace ValteNo.Configuration.UtilityRates
             // 100 percent means no change, so enabling a multiplier has no effect until its value
             // is edited.
             rate.PMCMult = 100;
-            rate.PMCSeason = URT_UtilityRate.SeasonTypes.Both;
+            rate.PMCSeason = URT_UtilityRate.SeasonTypes.ALL_SEASON;
             rate.PMCPeriod = Project.Schedules.SCH_TimeOfDayPeriod.TOD_ALL;
             rate.PFMUsed = false;
             rate.PFMMult = 100;

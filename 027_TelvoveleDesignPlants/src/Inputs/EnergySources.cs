@@ -39,5 +39,7 @@ namespace Telvovel.eDesign.Plants.Inputs
         /// Remotely supplied steam
         /// </summary>
         Steam = 8,
+        Electricity,
+        LPG,
     }
 }

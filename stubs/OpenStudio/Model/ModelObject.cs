@@ -154,7 +154,6 @@ namespace OpenStudio
             return string.Equals(Get(field) as string, "Autosize", StringComparison.OrdinalIgnoreCase);
         }
 
-        public OptionalFoundationKiva to_FoundationKiva() { return new OptionalFoundationKiva(this as FoundationKiva); }
 
         public OptionalSchedule to_Schedule() { return new OptionalSchedule(this as Schedule); }
 

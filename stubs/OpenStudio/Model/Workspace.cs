@@ -55,6 +55,11 @@ namespace OpenStudio
             return new WorkspaceObjectVector(Items.Where(o => string.Equals(o.iddObject().name(), name, StringComparison.OrdinalIgnoreCase)));
         }
 
+        public WorkspaceObjectVector getObjectsByType(IddObjectType type)
+        {
+            return getObjectsByType(type.valueName());
+        }
+
         /// <summary>Objects with the name, ignoring case; with exactMatch false, objects whose name starts with it.</summary>
         public WorkspaceObjectVector getObjectsByName(string name, bool exactMatch = true)
         {

@@ -135,7 +135,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
          // User-entered sizes overwrite the computer-generated ones. This means the
          // computer-generated pass always runs first, even when the user supplies the sizes.
-         if( Parameters.AirSystem.SizingDataSource == AS_SizingSourceTypes.UserDefined )
+         if( Parameters.AirSystem.SizingDataSource == AS_SizingSourceTypes.SZS_USER_MODIFIED )
          {
             UserDefinedSizing();
          }
@@ -591,7 +591,7 @@ namespace ValteNo.Calculations.AirSystemDesign
          switch( Parameters.AirSystem.AirflowSizing.SizingMethod )
          {
             case AS_SizingMethodTypes.Undefined:
-            case AS_SizingMethodTypes.PeakSpaceLoads:
+            case AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_INDIVIDUAL_PEAK_SPACE_LOADS:
             {
                // nothing to do
                break;
@@ -734,7 +734,7 @@ namespace ValteNo.Calculations.AirSystemDesign
          switch( Parameters.AirSystem.AirflowSizing.SizingMethod )
          {
             case AS_SizingMethodTypes.Undefined:
-            case AS_SizingMethodTypes.PeakSpaceLoads:
+            case AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_INDIVIDUAL_PEAK_SPACE_LOADS:
             case AS_SizingMethodTypes.PeakZoneLoads:
             {
                break;
@@ -842,7 +842,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                      // peak hours it counts only if its schedule runs that month.
                      if( heatingPeakTime != DesignTime.HeatingDesignTime )
                      {
-                        heatingActivated &= Parameters.AirSystem.HeatSys.ScheduleFlags[heatingPeakTime.Month];
+                        heatingActivated &= Parameters.AirSystem.HeatSys.ScheduleFlags[(ValteNo.Project.Schedules.Months)heatingPeakTime.Month];
                      }
 
                      if( heatingActivated ) 
@@ -1046,7 +1046,7 @@ namespace ValteNo.Calculations.AirSystemDesign
          foreach( DesignTime designtime in RuntimeData.DesignTimeRange )
          {
             float tempairflow = 0;
-            Months month = designtime.Month;
+            Months month = (Months)designtime.Month;
             int hour = (int)designtime.Hour;
 
             bool occupied;

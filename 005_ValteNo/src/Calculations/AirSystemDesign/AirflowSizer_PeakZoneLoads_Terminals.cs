@@ -21,7 +21,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 Results.SupplyHtgTemp = Parameters.AirSystem.HeatSys.SupAirVal;
                 switch (Parameters.AirSystem.CoolSys.SupAirSpec)
                 {
-                    case AS_SupplyAirSizingTypes.Temperature:
+                    case AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE:
                         {
                             Results.SupplyClgTemp = Parameters.AirSystem.CoolSys.SupAirVal;
                             // Per-zone cooling and heating airflows are kept apart so that the
@@ -121,7 +121,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 Results.SupplyHtgTemp = Parameters.AirSystem.HeatSys.SupAirVal;
                 switch (Parameters.AirSystem.CoolSys.SupAirSpec)
                 {
-                    case AS_SupplyAirSizingTypes.Temperature:
+                    case AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE:
                         {
                             Results.SupplyClgTemp = Parameters.AirSystem.CoolSys.SupAirVal;
                             foreach (int z in Parameters.AirSystem.ZoneIDs)
@@ -233,7 +233,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             // Raising a zone's airflow can warm the needed supply temperature. That only matters
             // when the supply temperature was derived from the loads, not when it is a fixed
             // input.
-            if (bIncreased && Parameters.AirSystem.CoolSys.SupAirSpec != AS_SupplyAirSizingTypes.Temperature)
+            if (bIncreased && Parameters.AirSystem.CoolSys.SupAirSpec != AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE)
             {
                 // recalc supply setpoint
                 Results.SupplyClgTemp = MaxClgSupplyTemp();

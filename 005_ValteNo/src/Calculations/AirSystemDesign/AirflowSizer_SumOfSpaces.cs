@@ -42,7 +42,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_SystemTypes.PackagedTerminalAC:
                 case AS_SystemTypes.PackagedTerminalHP:
                 case AS_SystemTypes.ST_SPLIT_DX_FAN_COIL:
-                case AS_SystemTypes.ChilledBeam:
+                case AS_SystemTypes.ST_ACTIVE_CHILLED_BEAM:
                 case AS_SystemTypes.VariableRefrigerantFlow:
                 case AS_SystemTypes.RadiantPanel:
                     return new AirflowSizer_SumOfSpaces_Terminals();
@@ -83,7 +83,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 }
             }
 
-            if (this.Parameters.AirSystem.SizingDataSource == AS_SizingSourceTypes.UserDefined)
+            if (this.Parameters.AirSystem.SizingDataSource == AS_SizingSourceTypes.SZS_USER_MODIFIED)
             {
                 foreach (int iZone in this.Parameters.AirSystem.ZoneIDs)
                 {

@@ -115,7 +115,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         // TermFanCFM is kept at 1 or more.
                         Results.TermFanCFM[zoneId] = Math.Max(Results.TermFanCFM[zoneId], 1);
                         break;
-                    case AS_SupplyTerminalTypes.VAV_Box:
+                    case AS_SupplyTerminalTypes.STT_VAV_BOX:
                     case AS_SupplyTerminalTypes.VAV_BoxReheat:
                     case AS_SupplyTerminalTypes.VAV_FanPoweredBox:
                         // S_227/S_360

@@ -105,11 +105,11 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             switch (airflowSpec)
             {
-                case AS_AirflowSpec.Absolute: fAbsoluteFlow = airflowValue; break;
+                case AS_AirflowSpec.VU_CFM: fAbsoluteFlow = airflowValue; break;
 
-                case AS_AirflowSpec.AreaBased: fAbsoluteFlow = airflowValue * fFloorArea; break;
+                case AS_AirflowSpec.VU_CFMSQFT: fAbsoluteFlow = airflowValue * fFloorArea; break;
 
-                case AS_AirflowSpec.PeopleBased: fAbsoluteFlow = airflowValue * fMaxPeople; break;
+                case AS_AirflowSpec.VU_CFMPERSON: fAbsoluteFlow = airflowValue * fMaxPeople; break;
 
                 case AS_AirflowSpec.MaxPercent: fAbsoluteFlow = (airflowValue * fMaxCFM) * 0.01f; break;
 
@@ -142,16 +142,16 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_SupplyTerminalTypes.MultiSingleDuct:
                 case AS_SupplyTerminalTypes.CeilingRadiant:
                 case AS_SupplyTerminalTypes.PerimeterBaseboardRadiant:
-                case AS_SupplyTerminalTypes.ChilledBeam:
+                case AS_SupplyTerminalTypes.STT_ACTIVE_CHILLED_BEAM:
                 case AS_SupplyTerminalTypes.DOAS_Terminal:
 
                     switch (nMinAirSpec)
                     {
-                        case AS_AirflowSpec.Absolute: fAbsoluteFlow = fMinAirValue; break;
+                        case AS_AirflowSpec.VU_CFM: fAbsoluteFlow = fMinAirValue; break;
 
-                        case AS_AirflowSpec.AreaBased: fAbsoluteFlow = fMinAirValue * fFloorArea; break;
+                        case AS_AirflowSpec.VU_CFMSQFT: fAbsoluteFlow = fMinAirValue * fFloorArea; break;
 
-                        case AS_AirflowSpec.PeopleBased: fAbsoluteFlow = fMinAirValue * fMaxPeople; break;
+                        case AS_AirflowSpec.VU_CFMPERSON: fAbsoluteFlow = fMinAirValue * fMaxPeople; break;
 
                         case AS_AirflowSpec.MaxPercent: fAbsoluteFlow = fMinAirValue * fMaxCFM * 0.01f; break;
 
@@ -159,7 +159,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     }
                     break;
 
-                case AS_SupplyTerminalTypes.VAV_Box:
+                case AS_SupplyTerminalTypes.STT_VAV_BOX:
                 case AS_SupplyTerminalTypes.VAV_BoxReheat:
                 case AS_SupplyTerminalTypes.PIU_Parallel:
                 case AS_SupplyTerminalTypes.PIU_Series:
@@ -169,11 +169,11 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                     switch (nMinAirSpec)
                     {
-                        case AS_AirflowSpec.Absolute: fAbsoluteFlow = fMinAirValue; break;
+                        case AS_AirflowSpec.VU_CFM: fAbsoluteFlow = fMinAirValue; break;
 
-                        case AS_AirflowSpec.AreaBased: fAbsoluteFlow = fMinAirValue * fFloorArea; break;
+                        case AS_AirflowSpec.VU_CFMSQFT: fAbsoluteFlow = fMinAirValue * fFloorArea; break;
 
-                        case AS_AirflowSpec.PeopleBased: fAbsoluteFlow = fMinAirValue * fMaxPeople; break;
+                        case AS_AirflowSpec.VU_CFMPERSON: fAbsoluteFlow = fMinAirValue * fMaxPeople; break;
 
                         case AS_AirflowSpec.MaxPercent: fAbsoluteFlow = fMinAirValue * fMaxCFM * 0.01f; break;
 

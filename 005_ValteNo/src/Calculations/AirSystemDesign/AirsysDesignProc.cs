@@ -228,8 +228,8 @@ namespace ValteNo.Calculations.AirSystemDesign
 			{
 				info.DesignResults.Site.RhoCpK			= rhoCpK ;
 				info.DesignResults.Site.RhoHfgK			= rhoHfgK ;
-				info.DesignResults.CalcStartMonth		= Parameters.DesignWeather.FirstDesMonth;
-				info.DesignResults.CalcEndMonth			= Parameters.DesignWeather.LastDesMonth;
+				info.DesignResults.CalcStartMonth		= (DesignTime.DesignMonths)Parameters.DesignWeather.FirstDesMonth;
+				info.DesignResults.CalcEndMonth			= (DesignTime.DesignMonths)Parameters.DesignWeather.LastDesMonth;
 			}
 		}
 		
@@ -257,8 +257,8 @@ namespace ValteNo.Calculations.AirSystemDesign
 		{
 			// Cooling hours run from hour 0 of the first design month to hour 23 of the last, so
 			// each month included gets a full day.
-			DesignTime coolingDesignStartTime	= DesignTime.CreateCoolingDesignTime( Parameters.DesignWeather.FirstDesMonth, DesignTime.TimeOfDay.At00Hr ) ;
-			DesignTime coolingDesignEndTime		= DesignTime.CreateCoolingDesignTime( Parameters.DesignWeather.LastDesMonth, DesignTime.TimeOfDay.At23Hr ) ;
+			DesignTime coolingDesignStartTime	= DesignTime.CreateCoolingDesignTime( (DesignTime.DesignMonths)Parameters.DesignWeather.FirstDesMonth, DesignTime.TimeOfDay.Hour01_0000 ) ;
+			DesignTime coolingDesignEndTime		= DesignTime.CreateCoolingDesignTime( (DesignTime.DesignMonths)Parameters.DesignWeather.LastDesMonth, DesignTime.TimeOfDay.Hour24_2300 ) ;
 			List<DesignTime> timeRanges		= new List<  DesignTime >( DesignTime.Range( coolingDesignStartTime, coolingDesignEndTime ) ) ;
 
 			// The single heating design time is appended after every cooling hour, so it always

@@ -87,7 +87,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                         switch (airSystem.PrecoolCoil.Source)
                         {
-                            case AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
                                 // Design capacity has to be stored before the Option 2 power
                                 // lookup and the rating call, because both read the capacity just
                                 // derived.
@@ -111,7 +111,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     // The preheat heat type only matters when the preheat coil is
                                     // in use and is itself direct-expansion. In every other case
                                     // the source passed on stays None.
-                                    if (T_sourceElecClass && T_source_type == AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion)
+                                    if (T_sourceElecClass && T_source_type == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
                                     {
                                         switch (airSystem.PreheatCoil.DirectHeatType)
                                         {
@@ -124,7 +124,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                             case AirSystems.AS_DirectHeatTypes.LTHWCond:
                                                 T_source_out = AirSystems.AS_HeatCoolSourceTypes.LowTempHotWater;
                                                 break;
-                                            case AirSystems.AS_DirectHeatTypes.Other:
+                                            case AirSystems.AS_DirectHeatTypes.hOther:
                                                 T_source_out = AirSystems.AS_HeatCoolSourceTypes.SteamHeatPump;
                                                 break;
                                             default:
@@ -135,7 +135,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                     ASHRAEMinimumEfficiency.DesignPower_General(energyStd, subTypeClassification,
                                         ASHRAEMinimumEfficiency.Application.Cooling,
-                                        AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion, T_inlet,
+                                        AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion, T_inlet,
                                         T_sourceElecClass, T_source_type, T_source_out,
                                         out designPowerUnits, out designPower);
                                 }
@@ -196,7 +196,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 }
 
                                 break;
-                            case AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
                                 // A direct-expansion preheat coil carries two capacities. One is
                                 // for its direct-heat part and one is for the compressor part.
                                 // Both are derived from the same coil load and sizing factor.
@@ -228,13 +228,13 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     // capacity stands in for the preheat capacity in the standard
                                     // lookup. This depends on the precool section above having
                                     // already stored that capacity.
-                                    if (airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion)
+                                    if (airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
                                     {
                                         T_source_out = adr.Summary.Central.PrecoolCoil.DesignCapacity;
                                     }
 
                                     var T_sourceElecClass = true;
-                                    var T_inlet = AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion;
+                                    var T_inlet = AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion;
                                     var equipType = AirSystems.AS_HeatCoolSourceTypes.None;
                                     switch (airSystem.PreheatCoil.DirectHeatType)
                                     {
@@ -247,7 +247,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                         case AirSystems.AS_DirectHeatTypes.LTHWCond:
                                             equipType = AirSystems.AS_HeatCoolSourceTypes.LowTempHotWater;
                                             break;
-                                        case AirSystems.AS_DirectHeatTypes.Other:
+                                        case AirSystems.AS_DirectHeatTypes.hOther:
                                             equipType = AirSystems.AS_HeatCoolSourceTypes.SteamHeatPump;
                                             break;
                                         default:
@@ -298,7 +298,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         var sourceType = airSystem.CoolSys.Source;
                         switch (sourceType)
                         {
-                            case AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
                                 var grossDesCapacity_Cooling_Central = DesignCapacity(airSystem.CoolSys.AutoSize, airSystem.CoolSys.DesignCapacity, adr.Summary.Central.CoolingCoil.TotalLoad, airSystem.CoolSys.SizingFactor);
                                 adr.Summary.Central.CoolingCoil.DesignCapacity = grossDesCapacity_Cooling_Central;
 
@@ -334,7 +334,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     
                                     ASHRAEMinimumEfficiency.DesignPower_General(energyStd, subTypeClassification,
                                         ASHRAEMinimumEfficiency.Application.Cooling,
-                                        AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion, grossDesCapacity_Cooling_Central,
+                                        AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion, grossDesCapacity_Cooling_Central,
                                         T_sourceElecClass, T_inlet, T_source_out,
                                         out designPowerUnits, out designPower);
 
@@ -447,7 +447,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                             // The reheat section mirrors the preheat one. A direct-expansion coil
                             // is rated as an air-source heat pump, while hot-water and steam coils
                             // only get an efficiency.
-                            case AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
                                 var grossDesCapacityElec = DesignCapacity(airSystem.HeatSys.AutoSize, airSystem.HeatSys.DirectHeatCapacity, adr.Summary.Central.HeatingCoil.TotalLoad, airSystem.HeatSys.SizingFactor);
                                 adr.Summary.Central.HeatingCoil.DirectHeatCapacity = grossDesCapacityElec;
                                 adr.Summary.Central.HeatingCoil.DirectHeatEff = airSystem.HeatSys.DirectHeatEff;
@@ -472,13 +472,13 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     var T_source_out = grossDesCapacity_Heating_Central;
                                     // This uses the central cooling capacity stored by the cooling
                                     // coil section above, so that section must keep running first.
-                                    if (airSystem.CoolSys.Used && airSystem.CoolSys.Source == AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion)
+                                    if (airSystem.CoolSys.Used && airSystem.CoolSys.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
                                     {
                                         T_source_out = adr.Summary.Central.CoolingCoil.DesignCapacity;
                                     }
 
                                     var T_sourceElecClass = true;
-                                    var equipType = AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion;
+                                    var equipType = AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion;
                                     var T_inlet = (AirSystems.AS_HeatCoolSourceTypes)airSystem.HeatSys.DirectHeatType;
                                     
                                     var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyCentralHeatCoil(airSystem.EquipClass);
@@ -550,7 +550,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                         switch (airSystem.PrecoolCoil.Source)
                         {
-                            case AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
                                 var grossDesCapacity_Cooling_Precool_DX = DesignCapacity(airSystem.PrecoolCoil.AutoSize, airSystem.PrecoolCoil.DesignCapacity, adr.Summary.Central.PrecoolCoil.TotalLoad, airSystem.PrecoolCoil.SizingFactor);
 
                                 adr.Summary.Central.PrecoolCoil.DesignCapacity = grossDesCapacity_Cooling_Precool_DX;
@@ -565,7 +565,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     var T_source_type = airSystem.PreheatCoil.Source;
                                     var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyDOASCoil(airSystem.EquipClass);
                                     var T_source_out = AirSystems.AS_HeatCoolSourceTypes.None;
-                                    if (isElectricClass && T_source_type == AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion)
+                                    if (isElectricClass && T_source_type == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
                                     {
                                         switch (airSystem.PreheatCoil.DirectHeatType)
                                         {
@@ -578,7 +578,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                             case AirSystems.AS_DirectHeatTypes.LTHWCond:
                                                 T_source_out = AirSystems.AS_HeatCoolSourceTypes.LowTempHotWater;
                                                 break;
-                                            case AirSystems.AS_DirectHeatTypes.Other:
+                                            case AirSystems.AS_DirectHeatTypes.hOther:
                                                 T_source_out = AirSystems.AS_HeatCoolSourceTypes.SteamHeatPump;
                                                 break;
                                             default:
@@ -589,7 +589,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                     ASHRAEMinimumEfficiency.DesignPower_General(energyStd, subTypeClassification,
                                         ASHRAEMinimumEfficiency.Application.Cooling,
-                                        AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion, T_inlet,
+                                        AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion, T_inlet,
                                         isElectricClass, T_source_type, T_source_out,
                                         out designPowerUnits, out designPower);
                                 }
@@ -646,7 +646,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 adr.Summary.Central.PreheatCoil.DirectHeatEff = eff;
                                 break;
 
-                            case AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
                                 var grossDesCapacityHC = DesignCapacity(airSystem.PreheatCoil.AutoSize, airSystem.PreheatCoil.DirectHeatCapacity, adr.Summary.Central.PreheatCoil.TotalLoad, airSystem.PreheatCoil.SizingFactor);
                                 adr.Summary.Central.PreheatCoil.DirectHeatCapacity = grossDesCapacityHC;
                                 adr.Summary.Central.PreheatCoil.DirectHeatEff = airSystem.PreheatCoil.DirectHeatEff;
@@ -669,13 +669,13 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 if (airSystem.PreheatCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
                                 {
                                     var T_source_out = grossDesCapacity_Heating_Preheat;
-                                    if (airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion)
+                                    if (airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
                                     {
                                         T_source_out = adr.Summary.Central.PrecoolCoil.DesignCapacity;
                                     }
 
                                     var isElectricClass = true;
-                                    var T_inlet = AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion;
+                                    var T_inlet = AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion;
                                     var equipType = AirSystems.AS_HeatCoolSourceTypes.None;
                                     switch (airSystem.PreheatCoil.DirectHeatType)
                                     {
@@ -688,7 +688,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                         case AirSystems.AS_DirectHeatTypes.LTHWCond:
                                             equipType = AirSystems.AS_HeatCoolSourceTypes.LowTempHotWater;
                                             break;
-                                        case AirSystems.AS_DirectHeatTypes.Other:
+                                        case AirSystems.AS_DirectHeatTypes.hOther:
                                             equipType = AirSystems.AS_HeatCoolSourceTypes.SteamHeatPump;
                                             break;
                                         default:
@@ -739,7 +739,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     {
                         switch (airSystem.CoolSys.Source)
                         {
-                            case AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
 
                                 // Every zone ID in the system must have both a zone definition and
                                 // a summary entry. An ID missing from either dictionary throws.
@@ -770,7 +770,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                         ASHRAEMinimumEfficiency.DesignPower_General(energyStd, subTypeClassification,
                                             ASHRAEMinimumEfficiency.Application.Cooling,
-                                            AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion, T_inlet,
+                                            AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion, T_inlet,
                                             T_sourceElecClass, T_source_type, T_source_out,
                                             out designPowerUnits_Term, out designPower_Term);
                                     }
@@ -819,7 +819,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         {
                             switch (airSystem.HeatSys.Source)
                             {
-                                case AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion:
+                                case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
 
                                     foreach (var ID in airSystem.ZoneIDs)
                                     {
@@ -854,7 +854,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                             // cooling capacity stored by the cooling pass above is
                                             // fed to the heating lookup. That makes the cooling
                                             // pass an ordering requirement.
-                                            if (airSystem.CoolSys.Used && airSystem.CoolSys.Source == AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion)
+                                            if (airSystem.CoolSys.Used && airSystem.CoolSys.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
                                             {
                                                 T_inlet = adr.Summary.Zone[ID].ClgDesignCapacity;
                                             }
@@ -1246,7 +1246,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         // Heating capacity stays zero unless heating is direct-expansion, and
                         // heating ratings are produced only in that case.
                         float grossDesCapacity_Heating_Outdoor = 0;
-                        if(airSystem.HeatSys.Source == AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion)
+                        if(airSystem.HeatSys.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
                         {
                             grossDesCapacity_Heating_Outdoor = DesignCapacity(airSystem.SplitSystem.AutoSize,
                                airSystem.SplitSystem.HtgDesignCapacity,
@@ -1285,7 +1285,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         adr.Summary.Central.VRFOutdoorUnit.CoolingRatedCapacity = ratedCapacity;
                         adr.Summary.Central.VRFOutdoorUnit.CoolingRatedPower = ratedPower;
 
-                        if (airSystem.HeatSys.Source == AirSystems.AS_HeatCoolSourceTypes.Direct_Expansion)
+                        if (airSystem.HeatSys.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
                         {
                             EquipmentSizer.Ratings_VRFHeating(
                             airSystem.SplitSystem.CompressorType, grossDesCapacity_Heating_Outdoor,

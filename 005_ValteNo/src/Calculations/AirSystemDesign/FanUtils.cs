@@ -23,8 +23,8 @@ namespace ValteNo.Calculations.AirSystemDesign
             {
                 // in.wg, kW, W/cfm
                 case AS_FanPerfUOM.InWg:
-                case AS_FanPerfUOM.KW:
-                case AS_FanPerfUOM.W_CFM:
+                case AS_FanPerfUOM.FP_FanMotorInput_kW:
+                case AS_FanPerfUOM.FP_FanMotorInput_WCFM:
                     // Converts motor kW to shaft bhp assuming a fixed 94% motor efficiency;
                     // 0.7456999 is kW per hp. Example: 7.456999 kW gives 7.456999 * 0.94 /
                     // 0.7456999 = 9.4 bhp.
@@ -54,12 +54,12 @@ namespace ValteNo.Calculations.AirSystemDesign
                 // from standard HAP method
                 case AS_FanPerfUOM.BhpOverride:
                 case AS_FanPerfUOM.InWg:
-                case AS_FanPerfUOM.KW:
-                case AS_FanPerfUOM.W_CFM:
+                case AS_FanPerfUOM.FP_FanMotorInput_kW:
+                case AS_FanPerfUOM.FP_FanMotorInput_WCFM:
                     return CalculateFanMotorKW_Basic(fanSpec, fanValue, fanEfficiency, fanCFM);
 
                 // ASHRAE 90.1 Appendix G
-                case AS_FanPerfUOM.ASHRAE9012004AppendixG: 
+                case AS_FanPerfUOM.FP_ASHRAE_90_1_AppendixGFankW: 
                     return CalculateFanMotorKW_ASHRAE901AppG(fanSpec, fanCFM, VVent, exhaustCFM, energyStd, sys);
                 default:
                     throw UnexpectedValueException.Create(fanSpec);
@@ -103,12 +103,12 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 // kW, no conversion
-                case AS_FanPerfUOM.KW:
+                case AS_FanPerfUOM.FP_FanMotorInput_kW:
                     fFanKW = fanPerformanceValue;
                     break;
                                             
                 // W/cfm
-                case AS_FanPerfUOM.W_CFM:
+                case AS_FanPerfUOM.FP_FanMotorInput_WCFM:
                     // W/cfm times cfm gives watts, and 0.001 turns that into kW. Example: 1.2
                     // W/cfm at 5000 cfm gives 6 kW.
                     fFanKW = fanPerformanceValue * (float)fanCFM * 0.001f;
@@ -143,7 +143,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             switch (nFanSpec)
             {
-                case AS_FanPerfUOM.ASHRAE9012004AppendixG:
+                case AS_FanPerfUOM.FP_ASHRAE_90_1_AppendixGFankW:
                     switch (energyStd)
                     {
                         case PRF_EnergyStandards.ASHRAE_Std_90_1_2004:
@@ -156,7 +156,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     case AS_SystemTypes.VAVwaterfanHeatNoReturn:
                                     case AS_SystemTypes.VAVelecDuctHeatNoReturn:
                                     case AS_SystemTypes.VAVgasDuctHeatNoReturn:
-                                    case AS_SystemTypes.SingleZone:
+                                    case AS_SystemTypes.ST_CAV_SINGLE_ZONE:
                                     case AS_SystemTypes.SingleZoneVAV:
                                     case AS_SystemTypes.CAV:
                                     case AS_SystemTypes.FPIU:
@@ -215,7 +215,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                             {
                                 switch (airsys.SystemType)
                                 {
-                                    case AS_SystemTypes.SingleZone:
+                                    case AS_SystemTypes.ST_CAV_SINGLE_ZONE:
                                     case AS_SystemTypes.SingleZoneVAV:
                                     case AS_SystemTypes.CAV:
                                     case AS_SystemTypes.FPIU:

@@ -222,7 +222,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             float maxcooling = 0;
             // If no cooling-design hour has a positive sensible load, the peak stays zero at July
             // 2 PM.
-            DesignTime peaktime = DesignTime.CreateCoolingDesignTime(DesignTime.DesignMonths.Jul, DesignTime.TimeOfDay.PM2);
+            DesignTime peaktime = DesignTime.CreateCoolingDesignTime(DesignTime.DesignMonths.July, DesignTime.TimeOfDay.Hour15_1400);
 
             foreach (DesignTime t in RuntimeData.DesignTimeRange)
             {
@@ -559,7 +559,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             else
             {
                 SCH_Schedule thermStat = Parameters.ProjectConfigurator.RetrieveSchedule(sys.ZoneComponents.TstatSchedule);
-                SCH_Schedule.ProfileEntry p = thermStat.Assignments[t.Month][SCH_Days.WD23];
+                SCH_Schedule.ProfileEntry p = thermStat.Assignments[(ValteNo.Project.Schedules.Months)t.Month][SCH_Days.WD23];
                 SCH_Schedule.ProfileData profile = thermStat.Profiles[p];
                 int month = (int)t.Month;
                 int hour = (int)t.Hour;
@@ -585,7 +585,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             }
             else
             {
-                winMonth = t.Month;
+                winMonth = (Months)t.Month;
             }
 
             if (sys.VentReclaim.Used && sys.VentReclaim.ScheduleFlags[winMonth])

@@ -520,7 +520,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                             int nHour = (int)dT.Hour + j;
                             while (nHour > 23)
                                 nHour = nHour - 24;
-                            fSchTotal = fSchTotal + SchTemp.GetFractionalValue(dT.Month, SCH_Days.WeekDay, nHour);
+                            fSchTotal = fSchTotal + SchTemp.GetFractionalValue((ValteNo.Project.Schedules.Months)dT.Month, SCH_Days.WeekDay, nHour);
                         }
                         fSchTotal = fSchTotal / nRuns;
 
@@ -571,7 +571,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     throw UnexpectedValueException.Create(zoneSizingBasis);
                             }
                     }
-                case AS_ZoneAirDistributionEffectivenessSpec.UserSpecified:
+                case AS_ZoneAirDistributionEffectivenessSpec.ZADES_USER_SPECIFIED:
                     return AirDistributionEffectiveness_UserSpecified(zoneDefinition.SupplyTerminal.AirDistributionEffectiveness);
                 default:
                     throw UnexpectedValueException.Create(zoneDefinition.SupplyTerminal.AirDistributionEffectivenessSpec);

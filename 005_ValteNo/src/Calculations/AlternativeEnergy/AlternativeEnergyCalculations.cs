@@ -289,7 +289,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                             // by hour of simulation.
                             double result = lR.HourlyResults.OutputCategory[flg][oSTimer.CurHourOfYear];
                             if(result > 0.0) {
-                                m_results.PowerUseProfiles[liType][oSTimer.CurHourOfSim] += result;
+                                m_results.PowerUseProfiles[liType][oSTimer.CurHourOfSim] += (float)result;
                         
                                 m_results.MonthlyEnergyUseByTypes[liBin][oSTimer.CurMonth] += (float)result;
                         
@@ -678,7 +678,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                 }
                 // The default rate has a price of zero, no taxes and no time of day, so a meter
                 // with no rate costs nothing but still reports energy and demand.
-                oRate.RateStyle = URT_Style.Simple;
+                oRate.RateStyle = URT_Style.RS_SIMPLE;
                 oRate.CurrSymbol = "";
                 oRate.EnergyConv = 1.0;
                 oRate.EnergyUnits = "";
@@ -791,9 +791,9 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                     oCost.ECNumSteps++;
                     oCost.ECBlkSize[steps] = lStep.ECBlkSize;
                     oCost.ECBlkUnits[steps] = (EnergyCosts.eBlockUnits)(int)lStep.ECBlkUnits;
-                    oCost.ECPeriod[steps] = lStep.ECPeriod;
+                    oCost.ECPeriod[steps] = (EnergyCosts.ePeriods)lStep.ECPeriod;
                     oCost.ECPrice[steps] = lStep.ECRate;
-                    oCost.ECSeason[steps] = lStep.ECSeason;
+                    oCost.ECSeason[steps] = (EnergyCosts.eSeasons)lStep.ECSeason;
                 }
 
                 foreach(int steps in URT_UtilityRate.AllChargeSteps) {
@@ -803,12 +803,12 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                     }
                     oCost.DCNumSteps++;
                     oCost.DCBlkSize[steps] = lStep.DCBlkSize;
-                    oCost.DCPeriod[steps] = lStep.DCPeriod;
+                    oCost.DCPeriod[steps] = (EnergyCosts.ePeriods)lStep.DCPeriod;
                     oCost.DCPrice[steps] = lStep.DCRate;
-                    oCost.DCSeason[steps] = lStep.DCSeason;
+                    oCost.DCSeason[steps] = (EnergyCosts.eSeasons)lStep.DCSeason;
                 }                    
 
-                oCost.ECType = oRate.ECType;
+                oCost.ECType = (EnergyCosts.eEnergyChargeTypes)oRate.ECType;
                 oCost.FixedCharge = oRate.FixedCharge;
                 // Rates hold percentages, and these are stored as fractions. For example, a tax of
                 // 7 becomes 0.07.
@@ -830,7 +830,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                 oCost.TWCMultiplier = oRate.TWCMult * 0.01;
 
                 for(Months eMon = Months.January; eMon <= Months.December; eMon++) {
-                    oCost.Season[eMon] = oRate.Seasons[eMon];
+                    oCost.Season[eMon] = (EnergyCosts.eSeasons)oRate.Seasons[eMon];
                 }
             }
             else{ // simple rate structure
@@ -997,7 +997,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                         }
                     }
                     m_results.AnnEngUseByComps[eCompType].HVACEnergy[eMType] = lsum;
-                    m_results.AnnEngUseByComps[eCompType].HVACDemand[eMType] = lmax;
+                    m_results.AnnEngUseByComps[eCompType].HVACDemand[eMType] = (float)lmax;
                 }
             }
             iC = 0;

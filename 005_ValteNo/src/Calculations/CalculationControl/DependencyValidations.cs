@@ -88,7 +88,9 @@ namespace ValteNo.Calculations.CalculationControl
             SysSimulation,
             PlantDesign,
             PlantSimulation,
-            AltSimulation
+            AltSimulation,
+            General,
+            MainCalculation,
         }
 
         #endregion

@@ -240,7 +240,7 @@ namespace ValteNo.Calculations.EPTranslator
 			}
 			IDFTools.CreateNameWithID(setpointManager, airSystem.Name, "CoolingSetpoint");
 			((HVACComponent)setpointManager).addToNode(osAirLoop.supplyOutletNode());
-			if (airSystem.Dehumidifier.Used && airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.DirectExpansion)
+			if (airSystem.Dehumidifier.Used && airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.hDirectExpansion)
 			{
 				((CoilCoolingWater)osPreCoolCoil).controllerWaterCoil().get().setControlVariable("TemperatureAndHumidityRatio");
 			}

@@ -64,10 +64,10 @@ namespace ValteNo.Calculations.EPTranslator
 					// Draw-through places the cooling component at the fan outlet and blow-through
 					// at the fan inlet, so in both cases the fan stays on the other side of the
 					// coil.
-					case AS_FanConfigTypes.DrawsThruOutsideAirandReturnAirNoReliefWillBeSimulated:
+					case AS_FanConfigTypes.FC_DrawThru:
 						osUnitary_CentralCool.addToNode(osmodel.getNode(osSupplyFan.outletModelObject().get().handle()).get());
 						break;
-					case AS_FanConfigTypes.BlowsThruOutsideAirandReturnAirNoReliefWillBeSimulated:
+					case AS_FanConfigTypes.FC_BlowThru:
 						osUnitary_CentralCool.addToNode(osmodel.getNode(osSupplyFan.inletModelObject().get().handle()).get());
 						break;
 					default:
@@ -88,13 +88,13 @@ namespace ValteNo.Calculations.EPTranslator
 					}
 					switch (airSystem.SupplyFan.Configuration)
 					{
-						case AS_FanConfigTypes.DrawsThruOutsideAirandReturnAirNoReliefWillBeSimulated:
+						case AS_FanConfigTypes.FC_DrawThru:
 							// The dehumidification reheat coil always goes downstream of the
 							// cooling component, after the coil for draw-through and after the fan
 							// for blow-through.
 							osDehumidificationReheatCoil.addToNode(GetComponentInletOutletNode(osUnitary_CentralCool, InletOutlet.Outlet));
 							break;
-						case AS_FanConfigTypes.BlowsThruOutsideAirandReturnAirNoReliefWillBeSimulated:
+						case AS_FanConfigTypes.FC_BlowThru:
 							osDehumidificationReheatCoil.addToNode(osmodel.getNode(osSupplyFan.outletModelObject().get().handle()).get());
 							break;
 						default:

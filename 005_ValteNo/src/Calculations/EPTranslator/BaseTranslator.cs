@@ -1041,7 +1041,7 @@ namespace ValteNo.Calculations.EPTranslator
             // listed here always count. The remaining types count when CWCoilsExist is set.
             return (((airSystem.SystemType == AS_SystemTypes.PTAC_DOAS_cfmperfloor) &&
                 (airSystem.OutdoorVent.DOASType != AS_DOASType.None) && (airSystem.PrecoolCoil.Used) &&
-                (airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ChW)) ||
+                (airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)) ||
                 (airSystem.SystemType == AS_SystemTypes.Fan_Coil_PFP) ||
                 (airSystem.SystemType == AS_SystemTypes.Fan_Coil_PFP_DOAS) ||
                 (airSystem.SystemType == AS_SystemTypes.Fan_Coil_DOAS_cfmperfloor) ||

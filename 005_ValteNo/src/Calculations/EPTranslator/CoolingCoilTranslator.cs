@@ -140,7 +140,7 @@ namespace ValteNo.Calculations.EPTranslator
                 case CoolingCoilPosition.CentralCoolingCoil:
                     // During sizing a central DX coil on a DOAS system keeps the Undefined type,
                     // so it is modeled as a single-stage coil.
-                    if (airSystem.SystemType != AS_SystemTypes.DOAS || step == TranslatorStep.WholeYearSimulation) {
+                    if (airSystem.SystemType != AS_SystemTypes.ST_MAKEUP_AIR_DOAS || step == TranslatorStep.WholeYearSimulation) {
                         DXCoolingCoilType = airSystem.CoolSys.DXConfig;
                     }
                     
@@ -792,7 +792,7 @@ namespace ValteNo.Calculations.EPTranslator
             // from a supply wet bulb rather than from the supply dry bulb alone.
             bool DehumidifierFlag = false;              // Flag for reverse calculation in ventilation reclaim + dehumidifier situation
 #region calculating flow conditions
-            if (airSystem.SystemType == AS_SystemTypes.DOAS && coilPosition == CoolingCoilPosition.PreCoolingCoil) {
+            if (airSystem.SystemType == AS_SystemTypes.ST_MAKEUP_AIR_DOAS && coilPosition == CoolingCoilPosition.PreCoolingCoil) {
                 if (airSystem.Dehumidifier.Used) {
                     DehumidifierFlag = true;
                 }
@@ -1028,7 +1028,7 @@ namespace ValteNo.Calculations.EPTranslator
             double SH_OA = SHfromDBWB(baromPress, Tdb_OA,Twb_OA);
             double SH_RA = SHfromDBWB(baromPress, Tdb_RA, Twb_RA);
             // Ventilation reclaim adjusts the outdoor air only on systems that are not DOAS.
-            if (airSystem.VentReclaim.Used && airSystem.SystemType != AS_SystemTypes.DOAS) {
+            if (airSystem.VentReclaim.Used && airSystem.SystemType != AS_SystemTypes.ST_MAKEUP_AIR_DOAS) {
                 if(airSystem.VentReclaim.ReclaimType == AS_VentilationReclaimTypes.TotalEnergy) {
                     Tdb_OA = Tdb_OA + (Tdb_RA - Tdb_OA) * airSystem.VentReclaim.ThermEff;
                     double maxSH = Psychrometrics.SpecHumFromDBRH(baromPress, Tdb_OA, 1.0);
@@ -1074,7 +1074,7 @@ namespace ValteNo.Calculations.EPTranslator
             double defaultCoilTDBRISE = Units.MetricToEnglish(airSysDesignResults.Summary.Central.SupplyFan.FanKW, UnitConversionIDs.BTUHR_TO_W) * 1000.0 / coilCFM / airSysDesignResults.Site.RhoCpK;
             
             // Calc Outlet Air
-            if (airSystem.EquipClass == AS_EquipmentTypes.DedceticalOSA || airSystem.SystemType == AS_SystemTypes.DOAS) {
+            if (airSystem.EquipClass == AS_EquipmentTypes.DedceticalOSA || airSystem.SystemType == AS_SystemTypes.ST_MAKEUP_AIR_DOAS) {
                 if (airSystem.Dehumidifier.Used) {
                     double outletDP = airSystem.Dehumidifier.Setpoint;
                     // With a dehumidifier, the outlet is the dew point at the precooling setpoint

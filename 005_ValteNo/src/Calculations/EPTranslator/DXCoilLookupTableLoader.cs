@@ -47,15 +47,15 @@ namespace ValteNo.Calculations.EPTranslator
 
             switch (DXCoolingCoilType)
             {
-                case AS_DXConfigTypes.DX_1StageAndCircuit:
+                case AS_DXConfigTypes.DX_1stage_compression_single_circuit:
                     fileName = "DXCoolingCoil_1Stage_1Circuit.xlsx";
                     CoolingCoilPerformanceTable = dataRepository.DXCoolingCoilPerformance_1Stg1Circuit;
                     break;
-                case AS_DXConfigTypes.DX_2StageAnd2Circuit:
+                case AS_DXConfigTypes.DX_2stage_compression_separate_circuits:
                     fileName = "DXCoolingCoil_2Stage_2Circuit.xlsx";
                     CoolingCoilPerformanceTable = dataRepository.DXCoolingCoilPerformance_2Stg2Circuit;
                     break;
-                case AS_DXConfigTypes.DX_2StageAndCircuit:
+                case AS_DXConfigTypes.DX_2stage_compression_single_circuit:
                     fileName = "DXCoolingCoil_2Stage_1Circuit.xlsx";
                     CoolingCoilPerformanceTable = dataRepository.DXCoolingCoilPerformance_2Stg1Circuit;
                     break;
@@ -67,23 +67,23 @@ namespace ValteNo.Calculations.EPTranslator
                     fileName = "DXCoolingCoil_3Stage_2Circuit.xlsx";
                     CoolingCoilPerformanceTable = dataRepository.DXCoolingCoilPerformance_3Stg2Circuit;
                     break;
-                case AS_DXConfigTypes.DX_4StageAnd2Circuit:
+                case AS_DXConfigTypes.DX_4stage_compression:
                     fileName = "DXCoolingCoil_4Stage_2Circuit.xlsx";
                     CoolingCoilPerformanceTable = dataRepository.DXCoolingCoilPerformance_4Stg2Circuit;
                     break;
-                case AS_DXConfigTypes.DX_5StageAnd2Circuit:
+                case AS_DXConfigTypes.DX_5stage_compression:
                     fileName = "DXCoolingCoil_5Stage_2Circuit.xlsx";
                     CoolingCoilPerformanceTable = dataRepository.DXCoolingCoilPerformance_5Stg2Circuit;
                     break;
-                case AS_DXConfigTypes.DX_6StageAnd2Circuit:
+                case AS_DXConfigTypes.DX_6stage_compression:
                     fileName = "DXCoolingCoil_6Stage_2Circuit.xlsx";
                     CoolingCoilPerformanceTable = dataRepository.DXCoolingCoilPerformance_6Stg2Circuit;
                     break;
-                case AS_DXConfigTypes.DX_8StageAnd2Circuit:
+                case AS_DXConfigTypes.DX_8stage_compression:
                     fileName = "DXCoolingCoil_8Stage_2Circuit.xlsx";
                     CoolingCoilPerformanceTable = dataRepository.DXCoolingCoilPerformance_8Stg2Circuit;
                     break;
-                case AS_DXConfigTypes.DX_VariableSpeed:
+                case AS_DXConfigTypes.DX_variable_speed_compression:
                     fileName = "DXCoolingCoil_VariableSpeed.xlsx";
                     CoolingCoilPerformanceTable = dataRepository.DXCoolingCoilPerformance_VariableSpeed;
                     break;

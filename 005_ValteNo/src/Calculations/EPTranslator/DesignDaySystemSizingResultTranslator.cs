@@ -3163,15 +3163,15 @@ namespace ValteNo.Calculations.EPTranslator
                 // Deadband.
                 if (value < -0.01)
                 {
-                    d.OpMode = ZoneOpMode.Cooling;
+                    d.OpMode = ZoneOpMode.ZOM_Cooling;
                 }
                 else if (value > .01)
                 {
-                    d.OpMode = ZoneOpMode.Heating;
+                    d.OpMode = ZoneOpMode.ZOM_Heating;
                 }
                 else
                 {
-                    d.OpMode = ZoneOpMode.Deadband;
+                    d.OpMode = ZoneOpMode.ZOM_Deadband;
                 }
             }
 

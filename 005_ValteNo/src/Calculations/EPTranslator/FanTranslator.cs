@@ -170,7 +170,7 @@ namespace ValteNo.Calculations.EPTranslator
                     fanPressureRise = fanPerfValue * 1000.0 * totalEfficiency / fanDesignFlowM3sec; // pascals
                     break;
 
-                case AS_FanPerfUOM.KW:
+                case AS_FanPerfUOM.FP_FanMotorInput_kW:
                     totalEfficiency = 0.6; // 0.7 * 0.85
                     motorEfficiency = totalEfficiency / 0.7;
                     // Uses the design power fanDesignKW rather than fanPerfValue; for example, 2

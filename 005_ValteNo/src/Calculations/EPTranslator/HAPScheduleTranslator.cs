@@ -159,7 +159,7 @@ namespace ValteNo.Calculations.EPTranslator
             // fractional type after the dependency walk.
             IEnumerable<ItemID> HAPfractionalScheduleIDs = scheduleIndex.ProjectDependencies
                 .GetRecursiveDependenciesOf(Parameters.CurrentAlternative.ID)
-                .Where(c => c.Category == CategoryType.Schedules)
+                .Where(c => c.Category == CategoryType.Schedule)
                 .Select(c => c.ID)
                 .Where(id => scheduleIndex.ScheduleIndex[id].Type == SCH_ScheduleTypes.ST_FRACTIONAL);
 

@@ -33,7 +33,7 @@ namespace ValteNo.Calculations.EPTranslator
 				case AS_HeatCoolSourceTypes.ChWBasedCooling:
 					translatedCoil = TranslateWaterCoolingCoil(availabilitySchedule);
 					break;
-				case AS_HeatCoolSourceTypes.DirectExpansion:
+				case AS_HeatCoolSourceTypes.hDirectExpansion:
 				case AS_HeatCoolSourceTypes.DX:
 					translatedCoil = TranslateDXCoolingCoil(availabilitySchedule, CoolingCoilPosition.PreCoolingCoil, 0);
 					break;

@@ -784,7 +784,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             foreach (var time in DesignTime.Range(month))
             {
-                values[(int)time.Hour] = Math.Max(0, Units.EnglishToMetric((double)designWeather[time].Exposure[ExposureDirection.Horizontal].IDIFF, UnitConversionIDs.BTUHRSQFT_TO_WSQM));
+                values[(int)time.Hour] = Math.Max(0, Units.EnglishToMetric((double)designWeather[time].Exposure[ExposureDirection.Dir_Horizontal].IDIFF, UnitConversionIDs.BTUHRSQFT_TO_WSQM));
                 timeStamps[(int)time.Hour] = (int)time.Hour * 60 + 30;
             }
             interpolateDesignWeather1(schedule, values, true);

@@ -241,17 +241,17 @@ namespace ValteNo.Calculations.EPTranslator
                 pump.setPumpControlType("Intermittent");
                 switch (airSystem.WCVPACSystem.CondPumpUnits)
                 {
-                    case AS_FlowUnits.HeadSpec:
+                    case (short)AS_FlowUnits.ft_wg:
                         pump.setRatedPumpHead(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.CondPumpPerf, UnitConversionIDs.INWG_TO_PA) * 1000);
                         pump.setRatedPowerConsumption(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.CondPumpPerf, UnitConversionIDs.INWG_TO_PA) * 1000 * sourceWaterLoopFlowRate / (airSystem.WCVPACSystem.CondPumpElecEff / 100) / (airSystem.WCVPACSystem.CondPumpMechEff / 100));
                         break;
-                    case AS_FlowUnits.ShaftSpec:
+                    case (short)AS_FlowUnits.kW:
                         pump.setRatedPowerConsumption(airSystem.WCVPACSystem.CondPumpPerf * 1000);
                         // The head is derived from power times the efficiencies divided by flow,
                         // so a zero loop flow divides by zero.
                         pump.setRatedPumpHead(airSystem.WCVPACSystem.CondPumpPerf * 1000 * (airSystem.WCVPACSystem.CondPumpElecEff / 100) * (airSystem.WCVPACSystem.CondPumpMechEff / 100) / sourceWaterLoopFlowRate);
                         break;
-                    case AS_FlowUnits.EffSpec:
+                    case (short)AS_FlowUnits.W_per_gpm:
                         pump.setRatedPumpHead(Telvovel.eDesign.UnitsOfMeasure.Units.MetricToEnglish(airSystem.WCVPACSystem.CondPumpPerf, UnitConversionIDs.GPM_TO_LPS) * 1000 * (airSystem.WCVPACSystem.CondPumpElecEff / 100) * (airSystem.WCVPACSystem.CondPumpMechEff / 100));
                         pump.setRatedPowerConsumption(Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystem.WCVPACSystem.CondPumpPerf, UnitConversionIDs.FTWG_TO_KPA) * sourceWaterLoopFlowRate * 1000);
                         break;
@@ -851,7 +851,7 @@ namespace ValteNo.Calculations.EPTranslator
             MinFlow = airSystem.WCVPACSystem.MinimumFlow / 100;
             switch (airSystem.WCVPACSystem.CondPumpUnits)
             {
-                case AS_FlowUnits.HeadSpec:
+                case (short)AS_FlowUnits.ft_wg:
                     PumpHead_design = airSystem.WCVPACSystem.CondPumpPerf;
                     //BHP=Q*P/(3962.41*mechEff)
                     BHP_design = PumpFlow_design * PumpHead_design / 3962.41 / MechEff_design;
@@ -860,7 +860,7 @@ namespace ValteNo.Calculations.EPTranslator
                     PumpPower_design = 0.746 * BHP_design / ElecEff_design;
                     break;
 
-                case AS_FlowUnits.ShaftSpec:
+                case (short)AS_FlowUnits.kW:
                     PumpPower_design = airSystem.WCVPACSystem.CondPumpPerf;
                     BHP_design = PumpPower_design * ElecEff_design / 0.746;
                     // The same relationships are inverted to recover head from shaft power. This
@@ -869,7 +869,7 @@ namespace ValteNo.Calculations.EPTranslator
                     PumpHead_design = BHP_design * 3962.41 * MechEff_design / PumpFlow_design;
                     break;
 
-                case AS_FlowUnits.EffSpec:
+                case (short)AS_FlowUnits.W_per_gpm:
                     //Convert the hydronic work to horsepower
                     PumpPower_design = PumpFlow_design * airSystem.WCVPACSystem.CondPumpPerf / 1000;
                     BHP_design = PumpPower_design * ElecEff_design / 0.746;

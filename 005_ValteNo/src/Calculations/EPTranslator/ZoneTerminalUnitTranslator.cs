@@ -585,9 +585,9 @@ namespace ValteNo.Calculations.EPTranslator
                     }
                     this.dataRepository.SetZoneTerminalUnitHeatingCoilType(this.airSystem.ID, this.zoneID, TerminalHeatCoilType.Electric);
                     break;
-                case Project.AirSystems.AS_HeatCoolSourceTypes.Gas:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_COMBUST_NAT_GAS:
                 case Project.AirSystems.AS_HeatCoolSourceTypes.Furnace:
-                case Project.AirSystems.AS_HeatCoolSourceTypes.Oil:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_COMBUST_FUEL_OIL:
                     heatingCoil = this.terminalHeatingCoilTranslator.TranslateCombustionTerminalHeatingCoil();
                     this.dataRepository.SetZoneTerminalUnitHeatingCoilType(this.airSystem.ID, this.zoneID, TerminalHeatCoilType.NaturalGas);
                     break;

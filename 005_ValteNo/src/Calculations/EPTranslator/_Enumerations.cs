@@ -72,7 +72,8 @@ namespace ValteNo.Calculations.EPTranslator
         /// <summary>
         /// Takes 1 implicitly, following FanCoilUnit at 0.
         /// </summary>
-        BaseboardHeater
+        BaseboardHeater,
+        Furnace,
     }
 
 

@@ -91,7 +91,7 @@ namespace ValteNo.Calculations.PlantDesign
                 m_obSchdUsage = parameters.ProjectConfigurator.RetrieveSchedule(plant.SHWUsageScheduleID) ;
 
             //Resupply Schedule
-            if (plant.SHWStoredHWPriorityResupplyUsed && plant.SHWStoredHWPriorityRule == PlantSHWStoredHWPrioRule.Schedule)
+            if (plant.SHWStoredHWPriorityResupplyUsed && plant.SHWStoredHWPriorityRule == PlantSHWStoredHWPrioRule.PRIORITY_BY_SCHEDULE)
             {
                 m_obSchdResupply = parameters.ProjectConfigurator.RetrieveSchedule(plant.SHWStoredHWPrioritySchedID) ;
             }
@@ -134,7 +134,7 @@ namespace ValteNo.Calculations.PlantDesign
 
         public void Calculate(DesignMonths nMonth, short nHour, PD_SHWOutputs outputs)
         {
-            m_nCurMonth = nMonth;
+            m_nCurMonth = (Months)nMonth;
             m_nCurHour = nHour;
             // The weather lookup in DoesSHWHavePriority depends on m_CurTime, so it must be set
             // before any hour is solved.
@@ -718,7 +718,7 @@ namespace ValteNo.Calculations.PlantDesign
                     if (m_obWeather.Hourly[m_CurTime].DB < m_plant.SHWStoredHWPriorityOAT)
                         functionReturnValue = true;
                     break;
-                case PlantSHWStoredHWPrioRule.Schedule:
+                case PlantSHWStoredHWPrioRule.PRIORITY_BY_SCHEDULE:
                     if (this.GetCurScheduleOccupancyValue(this.m_obSchdResupply) == SCH_OccupancyType.SOTV_OCCUPIED)
                         functionReturnValue = true;
                     break;

@@ -1,5 +1,6 @@
 using Telvovel.eDesign.Plants.Calculations.Design;
 using Telvovel.eDesign.Plants.Inputs.Project;
+using Telvovel.eDesign.Plants.Inputs.Plants;
 using ValteNo.Calculations.CalculationControl;
 using ValteNo.Configuration;
 using ValteNo.Project;
@@ -54,7 +55,7 @@ namespace ValteNo.Calculations.PlantDesign
             if (Plant.PlantType.SuppliesOnlySHW()) return;
 
             Months startdm = Parameters.DesignWeather.FirstDesMonth;
-            DesignTime.DesignMonths enddm = Parameters.DesignWeather.LastDesMonth;
+            DesignTime.DesignMonths enddm = (DesignTime.DesignMonths)Parameters.DesignWeather.LastDesMonth;
             IEnumerable<DesignTime> dtrange = DesignTime.Range(startdm, enddm);
 
             foreach (ItemID syskey in Plant.SystemIDs)

@@ -344,7 +344,7 @@ public class PlantEnergyCalculations
                 case Outflags.SHW_DistCircLosses:
                     result = SHWOutputs.fkBTUDistCircLosses;
                     break;
-                case Outflags.SHW_StorageTankLosses:
+                case Outflags.SHWStorageTankLosses:
                     result = SHWOutputs.fkBTUStorageTankLosses;
                     break;
                 case Outflags.SHW_ReqdPrecoolZone:

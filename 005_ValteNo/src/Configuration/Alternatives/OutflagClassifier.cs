@@ -91,15 +91,15 @@ namespace ValteNo.Configuration.Alternatives
                 case HAPOutflags.FAN_POWER_NO_HEATER_OVERRIDES:
                 case HAPOutflags.FAN_POWER_NO_HEATER_LT_HTG_LOAD:
                 case HAPOutflags.FAN_POWER_NO_HEATER_SPEED_FOR_HTG_LOAD:
-                    Meter = HAPMeters.ELECTRIC;
+                    Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
-                    SysComp = HAPSystemComponents.FANS;
+                    SysComp = HAPSystemComponents.SC_AIRSYSTEM_FAN;
                     break;
                 case HAPOutflags.SIMPLE_TERMINAL_COOLING:
                 case HAPOutflags.FAN_COIL_CCDEHUMID_COOLING:
                 case HAPOutflags.OFFSTAGE_COOLING:
                 case HAPOutflags.HCDEHUMID_COOLING:
-                    Meter = HAPMeters.ELECTRIC;
+                    Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
                     SysComp = HAPSystemComponents.COOLING;
                     break;
@@ -124,18 +124,18 @@ namespace ValteNo.Configuration.Alternatives
                 case HAPOutflags.HEAT_PUMP_HEAT_RECIRC_INJUNCTION_DEFICIT:
                 case HAPOutflags.HEAT_PUMP_HEAT_INDUCED_RA_INJUNCTION:
                 case HAPOutflags.HEAT_PUMP_HEAT_INDUCED_RA_INJUNCTION_DEFICIT:
-                    Meter = HAPMeters.ELECTRIC;
+                    Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
                 case HAPOutflags.OUTDOOR_AIR_FAN_POWER:
                 case HAPOutflags.EXHAUST_FAN_POWER:
-                    Meter = HAPMeters.ELECTRIC;
+                    Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
                     SysComp = HAPSystemComponents.EXHAUSTFAN;
                     break;
                 case HAPOutflags.RETURN_AIR_FAN_POWER:
-                    Meter = HAPMeters.ELECTRIC;
+                    Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
                     SysComp = HAPSystemComponents.ROOMFAN;
                     break;
@@ -143,19 +143,19 @@ namespace ValteNo.Configuration.Alternatives
                 // rather than ELECTRICITY, while sharing the ELECTRIC meter with fans, cooling and
                 // heating. A per-meter total therefore mixes both categories.
                 case HAPOutflags.LIGHTING_POWER:
-                    Meter = HAPMeters.ELECTRIC;
+                    Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITYMISC;
-                    SysComp = HAPSystemComponents.LIGHTING;
+                    SysComp = HAPSystemComponents.SC_LIGHTING;
                     break;
                 case HAPOutflags.EQUIPMENT_POWER:
-                    Meter = HAPMeters.ELECTRIC;
+                    Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITYMISC;
-                    SysComp = HAPSystemComponents.EQUIPMENT;
+                    SysComp = HAPSystemComponents.SC_ELEC_EQUIPMENT;
                     break;
                 case HAPOutflags.MISC_ELECTRIC_POWER:
-                    Meter = HAPMeters.ELECTRIC;
+                    Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITYMISC;
-                    SysComp = HAPSystemComponents.MISCELECTRIC;
+                    SysComp = HAPSystemComponents.SC_MISC_ELEC_EQUIPMENT;
                     break;
                 case HAPOutflags.GAS_TERMINAL_HEAT:
                 case HAPOutflags.GAS_HEAT:
@@ -166,15 +166,15 @@ namespace ValteNo.Configuration.Alternatives
                 case HAPOutflags.GAS_HEAT_INDUCED_RA_INJUNCTION:
                 case HAPOutflags.GAS_HEAT_INDUCED_RA_INJUNCTION_DEFICIT:
                 case HAPOutflags.GAS_AUX_HEAT:
-                    Meter = HAPMeters.NATURALGAS;
+                    Meter = HAPMeters.PP_NATURAL_GAS_METER;
                     EnergyType = HAPEnergyCategories.NATURALGAS;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
                 // Each fuel's MISC flag keeps that fuel's meter but switches to the fuel's *MISC
                 // category and the MISCEQPMENT component. This keeps it apart from the same fuel's
                 // heating draw.
-                case HAPOutflags.MISC_GAS:
-                    Meter = HAPMeters.NATURALGAS;
+                case HAPOutflags.MiscGas:
+                    Meter = HAPMeters.PP_NATURAL_GAS_METER;
                     EnergyType = HAPEnergyCategories.NATURALGASMISC;
                     SysComp = HAPSystemComponents.MISCEQPMENT;
                     break;
@@ -187,12 +187,12 @@ namespace ValteNo.Configuration.Alternatives
                 case HAPOutflags.OIL_HEAT_INDUCED_RA_INJUNCTION:
                 case HAPOutflags.OIL_HEAT_INDUCED_RA_INJUNCTION_DEFICIT:
                 case HAPOutflags.OIL_AUX_HEAT:
-                    Meter = HAPMeters.FUELOIL;
+                    Meter = HAPMeters.PP_FUEL_OIL_METER;
                     EnergyType = HAPEnergyCategories.FUELOIL;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
-                case HAPOutflags.MISC_OIL:
-                    Meter = HAPMeters.FUELOIL;
+                case HAPOutflags.MiscOil:
+                    Meter = HAPMeters.PP_FUEL_OIL_METER;
                     EnergyType = HAPEnergyCategories.FUELOILMISC;
                     SysComp = HAPSystemComponents.MISCEQPMENT;
                     break;
@@ -205,24 +205,24 @@ namespace ValteNo.Configuration.Alternatives
                 case HAPOutflags.PROPANE_HEAT_INDUCED_RA_INJUNCTION:
                 case HAPOutflags.PROPANE_HEAT_INDUCED_RA_INJUNCTION_DEFICIT:
                 case HAPOutflags.PROPANE_AUX_HEAT:
-                    Meter = HAPMeters.PROPANE;
+                    Meter = HAPMeters.PP_PROPANE_METER;
                     EnergyType = HAPEnergyCategories.PROPANE;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
-                case HAPOutflags.MISC_PROPANE:
-                    Meter = HAPMeters.PROPANE;
+                case HAPOutflags.MiscPropane:
+                    Meter = HAPMeters.PP_PROPANE_METER;
                     EnergyType = HAPEnergyCategories.PROPANEMISC;
                     SysComp = HAPSystemComponents.MISCEQPMENT;
                     break;
                 // Remote hot water and steam appear in this overload only through their MISC
                 // flags. Any other hot water or steam flag falls through to the default case.
                 case HAPOutflags.MISC_HOT_WATER:
-                    Meter = HAPMeters.REMOTEHOTWATER;
+                    Meter = HAPMeters.PP_REMOTE_SOURCE_HW_METER;
                     EnergyType = HAPEnergyCategories.HOTWATERMISC;
                     SysComp = HAPSystemComponents.MISCEQPMENT;
                     break;
                 case HAPOutflags.MISC_STEAM:
-                    Meter = HAPMeters.REMOTESTEAM;
+                    Meter = HAPMeters.PP_REMOTE_SOURCE_STEAM_METER;
                     EnergyType = HAPEnergyCategories.STEAMMISC;
                     SysComp = HAPSystemComponents.MISCEQPMENT;
                     break;
@@ -260,7 +260,7 @@ namespace ValteNo.Configuration.Alternatives
                 case TelvovelEngineOutflags.REHEAT_HEATING_WITH_SA_FAN_POWER:
                 case TelvovelEngineOutflags.POSTHEAT_HEATING_WITH_SA_FAN_POWER:
                 case TelvovelEngineOutflags.ELECTRIC_HEAT_RECIRC_INJUNCTION_WITH_SA_FAN_POWER:
-                    Meter = HAPMeters.ELECTRIC;
+                    Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
                     SysComp = HAPSystemComponents.COOLING;
                     break;
@@ -269,7 +269,7 @@ namespace ValteNo.Configuration.Alternatives
                 case TelvovelEngineOutflags.FAN_GENERIC_RA_WITH_SA_FAN_POWER:
                 case TelvovelEngineOutflags.FAN_GENERIC_ZERO_SPEED_RA_WITH_SA_FAN_POWER:
                 case TelvovelEngineOutflags.FAN_OUTDOOR_WITH_SA_FAN_POWER:
-                    Meter = HAPMeters.ELECTRIC;
+                    Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
@@ -287,12 +287,12 @@ namespace ValteNo.Configuration.Alternatives
                 case TelvovelEngineOutflags.FAN_SUPPLY_ZERO_SPEED:
                 case TelvovelEngineOutflags.FAN_CONDENSER:
                 case TelvovelEngineOutflags.FAN_COOLING_TOWER:
-                    Meter = HAPMeters.ELECTRIC;
+                    Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
                     SysComp = HAPSystemComponents.EXHAUSTFAN;
                     break;
                 case TelvovelEngineOutflags.FAN_RELIEF:
-                    Meter = HAPMeters.ELECTRIC;
+                    Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
                     SysComp = HAPSystemComponents.ROOMFAN;
                     break;
@@ -301,59 +301,59 @@ namespace ValteNo.Configuration.Alternatives
                 case TelvovelEngineOutflags.GAS_COOLING:
                 case TelvovelEngineOutflags.GAS_COOLING_OFFSTAGE:
                 case TelvovelEngineOutflags.GAS_COOLING_WITH_SA_FAN_POWER:
-                    Meter = HAPMeters.NATURALGAS;
+                    Meter = HAPMeters.PP_NATURAL_GAS_METER;
                     EnergyType = HAPEnergyCategories.NATURALGAS;
                     SysComp = HAPSystemComponents.COOLING;
                     break;
                 case TelvovelEngineOutflags.GAS_HEATING:
-                    Meter = HAPMeters.NATURALGAS;
+                    Meter = HAPMeters.PP_NATURAL_GAS_METER;
                     EnergyType = HAPEnergyCategories.NATURALGAS;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
                 case TelvovelEngineOutflags.OIL_COOLING:
                 case TelvovelEngineOutflags.OIL_COOLING_OFFSTAGE:
                 case TelvovelEngineOutflags.OIL_COOLING_WITH_SA_FAN_POWER:
-                    Meter = HAPMeters.FUELOIL;
+                    Meter = HAPMeters.PP_FUEL_OIL_METER;
                     EnergyType = HAPEnergyCategories.FUELOIL;
                     SysComp = HAPSystemComponents.COOLING;
                     break;
                 case TelvovelEngineOutflags.OIL_HEATING:
-                    Meter = HAPMeters.FUELOIL;
+                    Meter = HAPMeters.PP_FUEL_OIL_METER;
                     EnergyType = HAPEnergyCategories.FUELOIL;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
                 case TelvovelEngineOutflags.PROPANE_COOLING:
                 case TelvovelEngineOutflags.PROPANE_COOLING_OFFSTAGE:
                 case TelvovelEngineOutflags.PROPANE_COOLING_WITH_SA_FAN_POWER:
-                    Meter = HAPMeters.PROPANE;
+                    Meter = HAPMeters.PP_PROPANE_METER;
                     EnergyType = HAPEnergyCategories.PROPANE;
                     SysComp = HAPSystemComponents.COOLING;
                     break;
                 case TelvovelEngineOutflags.PROPANE_HEATING:
-                    Meter = HAPMeters.PROPANE;
+                    Meter = HAPMeters.PP_PROPANE_METER;
                     EnergyType = HAPEnergyCategories.PROPANE;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
                 case TelvovelEngineOutflags.HOT_WATER_HEATING:
-                    Meter = HAPMeters.REMOTEHOTWATER;
+                    Meter = HAPMeters.PP_REMOTE_SOURCE_HW_METER;
                     EnergyType = HAPEnergyCategories.HOTWATER;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
                 case TelvovelEngineOutflags.STEAM_COOLING:
-                    Meter = HAPMeters.REMOTESTEAM;
+                    Meter = HAPMeters.PP_REMOTE_SOURCE_STEAM_METER;
                     EnergyType = HAPEnergyCategories.STEAM;
                     SysComp = HAPSystemComponents.COOLING;
                     break;
                 case TelvovelEngineOutflags.STEAM_HEATING:
-                    Meter = HAPMeters.REMOTESTEAM;
+                    Meter = HAPMeters.PP_REMOTE_SOURCE_STEAM_METER;
                     EnergyType = HAPEnergyCategories.STEAM;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
                 // Chilled water appears only in this overload. It is the only case that maps to
                 // REMOTECHILLEDWATER.
                 case TelvovelEngineOutflags.CHILLED_WATER_COOLING:
-                    Meter = HAPMeters.REMOTECHILLEDWATER;
-                    EnergyType = HAPEnergyCategories.CHILLEDWATER;
+                    Meter = HAPMeters.PP_REMOTE_SOURCE_CW_METER;
+                    EnergyType = HAPEnergyCategories.EC_HVAC_REMOTE_CHILLEDWATER;
                     SysComp = HAPSystemComponents.COOLING;
                     break;
                 // Unlisted engine flags return false with the defaults set above.

@@ -13,5 +13,16 @@ namespace ValteNo.Project.CalculationResults.AirSystemDesign
     {
         FullOpen = 0,
         MinFlow = 1,
+        Block,
+        Cooling,
+        Heating,
+        MinLoadFloor,
+        Min_T_Driven,
+        Summer,
+        SummerHeat,
+        System,
+        TotalLoad,
+        Winter,
+        WinterCooling,
     }
 }

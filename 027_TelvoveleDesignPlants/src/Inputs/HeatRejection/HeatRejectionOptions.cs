@@ -23,7 +23,10 @@ namespace Telvovel.eDesign.Plants.Inputs.HeatRejection
         /// <summary>
         /// HR closed-circuit water cooler
         /// </summary>
-        DRY_COOLER = 4
+        DRY_COOLER = 4,
+        CustomWaterAtEWT,
+        DataVector,
+        User,
     }
     /// <summary>
     /// Heat rejection control strategy types
@@ -50,6 +53,10 @@ namespace Telvovel.eDesign.Plants.Inputs.HeatRejection
         /// <summary>
         /// Variable-speed fan
         /// </summary>
-        VARIABLE_SPEED_FAN
+        VARIABLE_SPEED_FAN,
+        SingleSpeed,
+        TwoSpeed,
+        TwoStage,
+        VariableSpeed,
     }
 }

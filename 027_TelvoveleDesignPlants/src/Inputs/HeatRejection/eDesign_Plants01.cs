@@ -338,6 +338,8 @@ namespace Telvovel.eDesign.Plants.Inputs.Plants
         CHILLERS_WithHeatRecCond = 40,
         CHILLERS_WithDesuperheaters = 50,
         CHILLERS_DoubleBundle = 60,
+        Dual,
+        Single,
     }
 
     [System.Runtime.InteropServices.Guid("14712339-8CB9-3DA9-A880-DFF02F36B3F1")]
@@ -367,6 +369,11 @@ namespace Telvovel.eDesign.Plants.Inputs.Plants
         PRIORITY_BY_OAT_BELOW = 10,
         PRIORITY_BY_OAT_ABOVE = 20,
         PRIORITY_BY_SCHEDULE = 30,
+        Schedule_Or_Control,
+        Temperature,
+        TemperatureLessThan,
+        WhenOATEqOrHigher,
+        WhenOatEqOrLower,
     }
 
     [System.Runtime.InteropServices.Guid("DED7A0CF-3427-3DCE-A50D-63ED149F5077")]
@@ -375,6 +382,10 @@ namespace Telvovel.eDesign.Plants.Inputs.Plants
     {
         HEATLOSS_PERCENTAGE = 10,
         HEATLOSS_BTU_PER_HR_GAL_F = 20,
+        BTUPerHrPerDegF,
+        PercentPerHr,
+        kBtu_Hr_Gal,
+        kBtu_hr_ft2,
     }
 
     [System.Runtime.InteropServices.Guid("7793D7A8-1ACE-35B5-BD2F-3C95B360B26F")]
@@ -387,6 +398,13 @@ namespace Telvovel.eDesign.Plants.Inputs.Plants
         USAGE_KBTU_PER_DAY = 0,
         USAGE_GPM = 10,
         USAGE_GAL_PER_PERSON_PER_DAY = 20,
+        BTUPerHr,
+        GPH,
+        GPHperPerson,
+        Gph_Occupancy,
+        Gph_Schedule,
+        NotModeled,
+        kBtuh,
     }
 
     [System.Runtime.InteropServices.Guid("0D429DF6-3932-3E1E-96D6-8EC8FFE0B894")]
@@ -461,6 +479,26 @@ namespace Telvovel.eDesign.Plants.Inputs.Plants
         REMOTE_SOURCE_HW = 9,
         [Telvovel.eDesign.Enums.EnumMetadata("Remote Source Steam", 15)]
         REMOTE_SOURCE_STEAM = 10,
+        Boiler = 71,
+        CND = 72,
+        CNDSHW = 73,
+        ChangeoverSystem = 74,
+        Cooling = 75,
+        Cooling_Tower = 76,
+        Electric_Cooling = 77,
+        Electric_Heating = 78,
+        Electric_Resistance = 79,
+        Electric_Steam = 80,
+        FCGBoilerSystem = 81,
+        FCPBoilerSystem = 82,
+        Geothermal = 83,
+        HeatPumpSystem = 84,
+        Heat_Pump = 85,
+        Heating = 86,
+        PVSystem = 87,
+        StandardBoilerSystem = 88,
+        StandardChillerSystem = 89,
+        Steam_Generator = 90,
     }
 
     [System.Runtime.InteropServices.Guid("E3632EB0-C8D0-35E9-920F-5054FFEB173E")]

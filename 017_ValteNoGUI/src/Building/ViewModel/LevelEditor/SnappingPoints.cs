@@ -169,7 +169,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         {
             for (var i = 0; i < CurrentLevel.Guidelines.StraightGuidelines.Count; i++)
             {
-                var outer = CurrentLevel.Guidelines.StraightGuidelines[i];
+                var outer = CurrentLevel.Guidelines.StraightGuidelines.ElementAt(i);
                 // Pairs each guideline only with the ones after it, so every pair is tested once.
                 // For 4 guidelines that is 6 tests, not 12.
                 var innerRange = CurrentLevel.Guidelines.StraightGuidelines.Skip(i + 1);
