@@ -58,6 +58,8 @@ namespace ValteNo.Start
 
             projectDataStore.ApplicationDataSpecification.ApplicationIdentifier = "HAP";
             projectDataStore.ApplicationDataSpecification.ApplicationDataVersion = ProjectDataVersion.Version;
+            // Older projects are converted on opening, as the host registered the converters.
+            ValteNo.ProjectConversion.VersionConverters.RegisterAll(projectDataStore);
             // The working folder is deleted with the window; a project is kept by Save As.
             FormClosed += (sender, e) => projectDataStore.Close();
         }
