@@ -6,6 +6,7 @@ using Telvovel.eDesign.ReferenceData.Schedules;
 using Telvovel.eDesign.ReferenceData.Windows;
 using ValteNo.Project.ConstructionAssemblies;
 using ValteNo.Project.Schedules;
+using Months = ValteNo.Project.Schedules.Months;
 using Xunit;
 
 namespace Telvovel.eDesign.ReferenceData.Tests

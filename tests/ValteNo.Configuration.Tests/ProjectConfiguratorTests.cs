@@ -1,13 +1,20 @@
 using System;
 using System.IO;
 using System.Linq;
-using ValteNo.Configuration;
+using ValteNo.Configuration.Weather;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
+using ValteNo.Project.Chillers;
+using ValteNo.Project.ConstructionAssemblies;
+using ValteNo.Project.DesignWeather;
+using ValteNo.Project.SimulationWeather;
 using Xunit;
 
 namespace ValteNo.Configuration.Tests
 {
+    /// <summary>
+    /// The configurator's item creation with defaults, as the program calls it on a new project.
+    /// </summary>
     public class ProjectConfiguratorTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "ConfigTests_" + Guid.NewGuid().ToString("N"));
@@ -22,39 +29,50 @@ namespace ValteNo.Configuration.Tests
             Directory.Delete(folder, true);
         }
 
-        /// <summary>A new project in the folder with the default project data, its weather from the sample station 1.</summary>
+        /// <summary>
+        /// A new project in the folder with the default project data. Its weather comes from the sample
+        /// station 1 of the weather reference database (the defaults name station 725300, which the sample
+        /// database does not hold).
+        /// </summary>
         internal static ProjectConfigurator NewProject(string folder)
         {
             var pc = new ProjectConfigurator { WorkingFolder = folder };
-            var dw = new ValteNo.Project.DesignWeather.WTD_DesWeather();
-            new ValteNo.Configuration.Weather.DesignWeatherCalcs().LoadReferenceData(dw, 1);
-            var sim = new ValteNo.Project.SimulationWeather.WTA_SimWeather();
-            new ValteNo.Configuration.Weather.SimulationWeatherCalcs().LoadSourceWeatherData(sim, dw, 1);
-            pc.CreateDefaultProjectData(dw, sim);
+            var design = new WTD_DesWeather();
+            new DesignWeatherCalcs().LoadReferenceData(design, 1);
+            var simulation = new WTA_SimWeather();
+            new SimulationWeatherCalcs().LoadSourceWeatherData(simulation, design, 1);
+            pc.CreateDefaultProjectData(design, simulation);
             return pc;
         }
 
         [Fact]
-        public void Explore()
+        public void NewProject_DefaultItemsAreStoredAndReadBackFromTheFolder()
         {
-            var pc = new ProjectConfigurator { WorkingFolder = folder };
-            var dw = new ValteNo.Project.DesignWeather.WTD_DesWeather();
-            new ValteNo.Configuration.Weather.DesignWeatherCalcs().LoadReferenceData(dw, 1);
-            var sim = new ValteNo.Project.SimulationWeather.WTA_SimWeather();
-            new ValteNo.Configuration.Weather.SimulationWeatherCalcs().LoadSourceWeatherData(sim, dw, 1);
-            pc.CreateDefaultProjectData(dw, sim);
-            var prefs = pc.RetrievePreferences();
-            Console.WriteLine("prefs " + prefs);
-            var sys = pc.CreateDefaultAirSystem(AS_SystemTypes.ST_VAV);
-            pc.StoreAirSystem(sys);
-            Console.WriteLine("sys " + sys.Name + " " + sys.ID);
-            var plant = pc.CreateDefaultPlant(); pc.StorePlant(plant);
-            var ch = pc.CreateDefaultChiller(); pc.StoreChiller(ch);
-            var sch = pc.CreateDefaultSchedule(); pc.StoreSchedule(sch);
-            var st = pc.CreateDefaultSpaceType(); pc.StoreSpaceType(st);
-            var alt = pc.CreateDefaultAlternative(); pc.StoreAlternative(alt);
-            var b = pc.CreateDefaultBuilding(); pc.StoreBuilding(b);
-            Console.WriteLine(string.Join(",", Directory.GetFiles(folder, "*", SearchOption.AllDirectories).Select(Path.GetFileName)));
+            var pc = NewProject(folder);
+            var design = pc.RetrieveDesignWeather();
+            Assert.Equal(93.2f, design.SummerDB, 1);
+            Assert.True(design[DesignTime.DesignMonths.July, DesignTime.TimeOfDay.Hour13_1200].IDN > 0);
+
+            var vav = pc.CreateDefaultAirSystem(AS_SystemTypes.ST_VAV);
+            pc.StoreAirSystem(vav);
+            var chiller = pc.CreateDefaultChiller(CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCROLL);
+            pc.StoreChiller(chiller);
+            var wall = pc.CreateDefaultWall(WallAssemblyTypes.ExteriorHeavy);
+            pc.StoreConstructionAssembly(wall);
+            var plant = pc.CreateDefaultPlant();
+            pc.StorePlant(plant);
+
+            var reopened = new ProjectConfigurator { WorkingFolder = folder };
+            var sys = reopened.RetrieveAirSystem(vav.ID);
+            Assert.Equal((AS_SystemTypes.ST_VAV, AS_EquipmentTypes.ET_GENERIC), (sys.SystemType, sys.EquipClass));
+            Assert.Equal(AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM, sys.ZoneComponents.Zones.Values.First().SupplyTerminal.TermType);
+            var ch = reopened.RetrieveChiller(chiller.ID);
+            Assert.Equal(("A/C Packaged Scroll", CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCROLL), (ch.Name, ch.ChillerType));
+            Assert.Equal(1.2f, ch.CoolingMode.PerfMap.MapPower[1][1]);
+            var w = reopened.RetrieveConstructionAssembly(wall.ID);
+            Assert.Equal(("Default Wall", WallAssemblyTypes.ExteriorHeavy), (w.Name, w.WallType));
+            Assert.NotEmpty(w.Layers);
+            Assert.Equal(new[] { plant.ID }, reopened.ProjectIndex.PlantIndex.Items.Select(i => i.ID));
         }
     }
 }

@@ -34,7 +34,6 @@ namespace ValteNo.Project.ExtrudedBuildings
             Wall,
             Ceiling,
             Roof,
-            Underfloor = 4,
         }
         /// <summary>
         /// Keyed by opening ID, so adding a second opening with the same ID replaces the first.

@@ -535,7 +535,7 @@ namespace ValteNo.Configuration.AirSystems
             // them. Reversing the order would let the base class reset the terminal type.
             base.PopulateZoneTerminalUnit( terminalUnit );
 
-            terminalUnit.TermType = AS_SupplyTerminalTypes.ReheatCoil;
+            terminalUnit.TermType = AS_SupplyTerminalTypes.STT_DIFFUSER_WITH_RH;
             terminalUnit.ReheatCoil = true;
         }
 

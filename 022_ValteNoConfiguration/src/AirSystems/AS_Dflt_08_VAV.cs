@@ -340,7 +340,7 @@ namespace ValteNo.Configuration.AirSystems
 			// The base defaults run first so the two lines after it override only the terminal
 			// type and reheat flag and keep the rest.
 			base.PopulateZoneTerminalUnit((terminalUnit));
-			terminalUnit.TermType = AS_SupplyTerminalTypes.ZoneDampersReheat;
+			terminalUnit.TermType = AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM;
 			terminalUnit.ReheatCoil = true;
 		}
 

@@ -141,7 +141,7 @@ namespace ValteNo.Configuration.AirSystems
 
 		public virtual void PopulateZoneTerminalUnit(AS_ZoneDefinition.ZoneSupplyTerminal terminalUnit)
 		{
-			terminalUnit.TermType = HAP.Project.AirSystems.AS_SupplyTerminalTypes.DamperOnly;		// AS_ZoneDefinition.ZoneSupplyTerminal
+			terminalUnit.TermType = HAP.Project.AirSystems.AS_SupplyTerminalTypes.STT_DIFFUSER;		// AS_ZoneDefinition.ZoneSupplyTerminal
 			terminalUnit.AirDistribution = Project.AirSystems.AS_ZoneAirDistribution.CoolingOnly_Default;
 			terminalUnit.AirDistributionEffectivenessSpec = Project.AirSystems.AS_ZoneAirDistributionEffectivenessSpec.SuppliedByODAS;
 			terminalUnit.AirDistributionEffectiveness = Project.AirSystems.AS_ZoneAirDistributionEffectiveness.Cooling;

@@ -123,7 +123,7 @@ namespace ValteNo.Configuration.Buildings
             // reported, even when they are marked multi-level.
             IEnumerable<ExtrudedSpace> enumerable = 
                 from s in this.ExtrudedBuilding.Spaces.Values
-                where s.Function == SpaceArchitecturalFunctions.Room && s.IsMultiLevel
+                where s.Function == SpaceArchitecturalFunctions.Occupiable && s.IsMultiLevel
                 select s;
             foreach (ExtrudedSpace current in enumerable)
             {

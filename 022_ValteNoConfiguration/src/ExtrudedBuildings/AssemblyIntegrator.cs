@@ -92,12 +92,12 @@ namespace ValteNo.Configuration.ExtrudedBuildings
                     var list = (List<int>)null;
                     // These checks run in sequence and each match overwrites list, so the last
                     // matching rule wins. Reordering them changes which group a pair lands in.
-                    if (MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Office, SpaceArchitecturalFunctions.Office) ||
+                    if (MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Occupiable, SpaceArchitecturalFunctions.Occupiable) ||
                         MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Occupiable, SpaceArchitecturalFunctions.RaisedFloor))
                     {
                         list = interiorFloorsOverSpace;
                     }
-                    if (MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Office, SpaceArchitecturalFunctions.Attic) ||
+                    if (MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Occupiable, SpaceArchitecturalFunctions.Attic) ||
                         MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Occupiable, SpaceArchitecturalFunctions.Attic))
                     {
                         list = interiorFloorsAtticFloors;
@@ -105,18 +105,18 @@ namespace ValteNo.Configuration.ExtrudedBuildings
                     // For an Office/RaisedFloor pair, the Office floor and the RaisedFloor
                     // underfloor go to the raised-floor group. A pair matched from any other
                     // surface role goes to floors above space.
-                    if (MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Office, SpaceArchitecturalFunctions.RaisedFloor))
+                    if (MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Occupiable, SpaceArchitecturalFunctions.RaisedFloor))
 
                     {
-                        list = curSpace.Function == SpaceArchitecturalFunctions.Office && c.Role == ExtrudedSurface.RoleWithinSpace.Floor
-                            || curSpace.Function == SpaceArchitecturalFunctions.RaisedFloor && c.Role == ExtrudedSurface.RoleWithinSpace.Underfloor
+                        list = curSpace.Function == SpaceArchitecturalFunctions.Occupiable && c.Role == ExtrudedSurface.RoleWithinSpace.Floor
+                            || curSpace.Function == SpaceArchitecturalFunctions.RaisedFloor && c.Role == ExtrudedSurface.RoleWithinSpace.Ceiling
                             ? interiorFloorsOverRaisedFloor : interiorFloorsOverSpace;
                     }
                     // For an Office/Occupiable pair, the Office underfloor and the Occupiable
                     // floor go to the ceiling group. Other roles go to floors above space.
-                    if (MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Office, SpaceArchitecturalFunctions.Occupiable))
+                    if (MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Occupiable, SpaceArchitecturalFunctions.Occupiable))
                     {
-                        list = curSpace.Function == SpaceArchitecturalFunctions.Office && c.Role == ExtrudedSurface.RoleWithinSpace.Underfloor
+                        list = curSpace.Function == SpaceArchitecturalFunctions.Occupiable && c.Role == ExtrudedSurface.RoleWithinSpace.Ceiling
                             || curSpace.Function == SpaceArchitecturalFunctions.Occupiable && c.Role == ExtrudedSurface.RoleWithinSpace.Floor
                             ? interiorCeilingFloor : interiorFloorsOverSpace;
                     }

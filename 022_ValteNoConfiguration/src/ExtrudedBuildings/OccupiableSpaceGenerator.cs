@@ -145,7 +145,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 					if (created)
 					{
 						// only spaces without a specific architectural function get openings
-						if (proto.ArchitecturalFunction == SpaceArchitecturalFunctions.Undefined)
+						if (proto.ArchitecturalFunction == SpaceArchitecturalFunctions.Occupiable)
 						{
 							ExtrudeWallOpenings(proto, w, surface);
 						}

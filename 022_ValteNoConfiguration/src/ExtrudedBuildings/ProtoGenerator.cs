@@ -132,7 +132,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 
 			proto.Name = space.Name;
 
-			proto.ArchitecturalFunction = SpaceArchitecturalFunctions.NotAPlenum;
+			proto.ArchitecturalFunction = SpaceArchitecturalFunctions.Occupiable;
 
 			proto.WallHeight = Units.EnglishToMetric(Building.GetEffectiveFloorToCeilingHeight(level, space));
 			proto.ZBottom = zBottom;

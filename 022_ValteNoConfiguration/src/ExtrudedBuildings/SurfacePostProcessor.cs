@@ -335,7 +335,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
         
         private IEnumerable<ExtrudedSpace> GetNonOccSpacesVerticallyAdjacentToSpace(ExtrudedSpace space) =>
             GetSpacesVerticallyAdjacentToSpace(space)
-                .Where(s => s.Function == SpaceArchitecturalFunctions.Unoccupied || s.Function == SpaceArchitecturalFunctions.Plenum);
+                .Where(s => s.Function == SpaceArchitecturalFunctions.Attic || s.Function == SpaceArchitecturalFunctions.Ceiling);
         
         private IEnumerable<ExtrudedSpace> GetOccSpacesVerticallyAdjacentToSpace(ExtrudedSpace space) =>
             GetSpacesVerticallyAdjacentToSpace(space)

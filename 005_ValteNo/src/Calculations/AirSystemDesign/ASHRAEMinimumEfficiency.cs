@@ -123,7 +123,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 					{
 						// Cooling-only units are checked first. When heating is off, a heat source
 						// set to Electric still uses this cooling-only table.
-						if (!bHeatingUsed || nHtgSource == AS_HeatCoolSourceTypes.NotApplicable) // NO HEATING
+						if (!bHeatingUsed || nHtgSource == AS_HeatCoolSourceTypes.ST_IRRELEVANT) // NO HEATING
 						{
 							switch (energyStd)
 							{
@@ -209,7 +209,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 							// Without auxiliary heat, the heat-pump table gives slightly higher
 							// EERs than the table with auxiliary heat below. The two tables must
 							// not be swapped.
-							if (nAuxHtgSource == AS_HeatCoolSourceTypes.NotApplicable)
+							if (nAuxHtgSource == AS_HeatCoolSourceTypes.ST_IRRELEVANT)
 							{
 								switch (energyStd)
 								{
@@ -543,7 +543,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 						{
 							// A non-electric cooling source that also has heating gets no value in
 							// this block.
-							if (!bHeatingUsed || nHtgSource == AS_HeatCoolSourceTypes.NotApplicable)
+							if (!bHeatingUsed || nHtgSource == AS_HeatCoolSourceTypes.ST_IRRELEVANT)
 							{
 								nDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
 								switch (energyStd)
@@ -948,7 +948,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 			// The second clause covers heating that is turned on but has no source, which is
 			// treated the same as no heating.
 			if (!sys.HeatSys.Used ||
-			     sys.HeatSys.Used && sys.HeatSys.Source == AS_HeatCoolSourceTypes.NotApplicable)
+			     sys.HeatSys.Used && sys.HeatSys.Source == AS_HeatCoolSourceTypes.ST_IRRELEVANT)
 			{
 				if (energyStd == PRF_EnergyStandards.ASHRAE_Std_90_1_2013)
 				{
@@ -1135,7 +1135,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 		{
 			// Result is a percentage, such as 80.0, not a fraction.
 			float kw = htgDesignCapacity/1000;
-			if (htgSource == AS_HeatCoolSourceTypes.HotWaterBoiler || htgSource == AS_HeatCoolSourceTypes.SteamBoiler)
+			if (htgSource == AS_HeatCoolSourceTypes.ST_HOT_WATER || htgSource == AS_HeatCoolSourceTypes.ST_STEAM)
 			{
 				switch (energyStd)
 				{

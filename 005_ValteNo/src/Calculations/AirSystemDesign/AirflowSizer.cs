@@ -428,7 +428,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             case AS_SystemTypes.SeriesFanPwrd:
             case AS_SystemTypes.ParallelFanPwrd:
             case AS_SystemTypes.FloorByFloor:
-            case AS_SystemTypes.SingleDuctVAV:
+            case AS_SystemTypes.ST_VAV:
             case AS_SystemTypes.RadiantSlab:
             case AS_SystemTypes.DedicatedOutdoor:
             {
@@ -892,7 +892,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                      break;
                   }
 
-                  case AS_SystemTypes.SingleDuctVAV:
+                  case AS_SystemTypes.ST_VAV:
                   {
                      switch( zoneDef.SupplyTerminal.TermType )
                      {

@@ -31,19 +31,19 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_SystemTypes.CAV_Multizone:
                 case AS_SystemTypes.ST_2_DECK_MULTIZONE:
                     return new AirflowSizer_SumOfSpaces_CAVMultiDuct();
-                case AS_SystemTypes.VAV_SingleDuct:
+                case AS_SystemTypes.ST_VAV:
                     return new AirflowSizer_SumOfSpaces_VAVSingleDuct();
                 case AS_SystemTypes.VAV_DualDuct:
                 case AS_SystemTypes.VAV_Multizone:
                 case AS_SystemTypes.VAV_TwoDeckMultizone:
                     return new AirflowSizer_SumOfSpaces_VAVMultiDuct();
                 case AS_SystemTypes.FanCoil:
-                case AS_SystemTypes.WaterSourceHeatPump:
+                case AS_SystemTypes.ST_WSHP:
                 case AS_SystemTypes.PackagedTerminalAC:
                 case AS_SystemTypes.PackagedTerminalHP:
                 case AS_SystemTypes.ST_SPLIT_DX_FAN_COIL:
                 case AS_SystemTypes.ST_ACTIVE_CHILLED_BEAM:
-                case AS_SystemTypes.VariableRefrigerantFlow:
+                case AS_SystemTypes.ST_VRF:
                 case AS_SystemTypes.RadiantPanel:
                     return new AirflowSizer_SumOfSpaces_Terminals();
                 case AS_SystemTypes.ST_CONVECTIVE_COOLING_AND_HEATING:

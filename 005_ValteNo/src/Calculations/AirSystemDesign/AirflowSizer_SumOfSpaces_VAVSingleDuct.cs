@@ -44,7 +44,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 // throws.
                 switch (Parameters.AirSystem.ZoneComponents.Zones[zoneId].SupplyTerminal.TermType)
                 {
-                    case AS_SupplyTerminalTypes.PIU_Parallel:
+                    case AS_SupplyTerminalTypes.STT_PARALLEL_FPMBX_WITH_RH:
                         // Convergence note: zone cooling evaluation involves a fan heat loop.
                         // The terminal fan heat depends on the airflow, which depends on the fan heat,
                         // so iterate until the fan heat converges.
@@ -98,7 +98,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         // airflow.
                         Results.TermFanCFM[zoneId] = Results.ZoneCFM[zoneId] = ZoneCFM;
                         break;
-                    case AS_SupplyTerminalTypes.PIU_Series:
+                    case AS_SupplyTerminalTypes.STT_SERIES_FPMBX_WITH_RH:
                         // S_330
                         // at peak heating, assume that the primary airflow is all filtered through the fan term.
                         // note that worst-case load might occur at MinCFM, but conservative design is to match primary airflow to peak load
@@ -116,7 +116,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         Results.TermFanCFM[zoneId] = Math.Max(Results.TermFanCFM[zoneId], 1);
                         break;
                     case AS_SupplyTerminalTypes.STT_VAV_BOX:
-                    case AS_SupplyTerminalTypes.VAV_BoxReheat:
+                    case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM:
                     case AS_SupplyTerminalTypes.VAV_FanPoweredBox:
                         // S_227/S_360
                         // Size primary CFM to exactly match sum of space cooling CFM.
@@ -160,7 +160,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                 // s_352
                 // s_353
-                if (Parameters.AirSystem.ZoneComponents.Zones[zoneId].SupplyTerminal.TermType == AS_SupplyTerminalTypes.VAV_BoxReheat)
+                if (Parameters.AirSystem.ZoneComponents.Zones[zoneId].SupplyTerminal.TermType == AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM)
                 {
                     // A reheat box raises its minimum to the reheat airflow, while a fan-powered
                     // box raises its design airflow instead.
@@ -219,7 +219,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             {
                 // Parallel PIU fan airflow is synced again because the ventilation pass above may
                 // have raised ZoneCFM.
-                if (Parameters.AirSystem.ZoneComponents.Zones[zoneId].SupplyTerminal.TermType == AS_SupplyTerminalTypes.PIU_Parallel)
+                if (Parameters.AirSystem.ZoneComponents.Zones[zoneId].SupplyTerminal.TermType == AS_SupplyTerminalTypes.STT_PARALLEL_FPMBX_WITH_RH)
                 {
                     // Update before heating coil assessment if terminal was adjusted upward
                     Results.TermFanCFM[zoneId] = Results.ZoneCFM[zoneId];

@@ -160,9 +160,9 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 case AS_SupplyTerminalTypes.STT_VAV_BOX:
-                case AS_SupplyTerminalTypes.VAV_BoxReheat:
-                case AS_SupplyTerminalTypes.PIU_Parallel:
-                case AS_SupplyTerminalTypes.PIU_Series:
+                case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM:
+                case AS_SupplyTerminalTypes.STT_PARALLEL_FPMBX_WITH_RH:
+                case AS_SupplyTerminalTypes.STT_SERIES_FPMBX_WITH_RH:
                 case AS_SupplyTerminalTypes.PIU_Parallel_OAS:
                 case AS_SupplyTerminalTypes.DOAS_Parallel_OAS:
                 case AS_SupplyTerminalTypes.VAV_FanPoweredBox:

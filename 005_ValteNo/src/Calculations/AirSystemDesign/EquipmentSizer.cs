@@ -788,7 +788,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                                 OAFlow, 0);
 
 
-                                    EquipmentSizer.RatingsPower_ACDXCooling(zoneDef.TerminalCooling.ClgDXConfig,
+                                    EquipmentSizer.RatingsPower_ACDXCooling((ValteNo.Project.AirSystems.AS_DXConfigTypes)zoneDef.TerminalCooling.ClgDXConfig,
                                             adr.Summary.Zone[zone_ID].ClgDesignPower, adr.Summary.Zone[zone_ID].ClgDesignPowerUnits,
                                             grossDesCapacity_Cooling,
                                             (float)zoneDef.TerminalCooling.ClgDesignET, (float)zoneDef.TerminalCooling.ClgDesignEWB, fanKW,
@@ -989,7 +989,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                             if (grossDesCapacity_Cooling > 0)
                             {
                                 EquipmentSizer.RatingsPower_WSHPCooling(airSystem.SystemType,
-                                        zoneDef.TerminalCooling.ClgDXConfig,
+                                        (ValteNo.Project.AirSystems.AS_DXConfigTypes)zoneDef.TerminalCooling.ClgDXConfig,
                                         adr.Summary.Zone[zone_ID].ClgDesignPower,
                                         adr.Summary.Zone[zone_ID].ClgDesignPowerUnits,
                                         grossDesCapacity_Cooling,
@@ -1058,7 +1058,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                             {
                                 // The heating rating reuses the terminal cooling configuration to
                                 // choose between the standard and brine curve sets.
-                                EquipmentSizer.RatingsPower_WSHPHeating(airSystem.SystemType, zoneDef.TerminalCooling.ClgDXConfig,
+                                EquipmentSizer.RatingsPower_WSHPHeating(airSystem.SystemType, (ValteNo.Project.AirSystems.AS_DXConfigTypes)zoneDef.TerminalCooling.ClgDXConfig,
                                 adr.Summary.Zone[zone_ID].HtgDesignPower, adr.Summary.Zone[zone_ID].HtgDesignPowerUnits,
                                 grossDesCapacity_Heating,
                                 (float)zoneDef.TerminalHeating.HtgDesignET, (float)zoneDef.TerminalHeating.HtgDesignEDB, adr.Summary.Zone[zone_ID].FanMotorKW,

@@ -22,7 +22,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             switch (nFanSpec)
             {
                 // in.wg, kW, W/cfm
-                case AS_FanPerfUOM.InWg:
+                case AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan:
                 case AS_FanPerfUOM.FP_FanMotorInput_kW:
                 case AS_FanPerfUOM.FP_FanMotorInput_WCFM:
                     // Converts motor kW to shaft bhp assuming a fixed 94% motor efficiency;
@@ -53,7 +53,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             {
                 // from standard HAP method
                 case AS_FanPerfUOM.BhpOverride:
-                case AS_FanPerfUOM.InWg:
+                case AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan:
                 case AS_FanPerfUOM.FP_FanMotorInput_kW:
                 case AS_FanPerfUOM.FP_FanMotorInput_WCFM:
                     return CalculateFanMotorKW_Basic(fanSpec, fanValue, fanEfficiency, fanCFM);
@@ -87,7 +87,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 // airflow * static pressure, converted to kW
-                case AS_FanPerfUOM.InWg:
+                case AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan:
                     // Here any positive efficiency is accepted and only zero or negative values
                     // fall back to 0.01, which is a looser test than in the bhp case.
                     if (fanEfficiency > 0.0f)
@@ -379,7 +379,7 @@ namespace ValteNo.Calculations.AirSystemDesign
         {
             // Static pressure is known only when the fan is specified in in.wg; -1 means not
             // available.
-            if (nFanSpec != AS_FanPerfUOM.InWg)
+            if (nFanSpec != AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan)
             {
                 // we can't calculate the static without this value
                 return -1.0f;

@@ -570,7 +570,7 @@ namespace ValteNo.Calculations.AirSystemDesign
         {
             if (sys.SizingDataSource == AS_SizingSourceTypes.Terminals)
             {
-                if (sys.SystemType == AS_SystemTypes.SingleDuctVAV || sys.SystemType == AS_SystemTypes.SingleDuctConstant)
+                if (sys.SystemType == AS_SystemTypes.ST_VAV || sys.SystemType == AS_SystemTypes.SingleDuctConstant)
                 {
 
                     //zone coil size is used to size each unit!
@@ -745,7 +745,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 {
                     switch (sys.SystemType)
                     {
-                        case AS_SystemTypes.DualDuctConstant:
+                        case AS_SystemTypes.ST_CAV_DUAL_DUCT:
                         case AS_SystemTypes.DualDuctVAV:
                         case AS_SystemTypes.DualDuctConstantRH:
                         case AS_SystemTypes.ZoneTerminalDualDuctSystem:
@@ -868,7 +868,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 {
                     switch (sys.SystemType)
                     {
-                        case AS_SystemTypes.DualDuctConstant:
+                        case AS_SystemTypes.ST_CAV_DUAL_DUCT:
                         case AS_SystemTypes.DualDuctVAV:
                         case AS_SystemTypes.DualDuctConstantRH:
                         case AS_SystemTypes.ZoneTerminalDualDuctSystem:

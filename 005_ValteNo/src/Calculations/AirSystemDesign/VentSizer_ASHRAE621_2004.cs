@@ -181,8 +181,8 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_SystemTypes.UnitVentilator:
                 case AS_SystemTypes.WaterToAir_HeatPump:
                 case AS_SystemTypes.UnitaryAirConditioner:
-                case AS_SystemTypes.DualDeckMultiZone:
-                case AS_SystemTypes.SingleZoneCV:
+                case AS_SystemTypes.ST_2_DECK_MULTIZONE:
+                case AS_SystemTypes.ST_CAV_SINGLE_ZONE:
                 case AS_SystemTypes.RadiantFloorSys:
                 case AS_SystemTypes.FanPoweredVAVBox:
                 {
@@ -193,7 +193,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_SystemTypes.SingleZoneVAV:
                 case AS_SystemTypes.CBVAV:
                 case AS_SystemTypes.SingleZoneCBVAV:
-                case AS_SystemTypes.DualDuctCV:
+                case AS_SystemTypes.ST_CAV_DUAL_DUCT:
                 {
                     bDOAS = true; // AHU outside air must be sized
                     break;

@@ -17,7 +17,7 @@ namespace ValteNo.Calculations.EPTranslator
     {
         public override void Translate()
         {
-            if (airSystem.SystemType == AS_SystemTypes.ConstantVolSingleZone ||
+            if (airSystem.SystemType == AS_SystemTypes.ST_CAV_SINGLE_ZONE ||
                  airSystem.SystemType == AS_SystemTypes.FCU_PSZ_DOAS ||
                  airSystem.SystemType == AS_SystemTypes.FPIU_PSZ_DOAS ||
                  airSystem.SystemType == AS_SystemTypes.VRF_PSZ_DOAS ||
@@ -70,7 +70,7 @@ namespace ValteNo.Calculations.EPTranslator
                         airSystem.SystemType == AS_SystemTypes.RadiantSlab_DOAS ||
                         airSystem.SystemType == AS_SystemTypes.HWBB_DOAS ||
                         airSystem.SystemType == AS_SystemTypes.CWBB_DOAS ||
-                        airSystem.SystemType == AS_SystemTypes.ConstantVolSingleZone
+                        airSystem.SystemType == AS_SystemTypes.ST_CAV_SINGLE_ZONE
                         )
                     {
                         // These system types never cycle the outdoor-air loop on at night.

@@ -234,7 +234,7 @@ namespace ValteNo.Calculations.EPTranslator
                 //There's a chance that the humidity of the dehumidifier setpoint is still too high.  Ensure that it will result in a dewpoint 
                 //temperature that is lower than the chilled water temperature.  A second humidity level is calculated based on the iteratvely
                 //calculated setpoint so far to verify that the final value of the dehumidifier is ok.
-                if (((AS_PreCoil)airSystem.PrecoolCoil).Source == AS_HeatCoolSourceTypes.ChillerPlant)
+                if (((AS_PreCoil)airSystem.PrecoolCoil).Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
                 {
                     // Humidity ratio of saturated air at the chilled water supply temperature plus
                     // 0.3 degrees; the dehumidification setpoint is raised to at least this, so
@@ -259,7 +259,7 @@ namespace ValteNo.Calculations.EPTranslator
                 SetReheatCoilAvailability();
 
                 //Set the setpoint on the cooling coil based on the dehumidifier setpoint, but not the control mechanism.
-                if (((AS_PreCoil)airSystem.PrecoolCoil).Source == AS_HeatCoolSourceTypes.ChillerPlant)
+                if (((AS_PreCoil)airSystem.PrecoolCoil).Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
                 {
                     ((CoilCoolingWater)osPreCoolCoil).controllerWaterCoil().get().setControlVariable("TemperatureAndHumidityRatio");
                 }

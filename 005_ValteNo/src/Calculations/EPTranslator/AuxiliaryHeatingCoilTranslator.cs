@@ -29,16 +29,16 @@ namespace ValteNo.Calculations.EPTranslator
 			switch (heatSource)
 			{
 				// Steam and non-electric direct sources are modelled as electric coils.
-				case AS_HeatCoolSourceTypes.DIRECT_ELEC:
+				case AS_HeatCoolSourceTypes.ST_ELEC_RESIST:
 				case AS_HeatCoolSourceTypes.DIRECT_NONELEC:
 				case AS_HeatCoolSourceTypes.DIRECT_STEAM:
 					// Only the electric path uses the computed capacity; the combustion path reads
 					// its capacity from the design results.
 					heatingCoil = TranslateElectricHeatingCoil(availabilitySchedule, "_AuxHeatCoil_Electric_", capacity);
 					break;
-				case AS_HeatCoolSourceTypes.DIRECT_GAS:
+				case AS_HeatCoolSourceTypes.ST_COMBUST_NAT_GAS:
 				case AS_HeatCoolSourceTypes.DIRECT_FUELFIRED:
-				case AS_HeatCoolSourceTypes.DIRECT_OIL:
+				case AS_HeatCoolSourceTypes.ST_COMBUST_FUEL_OIL:
 					heatingCoil = TranslateCombustionHeatingCoil(availabilitySchedule,
 																 "_AuxHeatCoil_Combust_",
 																 heatingCoilResults.DirectHeatCapacity,
@@ -67,16 +67,16 @@ namespace ValteNo.Calculations.EPTranslator
 				switch (airSystem.HeatSys.DirectHeatType)
 				{
 					case AS_DirectHeatTypes.Electric:
-						auxSource = AS_HeatCoolSourceTypes.DIRECT_ELEC;
+						auxSource = AS_HeatCoolSourceTypes.ST_ELEC_RESIST;
 						break;
 					case AS_DirectHeatTypes.FuelFired:
 						auxSource = AS_HeatCoolSourceTypes.DIRECT_FUELFIRED;
 						break;
 					case AS_DirectHeatTypes.Gas:
-						auxSource = AS_HeatCoolSourceTypes.DIRECT_GAS;
+						auxSource = AS_HeatCoolSourceTypes.ST_COMBUST_NAT_GAS;
 						break;
 					case AS_DirectHeatTypes.DHT_FUEL_OIL:
-						auxSource = AS_HeatCoolSourceTypes.DIRECT_OIL;
+						auxSource = AS_HeatCoolSourceTypes.ST_COMBUST_FUEL_OIL;
 						break;
 					default:
 						throw new NotSupportedException();

@@ -716,7 +716,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             // Single-zone CAV systems get a translator only for the sizing and whole-year steps.
             // For any other step this falls through and returns null.
-            if (airSystem.SystemType == AS_SystemTypes.SZCAV)
+            if (airSystem.SystemType == AS_SystemTypes.ST_CAV_SINGLE_ZONE)
             {
                 if (translatorStep == TranslatorStep.SystemSizing)
                 {

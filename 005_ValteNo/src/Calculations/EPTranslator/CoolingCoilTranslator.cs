@@ -281,7 +281,7 @@ namespace ValteNo.Calculations.EPTranslator
                     break;
                 case CoolingCoilPosition.TerminalCoolingCoil:
                     if (step == TranslatorStep.WholeYearSimulation && airSysDesignResults.Summary.Zone[ZoneID].ClgCompressorCapacity > 0) {
-                        DXCoolingCoilType = airSystem.ZoneComponents.Zones[ZoneID].TerminalCooling.ClgDXConfig;
+                        DXCoolingCoilType = (AS_DXConfigTypes)airSystem.ZoneComponents.Zones[ZoneID].TerminalCooling.ClgDXConfig;
                     }
 
                     coolCFM = airSysDesignResults.Summary.Zone[ZoneID].MaxAirflow;  // Max=Cooling when Terminal coolingcoil is used.

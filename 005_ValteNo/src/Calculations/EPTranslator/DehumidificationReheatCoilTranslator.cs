@@ -53,10 +53,10 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 // Every non-refrigerant source, including boiler steam and hot water, is modeled
                 // as an electric reheat coil.
-                case Project.AirSystems.AS_HeatCoolSourceTypes.HEATSOURCEELECTRIC:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_ELEC_RESIST:
                 case Project.AirSystems.AS_HeatCoolSourceTypes.HEATSOURCENONE:
-                case Project.AirSystems.AS_HeatCoolSourceTypes.HEATSOURCESTEAMFROMBOILER:
-                case Project.AirSystems.AS_HeatCoolSourceTypes.HEATSOURCEHOTWATERFROMBOILER:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_STEAM:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_HOT_WATER:
                     hvacComp = TranslateElectricHeatingCoil(availabilitySchedule, "_ReheatCoil_Electric_", requestedCapacity);
                     break;
                 case Project.AirSystems.AS_HeatCoolSourceTypes.HEATSOURCEREFRIGERANT:

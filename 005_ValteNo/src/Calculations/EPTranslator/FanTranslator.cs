@@ -148,7 +148,7 @@ namespace ValteNo.Calculations.EPTranslator
                     fanPressureRise = Units.EnglishToMetric(fanPerfValue, BHP_TO_KW) * 1000.0 * 0.7 / fanDesignFlowM3sec; // pascals
                     break;
 
-                case AS_FanPerfUOM.inWG:
+                case AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan:
                     fanPressureRise = Units.EnglishToMetric(fanPerfValue, INWG_TO_PA); // pascals
                     totalEfficiency = fanEfficiencyInput;
                     // Motor efficiency is derived back from the total and capped at 0.95; for

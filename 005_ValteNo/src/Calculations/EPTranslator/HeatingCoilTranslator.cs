@@ -398,7 +398,7 @@ namespace ValteNo.Calculations.EPTranslator
                     {
                         if (step == TranslatorStep.WholeYearSimulation && airSysDesignResults.Summary.Zone[ZoneID].HtgCompressorCapacity > 0)
                         {
-                            clgDXConfig = airSystem.ZoneComponents.Zones[ZoneID].TerminalCooling.ClgDXConfig;
+                            clgDXConfig = (AS_DXConfigTypes)airSystem.ZoneComponents.Zones[ZoneID].TerminalCooling.ClgDXConfig;
                         }
                         supplyAirFlow = airSysDesignResults.Summary.Zone[ZoneID].MaxAirflow;
                         coolCapacity = airSysDesignResults.Summary.Zone[ZoneID].HtgCompressorCapacity;

@@ -45,7 +45,7 @@ namespace ValteNo.Calculations.EPTranslator
                         // Only four-pipe fan coils and hot-water PTACs read a supplemental coil
                         // here; for any other system keyValue stays null and the zone adds
                         // nothing.
-                        if (airSystem.SystemType == AS_SystemTypes.FourPipeFanCoil ||
+                        if (airSystem.SystemType == AS_SystemTypes.ST_4_PIPE_FAN_COIL ||
                             (airSystem.EquipClass == AS_EquipmentTypes.PTAC && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER))
                         {
                             keyValue = dataRepository.GetZoneTerminalUnitSupplementalHeatingCoilName(this.airSystem.ID, zoneIndex);
@@ -53,7 +53,7 @@ namespace ValteNo.Calculations.EPTranslator
                             // A four-pipe fan coil with hot-water heating in use reports its
                             // supplemental heat through a baseboard object, so the baseboard
                             // variable is read instead of the coil variable.
-                            if (airSystem.SystemType == AS_SystemTypes.FourPipeFanCoil && airSystem.HeatSys.Used && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER)
+                            if (airSystem.SystemType == AS_SystemTypes.ST_4_PIPE_FAN_COIL && airSystem.HeatSys.Used && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER)
                             {
                                 variableName = "Baseboard Total Heating Rate";
                             }
@@ -84,10 +84,10 @@ namespace ValteNo.Calculations.EPTranslator
                         // Same choice as the supplemental heating capacity case: baseboard
                         // variable for hot-water four-pipe fan coils, heating coil variable
                         // otherwise.
-                        if (airSystem.SystemType == AS_SystemTypes.FourPipeFanCoil ||
+                        if (airSystem.SystemType == AS_SystemTypes.ST_4_PIPE_FAN_COIL ||
                             (airSystem.EquipClass == AS_EquipmentTypes.PTAC && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER))
                         {
-                            if (airSystem.SystemType == AS_SystemTypes.FourPipeFanCoil && airSystem.HeatSys.Used && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER)
+                            if (airSystem.SystemType == AS_SystemTypes.ST_4_PIPE_FAN_COIL && airSystem.HeatSys.Used && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER)
                             {
                                 variableName = "Baseboard Electricity Rate";
                             }
@@ -100,7 +100,7 @@ namespace ValteNo.Calculations.EPTranslator
                     case Outflags.ZoneFanCoilSuppGasHeatingPower:
                     case Outflags.ZonePTACGasHeatPower:
                     case Outflags.ZoneFanCoilTotalHeatingGasPower:
-                        if (airSystem.SystemType == AS_SystemTypes.FourPipeFanCoil ||
+                        if (airSystem.SystemType == AS_SystemTypes.ST_4_PIPE_FAN_COIL ||
                             (airSystem.EquipClass == AS_EquipmentTypes.PTAC && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER))
                         {
                             // Gas rate is reported in Btuh here, unlike the electric cases, which

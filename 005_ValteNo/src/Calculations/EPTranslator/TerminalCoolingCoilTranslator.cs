@@ -28,8 +28,8 @@ namespace ValteNo.Calculations.EPTranslator
 		{
 			// These local values are read but not used; the WSHP coil is built entirely by
 			// TranslateWSHPCoolingCoil.
-			string configType = this.airSystem.ZoneComponents.Zones[zoneID].TerminalCooling.ClgDXConfig;
-			float autoSizingFraction = this.airSystem.ZoneComponents.Zones[zoneID].TerminalCooling.ClgAutoSize;
+			string configType = this.airSystem.ZoneComponents.Zones[zoneID].TerminalCooling.ClgDXConfig.ToString();
+			float autoSizingFraction = this.airSystem.ZoneComponents.Zones[zoneID].TerminalCooling.ClgAutoSize ? 1f : 0f;
 			float simCompCapacity = this.airSysDesignResults.Summary.Zone[zoneID].ClgCompressorCapacity;
 			float trueCoilCapacity = this.airSystem.ZoneComponents.Zones[zoneID].TerminalCooling.ClgDesignCapacity;
 			float airFlow = this.airSysDesignResults.Summary.Zone[zoneID].TerminalAirflow;

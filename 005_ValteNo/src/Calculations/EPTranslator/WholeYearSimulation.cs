@@ -353,7 +353,7 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     case AS_SystemTypes.PackagedHeatPump:
                     case AS_SystemTypes.PackagedAC:
-                    case AS_SystemTypes.WaterLoopHP:
+                    case AS_SystemTypes.ST_WSHP:
                         if (item.CoolSys.Used && item.CoolSys.Source == AS_HeatCoolSourceTypes.HotAndChilledWater)
                         {
                             airsystemTranslator.sourceWaterUsed = true;

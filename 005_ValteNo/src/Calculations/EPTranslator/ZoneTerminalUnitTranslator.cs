@@ -106,28 +106,28 @@ namespace ValteNo.Calculations.EPTranslator
 
             switch (terminalType)
             {
-                case Project.AirSystems.AS_SupplyTerminalTypes.ConstVoldiffusers:
+                case Project.AirSystems.AS_SupplyTerminalTypes.STT_DIFFUSER:
                     this.TranslateDiffuser();
                     break;
-                case Project.AirSystems.AS_SupplyTerminalTypes.ConstVoldiffusers_wReheat:
+                case Project.AirSystems.AS_SupplyTerminalTypes.STT_DIFFUSER_WITH_RH:
                     this.TranslateDiffuserWithReheat(heatSource);
                     break;
-                case Project.AirSystems.AS_SupplyTerminalTypes.VAVNoReheat:
+                case Project.AirSystems.AS_SupplyTerminalTypes.STT_VAV_BOX:
                     this.TranslateVAVBoxNoReheat();
                     break;
-                case Project.AirSystems.AS_SupplyTerminalTypes.VAV_wReheat_DualMax:
+                case Project.AirSystems.AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_DUAL_MAXIMUM:
                     this.TranslateVAVBoxWithReheat_DualMax(heatSource);
                     break;
-                case Project.AirSystems.AS_SupplyTerminalTypes.VAV_wReheat:
+                case Project.AirSystems.AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM:
                     this.TranslateVAVBoxWithReheat(heatSource);
                     break;
-                case Project.AirSystems.AS_SupplyTerminalTypes.SeriesPIU:
+                case Project.AirSystems.AS_SupplyTerminalTypes.STT_SERIES_FPMBX_WITH_RH:
                     this.TranslateSeriesPIU(heatSource);
                     break;
-                case Project.AirSystems.AS_SupplyTerminalTypes.ParallelPIU:
+                case Project.AirSystems.AS_SupplyTerminalTypes.STT_PARALLEL_FPMBX_WITH_RH:
                     this.TranslateParallelPIU(heatSource);
                     break;
-                case Project.AirSystems.AS_SupplyTerminalTypes.ZoneTerminalFanCoil:
+                case Project.AirSystems.AS_SupplyTerminalTypes.STT_FAN_COIL:
                     this.TranslateZoneTerminalFanCoil(this.airSystem.HeatSys.Source, this.airSystem.CoolSys.Source); 
                     this.ResetTerminalCoilCapacities();
                     // The zone exhaust fan follows the thermostat schedule, decoupled from the air
@@ -142,7 +142,7 @@ namespace ValteNo.Calculations.EPTranslator
                     }
                     break;
                 case Project.AirSystems.AS_SupplyTerminalTypes.FourPipeInductionWithPrimaryAir:
-                case Project.AirSystems.AS_SupplyTerminalTypes.FourPipeInductionUnit:
+                case Project.AirSystems.AS_SupplyTerminalTypes.STT_FOUR_PIPE_INDUCTION:
                 case Project.AirSystems.AS_SupplyTerminalTypes.FourPipeInductionNoPrimaryAir:
                     this.TranslateFourPipeInductionTerminal();
                     this.ResetTerminalCoilCapacities();

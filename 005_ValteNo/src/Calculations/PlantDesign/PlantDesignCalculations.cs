@@ -56,7 +56,7 @@ namespace ValteNo.Calculations.PlantDesign
 
             Months startdm = Parameters.DesignWeather.FirstDesMonth;
             DesignTime.DesignMonths enddm = (DesignTime.DesignMonths)Parameters.DesignWeather.LastDesMonth;
-            IEnumerable<DesignTime> dtrange = DesignTime.Range(startdm, enddm);
+            IEnumerable<DesignTime> dtrange = DesignTime.Range((DesignTime.DesignMonths)startdm, enddm);
 
             foreach (ItemID syskey in Plant.SystemIDs)
             {
@@ -87,7 +87,7 @@ namespace ValteNo.Calculations.PlantDesign
 
                     // LoadHourARC.TermCLNet+IF($AI604="v",LoadHourARC.Cool*3.412,IF($AI604="w",LoadHourARC.Cool*3.412+LoadHourARC.TermCLNet+LoadHourARC.FanSens,0))
                     if ((sys.EquipClass == AS_EquipmentTypes.FanCoil 
-                        && (sys.SystemType == AS_SystemTypes.FC_FourPipe 
+                        && (sys.SystemType == AS_SystemTypes.ST_4_PIPE_FAN_COIL 
                         || sys.SystemType == AS_SystemTypes.FC_ThreePipe 
                         || sys.SystemType == AS_SystemTypes.VRF_FourPipeHR 
                         || sys.SystemType == AS_SystemTypes.VRF_FourPipeAccessory
