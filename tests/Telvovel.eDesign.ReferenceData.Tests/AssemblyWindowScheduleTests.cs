@@ -6,11 +6,13 @@ using Telvovel.eDesign.ReferenceData.Schedules;
 using Telvovel.eDesign.ReferenceData.Windows;
 using ValteNo.Project.ConstructionAssemblies;
 using ValteNo.Project.Schedules;
-using Months = ValteNo.Project.Schedules.Months;
 using Xunit;
 
 namespace Telvovel.eDesign.ReferenceData.Tests
 {
+    // The project's months (Telvovel.eDesign.Months would be found first).
+    using Months = ValteNo.Project.Schedules.Months;
+
     public class AssemblyWindowScheduleTests
     {
         [Theory]

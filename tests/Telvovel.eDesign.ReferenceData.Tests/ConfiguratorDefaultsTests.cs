@@ -5,11 +5,13 @@ using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Configuration;
 using ValteNo.Project.ConstructionAssemblies;
 using ValteNo.Project.Schedules;
-using Months = ValteNo.Project.Schedules.Months;
 using Xunit;
 
 namespace Telvovel.eDesign.ReferenceData.Tests
 {
+    // The project's months (Telvovel.eDesign.Months would be found first).
+    using Months = ValteNo.Project.Schedules.Months;
+
     /// <summary>
     /// The configurator's defaults, built from the reference data, in a new project.
     /// </summary>

@@ -7,6 +7,7 @@ using ValteNo.Configuration.Buildings;
 using ValteNo.Configuration.ExtrudedBuildings;
 using ValteNo.Configuration.GBXMLImport;
 using ValteNo.Project.Buildings;
+using ValteNo.Project.ExtrudedBuildings;
 using Xunit;
 
 namespace ValteNo.Configuration.Tests
@@ -63,28 +64,72 @@ namespace ValteNo.Configuration.Tests
             try { return GBXMLReader.Read(path); } finally { File.Delete(path); }
         }
 
+        /// <summary>The box converted to meters: the same building in another length unit.</summary>
+        private static string MetricBoxBuilding() =>
+            BoxBuilding(40 * 0.3048, 30 * 0.3048, 12 * 0.3048)
+                .Replace("lengthUnit=\"Feet\" areaUnit=\"SquareFeet\" volumeUnit=\"CubicFeet\"", "lengthUnit=\"Meters\" areaUnit=\"SquareMeters\" volumeUnit=\"CubicMeters\"")
+                .Replace(Loop((10, 0, 3), (16, 0, 3), (16, 0, 8), (10, 0, 8)), Loop((3.048, 0, 0.9144), (4.8768, 0, 0.9144), (4.8768, 0, 2.4384), (3.048, 0, 2.4384)));
+
+        private static (double levelToLevel, double width, double height, double bottom) Import(string text, ProjectConfigurator pc, out Building building)
+        {
+            building = Assert.Single(GBXMLImporter.Import(pc, Read(text)));
+            var level = Assert.Single(building.Levels.OfType<OccupiableLevel>());
+            var template = Assert.IsType<SingleSectionOpeningTemplate>(Assert.Single(building.OpeningTemplates));
+            return (building.GetEffectiveLevelHeights(level).LevelToLevelHeight.Quantity, template.Width.Quantity, template.Height.Quantity, template.BottomHeight.Quantity);
+        }
+
         [Fact]
-        public void Explore()
+        public void ImportedBox_BecomesAStoredBuildingWithItsLevelSpaceAndWindow()
         {
             var pc = ProjectConfiguratorTests.NewProject(folder);
-            var result = Read(BoxBuilding());
-            foreach (var l in result.Logger.SchemaLogs.Concat(result.Logger.InterpreterLogs).Concat(result.Logger.PostValidationLogs)) Console.WriteLine(l.Severity + " " + l.Message);
-            var buildings = GBXMLImporter.Import(pc, result).ToList();
-            var b = Assert.Single(buildings);
-            Console.WriteLine($"{b.Name} levels={b.Levels.Count()}");
-            foreach (var lv in b.Levels) Console.WriteLine(lv.GetType().Name + " " + lv.Name);
-            var bc = new BuildingConfigurator(pc, b);
-            var val = new Validations(pc, bc); val.Validate();
-            foreach (var e in val.Errors) Console.WriteLine("ERR " + e);
-            foreach (var lv in b.Levels.OfType<RoofLevel>()) Console.WriteLine(lv.Name + " sections " + lv.RoofSections.Count() + " peak " + lv.RoofPeakHeight.Quantity + " " + Newtonsoft.Json.JsonConvert.SerializeObject(lv.RoofSections));
-            foreach (var lv in b.Levels.OfType<OccupiableLevel>()) { var hh = b.GetEffectiveLevelHeights(lv); Console.WriteLine($"L2L {hh.LevelToLevelHeight.Quantity} F2C {hh.FloorToCeilingHeight.Quantity} override {lv.OverrideGeneralDefaults} ceil {hh.IsCeilingSpaceUsed}");
-              foreach (var o in lv.Geometry.Openings) Console.WriteLine(Newtonsoft.Json.JsonConvert.SerializeObject(o));
-              foreach (var sp in lv.Spaces) Console.WriteLine("space f2c " + b.GetEffectiveFloorToCeilingHeight(lv, sp).Quantity + " " + Newtonsoft.Json.JsonConvert.SerializeObject(sp));
-              foreach (var t in b.OpeningTemplates) Console.WriteLine(t.GetType().Name + " " + Newtonsoft.Json.JsonConvert.SerializeObject(t)); }
-            foreach (var lv in b.Levels.OfType<OccupiableLevel>()) Console.WriteLine(lv.Name + " spaces " + lv.Spaces.Count() + " openings " + lv.Geometry.Openings.Count());
-            var xb = Extruder.Extrude(pc, b, false);
-            Console.WriteLine("spaces " + xb.Spaces.Count() + " surfaces " + xb.Surfaces.Count());
-            foreach (var sf in xb.Surfaces) Console.WriteLine(sf.Role + " " + sf.Openings.Count());
+            var (levelToLevel, width, height, bottom) = Import(BoxBuilding(), pc, out var building);
+
+            Assert.Equal(12, levelToLevel, 2);
+            Assert.Equal((6, 5, 3), (Math.Round(width, 2), Math.Round(height, 2), Math.Round(bottom, 2)));
+            var level = building.Levels.OfType<OccupiableLevel>().Single();
+            Assert.Equal(("Ground", "Office"), (level.Name, level.Spaces.Single().Name));
+            Assert.Single(level.Geometry.Openings);
+
+            var stored = new ProjectConfigurator { WorkingFolder = folder }.RetrieveBuilding(building.ID);
+            Assert.Equal(building.Levels.Select(l => l.Name), stored.Levels.Select(l => l.Name));
+            var validations = new Validations(pc, new BuildingConfigurator(pc, stored));
+            validations.Validate();
+            Assert.Empty(validations.Errors);
+        }
+
+        [Fact]
+        public void MetricFile_ImportsToTheSameHeightsAndWindow()
+        {
+            var feet = Import(BoxBuilding(), ProjectConfiguratorTests.NewProject(folder), out _);
+            var meters = Import(MetricBoxBuilding(), new ProjectConfigurator { WorkingFolder = folder }, out _);
+
+            Assert.Equal(feet.levelToLevel, meters.levelToLevel, 2);
+            Assert.Equal(feet.width, meters.width, 2);
+            Assert.Equal(feet.height, meters.height, 2);
+            Assert.Equal(feet.bottom, meters.bottom, 2);
+        }
+
+        [Fact]
+        public void ImportedBox_IsExtrudedIntoASpaceWithWallsRoofFloorAndTheWindow()
+        {
+            var pc = ProjectConfiguratorTests.NewProject(folder);
+            Import(BoxBuilding(), pc, out var building);
+            var configurator = new BuildingConfigurator(pc, building);
+            configurator.UpdateDerivations();
+            Assert.True(building.ValidationsPassed);
+
+            configurator.UpdateExtrusion();
+
+            var (found, id) = pc.ProjectIndex.ExtrudedBuildingIndex.FindExtrudedBuildingForBuilding(building.ID);
+            Assert.True(found);
+            var extruded = pc.RetrieveExtrudedBuilding(id);
+            var space = Assert.Single(extruded.Spaces.Values);
+            Assert.Equal("Office", space.Name);
+            var roles = extruded.Surfaces.Select(s => s.Role).OrderBy(r => r).ToList();
+            Assert.Equal(new[] { ExtrudedSurface.RoleWithinSpace.Floor, ExtrudedSurface.RoleWithinSpace.Wall, ExtrudedSurface.RoleWithinSpace.Wall,
+                ExtrudedSurface.RoleWithinSpace.Wall, ExtrudedSurface.RoleWithinSpace.Wall, ExtrudedSurface.RoleWithinSpace.Roof }.OrderBy(r => r), roles);
+            var window = Assert.Single(extruded.Surfaces.SelectMany(s => s.Windows));
+            Assert.Equal(30 * 0.0929, window.Area, 2); // 5 ft by 6 ft, in square meters
         }
     }
 }

@@ -50,7 +50,7 @@ namespace ValteNo.Configuration.Tests
         {
             var pc = NewProject(folder);
             var design = pc.RetrieveDesignWeather();
-            Assert.Equal(93.2f, design.SummerDB, 1);
+            Assert.Equal(90.6f, design.SummerDB, 1); // the 1% cooling condition of the station
             Assert.True(design[DesignTime.DesignMonths.July, DesignTime.TimeOfDay.Hour13_1200].IDN > 0);
 
             var vav = pc.CreateDefaultAirSystem(AS_SystemTypes.ST_VAV);
@@ -65,14 +65,54 @@ namespace ValteNo.Configuration.Tests
             var reopened = new ProjectConfigurator { WorkingFolder = folder };
             var sys = reopened.RetrieveAirSystem(vav.ID);
             Assert.Equal((AS_SystemTypes.ST_VAV, AS_EquipmentTypes.ET_GENERIC), (sys.SystemType, sys.EquipClass));
-            Assert.Equal(AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM, sys.ZoneComponents.Zones.Values.First().SupplyTerminal.TermType);
+            Assert.Equal((true, AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE, 55f, AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON),
+                (sys.CoolSys.Used, sys.CoolSys.SupAirSpec, sys.CoolSys.SupAirVal, sys.CoolSys.SupAirReset));
+            Assert.Equal(AS_VentilationReclaimTypes.VentRecUnused, sys.VentReclaim.ReclaimType);
             var ch = reopened.RetrieveChiller(chiller.ID);
             Assert.Equal(("A/C Packaged Scroll", CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCROLL), (ch.Name, ch.ChillerType));
-            Assert.Equal(1.2f, ch.CoolingMode.PerfMap.MapPower[1][1]);
+            Assert.Equal((1.628f, 1.2f), (ch.CoolingMode.PerfMap.MapPower[1][1], ch.CoolingMode.PerfMap.MapPower[2][1]));
             var w = reopened.RetrieveConstructionAssembly(wall.ID);
             Assert.Equal(("Default Wall", WallAssemblyTypes.ExteriorHeavy), (w.Name, w.WallType));
             Assert.NotEmpty(w.Layers);
             Assert.Equal(new[] { plant.ID }, reopened.ProjectIndex.PlantIndex.Items.Select(i => i.ID));
+        }
+
+        [Fact]
+        public void EachSystemTypeGetsItsOwnDefaulter_RetiredTypesAreRefused()
+        {
+            var pc = NewProject(folder);
+            var retired = new[] { AS_SystemTypes.ST_CONVECTIVE_COOLING_AND_HEATING, AS_SystemTypes.ST_UNUSED_OLD_4PIND };
+            foreach (var type in Enum.GetValues(typeof(AS_SystemTypes)).Cast<AS_SystemTypes>()
+                         .Where(t => t >= AS_SystemTypes.ST_CAV_SINGLE_ZONE && t <= AS_SystemTypes.ST_4_PIPE_INDUCTION).Except(retired))
+            {
+                Assert.Equal(type, pc.CreateDefaultAirSystem(type).SystemType);
+            }
+            foreach (var type in retired)
+            {
+                Assert.ThrowsAny<Exception>(() => pc.CreateDefaultAirSystem(type));
+            }
+        }
+
+        [Fact]
+        public void EachChillerTypeGetsItsOwnDefaults()
+        {
+            var pc = NewProject(folder);
+            foreach (var type in Enum.GetValues(typeof(CHL_ChillerTypes)).Cast<CHL_ChillerTypes>().Where(t => t.ToString().StartsWith("CT_")))
+            {
+                var chiller = pc.CreateDefaultChiller(type);
+                Assert.Equal(type, chiller.ChillerType);
+                Assert.Equal((CHL_FunctionTypes.FT_CoolingOnly, CHL_DataSourceTypes.IS_USER_DEFINED), (chiller.FunctionType, chiller.DesInputSource));
+            }
+        }
+
+        [Fact]
+        public void AssemblyDefaultsFollowTheRequestedType_UnknownTypesThrow()
+        {
+            var pc = NewProject(folder);
+            Assert.Equal(FloorAssemblyTypes.WoodFrame, pc.CreateDefaultFloor(FloorAssemblyTypes.WoodFrame).FloorType);
+            Assert.Equal(WallAssemblyTypes.InteriorWall, pc.CreateDefaultWall(WallAssemblyTypes.InteriorWall).WallType);
+            Assert.ThrowsAny<Exception>(() => pc.CreateDefaultWall(WallAssemblyTypes.ExteriorAboveGradeWall));
+            Assert.ThrowsAny<Exception>(() => pc.CreateDefaultFloor(FloorAssemblyTypes.SlabFloorOnGrade));
         }
     }
 }

@@ -102,7 +102,7 @@ namespace ValteNo.Project.FileStorage
                 return type.IsPrimitive || type.IsEnum
                     || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime)
                     || type == typeof(Guid) || type == typeof(TimeSpan) || type == typeof(Nullable<>)
-                    || ns == "System.Collections.Generic"
+                    || ns == "System.Collections.Generic" || ns == "System.Collections.ObjectModel"
                     || ns == "Telvovel" || ns.StartsWith("Telvovel.", StringComparison.Ordinal)
                     || ns == "ValteNo.Project" || ns.StartsWith("ValteNo.Project.", StringComparison.Ordinal)
                     || type.Assembly == typeof(Plane).Assembly;

@@ -54,18 +54,19 @@ namespace Telvovel.eDesign.ReferenceData.ASHRAE62_1SpaceUsages
 namespace Telvovel.eDesign.ReferenceData.ASHRAE90_1SpaceUsages
 {
     /// <summary>
-    /// How a space's lighting power density is looked up in the energy standard.
+    /// How a space's lighting power density is looked up in the energy standard; the space forms
+    /// load the building-area usages as 1 and the space-by-space usages as 2.
     /// </summary>
     public enum LightingMethod
     {
         [EnumMetadata("Nonresidential", 1)]
-        Nonresidential,
+        Nonresidential = 0,
         [EnumMetadata("Residential", 2)]
-        ResidentialLPD,
+        ResidentialLPD = 3,
         [EnumMetadata("Space-by-Space", 3)]
-        SpaceByArea,
+        SpaceByArea = 2,
         [EnumMetadata("Building Area", 4)]
-        BuildingArea,
+        BuildingArea = 1,
     }
 
     public static class EnergyStdVersions

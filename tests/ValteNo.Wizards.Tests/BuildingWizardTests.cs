@@ -1,0 +1,40 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using ValteNo.Wizards.BuildingWizard;
+using ValteNo.Wizards.BuildingWizard.FloorPlans;
+using Xunit;
+
+namespace ValteNo.Wizards.Tests
+{
+    // The building wizard's floor plan: the generator the wizard makes for its inputs, then its rendering.
+    public class BuildingWizardTests
+    {
+        [Fact]
+        public void PerimeterCoreRectangleGivesFourPerimeterZonesAndACoreCoveringTheFloor()
+        {
+            FloorPlanGenerator plan = FloorPlanGenerator.CreateGenerator(BW_Shape.SHAPE_RECT);
+            plan.X1 = 100;
+            plan.Y1 = 50;
+            plan.PerimeterZoneDepth = 15;
+            plan.ZoningMethod = BW_ZoningMethod.ZONE_PERIMETER_CORE;
+            plan.CanvasSize = new Size(400, 300);
+            plan.GenerateFloorPlan(10, 10);
+
+            Assert.Equal(5, plan.ZoneInfoDict.Count);
+            Assert.Equal(100 * 50, plan.ZoneInfoDict.Values.Sum(z => z.FArea), 3);
+            Assert.Equal(2 * (100 + 50), plan.ZoneInfoDict.Values.Sum(z => z.ExposedPerimeter), 3);
+            using (var bitmap = new Bitmap(400, 300))
+            using (var g = Graphics.FromImage(bitmap))
+                FloorPlanRenderer.Render(g, plan, 10, 10, true);
+        }
+
+        [Fact]
+        public void UnknownZoningMethodIsAnError()
+        {
+            FloorPlanGenerator plan = FloorPlanGenerator.CreateGenerator(BW_Shape.SHAPE_L);
+            plan.ZoningMethod = (BW_ZoningMethod)9;
+            Assert.Throws<Exception>(() => plan.GenerateFloorPlan(0, 0));
+        }
+    }
+}
