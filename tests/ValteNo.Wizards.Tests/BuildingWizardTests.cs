@@ -11,7 +11,7 @@ namespace ValteNo.Wizards.Tests
     public class BuildingWizardTests
     {
         [Fact]
-        public void PerimeterCoreRectangleGivesFourPerimeterZonesAndACoreCoveringTheFloor()
+        public void PerimeterCoreRectangleSplitsTheFloorIntoARingAndACore()
         {
             FloorPlanGenerator plan = FloorPlanGenerator.CreateGenerator(BW_Shape.SHAPE_RECT);
             plan.X1 = 100;
@@ -21,9 +21,9 @@ namespace ValteNo.Wizards.Tests
             plan.CanvasSize = new Size(400, 300);
             plan.GenerateFloorPlan(10, 10);
 
-            Assert.Equal(5, plan.ZoneInfoDict.Count);
-            Assert.Equal(100 * 50, plan.ZoneInfoDict.Values.Sum(z => z.FArea), 3);
-            Assert.Equal(2 * (100 + 50), plan.ZoneInfoDict.Values.Sum(z => z.ExposedPerimeter), 3);
+            Assert.Equal(2, plan.ZoneInfoDict.Count);
+            Assert.Equal(new[] { 100 * 50 - 70 * 20.0, 70 * 20.0 }, plan.ZoneInfoDict.Values.Select(z => z.FArea));
+            Assert.Equal(100 * 50, plan.FloorArea);
             using (var bitmap = new Bitmap(400, 300))
             using (var g = Graphics.FromImage(bitmap))
                 FloorPlanRenderer.Render(g, plan, 10, 10, true);

@@ -41,5 +41,20 @@ namespace ValteNo.Wizards.Tests
                 Assert.Equal(1, controller.ViewData.SelectedSimulationStationID);
             }
         }
+
+        [Fact]
+        public void UnmatchedNameLeavesNothingToPick()
+        {
+            using (var controller = new WeatherWizardController())
+            {
+                controller.MoveToNextStep();
+                controller.ViewData.SearchLocationText = "Zzyzx";
+                Assert.True(controller.UpdateLocationInputView());
+                Assert.True(controller.ViewData.ShowLocSearchFeedback);
+                Assert.Equal("No matching items.", controller.ViewData.LocSearchFeedbackText);
+                Assert.False(controller.ViewData.FinishButtonInfo.Applicable);
+                Assert.False(controller.UpdateLocationInputView());     // same text again: no change
+            }
+        }
     }
 }
