@@ -7,7 +7,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using ValteNo.Project;
 using ValteNo.Project.DesignWeather;
 using ValteNo.Project.SimulationWeather;
-using ValteNo.Project.ProjectData;
 #endregion
 namespace ValteNo.Wizards
 {

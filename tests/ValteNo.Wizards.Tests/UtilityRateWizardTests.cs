@@ -44,5 +44,29 @@ namespace ValteNo.Wizards.Tests
             Assert.True(input.FuelRateInput.FuelRates[FuelRateType.Propane].IsFuelRateUsed);
             Assert.Equal(2.5, input.FuelRateInput.FuelRates[FuelRateType.Propane].Price);
         }
+
+        [Fact]
+        public void FinishStoresTheSimpleElectricRateAndTheUsedFuelRatesInTheProject()
+        {
+            using (var project = new ProjectFolder())
+            {
+                bool closed = false;
+                var wizard = new UtilityWizardViewModel(new WZ_Params { ProjectConfigurator = project.Configurator }, () => closed = true);
+                wizard.ElectricViewModel.SelectedRateName = "Wizard Electric";
+                wizard.ElectricViewModel.SelectedEnergyCharge = 0.15;
+                wizard.FuelRatesViewModel.NaturalGasViewModel.SelectedRateName = "Wizard Gas";
+
+                wizard.UtilityRateCommands.PrintSelectedOptionCommand.Execute(null);
+
+                Assert.True(closed);
+                var index = project.Configurator.ProjectIndex;
+                var electric = index.ElectricRateIndex.Items.Single(i => i.Name == "Wizard Electric");
+                var rate = project.Configurator.RetrieveElectricRate(electric.ID);
+                Assert.Equal(ValteNo.Project.UtilityRates.URT_Style.RS_SIMPLE, rate.RateStyle);
+                Assert.Equal(0.15, rate.EnergyCharges[1].ECRate, 6);
+                Assert.Contains(index.FuelRateIndex.Items, i => i.Name == "Wizard Gas");
+                Assert.DoesNotContain(index.FuelRateIndex.Items, i => i.Name == "Placeholder");   // unused fuels are not stored
+            }
+        }
     }
 }

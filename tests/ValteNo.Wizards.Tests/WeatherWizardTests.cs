@@ -56,5 +56,19 @@ namespace ValteNo.Wizards.Tests
                 Assert.False(controller.UpdateLocationInputView());     // same text again: no change
             }
         }
+
+        [Fact]
+        public void ChosenStationsFillTheProjectWeather()
+        {
+            var processor = new WWDataProcessor { InputData = new WWInputData { DesignStationID = 1, SimulationStationID = 1 } };
+            var design = new ValteNo.Project.DesignWeather.WTD_DesWeather();
+            var simulation = new ValteNo.Project.SimulationWeather.WTA_SimWeather();
+
+            processor.Process(design, simulation);
+
+            Assert.Equal("Alderton Sample Ap, PA, United States", design.Name);
+            Assert.Equal(ValteNo.Project.DesignWeather.DataSourceType.ASHRAEDefault, design.DataSource);
+            Assert.Equal("Alderton Sample", simulation.StationName);
+        }
     }
 }

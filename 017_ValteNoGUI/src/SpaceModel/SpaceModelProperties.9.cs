@@ -2,6 +2,7 @@ using System.Collections;
 using System.Drawing;
 using System.Linq;
 using C1.Win.C1FlexGrid;
+using ValteNo.Configuration.SpaceModels;
 
 namespace ValteNo.GUI.SpaceModel
 {

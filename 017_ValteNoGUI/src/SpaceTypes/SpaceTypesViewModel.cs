@@ -11,6 +11,7 @@ using ValteNo.Project.SpaceTypes;
 using ValteNo.Configuration.SpaceTypes;
 using ValteNo.Configuration;
 using ValteNo.Project;
+using ValteNo.Configuration.SpaceModels;
 using Telvovel.eDesign.DataStructures;
 
 namespace ValteNo.GUI.SpaceTypes

@@ -11,7 +11,6 @@ using ValteNo.Configuration.SpaceModels;
 using ValteNo.Configuration.Schedules;
 using ValteNo.Project;
 using ValteNo.Project.Buildings;
-using ValteNo.Project.Drawings;
 using ValteNo.Project.ExtrudedBuildings;
 using ValteNo.Project.SpaceModel;
 using ValteNo.Project.SpaceTypes;

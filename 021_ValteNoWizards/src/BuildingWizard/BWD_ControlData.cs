@@ -14,7 +14,6 @@ using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project.Preferences;
 using ValteNo.Configuration.SpaceModels;
 using ValteNo.Project;
-using ValteNo.Project.Output;
 using ValteNo.Project.SpaceModel;
 using ValteNo.Project.SpaceTypes;
 using ValteNo.Wizards.BuildingWizard.FloorPlans;

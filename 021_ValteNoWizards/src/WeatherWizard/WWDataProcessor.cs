@@ -44,10 +44,10 @@ namespace ValteNo.Wizards.WeatherWizard
 		{
             var designWeatherCalcs = new DesignWeatherCalcs();
 
-			designWeatherCalcs.LoadReferenceData(desWthr, InputData.DesignStationID, janOne);
+			designWeatherCalcs.LoadReferenceData(desWthr, InputData.DesignStationID);
 			// Set after loading, so the source is marked as the reference database only if the
 			// load did not throw.
-			desWthr.DataSource = DataSourceType.dtWTReferenceDatabase;
+			desWthr.DataSource = DataSourceType.ASHRAEDefault;
 		}
 
 		private void  LoadSimulationWeather(WTA_SimWeather simWthr, WTD_DesWeather desWthr)

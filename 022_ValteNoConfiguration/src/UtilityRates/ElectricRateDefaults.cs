@@ -6,7 +6,7 @@ namespace ValteNo.Configuration.UtilityRates
 {
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    class ElectricRateDefaults
+    public class ElectricRateDefaults
     {
         public static void SetToDefaults(ERT_ElectricRate rate)
         {
@@ -28,7 +28,7 @@ namespace ValteNo.Configuration.UtilityRates
                 SetDefaultDemandCharge(rate.DemandCharges[chargeIndex]);
         }
 
-        private static void SetDefaultDemandCharge(URT_UtilityRate.DemandCharge charge)
+        public static void SetDefaultDemandCharge(URT_UtilityRate.DemandCharge charge)
         {
             // Steps start unused, so a reset rate adds no demand charge until a step is turned on.
             charge.DCStepUsed = false;
@@ -42,7 +42,7 @@ namespace ValteNo.Configuration.UtilityRates
             charge.DCDemandID = 1;
         }
 
-        private static void SetDefaultEnergyCharge(URT_UtilityRate.EnergyCharge charge)
+        public static void SetDefaultEnergyCharge(URT_UtilityRate.EnergyCharge charge)
         {
             // Every step is reset to First; later step types must be assigned when steps are
             // actually set up.

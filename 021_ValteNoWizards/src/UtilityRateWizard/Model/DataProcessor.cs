@@ -73,7 +73,7 @@ namespace ValteNo.Wizards.UtilityRateWizard.Model
 
                 elecRate.CO2Factor = (float)energyInput.Co2Factor;
                 elecRate.Name = energyInput.RateName;
-                elecRate.RateStyle = URT_Style.Flat;
+                elecRate.RateStyle = URT_Style.RS_SIMPLE;
 
                 URT_UtilityRate.EnergyCharge ec = CreateDefaultEnergyCharge(energyInput.EnergyCharge);
                 URT_UtilityRate.DemandCharge dc = CreateDefaultDemandCharge(energyInput.DemandCharge);
