@@ -71,6 +71,8 @@ namespace ValteNo.Start
         {
             projectDataStore.CreateNew();
             ProjectIndex.InitializeProjectIndexDatabase(projectDataStore.WorkingFolder);
+            // A new project holds the configurator's defaults: design and simulation weather, preferences, report options.
+            new ValteNo.Configuration.ProjectConfigurator { WorkingFolder = projectDataStore.WorkingFolder }.CreateDefaultProjectData();
             projectFilespec = "";
             ShowProject();
         }

@@ -64,12 +64,16 @@ namespace C1.Win.TreeView
         }
     }
 
-    public class C1TreeView : System.Windows.Forms.TreeView
+    public class C1TreeView : System.Windows.Forms.TreeView, System.ComponentModel.ISupportInitialize
     {
         public C1TreeView()
         {
             BindingInfo = new BindingInfo(this);
         }
+
+        // Designer code brackets its settings with BeginInit/EndInit; nothing is deferred here.
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public List<C1TreeColumn> Columns { get; } = new List<C1TreeColumn>();
         public BindingInfo BindingInfo { get; }

@@ -72,6 +72,16 @@ namespace ValteNo.Start.Tests
 
                 form.NewProject();
                 Assert.Empty(Items(form, "Schedule"));
+                form.SaveProjectAs(saved);
+            }
+
+            // New gives the configurator's default items.
+            using (var store = new ProjectDataStore())
+            {
+                store.Open(saved, false);
+                var handler = new ProjectDataHandler(store.WorkingFolder);
+                Assert.True(handler.DesWeatherCategory.Retrieve().SummerDB > 0);
+                Assert.NotNull(handler.PreferencesCategory.Retrieve());
             }
         }
     }

@@ -36,5 +36,30 @@ namespace ValteNo.Wizards.Tests
             plan.ZoningMethod = (BW_ZoningMethod)9;
             Assert.Throws<Exception>(() => plan.GenerateFloorPlan(0, 0));
         }
+
+        [Fact]
+        public void InitialSpaceModelHasOneSpaceAndZonePerPlanZoneOnEveryLevel()
+        {
+            using (var project = new ProjectFolder())
+            {
+                var controlData = new BWD_ControlData { Params = new WZ_Params { ProjectConfigurator = project.Configurator } };
+                var input = new BWD_InputData
+                {
+                    sBldgIdentifier = "BLD1", nBldgShape = BW_Shape.SHAPE_RECT, nZoneMthd = BW_ZoningMethod.ZONE_PERIMETER_CORE,
+                    fX1 = 100, fY1 = 50, fPeriZone = 15, fUnitFlrToFlr = 12, nNumOfLevel = 2, fOccupancy = 200, fUnitDensity = 1.0,
+                    nOAReq1Units = Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.CFM_PERSON,
+                    nOAReq2Units = Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.CFMSQFT_TO_LSSQM
+                };
+
+                var model = controlData.GetInitialSpaceModel(input);
+
+                Assert.Equal("BLD1 - SpaceModel", model.Name);
+                Assert.Equal(4, model.Spaces.Count);
+                Assert.Equal(4, model.Zones.Count);
+                Assert.Equal(new[] { "L1", "L1", "L2", "L2" }, model.Spaces.Values.Select(sp => sp.LevelName));
+                Assert.EndsWith("(L2)", model.Spaces[3].SpaceName);
+                Assert.All(model.Spaces.Values, sp => Assert.Equal(sp.SpaceID, sp.ZoneID));
+            }
+        }
     }
 }

@@ -16,6 +16,7 @@ using ValteNo.Configuration.SpaceModels;
 using ValteNo.Project;
 using ValteNo.Project.SpaceModel;
 using ValteNo.Project.SpaceTypes;
+using ValteNo.Project.ConstructionAssemblies;
 using ValteNo.Wizards.BuildingWizard.FloorPlans;
 
 // ********************************************************************
@@ -275,6 +276,7 @@ namespace ValteNo.Wizards.BuildingWizard
 			// The 100x100 size is only passed to the generator here; the code only uses the zone
 			// names it returns, not any drawing.
 			FloorPlanGenerator floorPlanGenerator = FloorPlanController.InitFloorPlanGenerator( inputData, this, new Size(100,100));
+			floorPlanGenerator.GenerateFloorPlan(0, 0);
 			if(floorPlanGenerator.ZoneInfoDict.Count > 0)
 			{
 				// Levels are numbered from 1 and named "L1", "L2" and so on. With nNumOfLevel zero
@@ -340,10 +342,10 @@ namespace ValteNo.Wizards.BuildingWizard
             // standard code straight to VersionOf90_1 and does not check its range.
             AssemblyRep.ClearAll();
             AssemblyRep.ReadGenericAssemblies();
-            AssemblyRep.ReadVersionedAssemblies((VersionOf90_1)nEnergyStdCode);
+            AssemblyRep.ReadVersionedAssemblies((ASHRAE90_1Version)nEnergyStdCode);
             WindowRep.ClearAll();
             WindowRep.ReadGenericAssemblies();
-            WindowRep.ReadVersionedAssemblies((VersionOf90_1)nEnergyStdCode);
+            WindowRep.ReadVersionedAssemblies((ASHRAE90_1Version)nEnergyStdCode);
 
             OccupancySchedules.Clear();
             ElectricalSchedules.Clear();
@@ -371,7 +373,7 @@ namespace ValteNo.Wizards.BuildingWizard
             // each item's index holds the assembly record ID; later lookups use that ID, not the
             // position.
             foreach(ConstructionAssemblyRecord recWall in AssemblyRep.GetAssemblies(ConstructionAssemblyTypes.Wall,
-                WallAssemblyTypes.Mass, FloorAssemblyTypes.SlabOnGrade, -1))
+                WallAssemblyTypes.ExteriorHeavy, FloorAssemblyTypes.SlabFloorOnGrade, -1))
             {
                 item = sWallType.Count + 1;
                 index = ((ConstructionAssemblyRecord)recWall).ID;
@@ -384,7 +386,7 @@ namespace ValteNo.Wizards.BuildingWizard
             // The roof query passes WallAssemblyTypes.None because the wall subtype does not apply
             // to roofs.
             foreach(ConstructionAssemblyRecord recRoof in AssemblyRep.GetAssemblies(ConstructionAssemblyTypes.Roof,
-                WallAssemblyTypes.None, FloorAssemblyTypes.SlabOnGrade, -1))
+                WallAssemblyTypes.None, FloorAssemblyTypes.SlabFloorOnGrade, -1))
             {
                 item = sRoofType.Count + 1;
                 index = ((ConstructionAssemblyRecord)recRoof).ID;
@@ -550,10 +552,10 @@ namespace ValteNo.Wizards.BuildingWizard
 
         public void SetVentStandardFrameCaptionByID(PRF_VentilationStandards ventStandardID)
         {
-            if(ventStandardID == PRF_VentilationStandards.UserDefined)
+            if(ventStandardID == PRF_VentilationStandards.USER_DEFINED)
                 sVentFraCaption = "User-Defined Ventilation";
             else
-                sVentFraCaption = "Ventilation per " + Versions.Description(ventStandardID);
+                sVentFraCaption = "Ventilation per " + Versions.Description((ASHRAE62Version)ventStandardID);
         }
 
         /// <summary>
@@ -565,7 +567,7 @@ namespace ValteNo.Wizards.BuildingWizard
         {
             sVentSpace.Clear();
             sVentSpace.Add( "<User-defined>", 0, 0.0f, UnitConversionIDs.CFM_PERSON, 0.0f, UnitConversionIDs.CFMSQFT_TO_LSSQM );
-            if ( ventStandardID != PRF_VentilationStandards.UserDefined )
+            if ( ventStandardID != PRF_VentilationStandards.USER_DEFINED )
             {
                 foreach( var usageTypePair in SpaceUsageTypes.GetSpaceUsages( ventStandardID, CurrentUnits.CurrentUnitOfMeasureSystem ) )
                 {

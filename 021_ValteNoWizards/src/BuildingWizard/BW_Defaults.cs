@@ -1086,9 +1086,9 @@ namespace ValteNo.Wizards.BuildingWizard
 		{
 			switch (nZoningMethod)
 			{
-				case BW_ZoningMethod.ZONINGMETHOD_PERIMETER_CORE:
-				case BW_ZoningMethod.ZONINGMETHOD_EXPOSURE:
-				case BW_ZoningMethod.ZONINGMETHOD_EXPOSURE_WITH_CORNERS:
+				case BW_ZoningMethod.ZONE_PERIMETER_CORE:
+				case BW_ZoningMethod.ZONE_BY_EXPOSURE:
+				case BW_ZoningMethod.ZONE_BY_EXPOSURE_CORNERS:
 					return true;
 
 				default:
