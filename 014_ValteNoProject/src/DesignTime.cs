@@ -13,7 +13,7 @@ namespace ValteNo.Project
     [Guid("7D5C9432-3E32-4138-B3C0-368AE482DD8B")]
     [ClassInterface(ClassInterfaceType.AutoDual)]
     [TypeConverter(typeof(DesignTimeConverter))]
-    public class DesignTime : IComparable, IEquatable<DesignTime>
+    public class DesignTime : IComparable, IEquatable<DesignTime>, Telvovel.eDesign.Plants.Calculations.ITimeStep
     {
         #region Constructor and static initializers
 
@@ -267,6 +267,10 @@ namespace ValteNo.Project
 
         public bool DuringHtgDesign => hourIndex == HeatingDesignHourCode;
         public bool DuringClgDesign => !DuringHtgDesign;
+
+        public string Serialized => hourIndex.ToString();
+
+        public int Compare(Telvovel.eDesign.Plants.Calculations.ITimeStep other) => CompareTo(other);
 
         public override string ToString()
         {

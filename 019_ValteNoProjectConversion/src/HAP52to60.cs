@@ -171,7 +171,7 @@ namespace ValteNo.ProjectConversion
         {
             foreach(var wallSource in SourceProject.WallAssembliesList())
             {
-                var wallDest = DestProject.CreateDefaultWall(WallAssemblyTypes.ExteriorAboveGradeWall);
+                var wallDest = DestProject.CreateDefaultWall();
                 ConvertWallAssembly(wallSource, wallDest);
                 DestProject.StoreConstructionAssembly(wallDest);
                 RaiseProgressReport();

@@ -130,9 +130,9 @@ namespace ValteNo.ProjectConversion
             {
                 var spaceModel = destProjectConfig.RetrieveSpaceModel(item.ID, false);
 
-                // Space models drop back to no infiltration model, with a fixed reference pressure
-                // difference of 0.3017 in water.
-                spaceModel.InfilModel = InfiltrationModels.None;
+                // Space models drop back to the constant infiltration model, with a fixed reference
+                // pressure difference of 0.3017 in water.
+                spaceModel.InfilModel = InfiltrationModels.CONSTANT_INFIL;
                 spaceModel.InfilRefPressDiff = new Pressure_InWg_Pa(0.3017f);
 
                 foreach (var space in spaceModel.Spaces.Values)

@@ -61,5 +61,39 @@ namespace ValteNo.Wizards.Tests
                 Assert.All(model.Spaces.Values, sp => Assert.Equal(sp.SpaceID, sp.ZoneID));
             }
         }
+
+        [Fact]
+        public void DataProcessorStoresTheBuildingAndItsSpaceModelInTheProject()
+        {
+            using (var project = new ProjectFolder())
+            {
+                var controlData = new BWD_ControlData { Params = new WZ_Params { ProjectConfigurator = project.Configurator } };
+                controlData.SetSchedWallRoofWindData((int)Telvovel.eDesign.ReferenceData.ASHRAE90_1Version.ASHRAE_90_1_2010);
+                var input = new BWD_InputData
+                {
+                    sBldgIdentifier = "BLD1", nBldgShape = BW_Shape.SHAPE_RECT, nZoneMthd = BW_ZoningMethod.ZONE_PERIMETER_CORE,
+                    fX1 = 100, fY1 = 50, fPeriZone = 15, fUnitFlrToFlr = 12, fUnitFlrToCeil = 9, fUnitWinArea = 30, nNumOfLevel = 2,
+                    fOccupancy = 200, fUnitDensity = 1.0, fUnitPower = 0.5, fUnitDesignCool = 0.3,
+                    nOAReq1Units = Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.CFM_PERSON,
+                    nOAReq2Units = Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.CFMSQFT_TO_LSSQM,
+                    nOccupancySched = controlData.OccupancySchedules[1].Index, nOverheadSched = controlData.ElectricalSchedules[1].Index,
+                    nElectricalSched = controlData.ElectricalSchedules[1].Index, nWallType = controlData.sWallType[1].Index,
+                    nRoofType = controlData.sRoofType[1].Index, nWindowType = controlData.sWindowType[1].Index
+                };
+                var spaceModelID = ValteNo.Project.ItemID.Empty;
+
+                Assert.True(new BWDP_DataProcessor().GenerateHAPObjects(input, controlData, ref spaceModelID));
+
+                var spaceModel = project.Configurator.RetrieveSpaceModel(spaceModelID);
+                var building = project.Configurator.RetrieveBuilding(spaceModel.BuildingID);
+                Assert.Equal("BLD1 - Building", building.Name);
+                Assert.Equal(2, building.OccupiableLevels.Count());
+                Assert.All(building.Levels, l => Assert.True(l.IsAtOrAboveGradeHint));
+                Assert.NotEmpty(spaceModel.Spaces);
+                Assert.Contains(spaceModel.Envelopes, e => e.SurfaceType == ValteNo.Project.ExtrudedBuildings.SurfaceTypes.EXT_FLOOR_ON_GRADE && e.AssemblyID.IsSet);
+                Assert.NotEmpty(spaceModel.Fenestrations);
+                Assert.All(spaceModel.Fenestrations, f => Assert.True(f.AssemblyID.IsSet));
+            }
+        }
     }
 }

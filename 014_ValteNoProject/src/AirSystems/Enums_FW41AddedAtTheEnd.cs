@@ -916,6 +916,9 @@ namespace ValteNo.Project.AirSystems {
         T24_TERMINAL_UNIT,
         VV_DOAS_CV,
         VV_DOAS_VV,
+        WCVSP,
+        WCVConstSpeedPmp,
+        WCVPumpless,
     }
 
     [ComVisible( true ), Guid( "F0D62951-307B-4FD2-B20F-789CCFBA129E" )]
@@ -1009,6 +1012,9 @@ namespace ValteNo.Project.AirSystems {
         CentralWaterLoop,
         ExternalLoop,
         Fluid,
+        Wastewater,
+        ClosedLoop,
+        OpenLoop,
     }
     [ComVisible( true ), Guid( "4A86D5FB-F3A4-42DA-B5C8-4CF21C1CD71F" )]
     public enum AS_WaterLoopType {

@@ -129,7 +129,7 @@ namespace ValteNo.Project.Schedules
 		public static IEnumerable<Months> AllMonths { get; } = EnumerationExtensions.All<Months>();
 		public static IEnumerable<ProfileEntry> AllProfileEntries { get; } = EnumerationExtensions.All<ProfileEntry>();
 		public static IEnumerable<SCH_TimeOfDayPeriod> AllTimeOfDayPeriods { get; } = EnumerationExtensions.All<SCH_TimeOfDayPeriod>();
-		public static IEnumerable<SCH_Days> AllDays { get; } = EnumerationExtensions.All<SCH_Days>();
+		public static IEnumerable<SCH_Days> AllDays { get; } = EnumerationExtensions.All<SCH_Days>().Where(d => d <= SCH_Days.Holiday);
 		public static IEnumerable<SCH_Days> AllSimulationDays { get; } = AllDays.Except(new List<SCH_Days>() { SCH_Days.Design_Day });
 
 		public SCH_Schedule()

@@ -86,7 +86,7 @@ public class BWDP_DataProcessor
         ItemID nBWStdIntWallID = GenerateBWStdInteriorWallObject(projConfigurator, "BW Std Interior Wall");
         ItemID nBWStdSlabFloorID = GenerateStdSlabFloorObject(projConfigurator, controlData);
         ItemID nBWStdFloorID = GenerateBWStdFloorObject(
-            projConfigurator, "BW Std Floor", FloorAssemblyTypes.FLOOR_INT_FLOOR);
+            projConfigurator, "BW Std Floor", FloorAssemblyTypes.Heavy);
         ItemID nBWStdPlenumID = GenerateBWStdCeilingObject(projConfigurator, "BW Std Ceiling");
         
         // Create building object
@@ -103,7 +103,7 @@ public class BWDP_DataProcessor
             foreach (var envelope in spaceModel.Envelopes)
                 switch (envelope.SurfaceType)
                 {
-                    case SurfaceTypes.EXT_WALL:
+                    case SurfaceTypes.EXT_ABOVE_GRADE_WALL:
                         envelope.AssemblyID = nWallConstAssemblyID;
                         break;
                     case SurfaceTypes.INT_WALL:
@@ -112,13 +112,13 @@ public class BWDP_DataProcessor
                     case SurfaceTypes.ROOF:
                         envelope.AssemblyID = nRoofConstAssemblyID;
                         break;
-                    case SurfaceTypes.INT_FLOOR:
+                    case SurfaceTypes.INT_FLOOR_ABOVE_SPACE:
                         envelope.AssemblyID = nBWStdFloorID;
                         break;
-                    case SurfaceTypes.SLAB_FLOOR:
+                    case SurfaceTypes.EXT_FLOOR_ON_GRADE:
                         envelope.AssemblyID = nBWStdSlabFloorID;
                         break;
-                    case SurfaceTypes.PLENUM_RETURN:
+                    case SurfaceTypes.CEILING:
                         envelope.AssemblyID = nBWStdPlenumID;
                         break;
                     default:
@@ -130,7 +130,7 @@ public class BWDP_DataProcessor
             // windows and doors
             foreach (var fen in spaceModel.Fenestrations)
             {
-                if (fen.OpeningType == OpeningTypes.WINDOW_OPENING)
+                if (fen.OpeningType == OpeningTypes.Window)
                     fen.AssemblyID = nWindowAssemblyID;
                 else
                 {
@@ -347,7 +347,7 @@ public class BWDP_DataProcessor
                             templateID++;
                             winTemplate = new SingleSectionOpeningTemplate();
                             BuildingDefaults.SetOpeningTemplateToDefaultsByType(
-                                bldg, level, OpeningTypes.WINDOW_OPENING, winTemplate);
+                                bldg, level, OpeningTypes.Window, winTemplate);
                             winTemplate.Name = $"W{templateID:000}";
                             winTemplate.BottomHeight = new Length_Foot_MM((float)sillHeight);
                             winTemplate.Width = new Length_Foot_MM((float)winWidth);
@@ -448,14 +448,14 @@ public class BWDP_DataProcessor
         {
             // The name must match and the assembly must be an interior wall; a same-named assembly
             // of another type is not reused.
-            if (wallIndex.AssemblyType != ConstructionAssemblyTypes.CA_WALL ||
+            if (wallIndex.AssemblyType != ConstructionAssemblyTypes.Wall ||
                 wallIndex.Name != sName || !wallIndex.ID.IsSet ||
-                !(wallIndex.WallType == WallAssemblyTypes.WALL_INTERIOR)) continue;
+                !(wallIndex.WallType == WallAssemblyTypes.InteriorWall)) continue;
             return wallIndex.ID;
         }
 
         // Create a wall object - no need to set - all defaults are what we need.
-        ConstructionAssembly wallObj = projConfigurator.CreateDefaultWall(WallAssemblyTypes.WALL_INTERIOR);
+        ConstructionAssembly wallObj = projConfigurator.CreateDefaultWall(WallAssemblyTypes.InteriorWall);
         // Now assign the name to the wall object in the project
         wallObj.Name = sName;
         projConfigurator.StoreConstructionAssembly(wallObj);
@@ -467,7 +467,7 @@ public class BWDP_DataProcessor
         // Check to see if the floor assembly exists in the project
         foreach (var floorIndex in projConfigurator.ProjectIndex.ConstructionAssemblyIndex.Items)
         {
-            if (floorIndex.AssemblyType != ConstructionAssemblyTypes.CA_FLOOR || floorIndex.Name != sName ||
+            if (floorIndex.AssemblyType != ConstructionAssemblyTypes.Floor || floorIndex.Name != sName ||
                 !floorIndex.ID.IsSet || floorIndex.FloorType != floorType) continue;
             return floorIndex.ID;
         }
@@ -487,9 +487,9 @@ public class BWDP_DataProcessor
         int nHeatDesignClimateZone = (int)projConfigurator.RetrieveDesignWeather(false).ClimateZone / 10;
         string sName = "";
         int origID = 0;
-        foreach (var rec in controlData.AssemblyRep.GetAssemblies(RefAssemblies.ConstructionAssemblyTypes.CA_FLOOR,
-                     RefAssemblies.WallAssemblyTypes.WALL_NONE,
-                     RefAssemblies.FloorAssemblyTypes.FLOOR_SLAB_ON_GRADE,
+        foreach (var rec in controlData.AssemblyRep.GetAssemblies(ConstructionAssemblyTypes.Floor,
+                     WallAssemblyTypes.None,
+                     FloorAssemblyTypes.SlabFloorOnGrade,
                      nHeatDesignClimateZone))
         {
             sName = rec.Name;
@@ -498,20 +498,20 @@ public class BWDP_DataProcessor
 
         // An empty name means no slab-on-grade reference assembly exists for this climate zone.
         if (sName.Length == 0) // use standard floor if we aren't able to find the slab floor assembly
-            return GenerateBWStdFloorObject(projConfigurator, "BW Std Slab Floor", FloorAssemblyTypes.FLOOR_SLAB_ON_GRADE);
+            return GenerateBWStdFloorObject(projConfigurator, "BW Std Slab Floor", FloorAssemblyTypes.ConcreteSlab);
 
         foreach (var floorIndex in projConfigurator.ProjectIndex.ConstructionAssemblyIndex.Items)
         {
-            if (floorIndex.AssemblyType != ConstructionAssemblyTypes.CA_FLOOR
+            if (floorIndex.AssemblyType != ConstructionAssemblyTypes.Floor
                 || floorIndex.Name != sName || !floorIndex.ID.IsSet
-                || floorIndex.FloorType != FloorAssemblyTypes.FLOOR_SLAB_ON_GRADE) continue;
+                || floorIndex.FloorType != FloorAssemblyTypes.SlabFloorOnGrade) continue;
             return floorIndex.ID;
         }
 
         // Create a floor assembly object and then retrive the assembly record, which
         // is represented by the data in the HAP Climatic Data programs's assembly
         // report file. Then create a generic object set up for a slab on grade floor
-        ConstructionAssembly floorObj = projConfigurator.CreateDefaultFloor(FloorAssemblyTypes.FLOOR_SLAB_ON_GRADE);
+        ConstructionAssembly floorObj = projConfigurator.CreateDefaultFloor(FloorAssemblyTypes.ConcreteSlab);
         // Now retrieve that assembly based on its ID and copy its properties and settings to the ConstructionAssembly object
         var rAssemblyRecord = controlData.AssemblyRep.GetAssemblyRecord(origID);
         // The static metric flag is set immediately before each conversion from a record, so the
@@ -542,7 +542,7 @@ public class BWDP_DataProcessor
     {
         // Check to see if the ceiling assembly exists in the project
         foreach (var wallIndex in projConfigurator.ProjectIndex.ConstructionAssemblyIndex.Items)
-            if (wallIndex.AssemblyType == ConstructionAssemblyTypes.CA_CEILING
+            if (wallIndex.AssemblyType == ConstructionAssemblyTypes.Ceiling
                 && wallIndex.Name == sName && wallIndex.ID.IsSet)
                 return wallIndex.ID;
 
@@ -560,12 +560,12 @@ public class BWDP_DataProcessor
     {
         // Check to see if the wall assembly exists in the project
         foreach (var wallIndex in projConfigurator.ProjectIndex.ConstructionAssemblyIndex.Items)
-            if (wallIndex.AssemblyType == ConstructionAssemblyTypes.CA_WALL &&
+            if (wallIndex.AssemblyType == ConstructionAssemblyTypes.Wall &&
                 wallIndex.Name == sName && wallIndex.ID.IsSet)
                 return wallIndex.ID;
 
         // Create a wall object and set it up from the selected assembly record
-        ConstructionAssembly wallObj = projConfigurator.CreateDefaultWall(WallAssemblyTypes.WALL_EXTERIOR);
+        ConstructionAssembly wallObj = projConfigurator.CreateDefaultWall(WallAssemblyTypes.ExteriorHeavy);
         var rAssemblyRecord = controlData.AssemblyRep.GetAssemblyRecord(wallIdx);
         ConstructionAssemblyConfigurator.UseMetric = CurrentUnits.InMetric;
         ConstructionAssemblyConfigurator.SetConstructionAssemblyByAssemblyRecord(
@@ -578,7 +578,7 @@ public class BWDP_DataProcessor
     {
         // Check to see if the roof assembly exists in the project
         foreach (var wallIndex in projConfigurator.ProjectIndex.ConstructionAssemblyIndex.Items)
-            if (wallIndex.AssemblyType == ConstructionAssemblyTypes.CA_ROOF &&
+            if (wallIndex.AssemblyType == ConstructionAssemblyTypes.Roof &&
                 wallIndex.Name == sName && wallIndex.ID.IsSet)
                 return wallIndex.ID;
 

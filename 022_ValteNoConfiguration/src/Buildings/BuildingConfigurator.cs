@@ -493,6 +493,15 @@ namespace ValteNo.Configuration.Buildings
             }
         }
 
+        public static void UpdateLevelGradeHints(Building b)
+        {
+            foreach (Level l in b.Levels)
+            {
+                // A height of exactly zero above grade counts as at or above grade.
+                l.IsAtOrAboveGradeHint = (b.GetEffectiveHeightAboveGrade(l).Quantity >= 0.0f);
+            }
+        }
+
         #endregion  //End internal housekeeping
 
     }

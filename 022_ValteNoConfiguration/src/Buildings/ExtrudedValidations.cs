@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace ValteNo.Configuration.Buildings
 {
-    internal class ExtrudedValidations : ValidationsBase
+    public class ExtrudedValidations : ValidationsBase
     {
         private readonly Building building;
         private readonly ExtrudedBuilding extrudedBuilding;

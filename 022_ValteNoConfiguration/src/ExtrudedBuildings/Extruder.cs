@@ -21,7 +21,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
         /// <summary>
         /// Construction assemblies are attached before the daylight sensors are configured.
         /// </summary>
-        internal static void AttachSpaceModel(Building building, ExtrudedBuilding extrudedBuilding, SPM_SpaceModel spaceModel)
+        public static void AttachSpaceModel(Building building, ExtrudedBuilding extrudedBuilding, SPM_SpaceModel spaceModel)
         {
             // Set assemblies
             AssemblyIntegrator.AttachConstructionAssemblies(building, extrudedBuilding, spaceModel);

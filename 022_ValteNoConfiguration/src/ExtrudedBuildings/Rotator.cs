@@ -8,7 +8,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 	/// Rotates every surface, opening and shade of an extruded building about an integer point in
 	/// the XY plane.
 	/// </summary>
-	internal class Rotator
+	public class Rotator
 	{
 		private ExtrudedBuilding extrudedBuilding;
 		private IntegerPoint centerOfRotation;

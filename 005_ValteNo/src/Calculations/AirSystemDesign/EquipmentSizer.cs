@@ -45,7 +45,7 @@ namespace ValteNo.Calculations.AirSystemDesign
         public override void Run()
         {
             Timer.Start("Equipment Sizing Processor");
-            var energyStd = Parameters.ProjectConfigurator.RetrievePreferences(suppressStandardOverride: false).EnergyStandardCode;
+            var energyStd = Parameters.ProjectConfigurator.RetrievePreferences(false).EnergyStandardCode;
 
             foreach (var systemInfo in RuntimeData.AirSystemInfo.Values)
             {

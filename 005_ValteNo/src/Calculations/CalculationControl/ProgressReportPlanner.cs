@@ -116,7 +116,7 @@ namespace ValteNo.Calculations.CalculationControl
             {
                 var asys = Parameters.ProjectConfigurator.RetrieveAirSystem(
                     id, 
-                    eagerLoad: true);
+                    true);
                 subjectBuildingAirSystems.Add(asys);
             }
         }
