@@ -31,8 +31,7 @@ namespace ValteNo.Configuration.Tests
 
         /// <summary>
         /// A new project in the folder with the default project data. Its weather comes from the sample
-        /// station 1 of the weather reference database (the defaults name station 725300, which the sample
-        /// database does not hold).
+        /// station 1 of the weather reference database.
         /// </summary>
         internal static ProjectConfigurator NewProject(string folder)
         {
