@@ -12,6 +12,9 @@ using ValteNo.Project.Preferences;
 using ValteNo.Project.Schedules;
 using ValteNo.Project.UtilityRates;
 using ValteNo.Project.Windows;
+using Telvovel.eDesign.Plants.Inputs;
+using Telvovel.eDesign.Plants.Inputs.Boilers;
+using Telvovel.eDesign.Plants.Inputs.Chillers;
 using Legacy = legacy::ValteNo.Project;
 
 namespace ValteNo.ProjectConversion
@@ -101,14 +104,14 @@ namespace ValteNo.ProjectConversion
         {
             foreach (var src in SourceProject.ChillersList())
             {
-                var dest = DestProject.CreateDefaultChiller((CHL_ChillerTypes)(int)src.ChillerType);
+                var dest = DestProject.CreateDefaultChiller((ChillerTypes)(int)src.ChillerType);
                 dest.Name = src.Name;
-                dest.FunctionType = (CHL_FunctionTypes)(int)src.FunctionType;
+                dest.FunctionType = (ChillerFunctionTypes)(int)src.FunctionType;
                 dest.Notes = src.Notes;
-                dest.DesInputSource = (CHL_DataSourceTypes)(int)src.DesInputSource;
-                dest.PerfMapSource = (CHL_DataSourceTypes)(int)src.PerfMapSource;
+                dest.DesInputSource = (ChillerDataSources)(int)src.DesInputSource;
+                dest.PerfMapSource = (ChillerDataSources)(int)src.PerfMapSource;
                 dest.AutoSize = src.AutoSize;
-                dest.FuelType = (CHL_FuelTypes)(int)src.FuelType;
+                dest.EnergySource = (EnergySources)(int)src.FuelType;
                 dest.EngineEff = src.EngineEff;
                 dest.AvgOperatingLoss = src.AvgOperatingLoss;
                 dest.UnitElectric = src.UnitElectric;
@@ -116,16 +119,17 @@ namespace ValteNo.ProjectConversion
                 dest.MinECWT = src.MinECWT;
                 dest.MinUnloading = src.MinUnloading;
                 dest.HotGasBypass = src.HotGasBypass;
-                dest.DXFreeCooling = (CHL_DXFCOptions)(int)src.DXFreeCooling;
-                dest.DXFCUOM = (CHL_DXFCUOM)(int)src.DXFCUOM;
-                dest.HeatRecoveryMethod = (CHL_HeatRecMethods)(int)src.HeatRecoveryMethod;
+                dest.FreeCoolingOption = (ChillerFreeCoolingOptions)(int)src.DXFreeCooling;
+                dest.FreeCoolingUOM = (ChillerFreeCoolingUnitSystem)(int)src.DXFCUOM;
+                dest.HeatRecoveryMethod = (ChillerHeatRecMethods)(int)src.HeatRecoveryMethod;
                 dest.MaxHeatRecovery = src.MaxHeatRecovery;
-                dest.IPLV = src.IPLV;
-                foreach (int row in dest.DXFCData.Keys)
+                dest.IPLV = (src.IPLV, dest.IPLV.UnitsOfMeasure);
+                foreach (int row in dest.FreeCoolingPerformanceMap.Keys)
                 {
-                    dest.DXFCDeltaT[row] = src.DXFCDeltaT[row];
-                    dest.DXFCCapacity[row] = src.DXFCCapacity[row];
-                    dest.DXFCPower[row] = src.DXFCPower[row];
+                    dest.FreeCoolingPerformanceMap[row].DeltaT = new TemperatureDelta(src.DXFCDeltaT[row]);
+                    bool absolute = dest.FreeCoolingUOM == ChillerFreeCoolingUnitSystem.Absolute;
+                    dest.FreeCoolingPerformanceMap[row].Capacity = absolute ? new Power_Tons(src.DXFCCapacity[row]) : new Percentage(src.DXFCCapacity[row]);
+                    dest.FreeCoolingPerformanceMap[row].Power = absolute ? new Power_kW(src.DXFCPower[row]) : new Power_kWPerTon(src.DXFCPower[row]);
                 }
                 ConvertOperatingMode(src.CoolingMode, dest.CoolingMode);
                 ConvertOperatingMode(src.HeatRecoveryMode, dest.HeatRecoveryMode);
@@ -135,35 +139,43 @@ namespace ValteNo.ProjectConversion
             }
         }
 
-        private void ConvertOperatingMode(Legacy.Chillers.CHL_OperatingMode src, CHL_OperatingMode dest)
+        private void ConvertOperatingMode(Legacy.Chillers.CHL_OperatingMode src, OperatingMode dest)
         {
             dest.FLLeavingWaterTemp = src.FLLeavingWaterTemp;
             dest.FLEnteringTemp = src.FLEnteringTemp;
-            dest.FLCapacity = src.FLCapacity;
-            dest.FLPower = src.FLPower;
-            dest.FLPowerUnits = (CHL_InputPower)(int)src.FLPowerUnits;
-            dest.EvapFlow = src.EvapFlow;
-            dest.EvapFlowUnits = (COM_FlowUOM)(int)src.EvapFlowUnits;
-            dest.CondFlow = src.CondFlow;
-            dest.CondFlowUnits = (COM_FlowUOM)(int)src.CondFlowUnits;
+            dest.FLCapacity = (src.FLCapacity, dest.FLCapacity.UnitsOfMeasure);
+            dest.FLPower = (CHL_InputPower)(int)src.FLPowerUnits == CHL_InputPower.InputPower_kW ? new Power_kW(src.FLPower) : new Power_kWPerTon(src.FLPower);
+            dest.EvapFlow = Flow(src.EvapFlow, (COM_FlowUOM)(int)src.EvapFlowUnits);
+            dest.CondFlow = Flow(src.CondFlow, (COM_FlowUOM)(int)src.CondFlowUnits);
             dest.NumRows = src.NumRows;
             dest.NumColumns = src.NumColumns;
-            dest.ColumnDataType = (CHL_MapDataTypes)(int)src.ColumnDataType;
+            dest.ColumnDataType = (ChillerMapDataTypes)(int)src.ColumnDataType;
             dest.TempPwrCoeffA = src.TempPwrCoeffA;
             dest.TempPwrCoeffB = src.TempPwrCoeffB;
             dest.TempCapCoeffA = src.TempCapCoeffA;
             dest.TempCapCoeffB = src.TempCapCoeffB;
             foreach (int row in dest.PerfMap.MapRowHeading.Keys)
             {
-                dest.MapRowHeading[row] = src.MapRowHeading[row];
+                dest.PerfMap.MapRowHeading[row] = src.MapRowHeading[row];
                 foreach (int column in dest.PerfMap.MapColumnHeading.Keys)
                 {
-                    dest.MapCapacity[row, column] = src.MapCapacity[row, column];
-                    dest.MapPower[row, column] = src.MapPower[row, column];
+                    dest.PerfMap.MapCapacity[row][column] = src.MapCapacity[row, column];
+                    dest.PerfMap.MapPower[row][column] = src.MapPower[row, column];
                 }
             }
             foreach (int column in dest.PerfMap.MapColumnHeading.Keys)
-                dest.MapColumnHeading[column] = src.MapColumnHeading[column];
+                dest.PerfMap.MapColumnHeading[column] = src.MapColumnHeading[column];
+        }
+
+        // A flow in the legacy units (GPM, GPM per ton or a temperature difference).
+        private static DimensionedQuantity Flow(float value, COM_FlowUOM units)
+        {
+            switch (units)
+            {
+                case COM_FlowUOM.FLOW_GPM: return new Flow_GPM(value);
+                case COM_FlowUOM.FLOW_GPMPerTon: return new Flow_GPMPerTon(value);
+                default: return new TemperatureDelta(value);
+            }
         }
 
         private void ConvertBoilers()
@@ -176,16 +188,16 @@ namespace ValteNo.ProjectConversion
                 dest.BoilerOutput = new Power_MBH(src.BoilerOutput);
                 foreach (int n in dest.Efficiency.Keys)
                     dest.Efficiency[n] = new Percentage(src.BoilerEff[n]);
-                dest.FuelType = (BLR_FuelTypes)(int)src.FuelType;
+                dest.EnergySource = (EnergySources)(int)src.FuelType;
                 dest.Accessories = new Power_kW(src.MiscKW);
-                dest.PartLoadModel = (BLR_ModelingMethods)(int)src.PartLoadModel;
+                dest.PartLoadModel = (BoilerModelingMethods)(int)src.PartLoadModel;
                 switch ((COM_FlowUOM)src.HotWaterFlowUnits)
                 {
                     case COM_FlowUOM.FLOW_GPM: dest.HotWaterFlow = new Flow_GPM(src.HotWaterFlow); break;
                     case COM_FlowUOM.FLOW_GPMPerTon: dest.HotWaterFlow = new Flow_GPMPerTon(src.HotWaterFlow); break;
                     default: dest.HotWaterFlow = new TemperatureDelta(src.HotWaterFlow); break;
                 }
-                dest.BoilerType = (BLR_BoilerTypes)(int)src.BoilerType;
+                dest.BoilerType = (BoilerTypes)(int)src.BoilerType;
                 dest.DesignHWST = new Temperature(src.DesignHWST);
                 DestProject.StoreBoiler(dest);
                 RaiseProgressReport();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Telvovel.eDesign.ProjectDataStorage;
+using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Configuration;
 using ValteNo.Project;
 using ValteNo.Project.ConstructionAssemblies;
@@ -189,28 +190,26 @@ namespace ValteNo.ProjectConversion
             }
         }
         
-        private void ConvertHeatRejection(legacy::ValteNo.Project.CoolingTowers.TWR_CoolingTower source, Project.HeatRejection.TWR_HeatRejection target)
+        private void ConvertHeatRejection(legacy::ValteNo.Project.CoolingTowers.TWR_CoolingTower source, Project.HeatRejection.HeatRejection target)
         {
             target.Name = source.Name;
 
-            target.AirFlow = source.AirFlow;
-            target.AirFlowUnits = source.AirFlowUnits;
-            target.CondPumpFlow = source.CondPumpFlow;
-            target.CondPumpFlowUnits = (Project.Plants.COM_FlowUOM)source.CondPumpFlowUnits;
+            // Units code 1 is the absolute quantity, any other code the quantity per ton.
+            target.AirFlow = source.AirFlowUnits == 1 ? new Airflow_CFM(source.AirFlow) : new Airflow_CFMTon(source.AirFlow);
+            target.CondPumpFlow = Flow(source.CondPumpFlow, (Project.Plants.COM_FlowUOM)source.CondPumpFlowUnits);
             target.DesignApproach = source.DesignApproach;
             target.DesignRange = source.DesignRange;
             target.DesignWetBulb = source.DesignWetBulb;
-            target.ECWTModel = (Project.HeatRejection.TWR_ModelingMethods)source.ECWTModel;
-            target.FanPower = source.FanPower;
-            target.FanPowerUnits = source.FanPowerUnits;
-            target.TowerControl = (Project.HeatRejection.TWR_ControlTypes)source.TowerControl;
+            target.HeatRejectionType = (Telvovel.eDesign.Plants.Inputs.HeatRejection.HeatRejectionTypes)source.ECWTModel;
+            target.FanPower = source.FanPowerUnits == 1 ? new Power_kW(source.FanPower) : new Power_kWPerTon(source.FanPower);
+            target.TowerControl = (Telvovel.eDesign.Plants.Inputs.HeatRejection.HeatRejectionControlTypes)source.TowerControl;
             target.LowSpdAirflow = source.LowSpdAirflow;
             target.FanElecEff = source.FanElecEff;
 
             // Only the keys present in the target's table are copied; a key missing from the
             // source table would throw here.
-            foreach (int key in target.AvgECWT.Keys.ToList<int>())
-                target.AvgECWT[key] = source.AvgECWT[key];
+            foreach (var key in target.AvgECWT.Keys.ToList())
+                target.AvgECWT[key] = source.AvgECWT[(int)key];
         }
         
         /// <summary>

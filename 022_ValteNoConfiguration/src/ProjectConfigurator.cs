@@ -6,13 +6,15 @@ using Telvovel.eDesign.ReferenceData.SpaceTypes;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Configuration.AirSystems;
 using ValteNo.Configuration.Alternatives;
-using ValteNo.Configuration.Boilers;
 using ValteNo.Configuration.Buildings;
-using ValteNo.Configuration.Chillers;
 using ValteNo.Configuration.ConstructionAssemblies;
 using ValteNo.Configuration.Doors;
-using ValteNo.Configuration.HeatRejection;
-using ValteNo.Configuration.Plants;
+using Telvovel.eDesign.Plants.Configuration.Boilers;
+using Telvovel.eDesign.Plants.Configuration.Chillers;
+using Telvovel.eDesign.Plants.Configuration.HeatRejection;
+using Telvovel.eDesign.Plants.Configuration.Plants;
+using Telvovel.eDesign.Plants.Inputs.Chillers;
+using Telvovel.eDesign.Plants.Inputs.Plants;
 using ValteNo.Configuration.Preferences;
 using ValteNo.Configuration.ReportOptions;
 using ValteNo.Configuration.Schedules;
@@ -124,10 +126,10 @@ namespace ValteNo.Configuration
             AS_Defaulter.SetDefaultAirSystem(airSystem, type);
         }
 
-        public PLT_Plant CreateDefaultPlant()
+        public Plant CreateDefaultPlant()
         {
-            PLT_Plant item = projectDataHandler.PlantCategory.Create();
-            PlantDefaults.SetDefaults(item);
+            Plant item = projectDataHandler.PlantCategory.Create();
+            PlantDefaults.SetDefaults(new PlantsProjectServiceProvider(this), item, PlantTypes.CHANGEOVER);
             return item;
         }
 
@@ -207,9 +209,9 @@ namespace ValteNo.Configuration
             return item;
         }
 
-        public BLR_Boiler CreateDefaultBoiler()
+        public Boiler CreateDefaultBoiler()
         {
-            BLR_Boiler item = projectDataHandler.BoilerCategory.Create();
+            Boiler item = projectDataHandler.BoilerCategory.Create();
             BoilerDefaults.SetToDefaults(item);
             return item;
         }
@@ -221,9 +223,9 @@ namespace ValteNo.Configuration
             return item;
         }
 
-        public TWR_HeatRejection CreateDefaultHeatRejection()
+        public HeatRejection CreateDefaultHeatRejection()
         {
-            TWR_HeatRejection item = projectDataHandler.HeatRejectionCategory.Create();
+            HeatRejection item = projectDataHandler.HeatRejectionCategory.Create();
             HeatRejectionDefaults.SetToDefaults(item);
             return item;
         }
@@ -283,24 +285,24 @@ namespace ValteNo.Configuration
             return item;
         }
 
-        public CHL_Chiller CreateDefaultChiller(CHL_ChillerTypes chillerType = CHL_ChillerTypes.CT_WATER_COOLED_CENTRIFUGAL)
+        public Chiller CreateDefaultChiller(ChillerTypes chillerType = ChillerTypes.WATER_COOLED_CENTRIFUGAL)
         {
-            CHL_Chiller item = projectDataHandler.ChillerCategory.Create();
-            ChillerDefaults.SetToDefaults(chillerType, item);
+            Chiller item = projectDataHandler.ChillerCategory.Create();
+            ChillerDefaults.SetToDefaults(item, chillerType);
             return item;
         }
-        public void SetChillerDXFCDefaults(CHL_DXFCOptions dxfcOption, CHL_Chiller chiller)
+        public void SetChillerDXFCDefaults(ChillerFreeCoolingOptions dxfcOption, Chiller chiller)
         {
-            ChillerDefaults.SetDXFCDefaults(dxfcOption, chiller);
+            ChillerDefaults.SetFreeClgDefaults(chiller, dxfcOption);
         }
         /// <summary>
         /// Use only for changing Chiller Type in UI
         /// </summary>
         /// <param name="chillerType"></param>
         /// <param name="chiller"></param>
-        public void SetChillerToDefaultsByType(CHL_ChillerTypes chillerType, CHL_Chiller chiller)
+        public void SetChillerToDefaultsByType(ChillerTypes chillerType, Chiller chiller)
         {
-            ChillerDefaults.SetToDefaults(chillerType, chiller);
+            ChillerDefaults.SetToDefaults(chiller, chillerType);
         }
 
         public PRF_ProjectPrefs CreateDefaultPreferences()
@@ -354,14 +356,14 @@ namespace ValteNo.Configuration
             return item;
         }
         
-        public PlantDesignResults CreateDefaultPlantDesignResults(PLT_Plant plant)
+        public PlantDesignResults CreateDefaultPlantDesignResults(Plant plant)
         {
             PlantDesignResults item = projectDataHandler.PlantDesignResultsCategory.Create();
             item.Name = plant.Name;
             return item;
         }
 
-        public PlantEnergyResults CreateDefaultPlantEnergyResults(PLT_Plant plant)
+        public PlantEnergyResults CreateDefaultPlantEnergyResults(Plant plant)
         {
             PlantEnergyResults item = projectDataHandler.PlantEnergyResultsCategory.Create();
             item.Name = plant.Name;
@@ -418,16 +420,16 @@ namespace ValteNo.Configuration
             return spaceTypeConfigurator;
         }
 
-        public PLT_Plant RetrievePlant(ItemID id)
+        public Plant RetrievePlant(ItemID id)
         {
-            PLT_Plant item = projectDataHandler.PlantCategory.Retrieve(id);
+            Plant item = projectDataHandler.PlantCategory.Retrieve(id);
             // References to schedules that are no longer indexed are cleared on load, so the plant
             // never carries a dangling ID.
-            if (!ProjectIndex.ScheduleIndex.Contains(item.ServiceHotWaterDetails.UsageScheduleID))
-                item.ServiceHotWaterDetails.UsageScheduleID = ItemID.Empty;
+            if (!ProjectIndex.ScheduleIndex.Contains(item.SHWUsageScheduleID))
+                item.SHWUsageScheduleID = ItemID.Empty;
 
-            if (!ProjectIndex.ScheduleIndex.Contains(item.ServiceHotWaterDetails.StoredHWPrioritySchedID))
-                item.ServiceHotWaterDetails.StoredHWPrioritySchedID = ItemID.Empty;
+            if (!ProjectIndex.ScheduleIndex.Contains(item.SHWStoredHWPrioritySchedID))
+                item.SHWStoredHWPrioritySchedID = ItemID.Empty;
 
             // If they don't still exist, remove, from list
             List<ItemID> list = new List<ItemID>();
@@ -443,42 +445,41 @@ namespace ValteNo.Configuration
             }
 
             // If any index dependencies are set to ID's not in the Project Index anymore, set them to empty
-            if (!ProjectIndex.HeatRejectionIndex.Contains(item.Details.SharedTowerID))
-                item.Details.SharedTowerID = ItemID.Empty;
+            if (!ProjectIndex.HeatRejectionIndex.Contains(item.SharedTowerID))
+                item.SharedTowerID = ItemID.Empty;
 
 
             // A remote-source setting also clears the boiler ID, even when that boiler still
             // exists.
-            if (item.Details.SharedBoilerIsRemoteSource || !ProjectIndex.BoilerIndex.Contains(item.Details.SharedBoilerID))
-                item.Details.SharedBoilerID = ItemID.Empty;
+            if (item.SharedBoilerIsRemoteSource || !ProjectIndex.BoilerIndex.Contains(item.SharedBoilerID))
+                item.SharedBoilerID = ItemID.Empty;
 
-            if (item.Details.SharedAuxHtgIsRemoteSource || !ProjectIndex.BoilerIndex.Contains(item.Details.SharedAuxHtgID))
-                item.Details.SharedAuxHtgID = ItemID.Empty;
+            if (item.SharedAuxHtgIsRemoteSource || !ProjectIndex.BoilerIndex.Contains(item.SharedAuxHtgID))
+                item.SharedAuxHtgID = ItemID.Empty;
 
-            VerifyEqpt(item.Details.CoolingEqpt);
-            VerifyEqpt(item.Details.HeatingEqpt);
-            VerifyEqpt(item.Details.HeatRecEqpt);
+            VerifyEqpt(item.CoolingEqpt);
+            VerifyEqpt(item.HeatingEqpt);
+            VerifyEqpt(item.HeatRecEqpt);
 
-            // This must be set before SetFlags for the same reason as for air systems: the
-            // property is static and shared by all configurators.
-            PlantOutflagRules.ProjectConfigurator = this;
-            PlantOutflagRules.SetFlags(item);
+            // The flags are replaced, not merged, so a flag that no longer applies is dropped.
+            item.OutputFlags.Clear();
+            item.OutputFlags.UnionWith(PlantOutflagRules.GetFlags(new PlantsProjectServiceProvider(this), item));
 
             return item;
         }
 
-        private void VerifyEqpt(PLT_EquipmentList eqptList)
+        private void VerifyEqpt(EquipmentList eqptList)
         {
             BoilerIndex boilers = ProjectIndex.BoilerIndex;
             ChillerIndex chillers = ProjectIndex.ChillerIndex;
             HeatRejectionIndex towers = ProjectIndex.HeatRejectionIndex;
 
-            foreach (PLT_EquipmentList.EquipmentItem eqpt in eqptList)
+            foreach (EquipmentItem eqpt in eqptList)
             {
-                if (eqpt.Category == CategoryType.Boiler && !boilers.Contains(eqpt.ID))
+                if (eqpt.Category == PlantEquipmentCategory.Boiler && !boilers.Contains(eqpt.ID))
                     eqpt.ID = ItemID.Empty;
 
-                if (eqpt.Category == CategoryType.Chiller && !chillers.Contains(eqpt.ID))
+                if (eqpt.Category == PlantEquipmentCategory.ChillerOrHeatPump && !chillers.Contains(eqpt.ID))
                     eqpt.ID = ItemID.Empty;
 
                 // The tower link is checked for every piece of equipment, whatever its category.
@@ -504,9 +505,9 @@ namespace ValteNo.Configuration
             return item;
         }
 
-        public BLR_Boiler RetrieveBoiler(ItemID id)
+        public Boiler RetrieveBoiler(ItemID id)
         {
-            BLR_Boiler item = projectDataHandler.BoilerCategory.Retrieve(id);
+            Boiler item = projectDataHandler.BoilerCategory.Retrieve(id);
             return item;
         }
 
@@ -550,9 +551,9 @@ namespace ValteNo.Configuration
             return item;
         }
 
-        public TWR_HeatRejection RetrieveHeatRejection(ItemID id)
+        public HeatRejection RetrieveHeatRejection(ItemID id)
         {
-            TWR_HeatRejection item = projectDataHandler.HeatRejectionCategory.Retrieve(id);
+            HeatRejection item = projectDataHandler.HeatRejectionCategory.Retrieve(id);
             return item;
         }
 
@@ -585,9 +586,9 @@ namespace ValteNo.Configuration
             return item;
         }
 
-        public CHL_Chiller RetrieveChiller(ItemID id)
+        public Chiller RetrieveChiller(ItemID id)
         {
-            CHL_Chiller item = projectDataHandler.ChillerCategory.Retrieve(id);
+            Chiller item = projectDataHandler.ChillerCategory.Retrieve(id);
             return item;
         }
 
@@ -693,12 +694,12 @@ namespace ValteNo.Configuration
             airSystemCache.Set(item);
         }
 
-        public void StorePlant(PLT_Plant item)
+        public void StorePlant(Plant item)
         {
             StorePlantWithoutDependencyUpdates(item);
             UpdateDepencenciesOf(item.Category, item.ID);
         }
-        public void StorePlantWithoutDependencyUpdates(PLT_Plant item)
+        public void StorePlantWithoutDependencyUpdates(Plant item)
         {
             PrepItemForSave(item);
             projectDataHandler.PlantCategory.Store(item);
@@ -749,7 +750,7 @@ namespace ValteNo.Configuration
             UpdateDepencenciesOf(item.Category, item.ID);
         }
 
-        public void StoreBoiler(BLR_Boiler item)
+        public void StoreBoiler(Boiler item)
         {
             PrepItemForSave(item);
             projectDataHandler.BoilerCategory.Store(item);
@@ -766,7 +767,7 @@ namespace ValteNo.Configuration
             spaceModelCache.Set(item);
         }
 
-        public void StoreHeatRejection(TWR_HeatRejection item)
+        public void StoreHeatRejection(HeatRejection item)
         {
             PrepItemForSave(item);
             projectDataHandler.HeatRejectionCategory.Store(item);
@@ -801,7 +802,7 @@ namespace ValteNo.Configuration
             UpdateDepencenciesOf(item.Category, item.ID);
         }
 
-        public void StoreChiller(CHL_Chiller item)
+        public void StoreChiller(Chiller item)
         {
             PrepItemForSave(item);
             projectDataHandler.ChillerCategory.Store(item);
@@ -913,7 +914,7 @@ namespace ValteNo.Configuration
             PrepItemForImport(item);
             StoreAirSystem(item); // No unique ItemID
         }
-        public void ImportPlant(PLT_Plant item)
+        public void ImportPlant(Plant item)
         {
             PrepItemForImport(item);
             StorePlant(item); // No unique ItemID
@@ -936,13 +937,13 @@ namespace ValteNo.Configuration
             StoreShade(item);
         }
 
-        public void ImportBoiler(BLR_Boiler item)
+        public void ImportBoiler(Boiler item)
         {
             PrepItemForImport(item);
             StoreBoiler(item);
         }
 
-        public void ImportHeatRejection(TWR_HeatRejection item)
+        public void ImportHeatRejection(HeatRejection item)
         {
             PrepItemForImport(item);
             StoreHeatRejection(item);
@@ -972,7 +973,7 @@ namespace ValteNo.Configuration
             StoreFuelRate(item);
         }
 
-        public void ImportChiller(CHL_Chiller item)
+        public void ImportChiller(Chiller item)
         {
             PrepItemForImport(item);
             StoreChiller(item);
@@ -1093,9 +1094,9 @@ namespace ValteNo.Configuration
             AS_AirSystem item = RetrieveAirSystem(id);
             return SetupItemAsDuplicate(item);
         }
-        public PLT_Plant DuplicatePlant(ItemID id)
+        public Plant DuplicatePlant(ItemID id)
         {
-            PLT_Plant item = RetrievePlant(id);
+            Plant item = RetrievePlant(id);
             return SetupItemAsDuplicate(item);
         }
         public SCH_Schedule DuplicateSchedule(ItemID id)
@@ -1113,9 +1114,9 @@ namespace ValteNo.Configuration
             SHD_Shade item = RetrieveShade(id);
             return SetupItemAsDuplicate(item);
         }
-        public BLR_Boiler DuplicateBoiler(ItemID id)
+        public Boiler DuplicateBoiler(ItemID id)
         {
-            BLR_Boiler item = RetrieveBoiler(id);
+            Boiler item = RetrieveBoiler(id);
             return SetupItemAsDuplicate(item);
         }
 
@@ -1130,9 +1131,9 @@ namespace ValteNo.Configuration
             return SetupItemAsDuplicate(item);
         }
 
-        public TWR_HeatRejection DuplicateHeatRejection(ItemID id)
+        public HeatRejection DuplicateHeatRejection(ItemID id)
         {
-            TWR_HeatRejection item = RetrieveHeatRejection(id);
+            HeatRejection item = RetrieveHeatRejection(id);
             return SetupItemAsDuplicate(item);
         }
 
@@ -1170,9 +1171,9 @@ namespace ValteNo.Configuration
             return SetupItemAsDuplicate(item);
         }
 
-        public CHL_Chiller DuplicateChiller(ItemID id)
+        public Chiller DuplicateChiller(ItemID id)
         {
-            CHL_Chiller item = RetrieveChiller(id);
+            Chiller item = RetrieveChiller(id);
             return SetupItemAsDuplicate(item);
         }
 

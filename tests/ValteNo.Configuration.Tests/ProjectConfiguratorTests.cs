@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using Telvovel.eDesign.Plants.Inputs.Chillers;
 using ValteNo.Configuration.Weather;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
@@ -54,7 +55,7 @@ namespace ValteNo.Configuration.Tests
 
             var vav = pc.CreateDefaultAirSystem(AS_SystemTypes.ST_VAV);
             pc.StoreAirSystem(vav);
-            var chiller = pc.CreateDefaultChiller(CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCROLL);
+            var chiller = pc.CreateDefaultChiller(ChillerTypes.AIR_COOLED_PACKAGED_SCROLL);
             pc.StoreChiller(chiller);
             var wall = pc.CreateDefaultWall(WallAssemblyTypes.ExteriorHeavy);
             pc.StoreConstructionAssembly(wall);
@@ -68,7 +69,7 @@ namespace ValteNo.Configuration.Tests
                 (sys.CoolSys.Used, sys.CoolSys.SupAirSpec, sys.CoolSys.SupAirVal, sys.CoolSys.SupAirReset));
             Assert.Equal(AS_VentilationReclaimTypes.VentRecUnused, sys.VentReclaim.ReclaimType);
             var ch = reopened.RetrieveChiller(chiller.ID);
-            Assert.Equal(("A/C Packaged Scroll", CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCROLL), (ch.Name, ch.ChillerType));
+            Assert.Equal(("Default Chiller", ChillerTypes.AIR_COOLED_PACKAGED_SCROLL), (ch.Name, ch.ChillerType));
             Assert.Equal((1.628f, 1.2f), (ch.CoolingMode.PerfMap.MapPower[1][1], ch.CoolingMode.PerfMap.MapPower[2][1]));
             var w = reopened.RetrieveConstructionAssembly(wall.ID);
             Assert.Equal(("Default Wall", WallAssemblyTypes.ExteriorHeavy), (w.Name, w.WallType));
@@ -96,11 +97,11 @@ namespace ValteNo.Configuration.Tests
         public void EachChillerTypeGetsItsOwnDefaults()
         {
             var pc = NewProject(folder);
-            foreach (var type in Enum.GetValues(typeof(CHL_ChillerTypes)).Cast<CHL_ChillerTypes>().Where(t => t.ToString().StartsWith("CT_")))
+            foreach (var type in Enum.GetValues(typeof(ChillerTypes)).Cast<ChillerTypes>().Where(t => t.ToString().Contains("_COOLED_")))
             {
                 var chiller = pc.CreateDefaultChiller(type);
                 Assert.Equal(type, chiller.ChillerType);
-                Assert.Equal((CHL_FunctionTypes.FT_CoolingOnly, CHL_DataSourceTypes.IS_USER_DEFINED), (chiller.FunctionType, chiller.DesInputSource));
+                Assert.Equal((ChillerFunctionTypes.CoolingOnly, ChillerDataSources.IS_USER_DEFINED), (chiller.FunctionType, chiller.DesInputSource));
             }
         }
 

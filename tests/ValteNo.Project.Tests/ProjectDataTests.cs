@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using Telvovel.eDesign.Plants.Configuration.Chillers;
+using Telvovel.eDesign.Plants.Configuration.HeatRejection;
+using Telvovel.eDesign.Plants.Inputs.Chillers;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project;
 using ValteNo.Project.Plants;
@@ -152,13 +155,14 @@ namespace ValteNo.Project.Tests
             p.BuildingCategory.Store(building);
             var chiller = p.ChillerCategory.Create();
             NoLinks(chiller);
+            ChillerDefaults.SetToDefaults(chiller, ChillerTypes.WATER_COOLED_CENTRIFUGAL);
             chiller.Name = "CH-1";
-            chiller.HeatingMode.CondFlowUnits = COM_FlowUOM.FLOW_DeltaT;
+            chiller.HeatingMode.CondFlow = new TemperatureDelta(10);
             p.ChillerCategory.Store(chiller);
 
             var reopened = new ProjectDataHandler(folder);
             Assert.Equal(Buildings.BuildingTypes.BuildingShell, reopened.Index.BuildingIndex[building.ID].Type);
-            Assert.Equal(COM_FlowUOM.FLOW_DeltaT, reopened.Index.ChillerIndex[chiller.ID].CondFlowUnitsHtg);
+            Assert.Equal(UnitConversionIDs.DELTA_T, reopened.Index.ChillerIndex[chiller.ID].CondFlowUnitsHtg);
         }
 
         [Fact]
@@ -173,9 +177,9 @@ namespace ValteNo.Project.Tests
             RoundTrip(p, p.SpaceTypeCategory, h => h.Index.SpaceTypeIndex);
             RoundTrip(p, p.ElectricRateCategory, h => h.Index.ElectricRateIndex);
             RoundTrip(p, p.FuelRateCategory, h => h.Index.FuelRateIndex);
-            RoundTrip(p, p.ChillerCategory, h => h.Index.ChillerIndex);
+            RoundTrip(p, p.ChillerCategory, h => h.Index.ChillerIndex, c => ChillerDefaults.SetToDefaults(c, ChillerTypes.WATER_COOLED_CENTRIFUGAL));
             RoundTrip(p, p.BoilerCategory, h => h.Index.BoilerIndex, b => { b.BoilerOutput = new Power_MBH(500); b.HotWaterFlow = new TemperatureDelta(20); });
-            RoundTrip(p, p.HeatRejectionCategory, h => h.Index.HeatRejectionIndex);
+            RoundTrip(p, p.HeatRejectionCategory, h => h.Index.HeatRejectionIndex, HeatRejectionDefaults.SetToDefaults);
             RoundTrip(p, p.PlantCategory, h => h.Index.PlantIndex);
             RoundTrip(p, p.BuildingCategory, h => h.Index.BuildingIndex);
             RoundTrip(p, p.ExtrudedBuildingCategory, h => h.Index.ExtrudedBuildingIndex);

@@ -11,7 +11,7 @@ namespace ValteNo.Configuration
     /// Adapts ProjectConfigurator lookups to the plant design module's interface, translating ids
     /// to ItemID.
     /// </summary>
-    internal class PlantsProjectServiceProvider : IProjectServiceProvider2
+    public class PlantsProjectServiceProvider : IProjectServiceProvider2
     {
         private readonly ProjectConfigurator projectConfigurator;
 

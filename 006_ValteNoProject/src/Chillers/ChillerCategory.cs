@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Telvovel.eDesign.Enums;
-using Telvovel.eDesign.Constants;
 using ValteNo.Project.ProjectIndex;
-using Telvovel.eDesign.Utilities;
 
 namespace ValteNo.Project.Chillers
 {        

@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using Telvovel.eDesign.Contracts;
 using Telvovel.eDesign.DataStructures;
 using ValteNo.Project.ProjectIndex;
-using Telvovel.eDesign.Utilities;
 
 namespace ValteNo.Project.HeatRejection
 {

@@ -99,7 +99,7 @@ namespace ValteNo.Project.Plants
                     case PlantEquipmentCategory.Boiler:
                         cat = CategoryType.Boiler;
                         break;
-                    case PlantEquipmentCategory.Chiller:
+                    case PlantEquipmentCategory.ChillerOrHeatPump:
                         cat = CategoryType.Chiller;
                         break;
                     default:

@@ -11,9 +11,9 @@ namespace ValteNo.Project.Boilers
 	{
 		string WorkPath { get; }
 
-		BLR_Boiler Create();
-		BLR_Boiler Retrieve(ItemID id);
-		void Store(BLR_Boiler item);
+		Boiler Create();
+		Boiler Retrieve(ItemID id);
+		void Store(Boiler item);
 		void Delete(ItemID id);
 	}
 }

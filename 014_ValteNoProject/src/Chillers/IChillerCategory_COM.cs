@@ -11,9 +11,9 @@ namespace ValteNo.Project.Chillers
 	{
 		string WorkPath { get; }
 
-		CHL_Chiller Create();
-		CHL_Chiller Retrieve(ItemID id);
-		void Store(CHL_Chiller item);
+		Chiller Create();
+		Chiller Retrieve(ItemID id);
+		void Store(Chiller item);
 		void Delete(ItemID id);
 	}
 }

@@ -11,9 +11,9 @@ namespace ValteNo.Project.HeatRejection
 	{
 		string WorkPath { get; }
 
-		TWR_HeatRejection Create();
-		TWR_HeatRejection Retrieve(ItemID id);
-		void Store(TWR_HeatRejection item);
+		HeatRejection Create();
+		HeatRejection Retrieve(ItemID id);
+		void Store(HeatRejection item);
 		void Delete(ItemID id);
 	}
 }

@@ -11,9 +11,9 @@ namespace ValteNo.Project.Plants
 	{
 		string WorkPath { get; }
 
-		PLT_Plant Create();
-		PLT_Plant Retrieve(ItemID id);
-		void Store(PLT_Plant item);
+		Plant Create();
+		Plant Retrieve(ItemID id);
+		void Store(Plant item);
 		void Delete(ItemID id);
 	}
 }

@@ -12,7 +12,7 @@ namespace ValteNo.Project.ProjectIndex;
 [ClassInterface(ClassInterfaceType.AutoDual), ComVisible(true), Guid("32AA4641-A818-4F69-8D16-6E1E467C8CB7")]
 public class BoilerIndexItem : MultiIndexItem
 {
-    public BLR_FuelTypes FuelType { get; internal set; }
+    public Telvovel.eDesign.Plants.Inputs.EnergySources FuelType { get; internal set; }
     public double BoilerOutput { get; internal set; }
     public double HotWaterFlow { get; internal set; }
     public bool AutoSizeCapacity { get; internal set; }

@@ -14,18 +14,18 @@ namespace ValteNo.Project.ProjectIndex;
 [ClassInterface(ClassInterfaceType.AutoDual), ComVisible(true), Guid("CB28CBE9-FA5D-4638-9A8E-09C16122DCF1")]
 public class ChillerIndexItem : MultiIndexItem
 {
-   public CHL_FunctionTypes FunctionType { get; internal set; }
-   public CHL_ChillerTypes ChillerType { get; internal set; }
-   public CHL_FuelTypes FuelType { get; internal set; }
+   public Telvovel.eDesign.Plants.Inputs.Chillers.ChillerFunctionTypes FunctionType { get; internal set; }
+   public Telvovel.eDesign.Plants.Inputs.Chillers.ChillerTypes ChillerType { get; internal set; }
+   public Telvovel.eDesign.Plants.Inputs.EnergySources FuelType { get; internal set; }
    public Boolean AutoSizeCapacity { get; internal set; }
    public Double FLCapacityClg { get; internal set; }
    public Double FLCapacityHtg { get; internal set; }
    public Double EvapFlowClg { get; internal set; }
-   public COM_FlowUOM EvapFlowUnitsClg { get; internal set; }
+   public UnitConversionIDs EvapFlowUnitsClg { get; internal set; }
    public Double EvapFlowHtg { get; internal set; }
-   public COM_FlowUOM EvapFlowUnitsHtg { get; internal set; }
+   public UnitConversionIDs EvapFlowUnitsHtg { get; internal set; }
    public Double CondFlowClg { get; internal set; }
-   public COM_FlowUOM CondFlowUnitsClg { get; internal set; }
+   public UnitConversionIDs CondFlowUnitsClg { get; internal set; }
    public Double CondFlowHtg { get; internal set; }
-   public COM_FlowUOM CondFlowUnitsHtg { get; internal set; }
+   public UnitConversionIDs CondFlowUnitsHtg { get; internal set; }
 }

@@ -11,7 +11,7 @@ namespace ValteNo.Project.ProjectIndex;
 [ClassInterface(ClassInterfaceType.AutoDual), ComVisible(true), Guid("DCE02FCC-DA79-4E48-B2A0-6D721A7BA6BF")]
 public class HeatRejectionIndexItem : MultiIndexItem
 {
-   public TWR_ModelingMethods ECWTModel { get; internal set; }
+   public Telvovel.eDesign.Plants.Inputs.HeatRejection.HeatRejectionTypes ECWTModel { get; internal set; }
    public Double CondPumpFlow { get; internal set; }
-   public COM_FlowUOM CondPumpFlowUnits { get; internal set; }
+   public Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs CondPumpFlowUnits { get; internal set; }
 }

@@ -65,7 +65,7 @@ namespace ValteNo.Project.ProjectIndex
     [ClassInterface(ClassInterfaceType.AutoDual), ComVisible(true), Guid(COMGUIDs.PlantIndexItem)]
     public class PlantIndexItem : MultiIndexItem
     {
-        public PLT_PlantTypes Type { get; internal set; }
+        public Telvovel.eDesign.Plants.Inputs.Plants.PlantTypes Type { get; internal set; }
     }
 
     [ClassInterface(ClassInterfaceType.AutoDual), ComVisible(true), Guid(COMGUIDs.ScheduleIndexItem)]

@@ -1,6 +1,6 @@
 using Telvovel.eDesign.DataStructures;
 using Telvovel.eDesign.Enums;
-using static ValteNo.Project.CalculationResults.OutflagRepository;
+using Telvovel.eDesign.Plants.Configuration.Plants;
 using ValteNo.Project.Schedules;
 using Newtonsoft.Json;
 using System;

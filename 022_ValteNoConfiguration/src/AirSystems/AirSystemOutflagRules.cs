@@ -97,7 +97,7 @@ namespace ValteNo.Configuration.AirSystems
 				// here after clearing the list.
 				if (boilerIndex.Contains(sys.WCVPACSystem.BoilerID))
 				{
-					fuelType = boilerIndex[sys.WCVPACSystem.BoilerID].FuelType;
+					fuelType = (BLR_FuelTypes)boilerIndex[sys.WCVPACSystem.BoilerID].FuelType;
 				}
 				else
 				{

@@ -134,8 +134,8 @@ namespace ValteNo.Configuration.Alternatives
                 {
                     // Steam boiler and central geothermal heat pump plants never give linked
                     // systems here, whatever systems they hold.
-                    case PLT_PlantTypes.PT_STEAM_BOILER:
-                    case PLT_PlantTypes.CentralGeothermalHeatPump:
+                    case Telvovel.eDesign.Plants.Inputs.Plants.PlantTypes.STEAM_BOILER:
+                    case Telvovel.eDesign.Plants.Inputs.Plants.PlantTypes.Geothermal:
                         break;
                     default:
                         foreach (var systemid in _ProjectConfigurator.RetrievePlant(id).SystemIDs)

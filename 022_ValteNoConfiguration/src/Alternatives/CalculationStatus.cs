@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Telvovel.eDesign.DataStructures;
+using Telvovel.eDesign.Plants.Inputs.Plants;
 using ValteNo.Project;
 using ValteNo.Project.Alternatives;
 using ValteNo.Project.ProjectIndex;
@@ -230,7 +231,7 @@ namespace ValteNo.Configuration.Alternatives
                     {
                         // Plants that supply only service hot water do not depend on air system
                         // results, so they are never reset by space model statuses.
-                        if (!plnt.SuppliesOnlySHW)
+                        if (!plnt.SuppliesOnlySHW())
                         {
                             var spModID = ProjectConfigurator.ProjectIndex.AirSystemIndex[sysID].SpaceModelID;
                             if (alt.SpaceModelStatuses[spModID].DesignStatus != ALT_Alternative.Statuses.Calculated)

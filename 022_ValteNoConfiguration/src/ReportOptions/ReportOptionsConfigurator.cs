@@ -228,9 +228,9 @@ namespace ValteNo.Configuration.ReportOptions
                 ItemID plantId = altPlantCombo.Value.Single();
                 // The plant ID has already been checked against the plant index during
                 // reconciliation, which is why the retrieved plant is used without a null check.
-                PLT_Plant plant = ProjectConfigurator.RetrievePlant(plantId);
+                Plant plant = ProjectConfigurator.RetrievePlant(plantId);
                 RptOptions.PltSim.OutputFlagList.Clear();
-                RptOptions.PltSim.OutputFlagList.AddRange(plant.General.OutputFlags);
+                RptOptions.PltSim.OutputFlagList.AddRange(plant.OutputFlags);
             }
             else
             {

@@ -137,11 +137,11 @@ namespace ValteNo.Configuration.ReportOptions
       // The simulation summary is the only plant simulation report with text output by default.
       rptopts.Options[PLANT_SIM_REPORT_TYPES.SIMULATION_SUMMARY].TextReportSelected = true;
 
-      // Same three mean zone temperature graph flags as the air system simulation defaults.
+      // Three copies of the plant chilled water load graph flag (plant flags are the plant engine's Outflags).
       rptopts.GraphFlagList.Clear();
       for (int index = 0; index < 3; index++)
       {
-        rptopts.GraphFlagList.Add(OutflagRepository.Outflags.OUT_TZONE_MEAN);
+        rptopts.GraphFlagList.Add(Telvovel.eDesign.Plants.Configuration.Plants.Outflags.PlantChilledWaterCoilLoad);
       }
     }
 

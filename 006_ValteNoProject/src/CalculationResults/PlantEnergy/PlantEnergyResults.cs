@@ -4,6 +4,7 @@ using Telvovel.eDesign;
 using Telvovel.eDesign.DataStructures;
 using Telvovel.eDesign.Plants.Configuration.Plants;
 using ValteNo.Project.Schedules;
+using Months = ValteNo.Project.Schedules.Months;
 using Newtonsoft.Json;
 
 namespace ValteNo.Project.CalculationResults.PlantEnergy

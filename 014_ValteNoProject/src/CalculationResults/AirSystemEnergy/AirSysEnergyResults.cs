@@ -37,7 +37,7 @@ namespace ValteNo.Project.CalculationResults.AirSystemEnergy
 
         public AS_LEEDUnmetLoads LEEDUnmetLoads { get; } = new AS_LEEDUnmetLoads();
 
-        public HourlyResults HourlyResults { get; } = new HourlyResults();
+        public HourlyResults<OutflagRepository.Outflags> HourlyResults { get; } = new HourlyResults<OutflagRepository.Outflags>();
 
         public AnnualEnergy8760B IsLoadUnmetLEEDClg { get; } = new AnnualEnergy8760B();
 
