@@ -604,12 +604,12 @@ namespace ValteNo.GUI
 				var eventEnabled = this.eventsEnabled;
 				this.eventsEnabled = false;
 
-				Dictionary<OutflagRepository.Outflags, string> outflags;
+				Dictionary<Telvovel.eDesign.Plants.Configuration.Plants.Outflags, string> outflags;
 				this.SetupGraphSpecifications(this.ViewController.Options.PltSim.OutputFlags, out outflags);		// same dictionary output flags in Energy Results
 
 				this.eventsEnabled = eventEnabled;
 
-				this.SetupGraphFlags<OutflagRepository.Outflags>(this.chkboxPlantSimGraphSpecs, this.ViewController.Options.PltSim.GraphFlagList, outflags);	// this is to set the checked and unchecked flags in the graph specifications
+				this.SetupGraphFlags<Telvovel.eDesign.Plants.Configuration.Plants.Outflags>(this.chkboxPlantSimGraphSpecs, this.ViewController.Options.PltSim.GraphFlagList, outflags);	// this is to set the checked and unchecked flags in the graph specifications
 
 				this.chkboxPlantSimGraphSpecs.Visible = true;								// make this visible when user selected a plant alternatives
 				if (this.ViewController.Options.PltSim.TotalGraphReports > 0)

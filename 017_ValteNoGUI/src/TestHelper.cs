@@ -32,7 +32,7 @@ namespace ValteNo.GUI
     public class TestHelper
     {
         private ProjectConfigurator ma;
-        private List<OutflagRepository.Outflags> mb;
+        private List<Outflags> mb;
         private List<OutflagRepository.Outflags> mc;
         private List<string> md;
         private List<DesignDataFlags> me;
@@ -40,7 +40,7 @@ namespace ValteNo.GUI
 
         public TestHelper()
         {
-            mb = new List<OutflagRepository.Outflags>();
+            mb = new List<Outflags>();
             mc = new List<OutflagRepository.Outflags>();
             md = new List<string>();
             me = new List<DesignDataFlags>();
@@ -60,7 +60,7 @@ namespace ValteNo.GUI
         }
 
         [ComVisible(false)]
-        public List<OutflagRepository.Outflags> PlantOutputFlags
+        public List<Outflags> PlantOutputFlags
         {
             get
             {
@@ -271,9 +271,9 @@ namespace ValteNo.GUI
                         {
                             var plant = ProjectConfig.RetrievePlant(id);
                             if (PlantOutputFlags.Count == 0)
-                                PlantOutputFlags.AddRange(plant.General.OutputFlags);
+                                PlantOutputFlags.AddRange(plant.OutputFlags);
                             else
-                                PlantOutputFlags = PlantOutputFlags.Union(plant.General.OutputFlags).ToList();
+                                PlantOutputFlags = PlantOutputFlags.Union(plant.OutputFlags).ToList();
                         }
                     }
                 }

@@ -203,7 +203,7 @@ namespace C1.Win.C1FlexGrid
             }
 
             // Columns keep their settings where one of the same name is there already.
-            var old = Cols.Items.Skip(Cols.Fixed).ToDictionary(c => c.Name, c => c);
+            var old = Cols.Items.Skip(Cols.Fixed).Where(c => !string.IsNullOrEmpty(c.Name)).GroupBy(c => c.Name).ToDictionary(g => g.Key, g => g.First());
             int fixedCols = Cols.Fixed;
             Cols.Items.RemoveRange(fixedCols, Cols.Items.Count - fixedCols);
             foreach (PropertyDescriptor p in props)

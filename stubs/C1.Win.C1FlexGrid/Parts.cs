@@ -92,7 +92,8 @@ namespace C1.Win.C1FlexGrid
         public bool AllowSorting { get; set; } = true;
         public int MinWidth { get; set; }
         public int Width { get => width; set => width = value; }
-        public CellStyle StyleDisplay => Style ?? Grid?.Styles.Normal;
+        /// <summary>The column's own style, made on first use, so that settings made through it stay with the column.</summary>
+        public CellStyle StyleDisplay => Style ?? (Grid == null ? null : Style = Grid.Styles.Add(null));
         internal PropertyDescriptor Property;
         internal int WidthDisplay => width >= 0 ? width : Grid.Cols.DefaultSize;
 
@@ -136,7 +137,19 @@ namespace C1.Win.C1FlexGrid
             }
         }
 
-        public int Fixed { get; set; }
+        private int fixedCount;
+
+        /// <summary>More fixed rows are inserted above the scrollable ones (a bound grid keeps its item rows); columns are only made up to the count.</summary>
+        public int Fixed
+        {
+            get => fixedCount;
+            set
+            {
+                for (int i = fixedCount; i < value; i++)
+                    if (this is RowCollection) Insert(i); else if (Items.Count <= i) Add();
+                fixedCount = value;
+            }
+        }
         public int Frozen { get; set; }
         public int DefaultSize { get; set; }
         public int MinSize { get; set; }

@@ -6,8 +6,11 @@ using System.Windows.Forms;
 namespace C1.Win.C1Input
 {
     /// <summary>A check box whose Value is its checked state as a bool.</summary>
-    public class C1CheckBox : CheckBox
+    public class C1CheckBox : CheckBox, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         public BorderStyle BorderStyle { get; set; }
 
         public object Value

@@ -28,6 +28,7 @@ namespace Fluent
     }
 
     /// <summary>One tab of the ribbon; its content is a row of group boxes.</summary>
+    [ContentProperty("Groups")]
     public class RibbonTabItem : TabItem
     {
         public static readonly DependencyProperty IsOpenProperty = DependencyProperty.Register(

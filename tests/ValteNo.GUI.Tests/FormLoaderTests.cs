@@ -5,14 +5,15 @@ using System.Linq;
 using System.Windows.Forms;
 using ValteNo.Configuration;
 using ValteNo.Project;
-using ValteNo.Project.ReportOptions;
 using Xunit;
 
 namespace ValteNo.GUI.Tests
 {
     /// <summary>
     /// The host's form jobs, through CSharpFormLoader with a new project; each dialog is closed by code
-    /// once it is up (under Xvfb), so the job runs from loading the form to its result.
+    /// once it is up (under Xvfb), so the job runs from loading the form to its result. The space model
+    /// and report options forms hold WPF parts (an ElementHost, a WPF zone editor): Mono has no WPF, so
+    /// they can't load here and have no test.
     /// </summary>
     public class FormLoaderTests : IDisposable
     {
@@ -45,32 +46,12 @@ namespace ValteNo.GUI.Tests
         }
 
         [Fact]
-        public void ShowSpaceModelForm_ShowsTheSpaceModelForm()
-        {
-            var spaceModel = loader.ProjectConfigurator.CreateDefaultSpaceModel();
-
-            DialogResult result = loader.ShowSpaceModelForm(0, spaceModel);
-
-            Assert.Equal(DialogResult.Cancel, result);
-            Assert.Contains("SpaceModelProperties", shown);
-        }
-
-        [Fact]
         public void ShowSpaceTypesForm_ShowsTheSpaceTypesForm()
         {
             DialogResult result = loader.ShowSpaceTypesForm(0);
 
             Assert.Equal(DialogResult.Cancel, result);
             Assert.Contains("SpaceTypeProperties", shown);
-        }
-
-        [Fact]
-        public void ShowReportOptionsForm_ShowsTheReportOptionsForm()
-        {
-            DialogResult result = loader.ShowReportOptionsForm(0, loader.CreateItemIDList(), ReportOptionsMode.Design);
-
-            Assert.Equal(DialogResult.Cancel, result);
-            Assert.Contains("ReportOptionsProperties", shown);
         }
     }
 }

@@ -28,7 +28,7 @@ namespace ValteNo.GUI.SpaceTypes
 {
     internal class SpaceTypeProperties : Form
     {
-        private const int WM_HAP_SELECT_SCHEDULE = 1025;
+        private const int WM_HAP_SELECT_SCHEDULE = 0x8001;    // WM_APP + 1: under Mono, WM_USER + 1 (1025) is its own mouse-enter message
         private const uint WM_HAP_SELECT_SPACE_TYPE = 1026u;
 
         private readonly ProjectConfigurator m_projectConfigurator;

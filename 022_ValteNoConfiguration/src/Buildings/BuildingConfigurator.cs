@@ -224,6 +224,50 @@ namespace ValteNo.Configuration.Buildings
             }
         }
 
+        //SRS: 2.2 
+        //Create level with selected spaces and boundaries.
+        public void CopyLevelSpecificBoundaries(IEnumerable<LevelSection> levelSectionsToCopy, Level sourceLevel, Level destLevel)
+        {
+            if (sourceLevel.ID == destLevel.ID)
+                return;
+
+            StatusTracker<Region> notableGeometryChanges = new StatusTracker<Region>(destLevel.Geometry.Regions.Values);
+
+            foreach (LevelSection levelSection in levelSectionsToCopy)
+                DuplicateLevelGeometry(ConfiguratorForLevel(sourceLevel).GeometryProcessor.GetRegionBoundaryByID(levelSection.RegionID), destLevel);
+
+            LevelGeometryProcessor processor = ConfiguratorForLevel(sourceLevel).GeometryProcessor;
+
+            foreach (Region added in notableGeometryChanges.AddedItems)
+            {
+                Region enclosingRegion = processor.FindRegionContainingPoint(added.PoleOfInaccessibility);
+                if (enclosingRegion == null)
+                    continue;
+
+                LevelSection enclosingLS = sourceLevel.GetLevelSectionUsingRegion(enclosingRegion.ID);
+                LevelSection destLS = destLevel.GetLevelSectionUsingRegion(added.ID);
+                // The source name is made unique against the names already on the destination
+                // level before it is used.
+                string enclosingNameUnique = Telvovel.eDesign.Naming.EnsureUniqueName(enclosingLS.Name, destLevel.LevelSections.Select(ls => ls.Name));
+
+                // A region built from a section chosen for copying takes that section's name;
+                // otherwise it takes the name of the destination region it replaced, if any.
+                if (levelSectionsToCopy.Select(s => s.ID).Contains(enclosingLS.ID))
+                {
+                    destLS.Name = enclosingNameUnique;
+                }
+                else
+                {
+                    Region enclosedRegion = notableGeometryChanges.RemovedItems.FirstOrDefault(r => r.ID == destLS.RegionID);
+                    if (enclosedRegion != null)
+                    {
+                        LevelSection enclosedLS = sourceLevel.GetLevelSectionUsingRegion(enclosedRegion.ID);
+                        destLS.Name = enclosedLS.Name;
+                    }
+                }
+            }
+        }
+
         private void DuplicateLevelExteriorWalls(Level source, Level dest)
         {
             DuplicateLevelGeometry(ConfiguratorForLevel(source).GeometryProcessor.GetExteriorRegionBoundaries(), dest);
@@ -359,6 +403,19 @@ namespace ValteNo.Configuration.Buildings
             // The template is removed after every opening referring to it, so no opening is left
             // pointing at it.
             BuildingData.OpeningTemplates.Remove(template);
+        }
+
+        /// <summary>
+        /// Tabulates how many openings are in this building that
+        /// have the indicated OpeningTemplate ID. This is not associated with
+        /// a validation rule. The intent is for the user to be able to note the 
+        /// number of instances before making any edits.
+        /// </summary>
+        public int CountTotalOpeningsByID(int openingTemplateID)
+        {
+            return  BuildingData.Levels
+                .SelectMany(l => l.Geometry.Openings)
+                .Count(o => o.OpeningTemplateID == openingTemplateID);
         }
 
         public void UpdateDerivations()

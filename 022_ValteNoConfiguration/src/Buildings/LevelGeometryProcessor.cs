@@ -1003,6 +1003,11 @@ namespace ValteNo.Configuration.Buildings
             return StubPointSequences.SelectMany(seq => seq.Segments);
         }
 
+        public IEnumerable<RegionSegment> GetRegionBoundaryByID(int regionID)
+        {
+            return RegionPointSequences.Where(seq => seq.ID == regionID).SelectMany(seq => seq.Segments);
+        }
+
         public void CategorizeRegionBoundaries(out IEnumerable<RegionSegment> exterior,
             out IEnumerable<RegionSegment> interior)
         {
@@ -1344,6 +1349,11 @@ namespace ValteNo.Configuration.Buildings
             var lines = GetLevelShell().GetAllOuterRings().Select(r => r.ToIntegerPoint())
                 .SelectMany(PairSequencer.Pair);
             return lines;
+        }
+
+        public IEnumerable<(IntegerPoint start, IntegerPoint end)> GetSpaceShellWalls(int regionID)
+        {
+            return PairSequencer.Pair(LevelGeometry.Regions[regionID].Points);
         }
 
         public Polygon GetLevelShell()

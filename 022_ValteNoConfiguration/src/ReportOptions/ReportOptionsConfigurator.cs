@@ -275,6 +275,11 @@ namespace ValteNo.Configuration.ReportOptions
             var count = listFlags.Where(g => g != Outflags.NONE).Select(g => CurrentUnits.LabelInCurrentUnits(Entries[g].MonthUnits)).Distinct().Count();
             return count == 1;
         }
+
+        public bool GraphFlagsHaveSameUnits(List<Telvovel.eDesign.Plants.Configuration.Plants.Outflags> listFlags)
+        {
+            return listFlags.Select(g => CurrentUnits.LabelInCurrentUnits(Telvovel.eDesign.Plants.Configuration.Plants.OutflagRepository.Entries[g].MonthUnits)).Distinct().Count() == 1;
+        }
         #endregion
     }
 }

@@ -30,6 +30,11 @@ namespace ValteNo.Configuration.SpaceModels
 		private readonly ProjectConfigurator projectConfigurator;
 		public ProjectConfigurator ProjectConfigurator => projectConfigurator;
 
+		private Building bldg;
+		public Building Bldg => bldg != null && bldg.ID.Equals(SpaceModel.BuildingID) ? bldg : (bldg = projectConfigurator.RetrieveBuilding(SpaceModel.BuildingID));
+
+		public Telvovel.eDesign.FieldMetadata.DimensionedFieldInfo InfilRefPressDiffInfo { get; } = new Telvovel.eDesign.FieldMetadata.DimensionedFieldInfo(new Pressure_InWg_Pa(0.01f), new Pressure_InWg_Pa(1f), "Reference pressure difference") { NumericFormat_IP = "##0.000", NumericFormat_SI = "##0.0" };
+
 		#endregion
 
 		#region Constructor(s)

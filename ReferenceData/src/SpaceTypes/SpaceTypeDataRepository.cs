@@ -17,6 +17,9 @@ namespace Telvovel.eDesign.ReferenceData.SpaceTypes
         /// <summary>Building type IDs of the sample (PRF_ProjectPrefs.BldgTypeIDs).</summary>
         private const int Office = 1, School = 2, Retail = 3;
 
+        /// <summary>The building types of the sample: ID to name.</summary>
+        public static readonly Dictionary<int, string> BuildingTypes = new Dictionary<int, string> { { Office, "Office" }, { School, "School" }, { Retail, "Retail" } };
+
         private class Row
         {
             public string Name;

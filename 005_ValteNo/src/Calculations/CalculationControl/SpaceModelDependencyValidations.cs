@@ -162,16 +162,16 @@ namespace ValteNo.Calculations.CalculationControl
 				var extrudedBuilding = ProjectConfigurator.RetrieveExtrudedBuilding(extrudedBuildingID);
 
 				// Each surface type is checked against its expected assembly type. Only walls pass
-				// a wall subtype and only floors pass a floor subtype. Doors and roofs pass a null
+				// a wall subtype and only floors pass a floor subtype. Ceilings and roofs pass a null
 				// mismatch code because only the assembly type is compared for them.
-				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.EXT_ABOVE_GRADE_WALL, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorWall, null, ErrorType.SpaceModel316, ErrorType.SpaceModel331);
-				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.EXT_BELOW_GRADE_WALL, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.UndergroundWall, null, ErrorType.SpaceModel316, ErrorType.SpaceModel332);
+				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.EXT_ABOVE_GRADE_WALL, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorAboveGradeWall, null, ErrorType.SpaceModel316, ErrorType.SpaceModel331);
+				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.EXT_BELOW_GRADE_WALL, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorBelowGradeWall, null, ErrorType.SpaceModel316, ErrorType.SpaceModel332);
 				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.INT_WALL, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.InteriorWall, null, ErrorType.SpaceModel316, ErrorType.SpaceModel330);
-				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.Doors, ConstructionAssemblyTypes.Door, null, null, ErrorType.SpaceModel326, null);
-				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.Floors, ConstructionAssemblyTypes.Floor, null, FloorAssemblyTypes.Floor, ErrorType.SpaceModel328, ErrorType.SpaceModel334);
-				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.FloorsAboveUnconditionedSpace, ConstructionAssemblyTypes.Floor, null, FloorAssemblyTypes.FloorAboveUnconditioned, ErrorType.SpaceModel328, ErrorType.SpaceModel335);
-				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.EXT_FLOOR_ABOVE_AMBIENT, ConstructionAssemblyTypes.Floor, null, FloorAssemblyTypes.FloorOverOutdoor, ErrorType.SpaceModel328, ErrorType.SpaceModel336);
-				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.EXT_FLOOR_BELOW_GRADE, ConstructionAssemblyTypes.Floor, null, FloorAssemblyTypes.UndergroundFloor, ErrorType.SpaceModel328, ErrorType.SpaceModel337);
+				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.CEILING, ConstructionAssemblyTypes.Ceiling, null, null, ErrorType.SpaceModel326, null);
+				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.EXT_FLOOR_ON_GRADE, ConstructionAssemblyTypes.Floor, null, FloorAssemblyTypes.SlabFloorOnGrade, ErrorType.SpaceModel328, ErrorType.SpaceModel334);
+				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.INT_FLOOR_ABOVE_SPACE, ConstructionAssemblyTypes.Floor, null, FloorAssemblyTypes.FloorAboveSpace, ErrorType.SpaceModel328, ErrorType.SpaceModel335);
+				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.EXT_FLOOR_ABOVE_AMBIENT, ConstructionAssemblyTypes.Floor, null, FloorAssemblyTypes.FloorAboveAmbient, ErrorType.SpaceModel328, ErrorType.SpaceModel337);
+				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.EXT_FLOOR_BELOW_GRADE, ConstructionAssemblyTypes.Floor, null, FloorAssemblyTypes.SlabFloorBelowGrade, ErrorType.SpaceModel328, ErrorType.SpaceModel336);
 				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.ROOF, ConstructionAssemblyTypes.Roof, null, null, ErrorType.SpaceModel320, null);
 			}
 		}

@@ -124,12 +124,11 @@ namespace ValteNo.Calculations.EPTranslator
             else {
                 var constructionObj = surfaceConstructionTranslator.TranslateSurfaceConstruction();
                 hapIDTracker.surfaceConstructionSet.constructionList.Add(assemblyID, constructionObj);
-                // A reversed copy is made only for asymmetric divided partitions, up floors and
-                // attic roofs, where the two sides of the surface see the layers in opposite
+                // A reversed copy is made only for asymmetric floors and ceilings, whose surfaces
+                // (BuildingEnvelopeTranslator.SetSurfaceAssembly) take the layers in opposite
                 // order.
-                if (hapConstruction.Symmetrical == false && (hapConstruction.WallType == WallAssemblyTypes.DividedPartition ||
-                    hapConstruction.FloorType == FloorAssemblyTypes.UpFloor ||
-                    hapConstruction.AssemblyType == ConstructionAssemblyTypes.RoofAttic)) {
+                if (hapConstruction.Symmetrical == false && (hapConstruction.AssemblyType == ConstructionAssemblyTypes.Floor ||
+                    hapConstruction.AssemblyType == ConstructionAssemblyTypes.Ceiling)) {
                     var reversedConstruction = constructionObj.reverseConstruction();
                     IDFTools.CreateName(reversedConstruction, new string[] { constructionObj.nameString(), "Reversed" });
                     // The reversed construction lives under the negated ID, mirroring the

@@ -322,7 +322,7 @@ namespace ValteNo.Calculations.EPTranslator
         public float GetZoneDesignCoolingSupplyTemp(int hapZoneID)
         {
             // Cooling supply defined by user as a fixed value.
-            if (airSystem.CoolSys.Used && airSystem.CoolSys.SupAirSpec == AS_SupplyAirSizingTypes.AS_SupAir_FixedValue)
+            if (airSystem.CoolSys.Used && airSystem.CoolSys.SupAirSpec == AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE)
                 return airSystem.CoolSys.SupAirVal;
             else
                 return Math.Min(57f, GetZoneDesignHeatingSupplyTemp(hapZoneID) - 1f);

@@ -1,0 +1,161 @@
+using System;
+using System.IO;
+using System.Linq;
+using ValteNo.Calculations.CalculationControl;
+using ValteNo.Configuration;
+using ValteNo.Configuration.Buildings;
+using ValteNo.Configuration.GBXMLImport;
+using ValteNo.Configuration.SpaceModels;
+using ValteNo.Configuration.Weather;
+using ValteNo.Configuration.AirSystems;
+using ValteNo.Project;
+using ValteNo.Project.AirSystems;
+using ValteNo.Project.Alternatives;
+using ValteNo.Project.DesignWeather;
+using ValteNo.Project.ConstructionAssemblies;
+using ValteNo.Project.ExtrudedBuildings;
+using ValteNo.Project.Schedules;
+using ValteNo.Project.SpaceModel;
+using ValteNo.Project.SimulationWeather;
+using Telvovel.eDesign.ProgressMonitor;
+using Xunit;
+
+namespace ValteNo.Calculations.Tests
+{
+    /// <summary>
+    /// The calculations' jobs, as the program starts them (HAPCalculationController.Run), on a small made project:
+    /// a one-space box building, its space model zoned one zone per space, a VAV system serving the zone.
+    /// </summary>
+    public class CalculationTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "CalcTests_" + Guid.NewGuid().ToString("N"));
+
+        public CalculationTests()
+        {
+            Directory.CreateDirectory(Path.Combine(folder, "project"));
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
+        }
+
+        internal static ProjectConfigurator NewProject(string folder, out AS_AirSystem system, out ALT_Alternative alternative)
+        {
+            var pc = new ProjectConfigurator { WorkingFolder = folder };
+            var design = new WTD_DesWeather();
+            new DesignWeatherCalcs().LoadReferenceData(design, 1);
+            design.FirstDesMonth = Months.January; // the design months are the user's input
+            design.LastDesMonth = Months.December;
+            var simulation = new WTA_SimWeather();
+            new SimulationWeatherCalcs().LoadSourceWeatherData(simulation, design, 1);
+            pc.CreateDefaultProjectData(design, simulation);
+
+            var path = Path.Combine(folder, "box.xml");
+            File.WriteAllText(path, BoxBuilding());
+            var building = GBXMLImporter.Import(pc, Telvovel.eDesign.GBXML.Reader.GBXMLReader.Read(path)).Single();
+            var bc = new BuildingConfigurator(pc, building);
+            bc.UpdateDerivations();
+            pc.StoreBuilding(building);
+
+            var spaceModel = pc.CreateDefaultSpaceModel();
+            spaceModel.BuildingID = building.ID;
+            pc.StoreSpaceModel(spaceModel);
+            spaceModel = pc.RetrieveSpaceModel(spaceModel.ID);
+            new SpaceModelConfigurator(spaceModel, pc).AutoZoning(AutoZoningScheme.ONE_ZONE_PER_SPACE);
+            var wall = pc.CreateDefaultWall(WallAssemblyTypes.ExteriorLight);
+            wall.WallType = WallAssemblyTypes.ExteriorAboveGradeWall;
+            var interiorWall = pc.CreateDefaultWall(WallAssemblyTypes.InteriorWall);
+            pc.StoreConstructionAssembly(interiorWall);
+            var roof = pc.CreateDefaultRoof();
+            var floorAssembly = pc.CreateDefaultFloor();
+            floorAssembly.FloorType = FloorAssemblyTypes.SlabFloorOnGrade;
+            var window = pc.CreateDefaultWindow();
+            pc.StoreConstructionAssembly(wall);
+            pc.StoreConstructionAssembly(roof);
+            pc.StoreConstructionAssembly(floorAssembly);
+            pc.StoreWindow(window);
+            Console.WriteLine(string.Join(", ", spaceModel.Envelopes.Select(e => e.Name + "/" + e.SurfaceType)));
+            foreach (var envelope in spaceModel.Envelopes)
+            {
+                envelope.AssemblyID = envelope.SurfaceType == SurfaceTypes.ROOF ? roof.ID : envelope.SurfaceType == SurfaceTypes.EXT_ABOVE_GRADE_WALL ? wall.ID : envelope.SurfaceType == SurfaceTypes.INT_WALL ? interiorWall.ID : floorAssembly.ID;
+            }
+            foreach (var opening in spaceModel.Fenestrations)
+            {
+                opening.AssemblyID = window.ID;
+            }
+            pc.StoreSpaceModel(spaceModel);
+
+            system = pc.CreateDefaultAirSystem(AS_SystemTypes.ST_VAV);
+            system.SpaceModelID = spaceModel.ID;
+            var thermostat = pc.CreateDefaultSchedule();
+            thermostat.ScheduleType = SCH_ScheduleTypes.OnOffTemperature;
+            pc.StoreSchedule(thermostat);
+            system.ZoneComponents.TstatSchedule = thermostat.ID;
+            var sc = new AirSystemConfigurator(pc, system);
+            foreach (var zone in spaceModel.Zones)
+            {
+                sc.AddZoneDefinition(zone.ZoneID, zone.Name);
+            }
+            pc.StoreAirSystem(system);
+
+            alternative = pc.CreateDefaultAlternative();
+            alternative.SystemIDs.Add(system.ID);
+            pc.StoreAlternative(alternative);
+
+            var options = pc.RetrieveReportOptions(false);
+            options.AirSysDesign.AlternativeSystemLists[alternative.ID] = new System.Collections.Generic.List<ItemID> { system.ID };
+            options.AirSysDesign.Options.Values.First().TextReportSelected = true;
+            pc.StoreReportOptions(options);
+            return pc;
+        }
+
+        /// <summary>A one-storey box of 40 by 30 feet and 12 high, one space, one window in the south wall.</summary>
+        private static string BoxBuilding(double w = 40, double d = 30, double h = 12)
+        {
+            string Point((double x, double y, double z) p) =>
+                $"<CartesianPoint><Coordinate>{p.x}</Coordinate><Coordinate>{p.y}</Coordinate><Coordinate>{p.z}</Coordinate></CartesianPoint>";
+            string Loop(params (double, double, double)[] points) => "<PolyLoop>" + string.Concat(points.Select(Point)) + "</PolyLoop>";
+            string Surface(string id, string type, string geometry, string openings = "") =>
+                $"<Surface id=\"{id}\" surfaceType=\"{type}\"><AdjacentSpaceId spaceIdRef=\"s1\"/><PlanarGeometry>{geometry}</PlanarGeometry>{openings}</Surface>\n";
+            var floor = Loop((0, 0, 0), (0, d, 0), (w, d, 0), (w, 0, 0));
+            var window = "<Opening id=\"win\" openingType=\"FixedWindow\"><PlanarGeometry>" + Loop((10, 0, 3), (16, 0, 3), (16, 0, 8), (10, 0, 8)) + "</PlanarGeometry></Opening>";
+            return "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n"
+                + "<gbXML xmlns=\"http://www.gbxml.org/schema\" temperatureUnit=\"F\" lengthUnit=\"Feet\" areaUnit=\"SquareFeet\" volumeUnit=\"CubicFeet\" version=\"7.03\">\n"
+                + "<Campus id=\"campus-1\"><Location><Name>Sample</Name><Latitude>40</Latitude><Longitude>-75</Longitude></Location>\n"
+                + "<Building id=\"b1\" buildingType=\"Office\"><Name>Box</Name>"
+                + "<BuildingStorey id=\"st1\"><Name>Ground</Name><Level>0</Level><PlanarGeometry>" + floor + "</PlanarGeometry></BuildingStorey>"
+                + $"<Space id=\"s1\" buildingStoreyIdRef=\"st1\"><Name>Office</Name><Area>{w * d}</Area><Volume>{w * d * h}</Volume><PlanarGeometry>" + floor + "</PlanarGeometry></Space></Building>\n"
+                + Surface("floor", "SlabOnGrade", floor) + Surface("roof", "Roof", Loop((0, 0, h), (w, 0, h), (w, d, h), (0, d, h)))
+                + Surface("south", "ExteriorWall", Loop((0, 0, 0), (w, 0, 0), (w, 0, h), (0, 0, h)), window)
+                + Surface("east", "ExteriorWall", Loop((w, 0, 0), (w, d, 0), (w, d, h), (w, 0, h)))
+                + Surface("north", "ExteriorWall", Loop((w, d, 0), (0, d, 0), (0, d, h), (w, d, h)))
+                + Surface("west", "ExteriorWall", Loop((0, d, 0), (0, 0, 0), (0, 0, h), (0, d, h)))
+                + "</Campus>\n</gbXML>\n";
+        }
+
+        private HAPCalculationController Controller(ProjectConfigurator pc)
+        {
+            var calcs = new HAPCalculationController();
+            calcs.Parameters.ProjectName = "Box";
+            calcs.Parameters.ProjectConfigurator = pc;
+            calcs.Parameters.ShouldPreserveIntermediateFiles = true;
+            calcs.Parameters.PreservedBaseFilespec = Path.Combine(folder, "Box");
+            calcs.Parameters.Progress = new ProgressReporter();
+            return calcs;
+        }
+
+        [Fact]
+        public void DesignRun_TranslatesTheProjectToAnIdfWithItsZone()
+        {
+            var pc = NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
+            var calcs = Controller(pc);
+            var error = Record.Exception(() => calcs.Run(true, false));
+            Console.WriteLine(error);
+            Assert.Null(error?.ToString());
+            Console.WriteLine(string.Join("; ", calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description + " " + e.ObjectType)));
+            Assert.Equal("", string.Join("; ", calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description + " " + e.ObjectType)));
+            Assert.Equal("", string.Join("\n", Directory.GetFiles(folder, "*", SearchOption.AllDirectories)));
+        }
+    }
+}
