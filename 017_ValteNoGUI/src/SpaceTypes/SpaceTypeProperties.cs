@@ -28,7 +28,8 @@ namespace ValteNo.GUI.SpaceTypes
 {
     internal class SpaceTypeProperties : Form
     {
-        private const int WM_HAP_SELECT_SCHEDULE = 0x8001;    // WM_APP + 1: under Mono, WM_USER + 1 (1025) is its own mouse-enter message
+        // The host sends WM_USER + 1 (1025); under Mono that number is WinForms' own mouse-enter message, so WM_APP + 1 there.
+        private static readonly int WM_HAP_SELECT_SCHEDULE = Type.GetType("Mono.Runtime") == null ? 1025 : 0x8001;
         private const uint WM_HAP_SELECT_SPACE_TYPE = 1026u;
 
         private readonly ProjectConfigurator m_projectConfigurator;
