@@ -75,7 +75,6 @@ namespace ValteNo.Calculations.Tests
             pc.StoreConstructionAssembly(roof);
             pc.StoreConstructionAssembly(floorAssembly);
             pc.StoreWindow(window);
-            Console.WriteLine(string.Join(", ", spaceModel.Envelopes.Select(e => e.Name + "/" + e.SurfaceType)));
             foreach (var envelope in spaceModel.Envelopes)
             {
                 envelope.AssemblyID = envelope.SurfaceType == SurfaceTypes.ROOF ? roof.ID : envelope.SurfaceType == SurfaceTypes.EXT_ABOVE_GRADE_WALL ? wall.ID : envelope.SurfaceType == SurfaceTypes.INT_WALL ? interiorWall.ID : floorAssembly.ID;
@@ -145,17 +144,91 @@ namespace ValteNo.Calculations.Tests
             return calcs;
         }
 
+        /// <summary>
+        /// Jobs 1 and 2: the design run translates the project through the OpenStudio model to an IDF (kept beside the
+        /// project when intermediate files are preserved) and runs it; the stand-in engine simulates nothing, so the run
+        /// ends, for this alternative, where the engine's result database is read.
+        /// </summary>
         [Fact]
-        public void DesignRun_TranslatesTheProjectToAnIdfWithItsZone()
+        public void DesignRun_TranslatesTheProjectToAnIdfAndReadsTheEngineResults()
         {
             var pc = NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
             var calcs = Controller(pc);
-            var error = Record.Exception(() => calcs.Run(true, false));
-            Console.WriteLine(error);
-            Assert.Null(error?.ToString());
-            Console.WriteLine(string.Join("; ", calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description + " " + e.ObjectType)));
-            Assert.Equal("", string.Join("; ", calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description + " " + e.ObjectType)));
-            Assert.Equal("", string.Join("\n", Directory.GetFiles(folder, "*", SearchOption.AllDirectories)));
+
+            var error = Assert.ThrowsAny<Exception>(() => calcs.Run(true, false));
+
+            Assert.StartsWith("Failure processing alternative: Default Alternative", error.Message);
+            Assert.IsType<FileNotFoundException>(error.InnerException);
+            Assert.True(calcs.CalculationControlResult.Cancelled);
+            Assert.Empty(calcs.CalculationControlResult.Errors);
+            var idf = File.ReadAllText(Directory.GetFiles(folder, "Box - *.idf").Single());
+            Assert.Matches(@"(?m)^\s*Zone,", idf);
+            Assert.Matches(@"(?m)^\s*BuildingSurface:Detailed,", idf);
+            Assert.Matches(@"(?m)^\s*FenestrationSurface:Detailed,", idf);
+            Assert.Matches(@"(?m)^\s*ZoneHVAC:IdealLoadsAirSystem,", idf);
+        }
+
+        /// <summary>
+        /// The pre-calculation checks: an alternative whose project data misses what the calculation needs is not
+        /// calculated; the errors name the items, and the run ends without an exception.
+        /// </summary>
+        [Fact]
+        public void DesignRun_MissingAssembliesAndThermostat_AreReportedAndNothingIsCalculated()
+        {
+            var pc = NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
+            var spaceModel = pc.RetrieveSpaceModel(system.SpaceModelID);
+            spaceModel.Envelopes.Single(e => e.SurfaceType == SurfaceTypes.EXT_ABOVE_GRADE_WALL).AssemblyID = ItemID.Empty;
+            pc.StoreSpaceModel(spaceModel);
+            system = pc.RetrieveAirSystem(system.ID);
+            system.ZoneComponents.TstatSchedule = ItemID.Empty;
+            pc.StoreAirSystem(system);
+            var calcs = Controller(pc);
+
+            calcs.Run(true, false);
+
+            var errors = calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description).ToList();
+            Assert.Contains("Default System: Thermostat schedule is missing.", errors);
+            Assert.Contains("Default Space Model: Wall assembly is missing: \"Default\".", errors);
+            Assert.False(calcs.CalculationControlResult.Cancelled);
+            Assert.Empty(Directory.GetFiles(folder, "*.idf"));
+        }
+
+        /// <summary>
+        /// Job 3: plant design through the controller, on the project's own plant item (the configurator's default
+        /// chilled and hot water plant), sized by 027 through PlantsProjectServiceProvider; the results are stored.
+        /// </summary>
+        [Fact]
+        public void PlantDesignRun_SizesThePlantAndStoresItsResults()
+        {
+            var pc = NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
+            var plant = pc.CreateDefaultPlant();
+            Telvovel.eDesign.Plants.Configuration.Plants.PlantDefaults.SetDefaults(new PlantsProjectServiceProvider(pc), (Telvovel.eDesign.Plants.Inputs.Plants.IPlantInputs)plant, Telvovel.eDesign.Plants.Inputs.Plants.PlantTypes.SERVICE_HOT_WATER);
+            ((Telvovel.eDesign.Plants.Inputs.Plants.IPlantInputs)plant).SHWMaxSupplyRateUnits = Telvovel.eDesign.Plants.Inputs.Plants.PlantSHWUsageRateUnits.USAGE_GPM;
+            var boiler = pc.CreateDefaultBoiler();
+            pc.StoreBoiler(boiler);
+            foreach (var item in plant.HeatingEqpt.Entries.Values.Where(e => e.Category == Telvovel.eDesign.Plants.Inputs.Plants.PlantEquipmentCategory.Boiler))
+            {
+                item.ID = boiler.ID;
+            }
+            pc.StorePlant(plant);
+            alternative = pc.RetrieveAlternative(alternative.ID);
+            alternative.PlantIDs.Add(plant.ID);
+            pc.StoreAlternative(alternative);
+            var options = pc.RetrieveReportOptions(false);
+            options.AirSysDesign.AlternativeSystemLists.Clear();
+            options.PltDesign.AlternativePlantLists[alternative.ID] = new System.Collections.Generic.List<ItemID> { plant.ID };
+            options.PltDesign.Options.Values.First().TextReportSelected = true;
+            pc.StoreReportOptions(options);
+            var calcs = Controller(pc);
+
+            calcs.Run(true, false);
+
+            Assert.Empty(calcs.CalculationControlResult.Errors);
+            Assert.False(calcs.CalculationControlResult.Cancelled);
+            var status = pc.RetrieveAlternative(alternative.ID).PlantStatuses[plant.ID];
+            Assert.False(status.DesignStatus.CalcNeeded());
+            var results = pc.RetrievePlantDesignResults(status.Results.DesignResultsID);
+            Assert.True(results.Entries[1].HeatingEqptCapacity > 0);
         }
     }
 }

@@ -64,6 +64,7 @@ namespace ValteNo.Calculations.EPTranslator
                 process.StartInfo.CreateNoWindow = true;
                 process.StartInfo.RedirectStandardError = true;
                 process.Start();
+                pipeServer.DisposeLocalCopyOfClientHandle();
 
                 // Read data from the pipe (this function will block until the child process ends).
                 bool loop = true;
