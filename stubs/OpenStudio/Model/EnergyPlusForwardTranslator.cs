@@ -2,6 +2,9 @@
 // from the program's callers: each model object becomes one EnergyPlus input object of the matching
 // type, its fields placed by name where the data dictionary (Idd.cs) holds the type and in the order
 // set where it does not; each loop's supply side becomes a Branch listing its components and nodes.
+// Where EnergyPlus keeps a thing elsewhere than the model does, it is written as EnergyPlus reads it:
+// a construction's layers, a surface's zone, a schedule year's date ranges, a space load's definition
+// in the load, a zone's thermostat and equipment in ZoneControl:Thermostat and ZoneHVAC:EquipmentList.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -21,12 +24,33 @@ namespace OpenStudio
             { "Site", "Site:Location" },
             { "ScheduleDay", "Schedule:Day:Interval" },
             { "ScheduleRuleset", "Schedule:Year" },
+            { "ScheduleWeek", "Schedule:Week:Daily" },
+            { "ScheduleTypeLimits", "ScheduleTypeLimits" },
+            { "DesignDay", "SizingPeriod:DesignDay" },
+            { "StandardOpaqueMaterial", "Material" },
+            { "MasslessOpaqueMaterial", "Material:NoMass" },
+            { "AirGap", "Material:AirGap" },
+            { "SimpleGlazing", "WindowMaterial:SimpleGlazingSystem" },
             { "CoolingTowerVariableSpeed", "CoolingTower:VariableSpeed:Merkel" },
             { "DaylightingControl", "Daylighting:Controls" },
             { "ThermostatSetpointDualSetpoint", "ThermostatSetpoint:DualSetpoint" },
             { "DistrictHeatingWater", "DistrictHeating:Water" },
             { "FoundationKivaSettings", "Foundation:Kiva:Settings" },
             { "FoundationKiva", "Foundation:Kiva" },
+        };
+
+        /// <summary>Model fields whose EnergyPlus field has another name.</summary>
+        static readonly Dictionary<string, string> fieldNames = new Dictionary<string, string>
+        {
+            { "HumidityIndicatingConditionsAtMaximumDryBulb", "Wetbulb or DewPoint at Maximum Dry-Bulb" },
+            { "HumidityIndicatingType", "Humidity Condition Type" },
+            { "HumidityIndicatingDaySchedule", "Humidity Condition Day Schedule Name" },
+            { "DryBulbTemperatureRangeModifierSchedule", "Dry-Bulb Temperature Range Modifier Day Schedule Name" },
+            { "SubSurfaceType", "Surface Type" },
+            { "Space", "Zone or ZoneList or Space or SpaceList Name" },
+            { "ThermalZone", "Zone Name" },
+            { "WattsperSpaceFloorArea", "Watts per Floor Area" },
+            { "SpaceFloorAreaperPerson", "Floor Area per Person" },
         };
 
         /// <summary>The words at which a class name splits into the colon-separated EnergyPlus type.</summary>
@@ -54,9 +78,10 @@ namespace OpenStudio
             var workspace = new Workspace();
             foreach (ModelObject o in model.Objects<ModelObject>())
             {
-                if (o is Node || o is AvailabilityManager || o is Mixer || o is Splitter)
+                if (o is Node || o is AvailabilityManager || o is Mixer || o is Splitter || o is ShadingSurfaceGroup || o is SpaceLoadDefinition)
                     continue;
                 WorkspaceObject record = Record(o, EnergyPlusType(o), false);
+                EnergyPlusLayout(o, record, workspace);
                 if (o is HVACComponent c && c.Path != null)
                 {
                     SetNode(record, "inletnodename", c.Neighbour(-1));
@@ -67,6 +92,71 @@ namespace OpenStudio
             foreach (Loop loop in model.Objects<Loop>())
                 workspace.addObject(Branch(loop));
             return workspace;
+        }
+
+        /// <summary>
+        /// Moves into the record what EnergyPlus keeps in it and the model keeps elsewhere, and adds the
+        /// objects EnergyPlus reads a zone's thermostat and equipment from.
+        /// </summary>
+        static void EnergyPlusLayout(ModelObject o, WorkspaceObject record, Workspace workspace)
+        {
+            switch (o)
+            {
+                case Construction construction:
+                    var layers = construction.Get<List<object>>("OpaqueMaterials") ?? construction.Get<List<object>>("FenestrationMaterials") ?? new List<object>();
+                    for (int i = 0; i < layers.Count; i++)
+                        record.setString((uint)(i + 1), Text(layers[i]));
+                    break;
+                case ScheduleYear year:
+                    record.Values.RemoveRange(2, record.Values.Count - 2);
+                    var start = new DateTime(2009, 1, 1);
+                    foreach (object[] week in (year.Get<List<object>>("ScheduleWeek") ?? new List<object>()).OfType<object[]>())
+                    {
+                        string[] until = Text(week[0]).Split('/');
+                        var end = new DateTime(2009, int.Parse(until[0], CultureInfo.InvariantCulture), int.Parse(until[1], CultureInfo.InvariantCulture));
+                        record.Values.AddRange(new[] { Text(week[1]), Text(start.Month), Text(start.Day), Text(end.Month), Text(end.Day) });
+                        start = end.AddDays(1);
+                    }
+                    break;
+                case Surface surface:
+                    if (surface.Get("Space") is Space space && space.Get("ThermalZone") is ThermalZone zone)
+                        record.setString((uint)FieldIndex(record.iddObject(), "Zone Name"), zone.nameString());
+                    break;
+                case SpaceLoadInstance load when load.Get("Definition") is SpaceLoadDefinition definition:
+                    WorkspaceObject defined = Record(definition, EnergyPlusType(o), false);
+                    for (int i = 1; i < defined.Values.Count; i++)
+                        if (defined.Values[i].Length > 0)
+                            record.setString((uint)i, defined.Values[i]);
+                    break;
+                case SizingZone sizing:
+                    ThermalZone sized = o.model().Objects<ThermalZone>().FirstOrDefault(z => z.Get("SizingZone") == sizing);
+                    if (sized != null)
+                        record.Values[0] = sized.nameString();
+                    break;
+                case ThermalZone thermalZone:
+                    if (thermalZone.Get("Thermostat") is ThermostatSetpointDualSetpoint thermostat)
+                        workspace.addObject(Fields("ZoneControl:Thermostat", thermalZone.nameString() + " Thermostat", thermalZone.nameString(), "", "ThermostatSetpoint:DualSetpoint", thermostat.nameString()));
+                    var equipment = (thermalZone.Get<List<object>>("Equipment") ?? new List<object>()).OfType<ModelObject>().ToList();
+                    if (equipment.Count > 0)
+                    {
+                        var list = new List<string> { thermalZone.nameString() + " Equipment", "SequentialLoad" };
+                        for (int i = 0; i < equipment.Count; i++)
+                            list.AddRange(new[] { EnergyPlusType(equipment[i]), equipment[i].nameString(), Text(i + 1), Text(i + 1) });
+                        workspace.addObject(Fields("ZoneHVAC:EquipmentList", list.ToArray()));
+                        workspace.addObject(Fields("ZoneHVAC:EquipmentConnections", thermalZone.nameString(), list[0]));
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>An input object of the given type and values.</summary>
+        static WorkspaceObject Fields(string type, params string[] values)
+        {
+            IddFile dictionary = Model.Dictionary();
+            OptionalIddObject found = dictionary.getObject(type);
+            var record = new WorkspaceObject(found.is_initialized() ? found.get() : dictionary.Unknown(type));
+            record.Values.AddRange(values);
+            return record;
         }
 
         /// <summary>The EnergyPlus type of a model object: the name split at known words.</summary>
@@ -165,11 +255,13 @@ namespace OpenStudio
 
         static int FieldIndex(IddObject idd, string field)
         {
-            string key = Key(field);
+            string key = Key(fieldNames.TryGetValue(field, out string name) && idd.Fields.Any(f => f.name() == name) ? name : field);
             int at = idd.Fields.FindIndex(f => Key(f.name()) == key);
             if (at < 0)
                 at = idd.Fields.FindIndex(f => Key(f.name()) == key + "name");
-            return at >= 0 ? at : idd.Fields.FindIndex(f => Key(f.name()).EndsWith(key + "name"));
+            if (at < 0)
+                at = idd.Fields.FindIndex(f => Key(f.name()).EndsWith(key + "name"));
+            return at >= 0 ? at : idd.Fields.FindIndex(f => Key(f.name()).StartsWith(key) && Key(f.name()).EndsWith("name"));
         }
 
         static void SetNode(WorkspaceObject record, string fieldKey, OptionalModelObject node)

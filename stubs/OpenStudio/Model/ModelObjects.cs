@@ -2,6 +2,7 @@
 // callers: each class holds the fields its callers set, by the name of the setter (ModelObject.cs), and is
 // forward-translated to one EnergyPlus input object (EnergyPlusForwardTranslator.cs).
 using System.Collections.Generic;
+using System.Linq;
 
 namespace OpenStudio
 {
@@ -1982,9 +1983,17 @@ namespace OpenStudio
             Set("OpaqueMaterials", new List<object>(opaqueMaterials));
         }
 
+        /// <summary>A construction of the same layers in the opposite order, made when first asked for.</summary>
         public ConstructionBase reverseConstruction()
         {
-            return Child<ConstructionBase>("ReverseConstruction");
+            if (Get("ReverseConstruction") is ConstructionBase reverse)
+                return reverse;
+            var construction = new Construction(model());
+            foreach (string layers in new[] { "OpaqueMaterials", "FenestrationMaterials" })
+                if (Get(layers) is List<object> list)
+                    construction.Set(layers, Enumerable.Reverse(list).ToList());
+            Set("ReverseConstruction", construction);
+            return construction;
         }
     }
 

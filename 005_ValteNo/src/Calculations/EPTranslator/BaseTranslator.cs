@@ -633,7 +633,7 @@ namespace ValteNo.Calculations.EPTranslator
                     bFound = true;
                     // The copy fails if the target already exists. CleanupOutputFolder normally
                     // empties the working folder first.
-                    File.Copy(sqlFile, Path.GetDirectoryName(idfFilespec) + "\\eplusout_Updated.sql");
+                    File.Copy(sqlFile, Path.Combine(Path.GetDirectoryName(idfFilespec), "eplusout_updated.sql"));
                 }   // if
                 else
                 {
