@@ -51,28 +51,37 @@ namespace ValteNo.Calculations.EPTranslator
             string exeFilename = Path.Combine(path, "EnergyPlusServer.exe");
 
             // The pipe's client handle must be inheritable so the child process can open it from
-            // the handle string on its command line.
-            using(var pipeServer = new AnonymousPipeServerStream(PipeDirection.In, HandleInheritability.Inheritable))
-            using(var reader = new StreamReader(pipeServer))
+            // the handle string on its command line. Mono's Process.Start closes every descriptor
+            // above 2 in the child, so under Mono the child writes its messages to its standard
+            // output (descriptor 1) instead.
+            bool unix = Environment.OSVersion.Platform == PlatformID.Unix;
+            using(var pipeServer = unix ? null : new AnonymousPipeServerStream(PipeDirection.In, HandleInheritability.Inheritable))
             using(var process = new Process())
             {
                 process.StartInfo.FileName = exeFilename;
                 // Paths are quoted so spaces in them survive argument parsing; the pipe handle
                 // must come first.
-                process.StartInfo.Arguments = pipeServer.GetClientHandleAsString() + $" \"{IDFFilespec}\" \"{WeatherFilespec}\" \"{workingDirectory}\"";
+                process.StartInfo.Arguments = (unix ? "1" : pipeServer.GetClientHandleAsString()) + $" \"{IDFFilespec}\" \"{WeatherFilespec}\" \"{workingDirectory}\"";
                 process.StartInfo.UseShellExecute = false;
                 process.StartInfo.CreateNoWindow = true;
                 process.StartInfo.RedirectStandardError = true;
+                process.StartInfo.RedirectStandardOutput = unix;
                 process.Start();
-                pipeServer.DisposeLocalCopyOfClientHandle();
+                // Under Mono the error output is drained while the messages are read, so a child
+                // that writes much to it does not block.
+                var standardError = unix ? process.StandardError.ReadToEndAsync() : null;
+                if(!unix)
+                    pipeServer.DisposeLocalCopyOfClientHandle();
+                var reader = unix ? process.StandardOutput : new StreamReader(pipeServer);
 
                 // Read data from the pipe (this function will block until the child process ends).
                 bool loop = true;
                 while(loop)
                 {
                     // A nonzero exit here means the server itself failed, before it could send an
-                    // EXITCODE message.
-                    if(process.HasExited)
+                    // EXITCODE message. Under Mono the messages still in the redirected output are
+                    // read first and the exit is checked after the loop.
+                    if(!unix && process.HasExited)
                     {
                         if(process.ExitCode != 0)
                         {
@@ -89,6 +98,13 @@ namespace ValteNo.Calculations.EPTranslator
                         break;  // EOF or EnergyPlusServer has crashed
                                     
                     loop = ProcessMessage(message) != Opcodes.EXITCODE;
+                }
+
+                if(unix)
+                {
+                    process.WaitForExit();
+                    if(loop && process.ExitCode != 0)
+                        throw new Exception("EnergyPlusServer terminated unexpectedly.", new Exception(standardError.Result));
                 }
             }
 
