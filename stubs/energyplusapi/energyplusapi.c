@@ -550,7 +550,9 @@ static void design_hour(const obj *dd, int hour, hour_t *h)
     h->day = (int)num(dd, 2, 1);
     h->hour = hour;
     h->daytype = fld(dd, 3);
-    h->tout = num(dd, 4, 0) - num(dd, 5, 0) * multipliers[hour - 1];
+    double modifier = schedule(fld(dd, 7), h);
+    h->tout = num(dd, 4, 0) - (!strcasecmp(fld(dd, 6), "DifferenceSchedule") && !isnan(modifier) ? modifier
+        : num(dd, 5, 0) * (!strcasecmp(fld(dd, 6), "MultiplierSchedule") && !isnan(modifier) ? modifier : multipliers[hour - 1]));
     h->pressure = num(dd, 14, 101325);
     double wb = num(dd, 9, h->tout), t = num(dd, 4, 0);
     double ws = humidity_ratio(saturation_pressure(wb), h->pressure);
@@ -599,32 +601,34 @@ static int write_sql(const char *folder, const char *weather)
         "Value REAL);"
         "BEGIN;", NULL, NULL, NULL);
 
-    /* The series: each Output:Variable's key, or every object it applies to for "*", once each. */
+    /* The series: each Output:Variable's key, or for "*" every object it applies to (for system nodes every node
+     * an object names), once each. */
     cache = calloc(nobjs + 1, sizeof(cache_t));
     series *list = NULL;
     int count = 0;
+#define ADD_SERIES(K, O) do { \
+        int seen = 0; \
+        for (int s = 0; s < count && !seen; s++) seen = !strcasecmp(list[s].key, K) && !strcasecmp(list[s].name, var); \
+        if (!seen) { \
+            list = realloc(list, (count + 1) * sizeof(series)); \
+            snprintf(list[count].key, 256, "%s", K); snprintf(list[count].name, 256, "%s", var); list[count++].o = O; \
+        } } while (0)
     for (int i = 0; i < nobjs; i++) {
         if (!is(&objs[i], "Output:Variable")) continue;
         const char *key = fld(&objs[i], 0), *var = fld(&objs[i], 1);
-        for (int j = -1; j < nobjs; j++) {
-            const obj *o = j < 0 ? NULL : &objs[j];
-            const char *k;
-            if (!strncasecmp(var, "Site ", 5)) { if (j >= 0) break; k = "Environment"; }
-            else if (strcmp(key, "*")) {
-                if (j >= 0) break;
-                k = key;
-                for (int m = 0; m < nobjs && !o; m++)
-                    if (applies(var, &objs[m]) && !strcasecmp(fld(&objs[m], 0), key)) o = &objs[m];
-            } else if (j < 0 || !applies(var, o)) continue;
-            else k = fld(o, 0);
-            int seen = 0;
-            for (int s = 0; s < count && !seen; s++) seen = !strcasecmp(list[s].key, k) && !strcasecmp(list[s].name, var);
-            if (seen) continue;
-            list = realloc(list, (count + 1) * sizeof(series));
-            snprintf(list[count].key, 256, "%s", k);
-            snprintf(list[count].name, 256, "%s", var);
-            list[count++].o = o;
-        }
+        if (!strncasecmp(var, "Site ", 5)) ADD_SERIES("Environment", NULL);
+        else if (strcmp(key, "*")) {
+            const obj *o = NULL;
+            for (int m = 0; m < nobjs && !o; m++)
+                if (applies(var, &objs[m]) && !strcasecmp(fld(&objs[m], 0), key)) o = &objs[m];
+            ADD_SERIES(key, o);
+        } else if (!strncasecmp(var, "System Node", 11)) {
+            for (int m = 0; m < nobjs; m++)
+                for (int f = 1; f < objs[m].n && !is(&objs[m], "Output:Variable"); f++)
+                    if (strcasestr(objs[m].f[f], "Node") && !strchr(objs[m].f[f], ':')) ADD_SERIES(objs[m].f[f], NULL);
+        } else
+            for (int m = 0; m < nobjs; m++)
+                if (applies(var, &objs[m])) ADD_SERIES(fld(&objs[m], 0), &objs[m]);
     }
     sqlite3_stmt *st;
     sqlite3_prepare_v2(db, "INSERT INTO ReportDataDictionary (ReportDataDictionaryIndex, IsMeter, Type, IndexGroup, TimestepType, "
