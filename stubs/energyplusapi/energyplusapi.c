@@ -124,6 +124,7 @@ typedef struct {
     const char *daytype;         /* SummerDesignDay, WinterDesignDay, Monday ... */
     double tout, pressure, wout; /* outdoor dry bulb (C), pressure (Pa), humidity ratio (kg/kg) */
     double solar;                /* radiation on the windows (W/m2) */
+    double wind;                 /* wind speed (m/s) */
 } hour_t;
 
 static double hours_of(const char *t) /* "HH:MM" */
@@ -279,6 +280,17 @@ static double zone_floor_area(const char *zone)
     return a;
 }
 
+/* The gross area of the zone's outdoor surfaces, or of its outdoor walls only. */
+static double zone_exterior_area(const char *zone, int walls)
+{
+    double a = 0;
+    for (int i = 0; i < nobjs; i++)
+        if (is(&objs[i], "BuildingSurface:Detailed") && !strcasecmp(fld(&objs[i], 3), zone) && !strcasecmp(fld(&objs[i], 4), "Outdoors")
+            && (!walls || !strcasecmp(fld(&objs[i], 1), "Wall")))
+            a += area(&objs[i], 10);
+    return a;
+}
+
 /* Whether a space-load object (its zone or space name in field 1) lies in the zone. */
 static int in_zone(const obj *o, const char *zone)
 {
@@ -336,7 +348,8 @@ static zone_state zone_balance(const char *zone, const hour_t *h)
             double v = num(o, 4, 0);
             if (!strcasecmp(method, "Flow/Area")) v = num(o, 5, 0) * zone_floor_area(zone);
             else if (!strcasecmp(method, "AirChanges/Hour")) v = num(o, 7, 0) * num(find("Zone", zone), 8, 0) / 3600;
-            v *= fraction(fld(o, 2), h);
+            else if (!strncasecmp(method, "Flow/Exterior", 13)) v = num(o, 6, 0) * zone_exterior_area(zone, !strcasecmp(method, "Flow/ExteriorWallArea"));
+            v *= fraction(fld(o, 2), h) * (num(o, 8, 1) + num(o, 10, 0) * h->wind + num(o, 11, 0) * h->wind * h->wind);
             z.infiltration_flow += v;
             mcp += v * density(h, h->tout) * CP;
         } else if ((is(o, "People") || is(o, "Lights") || is(o, "ElectricEquipment") || is(o, "OtherEquipment")) && in_zone(o, zone)) {
@@ -554,6 +567,7 @@ static void design_hour(const obj *dd, int hour, hour_t *h)
     h->tout = num(dd, 4, 0) - (!strcasecmp(fld(dd, 6), "DifferenceSchedule") && !isnan(modifier) ? modifier
         : num(dd, 5, 0) * (!strcasecmp(fld(dd, 6), "MultiplierSchedule") && !isnan(modifier) ? modifier : multipliers[hour - 1]));
     h->pressure = num(dd, 14, 101325);
+    h->wind = num(dd, 15, 0);
     double wb = num(dd, 9, h->tout), t = num(dd, 4, 0);
     double ws = humidity_ratio(saturation_pressure(wb), h->pressure);
     h->wout = !strcasecmp(fld(dd, 8), "DewPoint") ? humidity_ratio(saturation_pressure(wb), h->pressure)
@@ -567,15 +581,16 @@ static void design_hour(const obj *dd, int hour, hour_t *h)
  * ... global horizontal radiation 13). */
 static int weather_hour(const char *line, hour_t *h)
 {
-    double v[16] = { 0 };
+    double v[22] = { 0 };
     const char *p = line;
-    for (int i = 0; i < 16 && p; i++) { v[i] = atof(p); p = strchr(p, ','); if (p) p++; }
+    for (int i = 0; i < 22 && p; i++) { v[i] = atof(p); p = strchr(p, ','); if (p) p++; }
     if (v[1] < 1) return 0;
     h->month = (int)v[1]; h->day = (int)v[2]; h->hour = (int)v[3];
     h->tout = v[6];
     h->pressure = v[9] > 0 ? v[9] : 101325;
     h->wout = humidity_ratio(saturation_pressure(v[7]), h->pressure);
     h->solar = v[13] / 2;
+    h->wind = v[21];
     return 1;
 }
 

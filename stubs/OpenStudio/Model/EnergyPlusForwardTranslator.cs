@@ -31,6 +31,7 @@ namespace OpenStudio
             { "MasslessOpaqueMaterial", "Material:NoMass" },
             { "AirGap", "Material:AirGap" },
             { "SimpleGlazing", "WindowMaterial:SimpleGlazingSystem" },
+            { "SpaceInfiltrationDesignFlowRate", "ZoneInfiltration:DesignFlowRate" },
             { "CoolingTowerVariableSpeed", "CoolingTower:VariableSpeed:Merkel" },
             { "DaylightingControl", "Daylighting:Controls" },
             { "ThermostatSetpointDualSetpoint", "ThermostatSetpoint:DualSetpoint" },
@@ -51,6 +52,7 @@ namespace OpenStudio
             { "ThermalZone", "Zone Name" },
             { "WattsperSpaceFloorArea", "Watts per Floor Area" },
             { "SpaceFloorAreaperPerson", "Floor Area per Person" },
+            { "FlowperExteriorWallArea", "Flow per Exterior Surface Area" },
         };
 
         /// <summary>The words at which a class name splits into the colon-separated EnergyPlus type.</summary>
@@ -127,6 +129,12 @@ namespace OpenStudio
                     for (int i = 1; i < defined.Values.Count; i++)
                         if (defined.Values[i].Length > 0)
                             record.setString((uint)i, defined.Values[i]);
+                    break;
+                case SpaceInfiltrationDesignFlowRate infiltration:
+                    record.setString(1, Text(infiltration.Get("Space")));
+                    string method = infiltration.Get("AirChangesperHour") != null ? "AirChanges/Hour"
+                        : infiltration.Get("FlowperExteriorWallArea") != null ? "Flow/ExteriorWallArea" : "Flow/Zone";
+                    record.setString(3, method);
                     break;
                 case SizingZone sizing:
                     ThermalZone sized = o.model().Objects<ThermalZone>().FirstOrDefault(z => z.Get("SizingZone") == sizing);
