@@ -439,9 +439,8 @@ static void system_totals(const hour_t *h, double *m, double *cooling, double *h
 }
 
 /* ---- One value of one variable for one key in the hour. ---- */
-static double value(const char *var, const obj *key, const hour_t *h)
+static double value(const char *var, const char *name, const obj *key, const hour_t *h)
 {
-    const char *name = key ? fld(key, 0) : "";
     if (!strncasecmp(var, "Site ", 5)) {
         if (!strcasecmp(var, "Site Outdoor Air Density")) return density(h, h->tout);
         if (!strcasecmp(var, "Site Outdoor Air Drybulb Temperature")) return h->tout;
@@ -500,9 +499,13 @@ static double value(const char *var, const obj *key, const hour_t *h)
     double m, cooling, heating, tr;
     system_totals(h, &m, &cooling, &heating, &tr);
     if (!strncasecmp(var, "System Node", 11)) {
+        /* A node by its name: outdoor air, return or zone air, else supply air. */
         obj *sz = first("Sizing:Zone");
-        double t = cooling >= heating ? num(sz, 2, 12.8) : num(sz, 5, 35);
-        if (strcasestr(var, "Temperature")) return m > 0 ? t : tr;
+        int outdoor = strcasestr(name, "Outdoor") || strcasestr(name, "Outside");
+        int room = strcasestr(name, "Return") || strcasestr(name, "Zone Air") || strcasestr(name, "Relief") || strcasestr(name, "Exhaust");
+        double t = outdoor ? h->tout : room || m == 0 ? tr : cooling >= heating ? num(sz, 2, 12.8) : num(sz, 5, 35);
+        if (strcasestr(var, "Setpoint")) return strcasestr(var, "Humidity") ? h->wout : t;
+        if (strcasestr(var, "Temperature")) return t;
         if (strcasestr(var, "Humidity Ratio")) return h->wout;
         if (strcasestr(var, "Volume Flow Rate")) return m / 1.204;
         if (strcasestr(var, "Mass Flow Rate")) return m;
@@ -640,7 +643,8 @@ static int write_sql(const char *folder, const char *weather)
         } else if (!strncasecmp(var, "System Node", 11)) {
             for (int m = 0; m < nobjs; m++)
                 for (int f = 1; f < objs[m].n && !is(&objs[m], "Output:Variable"); f++)
-                    if (strcasestr(objs[m].f[f], "Node") && !strchr(objs[m].f[f], ':')) ADD_SERIES(objs[m].f[f], NULL);
+                    if ((strcasestr(objs[m].f[f], "Node") && !strchr(objs[m].f[f], ':')) || (is(&objs[m], "Branch") && f >= 4 && (f - 4) % 4 < 2 && *objs[m].f[f]))
+                        ADD_SERIES(objs[m].f[f], NULL);
         } else
             for (int m = 0; m < nobjs; m++)
                 if (applies(var, &objs[m])) ADD_SERIES(fld(&objs[m], 0), &objs[m]);
@@ -672,7 +676,7 @@ static int write_sql(const char *folder, const char *weather)
         sqlite3_step(time); sqlite3_reset(time); \
         for (int s = 0; s < count; s++) { \
             sqlite3_bind_int(data, 1, t); sqlite3_bind_int(data, 2, s + 1); \
-            sqlite3_bind_double(data, 3, value(list[s].name, list[s].o, &h)); \
+            sqlite3_bind_double(data, 3, value(list[s].name, list[s].key, list[s].o, &h)); \
             sqlite3_step(data); sqlite3_reset(data); \
         } } while (0)
     for (int i = 0; i < nobjs; i++) {

@@ -64,6 +64,7 @@ namespace EnergyPlusServer.Tests
             Assert.Equal(Opcodes.EXITCODE, messages.Last().opcode);
             Assert.Equal("0", messages.Last().operands[0]);
             Assert.Contains("Completed Successfully", File.ReadAllText(Path.Combine(folder, "eplusout.err")));
+            Assert.True(File.Exists(Path.Combine(folder, "eplusout.sql")));
         }
 
         [Fact]
