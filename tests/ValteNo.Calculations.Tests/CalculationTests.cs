@@ -88,7 +88,7 @@ namespace ValteNo.Calculations.Tests
             system = pc.CreateDefaultAirSystem(AS_SystemTypes.ST_VAV);
             system.SpaceModelID = spaceModel.ID;
             var thermostat = pc.CreateDefaultSchedule();
-            thermostat.ScheduleType = SCH_ScheduleTypes.OnOffTemperature;
+            thermostat.ScheduleType = SCH_ScheduleTypes.ST_FAN_TSTAT;
             pc.StoreSchedule(thermostat);
             system.ZoneComponents.TstatSchedule = thermostat.ID;
             var sc = new AirSystemConfigurator(pc, system);

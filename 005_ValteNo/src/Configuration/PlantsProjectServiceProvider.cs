@@ -42,7 +42,7 @@ namespace ValteNo.Configuration
             SCH_Schedule sch = this.projectConfigurator.RetrieveSchedule((ItemID)id);
             // The two flags come from one ScheduleType value, so at most one is true; a schedule
             // of any other type reports both false.
-            return new ScheduleInfo(id, sch.Name, sch.ScheduleType == SCH_ScheduleTypes.ST_FRACTIONAL, sch.ScheduleType == SCH_ScheduleTypes.Occupancy);
+            return new ScheduleInfo(id, sch.Name, sch.ScheduleType == SCH_ScheduleTypes.ST_FRACTIONAL, sch.ScheduleType == SCH_ScheduleTypes.ST_FAN_TSTAT);
         }
 
         public IAirSystemInfo GetAirSystemInfo(IUniqueID id)

@@ -526,9 +526,6 @@ namespace ValteNo.Project.AirSystems {
         SZM_PEAK_ZONE_LOAD_SPACES_BY_COINCIDENT_SPACE_LOADS = 2,
         SZM_PEAK_ZONE_LOAD_SPACES_BY_INDIVIDUAL_PEAK_SPACE_LOADS = 3,
         SZM_SUM_OF_SPACE_AIRFLOWS = 4,
-        PctOfCoolingBySpace,
-        PctOfHeatingBySpace,
-        PeakZoneLoads,
         Undefined,
     }
     [ComVisible( true ), Guid( "FAE508B3-24AF-40D4-9CD4-ADD55AF5DDF0" )]
@@ -1050,15 +1047,10 @@ namespace ValteNo.Project.AirSystems {
         FLOOR_SUPPLY_CEIL_RETURN,
         SUPPLY_NEAR_EXHAUST_RETURN,
         SUPPLY_OPPOSITE_EXHAUST_RETURN,
-        CoolingOnly_Default = 9,
         CeilingCold,
-        CeilingInducedMixing,
-        CeilingNaturalMixing,
         CeilingToOccupiedSpaceCeilingPlenumReturn,
         Default,
         Floor4FeetORMore,
-        Floor4FeetOrMoreAboveFFWhtInteriorExh,
-        Floor4FeetOrMoreAboveOccupiedSpaceCeilingPlenumReturn,
     }
     [ComVisible( true ), Guid( "F61F4E75-84FD-4301-BB7A-9A15920CCA94" )]
     public enum AS_ZoneAirDistributionEffectiveness {
@@ -1074,15 +1066,6 @@ namespace ValteNo.Project.AirSystems {
         ZADE_1_05,       // Dual Duct with baseboard
         ZADE_1_4,        // In Floor with Floor Supply
         ZADE_1_5,         // In Floor with Ceiling Supply
-        Cooling = 9,
-        Floor4FeetOrMoreAboveFFWhtInsideWindDripEffExh,
-        Floor4FeetOrMoreAboveFFWhtInteriorExh,
-        Floor4FeetOrMoreAboveFFWhtPerimeterExh,
-        Floor4FeetOrMoreAboveOccupiedSpaceCeilingPlenumReturn,
-        FloorLess4FeetAboveFinishFloorCeilingPlenumReturn,
-        FloorLess4FeetAboveFinishFloorFloorCoreReturn,
-        FloorLess4FeetAboveFinishedFloorSidewall,
-        FloorToCeiling,
     }
     [ComVisible( true ), Guid( "B3668C20-C0D5-4B8B-9F73-4D3A3C2E01F4" )]
     public enum AS_ZoneAirDistributionEffectivenessSpec {
@@ -1092,7 +1075,5 @@ namespace ValteNo.Project.AirSystems {
         ZADES_NOT_USED = 0,
         ZADES_ASHRAE_62_1,
         ZADES_USER_SPECIFIED,
-        SuppliedByODAS = 3,
-        Default,
     }
 }

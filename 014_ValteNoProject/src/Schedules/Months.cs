@@ -35,11 +35,5 @@ namespace ValteNo.Project.Schedules
 		Saturday,
 		Sunday,
 		Holiday,
-		AllDays,
-		DayType,
-		OCHoliday,
-		PeakDay,
-		WD23,
-		WeekDay,
 	}
 }

@@ -24,10 +24,5 @@ namespace ValteNo.Project.Schedules
 		/// Rate schedule type.
 		/// </summary>
 		ST_RATE = 2,
-		BYPASS = 3,
-		Occupancy,
-		OnOffTemperature,
-		Percntg_Time_Day,
-		Schedule,
 	}
 }

@@ -285,7 +285,7 @@ namespace ValteNo.GUI.SpaceModel
             switch (HandleCellChangeInSpacesTable(spaceID, columnName, sCellValue))
             {
                 case CellValueChangeActionCodes.CREATE_NEW_SCHEDULE:
-                    ViewController.VB6Bridge.ShowScheduleFormCreateNew(SCH_ScheduleTypes.Occupancy, mCBHandle);
+                    ViewController.VB6Bridge.ShowScheduleFormCreateNew(SCH_ScheduleTypes.ST_FRACTIONAL, mCBHandle);
                     break;
                 case CellValueChangeActionCodes.EDIT_SPACE_TYPES:
                     SpaceTypes.SpaceTypeController spaceTypeDilaogController = new()

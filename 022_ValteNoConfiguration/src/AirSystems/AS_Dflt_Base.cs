@@ -142,9 +142,9 @@ namespace ValteNo.Configuration.AirSystems
 		public virtual void PopulateZoneTerminalUnit(AS_ZoneDefinition.ZoneSupplyTerminal terminalUnit)
 		{
 			terminalUnit.TermType = HAP.Project.AirSystems.AS_SupplyTerminalTypes.STT_DIFFUSER;		// AS_ZoneDefinition.ZoneSupplyTerminal
-			terminalUnit.AirDistribution = Project.AirSystems.AS_ZoneAirDistribution.CoolingOnly_Default;
-			terminalUnit.AirDistributionEffectivenessSpec = Project.AirSystems.AS_ZoneAirDistributionEffectivenessSpec.SuppliedByODAS;
-			terminalUnit.AirDistributionEffectiveness = Project.AirSystems.AS_ZoneAirDistributionEffectiveness.Cooling;
+			terminalUnit.AirDistribution = Project.AirSystems.AS_ZoneAirDistribution.CEIL_SUPPLY_CEIL_RETURN;
+			terminalUnit.AirDistributionEffectivenessSpec = Project.AirSystems.AS_ZoneAirDistributionEffectivenessSpec.ZADES_NOT_USED;
+			terminalUnit.AirDistributionEffectiveness = Project.AirSystems.AS_ZoneAirDistributionEffectiveness.ZADE_1_0;
 			terminalUnit.MinAirSpec = HAP.Project.AirSystems.AS_AirflowSpec.VU_CFMPERSON;
 			// With the minimum given as a percent of occupied cooling airflow, zero sets no
 			// minimum.

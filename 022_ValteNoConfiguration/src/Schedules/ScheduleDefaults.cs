@@ -21,7 +21,7 @@ namespace ValteNo.Configuration.Schedules
         internal static void SetToDefaults(SCH_Schedule schedule)
         {
             schedule.Name = "Default Schedule";
-            schedule.ScheduleType = SCH_ScheduleTypes.BYPASS;
+            schedule.ScheduleType = SCH_ScheduleTypes.ST_FRACTIONAL;
             schedule.Profiles[SCH_Schedule.ProfileEntry.Profile_1].Name = "Profile One";
             schedule.Profiles[SCH_Schedule.ProfileEntry.Profile_2].Name = "Profile Two";
             schedule.Profiles[SCH_Schedule.ProfileEntry.Profile_3].Name = "Profile Three";

@@ -92,9 +92,9 @@ namespace ValteNo.Calculations.AirSystemDesign
 
          switch( system.AirflowSizing.SizingMethod )
          {
-            case AS_SizingMethodTypes.PeakZoneLoads:
-            case AS_SizingMethodTypes.PctOfCoolingBySpace:
-            case AS_SizingMethodTypes.PctOfHeatingBySpace:
+            case AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_INDIVIDUAL_PEAK_SPACE_LOADS:
+            case AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_ZONE_AIRFLOW:
+            case AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_COINCIDENT_SPACE_LOADS:
             {
                importedAirflowSizer = AirflowSizer_PeakZoneLoads.Create( system.SystemType );
                break;
@@ -591,24 +591,23 @@ namespace ValteNo.Calculations.AirSystemDesign
          switch( Parameters.AirSystem.AirflowSizing.SizingMethod )
          {
             case AS_SizingMethodTypes.Undefined:
-            case AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_INDIVIDUAL_PEAK_SPACE_LOADS:
             {
                // nothing to do
                break;
             }
 
-            case AS_SizingMethodTypes.PctOfCoolingBySpace:
+            case AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_ZONE_AIRFLOW:
             {
                SizeCFMBySqft();
                break;
             }
 
-            case AS_SizingMethodTypes.PctOfHeatingBySpace:
+            case AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_COINCIDENT_SPACE_LOADS:
             {
                SizeCFMCoincidnt();
                break;
             }
-            case AS_SizingMethodTypes.PeakZoneLoads:
+            case AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_INDIVIDUAL_PEAK_SPACE_LOADS:
             {
                SizeCFMByPeakSpc( Results.SupplyClgTemp, Results.SupplyHtgTemp );
                AdjustSpaceAirflows();
@@ -735,13 +734,12 @@ namespace ValteNo.Calculations.AirSystemDesign
          {
             case AS_SizingMethodTypes.Undefined:
             case AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_INDIVIDUAL_PEAK_SPACE_LOADS:
-            case AS_SizingMethodTypes.PeakZoneLoads:
             {
                break;
             }
 
-            case AS_SizingMethodTypes.PctOfCoolingBySpace:
-            case AS_SizingMethodTypes.PctOfHeatingBySpace:
+            case AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_ZONE_AIRFLOW:
+            case AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_COINCIDENT_SPACE_LOADS:
             case AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS:
             {
                foreach( int Z in Parameters.AirSystem.ZoneIDs )
@@ -1059,7 +1057,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             {
                // A profile value of -1 marks an occupied hour. The heating design time is always
                // treated as occupied.
-               occupied  = ( schedule.Profiles[schedule.Assignments[month][SCH_Days.AllDays]].HourlyValues[hour] == -1 );
+               occupied  = ( schedule.Profiles[schedule.Assignments[month][SCH_Days.Design_Day]].HourlyValues[hour] == -1 );
             }
 
             foreach( int Z in Parameters.AirSystem.ZoneIDs )

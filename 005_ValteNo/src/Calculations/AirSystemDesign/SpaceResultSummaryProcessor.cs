@@ -559,7 +559,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             else
             {
                 SCH_Schedule thermStat = Parameters.ProjectConfigurator.RetrieveSchedule(sys.ZoneComponents.TstatSchedule);
-                SCH_Schedule.ProfileEntry p = thermStat.Assignments[(ValteNo.Project.Schedules.Months)t.Month][SCH_Days.WD23];
+                SCH_Schedule.ProfileEntry p = thermStat.Assignments[(ValteNo.Project.Schedules.Months)t.Month][SCH_Days.Design_Day];
                 SCH_Schedule.ProfileData profile = thermStat.Profiles[p];
                 int month = (int)t.Month;
                 int hour = (int)t.Hour;

@@ -520,7 +520,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                             int nHour = (int)dT.Hour + j;
                             while (nHour > 23)
                                 nHour = nHour - 24;
-                            fSchTotal = fSchTotal + SchTemp.GetFractionalValue((ValteNo.Project.Schedules.Months)dT.Month, SCH_Days.WeekDay, nHour);
+                            fSchTotal = fSchTotal + SchTemp.GetFractionalValue((ValteNo.Project.Schedules.Months)dT.Month, SCH_Days.Design_Day, nHour);
                         }
                         fSchTotal = fSchTotal / nRuns;
 
@@ -553,7 +553,7 @@ namespace ValteNo.Calculations.AirSystemDesign
         {
             switch (zoneDefinition.SupplyTerminal.AirDistributionEffectivenessSpec)
             {
-                case AS_ZoneAirDistributionEffectivenessSpec.Default:
+                case AS_ZoneAirDistributionEffectivenessSpec.ZADES_NOT_USED:
                     switch (zoneDefinition.SupplyTerminal.AirDistribution)
                     {
                         case AS_ZoneAirDistribution.Default:
@@ -582,21 +582,21 @@ namespace ValteNo.Calculations.AirSystemDesign
         {
             switch (airDistributionEff)
             {
-                case AS_ZoneAirDistributionEffectiveness.FloorToCeiling:
+                case AS_ZoneAirDistributionEffectiveness.ZADE_0_5:
                     return 0.5f;
-                case AS_ZoneAirDistributionEffectiveness.Floor4FeetOrMoreAboveFFWhtInsideWindDripEffExh:
+                case AS_ZoneAirDistributionEffectiveness.ZADE_0_7:
                     return 0.7f;
-                case AS_ZoneAirDistributionEffectiveness.Floor4FeetOrMoreAboveFFWhtPerimeterExh:
+                case AS_ZoneAirDistributionEffectiveness.ZADE_0_8:
                     return 0.8f;
-                case AS_ZoneAirDistributionEffectiveness.Floor4FeetOrMoreAboveFFWhtInteriorExh:
+                case AS_ZoneAirDistributionEffectiveness.ZADE_1_0:
                     return 1.0f;
-                case AS_ZoneAirDistributionEffectiveness.Floor4FeetOrMoreAboveOccupiedSpaceCeilingPlenumReturn:
+                case AS_ZoneAirDistributionEffectiveness.ZADE_1_2:
                     return 1.2f;
-                case AS_ZoneAirDistributionEffectiveness.FloorLess4FeetAboveFinishedFloorSidewall:
+                case AS_ZoneAirDistributionEffectiveness.ZADE_1_05:
                     return 1.05f;
-                case AS_ZoneAirDistributionEffectiveness.FloorLess4FeetAboveFinishFloorCeilingPlenumReturn:
+                case AS_ZoneAirDistributionEffectiveness.ZADE_1_4:
                     return 1.4f;
-                case AS_ZoneAirDistributionEffectiveness.FloorLess4FeetAboveFinishFloorFloorCoreReturn:
+                case AS_ZoneAirDistributionEffectiveness.ZADE_1_5:
                     return 1.5f;
 
                 default:
@@ -610,13 +610,13 @@ namespace ValteNo.Calculations.AirSystemDesign
             switch (nAirDistribution)
             {
                 case AS_ZoneAirDistribution.CeilingCold:
-                case AS_ZoneAirDistribution.CeilingInducedMixing:
-                case AS_ZoneAirDistribution.CeilingNaturalMixing:
+                case AS_ZoneAirDistribution.CEIL_SUPPLY_CEIL_RETURN:
+                case AS_ZoneAirDistribution.CEIL_SUPPLY_FLOOR_RETURN:
                 case AS_ZoneAirDistribution.CeilingToOccupiedSpaceCeilingPlenumReturn:
-                case AS_ZoneAirDistribution.Floor4FeetOrMoreAboveFFWhtInteriorExh:
+                case AS_ZoneAirDistribution.FLOOR_SUPPLY_CEIL_RETURN:
                     fRetValue = 1.0f;
                     break;
-                case AS_ZoneAirDistribution.Floor4FeetOrMoreAboveOccupiedSpaceCeilingPlenumReturn:
+                case AS_ZoneAirDistribution.FLOOR_SUPPLY_LOW_VELOCITY_CEIL_RETURN:
                     fRetValue = 1.2f;
                     break;
                 case AS_ZoneAirDistribution.Floor4FeetORMore:
@@ -677,20 +677,20 @@ namespace ValteNo.Calculations.AirSystemDesign
             switch (zoneDefinition.SupplyTerminal.AirDistribution)
             {
                 case AS_ZoneAirDistribution.CeilingCold:
-                case AS_ZoneAirDistribution.CeilingInducedMixing:
+                case AS_ZoneAirDistribution.CEIL_SUPPLY_CEIL_RETURN:
                     // Only induced-mixing ceiling supply can reach 1.0, and only when the supply
                     // is less than 15 degrees above the occupied heating setpoint. Cold ceiling
                     // supply is always 0.8.
-                    if ((zoneSuppTemp < 15.0) && (zoneDefinition.SupplyTerminal.AirDistribution == AS_ZoneAirDistribution.CeilingInducedMixing))
+                    if ((zoneSuppTemp < 15.0) && (zoneDefinition.SupplyTerminal.AirDistribution == AS_ZoneAirDistribution.CEIL_SUPPLY_CEIL_RETURN))
                         fRetValue = 1.0f;
                     else
                         fRetValue = 0.8f;
                     break;
-                case AS_ZoneAirDistribution.CeilingNaturalMixing:
+                case AS_ZoneAirDistribution.CEIL_SUPPLY_FLOOR_RETURN:
                     fRetValue = 1.0f;
                     break;
-                case AS_ZoneAirDistribution.Floor4FeetOrMoreAboveFFWhtInteriorExh:
-                case AS_ZoneAirDistribution.Floor4FeetOrMoreAboveOccupiedSpaceCeilingPlenumReturn:
+                case AS_ZoneAirDistribution.FLOOR_SUPPLY_CEIL_RETURN:
+                case AS_ZoneAirDistribution.FLOOR_SUPPLY_LOW_VELOCITY_CEIL_RETURN:
                     fRetValue = 0.7f;
                     break;
                 case AS_ZoneAirDistribution.CeilingToOccupiedSpaceCeilingPlenumReturn:

@@ -223,7 +223,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                         // A holiday replaces the weekday, so the schedule's holiday profile is
                         // used for that whole day.
                         if(oWthr.Daily[liSim].Holiday) {
-                            lDOWSimOC = (int)SCH_Days.OCHoliday;
+                            lDOWSimOC = (int)SCH_Days.Holiday;
                         }
                         else {
                             lDOWSimOC = (int)liDOW;
@@ -571,7 +571,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                 if(liDOW > 7) { liDOW = 1; }
 
                 if(oWthr.Daily[liSim].Holiday) {
-                    liDOY = SCH_Days.OCHoliday;
+                    liDOY = SCH_Days.Holiday;
                 }
                 else {
                     liDOY = (SCH_Days)liDOW;

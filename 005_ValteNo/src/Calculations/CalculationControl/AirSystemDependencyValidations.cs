@@ -32,7 +32,7 @@ namespace ValteNo.Calculations.CalculationControl {
       if (system.OutdoorVent.VentType == AS_VentilationControlTypes.VC_Scheduled) {
         CheckSchedule(system, system.OutdoorVent.Schedule, SCH_ScheduleTypes.ST_FRACTIONAL, ErrorType.AirSys206, ErrorType.AirSys207);
       }
-      CheckSchedule(system, system.ZoneComponents.TstatSchedule, SCH_ScheduleTypes.OnOffTemperature, ErrorType.AirSys208, ErrorType.AirSys209);
+      CheckSchedule(system, system.ZoneComponents.TstatSchedule, SCH_ScheduleTypes.ST_FAN_TSTAT, ErrorType.AirSys208, ErrorType.AirSys209);
       if (Context.IsSimulation() && (system.EquipClass == AS_EquipmentTypes.CoolingOnly)) {
         ErrorManager.InsertError(ErrorType.AirSys212, system);
       }

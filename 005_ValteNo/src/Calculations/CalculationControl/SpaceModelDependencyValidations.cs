@@ -126,7 +126,7 @@ namespace ValteNo.Calculations.CalculationControl
 				// Distinct keeps a schedule shared by many spaces from being checked, and
 				// reported, more than once. The queries are deferred, so they are evaluated here.
 				foreach (ItemID scheduleID in schedules.Distinct())
-					CheckSchedule(spaceModel, scheduleID, SCH_ScheduleTypes.Schedule, errIfMissing, errIfMismatch);
+					CheckSchedule(spaceModel, scheduleID, SCH_ScheduleTypes.ST_FRACTIONAL, errIfMissing, errIfMismatch);
 			}
 
 			foreach (SPM_Space space in spaces)

@@ -40,7 +40,7 @@ namespace ValteNo.Calculations.CalculationControl
         {
             // CheckSchedule runs first, so the schedule is retrieved and inspected only after it
             // passes that check; if it fails, no further rate error is raised here.
-            if (rate.TimeOfDaySchedulingUsed && CheckSchedule(rate, rate.TODSchedule, SCH_ScheduleTypes.Percntg_Time_Day, ErrorType.Alternative016, ErrorType.Alternative024))
+            if (rate.TimeOfDaySchedulingUsed && CheckSchedule(rate, rate.TODSchedule, SCH_ScheduleTypes.ST_RATE, ErrorType.Alternative016, ErrorType.Alternative024))
             {
                 SCH_Schedule todSchedule = ProjectConfigurator.RetrieveSchedule(rate.TODSchedule);
                 if (!CheckRateSchedule(todSchedule))
@@ -84,7 +84,7 @@ namespace ValteNo.Calculations.CalculationControl
                     monthCounter++)
                 {
                     for(SCH_Days dayCounter = SCH_Days.Monday; 
-                        dayCounter <= SCH_Days.DayType; 
+                        dayCounter <= SCH_Days.Holiday; 
                         dayCounter++)
                     {
                         SCH_Schedule.ProfileEntry profile = 

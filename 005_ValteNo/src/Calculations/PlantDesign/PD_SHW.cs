@@ -87,7 +87,7 @@ namespace ValteNo.Calculations.PlantDesign
             m_fOccupancy = fOccupancy;
             
             //Usage Schedule
-            if (plant.SHWMaxSupplyRateUnits != PlantSHWUsageRateUnits.GPHperPerson)
+            if (plant.SHWMaxSupplyRateUnits != PlantSHWUsageRateUnits.USAGE_GAL_PER_PERSON_PER_DAY)
                 m_obSchdUsage = parameters.ProjectConfigurator.RetrieveSchedule(plant.SHWUsageScheduleID) ;
 
             //Resupply Schedule
@@ -140,7 +140,7 @@ namespace ValteNo.Calculations.PlantDesign
             // before any hour is solved.
             m_CurTime = DesignTime.CreateCoolingDesignTime(nMonth, (TimeOfDay)nHour);
 
-            if (m_plant.SHWMaxSupplyRateUnits == PlantSHWUsageRateUnits.BTUPerHr)
+            if (m_plant.SHWMaxSupplyRateUnits == PlantSHWUsageRateUnits.USAGE_KBTU_PER_DAY)
             {   //Entering in kBTU/hr
                 // An energy-based usage rate skips the tank, pump and loss model, so those outputs
                 // stay zero.
@@ -157,7 +157,7 @@ namespace ValteNo.Calculations.PlantDesign
             double dGPHUsage = 0;
             double fFractionalOcc = 0;
 
-            if (m_plant.SHWMaxSupplyRateUnits == PlantSHWUsageRateUnits.GPH)
+            if (m_plant.SHWMaxSupplyRateUnits == PlantSHWUsageRateUnits.USAGE_GPM)
             {
                 fFractionalOcc = GetCurScheduleFractionalValue(m_obSchdUsage);
 
@@ -165,7 +165,7 @@ namespace ValteNo.Calculations.PlantDesign
                 // DetermineMaxHourlyUsage.
                 dGPHUsage = m_plant.SHWMaxSupplyRate * fFractionalOcc * 60;
             }
-            else if (m_plant.SHWMaxSupplyRateUnits == PlantSHWUsageRateUnits.GPHperPerson)
+            else if (m_plant.SHWMaxSupplyRateUnits == PlantSHWUsageRateUnits.USAGE_GAL_PER_PERSON_PER_DAY)
             {
                 if (m_fMaxDailyOccupancy > 0.0001)
                 {
@@ -260,7 +260,7 @@ namespace ValteNo.Calculations.PlantDesign
 
             switch (m_plant.SHWMaxSupplyRateUnits)
             {
-                case PlantSHWUsageRateUnits.BTUPerHr:
+                case PlantSHWUsageRateUnits.USAGE_KBTU_PER_DAY:
                     fMaxScheduledHoursPerDay = DetermineMaxScheduledHoursPerDay();
                     // Below 0.01 equivalent hours the schedule counts as never in use, which also
                     // avoids dividing by zero.
@@ -276,10 +276,10 @@ namespace ValteNo.Calculations.PlantDesign
                         m_fMaxAvgHourlyUsagekBTU = m_plant.SHWMaxSupplyRate / fMaxScheduledHoursPerDay;
                     }
                     break;
-                case PlantSHWUsageRateUnits.GPH:
+                case PlantSHWUsageRateUnits.USAGE_GPM:
                     m_fgalMaxHourlyUsage = m_plant.SHWMaxSupplyRate * 60;   //convert to gallons/hour
                     break;
-                case PlantSHWUsageRateUnits.GPHperPerson:
+                case PlantSHWUsageRateUnits.USAGE_GAL_PER_PERSON_PER_DAY:
                     // The daily per-person volume is divided by 24 and sized for the busiest
                     // hour's occupancy.
                     m_fgalMaxHourlyUsage = m_plant.SHWMaxSupplyRate / 24.0 * m_fMaxHourlyOccupancy;
@@ -305,11 +305,11 @@ namespace ValteNo.Calculations.PlantDesign
 
         double GetCurScheduleFractionalValue(SCH_Schedule obSchd)
         {
-            return obSchd.GetFractionalValue(m_nCurMonth, SCH_Days.PeakDay, (Int32)m_nCurHour);
+            return obSchd.GetFractionalValue(m_nCurMonth, SCH_Days.Design_Day, (Int32)m_nCurHour);
         }
         SCH_OccupancyType GetCurScheduleOccupancyValue(SCH_Schedule obSchd)
         {
-            return obSchd.GetOccupancyValue(m_nCurMonth, SCH_Days.PeakDay, (Int32)m_nCurHour);
+            return obSchd.GetOccupancyValue(m_nCurMonth, SCH_Days.Design_Day, (Int32)m_nCurHour);
         }
         void CalculateOneHour_EnergyUsage(PD_SHWOutputs outputs)
         {        
@@ -549,12 +549,12 @@ namespace ValteNo.Calculations.PlantDesign
             QLossP = this.Lp * QLossD;
             switch (m_plant.SHWStoredHWLossFactorUnits)
             {
-                case PlantSHWStoredHeatLossUnits.PercentPerHr: // %/hr             
+                case PlantSHWStoredHeatLossUnits.HEATLOSS_PERCENTAGE: // %/hr             
                     // For percent per hour, the stored water's heat above cold supply is scaled by
                     // the percent.
                     QLossT = Lt / 100 * Vt * (RhoCT(TMix) - RhoCT(this.TCWS));
                     break;
-                case PlantSHWStoredHeatLossUnits.BTUPerHrPerDegF: // BTU/hr       
+                case PlantSHWStoredHeatLossUnits.HEATLOSS_BTU_PER_HR_GAL_F: // BTU/hr       
                     // For BTU/hr per °F, the loss is Lt × Vt × ΔT, and 0.001 converts it to kBTU.
                     QLossT = Lt * Vt * (TMix - this.TCWS) * 1 * 0.001f; 
                     break;
@@ -710,11 +710,11 @@ namespace ValteNo.Calculations.PlantDesign
 
             switch (m_plant.SHWStoredHWPriorityRule)
             {
-                case PlantSHWStoredHWPrioRule.Temperature:
+                case PlantSHWStoredHWPrioRule.PRIORITY_BY_OAT_ABOVE:
                     if (m_obWeather.Hourly[m_CurTime].DB > m_plant.SHWStoredHWPriorityOAT)
                         functionReturnValue = true;
                     break;
-                case PlantSHWStoredHWPrioRule.TemperatureLessThan:
+                case PlantSHWStoredHWPrioRule.PRIORITY_BY_OAT_BELOW:
                     if (m_obWeather.Hourly[m_CurTime].DB < m_plant.SHWStoredHWPriorityOAT)
                         functionReturnValue = true;
                     break;

@@ -398,11 +398,11 @@ namespace ValteNo.Calculations.PlantDesign
                                 for (int h = 0; h <= 23; h++)
                                 {
                                     // Each hour adds together the peak occupants of every
-                                    // scheduled space in every zone of every served system. Only
-                                    // the weekday schedule fraction is used. Spaces without a
+                                    // scheduled space in every zone of every served system, at the
+                                    // design day schedule fraction. Spaces without a
                                     // people schedule add nothing.
                                     fOccupancy[(int)m, 0, h] += sp.MaxOccupants() *
-                                        sched.GetFractionalValue(m, SCH_Days.WeekDay, h);
+                                        sched.GetFractionalValue(m, SCH_Days.Design_Day, h);
                                 }
                             }
                         }

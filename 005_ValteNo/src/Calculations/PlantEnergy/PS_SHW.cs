@@ -55,12 +55,12 @@ namespace ValteNo.Calculations.PlantEnergy
 
 
 
-            if (m_plant.SHWMaxSupplyRateUnits != PlantSHWUsageRateUnits.Gph_Occupancy)
+            if (m_plant.SHWMaxSupplyRateUnits != PlantSHWUsageRateUnits.USAGE_GAL_PER_PERSON_PER_DAY)
             {
                 m_obSchdUsage = parameters.ProjectConfigurator.RetrieveSchedule(m_plant.SHWUsageScheduleID);
             }
 
-            if (m_plant.SHWStoredHWPriorityResupplyUsed && m_plant.SHWStoredHWPriorityRule == PlantSHWStoredHWPrioRule.Schedule_Or_Control )
+            if (m_plant.SHWStoredHWPriorityResupplyUsed && m_plant.SHWStoredHWPriorityRule == PlantSHWStoredHWPrioRule.PRIORITY_BY_SCHEDULE )
             {
                 m_obSchdResupply = parameters.ProjectConfigurator.RetrieveSchedule(m_plant.SHWStoredHWPrioritySchedID);                
             }
@@ -107,7 +107,7 @@ namespace ValteNo.Calculations.PlantEnergy
         /// </summary>
         public void Calculate(PS_SHWOutputs outputs)
         {
-            if (m_plant.SHWMaxSupplyRateUnits == PlantSHWUsageRateUnits.kBtuh)
+            if (m_plant.SHWMaxSupplyRateUnits == PlantSHWUsageRateUnits.USAGE_KBTU_PER_DAY)
             {
                 this.CalculateOneHour_EnergyUsage(outputs);
                 return;
@@ -119,14 +119,14 @@ namespace ValteNo.Calculations.PlantEnergy
         {
             double fGalCurHour = 0;
             double fCurValue = 0;
-            if (m_plant.SHWMaxSupplyRateUnits == PlantSHWUsageRateUnits.Gph_Schedule)
+            if (m_plant.SHWMaxSupplyRateUnits == PlantSHWUsageRateUnits.USAGE_GPM)
             {
                 fCurValue = GetCurScheduleFractionalValue(m_obSchdUsage);
                 // The supply rate is treated as per minute here, so 2 gpm at a fraction of 0.5
                 // gives 60 gal for the hour.
                 fGalCurHour = m_plant.SHWMaxSupplyRate * fCurValue * 60.0;
             }
-            else if (m_plant.SHWMaxSupplyRateUnits == PlantSHWUsageRateUnits.Gph_Occupancy)
+            else if (m_plant.SHWMaxSupplyRateUnits == PlantSHWUsageRateUnits.USAGE_GAL_PER_PERSON_PER_DAY)
             {
                 // A year with no occupancy gives zero demand rather than a division by zero.
                 if (m_fMaxDailyOccupancy > 0.0001)
@@ -206,7 +206,7 @@ namespace ValteNo.Calculations.PlantEnergy
             fMaxHourlyUsageGal = 0;
             switch (this.m_plant.SHWMaxSupplyRateUnits)
             {
-                case PlantSHWUsageRateUnits.kBtuh /* 0 */:
+                case PlantSHWUsageRateUnits.USAGE_KBTU_PER_DAY /* 0 */:
                     fMaxScheduledHoursPerDay = this.DetermineMaxScheduledHoursPerDay();
                     // Schedules with almost no run hours give zero usage instead of dividing by a
                     // near-zero value.
@@ -220,10 +220,10 @@ namespace ValteNo.Calculations.PlantEnergy
                     }
                     this.m_fMaxAvgHourlyUsagekBTU = m_plant.SHWMaxSupplyRate / fMaxScheduledHoursPerDay;
                     break;
-                case PlantSHWUsageRateUnits.Gph_Schedule /* 10 */:
+                case PlantSHWUsageRateUnits.USAGE_GPM /* 10 */:
                     this.m_fgalMaxHourlyUsage = m_plant.SHWMaxSupplyRate * 60.0;
                     break;
-                case PlantSHWUsageRateUnits.Gph_Occupancy /* 20 */:
+                case PlantSHWUsageRateUnits.USAGE_GAL_PER_PERSON_PER_DAY /* 20 */:
                     m_fgalMaxHourlyUsage = m_plant.SHWMaxSupplyRate / 24.0 * m_fMaxHourlyOccupancy;
                     break;
                 default:
@@ -468,10 +468,10 @@ namespace ValteNo.Calculations.PlantEnergy
             QPipeLoss = Lp * VFSHWUsed;
             switch (m_plant.SHWStoredHWLossFactorUnits)
             {
-                case PlantSHWStoredHeatLossUnits.kBtu_Hr_Gal:
+                case PlantSHWStoredHeatLossUnits.HEATLOSS_PERCENTAGE:
                     QHeatLoss = Lt / 100.0 * Vt * (RhoCT(TAvg) - RhoCT(TCWS));
                     break;
-                case PlantSHWStoredHeatLossUnits.kBtu_hr_ft2:
+                case PlantSHWStoredHeatLossUnits.HEATLOSS_BTU_PER_HR_GAL_F:
                     QHeatLoss = Lt * Vt * (TAvg - TCWS) * 1.0 * 1E-03f;
                     break;
                 default:
@@ -571,7 +571,7 @@ namespace ValteNo.Calculations.PlantEnergy
             versatile = false;
             switch (this.m_plant.SHWStoredHWPriorityRule)
             {
-                case PlantSHWStoredHWPrioRule.WhenOATEqOrHigher:
+                case PlantSHWStoredHWPrioRule.PRIORITY_BY_OAT_ABOVE:
                     // The weather hour index is the hour of day plus one. Note the test is
                     // strictly greater, despite the rule's name.
                     if (this.m_obWeather.Daily[this.m_Timer.CurDayOfYear].Hourly[this.m_Timer.CurHourOfDay + 1].DB > this.m_plant.SHWStoredHWPriorityOAT)
@@ -579,13 +579,13 @@ namespace ValteNo.Calculations.PlantEnergy
                         versatile = true;
                     }
                     break;
-                case PlantSHWStoredHWPrioRule.WhenOatEqOrLower:
+                case PlantSHWStoredHWPrioRule.PRIORITY_BY_OAT_BELOW:
                     if (this.m_obWeather.Daily[this.m_Timer.CurDayOfYear].Hourly[this.m_Timer.CurHourOfDay + 1].DB < this.m_plant.SHWStoredHWPriorityOAT)
                     {
                         versatile = true;
                     }
                     break;
-                case PlantSHWStoredHWPrioRule.Schedule_Or_Control:
+                case PlantSHWStoredHWPrioRule.PRIORITY_BY_SCHEDULE:
                     // Storage resupply gets priority only in unoccupied schedule hours.
                     if (GetCurScheduleOccupancyValue(m_obSchdResupply) == SCH_OccupancyType.SOTV_UNOCCUPIED)
                     {

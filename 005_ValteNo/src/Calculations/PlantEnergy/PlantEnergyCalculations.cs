@@ -189,7 +189,7 @@ public class PlantEnergyCalculations
             foreach(var outflag in system.OutputFlags)
             {
                 var isCoilLoad = false;
-                var resultTarget = Outflags.CoolingLoad;
+                var resultTarget = Outflags.PlantChilledWaterCoilLoad;
 
                 // These checks are not exclusive. If a plant supplies more than one medium and a
                 // flag matched more than one group, the later group would set resultTarget last
@@ -202,7 +202,7 @@ public class PlantEnergyCalculations
                         case Inflags.Cooling_Comp:
                         case Inflags.ClgCoil_Sens:
                         case Inflags.ClgCoil_Lat:
-                            resultTarget = Outflags.CoolingLoad;
+                            resultTarget = Outflags.PlantChilledWaterCoilLoad;
                             isCoilLoad = true;
                             break;
                     }
@@ -219,7 +219,7 @@ public class PlantEnergyCalculations
                         case Inflags.Htg_Tot_out_FN:
                         case Inflags.HClg_LWET_DA:
                         case Inflags.HClg_LWET_PA:
-                            resultTarget = Outflags.HeatingLoad;
+                            resultTarget = Outflags.PlantHotWaterCoilLoad;
                             isCoilLoad = true;
                             break;
                     }
@@ -233,7 +233,7 @@ public class PlantEnergyCalculations
                         case Inflags.Htg_Pwr_out_FN:
                         case Inflags.Htg_Steam:
                         case Inflags.HClg_Power_DA:
-                            resultTarget = Outflags.SteamLoad;
+                            resultTarget = Outflags.PlantSteamCoilLoad;
                             isCoilLoad = true;
                             break;
                     }
@@ -248,11 +248,11 @@ public class PlantEnergyCalculations
 
                         switch(resultTarget)
                         {
-                            case Outflags.CoolingLoad:
+                            case Outflags.PlantChilledWaterCoilLoad:
                                 opconds[timeStep].CoolingLoad += loadValue;
                                 break;
-                            case Outflags.HeatingLoad:
-                            case Outflags.SteamLoad:
+                            case Outflags.PlantHotWaterCoilLoad:
+                            case Outflags.PlantSteamCoilLoad:
                                 // Steam coil loads go into the same HeatingLoad operating
                                 // condition as hot water loads, but they are recorded under a
                                 // separate SteamLoad output.
@@ -335,24 +335,24 @@ public class PlantEnergyCalculations
             var match = true;
             switch (outflag)
             {
-                case Outflags.SHW_PumpLoad:
+                case Outflags.SHWDistPumpElectric:
                     result = SHWOutputs.fkWhPumpLoad;
                     break;
-                case Outflags.SHW_DistPipeLosses:
+                case Outflags.SHWDistributionPipeLosses:
                     result = SHWOutputs.fkBTUDistPipingLosses;
                     break;
-                case Outflags.SHW_DistCircLosses:
+                case Outflags.SHWCirculationLosses:
                     result = SHWOutputs.fkBTUDistCircLosses;
                     break;
                 case Outflags.SHWStorageTankLosses:
                     result = SHWOutputs.fkBTUStorageTankLosses;
                     break;
-                case Outflags.SHW_ReqdPrecoolZone:
+                case Outflags.SHWPasteurizationHeaterLoad:
                     // 3.412121057510376 is the number of Btu in one watt-hour, so this turns a Btu
                     // value into Wh. For example, 3412.12 Btu becomes 1000 Wh.
                     result = SHWOutputs.fkBTURequiredPZLoad / 3.412121057510376;
                     break;
-                case Outflags.SHW_BoilerFuelInput:
+                case Outflags.SHWHeatingDemandLoad:
                     result = SHWOutputs.fkBTUHtgRequired;
                     break;
                 default:
@@ -372,7 +372,8 @@ public class PlantEnergyCalculations
 
     private AnnualEnergy8760D GetAirSysHtgCoilLoads(Plant plant, Energy energyResults)
     {
-        if (plant.PlantType == PlantTypes.Cooling_Tower)
+        // A service hot water plant carries no air-system heating coil loads.
+        if (plant.PlantType == PlantTypes.Cooling_Tower || !plant.SuppliesHeating())
         {
             return null;
         }
@@ -388,12 +389,12 @@ public class PlantEnergyCalculations
     {
         if (plant.SuppliesHotWater())
         {
-            return Outflags.HeatingLoad;
+            return Outflags.PlantHotWaterCoilLoad;
         }
 
         if (plant.SuppliesSteam())
         {
-            return Outflags.SteamLoad;
+            return Outflags.PlantSteamCoilLoad;
         }
 
         throw new Exception("No heating loads possible for this plant type.");

@@ -369,11 +369,6 @@ namespace Telvovel.eDesign.Plants.Inputs.Plants
         PRIORITY_BY_OAT_BELOW = 10,
         PRIORITY_BY_OAT_ABOVE = 20,
         PRIORITY_BY_SCHEDULE = 30,
-        Schedule_Or_Control,
-        Temperature,
-        TemperatureLessThan,
-        WhenOATEqOrHigher,
-        WhenOatEqOrLower,
     }
 
     [System.Runtime.InteropServices.Guid("DED7A0CF-3427-3DCE-A50D-63ED149F5077")]
@@ -382,10 +377,6 @@ namespace Telvovel.eDesign.Plants.Inputs.Plants
     {
         HEATLOSS_PERCENTAGE = 10,
         HEATLOSS_BTU_PER_HR_GAL_F = 20,
-        BTUPerHrPerDegF,
-        PercentPerHr,
-        kBtu_Hr_Gal,
-        kBtu_hr_ft2,
     }
 
     [System.Runtime.InteropServices.Guid("7793D7A8-1ACE-35B5-BD2F-3C95B360B26F")]
@@ -398,13 +389,7 @@ namespace Telvovel.eDesign.Plants.Inputs.Plants
         USAGE_KBTU_PER_DAY = 0,
         USAGE_GPM = 10,
         USAGE_GAL_PER_PERSON_PER_DAY = 20,
-        BTUPerHr,
-        GPH,
-        GPHperPerson,
-        Gph_Occupancy,
-        Gph_Schedule,
         NotModeled,
-        kBtuh,
     }
 
     [System.Runtime.InteropServices.Guid("0D429DF6-3932-3E1E-96D6-8EC8FFE0B894")]
