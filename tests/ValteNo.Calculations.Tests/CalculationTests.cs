@@ -133,7 +133,7 @@ namespace ValteNo.Calculations.Tests
                 + "</Campus>\n</gbXML>\n";
         }
 
-        private HAPCalculationController Controller(ProjectConfigurator pc)
+        internal static HAPCalculationController Controller(ProjectConfigurator pc, string folder)
         {
             var calcs = new HAPCalculationController();
             calcs.Parameters.ProjectName = "Box";
@@ -153,7 +153,7 @@ namespace ValteNo.Calculations.Tests
         public void DesignRun_TranslatesTheProjectToAnIdfAndReadsTheEngineResults()
         {
             var pc = NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
-            var calcs = Controller(pc);
+            var calcs = Controller(pc, folder);
 
             var error = Assert.ThrowsAny<Exception>(() => calcs.Run(true, false));
 
@@ -182,7 +182,7 @@ namespace ValteNo.Calculations.Tests
             system = pc.RetrieveAirSystem(system.ID);
             system.ZoneComponents.TstatSchedule = ItemID.Empty;
             pc.StoreAirSystem(system);
-            var calcs = Controller(pc);
+            var calcs = Controller(pc, folder);
 
             calcs.Run(true, false);
 
@@ -219,7 +219,7 @@ namespace ValteNo.Calculations.Tests
             options.PltDesign.AlternativePlantLists[alternative.ID] = new System.Collections.Generic.List<ItemID> { plant.ID };
             options.PltDesign.Options.Values.First().TextReportSelected = true;
             pc.StoreReportOptions(options);
-            var calcs = Controller(pc);
+            var calcs = Controller(pc, folder);
 
             calcs.Run(true, false);
 

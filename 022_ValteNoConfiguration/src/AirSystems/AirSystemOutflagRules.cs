@@ -499,17 +499,17 @@ namespace ValteNo.Configuration.AirSystems
 				{
 					// Split DX and heat/cool-only systems report supply fan static under the DX
 					// flag.
-					sys.OutputFlags.Add(Outflags.hSYS_DX_FAN1_STATIC);
+					sys.OutputFlags.Add(Outflags.SupplyFanElectric);
 				}
 				else
 				{
-					sys.OutputFlags.Add(Outflags.hSYS_FAN1_STATIC);
+					sys.OutputFlags.Add(Outflags.SupplyFanElectric);
 				}
 			}
 
 			if (sys.SupplyFan2.Used)
 			{
-				sys.OutputFlags.Add(Outflags.hSYS_FAN2_STATIC);
+				sys.OutputFlags.Add(Outflags.HotDeckSupplyFanElectric);
 			}
 
 			// RETURN FANS
@@ -521,11 +521,11 @@ namespace ValteNo.Configuration.AirSystems
 				{
 					// Return fan static uses the same split DX and heat/cool-only rule as the
 					// supply fan.
-					sys.OutputFlags.Add(Outflags.hSYS_DX_RFAN_STATIC);
+					sys.OutputFlags.Add(Outflags.ReturnFanElectric);
 				}
 				else
 				{
-					sys.OutputFlags.Add(Outflags.hSYS_RFAN_STATIC);
+					sys.OutputFlags.Add(Outflags.ReturnFanElectric);
 				}
 			}
 
@@ -537,7 +537,7 @@ namespace ValteNo.Configuration.AirSystems
 			if (foundOccSensor)
 				sys.OutputFlags.Add(Outflags.hSYS_OCCUPANCY_SENSOR);
 			if (sys.VentReclaim.Used)
-				sys.OutputFlags.Add(Outflags.hSYS_VENT_RECL);
+				sys.OutputFlags.Add(Outflags.VentilationReclaimDeviceElectric);
 
 			// This tests CoolSys.Source even when cooling is unused, so a stored WAHP source still
 			// adds the tank flags.
@@ -585,12 +585,6 @@ namespace ValteNo.Configuration.AirSystems
 			}
 			#endregion
 
-			// WINDOW, ROOF output (not dependant on any other flags)
-			// Always call these, even if constraints = 0.
-			sys.OutputFlags.Add(Outflags.WINDOW_DETAILED_START);
-			// The window and roof flags are added last on every path that gets this far, whatever
-			// the other flags are.
-			sys.OutputFlags.Add(Outflags.ROOF_DETAILED_START);
 			return constraints;
 		}
 

@@ -727,19 +727,19 @@ namespace ValteNo.Calculations.EPTranslator
                     return new AirSystemTranslator_CAVSingleZoneRTU();
                 }
             }
-            else if (airSystem.SystemType == AS_SystemTypes.VAV_AHU_PFP)
+            else if (airSystem.SystemType == AS_SystemTypes.ST_VAV)
             {
                 return new AirSystemTranslator_VAVAHU();
             }
-            else if (airSystem.SystemType == AS_SystemTypes.VAV_BoxWSAT)
+            else if (airSystem.SystemType == AS_SystemTypes.ST_VVT)
             {
                 return new AirSystemTranslator_VVT();
             }
-            else if (airSystem.SystemType == AS_SystemTypes.CAV_AHU_PFP)
+            else if (airSystem.SystemType == AS_SystemTypes.ST_CAV_TERMINAL_REHEAT)
             {
                 return new AirSystemTranslator_CAV_Terminal_Reheat();
             }
-            else if (airSystem.SystemType == AS_SystemTypes.DOAS_DXFC)
+            else if (airSystem.SystemType == AS_SystemTypes.ST_MAKEUP_AIR_DOAS)
             {
                 return new AirSystemTranslator_DOAS ();
             }

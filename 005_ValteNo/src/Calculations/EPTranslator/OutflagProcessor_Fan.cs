@@ -22,7 +22,7 @@ namespace ValteNo.Calculations.EPTranslator
             switch (Outflag)
             {
                 case rds.Outflags.Supply_Fan_Airflow:
-                case rds.Outflags.Supply_Fan_kW:
+                case rds.Outflags.SupplyFanElectric:
                     var supplyfanRef = dataRepository.GetSupplyFanName(airSystem.ID);
                     if (supplyfanRef != null)
                     {
@@ -45,7 +45,7 @@ namespace ValteNo.Calculations.EPTranslator
                     }
                     break;
                 case rds.Outflags.Exhaust_Fan_Airflow:
-                case rds.Outflags.Exhaust_Fan_kW:
+                case rds.Outflags.ReturnFanElectric:
                     // Exhaust fan results come from the return fan of the air system.
                     dataItem.keyValue = dataRepository.GetReturnFanName(airSystem.ID);
                     break;

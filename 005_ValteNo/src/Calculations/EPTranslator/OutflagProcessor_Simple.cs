@@ -18,7 +18,7 @@ namespace ValteNo.Calculations.EPTranslator
             switch (Outflag)
             {
                 //System kW  Ventilation Reclaim
-                case rds.Outflags.Ventilation_Reclaim_ElecReclaimkW:
+                case rds.Outflags.VentilationReclaimDeviceElectric:
                     dataItem.keyValue = dataRepository.GetVentilationReclaimName(airSystem.ID);
                     dataItem.variable = "Heat Exchanger Electricity Rate";
                     uom = UnitConversionIDs.KW_TO_KW;

@@ -247,7 +247,7 @@ internal class WholeYearSimulationResultTranslator : ResultTranslator
         }
 
         // Single-zone constant-volume supply fan power recalculation.
-        if (airSystem.SystemType == AS_SystemTypes.Conventional &&
+        if (airSystem.SystemType == AS_SystemTypes.ST_CAV_SINGLE_ZONE &&
             this.DataRepository.SZCAVSupplyFanList.ContainsKey(this.DataRepository.GetSupplyFanName(this.AirSystemToTranslate)))
         {
             SZCAVSupplyFanInfo fanInfo = this.DataRepository.SZCAVSupplyFanList[this.DataRepository.GetSupplyFanName(this.AirSystemToTranslate)];
@@ -258,7 +258,7 @@ internal class WholeYearSimulationResultTranslator : ResultTranslator
             double supplyHeatingLoad = 0;
             for (int h = 1; h <= 8760; h++)
             {
-                double supplyFan = results.OutputCategory[Outflags.SupplyFanEnergy][h];
+                double supplyFan = results.OutputCategory[Outflags.SupplyFanElectric][h];
                 if (airSystem.OutputFlags.Contains(Outflags.CentralCoilCooling))
                 {
                     // The loads are carried over from the previous hour when none of the matching
@@ -310,7 +310,7 @@ internal class WholeYearSimulationResultTranslator : ResultTranslator
                 double CAVFanPower = this.RecalculateSZCAVSupplyFanPower(fanInfo, supplyFan, coolingVSHeatingLoads);
                 // The recalculated fan power is divided by 1000 before storing, e.g. 2500 becomes
                 // 2.5.
-                results.OutputCategory[Outflags.SupplyFanEnergy][h] = (float)CAVFanPower / 1000f;
+                results.OutputCategory[Outflags.SupplyFanElectric][h] = (float)CAVFanPower / 1000f;
             }
         }
     }

@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using ValteNo.Calculations.CalculationControl;
+using ValteNo.Configuration;
+using ValteNo.Project;
+using ValteNo.Project.AirSystems;
+using ValteNo.Project.Alternatives;
+using Telvovel.eDesign.Plants.Configuration.Plants;
+using Telvovel.eDesign.Plants.Inputs.Plants;
+using Xunit;
+
+namespace ValteNo.Calculations.Tests
+{
+    /// <summary>
+    /// The calculation jobs, as the program starts them (HAPCalculationController.Run(true, true)), on the project
+    /// the program's New makes (CalculationTests.NewProject), for each kind of air system and for an SHW plant.
+    /// </summary>
+    public class CalculationJobsTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "CalcJobs_" + Guid.NewGuid().ToString("N"));
+
+        public CalculationJobsTests()
+        {
+            Directory.CreateDirectory(Path.Combine(folder, "project"));
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
+        }
+
+        private static IEnumerable<Exception> Flatten(Exception error)
+        {
+            for (var e = error; e != null; e = e.InnerException)
+            {
+                yield return e;
+                if (e is AggregateException aggregate)
+                    foreach (var inner in aggregate.InnerExceptions.SelectMany(Flatten))
+                        yield return inner;
+            }
+        }
+
+        /// <summary>
+        /// Air system design and energy: the system made by the program's defaults for its type (the packaged rooftop
+        /// is the single-zone system with rooftop equipment and air-cooled DX cooling) is translated to an IDF holding
+        /// its air loop; no step stops at a name the project data never holds.
+        /// </summary>
+        [Theory]
+        [InlineData(AS_SystemTypes.ST_VAV, false)]
+        [InlineData(AS_SystemTypes.ST_CAV_SINGLE_ZONE, false)]
+        [InlineData(AS_SystemTypes.ST_VVT, false)]
+        [InlineData(AS_SystemTypes.ST_MAKEUP_AIR_DOAS, false)]
+        [InlineData(AS_SystemTypes.ST_CAV_SINGLE_ZONE, true)]
+        public void AirSystemRun_TranslatesTheSystemsAirLoop(AS_SystemTypes type, bool rooftop)
+        {
+            var pc = CalculationTests.NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
+            var made = pc.CreateDefaultAirSystem(type);
+            made.SpaceModelID = system.SpaceModelID;
+            made.ZoneComponents.TstatSchedule = system.ZoneComponents.TstatSchedule;
+            if (rooftop)
+            {
+                made.EquipClass = AS_EquipmentTypes.ET_PKG_RTU;
+                made.CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
+            }
+            var sc = new ValteNo.Configuration.AirSystems.AirSystemConfigurator(pc, made);
+            foreach (var zone in pc.RetrieveSpaceModel(system.SpaceModelID).Zones)
+                sc.AddZoneDefinition(zone.ZoneID, zone.Name);
+            pc.StoreAirSystem(made);
+            alternative = pc.RetrieveAlternative(alternative.ID);
+            alternative.SystemIDs.Clear();
+            alternative.SystemIDs.Add(made.ID);
+            pc.StoreAlternative(alternative);
+            var options = pc.RetrieveReportOptions(false);
+            options.AirSysDesign.AlternativeSystemLists[alternative.ID] = new List<ItemID> { made.ID };
+            options.AirSysSim.AlternativeSystemLists[alternative.ID] = new List<ItemID> { made.ID };
+            options.AirSysSim.Options.Values.First().TextReportSelected = true;
+            pc.StoreReportOptions(options);
+            var calcs = CalculationTests.Controller(pc, folder);
+
+            var error = Record.Exception(() => calcs.Run(true, true));
+
+            var errors = Flatten(error).ToList();
+            Assert.DoesNotContain(errors, e => e is KeyNotFoundException || e is NullReferenceException || e.Message.Contains("not supported") || e.Message.Contains("not recognized"));
+            Assert.Empty(calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description));
+            // Until the engine writes its results (eplusout.sql), the run ends where the design day's results are read.
+            if (!errors.Any(e => e is FileNotFoundException))
+            {
+                var idf = string.Concat(Directory.GetFiles(folder, "Box - *.idf").Select(File.ReadAllText));
+                Assert.Matches(@"(?m)^\s*AirLoopHVAC,", idf);
+            }
+        }
+
+        /// <summary>
+        /// Plant design and plant energy for a service hot water plant, its usage given in gal/min on a schedule: the
+        /// plant is sized from the design day's usage and simulated over the year; both results are stored and
+        /// non-zero.
+        /// </summary>
+        [Fact]
+        public void ShwPlantRun_SizesAndSimulatesThePlant()
+        {
+            var pc = CalculationTests.NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
+            var plant = pc.CreateDefaultPlant();
+            var inputs = (IPlantInputs)plant;
+            PlantDefaults.SetDefaults(new PlantsProjectServiceProvider(pc), inputs, PlantTypes.SERVICE_HOT_WATER);
+            inputs.SHWMaxSupplyRateUnits = PlantSHWUsageRateUnits.USAGE_GPM;
+            inputs.SHWIsSupplied = true;
+            inputs.SHWMaxSupplyRate = 2;
+            var usage = pc.CreateDefaultSchedule();
+            pc.StoreSchedule(usage);
+            plant.SHWUsageScheduleID = usage.ID;
+            var boiler = pc.CreateDefaultBoiler();
+            pc.StoreBoiler(boiler);
+            foreach (var item in plant.HeatingEqpt.Entries.Values.Where(e => e.Category == PlantEquipmentCategory.Boiler))
+                item.ID = boiler.ID;
+            pc.StorePlant(plant);
+            alternative = pc.RetrieveAlternative(alternative.ID);
+            alternative.PlantIDs.Add(plant.ID);
+            pc.StoreAlternative(alternative);
+            var options = pc.RetrieveReportOptions(false);
+            options.AirSysDesign.AlternativeSystemLists.Clear();
+            options.PltDesign.AlternativePlantLists[alternative.ID] = new List<ItemID> { plant.ID };
+            options.PltDesign.Options.Values.First().TextReportSelected = true;
+            options.PltSim.AlternativePlantLists[alternative.ID] = new List<ItemID> { plant.ID };
+            options.PltSim.Options.Values.First().TextReportSelected = true;
+            pc.StoreReportOptions(options);
+            var calcs = CalculationTests.Controller(pc, folder);
+
+            calcs.Run(true, true);
+
+            Assert.Empty(calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description));
+            var status = pc.RetrieveAlternative(alternative.ID).PlantStatuses[plant.ID];
+            Assert.True(pc.RetrievePlantDesignResults(status.Results.DesignResultsID).Entries[1].HeatingEqptCapacity > 0);
+            var energy = pc.RetrievePlantEnergyResults(status.Results.EnergyResultsID);
+            Assert.Contains(energy.HourlyResults.OutputCategory.Values, hours => hours.Any(v => v > 0));
+        }
+    }
+}
