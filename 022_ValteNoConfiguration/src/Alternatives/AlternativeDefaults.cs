@@ -37,7 +37,7 @@ namespace ValteNo.Configuration.Alternatives
                 ProcessLoad = false,
                 MaxPower = 0,
                 ScheduleID = ItemID.Empty,
-                Type = ALT_PowerTypes.Equipment
+                Type = ALT_PowerTypes.PT_ELECTRIC
             };
         }
     }

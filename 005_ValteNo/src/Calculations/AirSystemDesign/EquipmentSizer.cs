@@ -876,7 +876,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                         // Zone heat pump heating is always rated with the
                                         // single-stage standard curve set, whatever the zone's own
                                         // configuration.
-                                        EquipmentSizer.RatingsPower_ASHPHeating(AirSystems.AS_DXConfigTypes.Standard,
+                                        EquipmentSizer.RatingsPower_ASHPHeating(AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit,
                                             adr.Summary.Zone[ID].HtgDesignPower,
                                             adr.Summary.Zone[ID].HtgDesignPowerUnits,
                                             grossDesCapacity_Heating,
@@ -2162,7 +2162,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             double[] CT_COEF;
             double[] CP_COEF;
-            if (DXConfig == AirSystems.AS_DXConfigTypes.Standard)
+            if (DXConfig == AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit)
             {
                 CT_COEF = CT_COEF_WATERSIDE;
                 CP_COEF = CP_COEF_WATERSIDE;
@@ -2256,7 +2256,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             double[] CT_COEF;
             double[] CP_COEF;
-            if (DXConfig == AirSystems.AS_DXConfigTypes.Standard)
+            if (DXConfig == AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit)
             {
                 CT_COEF = CT_COEF_WATERSIDE;
                 CP_COEF = CP_COEF_WATERSIDE;
@@ -2378,34 +2378,34 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             switch (DXConfig)
             {
-                case AirSystems.AS_DXConfigTypes.Standard:
+                case AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit:
                     fileName = "DXCoolingCoil_1Stage_1Circuit.xlsx";
                     break;
-                case AirSystems.AS_DXConfigTypes.TwoStage_TwoCircuit:
+                case AirSystems.AS_DXConfigTypes.DX_2stage_compression_separate_circuits:
                     fileName = "DXCoolingCoil_2Stage_2Circuit.xlsx";
                     break;
-                case AirSystems.AS_DXConfigTypes.TandemSingleCircuit:
+                case AirSystems.AS_DXConfigTypes.DX_2stage_compression_single_circuit:
                     fileName = "DXCoolingCoil_2Stage_1Circuit.xlsx";
                     break;
-                case AirSystems.AS_DXConfigTypes.ThreeStage_SingleCircuit:
+                case AirSystems.AS_DXConfigTypes.DX_3stage_compression_2compressor_single_circuit:
                     fileName = "DXCoolingCoil_3Stage_1Circuit.xlsx";
                     break;
-                case AirSystems.AS_DXConfigTypes.ThreeStage_TwoCircuit:
+                case AirSystems.AS_DXConfigTypes.DX_3stage_compression_3compressor:
                     fileName = "DXCoolingCoil_3Stage_2Circuit.xlsx";
                     break;
-                case AirSystems.AS_DXConfigTypes.FourStage_TwoCircuit:
+                case AirSystems.AS_DXConfigTypes.DX_4stage_compression:
                     fileName = "DXCoolingCoil_4Stage_2Circuit.xlsx";
                     break;
-                case AirSystems.AS_DXConfigTypes.FiveStage_TwoCircuit:
+                case AirSystems.AS_DXConfigTypes.DX_5stage_compression:
                     fileName = "DXCoolingCoil_5Stage_2Circuit.xlsx";
                     break;
-                case AirSystems.AS_DXConfigTypes.SixStage_TwoCircuit:
+                case AirSystems.AS_DXConfigTypes.DX_6stage_compression:
                     fileName = "DXCoolingCoil_6Stage_2Circuit.xlsx";
                     break;
-                case AirSystems.AS_DXConfigTypes.EightStage_TwoCircuit:
+                case AirSystems.AS_DXConfigTypes.DX_8stage_compression:
                     fileName = "DXCoolingCoil_8Stage_2Circuit.xlsx";
                     break;
-                case AirSystems.AS_DXConfigTypes.VariableSpeed:
+                case AirSystems.AS_DXConfigTypes.DX_variable_speed_compression:
                     fileName = "DXCoolingCoil_VariableSpeed.xlsx";
                     break;
                 default:

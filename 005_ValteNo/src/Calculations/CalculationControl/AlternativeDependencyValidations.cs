@@ -288,8 +288,8 @@ namespace ValteNo.Calculations.CalculationControl
                     case ALT_PowerTypes.PT_PROPANE:
                         fuelSourceUsed[ALT_Meters.PP_PROPANE_METER] = true;
                         break;
-                    case ALT_PowerTypes.Stream:
-                        fuelSourceUsed[ALT_Meters.Stream] = true;
+                    case ALT_PowerTypes.PT_REMOTE_STEAM:
+                        fuelSourceUsed[ALT_Meters.PP_REMOTE_SOURCE_STEAM_METER] = true;
                         break;
                     case ALT_PowerTypes.PT_REMOTE_HOT_WATER:
                         fuelSourceUsed[ALT_Meters.PP_REMOTE_SOURCE_CW_METER] = true;
@@ -322,7 +322,7 @@ namespace ValteNo.Calculations.CalculationControl
                         case ALT_Meters.PP_PROPANE_METER:
                             ErrorManager.InsertError(ErrorType.Alternative012, alternative);
                             break;
-                        case ALT_Meters.Stream:
+                        case ALT_Meters.PP_REMOTE_SOURCE_STEAM_METER:
                             ErrorManager.InsertError(ErrorType.Alternative013, alternative);
                             break;
                         case ALT_Meters.PP_REMOTE_SOURCE_CW_METER:

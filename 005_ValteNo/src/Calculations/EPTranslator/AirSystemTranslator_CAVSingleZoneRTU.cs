@@ -600,8 +600,8 @@ namespace ValteNo.Calculations.EPTranslator
             switch(this.airSystem.CoolSys.DXConfig)
             {
                 //2 Stage
-                case AS_DXConfigTypes.FSCC:
-                case AS_DXConfigTypes.FSDC:
+                case AS_DXConfigTypes.DX_2stage_compression_single_circuit:
+                case AS_DXConfigTypes.DX_2stage_compression_separate_circuits:
                     // For example, with LowSpeedFlow 60 the ratios are 0.6 and then 1.0. With
                     // LowSpeedFlow 0 they are 0.999 and 1.0.
                     MultiSpeedObj.addSupplyAirflowRatioField(1.0, 
@@ -618,8 +618,8 @@ namespace ValteNo.Calculations.EPTranslator
                             });
                     break;
                 //3 Stage
-                case AS_DXConfigTypes.FSDC_DC:
-                case AS_DXConfigTypes.FSCC_CC:
+                case AS_DXConfigTypes.DX_3stage_compression_3compressor:
+                case AS_DXConfigTypes.DX_3stage_compression_2compressor_single_circuit:
                     // With Low 50 and Mid 75 the ratios are 0.5, 0.75 and 1.0. With Mid 0 they are
                     // 0.499, 0.5 and 1.0.
                     MultiSpeedObj.addSupplyAirflowRatioField(1.0,
@@ -637,7 +637,7 @@ namespace ValteNo.Calculations.EPTranslator
                             });
                     break;
                 //4 Stage
-                case AS_DXConfigTypes.twoFSDC_DC:
+                case AS_DXConfigTypes.DX_4stage_compression:
                     // With Low 50 and Mid 75 the ratios are 0.499, 0.5, 0.75 and 1.0.
                     MultiSpeedObj.addSupplyAirflowRatioField(1.0, 
                         0.01 * (LowSpeedFlow == 0 ? 99.7 : LowSpeedFlow - 0.1));
@@ -654,7 +654,7 @@ namespace ValteNo.Calculations.EPTranslator
                             });
                     break;
                 //5 Stage
-                case AS_DXConfigTypes.twoFSCC_CC:
+                case AS_DXConfigTypes.DX_5stage_compression:
                     // With Low 40 and Mid 70 the ratios are 0.399, 0.4, 0.699, 0.7 and 1.0. With
                     // Mid 0 they are 0.398, 0.399, 0.4, 0.999 and 1.0.
                     MultiSpeedObj.addSupplyAirflowRatioField(1.0,
@@ -678,7 +678,7 @@ namespace ValteNo.Calculations.EPTranslator
                             });
                     break;
                 //6 Stage
-                case AS_DXConfigTypes.twoFSCC:
+                case AS_DXConfigTypes.DX_6stage_compression:
                     // With Low 40 and Mid 70 the ratios are 0.398, 0.399, 0.4, 0.699, 0.7 and 1.0.
                     MultiSpeedObj.addSupplyAirflowRatioField(1.0,
                         LowSpeedFlow == 0 ? 0.995 : 0.01 * LowSpeedFlow - 0.002);
@@ -701,7 +701,7 @@ namespace ValteNo.Calculations.EPTranslator
                             });
                     break;
                 //8 Stage
-                case AS_DXConfigTypes.three2FSDC:
+                case AS_DXConfigTypes.DX_8stage_compression:
                 case AS_DXConfigTypes.two2FSCC:
                     // Three stages sit just below the low ratio and three just below the mid
                     // ratio, followed by 0.999 and 1.0. With Low 40 and Mid 70 this gives 0.398,

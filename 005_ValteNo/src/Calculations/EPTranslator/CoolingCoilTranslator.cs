@@ -224,15 +224,15 @@ namespace ValteNo.Calculations.EPTranslator
                 } else{
                     switch(DXCoolingCoilType) {
                         // Multiple stage and variable speed systems are modeled with a variable speed cooling coil
-                        case AS_DXConfigTypes.TwoSpeed1Compressor:
-                        case AS_DXConfigTypes.TwoSpeed2Compressor:
-                        case AS_DXConfigTypes.ThreeSpeed1Compressor:
-                        case AS_DXConfigTypes.ThreeSpeed2Compressor:
-                        case AS_DXConfigTypes.FourSpeed2Compressor:
-                        case AS_DXConfigTypes.FiveSpeed2Compressor:
-                        case AS_DXConfigTypes.SixSpeed2Compressor:
-                        case AS_DXConfigTypes.EightSpeed2Compressor:
-                        case AS_DXConfigTypes.VariableSpeed:
+                        case AS_DXConfigTypes.DX_2stage_compression_separate_circuits:
+                        case AS_DXConfigTypes.DX_2stage_compression_single_circuit:
+                        case AS_DXConfigTypes.DX_3stage_compression_3compressor:
+                        case AS_DXConfigTypes.DX_3stage_compression_2compressor_single_circuit:
+                        case AS_DXConfigTypes.DX_4stage_compression:
+                        case AS_DXConfigTypes.DX_5stage_compression:
+                        case AS_DXConfigTypes.DX_6stage_compression:
+                        case AS_DXConfigTypes.DX_8stage_compression:
+                        case AS_DXConfigTypes.DX_variable_speed_compression:
                         resultCoolingCoil = CreateVariableSpeedDXCoolingCoil(availabilitySchedule, coilName, coolCFM, coolingCapacity, coolingPower, coolingAirFlow, lowerCutoffTemp, DXCoolingCoilType);
                         ((ICollection<KeyValuePair<string, string>>)dataRepository.VariableSpeedDXCoolingCoilSchedule).Add(new KeyValuePair<string, string>(resultCoolingCoil.nameString(), availabilitySchedule.nameString()));
                         break;
@@ -302,7 +302,7 @@ namespace ValteNo.Calculations.EPTranslator
                     case AS_DXConfigTypes.Undefined:
                         resultCoolingCoil = CreateSingleSpeedWSHPCoolingCoil1(coilName, coolCFM, coolingCapacity, coolingPower, coolingAirFlow, ratedWaterFlow);
                         break;
-                    case AS_DXConfigTypes.TwoSpeed1Compressor:
+                    case AS_DXConfigTypes.DX_2stage_compression_separate_circuits:
                         resultCoolingCoil = CreateTwoSpeedWSHPCoolingCoil(coilName, coolCFM, coolingCapacity, coolingPower, coolingAirFlow, ratedWaterFlow);
                         break;
                     default:
@@ -437,31 +437,31 @@ namespace ValteNo.Calculations.EPTranslator
             partLoadCurve.setOutputUnitType("Dimensionless");
 
             switch (DXCoolingCoilType) {
-                case AS_DXConfigTypes.TwoSpeed2Compressor:
+                case AS_DXConfigTypes.DX_2stage_compression_single_circuit:
                     performanceTable = dataRepository.DXCoolingCoilPerformance_2Stg1Circuit;
                     break;
-                case AS_DXConfigTypes.TwoSpeed1Compressor:
+                case AS_DXConfigTypes.DX_2stage_compression_separate_circuits:
                     performanceTable = dataRepository.DXCoolingCoilPerformance_2Stg2Circuit;
                     break;
-                case AS_DXConfigTypes.ThreeSpeed2Compressor:
+                case AS_DXConfigTypes.DX_3stage_compression_2compressor_single_circuit:
                     performanceTable = dataRepository.DXCoolingCoilPerformance_3Stg1Circuit;
                     break;
-                case AS_DXConfigTypes.ThreeSpeed1Compressor:
+                case AS_DXConfigTypes.DX_3stage_compression_3compressor:
                     performanceTable = dataRepository.DXCoolingCoilPerformance_3Stg2Circuit;
                     break;
-                case AS_DXConfigTypes.FourSpeed2Compressor:
+                case AS_DXConfigTypes.DX_4stage_compression:
                     performanceTable = dataRepository.DXCoolingCoilPerformance_4Stg2Circuit;
                     break;
-                case AS_DXConfigTypes.FiveSpeed2Compressor:
+                case AS_DXConfigTypes.DX_5stage_compression:
                     performanceTable = dataRepository.DXCoolingCoilPerformance_5Stg2Circuit;
                     break;
-                case AS_DXConfigTypes.SixSpeed2Compressor:
+                case AS_DXConfigTypes.DX_6stage_compression:
                     performanceTable = dataRepository.DXCoolingCoilPerformance_6Stg2Circuit;
                     break;
-                case AS_DXConfigTypes.EightSpeed2Compressor:
+                case AS_DXConfigTypes.DX_8stage_compression:
                     performanceTable = dataRepository.DXCoolingCoilPerformance_8Stg2Circuit;
                     break;
-                case AS_DXConfigTypes.VariableSpeed:                                                       
+                case AS_DXConfigTypes.DX_variable_speed_compression:                                                       
                     performanceTable = dataRepository.DXCoolingCoilPerformance_VariableSpeed;
                     break;
                 default:

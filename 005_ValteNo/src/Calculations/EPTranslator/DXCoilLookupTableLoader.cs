@@ -59,11 +59,11 @@ namespace ValteNo.Calculations.EPTranslator
                     fileName = "DXCoolingCoil_2Stage_1Circuit.xlsx";
                     CoolingCoilPerformanceTable = dataRepository.DXCoolingCoilPerformance_2Stg1Circuit;
                     break;
-                case AS_DXConfigTypes.DX_3StageAndCircuit:
+                case AS_DXConfigTypes.DX_3stage_compression_2compressor_single_circuit:
                     fileName = "DXCoolingCoil_3Stage_1Circuit.xlsx";
                     CoolingCoilPerformanceTable = dataRepository.DXCoolingCoilPerformance_3Stg1Circuit;
                     break;
-                case AS_DXConfigTypes.DX_3StageAnd2Circuit:
+                case AS_DXConfigTypes.DX_3stage_compression_3compressor:
                     fileName = "DXCoolingCoil_3Stage_2Circuit.xlsx";
                     CoolingCoilPerformanceTable = dataRepository.DXCoolingCoilPerformance_3Stg2Circuit;
                     break;
