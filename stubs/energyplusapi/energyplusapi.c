@@ -271,13 +271,16 @@ static double surface_gain(const obj *o, const hour_t *h, double tz, double *sol
 #define CP 1005.0
 static double density(const hour_t *h, double t) { return h->pressure / (287.05 * (t + 273.15)); }
 
+/* The floor area of the zone's spaces, or else of its floor surfaces. */
 static double zone_floor_area(const char *zone)
 {
-    double a = 0;
-    for (int i = 0; i < nobjs; i++)
+    double spaces = 0, floors = 0;
+    for (int i = 0; i < nobjs; i++) {
+        if (is(&objs[i], "Space") && !strcasecmp(fld(&objs[i], 1), zone)) spaces += num(&objs[i], 4, 0);
         if (is(&objs[i], "BuildingSurface:Detailed") && !strcasecmp(fld(&objs[i], 3), zone) && !strcasecmp(fld(&objs[i], 1), "Floor"))
-            a += area(&objs[i], 10);
-    return a;
+            floors += area(&objs[i], 10);
+    }
+    return spaces > 0 ? spaces : floors;
 }
 
 /* The gross area of the zone's outdoor surfaces, or of its outdoor walls only. */
@@ -309,6 +312,7 @@ static void internal_gain(const obj *o, const hour_t *h, double *sensible, doubl
         zone = space ? fld(space, 1) : fld(o, 1);
         double n = num(o, 4, 0);
         if (n == 0 && num(o, 5, 0) > 0) n = num(o, 5, 0) * zone_floor_area(zone);
+        if (n == 0 && num(o, 6, 0) > 0) n = zone_floor_area(zone) / num(o, 6, 0);
         *people = n * fraction(fld(o, 2), h);
         double total = *people * fraction(fld(o, 9), h);
         double sensible_fraction = num(o, 8, 0.6);
