@@ -1325,7 +1325,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                zoneResults.CoolingPeak.CoolingCoilTotalLoad = 0;
                zoneResults.HeatingPeak.HeatingCoilTotalLoad = Results.ReheatCapy[Z];
 
-               if( Parameters.AirSystem.ZoneComponents.HeatingSource == AS_HeatCoolSourceTypes.HeatingWaterLoop
+               if( Parameters.AirSystem.ZoneComponents.HeatingSource == AS_HeatCoolSourceTypes.ST_HOT_WATER
                    || Parameters.AirSystem.ZoneComponents.HeatingSource == AS_HeatCoolSourceTypes.Undefined )
                {
                   zoneResults.SpaceHeatingWaterFlow = Water.CalcGPMFromLoad( Results.SpaceHtCapy[Z], Parameters.AirSystem.AirflowSizing.HWDeltaT );
@@ -1336,7 +1336,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                   zoneResults.SpaceHeatingWaterFlow = -1.0f;
                }
 
-               if( Parameters.AirSystem.ZoneComponents.ReheatSource == AS_HeatCoolSourceTypes.HeatingWaterLoop
+               if( Parameters.AirSystem.ZoneComponents.ReheatSource == AS_HeatCoolSourceTypes.ST_HOT_WATER
                    || Parameters.AirSystem.ZoneComponents.ReheatSource == AS_HeatCoolSourceTypes.Undefined )
                {
                   zoneResults.HeatingPeak.HeatingCoilWaterFlow = Water.CalcGPMFromLoad( Results.ReheatCapy[Z], Parameters.AirSystem.AirflowSizing.HWDeltaT );

@@ -251,7 +251,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         s.CoolingPeak.CoolingCoilAirStateOut.CopyFrom(z.CoolingCoil.AirStateOut);
                         s.CoolingPeak.RoomAirState.CopyFrom(z.Supply.AirState);
                         s.CoolingPeak.PeakTime = t;
-                        if (sys.CoolSys.Source == AS_HeatCoolSourceTypes.Water || sys.CoolSys.Source == AS_HeatCoolSourceTypes.Generic)
+                        if (sys.CoolSys.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER || sys.CoolSys.Source == AS_HeatCoolSourceTypes.Generic)
                         {
                             s.CoolingPeak.CoolingCoilWaterFlow = Water.CalcGPMFromLoad(z.CoolingCoil.TotalHeatExchange, sys.AirflowSizing.CWDeltaT);
                         }
@@ -454,7 +454,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 clgCoilCond += adr.Hourly[t].Central.PrecoolCoil.TotalHeatExchange;
             }
 
-            if (sys.SystemType == AS_SystemTypes.ST_WSHP && sys.PreheatCoil.Used && sys.PreheatCoil.Source == AS_HeatCoolSourceTypes.Electric)
+            if (sys.SystemType == AS_SystemTypes.ST_WSHP && sys.PreheatCoil.Used && sys.PreheatCoil.Source == AS_HeatCoolSourceTypes.ST_ELEC_RESIST)
             {
                 htgCoilCond += adr.Hourly[t].Central.PreheatCoil.TotalHeatExchange;
             }
@@ -467,7 +467,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 }
             }
 
-            if (sys.SystemType == AS_SystemTypes.ST_WSHP && sys.HeatSys.Used && sys.HeatSys.Source == AS_HeatCoolSourceTypes.Electric)
+            if (sys.SystemType == AS_SystemTypes.ST_WSHP && sys.HeatSys.Used && sys.HeatSys.Source == AS_HeatCoolSourceTypes.ST_ELEC_RESIST)
             {
                 foreach (int zoneID in sys.ZoneIDs)
                 {
@@ -636,7 +636,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 }
                 if (s.TotalLoad > 0f)
                 {
-                    if (sys.CoolSys.Source == AS_HeatCoolSourceTypes.Water || sys.CoolSys.Source == AS_HeatCoolSourceTypes.Generic)
+                    if (sys.CoolSys.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER || sys.CoolSys.Source == AS_HeatCoolSourceTypes.Generic)
                     {
                         s.WaterFlow = Water.CalcGPMFromLoad(s.TotalLoad, sys.AirflowSizing.CWDeltaT);
                     }
@@ -699,7 +699,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             if (sys.PrecoolCoil.Used == true)
             {
                 s.Used = true;
-                if (sys.PrecoolCoil.Source == AS_HeatCoolSourceTypes.Water || sys.PrecoolCoil.Source == AS_HeatCoolSourceTypes.Generic)
+                if (sys.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER || sys.PrecoolCoil.Source == AS_HeatCoolSourceTypes.Generic)
                 {
                     s.WaterFlow = Water.CalcGPMFromLoad(s.TotalLoad, sys.AirflowSizing.CWDeltaT);
                 }

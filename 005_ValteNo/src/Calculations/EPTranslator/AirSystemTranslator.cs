@@ -233,7 +233,7 @@ namespace ValteNo.Calculations.EPTranslator
 				{
 					this.preheatCoilTranslator.sourceWaterPlant = sourceWaterPlant;
 				}
-				if (this.airSystem.PreheatCoil.Source == AS_HeatCoolSourceTypes.DX)
+				if (this.airSystem.PreheatCoil.Source == AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
 				{
 					this.preheatCoilTranslator.DXCoilConfig = this.airSystem.PrecoolCoil.DXConfig;
 				}
@@ -394,7 +394,7 @@ namespace ValteNo.Calculations.EPTranslator
 
 
 			//-----------Aux Heating Coil----------------
-			if (this.airSystem.EquipClass != AS_EquipmentTypes.UnitHeater && this.airSystem.HeatSys.Used && this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.DXHeatPump && step == TranslatorStep.WholeYearSimulation)
+			if (this.airSystem.EquipClass != AS_EquipmentTypes.UnitHeater && this.airSystem.HeatSys.Used && this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP && step == TranslatorStep.WholeYearSimulation)
 			{
 				this.auxiliaryHeatingCoilTranslator.model = this.osmodel;
 				this.auxiliaryHeatingCoilTranslator.airSystem = this.airSystem;
@@ -620,7 +620,7 @@ namespace ValteNo.Calculations.EPTranslator
 				dataRepository.AddDehumidReheatCoilInletNode(this.airSystem.ID, this.dehumidReheatCoilInletNode.name().get());
 				dataRepository.AddDehumidReheatCoilOutletNode(this.airSystem.ID, this.dehumidReheatCoilOutletNode.name().get());
 			}
-			if (this.airSystem.EquipClass != AS_EquipmentTypes.UnitHeater && this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.DXHeatPump && this.osAuxiliaryHeatingCoil != null && airSystem.SystemType != AS_SystemTypes.ST_VAV)
+			if (this.airSystem.EquipClass != AS_EquipmentTypes.UnitHeater && this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP && this.osAuxiliaryHeatingCoil != null && airSystem.SystemType != AS_SystemTypes.ST_VAV)
 			{
 				this.dataRepository.AddAuxheatingCoilName(this.airSystem.ID, this.osAuxiliaryHeatingCoil.name().get());
 			}
@@ -763,7 +763,7 @@ namespace ValteNo.Calculations.EPTranslator
 					boundaryInletNode = this.osAirLoop.supplyOutletNode();
 				}
 
-				if (this.airSystem.PreheatCoil.Source == AS_HeatCoolSourceTypes.DX)
+				if (this.airSystem.PreheatCoil.Source == AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
 				{
 					// A DX preheat or precool coil is wrapped in a unitary system with SetPoint
 					// control and constant design airflow in every mode, so it can follow a node
@@ -792,7 +792,7 @@ namespace ValteNo.Calculations.EPTranslator
 					boundaryInletNode = this.osAirLoop.supplyOutletNode();
 				}
 
-				if (this.airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.DX)
+				if (this.airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
 				{
 					osUnitary_Precool = new OS.AirLoopHVACUnitarySystem(osmodel);
 					(osUnitary_Precool as OS.AirLoopHVACUnitarySystem).setCoolingCoil(osPreCoolCoil);
@@ -1013,7 +1013,7 @@ namespace ValteNo.Calculations.EPTranslator
 			}
 			// Shares the central heating schedule. It stays null for unit heaters, because the
 			// central schedule is not created for them.
-			if (this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.DXHeatPump)
+			if (this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
 			{
 				this.osAuxiliaryHeatingCoilSchedule = this.osCentralHeatingCoilSchedule;
 			}

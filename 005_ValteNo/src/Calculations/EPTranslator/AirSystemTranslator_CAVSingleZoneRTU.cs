@@ -116,7 +116,7 @@ namespace ValteNo.Calculations.EPTranslator
                 this.unitarySystem.setHeatingCoil(this.osCentralHeatingCoil);
 
                 //Add Aux Heating Coil only if Heating source is HP
-                if (this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.HP)
+                if (this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
                 {
                     //Add Aux coil only for whole year simulations
                     if (this.step == TranslatorStep.WholeYearSimulation)
@@ -340,7 +340,7 @@ namespace ValteNo.Calculations.EPTranslator
                     // For heat pump heating in whole-year runs, the auxiliary coil follows the
                     // central heating schedule when cooling is idle. In sizing there is no
                     // auxiliary coil, so it is held off instead.
-                    if (this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.HP)
+                    if (this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
                     {
                         if (this.step == TranslatorStep.SystemSizing)
                         {
@@ -387,7 +387,7 @@ namespace ValteNo.Calculations.EPTranslator
             if (this.airSystem.HeatSys.Used)
             {
                 //Aux heating Coil Names
-                if (this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.HP)
+                if (this.airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
                 {
                     // The auxiliary coil name is recorded only in whole-year runs, which is when
                     // line 106 places it in the supplemental slot.
@@ -837,7 +837,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 // Every source except heat pump becomes a one-stage gas multistage coil in
                 // whole-year runs.
-                if (this.airSystem.HeatSys.Source != AS_HeatCoolSourceTypes.HP)
+                if (this.airSystem.HeatSys.Source != AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
                 {
                     var tempIndHeatCoil = new OpenStudio.CoilHeatingGasMultiStage(osmodel);
                     tempIndHeatCoil.setAvailabilitySchedule(this.osCentralHeatingCoilSchedule);

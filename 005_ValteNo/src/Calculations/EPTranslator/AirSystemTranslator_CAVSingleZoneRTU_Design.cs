@@ -52,7 +52,7 @@ namespace ValteNo.Calculations.EPTranslator
             osSupplyFan.addToNode(supplyFanInsertionNode);
             if (airSystem.CoolSys.Used)
             {
-                if (airSystem.CoolSys.Source != AS_HeatCoolSourceTypes.ExternalChiller)
+                if (airSystem.CoolSys.Source != AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
                 {
                     // create unitary system for packaged units (all non-chiller analysis units)
                     osUnitary_CentralCool = new AirLoopHVACUnitarySystem(osmodel);
@@ -94,7 +94,7 @@ namespace ValteNo.Calculations.EPTranslator
                 
                 if (airSystem.Dehumidifier.Used)
                 {
-                    if (airSystem.CoolSys.Source != AS_HeatCoolSourceTypes.ExternalChiller)
+                    if (airSystem.CoolSys.Source != AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
                     {
                         // unitary system provides a dehumidification mode -- sets downstream reheat coil on if sufficent latent load (based upon humidistat settings)
                         ((AirLoopHVACUnitarySystem)osUnitary_CentralCool).setDehumidificationControlType("CoolReheat");

@@ -39,7 +39,7 @@ namespace ValteNo.Calculations.EPTranslator
 			osSupplyFan.addToNode(supplyFanInsertionNode);
 			if (airSystem.CoolSys.Used)
 			{
-				if (airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.hDirectExpansion)
+				if (airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
 				{
 					osUnitary_CentralCool = new AirLoopHVACUnitarySystem(osmodel);
 					osUnitary_CentralCool.setCoolingCoil(osCentralCoolingCoil);
@@ -122,7 +122,7 @@ namespace ValteNo.Calculations.EPTranslator
 			// the wrapper is what sits on the air loop.
 			if (airSystem.CoolSys.Used)
 			{
-				if (airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.hDirectExpansion)
+				if (airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
 				{
 					centralCoolingCoilInletNode = GetComponentInletOutletNode(osUnitary_CentralCool, InletOutlet.Inlet);
 					centralCoolingCoilOutletNode = GetComponentInletOutletNode(osUnitary_CentralCool, InletOutlet.Outlet);

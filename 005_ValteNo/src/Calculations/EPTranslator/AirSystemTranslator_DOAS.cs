@@ -347,7 +347,7 @@ namespace ValteNo.Calculations.EPTranslator
                     ((CoilCoolingWater)osPreCoolCoil).controllerWaterCoil().get().setControlVariable("TemperatureAndHumidityRatio");
                 }
                 //Condition if reheat coil is Hot Gas Reheat
-                else if (airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.hDirectExpansion)
+                else if (airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
                 {
                     dataRepository.dehumidificationDXCoolingCoilList.Add(osPreCoolCoil.nameString());
                     // A desuperheater reheat coil draws its heat from the precool DX coil.

@@ -263,7 +263,7 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     ((CoilCoolingWater)osPreCoolCoil).controllerWaterCoil().get().setControlVariable("TemperatureAndHumidityRatio");
                 }
-                else if (((AS_PreCoil)airSystem.PrecoolCoil).Source == AS_HeatCoolSourceTypes.DX)
+                else if (((AS_PreCoil)airSystem.PrecoolCoil).Source == AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
                 {
                     // A DX coil has no water controller; its name is recorded so dehumidification
                     // for it can be handled elsewhere.

@@ -145,7 +145,7 @@ namespace ValteNo.Calculations.EPTranslator
                     break;
                 // Raw electric falls through to DX, so both sources get the same central DX coil.
                 case AS_HeatCoolSourceTypes.RawElec:
-                case AS_HeatCoolSourceTypes.DX:
+                case AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX:
                     // The final 0 is passed through to the base translator unchanged for the
                     // central position.
                     centralCoolingCoil = TranslateDXCoolingCoil(this.availabilitySchedule, CoolingCoilPosition.CentralCoolingCoil, 0);

@@ -51,7 +51,7 @@ namespace ValteNo.Calculations.EPTranslator
                     // input.
                     _heatingCoil = TranslateCombustionHeatingCoil(availabilitySchedule, "_CombustionHeatingCoil_", hapInputInfo.DirectHeatCapacity, hapInputInfo.DirectHeatEff, HAPHeatingCoilInputInfo.DirectHeatMiscElec);
                     break;
-                case AS_HeatCoolSourceTypes.DX: //OK to be used with a central AHU, a unitary system will not check DX heating coils for the Heating coils field.
+                case AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP: //OK to be used with a central AHU, a unitary system will not check DX heating coils for the Heating coils field.
                     _heatingCoil = TranslateDXSingleSpeedHeatingCoil(availabilitySchedule, "_DXHeatingCoil_", false);
                     break;
                 case AS_HeatCoolSourceTypes.ST_WATERSOURCE_HEAT_PUMP:

@@ -30,11 +30,11 @@ namespace ValteNo.Calculations.EPTranslator
 			// Unknown source types throw instead of returning no coil.
 			switch (hapPrecoolCoil.Source)
 			{
-				case AS_HeatCoolSourceTypes.ChWBasedCooling:
+				case AS_HeatCoolSourceTypes.ST_CHILLED_WATER:
 					translatedCoil = TranslateWaterCoolingCoil(availabilitySchedule);
 					break;
 				case AS_HeatCoolSourceTypes.hDirectExpansion:
-				case AS_HeatCoolSourceTypes.DX:
+				case AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX:
 					translatedCoil = TranslateDXCoolingCoil(availabilitySchedule, CoolingCoilPosition.PreCoolingCoil, 0);
 					break;
 				case AS_HeatCoolSourceTypes.ST_WATERSOURCE_HEAT_PUMP:

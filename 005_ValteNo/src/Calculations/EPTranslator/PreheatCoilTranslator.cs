@@ -38,7 +38,7 @@ namespace ValteNo.Calculations.EPTranslator
 			{
 				// Hot water, steam and hydronic sources are modeled as electric coils sized to the
 				// preheat coil's total load.
-				case AS_HeatCoolSourceTypes.Electric:
+				case AS_HeatCoolSourceTypes.ST_ELEC_RESIST:
 				case AS_HeatCoolSourceTypes.ST_HOT_WATER:
 				case AS_HeatCoolSourceTypes.ST_STEAM:
 				case AS_HeatCoolSourceTypes.HydronicBased:
@@ -63,7 +63,7 @@ namespace ValteNo.Calculations.EPTranslator
 					// source water loop.
 					sourceWaterPlant.addDemandBranchForComponent(translatedCoil);
 					break;
-				case AS_HeatCoolSourceTypes.DX:
+				case AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP:
 					// During system sizing a DX preheat coil is replaced by an electric coil at
 					// the total load; later steps use a single-speed DX coil.
 					if (step == TranslatorStep.SystemSizing)

@@ -470,7 +470,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             switch (coolSource)
             {
-                case Project.AirSystems.AS_HeatCoolSourceTypes.DX:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX:
                     if(this.airSystem.SystemType == Project.AirSystems.AS_SystemTypes.ST_VRF)
                     {
                         // DX and chilled-water coils are connected to plant loops here.
@@ -487,7 +487,7 @@ namespace ValteNo.Calculations.EPTranslator
                     coolingCoil = this.terminalCoolingCoilTranslator.TranslateCWCoolingCoil();
                     this.chilledWaterPlant.addDemandBranchForComponent(coolingCoil);
                     break;
-                case Project.AirSystems.AS_HeatCoolSourceTypes.WaterSourceDX:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX:
                     coolingCoil = this.terminalCoolingCoilTranslator.TranslateWSHPTerminalCoolingCoil();
                     this.sourceWaterPlant.addDemandBranchForComponent(coolingCoil);
                     break;
@@ -504,7 +504,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             switch (heatSource)
             {
-                case Project.AirSystems.AS_HeatCoolSourceTypes.DX:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP:
                     if (this.airSystem.SystemType == Project.AirSystems.AS_SystemTypes.ST_VRF)
                     {
                         heatingCoil = this.terminalHeatingCoilTranslator.TranslateVRFHeatingCoil();
@@ -614,7 +614,7 @@ namespace ValteNo.Calculations.EPTranslator
                     }
                     this.dataRepository.SetZoneTerminalUnitHeatingCoilType(this.airSystem.ID, this.zoneID, TerminalHeatCoilType.HW);
                     break;
-                case Project.AirSystems.AS_HeatCoolSourceTypes.WaterSourceDX:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_WATERSOURCE_HEAT_PUMP:
                     heatingCoil = this.terminalHeatingCoilTranslator.TranslateWSHPTerminalHeatingCoil();
                     this.dataRepository.SetZoneTerminalUnitHeatingCoilType(this.airSystem.ID, this.zoneID, TerminalHeatCoilType.WaterSourceHeatPump);
                     this.sourceWaterPlant.addDemandBranchForComponent(heatingCoil);
@@ -636,7 +636,7 @@ namespace ValteNo.Calculations.EPTranslator
                 case Project.AirSystems.AS_SystemTypes.PTHP:
                            
 
-                    if (heatSource == Project.AirSystems.AS_HeatCoolSourceTypes.DX)
+                    if (heatSource == Project.AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
                     {
                         zoneFanCoilUnit = new OpenStudio.ZoneHVACPackagedTerminalHeatPump(this.model,
                             this.model.alwaysOnDiscreteSchedule(),    terminalOnOffFan, heatingCoil, coolingCoil, supplementalHeatingCoil);
@@ -1273,7 +1273,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             switch (heatSource)
             {
-                case Project.AirSystems.AS_HeatCoolSourceTypes.None:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_IRRELEVANT:
                 case Project.AirSystems.AS_HeatCoolSourceTypes.ST_CHILLED_WATER:
                 case Project.AirSystems.AS_HeatCoolSourceTypes.ST_HOT_WATER:
                 case Project.AirSystems.AS_HeatCoolSourceTypes.ST_STEAM:
