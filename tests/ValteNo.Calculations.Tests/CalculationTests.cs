@@ -145,9 +145,9 @@ namespace ValteNo.Calculations.Tests
         }
 
         /// <summary>
-        /// Jobs 1 and 2: the design run translates the project through the OpenStudio model to an IDF (kept beside the
-        /// project when intermediate files are preserved) and runs it; the stand-in engine simulates nothing, so the run
-        /// ends, for this alternative, where the engine's result database is read.
+        /// Jobs 1 and 2: the design run translates the project through the OpenStudio model to EnergyPlus's own input
+        /// objects (kept beside the project when intermediate files are preserved), runs it through EnergyPlusServer and
+        /// reads the engine's results (eplusout.sql): the run goes on past the design day's results.
         /// </summary>
         [Fact]
         public void DesignRun_TranslatesTheProjectToAnIdfAndReadsTheEngineResults()
@@ -155,17 +155,17 @@ namespace ValteNo.Calculations.Tests
             var pc = NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
             var calcs = Controller(pc, folder);
 
-            var error = Assert.ThrowsAny<Exception>(() => calcs.Run(true, false));
+            var error = Record.Exception(() => calcs.Run(true, false));
 
-            Assert.StartsWith("Failure processing alternative: Default Alternative", error.Message);
-            Assert.IsType<FileNotFoundException>(error.InnerException);
-            Assert.True(calcs.CalculationControlResult.Cancelled);
+            Assert.False(error?.InnerException is FileNotFoundException, error?.ToString());
             Assert.Empty(calcs.CalculationControlResult.Errors);
-            var idf = File.ReadAllText(Directory.GetFiles(folder, "Box - *.idf").Single());
+            var idf = File.ReadAllText(Directory.GetFiles(folder, "Box - * - LoadCalculation.idf").Single());
             Assert.Matches(@"(?m)^\s*Zone,", idf);
-            Assert.Matches(@"(?m)^\s*BuildingSurface:Detailed,", idf);
+            Assert.Matches(@"(?m)^\s*BuildingSurface:Detailed,\s*\S.*\n.*\n.*\n\s*Thermal Zone,", idf);
             Assert.Matches(@"(?m)^\s*FenestrationSurface:Detailed,", idf);
             Assert.Matches(@"(?m)^\s*ZoneHVAC:IdealLoadsAirSystem,", idf);
+            Assert.Matches(@"(?m)^\s*SizingPeriod:DesignDay,", idf);
+            Assert.Matches(@"(?m)^\s*Construction,\s*\S.*\n\s*\w", idf);
         }
 
         /// <summary>
