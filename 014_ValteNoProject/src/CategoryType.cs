@@ -63,7 +63,5 @@ namespace ValteNo.Project
         SteamPlant = 123,
         DOASMaster = 124,
         GroundHeatTransferDefinition = 125,
-        ChillerPlantEqpt = 126,
-        HotWaterPlantEqpt = 127,
     }
 }

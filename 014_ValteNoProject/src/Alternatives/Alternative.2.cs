@@ -51,7 +51,6 @@ namespace ValteNo.Project.Alternatives
         GenPropane,
         Heating,
         PRIMARY,
-        Stream,
         WaterProcessing,
     }
 
@@ -70,14 +69,12 @@ namespace ValteNo.Project.Alternatives
         PT_REMOTE_HOT_WATER = 5,
         PT_REMOTE_STEAM = 6,
         PT_REMOTE_CHILLED_WATER = 7,
-        Equipment = 8,
         Kitchen,
         Other,
         Outdoor,
         Plug,
         Refrigeration,
         Standard,
-        Stream,
         Telecom,
     }
 

@@ -48,9 +48,6 @@ namespace ValteNo.Project.Boilers
         [EnumMetadata("Remote Source Steam", 99)]
         BFT_REMOTE_SOURCE_STEAM = 8,
         fUndefined = 9,
-        GASHIGH = 10,
-        Diesel = 11,
-        Bio_Gas = 12,
     }
 
     [ComVisible(true)]
@@ -65,6 +62,5 @@ namespace ValteNo.Project.Boilers
         MM_CONDENSING_BOILER = 3,
         [EnumMetadata("Non-Condensing Boiler - Efficiency = f(PLR, HWST)", 4)]
         MM_NON_CONDENSING_BOILER = 4,
-        PLVARIABLE = 5,
     }
 }

@@ -16,7 +16,6 @@ namespace ValteNo.Project.Buildings
         RaisedFloor = 2,
         Attic = 3,
         Plenum = 8,
-        Unoccupied = 9,
         CeilingPlenum,
         Cooridor,
         ElevatorCore,

@@ -24,10 +24,6 @@ namespace ValteNo.Project.Chillers
         CT_AIR_COOLED_PACKAGED_SCREW = 10,
         CT_AIR_COOLED_PACKAGED_RECIPROCATING = 11,
         CT_AIR_COOLED_PACKAGED_SCROLL = 12,
-        AbsorptionSingleEffect = 20,
-        Heat_Pump_Air_Source = 45,
-        Heat_Pump_Water_Source = 46,
-        Heat_Recovery_Heat_Pump = 47,
     }
 
     [ComVisible(true)]
@@ -97,10 +93,6 @@ namespace ValteNo.Project.Chillers
         CFT_PROPANE = 6,
         CFT_REMOTE_SOURCE_HOT_WATER = 7,
         CFT_REMOTE_SOURCE_STEAM = 8,
-        Dual_Natural_Gas_Diesel = 13,
-        Dual_Natural_Gas_Biogas = 14,
-        Dual_Biogas_Diesel = 15,
-        Steam_Double_Effect_Exhaust_Firing = 16,
     }
 
     [ComVisible(true)]

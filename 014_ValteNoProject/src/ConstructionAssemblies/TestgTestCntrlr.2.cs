@@ -21,9 +21,7 @@ namespace ValteNo.Project.ConstructionAssemblies
         Floor = 3,
         [EnumMetadata("Ceiling Assembly", 50)]
         Ceiling = 4,
-        Door,
         FenestrationBasedwall,
-        RoofAttic,
     }
 
     /// <summary>
@@ -72,13 +70,8 @@ namespace ValteNo.Project.ConstructionAssemblies
         WoodFrame = 7,
         [EnumMetadata("Concrete Slab Floor", 90)]
         ConcreteSlab = 8,
-        Floor,
-        FloorAboveUnconditioned,
-        FloorOverOutdoor,
         SlabOnGradeFoundationSlab,
         SlabOnGradeSlab,
-        UndergroundFloor,
-        UpFloor,
     }
 
     /// <summary>
@@ -119,8 +112,5 @@ namespace ValteNo.Project.ConstructionAssemblies
         ExteriorHeavy = 5,
         AboveGrade,
         BasementFoundationWall,
-        DividedPartition,
-        ExteriorWall,
-        UndergroundWall,
     }
 }

@@ -40,8 +40,5 @@ namespace ValteNo.Project.ExtrudedBuildings
         EXT_FLOOR_ABOVE_AMBIENT = 8,
         [EnumMetadata("Ceiling", 5)]
         CEILING = 9,
-        Doors,
-        Floors,
-        FloorsAboveUnconditionedSpace,
     }
 }

@@ -14,6 +14,5 @@ namespace ValteNo.Project.HeatRejection
 		TM_DETAILED_CLGTWR_MODEL = 2,
 		TM_SEAWATER_RIVERWATER = 3,
 		TM_DRY_COOLER = 4,
-		US_DOE_2_2 = 5,
 	}
 }

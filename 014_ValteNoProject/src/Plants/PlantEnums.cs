@@ -14,11 +14,6 @@ namespace ValteNo.Project.Plants
 		FLOW_GPM,
 		FLOW_GPMPerTon,
 		FLOW_DeltaT,
-		NA = 3,
-		GPH = 4,
-		LPM = 5,
-		Eus = 6,
-		igpm = 7,
 	}
 
 	/// <summary>
@@ -63,7 +58,6 @@ namespace ValteNo.Project.Plants
 		FCT_STRAINER_CYCLE = 0,
 		FCT_NON_INTEGRATED_WATERSIDE_ECONOMIZER = 1,
 		FCT_INTEGRATED_WATERSIDE_ECONOMIZER = 2,
-		AUTO = 3,
 	}
 
 	[ComVisible(true)]
@@ -76,7 +70,6 @@ namespace ValteNo.Project.Plants
 		CHILLERS_WithHeatRecCond = 40,
 		CHILLERS_WithDesuperheaters = 50,
 		CHILLERS_DoubleBundle = 60,
-		TYPE_C = 61,
 	}
 
 
@@ -87,7 +80,6 @@ namespace ValteNo.Project.Plants
 		ConstantLWT = 1,
 		ResetByOAT = 2,
 		ResetByLoad = 3,
-		FIXED_OADB = 4,
 	}
 
 	[ComVisible(true)]
@@ -150,7 +142,6 @@ namespace ValteNo.Project.Plants
 		
 		[EnumMetadata("Remote Source Steam", 15)]
 		PT_REMOTE_SOURCE_STEAM = 10,
-		CentralGeothermalHeatPump = 71,
 	}
 
 	[ComVisible(true)]
@@ -159,7 +150,6 @@ namespace ValteNo.Project.Plants
 	{
 		ConstantSpeed = 0,
 		VariableSpeed = 1,
-		CHW_FOLLOWS_EQPT = 2,
 	}
 
 	[ComVisible(true)]
@@ -194,7 +184,6 @@ namespace ValteNo.Project.Plants
 		PRIORITY_BY_OAT_BELOW = 10,
 		PRIORITY_BY_OAT_ABOVE = 20,
 		PRIORITY_BY_SCHEDULE = 30,
-		OUTDOOR_TEMP = 31,
 	}
 	
 
@@ -209,8 +198,6 @@ namespace ValteNo.Project.Plants
 		USAGE_KBTU_PER_DAY = 0,
 		USAGE_GPM = 10,
 		USAGE_GAL_PER_PERSON_PER_DAY = 20,
-		GAL_HR = 21,
-		NONE = 22,
 	}
 
 	[ComVisible(true)]
@@ -230,8 +217,6 @@ namespace ValteNo.Project.Plants
 	{
 		CTC_ONE_TOWER_PER_CW_CHILLER = 0,
 		CTC_ONE_TOWER_SHARED_BY_CW_CHILLER_IN_PLANT = 1,
-		Shared = 3,
-		Dedicated = 4,
 	}
 
 	[ComVisible(true)]
@@ -262,7 +247,6 @@ namespace ValteNo.Project.Plants
 		TEN_UNITS_EQUAL = 36,
 		ELEVEN_UNITS_EQUAL = 37,
 		TWELVE_UNITS_EQUAL = 38,
-		EQUAL = 39,
 	}
 
 	[ComVisible(true)]
