@@ -147,7 +147,7 @@ namespace ValteNo.Configuration.AirSystems
             // CO2 sensing with a fixed minimum; MinCO2 100 and MaxCO2 700 give the control band,
             // and a zero MinVentRate leaves sizing to people only.
             OutVent.VentType = AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
-            OutVent.DOASType = AS_DOASType.WithCommonSystem;
+            OutVent.DOASType = AS_DOASType.DirectVentilation;
             OutVent.MinCO2 = 100;
             OutVent.MaxCO2 = 700;
             OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;

@@ -86,7 +86,7 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateOutVent(AS_OutdoorVent OutVent)
 		{
 			OutVent.VentType = AS_VentilationControlTypes.VC_Proportional;
-			OutVent.DOASType = AS_DOASType.Yes_65F_40F;
+			OutVent.DOASType = AS_DOASType.DirectVentilation;
 			OutVent.MinCO2 = 100;
 			OutVent.MaxCO2 = 700;
 			OutVent.SizingMethod = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;

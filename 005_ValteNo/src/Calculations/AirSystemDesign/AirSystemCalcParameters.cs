@@ -63,10 +63,10 @@ namespace ValteNo.Calculations.AirSystemDesign
             switch (ventSizingMethod)
             {
                 
-                case AS_VentSizingMethods.ASH621_2004:
+                case AS_VentSizingMethods.VSM_ASHRAE_STD_62_2004:
                     return new VentSizer_ASHRAE621_2004();
                     
-                case AS_VentSizingMethods.SumOfSpaceAirflows:
+                case AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS:
                     return new VentSizer_SumOfSpaceAirflows();
                                                         
                 default:

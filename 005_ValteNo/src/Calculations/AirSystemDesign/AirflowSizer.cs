@@ -1241,7 +1241,7 @@ namespace ValteNo.Calculations.AirSystemDesign
          var oa = centralResults.OutdoorVentilation;
 
          // Terminal systems without a dedicated outdoor-air unit report no central outdoor air.
-         if( Parameters.AirSystem.IsTerminalSystem() && Parameters.AirSystem.OutdoorVent.DOASType == AS_DOASType.None )
+         if( Parameters.AirSystem.IsTerminalSystem() && Parameters.AirSystem.OutdoorVent.DOASType == AS_DOASType.DirectVentilation )
          {
             oa.Used = false;
          }

@@ -203,7 +203,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             SizeSpaces();
 
             // Complete the OA ventilation computations, specify SystemOVP, and SystemVentCFM.
-            if (Parameters.AirSystem.OutdoorVent.DOASType == AS_DOASType.NotDOAS)
+            if (Parameters.AirSystem.OutdoorVent.DOASType == AS_DOASType.DirectVentilation)
             {
                 // Setting up the ventilation this way fills TermFanCFM for each zone, which the
                 // steps below read.
@@ -219,7 +219,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             bool bIncreased = false;
             // With a dedicated outdoor air system, a zone's supply must carry at least its
             // terminal ventilation airflow.
-            if (Parameters.AirSystem.OutdoorVent.DOASType != AS_DOASType.NotDOAS)
+            if (Parameters.AirSystem.OutdoorVent.DOASType != AS_DOASType.DirectVentilation)
             {
                 foreach (int Z in Parameters.AirSystem.ZoneIDs)
                 {

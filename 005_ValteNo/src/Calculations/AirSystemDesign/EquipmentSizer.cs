@@ -931,7 +931,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                         // The central coils are sized here only when a dedicated outdoor-air type
                         // is set and at least one central coil is a water-source heat pump.
-                        var includeDoas = ((airSystem.OutdoorVent.DOASType != AirSystems.AS_DOASType.None) &&
+                        var includeDoas = ((airSystem.OutdoorVent.DOASType != AirSystems.AS_DOASType.DirectVentilation) &&
                             ((airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AirSystems.AS_HeatCoolSourceTypes.HeatPump) ||
                             (airSystem.PreheatCoil.Used && airSystem.PreheatCoil.Source == AirSystems.AS_HeatCoolSourceTypes.HeatPump)));
 

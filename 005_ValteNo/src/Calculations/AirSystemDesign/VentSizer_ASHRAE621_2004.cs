@@ -353,7 +353,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 // Evz is computed only for non-DOAS systems using the full 2004 method. Otherwise
                 // it keeps its value from the loop above, which is 1 for DOAS and 0 for anything
                 // else; zero spaces are then skipped in the minimum, so fMinSysEx stays at 1.
-                if (!bDOAS && Parameters.AirSystem.OutdoorVent.SizingMethod == AS_VentSizingMethods.ASHRAE621_2004_Full)
+                if (!bDOAS && Parameters.AirSystem.OutdoorVent.SizingMethod == AS_VentSizingMethods.VSM_ASHRAE_STD_62_2004)
                 {
                     // For these standards the air-change ratio is based on primary airflow and
                     // weighted by the primary fraction. Other standards base it on discharge

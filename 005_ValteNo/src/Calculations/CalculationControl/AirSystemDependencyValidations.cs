@@ -126,7 +126,7 @@ namespace ValteNo.Calculations.CalculationControl {
       if (system.SpaceModelID.IsEmpty) return;
       var spaceModel = ProjectConfigurator.RetrieveSpaceModel(system.SpaceModelID, true);
       var units = CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.CFM_TO_LPS);
-      if (system.IsTerminalSystem() && (system.OutdoorVent.DOASType == AS_DOASType.No)) {
+      if (system.IsTerminalSystem() && (system.OutdoorVent.DOASType == AS_DOASType.DirectVentilation)) {
         foreach (var zone in system.ZoneComponents.Zones.Values) {
           var directExhaust = SumDirectExhaust(spaceModel.SpacesInZone(zone.ZoneID));
           var airflow = zone.Sizing.TermCFM;
@@ -136,7 +136,7 @@ namespace ValteNo.Calculations.CalculationControl {
             ErrorManager.InsertErrorPerformatted(ErrorType.AirSys222, system, $"Zone '{zone.Name}': Ventilation airflow ({airflowVal:F0} {units}) is less than direct exhaust ({directExhaustVal:F0} {units}).");
           }
         }
-      } else if (system.IsCentralSystem() || (system.IsTerminalSystem() && (system.OutdoorVent.DOASType != AS_DOASType.No))) {
+      } else if (system.IsCentralSystem() || (system.IsTerminalSystem() && (system.OutdoorVent.DOASType != AS_DOASType.DirectVentilation))) {
         var totalDirectExhaust = SumDirectExhaust(system.ZoneIDs.SelectMany(spaceModel.SpacesInZone));
         // Central systems use system ventilation airflow; terminal systems with DOAS add up the
         // zone terminal airflows.

@@ -21,7 +21,7 @@ namespace ValteNo.Calculations.EPTranslator
                  airSystem.SystemType == AS_SystemTypes.FCU_PSZ_DOAS ||
                  airSystem.SystemType == AS_SystemTypes.FPIU_PSZ_DOAS ||
                  airSystem.SystemType == AS_SystemTypes.VRF_PSZ_DOAS ||
-                 airSystem.OutdoorVent.DOASType != AS_DOASType.None)
+                 airSystem.OutdoorVent.DOASType != AS_DOASType.DirectVentilation)
             {
 
                 // Only a real outdoor airflow, above 1 in design units, builds the air loop.
@@ -82,7 +82,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             // A system without real outdoor airflow is marked as having no DOAS, so later steps
             // treat it as having none. Only its component schedules are still generated.
-            airSystem.OutdoorVent.DOASType = AS_DOASType.None;
+            airSystem.OutdoorVent.DOASType = AS_DOASType.DirectVentilation;
             GenerateComponentSchedules();
         }
 

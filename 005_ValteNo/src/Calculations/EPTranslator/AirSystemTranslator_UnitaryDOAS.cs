@@ -28,7 +28,7 @@ namespace ValteNo.Calculations.EPTranslator
 		{
 			// Only systems with a DOAS type are translated. Otherwise, only the key values for the
 			// air system are registered.
-			if (airSystem.OutdoorVent.DOASType != AS_DOASType.NoDOAS)
+			if (airSystem.OutdoorVent.DOASType != AS_DOASType.DirectVentilation)
 			{
 				// Demand-controlled ventilation and the listed system types need variable airflow.
 				// Every other system runs an on/off fan. The fan type must be set before

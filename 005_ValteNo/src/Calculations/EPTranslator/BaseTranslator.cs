@@ -739,9 +739,13 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 return new AirSystemTranslator_CAV_Terminal_Reheat();
             }
-            else if (airSystem.SystemType == AS_SystemTypes.ST_MAKEUP_AIR_DOAS)
+            else if (airSystem.SystemType == AS_SystemTypes.DOAS_DXFC)
             {
                 return new AirSystemTranslator_DOAS ();
+            }
+            else if (airSystem.SystemType == AS_SystemTypes.ST_MAKEUP_AIR_DOAS)
+            {
+                return new AirSystemTranslator_Makeup_Air_DOAS();
             }
             else if (airSystem.EquipClass == AS_EquipmentTypes.ERVAddition)
             {
@@ -1040,7 +1044,7 @@ namespace ValteNo.Calculations.EPTranslator
             // coil is used with chilled water. Their CWCoilsExist flag is ignored. Other types
             // listed here always count. The remaining types count when CWCoilsExist is set.
             return (((airSystem.SystemType == AS_SystemTypes.PTAC_DOAS_cfmperfloor) &&
-                (airSystem.OutdoorVent.DOASType != AS_DOASType.None) && (airSystem.PrecoolCoil.Used) &&
+                (airSystem.OutdoorVent.DOASType != AS_DOASType.DirectVentilation) && (airSystem.PrecoolCoil.Used) &&
                 (airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)) ||
                 (airSystem.SystemType == AS_SystemTypes.Fan_Coil_PFP) ||
                 (airSystem.SystemType == AS_SystemTypes.Fan_Coil_PFP_DOAS) ||

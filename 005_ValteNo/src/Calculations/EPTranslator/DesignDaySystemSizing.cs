@@ -235,7 +235,7 @@ namespace ValteNo.Calculations.EPTranslator
                     airsystemTranslator.unitarySystemVVT.setPlenumorMixer(airsystemTranslator.osAirLoop.demandMixer());
                 }
                 // DOAS equipment with no DOAS type gets no demand controlled ventilation EMS.
-                if (!(system.EquipClass == AS_EquipmentTypes.eqpDOAS && system.OutdoorVent.DOASType == AS_DOASType.DOAS_None))
+                if (!(system.EquipClass == AS_EquipmentTypes.eqpDOAS && system.OutdoorVent.DOASType == AS_DOASType.DirectVentilation))
                 {
                     if (system.OutdoorVent.VentType == AS_VentilationControlTypes.VentilationCoolDemandControlled)
                     {

@@ -78,7 +78,7 @@ namespace ValteNo.Calculations.EPTranslator
             }
 
             //DOAS Items
-            if (airSystem.OutdoorVent.DOASType != AS_DOASType.NotUsed)
+            if (airSystem.OutdoorVent.DOASType != AS_DOASType.DirectVentilation)
             {
                 //Pre-conditioning DOAS Items
                 if ((airSystem.PrecoolCoil.Used == true && airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.HeatPump) ||

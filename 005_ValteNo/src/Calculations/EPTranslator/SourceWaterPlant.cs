@@ -721,7 +721,7 @@ namespace ValteNo.Calculations.EPTranslator
             }
             else if (airSystem.EquipClass == AS_EquipmentTypes.Local)
             {
-                if (airSystem.OutdoorVent.DOASType != AS_DOASType.No && airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.Plant)
+                if (airSystem.OutdoorVent.DOASType != AS_DOASType.DirectVentilation && airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.Plant)
                 {
                     sourceWaterLoopPeakCoolingLoad += airSysDesignResults.Summary.Central.PrecoolCoil.DesignCapacity;
                     sourceWaterLoopCoolingCompressorPower += airSysDesignResults.Summary.Central.PrecoolCoil.CompressorPower;
@@ -734,7 +734,7 @@ namespace ValteNo.Calculations.EPTranslator
                         sourceWaterLoopCoolingCompressorPower += airSysDesignResults.Summary.Zone[index].ClgCompressorPower;
                     }
                 }
-                if (airSystem.OutdoorVent.DOASType != AS_DOASType.No && airSystem.PreheatCoil.Used && airSystem.PreheatCoil.Source == AS_HeatCoolSourceTypes.Plant)
+                if (airSystem.OutdoorVent.DOASType != AS_DOASType.DirectVentilation && airSystem.PreheatCoil.Used && airSystem.PreheatCoil.Source == AS_HeatCoolSourceTypes.Plant)
                 {
                     sourceWaterLoopPeakHeatingLoad += airSysDesignResults.Summary.Central.PreheatCoil.DesignCapacity;
                     sourceWaterLoopHeatingCompressorPower += airSysDesignResults.Summary.Central.PreheatCoil.CompressorPower;

@@ -482,7 +482,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             // contaminant controller, if DCV
             if (airSystem.OutdoorVent.VentType == AS_VentilationControlTypes.CO2Based
-                && airSystem.OutdoorVent.DOASType != AS_DOASType.None)
+                && airSystem.OutdoorVent.DOASType != AS_DOASType.DirectVentilation)
             {
                 zoneContaminantControllerTranslator.model = model;
                 zoneContaminantControllerTranslator.minCO2 = airSystem.OutdoorVent.MinCO2;

@@ -452,7 +452,7 @@ namespace ValteNo.Calculations.EPTranslator
                 }
                 // DCV control is skipped only for DOAS equipment whose DOAS type is None.
                 // Otherwise it is added when ventilation is CO2-controlled.
-                if (!(item.EquipClass == AS_EquipmentTypes.Equip_DOAS && item.OutdoorVent.DOASType == AS_DOASType.None))
+                if (!(item.EquipClass == AS_EquipmentTypes.Equip_DOAS && item.OutdoorVent.DOASType == AS_DOASType.DirectVentilation))
                 {
                     if (item.OutdoorVent.VentType == AS_VentilationControlTypes.CO2)
                         new DCV_EMS_Translator()

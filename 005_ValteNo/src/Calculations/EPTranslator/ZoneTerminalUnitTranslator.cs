@@ -861,7 +861,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             // With no DOAS, the unit supplies the zone's outdoor air itself. Its outdoor airflow
             // is the zone's terminal airflow, and ventilation is recorded on its outdoor-air node.
-            if (this.airSystem.OutdoorVent.DOASType == Project.AirSystems.AS_DOASType.None)
+            if (this.airSystem.OutdoorVent.DOASType == Project.AirSystems.AS_DOASType.DirectVentilation)
             {
                 zoneFanCoilUnit.addToThermalZone(this.thermalZone);
 
@@ -1047,7 +1047,7 @@ namespace ValteNo.Calculations.EPTranslator
             if (zoneFanCoilUnit is OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow )
             {
                 string inletNodeName = ((OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow) zoneFanCoilUnit).inletNode().get().nameString();
-                if (this.airSystem.OutdoorVent.DOASType == Project.AirSystems.AS_DOASType.None && 
+                if (this.airSystem.OutdoorVent.DOASType == Project.AirSystems.AS_DOASType.DirectVentilation && 
                     this.airSystemDesign.Summary.Zone[this.zoneID].TerminalAirflow > 0.0)
                 {
                     inletNodeName = zoneFanCoilUnit.nameString() + " Mixer Outlet Node";
@@ -1454,7 +1454,7 @@ namespace ValteNo.Calculations.EPTranslator
             // availability schedule instead, and in that case airLoop must not be null.
             if (ConstantFanOperatingMode == false || this.step == TranslatorStep.SystemSizing)
             {
-                if (DOAS_Type == Project.AirSystems.AS_DOASType.None)
+                if (DOAS_Type == Project.AirSystems.AS_DOASType.DirectVentilation)
                 {
                     Project.Schedules.SCH_Schedule airAvailSch =
                         this.Parameters.ProjectConfigurator.RetrieveSchedule(this.airSystem.ZoneComponents.TstatSchedule);
@@ -1619,7 +1619,7 @@ namespace ValteNo.Calculations.EPTranslator
             // When the unit draws its own outdoor air (DOAS type None with terminal airflow above
             // zero), the first coil sees the outdoor-air mixer's outlet. Otherwise the first coil
             // sees the unit's air inlet node directly.
-            if (this.airSystem.OutdoorVent.DOASType == Project.AirSystems.AS_DOASType.None && this.airSystemDesign.Summary.Zone[this.zoneID].TerminalAirflow != 0.0)
+            if (this.airSystem.OutdoorVent.DOASType == Project.AirSystems.AS_DOASType.DirectVentilation && this.airSystemDesign.Summary.Zone[this.zoneID].TerminalAirflow != 0.0)
             {
                 terminalOAInletNodeName = ZoneSystemNodeName + " Mixed Air Node";
             }
