@@ -42,6 +42,9 @@ namespace OpenStudio
 
         public Node zoneAirNode() { return airNode ?? (airNode = new Node(model())); }
 
+        /// <summary>The zone's air and return nodes where they have been made (for the forward translator).</summary>
+        internal Node[] Nodes => new[] { airNode, returnNode };
+
         public OptionalModelObject returnAirModelObject() { return new OptionalModelObject(returnNode ?? (returnNode = new Node(model()))); }
 
         /// <summary>The spaces set in this zone.</summary>

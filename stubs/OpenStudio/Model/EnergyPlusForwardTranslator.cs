@@ -145,14 +145,20 @@ namespace OpenStudio
                     if (thermalZone.Get("Thermostat") is ThermostatSetpointDualSetpoint thermostat)
                         workspace.addObject(Fields("ZoneControl:Thermostat", thermalZone.nameString() + " Thermostat", thermalZone.nameString(), "", "ThermostatSetpoint:DualSetpoint", thermostat.nameString()));
                     var equipment = (thermalZone.Get<List<object>>("Equipment") ?? new List<object>()).OfType<ModelObject>().ToList();
-                    if (equipment.Count > 0)
+                    if (equipment.Count > 0 || thermalZone.Nodes.Any(n => n != null))
                     {
                         var list = new List<string> { thermalZone.nameString() + " Equipment", "SequentialLoad" };
                         for (int i = 0; i < equipment.Count; i++)
                             list.AddRange(new[] { EnergyPlusType(equipment[i]), equipment[i].nameString(), Text(i + 1), Text(i + 1) });
                         workspace.addObject(Fields("ZoneHVAC:EquipmentList", list.ToArray()));
-                        workspace.addObject(Fields("ZoneHVAC:EquipmentConnections", thermalZone.nameString(), list[0]));
+                        workspace.addObject(Fields("ZoneHVAC:EquipmentConnections", thermalZone.nameString(), list[0], "", "", Text(thermalZone.Nodes[0]), Text(thermalZone.Nodes[1])));
                     }
+                    break;
+                case AirLoopHVACOutdoorAirSystem outdoorAirSystem:
+                    string outdoorAir = Text(outdoorAirSystem.outboardOANode().get());
+                    workspace.addObject(Fields("OutdoorAir:Mixer", outdoorAirSystem.nameString() + " Mixer", Text(outdoorAirSystem.mixedAirModelObject()),
+                        outdoorAir, Text(outdoorAirSystem.outboardReliefNode().get()), Text(outdoorAirSystem.returnAirModelObject())));
+                    workspace.addObject(Fields("OutdoorAir:NodeList", outdoorAir));
                     break;
             }
         }
@@ -203,6 +209,7 @@ namespace OpenStudio
                 case double d: return d.ToString("R", CultureInfo.InvariantCulture);
                 case bool b: return b ? "Yes" : "No";
                 case ModelObject m: return m.nameString();
+                case OptionalModelObject optional: return optional.is_initialized() ? optional.get().nameString() : "";
                 case IFormattable f: return f.ToString(null, CultureInfo.InvariantCulture);
                 default: return value.ToString();
             }
