@@ -443,7 +443,26 @@ static void system_totals(const hour_t *h, double *m, double *cooling, double *h
 }
 
 /* ---- One value of one variable for one key in the hour. ---- */
-static double value(const char *var, const char *name, const obj *key, const hour_t *h)
+/* A node's place in the air loop, from the objects that name it: outdoor air, mixed air, room (zone air, return,
+ * relief) or else supply air. */
+enum { SUPPLY, OUTDOOR, MIXED, ROOM };
+static int node_role(const char *node)
+{
+    if (strcasestr(node, "Outdoor") || strcasestr(node, "Outside")) return OUTDOOR;
+    if (strcasestr(node, "Return") || strcasestr(node, "Zone Air") || strcasestr(node, "Relief")) return ROOM;
+    for (int i = 0; i < nobjs; i++) {
+        obj *o = &objs[i];
+        for (int f = 1; f < o->n; f++) {
+            if (strcasecmp(o->f[f], node)) continue;
+            if (is(o, "OutdoorAir:NodeList") || (is(o, "OutdoorAir:Mixer") && f == 2)) return OUTDOOR;
+            if (is(o, "OutdoorAir:Mixer")) return f == 1 ? MIXED : ROOM;
+            if (is(o, "ZoneHVAC:EquipmentConnections") && f >= 4) return ROOM;
+        }
+    }
+    return SUPPLY;
+}
+
+static double value(const char *var, const char *name, int role, const obj *key, const hour_t *h)
 {
     if (!strncasecmp(var, "Site ", 5)) {
         if (!strcasecmp(var, "Site Outdoor Air Density")) return density(h, h->tout);
@@ -503,11 +522,11 @@ static double value(const char *var, const char *name, const obj *key, const hou
     double m, cooling, heating, tr;
     system_totals(h, &m, &cooling, &heating, &tr);
     if (!strncasecmp(var, "System Node", 11)) {
-        /* A node by its name: outdoor air, return or zone air, else supply air. */
-        obj *sz = first("Sizing:Zone");
-        int outdoor = strcasestr(name, "Outdoor") || strcasestr(name, "Outside");
-        int room = strcasestr(name, "Return") || strcasestr(name, "Zone Air") || strcasestr(name, "Relief") || strcasestr(name, "Exhaust");
-        double t = outdoor ? h->tout : room || m == 0 ? tr : cooling >= heating ? num(sz, 2, 12.8) : num(sz, 5, 35);
+        /* Mixed air takes the outdoor air controller's minimum flow (m3/s) out of the supply flow. */
+        obj *sz = first("Sizing:Zone"), *oa = first("Controller:OutdoorAir");
+        double f = m > 0 ? fmin(1, num(oa, 5, 0) * 1.204 / m) : 0;
+        double t = role == OUTDOOR ? h->tout : role == MIXED ? f * h->tout + (1 - f) * tr
+            : role == ROOM || m == 0 ? tr : cooling >= heating ? num(sz, 2, 12.8) : num(sz, 5, 35);
         if (strcasestr(var, "Setpoint")) return strcasestr(var, "Humidity") ? h->wout : t;
         if (strcasestr(var, "Temperature")) return t;
         if (strcasestr(var, "Humidity Ratio")) return h->wout;
@@ -602,7 +621,7 @@ static int weather_hour(const char *line, hour_t *h)
 }
 
 /* ---- eplusout.sql ---- */
-typedef struct { char key[256], name[256]; const obj *o; } series;
+typedef struct { char key[256], name[256]; const obj *o; int role; } series;
 
 static int write_sql(const char *folder, const char *weather)
 {
@@ -633,7 +652,8 @@ static int write_sql(const char *folder, const char *weather)
         for (int s = 0; s < count && !seen; s++) seen = !strcasecmp(list[s].key, K) && !strcasecmp(list[s].name, var); \
         if (!seen) { \
             list = realloc(list, (count + 1) * sizeof(series)); \
-            snprintf(list[count].key, 256, "%s", K); snprintf(list[count].name, 256, "%s", var); list[count++].o = O; \
+            snprintf(list[count].key, 256, "%s", K); snprintf(list[count].name, 256, "%s", var); list[count].o = O; \
+            list[count++].role = strncasecmp(var, "System Node", 11) ? SUPPLY : node_role(K); \
         } } while (0)
     for (int i = 0; i < nobjs; i++) {
         if (!is(&objs[i], "Output:Variable")) continue;
@@ -680,7 +700,7 @@ static int write_sql(const char *folder, const char *weather)
         sqlite3_step(time); sqlite3_reset(time); \
         for (int s = 0; s < count; s++) { \
             sqlite3_bind_int(data, 1, t); sqlite3_bind_int(data, 2, s + 1); \
-            sqlite3_bind_double(data, 3, value(list[s].name, list[s].key, list[s].o, &h)); \
+            sqlite3_bind_double(data, 3, value(list[s].name, list[s].key, list[s].role, list[s].o, &h)); \
             sqlite3_step(data); sqlite3_reset(data); \
         } } while (0)
     for (int i = 0; i < nobjs; i++) {
