@@ -325,13 +325,11 @@ namespace ValteNo.Project.AirSystems {
         FP_FanMotorInput_kW,
         FP_FanMotorInput_WCFM,
         FP_ASHRAE_90_1_AppendixGFankW,
-        BHP = 5,
         AirflowRatio,
         BHPRatio,
         BhpOverride,
         DirectDriveKW,
         Pa,
-        PctBHP,
     }
     [ComVisible( true ), Guid( "E88F998B-9811-4181-BE47-1A036E4EC072" )]
     public enum AS_FanTypes {
@@ -489,9 +487,6 @@ namespace ValteNo.Project.AirSystems {
     public enum AS_SizingSourceTypes {
         SZS_PROGRAM_CALCULATED_ORIGINAL_DATA = 1,
         SZS_USER_MODIFIED,
-        SpaceModel = 3,
-        Calculated,
-        ComputerGenerated,
         DataDriven,
         GlobalAirflow,
         LoopSizingFactor,
@@ -514,13 +509,10 @@ namespace ValteNo.Project.AirSystems {
         HU_NOT_USED = 0,
         HU_BASEBOARD_ROOM_TSTAT_CONTROL = 3,
         HU_FANCOILUNIT_ROOM_TSTAT_CONTROL = 4,
-        Electric = 5,
         sbWaterCoil = 6,
         sbConvector = 7,
         sbElectric = 8,
         sbGas = 9,
-        BaseboardElec,
-        FanCoil,
     }
     [ComVisible( true ), Guid( "B1313B7C-C818-430D-8630-C21E5038D1E7" )]
     public enum AS_SupplyAirSizingTypes {
@@ -885,10 +877,6 @@ namespace ValteNo.Project.AirSystems {
         [EnumMetadata( "3-Speed Fan", 3 )]
         ThreeSpeedFan = 3,
         MinFlowOnly = 4,
-        ConstantSpeed2,
-        ConstantSpeed3,
-        Cycling,
-        SingleSpeed,
     }
     [ComVisible( true ), Guid( "F42C7451-3BB3-4B90-A19C-2F87643FB5C2" )]
     public enum AS_UnoccFanControl {

@@ -63,7 +63,7 @@ namespace ValteNo.Configuration.AirSystems
 			AirSystem.Name = "Default System";									// AS_AirSystem
 			AirSystem.SpaceModelID = Project.ItemID.Empty;
 			AirSystem.Notes = "";
-			AirSystem.SizingDataSource = Project.AirSystems.AS_SizingSourceTypes.SpaceModel;
+			AirSystem.SizingDataSource = Project.AirSystems.AS_SizingSourceTypes.SZS_PROGRAM_CALCULATED_ORIGINAL_DATA;
 		}
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace ValteNo.Configuration.AirSystems
 
 		public virtual void PopulateZoneHeatingUnit(AS_ZoneDefinition.ZoneHeating heatingUnit)
 		{
-			heatingUnit.HeatUnitType = Project.AirSystems.AS_SupplementalHeatUnitTypes.Electric;		// AS_ZoneDefinition.ZoneHeating
+			heatingUnit.HeatUnitType = Project.AirSystems.AS_SupplementalHeatUnitTypes.HU_NOT_USED;		// AS_ZoneDefinition.ZoneHeating
 			// Supply temperature matches TermSupTemp, both set to 95.
 			heatingUnit.HeatUnitSupTemp = 95f;
 			heatingUnit.HeatUnitFanSpec = Project.AirSystems.AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
@@ -150,7 +150,7 @@ namespace ValteNo.Configuration.AirSystems
 			// minimum.
 			terminalUnit.MinAirValue = 0f;
 			terminalUnit.ReheatCoil = false;
-			terminalUnit.TermFanSpec = Project.AirSystems.AS_FanPerfUOM.BHP;
+			terminalUnit.TermFanSpec = Project.AirSystems.AS_FanPerfUOM.FP_BrakeHorsepower;
 			terminalUnit.TermFanVal = 0.25f;
 			terminalUnit.TermFanEff = 0.5f;
 			terminalUnit.TermSupTemp = 95f;

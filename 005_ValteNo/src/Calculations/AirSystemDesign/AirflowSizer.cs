@@ -242,9 +242,9 @@ namespace ValteNo.Calculations.AirSystemDesign
          }
 
 
-         // Inside UserDefinedSizing this compares against ComputerGenerated, while the caller
+         // Inside UserDefinedSizing this compares against program-calculated data, while the caller
          // enters only for UserDefined sizing.
-         if( Parameters.AirSystem.SizingDataSource == AS_SizingSourceTypes.ComputerGenerated )
+         if( Parameters.AirSystem.SizingDataSource == AS_SizingSourceTypes.SZS_PROGRAM_CALCULATED_ORIGINAL_DATA )
          {
             EnsureNonzeroAirflows();
          }

@@ -65,7 +65,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             this.Results.SupplyClgTemp = this.MaxClgSupplyTemp();
             this.SizeSpaceCFMFirst();
 
-            if (this.Parameters.AirSystem.SizingDataSource == AS_SizingSourceTypes.Calculated)
+            if (this.Parameters.AirSystem.SizingDataSource == AS_SizingSourceTypes.SZS_PROGRAM_CALCULATED_ORIGINAL_DATA)
             {
                 // Only calculated sizing data gets the zero-airflow guard.
                 this.EnsureNonzeroAirflows();

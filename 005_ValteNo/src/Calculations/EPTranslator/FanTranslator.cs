@@ -140,7 +140,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             switch(fanPerformUnitSpec)
             {
-                case AS_FanPerfUOM.BHP:
+                case AS_FanPerfUOM.FP_BrakeHorsepower:
                     motorEfficiency = fanEfficiencyInput;
                     // 0.7 is the assumed fan mechanical efficiency; for example, a 90% motor gives
                     // a total efficiency of 0.63.
@@ -156,7 +156,7 @@ namespace ValteNo.Calculations.EPTranslator
                     motorEfficiency = Math.Min(totalEfficiency / 0.7, 0.95);
                     break;
 
-                case AS_FanPerfUOM.PctBHP:
+                case AS_FanPerfUOM.FP_FanMotorInput_WCFM:
                     // Fixed at 0.6 (approximately 0.7 × 0.85), so motor efficiency works out to
                     // about 0.857.
                     totalEfficiency = 0.6; // 0.7 * 0.85

@@ -86,8 +86,8 @@ namespace ValteNo.Calculations.EPTranslator
             switch (heatUnitType)
             {
                 case AS_SupplementalHeatUnitTypes.HU_NOT_USED: result = new ZoneHeatingUnitTranslator_NotUsed(); break;
-                case AS_SupplementalHeatUnitTypes.BaseboardElec: result = ZoneHeatingUnitTranslator_Baseboard.Create(); break;
-                case AS_SupplementalHeatUnitTypes.FanCoil: result = ZoneHeatingUnitTranslator_FanCoil.Create(); break;
+                case AS_SupplementalHeatUnitTypes.HU_BASEBOARD_ROOM_TSTAT_CONTROL: result = ZoneHeatingUnitTranslator_Baseboard.Create(); break;
+                case AS_SupplementalHeatUnitTypes.HU_FANCOILUNIT_ROOM_TSTAT_CONTROL: result = ZoneHeatingUnitTranslator_FanCoil.Create(); break;
                 default: throw UnexpectedValueException.Create(heatUnitType);
             }
             return result;

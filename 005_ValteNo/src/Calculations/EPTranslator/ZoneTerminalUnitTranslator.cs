@@ -727,27 +727,27 @@ namespace ValteNo.Calculations.EPTranslator
                     {
                         switch (this.airSystem.ZoneComponents.TermFanControl)
                         {
-                            case Project.AirSystems.AS_TermFanControlTypes.SingleSpeed:
+                            case Project.AirSystems.AS_TermFanControlTypes.OneSpeedFan:
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setCapacityControlMethod("MultiSpeedFan");
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setLowSpeedSupplyAirFlowRatio(0.9998);
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMediumSpeedSupplyAirFlowRatio(0.9999);
                                 AddMultiSpeedFantoDataRepository(terminalOnOffFan, 0.9998, 0.9999);
                                 break;
-                            case Project.AirSystems.AS_TermFanControlTypes.Cycling:
+                            case Project.AirSystems.AS_TermFanControlTypes.CycledFan:
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setCapacityControlMethod("MultiSpeedFan");
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setLowSpeedSupplyAirFlowRatio(0.9998);
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMediumSpeedSupplyAirFlowRatio(0.9999);
                                 AddMultiSpeedFantoDataRepository(terminalOnOffFan, 0.9998, 0.9999);
                                 AddEMS_OverrideHeatingCoilSch((OpenStudio.CoilHeatingElectric)heatingCoil); 
                                 break;
-                            case Project.AirSystems.AS_TermFanControlTypes.ConstantSpeed2:
+                            case Project.AirSystems.AS_TermFanControlTypes.TwoSpeedFan:
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setCapacityControlMethod("MultiSpeedFan");
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setLowSpeedSupplyAirFlowRatio(this.airSystem.ZoneComponents.TermFanLowSpeed / 100d);
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMediumSpeedSupplyAirFlowRatio(0.9999);
                                 AddMultiSpeedFantoDataRepository(terminalOnOffFan, this.airSystem.ZoneComponents.TermFanLowSpeed / 100d, 0.9999);
                                 AddEMS_OverrideHeatingCoilSch((OpenStudio.CoilHeatingElectric)heatingCoil);
                                 break;
-                            case Project.AirSystems.AS_TermFanControlTypes.ConstantSpeed3:
+                            case Project.AirSystems.AS_TermFanControlTypes.ThreeSpeedFan:
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setCapacityControlMethod("MultiSpeedFan");
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setLowSpeedSupplyAirFlowRatio(this.airSystem.ZoneComponents.TermFanLowSpeed / 100d);
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMediumSpeedSupplyAirFlowRatio(this.airSystem.ZoneComponents.TermFanMidSpeed / 100d);
@@ -1444,7 +1444,7 @@ namespace ValteNo.Calculations.EPTranslator
             // single speed fan runs continuously outside of sizing; otherwise the fan cycles with the load
             bool ConstantFanOperatingMode = true;
 
-            if (this.airSystem.ZoneComponents.TermFanControl != Project.AirSystems.AS_TermFanControlTypes.SingleSpeed)
+            if (this.airSystem.ZoneComponents.TermFanControl != Project.AirSystems.AS_TermFanControlTypes.OneSpeedFan)
                 ConstantFanOperatingMode = false;
 
             OpenStudio.Schedule fanOperatingModeSchedule;
