@@ -4,7 +4,8 @@
 // set where it does not; each loop's supply side becomes a Branch listing its components and nodes.
 // Where EnergyPlus keeps a thing elsewhere than the model does, it is written as EnergyPlus reads it:
 // a construction's layers, a surface's zone, a schedule year's date ranges, a space load's definition
-// in the load, a zone's thermostat and equipment in ZoneControl:Thermostat and ZoneHVAC:EquipmentList.
+// in the load, a zone's thermostat, equipment and nodes in ZoneControl:Thermostat and ZoneHVAC:EquipmentList
+// and EquipmentConnections, an outdoor air system's nodes in OutdoorAir:Mixer and OutdoorAir:NodeList.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -98,7 +99,7 @@ namespace OpenStudio
 
         /// <summary>
         /// Moves into the record what EnergyPlus keeps in it and the model keeps elsewhere, and adds the
-        /// objects EnergyPlus reads a zone's thermostat and equipment from.
+        /// objects EnergyPlus reads a zone's thermostat, equipment and nodes and an outdoor air system's nodes from.
         /// </summary>
         static void EnergyPlusLayout(ModelObject o, WorkspaceObject record, Workspace workspace)
         {
