@@ -29,8 +29,8 @@ namespace ValteNo.Calculations.AirSystemDesign
 		{
 			switch (systemType) 
 			{
-				case AS_SystemTypes.CAVSpaceCriticalZoneSingle :
-				case AS_SystemTypes.CAVZoneCriticalZoneSingle :
+				case AS_SystemTypes.ST_CAV_SINGLE_ZONE :
+				case AS_SystemTypes.ST_CAV_TERMINAL_REHEAT :
 					return new AirflowSizer_PeakZoneLoads_CAVSingleDuct();
 
 				// The VAV mixing box system is sized like a CAV multi-duct system, so a change to
@@ -40,7 +40,8 @@ namespace ValteNo.Calculations.AirSystemDesign
 							case AS_SystemTypes.CAVSpaceCriticalZoneMulti :
 					return new AirflowSizer_PeakZoneLoads_CAVMultiDuct();
 
-				case AS_SystemTypes.VAV_SidewallSingleDuct :
+				case AS_SystemTypes.ST_VAV :
+				case AS_SystemTypes.ST_VVT :
 					return new AirflowSizer_PeakZoneLoads_VAVSingleDuct();
 
 				case AS_SystemTypes.VAVMultizoneZone :

@@ -32,6 +32,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_SystemTypes.ST_2_DECK_MULTIZONE:
                     return new AirflowSizer_SumOfSpaces_CAVMultiDuct();
                 case AS_SystemTypes.ST_VAV:
+                case AS_SystemTypes.ST_VVT:
                     return new AirflowSizer_SumOfSpaces_VAVSingleDuct();
                 case AS_SystemTypes.VAV_DualDuct:
                 case AS_SystemTypes.VAV_Multizone:
