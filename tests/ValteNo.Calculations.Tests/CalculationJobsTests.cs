@@ -6,7 +6,6 @@ using ValteNo.Calculations.CalculationControl;
 using ValteNo.Configuration;
 using ValteNo.Project;
 using ValteNo.Project.AirSystems;
-using ValteNo.Project.Alternatives;
 using Telvovel.eDesign.Plants.Configuration.Plants;
 using Telvovel.eDesign.Plants.Inputs.Plants;
 using Xunit;
@@ -133,7 +132,7 @@ namespace ValteNo.Calculations.Tests
             var status = pc.RetrieveAlternative(alternative.ID).PlantStatuses[plant.ID];
             Assert.True(pc.RetrievePlantDesignResults(status.Results.DesignResultsID).Entries[1].HeatingEqptCapacity > 0);
             var energy = pc.RetrievePlantEnergyResults(status.Results.EnergyResultsID);
-            Assert.Contains(energy.HourlyResults.OutputCategory.Values, hours => hours.Any(v => v > 0));
+            Assert.True(energy.HourlyResults.OutputCategory[Outflags.SHWHeatingDemandLoad].Sum() > 0);
         }
     }
 }
