@@ -38,7 +38,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 //------------------------------------------------------------------------------
 				switch ( Parameters.AirSystem.CoolSys.SupAirSpec )
 				{
-					case AS_SupplyAirSizingTypes.CoolingAirTemp :
+					case AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE :
 						Results.SupplyClgTemp = Parameters.AirSystem.CoolSys.SupAirVal;
 
 						// These hold per-zone candidates only; the chosen value is written to
@@ -122,7 +122,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
 					// The fan airflow is fixed by the user; it is reduced by leakage and then
 					// shared out by each zone's share of the cooling load.
-					case AS_SupplyAirSizingTypes.CFMPerSystem :
+					case AS_SupplyAirSizingTypes.AT_SUPPLY_AIRFLOW :
 						// Starts at the warmest allowed supply temperature; each zone below can
 						// only pull it lower.
 						Results.SupplyClgTemp = MaxClgSupplyTemp();
@@ -189,7 +189,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 					// Fan airflow is CFM per square foot times the total floor area. For example,
 					// 1.0 times 5000 ft² gives 5000 CFM, which after leakage is shared out by
 					// floor area.
-					case AS_SupplyAirSizingTypes.CFMperSQFT :
+					case AS_SupplyAirSizingTypes.AT_SUPPLY_AIRFLOW_PER_UNIT_FLOOR_AREA :
 						Results.SupplyClgTemp = MaxClgSupplyTemp();
 
 							Results.SupplyCFM = (Parameters.AirSystem.CoolSys.SupAirVal
@@ -285,7 +285,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 				// CFMperSQFT cases do not apply the 3 CFM floor.
 				switch ( Parameters.AirSystem.CoolSys.SupAirSpec )
 				{
-					case AS_SupplyAirSizingTypes.CoolingAirTemp :
+					case AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE :
 						Results.SupplyClgTemp = Parameters.AirSystem.CoolSys.SupAirVal;
 
 						foreach ( int zoneID in Parameters.AirSystem.ZoneIDs )
@@ -352,7 +352,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 						}
 						break;
 
-					case AS_SupplyAirSizingTypes.CFMPerSystem :
+					case AS_SupplyAirSizingTypes.AT_SUPPLY_AIRFLOW :
 						Results.SupplyClgTemp = MaxClgSupplyTemp();
 
 						Results.SupplyCFM = Parameters.AirSystem.CoolSys.SupAirVal;
@@ -411,7 +411,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
 						break;
 
-					case AS_SupplyAirSizingTypes.CFMperSQFT :
+					case AS_SupplyAirSizingTypes.AT_SUPPLY_AIRFLOW_PER_UNIT_FLOOR_AREA :
 						Results.SupplyClgTemp = MaxClgSupplyTemp();
 
 							Results.SupplyCFM = (Parameters.AirSystem.CoolSys.SupAirVal

@@ -24,7 +24,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 #region Size on Cooling
                 switch (Parameters.AirSystem.CoolSys.SupAirSpec)
                 {
-                    case AS_SupplyAirSizingTypes.SizeByTemperature:
+                    case AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE:
                         Results.SupplyClgTemp = Parameters.AirSystem.CoolSys.SupAirVal;
                         SizeCFMByPeakSpc(Results.SupplyClgTemp, Results.SupplyHtgTemp);
                         foreach (int itemZoneID in Parameters.AirSystem.ZoneIDs)
@@ -66,7 +66,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         break;
                     // Total airflow is fixed by the user, so space flows are shares of the flow
                     // delivered after leakage, split by sensible cooling load.
-                    case AS_SupplyAirSizingTypes.SizeByTotalAirflow:
+                    case AS_SupplyAirSizingTypes.AT_SUPPLY_AIRFLOW:
                         {
                             Results.SupplyCFM = Parameters.AirSystem.CoolSys.SupAirVal;
                             float supCFMAfterLeak = AirflowUtils.CFMAfterLeakage(Results.SupplyCFM, Parameters.AirSystem.SupplyDuct.LeakRate);
@@ -109,7 +109,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                             }
                             break;
                         }
-                    case AS_SupplyAirSizingTypes.SizeByCFM_person:
+                    case AS_SupplyAirSizingTypes.AT_SUPPLY_AIRFLOW_PER_UNIT_FLOOR_AREA:
                         {
                             // SupAirVal is multiplied by the system floor area, so for 1.0 and
                             // 5000 sq ft the supply is 5000 CFM before leakage.
@@ -163,7 +163,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 #region Size on Cooling
                 switch (Parameters.AirSystem.CoolSys.SupAirSpec)
                 {
-                    case AS_SupplyAirSizingTypes.SizeByTemperature:
+                    case AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE:
                         Results.SupplyClgTemp = Parameters.AirSystem.CoolSys.SupAirVal;
                         SizeCFMByPeakSpc(Results.SupplyClgTemp, Results.SupplyHtgTemp);
                         foreach (int itemZoneID in Parameters.AirSystem.ZoneIDs)      
@@ -197,7 +197,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                         Results.SupplyCFM = AirflowUtils.CFMBeforeLeakage(Results.SupplyCFM, Parameters.AirSystem.SupplyDuct.LeakRate);
                         break;
-                    case AS_SupplyAirSizingTypes.SizeByTotalAirflow:
+                    case AS_SupplyAirSizingTypes.AT_SUPPLY_AIRFLOW:
                         {
                             Results.SupplyCFM = Parameters.AirSystem.CoolSys.SupAirVal;
                             float supCFMAfterLeak = AirflowUtils.CFMAfterLeakage(Results.SupplyCFM, Parameters.AirSystem.SupplyDuct.LeakRate);
@@ -230,7 +230,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                             }
                             break;
                         }
-                    case AS_SupplyAirSizingTypes.SizeByCFM_person:
+                    case AS_SupplyAirSizingTypes.AT_SUPPLY_AIRFLOW_PER_UNIT_FLOOR_AREA:
                         {
                             Results.SupplyCFM = Parameters.AirSystem.CoolSys.SupAirVal * Parameters.DesignResults.Summary.Central.SpaceAggregate.FloorArea;
                             float supCFMAfterLeak = AirflowUtils.CFMAfterLeakage(Results.SupplyCFM, Parameters.AirSystem.SupplyDuct.LeakRate);

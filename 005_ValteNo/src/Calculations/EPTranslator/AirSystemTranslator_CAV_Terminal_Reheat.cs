@@ -236,7 +236,7 @@ namespace ValteNo.Calculations.EPTranslator
 			OpenStudio.SetpointManager osSetpointManager;
 			switch (airSystem.CoolSys.SupAirReset)
 			{
-				case AS_SupplyAirTempTypes.Constant:
+				case AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON:
 					var clgSchedule = scheduleTranslator.TranslateConstantSchedule(
 						Units.EnglishToMetric(
 							airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature,
@@ -246,7 +246,7 @@ namespace ValteNo.Calculations.EPTranslator
 				// Return and zone reset both map to the warmest-zone manager, which moves between
 				// the design supply temperature (minimum) and the reset temperature (maximum).
 				case AS_SupplyAirTempTypes.ReturnReset:
-				case AS_SupplyAirTempTypes.ZoneReset:
+				case AS_SupplyAirTempTypes.SAT_TEMP_RESET_BASED_ON_GREATEST_ZONE_DEMAND:
 					osSetpointManager = new SetpointManagerWarmest(osmodel);
 					var swosSetpointManager = ((SetpointManagerWarmest)osSetpointManager);
 					swosSetpointManager.setMaximumSetpointTemperature(Units.EnglishToMetric(airSystem.CoolSys.ResetTemp,
@@ -255,7 +255,7 @@ namespace ValteNo.Calculations.EPTranslator
 						airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature,
 						UnitConversionIDs.F_TO_C));
 					break;
-				case AS_SupplyAirTempTypes.OutdoorAir:
+				case AS_SupplyAirTempTypes.SAT_TEMP_RESET_BASED_ON_OA_SCHEDULE:
 					osSetpointManager = new SetpointManagerOutdoorAirReset(osmodel);
 					var oaResetSPManager = ((SetpointManagerOutdoorAirReset)osSetpointManager);
 					// The high outdoor temperature is taken from OAMinTemp and the low from

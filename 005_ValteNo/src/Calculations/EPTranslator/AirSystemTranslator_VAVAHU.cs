@@ -207,18 +207,18 @@ namespace ValteNo.Calculations.EPTranslator
 			SetpointManager osSetpointmanagerAirloopcoolingHTG = null;
 			switch (airSystem.CoolSys.SupAirReset)
 			{
-				case AS_SupplyAirTempTypes.Constant:
+				case AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON:
 					var constantSch = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_TO_C));
 					osSetpointmanagerAirloopcoolingHTG = new SetpointManagerScheduled(osmodel, constantSch);
 					break;
 				// Zone reheat uses the same warmest-zone reset as WarmestZoneFirst.
 				case AS_SupplyAirTempTypes.ZoneReheat:
-				case AS_SupplyAirTempTypes.WarmestZoneFirst:
+				case AS_SupplyAirTempTypes.SAT_TEMP_RESET_BASED_ON_GREATEST_ZONE_DEMAND:
 					osSetpointmanagerAirloopcoolingHTG = new SetpointManagerWarmest(osmodel);
 					((SetpointManagerWarmest)osSetpointmanagerAirloopcoolingHTG).setMaximumSetpointTemperature(Units.EnglishToMetric(airSystem.CoolSys.ResetTemp, UnitConversionIDs.F_TO_C));
 					((SetpointManagerWarmest)osSetpointmanagerAirloopcoolingHTG).setMinimumSetpointTemperature(Units.EnglishToMetric(airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_TO_C));
 					break;
-				case AS_SupplyAirTempTypes.OutsideAir_HotDayColdDay:
+				case AS_SupplyAirTempTypes.SAT_TEMP_RESET_BASED_ON_OA_SCHEDULE:
 					osSetpointmanagerAirloopcoolingHTG = new SetpointManagerOutdoorAirReset(osmodel);
 					((SetpointManagerOutdoorAirReset)osSetpointmanagerAirloopcoolingHTG).setOutdoorHighTemperature(Units.EnglishToMetric(airSystem.CoolSys.OAMinTemp, UnitConversionIDs.F_TO_C));
 					((SetpointManagerOutdoorAirReset)osSetpointmanagerAirloopcoolingHTG).setSetpointatOutdoorHighTemperature(Units.EnglishToMetric(airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_TO_C));

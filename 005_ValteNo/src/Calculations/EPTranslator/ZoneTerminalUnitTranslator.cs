@@ -335,12 +335,12 @@ namespace ValteNo.Calculations.EPTranslator
             // All four reset types currently use the cooling SupAirVal, and unknown types throw.
             switch (this.airSystem.CoolSys.SupAirReset)
             {
-                case Project.AirSystems.AS_SupplyAirTempTypes.ConstantSATTrim:
-                case Project.AirSystems.AS_SupplyAirTempTypes.OATReset:
+                case Project.AirSystems.AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_CYCLED:
+                case Project.AirSystems.AS_SupplyAirTempTypes.SAT_TEMP_RESET_BASED_ON_OA_SCHEDULE:
                     supAirtemp = this.airSystem.CoolSys.SupAirVal;
                     break;
-                case Project.AirSystems.AS_SupplyAirTempTypes.Fixed:
-                case Project.AirSystems.AS_SupplyAirTempTypes.Reset:
+                case Project.AirSystems.AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON:
+                case Project.AirSystems.AS_SupplyAirTempTypes.SAT_TEMP_RESET_BASED_ON_GREATEST_ZONE_DEMAND:
                     supAirtemp = this.airSystem.CoolSys.SupAirVal;
                     break;
                 default:
