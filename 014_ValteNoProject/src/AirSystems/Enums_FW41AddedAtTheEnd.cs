@@ -609,7 +609,6 @@ namespace ValteNo.Project.AirSystems {
         VAVBoxreheat,
         VAVBoxreheat_NoPrim,
         VAVNoRH,
-        VAVNoReheat_DX_Heat,
         VAV_FanPoweredBox,
     }
     [ComVisible( true ), Guid( "9913CC96-9732-4F5A-A039-E4EE4CBE78A9" )]

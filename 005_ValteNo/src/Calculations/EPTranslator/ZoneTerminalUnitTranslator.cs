@@ -147,7 +147,7 @@ namespace ValteNo.Calculations.EPTranslator
                     this.TranslateFourPipeInductionTerminal();
                     this.ResetTerminalCoilCapacities();
                     break;
-                case Project.AirSystems.AS_SupplyTerminalTypes.VAVNoReheat_DX_Heat:
+                case Project.AirSystems.AS_SupplyTerminalTypes.STT_SUPPLY_TERM_VVT:
                     this.TranslateVAVHeatCoolNoReheat();
                     break;
                 // Baseboard terminal types are rejected here.
