@@ -40,7 +40,7 @@ namespace ValteNo.Calculations.Tests
             Directory.Delete(folder, true);
         }
 
-        internal static ProjectConfigurator NewProject(string folder, out AS_AirSystem system, out ALT_Alternative alternative)
+        internal static ProjectConfigurator NewProject(string folder, out AS_AirSystem system, out ALT_Alternative alternative, double width = 40)
         {
             var pc = new ProjectConfigurator { WorkingFolder = folder };
             var design = new WTD_DesWeather();
@@ -52,7 +52,7 @@ namespace ValteNo.Calculations.Tests
             pc.CreateDefaultProjectData(design, simulation);
 
             var path = Path.Combine(folder, "box.xml");
-            File.WriteAllText(path, BoxBuilding());
+            File.WriteAllText(path, BoxBuilding(width));
             var building = GBXMLImporter.Import(pc, Telvovel.eDesign.GBXML.Reader.GBXMLReader.Read(path)).Single();
             var bc = new BuildingConfigurator(pc, building);
             bc.UpdateDerivations();
