@@ -44,6 +44,8 @@ namespace ValteNo.Calculations.Tests
             var weather = pc.RetrieveDesignWeather(true);
             foreach (var month in weather.Monthly.Values)
                 month.MaximumDB += hotter;
+            foreach (var hour in weather.Hourly.Values)
+                hour.DB += hotter;
             pc.StoreDesWeather(weather);
             var calcs = CalculationTests.Controller(pc, folder);
             calcs.Run(true, false);
