@@ -154,16 +154,18 @@ namespace ValteNo.ProjectConversion
             dest.TempPwrCoeffB = src.TempPwrCoeffB;
             dest.TempCapCoeffA = src.TempCapCoeffA;
             dest.TempCapCoeffB = src.TempCapCoeffB;
-            foreach (int row in dest.PerfMap.MapRowHeading.Keys)
+            // The 5.2 map (8 x 24) fills the top left corner of the larger new one.
+            int rows = src.MapCapacityArray.GetLength(0), columns = src.MapCapacityArray.GetLength(1);
+            for (int row = 1; row <= rows; row++)
             {
                 dest.PerfMap.MapRowHeading[row] = src.MapRowHeading[row];
-                foreach (int column in dest.PerfMap.MapColumnHeading.Keys)
+                for (int column = 1; column <= columns; column++)
                 {
                     dest.PerfMap.MapCapacity[row][column] = src.MapCapacity[row, column];
                     dest.PerfMap.MapPower[row][column] = src.MapPower[row, column];
                 }
             }
-            foreach (int column in dest.PerfMap.MapColumnHeading.Keys)
+            for (int column = 1; column <= columns; column++)
                 dest.PerfMap.MapColumnHeading[column] = src.MapColumnHeading[column];
         }
 
@@ -186,7 +188,7 @@ namespace ValteNo.ProjectConversion
                 dest.Name = src.Name;
                 dest.AutoSize = src.AutoSize;
                 dest.BoilerOutput = new Power_MBH(src.BoilerOutput);
-                foreach (int n in dest.Efficiency.Keys)
+                foreach (int n in new List<int>(dest.Efficiency.Keys))
                     dest.Efficiency[n] = new Percentage(src.BoilerEff[n]);
                 dest.EnergySource = (EnergySources)(int)src.FuelType;
                 dest.Accessories = new Power_kW(src.MiscKW);

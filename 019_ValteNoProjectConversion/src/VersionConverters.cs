@@ -17,6 +17,7 @@ namespace ValteNo.ProjectConversion
             store.RegisterVersionConverter(new HAP61to62(DataSpecifications.SDL61, DataSpecifications.SDL62));
             store.RegisterVersionConverter(new SDL61toHAP61());
             store.RegisterVersionConverter(new HAP62to63());
+            store.RegisterVersionConverter(new HAP62to63(DataSpecifications.SDL62, DataSpecifications.SDL63));
         }
     }
 }

@@ -98,7 +98,7 @@ namespace ValteNo.Start
             {
                 OpenProject(filespec);
             }
-            catch (Exception ex) when (ex is FileNotFoundException || ex is InvalidDataException)
+            catch (Exception ex)
             {
                 MessageBox.Show(this, ex.Message, "Open Project");
             }
