@@ -393,11 +393,11 @@ namespace ValteNo.Project.Buildings
 		}
 
 		public DimensionedQuantity GetEffectiveFloorToCeilingHeight(OccupiableLevel level, Space space) =>
-			GetEffectiveSpaceOptionHeight(level, space.CeilingSpaceOption, () => space.FloorToCeilingHeight, () => GetEffectiveLevelHeights(level).FloorToCeilingHeight,
+			GetEffectiveSpaceOptionHeight(level, space.CeilingSpaceOption, () => space.FloorToCeilingHeight, () => GetEffectiveLevelHeights(level).EffectiveFloorToCeilingHeight,
 				() => GetEffectiveLevelHeights(level).LevelToLevelHeight - GetEffectiveRaisedFloorHeight(level, space));
 
 		public DimensionedQuantity GetEffectiveRaisedFloorHeight(OccupiableLevel level, Space space) =>
-			GetEffectiveSpaceOptionHeight(level, space.RaisedFloorOption, () => space.RaisedFloorHeight, () => GetEffectiveLevelHeights(level).RaisedFloorHeight,
+			GetEffectiveSpaceOptionHeight(level, space.RaisedFloorOption, () => space.RaisedFloorHeight, () => GetEffectiveLevelHeights(level).EffectiveRaisedFloorHeight,
 				() => new Length_Foot_MM(0));
 
 		private DimensionedQuantity GetEffectiveSpaceOptionHeight(OccupiableLevel level, SpaceHeightOptions option,
