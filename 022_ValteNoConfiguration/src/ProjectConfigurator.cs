@@ -237,7 +237,7 @@ namespace ValteNo.Configuration
             return item;
         }
 
-        public ConstructionAssembly CreateDefaultWall(WallAssemblyTypes wallType = WallAssemblyTypes.ExteriorLight)
+        public ConstructionAssembly CreateDefaultWall(WallAssemblyTypes wallType = WallAssemblyTypes.ExteriorAboveGradeWall)
         {
             ConstructionAssembly item = projectDataHandler.ConstructionAssemblyCategory.Create();
             // The configurator's unit flag is static and is set on each create so that defaults
@@ -255,7 +255,7 @@ namespace ValteNo.Configuration
             return item;
         }
 
-        public ConstructionAssembly CreateDefaultFloor(FloorAssemblyTypes floorType = FloorAssemblyTypes.Heavy)
+        public ConstructionAssembly CreateDefaultFloor(FloorAssemblyTypes floorType = FloorAssemblyTypes.FloorAboveSpace)
         {
             ConstructionAssembly item = projectDataHandler.ConstructionAssemblyCategory.Create();
             ConstructionAssemblyConfigurator.UseMetric = CurrentUnits.InMetric;

@@ -17,14 +17,14 @@ namespace Telvovel.eDesign.ReferenceData.Tests
     {
         [Theory]
         // The record IDs ConstructionAssemblyConfigurator asks for, with the types it expects.
-        [InlineData(104, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorLight, FloorAssemblyTypes.None)]
-        [InlineData(105, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorHeavy, FloorAssemblyTypes.None)]
+        [InlineData(104, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorAboveGradeWall, FloorAssemblyTypes.None)]
+        [InlineData(105, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorAboveGradeWall, FloorAssemblyTypes.None)]
         [InlineData(106, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.InteriorWall, FloorAssemblyTypes.None)]
         [InlineData(201, ConstructionAssemblyTypes.Roof, WallAssemblyTypes.None, FloorAssemblyTypes.None)]
-        [InlineData(301, ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.WoodFrame)]
-        [InlineData(302, ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.ConcreteSlab)]
-        [InlineData(303, ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.Heavy)]
-        [InlineData(304, ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.Uninsulated)]
+        [InlineData(301, ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.FloorAboveSpace)]
+        [InlineData(302, ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.SlabFloorOnGrade)]
+        [InlineData(303, ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.FloorAboveSpace)]
+        [InlineData(304, ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.FloorAboveSpace)]
         [InlineData(401, ConstructionAssemblyTypes.Ceiling, WallAssemblyTypes.None, FloorAssemblyTypes.None)]
         public void TheGenericAssembliesOfTheProjectDefaultsAreThereWithTheirLayers(int id, ConstructionAssemblyTypes type, WallAssemblyTypes wallType, FloorAssemblyTypes floorType)
         {
@@ -73,9 +73,9 @@ namespace Telvovel.eDesign.ReferenceData.Tests
             repository.ReadVersionedAssemblies(ASHRAE90_1Version.ASHRAE_90_1_2007);
             repository.ReadGenericAssemblies();
 
-            Assert.Single(repository.GetAssemblies(ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorLight, FloorAssemblyTypes.SlabFloorOnGrade, -1));
+            Assert.Equal(new[] { 104, 105, 501, 502 }, repository.GetAssemblies(ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorAboveGradeWall, FloorAssemblyTypes.SlabFloorOnGrade, -1).Select(a => a.ID));
             Assert.Equal(new[] { 201, 503 }, repository.GetAssemblies(ConstructionAssemblyTypes.Roof, WallAssemblyTypes.None, FloorAssemblyTypes.SlabFloorOnGrade, 5).Select(a => a.ID));
-            Assert.Equal(new[] { 504 }, repository.GetAssemblies(ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.SlabFloorOnGrade, 4).Select(a => a.ID));
+            Assert.Equal(new[] { 302, 504 }, repository.GetAssemblies(ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.SlabFloorOnGrade, 4).Select(a => a.ID));
 
             repository.ClearAll();
             repository.ReadVersionedAssemblies(ASHRAE90_1Version.ASHRAE_90_1_2010);

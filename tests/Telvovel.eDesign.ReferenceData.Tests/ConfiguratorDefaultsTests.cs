@@ -67,8 +67,8 @@ namespace Telvovel.eDesign.ReferenceData.Tests
             Assert.Equal(SurfaceColorTypes.Medium, wall.OutsideSurfaceColor);
 
             CurrentUnits.CurrentUnitOfMeasureSystem = UnitOfMeasureSystem.UNITS_IN_METRIC;
-            var slab = pc.CreateDefaultFloor(FloorAssemblyTypes.ConcreteSlab);
-            Assert.Equal(FloorAssemblyTypes.ConcreteSlab, slab.FloorType);
+            var slab = pc.CreateDefaultFloor(FloorAssemblyTypes.SlabFloorOnGrade);
+            Assert.Equal(FloorAssemblyTypes.SlabFloorOnGrade, slab.FloorType);
             Assert.True(slab.ExteriorInsulation.Used);
             Assert.Equal("RSI-1.8 Board Insulation, 50 mm", slab.ExteriorInsulation.Layer.Name);
             Assert.Equal("200 mm Heavyweight Concrete", slab.Layers.Last().Name);

@@ -63,7 +63,7 @@ namespace ValteNo.Calculations.Tests
             pc.StoreSpaceModel(spaceModel);
             spaceModel = pc.RetrieveSpaceModel(spaceModel.ID);
             new SpaceModelConfigurator(spaceModel, pc).AutoZoning(AutoZoningScheme.ONE_ZONE_PER_SPACE);
-            var wall = pc.CreateDefaultWall(WallAssemblyTypes.ExteriorLight);
+            var wall = pc.CreateDefaultWall(WallAssemblyTypes.ExteriorAboveGradeWall);
             wall.WallType = WallAssemblyTypes.ExteriorAboveGradeWall;
             var interiorWall = pc.CreateDefaultWall(WallAssemblyTypes.InteriorWall);
             pc.StoreConstructionAssembly(interiorWall);

@@ -57,7 +57,7 @@ namespace ValteNo.Configuration.Tests
             pc.StoreAirSystem(vav);
             var chiller = pc.CreateDefaultChiller(ChillerTypes.AIR_COOLED_PACKAGED_SCROLL);
             pc.StoreChiller(chiller);
-            var wall = pc.CreateDefaultWall(WallAssemblyTypes.ExteriorHeavy);
+            var wall = pc.CreateDefaultWall(WallAssemblyTypes.ExteriorAboveGradeWall);
             pc.StoreConstructionAssembly(wall);
             var plant = pc.CreateDefaultPlant();
             pc.StorePlant(plant);
@@ -72,7 +72,7 @@ namespace ValteNo.Configuration.Tests
             Assert.Equal(("Default Chiller", ChillerTypes.AIR_COOLED_PACKAGED_SCROLL), (ch.Name, ch.ChillerType));
             Assert.Equal((1.628f, 1.2f), (ch.CoolingMode.PerfMap.MapPower[1][1], ch.CoolingMode.PerfMap.MapPower[2][1]));
             var w = reopened.RetrieveConstructionAssembly(wall.ID);
-            Assert.Equal(("Default Wall", WallAssemblyTypes.ExteriorHeavy), (w.Name, w.WallType));
+            Assert.Equal(("Default Wall", WallAssemblyTypes.ExteriorAboveGradeWall), (w.Name, w.WallType));
             Assert.NotEmpty(w.Layers);
             Assert.Equal(new[] { plant.ID }, reopened.ProjectIndex.PlantIndex.Items.Select(i => i.ID));
         }
@@ -109,10 +109,10 @@ namespace ValteNo.Configuration.Tests
         public void AssemblyDefaultsFollowTheRequestedType_UnknownTypesThrow()
         {
             var pc = NewProject(folder);
-            Assert.Equal(FloorAssemblyTypes.WoodFrame, pc.CreateDefaultFloor(FloorAssemblyTypes.WoodFrame).FloorType);
+            Assert.Equal(FloorAssemblyTypes.SlabFloorOnGrade, pc.CreateDefaultFloor(FloorAssemblyTypes.SlabFloorOnGrade).FloorType);
             Assert.Equal(WallAssemblyTypes.InteriorWall, pc.CreateDefaultWall(WallAssemblyTypes.InteriorWall).WallType);
-            Assert.ThrowsAny<Exception>(() => pc.CreateDefaultWall(WallAssemblyTypes.ExteriorAboveGradeWall));
-            Assert.ThrowsAny<Exception>(() => pc.CreateDefaultFloor(FloorAssemblyTypes.SlabFloorOnGrade));
+            Assert.ThrowsAny<Exception>(() => pc.CreateDefaultWall(WallAssemblyTypes.ExteriorBelowGradeWall));
+            Assert.ThrowsAny<Exception>(() => pc.CreateDefaultFloor(FloorAssemblyTypes.FloorAboveAmbient));
         }
     }
 }

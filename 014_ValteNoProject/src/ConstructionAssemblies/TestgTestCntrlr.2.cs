@@ -64,14 +64,6 @@ namespace ValteNo.Project.ConstructionAssemblies
         SlabFloorBelowGrade = 3,
         [EnumMetadata("Floor Above Ambient", 50)]
         FloorAboveAmbient = 4,
-        [EnumMetadata("Heavy Floor", 60)]
-        Heavy = 5,
-        [EnumMetadata("Uninsulated Floor", 70)]
-        Uninsulated = 6,
-        [EnumMetadata("Wood Frame Floor", 80)]
-        WoodFrame = 7,
-        [EnumMetadata("Concrete Slab Floor", 90)]
-        ConcreteSlab = 8,
         Floor,
         FloorAboveUnconditioned,
         FloorOverOutdoor,
@@ -113,10 +105,6 @@ namespace ValteNo.Project.ConstructionAssemblies
         ExteriorBelowGradeWall = 2,
         [EnumMetadata("Interior Wall", 40)]
         InteriorWall = 3,
-        [EnumMetadata("Exterior Wall, Light", 50)]
-        ExteriorLight = 4,
-        [EnumMetadata("Exterior Wall, Heavy", 60)]
-        ExteriorHeavy = 5,
         AboveGrade,
         BasementFoundationWall,
         DividedPartition,

@@ -86,7 +86,7 @@ public class BWDP_DataProcessor
         ItemID nBWStdIntWallID = GenerateBWStdInteriorWallObject(projConfigurator, "BW Std Interior Wall");
         ItemID nBWStdSlabFloorID = GenerateStdSlabFloorObject(projConfigurator, controlData);
         ItemID nBWStdFloorID = GenerateBWStdFloorObject(
-            projConfigurator, "BW Std Floor", FloorAssemblyTypes.Heavy);
+            projConfigurator, "BW Std Floor", FloorAssemblyTypes.FloorAboveSpace);
         ItemID nBWStdPlenumID = GenerateBWStdCeilingObject(projConfigurator, "BW Std Ceiling");
         
         // Create building object
@@ -498,7 +498,7 @@ public class BWDP_DataProcessor
 
         // An empty name means no slab-on-grade reference assembly exists for this climate zone.
         if (sName.Length == 0) // use standard floor if we aren't able to find the slab floor assembly
-            return GenerateBWStdFloorObject(projConfigurator, "BW Std Slab Floor", FloorAssemblyTypes.ConcreteSlab);
+            return GenerateBWStdFloorObject(projConfigurator, "BW Std Slab Floor", FloorAssemblyTypes.SlabFloorOnGrade);
 
         foreach (var floorIndex in projConfigurator.ProjectIndex.ConstructionAssemblyIndex.Items)
         {
@@ -511,7 +511,7 @@ public class BWDP_DataProcessor
         // Create a floor assembly object and then retrive the assembly record, which
         // is represented by the data in the HAP Climatic Data programs's assembly
         // report file. Then create a generic object set up for a slab on grade floor
-        ConstructionAssembly floorObj = projConfigurator.CreateDefaultFloor(FloorAssemblyTypes.ConcreteSlab);
+        ConstructionAssembly floorObj = projConfigurator.CreateDefaultFloor(FloorAssemblyTypes.SlabFloorOnGrade);
         // Now retrieve that assembly based on its ID and copy its properties and settings to the ConstructionAssembly object
         var rAssemblyRecord = controlData.AssemblyRep.GetAssemblyRecord(origID);
         // The static metric flag is set immediately before each conversion from a record, so the
@@ -565,7 +565,7 @@ public class BWDP_DataProcessor
                 return wallIndex.ID;
 
         // Create a wall object and set it up from the selected assembly record
-        ConstructionAssembly wallObj = projConfigurator.CreateDefaultWall(WallAssemblyTypes.ExteriorHeavy);
+        ConstructionAssembly wallObj = projConfigurator.CreateDefaultWall(WallAssemblyTypes.ExteriorAboveGradeWall);
         var rAssemblyRecord = controlData.AssemblyRep.GetAssemblyRecord(wallIdx);
         ConstructionAssemblyConfigurator.UseMetric = CurrentUnits.InMetric;
         ConstructionAssemblyConfigurator.SetConstructionAssemblyByAssemblyRecord(

@@ -369,11 +369,11 @@ namespace ValteNo.Wizards.BuildingWizard
             int item = 0;
             int index;
             string name;
-            // Only mass walls are listed. Item numbers run 1, 2, 3 in enumeration order, while
+            // Only exterior above-grade walls are listed. Item numbers run 1, 2, 3 in enumeration order, while
             // each item's index holds the assembly record ID; later lookups use that ID, not the
             // position.
             foreach(ConstructionAssemblyRecord recWall in AssemblyRep.GetAssemblies(ConstructionAssemblyTypes.Wall,
-                WallAssemblyTypes.ExteriorHeavy, FloorAssemblyTypes.SlabFloorOnGrade, -1))
+                WallAssemblyTypes.ExteriorAboveGradeWall, FloorAssemblyTypes.SlabFloorOnGrade, -1))
             {
                 item = sWallType.Count + 1;
                 index = ((ConstructionAssemblyRecord)recWall).ID;

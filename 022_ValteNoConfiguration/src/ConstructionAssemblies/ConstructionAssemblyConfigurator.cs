@@ -39,20 +39,20 @@ namespace ValteNo.Configuration.ConstructionAssemblies
 		{
 			switch (type) {
 				case ConstructionAssemblyTypes.Wall:
-					SetWallDefaults(assembly, WallAssemblyTypes.ExteriorLight);
+					SetWallDefaults(assembly, WallAssemblyTypes.ExteriorAboveGradeWall);
 					break;
 				case ConstructionAssemblyTypes.Roof:
 					SetRoofDefaults(assembly);
 					break;
 				case ConstructionAssemblyTypes.Floor:
-					SetFloorDefaults(assembly, FloorAssemblyTypes.Heavy);
+					SetFloorDefaults(assembly, FloorAssemblyTypes.FloorAboveSpace);
 					break;
 				case ConstructionAssemblyTypes.Ceiling:
 					SetCeilingDefaults(assembly);
 					break;
 			}
 		}
-		public static void SetWallDefaults(ConstructionAssembly wall, WallAssemblyTypes wallType = WallAssemblyTypes.ExteriorLight)
+		public static void SetWallDefaults(ConstructionAssembly wall, WallAssemblyTypes wallType = WallAssemblyTypes.ExteriorAboveGradeWall)
 		{
 			SetWallDefaultsByType(wall, wallType);
 		}
@@ -62,14 +62,10 @@ namespace ValteNo.Configuration.ConstructionAssemblies
 		public static void SetWallDefaultsByType(ConstructionAssembly wall, WallAssemblyTypes wallType)
 		{
 			switch (wallType) {
-				case WallAssemblyTypes.ExteriorLight:
+				case WallAssemblyTypes.ExteriorAboveGradeWall:
 					// The name is set after the record copy because the copy overwrites Name with
 					// the record's own name.
 					SetDefaultAssemblyDataByRecordID(wall, 104);
-					wall.Name = "Default Wall";
-					break;
-				case WallAssemblyTypes.ExteriorHeavy:
-					SetDefaultAssemblyDataByRecordID(wall, 105);
 					wall.Name = "Default Wall";
 					break;
 				case WallAssemblyTypes.InteriorWall:
@@ -85,7 +81,7 @@ namespace ValteNo.Configuration.ConstructionAssemblies
 			SetDefaultAssemblyDataByRecordID(roof, 201);
 			roof.Name = "Default Roof";
 		}
-		public static void SetFloorDefaults(ConstructionAssembly floor, FloorAssemblyTypes floorType = FloorAssemblyTypes.Heavy)
+		public static void SetFloorDefaults(ConstructionAssembly floor, FloorAssemblyTypes floorType = FloorAssemblyTypes.FloorAboveSpace)
 		{
 			SetFloorDefaultsByType(floor, floorType);
 		}
@@ -95,19 +91,11 @@ namespace ValteNo.Configuration.ConstructionAssemblies
 		public static void SetFloorDefaultsByType(ConstructionAssembly floor, FloorAssemblyTypes floorType)
 		{
 			switch (floorType) {
-				case FloorAssemblyTypes.Heavy:
+				case FloorAssemblyTypes.FloorAboveSpace:
 					SetDefaultAssemblyDataByRecordID(floor, 303);
 					floor.Name = "Default Floor";
 					break;
-				case FloorAssemblyTypes.Uninsulated:
-					SetDefaultAssemblyDataByRecordID(floor, 304);
-					floor.Name = "Default Floor";
-					break;
-				case FloorAssemblyTypes.WoodFrame:
-					SetDefaultAssemblyDataByRecordID(floor, 301);
-					floor.Name = "Default Floor";
-					break;
-				case FloorAssemblyTypes.ConcreteSlab:
+				case FloorAssemblyTypes.SlabFloorOnGrade:
 					SetDefaultAssemblyDataByRecordID(floor, 302);
 					floor.Name = "Default Floor";
 					break;

@@ -14,7 +14,7 @@ namespace ValteNo.Configuration.ConstructionAssemblies
 		}
 		public void SetDefaultsForWall(ConstructionAssembly wall)
 		{
-			ConstructionAssemblyConfigurator.SetWallDefaults(wall, WallAssemblyTypes.ExteriorLight);
+			ConstructionAssemblyConfigurator.SetWallDefaults(wall, WallAssemblyTypes.ExteriorAboveGradeWall);
 		}
 		public void SetDefaultsForWallByType(ConstructionAssembly wall, WallAssemblyTypes wallType)
 		{
@@ -26,7 +26,7 @@ namespace ValteNo.Configuration.ConstructionAssemblies
 		}
 		public void SetDefaultsForFloor(ConstructionAssembly floor)
 		{
-			ConstructionAssemblyConfigurator.SetFloorDefaults(floor, FloorAssemblyTypes.Heavy);
+			ConstructionAssemblyConfigurator.SetFloorDefaults(floor, FloorAssemblyTypes.FloorAboveSpace);
 		}
 		public void SetDefaultsForFloorByType(ConstructionAssembly floor, FloorAssemblyTypes floorType)
 		{

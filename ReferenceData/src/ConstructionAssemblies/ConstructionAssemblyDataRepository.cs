@@ -28,16 +28,16 @@ namespace Telvovel.eDesign.ReferenceData.ConstructionAssemblies
         /// </summary>
         public void ReadGenericAssemblies()
         {
-            Add(Exterior(104, "Stucco Frame Wall, R-13 Batt", ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorLight, FloorAssemblyTypes.None, WallFilm, 12, 4, 3, 1));
-            Add(Exterior(105, "Brick and Concrete Wall, R-10 Board", ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorHeavy, FloorAssemblyTypes.None, WallFilm, 5, 7, 6, 1));
+            Add(Exterior(104, "Stucco Frame Wall, R-13 Batt", ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorAboveGradeWall, FloorAssemblyTypes.None, WallFilm, 12, 4, 3, 1));
+            Add(Exterior(105, "Brick and Concrete Wall, R-10 Board", ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorAboveGradeWall, FloorAssemblyTypes.None, WallFilm, 5, 7, 6, 1));
             Add(Interior(106, "Gypsum Board Partition", ConstructionAssemblyTypes.Wall, WallAssemblyTypes.InteriorWall, FloorAssemblyTypes.None, WallFilm, WallFilm, true, 1, 2, 1));
             Add(Exterior(201, "Built-up Roof on Concrete Deck, R-10 Board", ConstructionAssemblyTypes.Roof, WallAssemblyTypes.None, FloorAssemblyTypes.None, UpFilm, 8, 7, 6));
-            Add(Interior(301, "Wood Frame Floor", ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.WoodFrame, DownFilm, DownFilm, false, 10, 11, 3, 1));
-            var slab = Interior(302, "Concrete Slab Floor, R-10 Perimeter", ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.ConcreteSlab, DownFilm, 0f, false, 10, 6);
+            Add(Interior(301, "Wood Frame Floor", ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.FloorAboveSpace, DownFilm, DownFilm, false, 10, 11, 3, 1));
+            var slab = Interior(302, "Concrete Slab Floor, R-10 Perimeter", ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.SlabFloorOnGrade, DownFilm, 0f, false, 10, 6);
             SetPerimeterInsulation(slab, 2f);
             Add(slab);
-            Add(Interior(303, "Heavy Concrete Floor", ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.Heavy, DownFilm, DownFilm, false, 10, 6));
-            Add(Interior(304, "Uninsulated Concrete Floor", ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.Uninsulated, DownFilm, DownFilm, true, 6));
+            Add(Interior(303, "Heavy Concrete Floor", ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.FloorAboveSpace, DownFilm, DownFilm, false, 10, 6));
+            Add(Interior(304, "Uninsulated Concrete Floor", ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.FloorAboveSpace, DownFilm, DownFilm, true, 6));
             Add(Interior(401, "Acoustic Tile Ceiling", ConstructionAssemblyTypes.Ceiling, WallAssemblyTypes.None, FloorAssemblyTypes.None, UpFilm, UpFilm, true, 9));
         }
 
@@ -49,8 +49,8 @@ namespace Telvovel.eDesign.ReferenceData.ConstructionAssemblies
         public void ReadVersionedAssemblies(ASHRAE90_1Version version)
         {
             int firstInsulatedSlabZone = version < ASHRAE90_1Version.ASHRAE_90_1_2010 ? 5 : 4;
-            Add(Zones(Exterior(501, "Mass Wall, R-10 c.i.", ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorHeavy, FloorAssemblyTypes.None, WallFilm, 5, 7, 6, 1), 3, 8));
-            Add(Zones(Exterior(502, "Mass Wall, Uninsulated", ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorHeavy, FloorAssemblyTypes.None, WallFilm, 5, 6, 1), 1, 2));
+            Add(Zones(Exterior(501, "Mass Wall, R-10 c.i.", ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorAboveGradeWall, FloorAssemblyTypes.None, WallFilm, 5, 7, 6, 1), 3, 8));
+            Add(Zones(Exterior(502, "Mass Wall, Uninsulated", ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorAboveGradeWall, FloorAssemblyTypes.None, WallFilm, 5, 6, 1), 1, 2));
             Add(Zones(Exterior(503, "Roof, R-10 c.i. above Deck", ConstructionAssemblyTypes.Roof, WallAssemblyTypes.None, FloorAssemblyTypes.None, UpFilm, 8, 7, 6), 1, 8));
             Add(Zones(Interior(504, "Slab-on-Grade, Unheated, Uninsulated", ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.SlabFloorOnGrade, DownFilm, 0f, false, 10, 6), 1, firstInsulatedSlabZone - 1));
             var slab = Interior(505, "Slab-on-Grade, Unheated, R-10 for 24 in.", ConstructionAssemblyTypes.Floor, WallAssemblyTypes.None, FloorAssemblyTypes.SlabFloorOnGrade, DownFilm, 0f, false, 10, 6);
