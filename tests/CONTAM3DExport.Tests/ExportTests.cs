@@ -167,10 +167,6 @@ namespace CONTAM3DExport.Tests
         [Fact]
         public void FmuHoldsTheModelDescriptionOfTheCoupledVariables()
         {
-            // The two CONTAM programs the FMU packs are outside programs: made here as placeholders beside the exporter.
-            string programDir = Path.GetDirectoryName(typeof(EnergyplusExport).Assembly.Location);
-            File.WriteAllText(Path.Combine(programDir, "ContamFMU.dll"), "placeholder");
-            File.WriteAllText(Path.Combine(programDir, "contamx3.exe"), "placeholder");
             string prj = MadeProject.Write();
             IdfFile idf = ExportIdf(prj, EP_AHS.airloopOptions.fanOnly, true, out _);
 
