@@ -3110,6 +3110,8 @@ partial class OpenStudioAirflowPINVOKE {
   public static extern void delete_FanDataPoint(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_Icon")]
   public static extern void delete_Icon(HandleRef jarg1);
+  [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_IntVector")]
+  public static extern void delete_IntVector(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_OptionalControlNodeType")]
   public static extern void delete_OptionalControlNodeType(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_PlrBackDamper")]

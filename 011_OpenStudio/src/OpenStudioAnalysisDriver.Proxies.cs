@@ -36,37 +36,6 @@ public class AnalysisDriver : IDisposable {
   }
 }
 
-public class BCLMeasureVector : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal BCLMeasureVector(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(BCLMeasureVector obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~BCLMeasureVector() {
-    Dispose();
-  }
-
-  public virtual void Dispose() {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioAnalysisDriverPINVOKE.delete_BCLMeasureVector(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-      GC.SuppressFinalize(this);
-    }
-  }
-}
-
 public class OptionalJobErrors : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;

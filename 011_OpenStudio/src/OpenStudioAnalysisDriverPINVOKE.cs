@@ -577,8 +577,6 @@ partial class OpenStudioAnalysisDriverPINVOKE {
   public static extern void delete_AnalysisRunOptions(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioAnalysisDriver_csharp", EntryPoint="CSharp_delete_AnalysisStatus")]
   public static extern void delete_AnalysisStatus(HandleRef jarg1);
-  [DllImport("openstudio_OpenStudioAnalysisDriver_csharp", EntryPoint="CSharp_delete_BCLMeasureVector")]
-  public static extern void delete_BCLMeasureVector(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioAnalysisDriver_csharp", EntryPoint="CSharp_delete_CloudAnalysisDriver")]
   public static extern void delete_CloudAnalysisDriver(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioAnalysisDriver_csharp", EntryPoint="CSharp_delete_CurrentAnalysis")]

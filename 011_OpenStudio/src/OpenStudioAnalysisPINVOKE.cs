@@ -1295,8 +1295,6 @@ partial class OpenStudioAnalysisPINVOKE {
   public static extern void delete_DataPointRunType(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioAnalysis_csharp", EntryPoint="CSharp_delete_DataPointVector")]
   public static extern void delete_DataPointVector(HandleRef jarg1);
-  [DllImport("openstudio_OpenStudioAnalysis_csharp", EntryPoint="CSharp_delete_DoubleVector")]
-  public static extern void delete_DoubleVector(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioAnalysis_csharp", EntryPoint="CSharp_delete_FSUDaceCvtTrialType")]
   public static extern void delete_FSUDaceCvtTrialType(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioAnalysis_csharp", EntryPoint="CSharp_delete_FileReferenceVector")]
@@ -1321,8 +1319,6 @@ partial class OpenStudioAnalysisPINVOKE {
   public static extern void delete_InputVariable(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioAnalysis_csharp", EntryPoint="CSharp_delete_InputVariableVector")]
   public static extern void delete_InputVariableVector(HandleRef jarg1);
-  [DllImport("openstudio_OpenStudioAnalysis_csharp", EntryPoint="CSharp_delete_IntVector")]
-  public static extern void delete_IntVector(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioAnalysis_csharp", EntryPoint="CSharp_delete_LinearFunction")]
   public static extern void delete_LinearFunction(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioAnalysis_csharp", EntryPoint="CSharp_delete_LognormalDistribution")]
@@ -1491,8 +1487,6 @@ partial class OpenStudioAnalysisPINVOKE {
   public static extern void delete_WeibullDistribution(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioAnalysis_csharp", EntryPoint="CSharp_delete_WorkflowStepJobVector")]
   public static extern void delete_WorkflowStepJobVector(HandleRef jarg1);
-  [DllImport("openstudio_OpenStudioAnalysis_csharp", EntryPoint="CSharp_delete_WorkflowStepVector")]
-  public static extern void delete_WorkflowStepVector(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioAnalysis_csharp", EntryPoint="CSharp_getContinuousUncertainVariableValues")]
   public static extern IntPtr getContinuousUncertainVariableValues(HandleRef jarg1, HandleRef jarg2);
   [DllImport("openstudio_OpenStudioAnalysis_csharp", EntryPoint="CSharp_getDakotaAlgorithm")]

@@ -3168,6 +3168,8 @@ partial class OpenStudioModelSimulationPINVOKE {
   public static extern void delete_DesignDay(HandleRef jarg1);
   [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_delete_DesignDayVector")]
   public static extern void delete_DesignDayVector(HandleRef jarg1);
+  [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_delete_DoubleVector")]
+  public static extern void delete_DoubleVector(HandleRef jarg1);
   [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_delete_EnvironmentalImpactFactors")]
   public static extern void delete_EnvironmentalImpactFactors(HandleRef jarg1);
   [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_delete_FoundationKivaSettings")]

@@ -625,37 +625,6 @@ public class OptionalFilterClause : IDisposable {
   }
 }
 
-public class OptionalLogMessage : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal OptionalLogMessage(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(OptionalLogMessage obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OptionalLogMessage() {
-    Dispose();
-  }
-
-  public virtual void Dispose() {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioRulesetPINVOKE.delete_OptionalLogMessage(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-      GC.SuppressFinalize(this);
-    }
-  }
-}
-
 public class OptionalModelObjectActionClause : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;

@@ -907,8 +907,6 @@ partial class OpenStudioRulesetPINVOKE {
   public static extern void delete_OptionalClause(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioRuleset_csharp", EntryPoint="CSharp_delete_OptionalFilterClause")]
   public static extern void delete_OptionalFilterClause(HandleRef jarg1);
-  [DllImport("openstudio_OpenStudioRuleset_csharp", EntryPoint="CSharp_delete_OptionalLogMessage")]
-  public static extern void delete_OptionalLogMessage(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioRuleset_csharp", EntryPoint="CSharp_delete_OptionalModelObjectActionClause")]
   public static extern void delete_OptionalModelObjectActionClause(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioRuleset_csharp", EntryPoint="CSharp_delete_OptionalModelObjectActionSetAttribute")]

@@ -1497,8 +1497,6 @@ partial class OpenStudioRunManagerPINVOKE {
   public static extern void delete_OptionalWorkItem(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioRunManager_csharp", EntryPoint="CSharp_delete_PathPairVector")]
   public static extern void delete_PathPairVector(HandleRef jarg1);
-  [DllImport("openstudio_OpenStudioRunManager_csharp", EntryPoint="CSharp_delete_QObject")]
-  public static extern void delete_QObject(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioRunManager_csharp", EntryPoint="CSharp_delete_RubyJobBuilder")]
   public static extern void delete_RubyJobBuilder(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioRunManager_csharp", EntryPoint="CSharp_delete_RubyJobBuilderVector")]

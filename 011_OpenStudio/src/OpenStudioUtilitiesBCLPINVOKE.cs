@@ -1290,6 +1290,8 @@ partial class OpenStudioUtilitiesBCLPINVOKE {
   public static extern void delete_BCLMeasureOutput(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_BCLMeasureOutputVector")]
   public static extern void delete_BCLMeasureOutputVector(HandleRef jarg1);
+  [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_BCLMeasureVector")]
+  public static extern void delete_BCLMeasureVector(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_BCLMetaSearchResult")]
   public static extern void delete_BCLMetaSearchResult(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_BCLSearchResult")]

@@ -1054,6 +1054,8 @@ partial class OpenStudioUtilitiesCorePINVOKE {
   public static extern void delete_QNetworkReply(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_QNetworkRequest")]
   public static extern void delete_QNetworkRequest(HandleRef jarg1);
+  [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_QObject")]
+  public static extern void delete_QObject(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_QRgb")]
   public static extern void delete_QRgb(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_QSqlDatabase")]

@@ -1580,6 +1580,8 @@ partial class OpenStudioUtilitiesFileTypesPINVOKE {
   public static extern void delete_OptionalEpwDesignCondition(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_OptionalForwardTranslatorOptions")]
   public static extern void delete_OptionalForwardTranslatorOptions(HandleRef jarg1);
+  [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_OptionalLogMessage")]
+  public static extern void delete_OptionalLogMessage(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_OptionalMeasureStep")]
   public static extern void delete_OptionalMeasureStep(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_OptionalPath")]
@@ -1628,6 +1630,8 @@ partial class OpenStudioUtilitiesFileTypesPINVOKE {
   public static extern void delete_WorkflowStepValue(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_WorkflowStepValueVector")]
   public static extern void delete_WorkflowStepValueVector(HandleRef jarg1);
+  [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_WorkflowStepVector")]
+  public static extern void delete_WorkflowStepVector(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_new_EpwComputedField__SWIG_0")]
   public static extern IntPtr new_EpwComputedField__SWIG_0();
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_new_EpwComputedField__SWIG_1")]

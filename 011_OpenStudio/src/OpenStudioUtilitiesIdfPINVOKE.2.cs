@@ -23,6 +23,8 @@ partial class OpenStudioUtilitiesIdfPINVOKE {
   public static extern void delete_OptionalURLSearchPath(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_URLSearchPath")]
   public static extern void delete_URLSearchPath(HandleRef jarg1);
+  [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_delete_UUIDVector")]
+  public static extern void delete_UUIDVector(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_new_OptionalURLSearchPath__SWIG_0")]
   public static extern IntPtr new_OptionalURLSearchPath__SWIG_0();
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_new_OptionalURLSearchPath__SWIG_1")]
