@@ -98,7 +98,32 @@ namespace C1.Win.C1FlexGrid
         public object DataSource
         {
             get => dataSource;
-            set { dataSource = value; Bind(); }
+            set
+            {
+                if (BoundList is IBindingList oldList)
+                    oldList.ListChanged -= OnListChanged;
+                dataSource = value;
+                if (BoundList is IBindingList newList)
+                    newList.ListChanged += OnListChanged;
+                Bind();
+            }
+        }
+
+        /// <summary>The fields of the bound data source, which the columns show by name.</summary>
+        internal PropertyDescriptorCollection BoundProperties { get; private set; }
+
+        private object BoundList => dataSource is DataTable table ? table.DefaultView : dataSource;
+
+        /// <summary>A bound list's changes show in the grid: an item added at the end gets a row, other changes bind again.</summary>
+        private void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemChanged || sender != BoundList)
+                return;
+            if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex == Rows.Count - Rows.Fixed && !(groupDescriptions?.Any(g => g.Group) ?? false))
+                Rows.Add().Item = ((IList)sender)[e.NewIndex];
+            else
+                Bind();
+            Invalidate();
         }
 
         public void SetDataBinding(object dataSource, string dataMember, bool holdColumns)
@@ -177,6 +202,7 @@ namespace C1.Win.C1FlexGrid
             switch (dataSource)
             {
                 case null:
+                    BoundProperties = null;
                     return;
                 case DataTable table:
                     items = table.DefaultView;
@@ -202,6 +228,7 @@ namespace C1.Win.C1FlexGrid
                     throw new ArgumentException("The data source must be a table, a view or a list.", nameof(DataSource));
             }
 
+            BoundProperties = props;
             // Columns keep their settings where one of the same name is there already.
             var old = Cols.Items.Skip(Cols.Fixed).Where(c => !string.IsNullOrEmpty(c.Name)).GroupBy(c => c.Name).ToDictionary(g => g.Key, g => g.First());
             int fixedCols = Cols.Fixed;
@@ -247,6 +274,7 @@ namespace C1.Win.C1FlexGrid
         public void Clear()
         {
             dataSource = null;
+            BoundProperties = null;
             foreach (var r in Rows.Items)
             {
                 r.Item = null;

@@ -82,9 +82,20 @@ namespace C1.Win.C1FlexGrid
     public class Column : RowCol
     {
         private string caption;
+        private string name = "";
         private int width = -1;
 
-        public string Name { get; set; } = "";
+        /// <summary>The column's name; a bound grid's column shows the field of that name.</summary>
+        public string Name
+        {
+            get => name;
+            set
+            {
+                name = value;
+                if (Grid?.BoundProperties != null)
+                    Property = Grid.BoundProperties.Find(value, false);
+            }
+        }
         public string Caption { get => caption ?? Name; set => caption = value; }
         public IDictionary DataMap { get; set; }
         public Type DataType { get; set; }

@@ -77,6 +77,8 @@ namespace ValteNo.Configuration.SpaceTypes
                 spaceType.Infiltration.CoolAirflow = DimensionedQuantity.FromEnglish(record.InfilCoolAirflow, (UnitConversionIDs)record.InfilCoolAirflowUnits);
                 spaceType.Infiltration.HeatAirflow = DimensionedQuantity.FromEnglish(record.InfilHeatAirflow, (UnitConversionIDs)record.InfilHeatAirflowUnits);
                 spaceType.Infiltration.TypicalAirflow = DimensionedQuantity.FromEnglish(record.InfilEnergySimAirflow, (UnitConversionIDs)record.InfilEnergySimAirflowUnits);
+                // The record holds no weather-driven airflow: none, in the typical airflow's units as the space types form keeps it.
+                spaceType.Infiltration.WeatherDrivenAirflow = DimensionedQuantity.FromEnglish(0, (UnitConversionIDs)record.InfilEnergySimAirflowUnits);
                 // Infiltration values are copied directly; nothing here checks them against the
                 // ventilation settings.
                 spaceType.Infiltration.Occurs = (STM_Infiltration.OccurTypes)record.InfilOccurs;
@@ -103,6 +105,7 @@ namespace ValteNo.Configuration.SpaceTypes
             infil.CoolAirflow = new Airflow_CFM(0.0f);
             infil.HeatAirflow = new Airflow_CFM(0.0f);
             infil.TypicalAirflow = new Airflow_CFM(0.0f);
+            infil.WeatherDrivenAirflow = new Airflow_CFM(0.0f);
         }
 
         public static void SetSpacePeopleDefaults(STM_People people)
