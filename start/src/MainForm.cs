@@ -367,10 +367,38 @@ namespace ValteNo.Start
         private bool RunBuildingWizard()
         {
             var control = new BWD_ControlData { Params = new WZ_Params { ProjectConfigurator = projectConfigurator, ProjectName = ProjectName } };
-            int energyStandard = (int)projectConfigurator.RetrievePreferences().EnergyStandardCode;
-            control.SetSchedWallRoofWindData(energyStandard);
-            control.SetBuildingProperties(energyStandard);
-            var input = new BWD_InputData();
+            var prefs = projectConfigurator.RetrievePreferences();
+            control.SetSchedWallRoofWindData((int)prefs.EnergyStandardCode);
+            control.SetBuildingProperties((int)prefs.EnergyStandardCode);
+            control.SetVentStandardFrameCaptionByID(prefs.VentStandardCode);
+            control.SetSpaceUsageTypes(prefs.VentStandardCode);
+            // The lists the host filled: ventilation airflow units, activity levels, overhead lighting fixtures.
+            void Fill(BWD_ListItemCollection list, Dictionary<int, string> items)
+            {
+                foreach (var item in items)
+                    list.Add(list.Count + 1, item.Value, 0, 0, item.Key);
+            }
+            Fill(control.sOAVentReqUnit, ValteNo.Configuration.SpaceModels.FieldInfo.AirflowSpecInfo.GetIDsAndText());
+            Fill(control.sActivityLevel, ValteNo.Configuration.SpaceModels.FieldInfo.ActivityLevels.ToIDsAndText());
+            Fill(control.sOverheadFixture, ValteNo.Configuration.SpaceModels.FieldInfo.OverheadLightingTypes.ToIDsAndText());
+            // The wizard's first inputs, as the host gave them: the next building identifier, and the defaults of the
+            // first building type's first subcategory; a default schedule or construction the reference data lacks is
+            // its list's first.
+            int Listed(int index, BWD_ListItemCollection list) => BWD_ControlData.GetItemFromListItemCollection(index, list)?.Index ?? list[1].Index;
+            BWD_BldgType buildingType = control.sBuildingType.Items.First();
+            BWD_Subcategory subcategory = buildingType.BldgSubCatgData.Item(1);
+            var input = new BWD_InputData
+            {
+                sBldgIdentifier = "BLD" + (ItemIDs(CategoryType.Building).Count + 1), nBldgType = buildingType.BldgTypeIndex,
+                nBldgSubCatg = subcategory.BldgSubCatgIndex, nNumOfLevel = subcategory.NumofFlr, fUnitWinArea = subcategory.UnitWinArea,
+                fUnitFlrToFlr = subcategory.FlrtoFlrHeight, fUnitFlrToCeil = subcategory.FlrtoCeilHeight,
+                fUnitDensity = subcategory.OverheadLighting, nOverheadSched = Listed(subcategory.OverheadSched, control.ElectricalSchedules), nFixtureType = subcategory.OverheadFixture,
+                fUnitPower = subcategory.ElecEqptPower, nElectricalSched = Listed(subcategory.ElecEqptSched, control.ElectricalSchedules), nActivityLevel = subcategory.ActivityLevel,
+                fOccupancy = subcategory.PplOccupancy, nOccupancySched = Listed(subcategory.PplOccSched, control.OccupancySchedules), nWallType = Listed(subcategory.WallType, control.sWallType),
+                nRoofType = Listed(subcategory.RoofType, control.sRoofType), nWindowType = Listed(subcategory.WindowType, control.sWindowType), fUnitDesignCool = subcategory.Infiltration,
+                nSpaceUsage = subcategory.SpaceUsage, fOAReq1Value = subcategory.OAReq1Val, nOAReq1Units = subcategory.OAReq1Units,
+                fOAReq2Value = subcategory.OAReq2Val, nOAReq2Units = subcategory.OAReq2Units,
+            };
             if (control.DisplayBuildingWizard(Hwnd, input, control.Params) != WZ_TerminationModes.TERMINATE_FINISH)
                 return false;
             ItemID spaceModelID = ItemID.Empty;

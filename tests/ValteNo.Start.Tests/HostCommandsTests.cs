@@ -61,11 +61,11 @@ namespace ValteNo.Start.Tests
                 if (dialog is MainForm || !dialog.Visible || !handled.Add(dialog))
                     continue;
                 string name = dialog.GetType().Name + ": " + dialog.Text;
-                Console.WriteLine("dialog " + name);
                 int index = steps.FindIndex(s => name.Contains(s.key));
                 if (index < 0)
                 {
-                    unexpected.Add(name);
+                    // The program's error box: its exception is noted.
+                    unexpected.Add(name + " " + dialog.GetType().GetProperty("Exception")?.GetValue(dialog));
                     dialog.DialogResult = DialogResult.Cancel;
                     continue;
                 }
@@ -78,7 +78,6 @@ namespace ValteNo.Start.Tests
                 catch (Exception ex)
                 {
                     unexpected.Add(name + ": " + ex);
-                    Console.WriteLine(ex);
                     dialog.DialogResult = DialogResult.Cancel;
                 }
             }
@@ -121,27 +120,60 @@ namespace ValteNo.Start.Tests
 
         private string[] Items(string category) => Category(category).Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
 
-        [Fact]
-        public void BuildingTypesAreChosenAndStored()
+        /// <summary>
+        /// Reads the project as saved by Save As.
+        /// </summary>
+        private T ReadSaved<T>(Func<ProjectConfigurator, T> read)
         {
-            When("SelectBuildingTypesForm", dialog => { CheckAll(dialog); Button(dialog, "OK").PerformClick(); });
-            Click("Project", "Building Types...");
-
-            string saved = Path.Combine(folder, "types.e3a");
+            string saved = Path.Combine(folder, Guid.NewGuid().ToString("N") + ".e3a");
             form.SaveProjectAs(saved);
             using (var store = new Telvovel.eDesign.ProjectDataStorage.ProjectDataStore())
             {
                 store.Open(saved, false);
-                var prefs = new ProjectConfigurator { WorkingFolder = store.WorkingFolder }.RetrievePreferences();
-                Assert.Equal(new[] { 1, 2, 3 }, prefs.BldgTypeIDs.Select(id => (int)id));
+                return read(new ProjectConfigurator { WorkingFolder = store.WorkingFolder });
             }
+        }
+
+        private static string ViewerText(Form viewer) => All(viewer).OfType<TextBox>().Single().Text;
+
+        /// <summary>
+        /// The building wizard on a rectangle of 100 by 50 with a perimeter and a core zone on two floors.
+        /// </summary>
+        private void RunBuildingWizard(bool showReport, Action<string> reportText = null)
+        {
+            When("frmBldgInfo", dialog =>
+            {
+                Find<ComboBox>(dialog, "cboZoningMethod").SelectedIndex = 1;
+                Find<Telvovel.eDesign.csUnitNum>(dialog, "uncX1").Value = 100;
+                Find<Telvovel.eDesign.csUnitNum>(dialog, "uncY1").Value = 50;
+                Find<Telvovel.eDesign.csUnitNum>(dialog, "uncPerimeterZoneDepth").Value = 15;
+                Find<Telvovel.eDesign.csUnitNum>(dialog, "uncNumFloors").Value = 2;
+                Find<Button>(dialog, "cmdOK").PerformClick();
+            });
+            When(": Building Wizard", question => question.DialogResult = showReport ? DialogResult.Yes : DialogResult.No);
+            if (showReport)
+                When("Form: Building Wizard Input Report", viewer => { reportText(ViewerText(viewer)); viewer.Close(); });
+            Click("Wizards", "Building Wizard...");
+        }
+
+        private void ChooseAllBuildingTypes()
+        {
+            When("SelectBuildingTypesForm", dialog => { CheckAll(dialog); Button(dialog, "OK").PerformClick(); });
+            Click("Project", "Building Types...");
+        }
+
+        [Fact]
+        public void BuildingTypesAreChosenAndStored()
+        {
+            ChooseAllBuildingTypes();
+
+            Assert.Equal(new[] { 1, 2, 3 }, ReadSaved(project => project.RetrievePreferences().BldgTypeIDs));
         }
 
         [Fact]
         public void SpaceTypesAreAddedEditedAndShownAgainAfterSaveAsAndOpen()
         {
-            When("SelectBuildingTypesForm", dialog => { CheckAll(dialog); Button(dialog, "OK").PerformClick(); });
-            Click("Project", "Building Types...");
+            ChooseAllBuildingTypes();
 
             When("SpaceTypeProperties", dialog =>
             {
@@ -173,6 +205,124 @@ namespace ValteNo.Start.Tests
             });
             Click("Project", "Space Types...");
             Assert.Equal(added.OrderBy(n => n), shown.OrderBy(n => n));
+        }
+
+        [Fact]
+        public void WeatherWizardStoresDesignAndSimulationWeather()
+        {
+            When("WeatherWizardGUI", dialog =>
+            {
+                var next = Find<Button>(dialog, "finishButton");
+                next.PerformClick();
+                Find<TextBox>(dialog, "txtCityLocationSearch").Text = "Alder";
+                Find<ListView>(dialog, "listViewLocation").Items[0].Selected = true;
+                next.PerformClick();
+                var stations = Find<ListView>(dialog, "StationListView");
+                var tabs = Find<TabControl>(dialog, "tabView");
+                tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(p => p.Contains(stations));
+                stations.Items[0].Selected = true;
+                next.PerformClick();
+                next.PerformClick();
+            });
+            Click("Wizards", "Weather Wizard...");
+
+            var (design, simulation) = ReadSaved(project => (project.RetrieveDesignWeather().Name, project.RetrieveSimWeather().StationName));
+            Assert.Equal("Alderton Sample Ap, PA, United States", design);
+            Assert.Equal("Alderton Sample", simulation);
+        }
+
+        [Fact]
+        public void BuildingWizardMakesABuildingAndItsSpaceModel_AndShowsItsInputReport()
+        {
+            string report = null;
+            RunBuildingWizard(true, text => report = text);
+
+            Assert.Equal(new[] { "BLD1 - Building" }, Items("Building"));
+            Assert.Equal(new[] { "BLD1 - Space Model" }, Items("SpaceModel"));
+            Assert.Contains("Building Footprint", report);
+            Assert.Contains("Office", report);
+            Assert.Equal(4, ReadSaved(project => project.RetrieveSpaceModel(project.ProjectIndex.SpaceModelIndex.MultiIndexItems.Single().ID).Spaces.Count));
+        }
+
+        [Fact]
+        public void EquipmentZoningOpensOnTheSelectedSpaceModel()
+        {
+            RunBuildingWizard(false);
+            var tree = form.Controls.OfType<TreeView>().Single();
+            tree.SelectedNode = Category("SpaceModel").Nodes[0];
+            string model = null;
+            When("frmZoningConfig", dialog =>
+            {
+                model = Find<ComboBox>(dialog, "cboSpaceModels").Text;
+                Find<Button>(dialog, "btnOK").PerformClick();
+            });
+            Click("Wizards", "Equipment Zoning...");
+
+            Assert.Equal("BLD1 - Space Model", model);
+        }
+
+        [Fact]
+        public void AReportShowsItsText_AndAnXlsxReportIsWritten()
+        {
+            var texts = new List<string>();
+            When("Form: Space Type Input Report", viewer => { texts.Add(ViewerText(viewer)); viewer.Close(); });
+            Click("Reports", "Space Type Input Report");
+            When("Form: What's New", viewer => { texts.Add(ViewerText(viewer)); viewer.Close(); });
+            Click("Help", "What's New");
+            Assert.Contains("Ventilation", texts[0]);
+            Assert.StartsWith("What's New", texts[1]);
+
+            string xlsx = Path.Combine(folder, "zones.xlsx");
+            form.WriteZoneSizingSummary(xlsx);
+            using (var workbook = new ClosedXML.Excel.XLWorkbook(xlsx))
+                Assert.NotEmpty(workbook.Worksheets);
+        }
+
+        [Fact]
+        public void WpfCommandsReportPresentationFrameworkMissing_AndTheWindowStaysUsable()
+        {
+            RunBuildingWizard(false);
+            var tree = form.Controls.OfType<TreeView>().Single();
+            var errors = new List<string>();
+            foreach (var (category, command) in new[]
+            {
+                ("SpaceModel", new[] { "Project", "Space Model..." }), ("Building", new[] { "Project", "Edit Building..." }),
+                (null, new[] { "Project", "Create Building..." }), (null, new[] { "Project", "Report Options..." }),
+                (null, new[] { "File", "Import gbXML..." }), (null, new[] { "Wizards", "Utility Rate Wizard..." }),
+                (null, new[] { "Calculate", "Design Calculations" }), (null, new[] { "Calculate", "Energy Calculations" }),
+            })
+            {
+                if (category != null)
+                    tree.SelectedNode = Category(category).Nodes[0];
+                When("ErrorDisplayMessage", box =>
+                {
+                    errors.Add(box.GetType().GetProperty("Exception").GetValue(box).ToString());
+                    box.Close();
+                });
+                Click(command);
+            }
+
+            Assert.Equal(8, errors.Count);
+            // The report options form's date pickers are WPF controls in WinForms hosts (WindowsFormsIntegration).
+            Assert.All(errors, error => Assert.Matches("Could not load (file or assembly|type of field .*) '(PresentationFramework|WindowsFormsIntegration),", error));
+            When("SelectBuildingTypesForm", dialog => Button(dialog, "Cancel").PerformClick());
+            Click("Project", "Building Types...");
+            Assert.Equal(new[] { "BLD1 - Space Model" }, Items("SpaceModel"));
+        }
+
+        [Fact]
+        public void LeavingAChangedProjectAsksToSaveItsChanges()
+        {
+            ChooseAllBuildingTypes();
+
+            When("CheckboxDialog", question => Button(question, "Cancel").PerformClick());
+            Click("File", "New");
+            Assert.Equal(new[] { 1, 2, 3 }, ReadSaved(project => project.RetrievePreferences().BldgTypeIDs));
+
+            ChooseAllBuildingTypes();
+            When("CheckboxDialog", question => Button(question, "No").PerformClick());
+            Click("File", "New");
+            Assert.Equal("ValteNo - New Project", form.Text);
         }
     }
 }

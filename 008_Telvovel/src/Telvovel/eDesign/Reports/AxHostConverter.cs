@@ -25,7 +25,8 @@ using stdole;
 
 		public static IPictureDisp ImageToIPictureDisp(System.Drawing.Image image)
 		{
-			return (IPictureDisp)AxHost.GetIPictureDispFromPicture(image);
+			// No image is no picture, as on Windows; Mono has no COM pictures to ask for one.
+			return image == null ? null : (IPictureDisp)AxHost.GetIPictureDispFromPicture(image);
 		}
 
 		public static System.Drawing.Image PictureDispToImage(IPictureDisp pictureDisp)
