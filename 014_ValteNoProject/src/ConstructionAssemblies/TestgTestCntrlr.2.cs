@@ -21,9 +21,7 @@ namespace ValteNo.Project.ConstructionAssemblies
         Floor = 3,
         [EnumMetadata("Ceiling Assembly", 50)]
         Ceiling = 4,
-        Door,
         FenestrationBasedwall,
-        RoofAttic,
     }
 
     /// <summary>
@@ -64,13 +62,8 @@ namespace ValteNo.Project.ConstructionAssemblies
         SlabFloorBelowGrade = 3,
         [EnumMetadata("Floor Above Ambient", 50)]
         FloorAboveAmbient = 4,
-        Floor,
-        FloorAboveUnconditioned,
-        FloorOverOutdoor,
         SlabOnGradeFoundationSlab,
         SlabOnGradeSlab,
-        UndergroundFloor,
-        UpFloor,
     }
 
     /// <summary>
@@ -107,8 +100,5 @@ namespace ValteNo.Project.ConstructionAssemblies
         InteriorWall = 3,
         AboveGrade,
         BasementFoundationWall,
-        DividedPartition,
-        ExteriorWall,
-        UndergroundWall,
     }
 }

@@ -63,7 +63,7 @@ namespace ValteNo.Configuration.AirSystems
 			AirSystem.Name = "Default System";									// AS_AirSystem
 			AirSystem.SpaceModelID = Project.ItemID.Empty;
 			AirSystem.Notes = "";
-			AirSystem.SizingDataSource = Project.AirSystems.AS_SizingSourceTypes.SpaceModel;
+			AirSystem.SizingDataSource = Project.AirSystems.AS_SizingSourceTypes.SZS_PROGRAM_CALCULATED_ORIGINAL_DATA;
 		}
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace ValteNo.Configuration.AirSystems
 
 		public virtual void PopulateZoneHeatingUnit(AS_ZoneDefinition.ZoneHeating heatingUnit)
 		{
-			heatingUnit.HeatUnitType = Project.AirSystems.AS_SupplementalHeatUnitTypes.Electric;		// AS_ZoneDefinition.ZoneHeating
+			heatingUnit.HeatUnitType = Project.AirSystems.AS_SupplementalHeatUnitTypes.HU_NOT_USED;		// AS_ZoneDefinition.ZoneHeating
 			// Supply temperature matches TermSupTemp, both set to 95.
 			heatingUnit.HeatUnitSupTemp = 95f;
 			heatingUnit.HeatUnitFanSpec = Project.AirSystems.AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
@@ -142,15 +142,15 @@ namespace ValteNo.Configuration.AirSystems
 		public virtual void PopulateZoneTerminalUnit(AS_ZoneDefinition.ZoneSupplyTerminal terminalUnit)
 		{
 			terminalUnit.TermType = HAP.Project.AirSystems.AS_SupplyTerminalTypes.STT_DIFFUSER;		// AS_ZoneDefinition.ZoneSupplyTerminal
-			terminalUnit.AirDistribution = Project.AirSystems.AS_ZoneAirDistribution.CoolingOnly_Default;
-			terminalUnit.AirDistributionEffectivenessSpec = Project.AirSystems.AS_ZoneAirDistributionEffectivenessSpec.SuppliedByODAS;
-			terminalUnit.AirDistributionEffectiveness = Project.AirSystems.AS_ZoneAirDistributionEffectiveness.Cooling;
+			terminalUnit.AirDistribution = Project.AirSystems.AS_ZoneAirDistribution.CEIL_SUPPLY_CEIL_RETURN;
+			terminalUnit.AirDistributionEffectivenessSpec = Project.AirSystems.AS_ZoneAirDistributionEffectivenessSpec.ZADES_NOT_USED;
+			terminalUnit.AirDistributionEffectiveness = Project.AirSystems.AS_ZoneAirDistributionEffectiveness.ZADE_1_0;
 			terminalUnit.MinAirSpec = HAP.Project.AirSystems.AS_AirflowSpec.VU_CFMPERSON;
 			// With the minimum given as a percent of occupied cooling airflow, zero sets no
 			// minimum.
 			terminalUnit.MinAirValue = 0f;
 			terminalUnit.ReheatCoil = false;
-			terminalUnit.TermFanSpec = Project.AirSystems.AS_FanPerfUOM.BHP;
+			terminalUnit.TermFanSpec = Project.AirSystems.AS_FanPerfUOM.FP_BrakeHorsepower;
 			terminalUnit.TermFanVal = 0.25f;
 			terminalUnit.TermFanEff = 0.5f;
 			terminalUnit.TermSupTemp = 95f;

@@ -32,6 +32,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_SystemTypes.ST_2_DECK_MULTIZONE:
                     return new AirflowSizer_SumOfSpaces_CAVMultiDuct();
                 case AS_SystemTypes.ST_VAV:
+                case AS_SystemTypes.ST_VVT:
                     return new AirflowSizer_SumOfSpaces_VAVSingleDuct();
                 case AS_SystemTypes.VAV_DualDuct:
                 case AS_SystemTypes.VAV_Multizone:
@@ -65,7 +66,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             this.Results.SupplyClgTemp = this.MaxClgSupplyTemp();
             this.SizeSpaceCFMFirst();
 
-            if (this.Parameters.AirSystem.SizingDataSource == AS_SizingSourceTypes.Calculated)
+            if (this.Parameters.AirSystem.SizingDataSource == AS_SizingSourceTypes.SZS_PROGRAM_CALCULATED_ORIGINAL_DATA)
             {
                 // Only calculated sizing data gets the zero-airflow guard.
                 this.EnsureNonzeroAirflows();

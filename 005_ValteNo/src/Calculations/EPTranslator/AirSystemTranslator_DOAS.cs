@@ -21,7 +21,7 @@ namespace ValteNo.Calculations.EPTranslator
                  airSystem.SystemType == AS_SystemTypes.FCU_PSZ_DOAS ||
                  airSystem.SystemType == AS_SystemTypes.FPIU_PSZ_DOAS ||
                  airSystem.SystemType == AS_SystemTypes.VRF_PSZ_DOAS ||
-                 airSystem.OutdoorVent.DOASType != AS_DOASType.None)
+                 airSystem.OutdoorVent.DOASType != AS_DOASType.DirectVentilation)
             {
 
                 // Only a real outdoor airflow, above 1 in design units, builds the air loop.
@@ -82,7 +82,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             // A system without real outdoor airflow is marked as having no DOAS, so later steps
             // treat it as having none. Only its component schedules are still generated.
-            airSystem.OutdoorVent.DOASType = AS_DOASType.None;
+            airSystem.OutdoorVent.DOASType = AS_DOASType.DirectVentilation;
             GenerateComponentSchedules();
         }
 
@@ -347,7 +347,7 @@ namespace ValteNo.Calculations.EPTranslator
                     ((CoilCoolingWater)osPreCoolCoil).controllerWaterCoil().get().setControlVariable("TemperatureAndHumidityRatio");
                 }
                 //Condition if reheat coil is Hot Gas Reheat
-                else if (airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.hDirectExpansion)
+                else if (airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
                 {
                     dataRepository.dehumidificationDXCoolingCoilList.Add(osPreCoolCoil.nameString());
                     // A desuperheater reheat coil draws its heat from the precool DX coil.

@@ -147,7 +147,7 @@ namespace ValteNo.Calculations.EPTranslator
                     this.TranslateFourPipeInductionTerminal();
                     this.ResetTerminalCoilCapacities();
                     break;
-                case Project.AirSystems.AS_SupplyTerminalTypes.VAVNoReheat_DX_Heat:
+                case Project.AirSystems.AS_SupplyTerminalTypes.STT_SUPPLY_TERM_VVT:
                     this.TranslateVAVHeatCoolNoReheat();
                     break;
                 // Baseboard terminal types are rejected here.
@@ -335,12 +335,12 @@ namespace ValteNo.Calculations.EPTranslator
             // All four reset types currently use the cooling SupAirVal, and unknown types throw.
             switch (this.airSystem.CoolSys.SupAirReset)
             {
-                case Project.AirSystems.AS_SupplyAirTempTypes.ConstantSATTrim:
-                case Project.AirSystems.AS_SupplyAirTempTypes.OATReset:
+                case Project.AirSystems.AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_CYCLED:
+                case Project.AirSystems.AS_SupplyAirTempTypes.SAT_TEMP_RESET_BASED_ON_OA_SCHEDULE:
                     supAirtemp = this.airSystem.CoolSys.SupAirVal;
                     break;
-                case Project.AirSystems.AS_SupplyAirTempTypes.Fixed:
-                case Project.AirSystems.AS_SupplyAirTempTypes.Reset:
+                case Project.AirSystems.AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON:
+                case Project.AirSystems.AS_SupplyAirTempTypes.SAT_TEMP_RESET_BASED_ON_GREATEST_ZONE_DEMAND:
                     supAirtemp = this.airSystem.CoolSys.SupAirVal;
                     break;
                 default:
@@ -470,7 +470,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             switch (coolSource)
             {
-                case Project.AirSystems.AS_HeatCoolSourceTypes.DX:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX:
                     if(this.airSystem.SystemType == Project.AirSystems.AS_SystemTypes.ST_VRF)
                     {
                         // DX and chilled-water coils are connected to plant loops here.
@@ -487,7 +487,7 @@ namespace ValteNo.Calculations.EPTranslator
                     coolingCoil = this.terminalCoolingCoilTranslator.TranslateCWCoolingCoil();
                     this.chilledWaterPlant.addDemandBranchForComponent(coolingCoil);
                     break;
-                case Project.AirSystems.AS_HeatCoolSourceTypes.WaterSourceDX:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX:
                     coolingCoil = this.terminalCoolingCoilTranslator.TranslateWSHPTerminalCoolingCoil();
                     this.sourceWaterPlant.addDemandBranchForComponent(coolingCoil);
                     break;
@@ -504,7 +504,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             switch (heatSource)
             {
-                case Project.AirSystems.AS_HeatCoolSourceTypes.DX:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP:
                     if (this.airSystem.SystemType == Project.AirSystems.AS_SystemTypes.ST_VRF)
                     {
                         heatingCoil = this.terminalHeatingCoilTranslator.TranslateVRFHeatingCoil();
@@ -614,7 +614,7 @@ namespace ValteNo.Calculations.EPTranslator
                     }
                     this.dataRepository.SetZoneTerminalUnitHeatingCoilType(this.airSystem.ID, this.zoneID, TerminalHeatCoilType.HW);
                     break;
-                case Project.AirSystems.AS_HeatCoolSourceTypes.WaterSourceDX:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_WATERSOURCE_HEAT_PUMP:
                     heatingCoil = this.terminalHeatingCoilTranslator.TranslateWSHPTerminalHeatingCoil();
                     this.dataRepository.SetZoneTerminalUnitHeatingCoilType(this.airSystem.ID, this.zoneID, TerminalHeatCoilType.WaterSourceHeatPump);
                     this.sourceWaterPlant.addDemandBranchForComponent(heatingCoil);
@@ -636,7 +636,7 @@ namespace ValteNo.Calculations.EPTranslator
                 case Project.AirSystems.AS_SystemTypes.PTHP:
                            
 
-                    if (heatSource == Project.AirSystems.AS_HeatCoolSourceTypes.DX)
+                    if (heatSource == Project.AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
                     {
                         zoneFanCoilUnit = new OpenStudio.ZoneHVACPackagedTerminalHeatPump(this.model,
                             this.model.alwaysOnDiscreteSchedule(),    terminalOnOffFan, heatingCoil, coolingCoil, supplementalHeatingCoil);
@@ -727,27 +727,27 @@ namespace ValteNo.Calculations.EPTranslator
                     {
                         switch (this.airSystem.ZoneComponents.TermFanControl)
                         {
-                            case Project.AirSystems.AS_TermFanControlTypes.SingleSpeed:
+                            case Project.AirSystems.AS_TermFanControlTypes.OneSpeedFan:
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setCapacityControlMethod("MultiSpeedFan");
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setLowSpeedSupplyAirFlowRatio(0.9998);
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMediumSpeedSupplyAirFlowRatio(0.9999);
                                 AddMultiSpeedFantoDataRepository(terminalOnOffFan, 0.9998, 0.9999);
                                 break;
-                            case Project.AirSystems.AS_TermFanControlTypes.Cycling:
+                            case Project.AirSystems.AS_TermFanControlTypes.CycledFan:
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setCapacityControlMethod("MultiSpeedFan");
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setLowSpeedSupplyAirFlowRatio(0.9998);
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMediumSpeedSupplyAirFlowRatio(0.9999);
                                 AddMultiSpeedFantoDataRepository(terminalOnOffFan, 0.9998, 0.9999);
                                 AddEMS_OverrideHeatingCoilSch((OpenStudio.CoilHeatingElectric)heatingCoil); 
                                 break;
-                            case Project.AirSystems.AS_TermFanControlTypes.ConstantSpeed2:
+                            case Project.AirSystems.AS_TermFanControlTypes.TwoSpeedFan:
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setCapacityControlMethod("MultiSpeedFan");
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setLowSpeedSupplyAirFlowRatio(this.airSystem.ZoneComponents.TermFanLowSpeed / 100d);
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMediumSpeedSupplyAirFlowRatio(0.9999);
                                 AddMultiSpeedFantoDataRepository(terminalOnOffFan, this.airSystem.ZoneComponents.TermFanLowSpeed / 100d, 0.9999);
                                 AddEMS_OverrideHeatingCoilSch((OpenStudio.CoilHeatingElectric)heatingCoil);
                                 break;
-                            case Project.AirSystems.AS_TermFanControlTypes.ConstantSpeed3:
+                            case Project.AirSystems.AS_TermFanControlTypes.ThreeSpeedFan:
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setCapacityControlMethod("MultiSpeedFan");
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setLowSpeedSupplyAirFlowRatio(this.airSystem.ZoneComponents.TermFanLowSpeed / 100d);
                                 ((OpenStudio.ZoneHVACFourPipeFanCoil)zoneFanCoilUnit).setMediumSpeedSupplyAirFlowRatio(this.airSystem.ZoneComponents.TermFanMidSpeed / 100d);
@@ -861,7 +861,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             // With no DOAS, the unit supplies the zone's outdoor air itself. Its outdoor airflow
             // is the zone's terminal airflow, and ventilation is recorded on its outdoor-air node.
-            if (this.airSystem.OutdoorVent.DOASType == Project.AirSystems.AS_DOASType.None)
+            if (this.airSystem.OutdoorVent.DOASType == Project.AirSystems.AS_DOASType.DirectVentilation)
             {
                 zoneFanCoilUnit.addToThermalZone(this.thermalZone);
 
@@ -1047,7 +1047,7 @@ namespace ValteNo.Calculations.EPTranslator
             if (zoneFanCoilUnit is OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow )
             {
                 string inletNodeName = ((OpenStudio.ZoneHVACTerminalUnitVariableRefrigerantFlow) zoneFanCoilUnit).inletNode().get().nameString();
-                if (this.airSystem.OutdoorVent.DOASType == Project.AirSystems.AS_DOASType.None && 
+                if (this.airSystem.OutdoorVent.DOASType == Project.AirSystems.AS_DOASType.DirectVentilation && 
                     this.airSystemDesign.Summary.Zone[this.zoneID].TerminalAirflow > 0.0)
                 {
                     inletNodeName = zoneFanCoilUnit.nameString() + " Mixer Outlet Node";
@@ -1273,7 +1273,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             switch (heatSource)
             {
-                case Project.AirSystems.AS_HeatCoolSourceTypes.None:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_IRRELEVANT:
                 case Project.AirSystems.AS_HeatCoolSourceTypes.ST_CHILLED_WATER:
                 case Project.AirSystems.AS_HeatCoolSourceTypes.ST_HOT_WATER:
                 case Project.AirSystems.AS_HeatCoolSourceTypes.ST_STEAM:
@@ -1444,7 +1444,7 @@ namespace ValteNo.Calculations.EPTranslator
             // single speed fan runs continuously outside of sizing; otherwise the fan cycles with the load
             bool ConstantFanOperatingMode = true;
 
-            if (this.airSystem.ZoneComponents.TermFanControl != Project.AirSystems.AS_TermFanControlTypes.SingleSpeed)
+            if (this.airSystem.ZoneComponents.TermFanControl != Project.AirSystems.AS_TermFanControlTypes.OneSpeedFan)
                 ConstantFanOperatingMode = false;
 
             OpenStudio.Schedule fanOperatingModeSchedule;
@@ -1454,7 +1454,7 @@ namespace ValteNo.Calculations.EPTranslator
             // availability schedule instead, and in that case airLoop must not be null.
             if (ConstantFanOperatingMode == false || this.step == TranslatorStep.SystemSizing)
             {
-                if (DOAS_Type == Project.AirSystems.AS_DOASType.None)
+                if (DOAS_Type == Project.AirSystems.AS_DOASType.DirectVentilation)
                 {
                     Project.Schedules.SCH_Schedule airAvailSch =
                         this.Parameters.ProjectConfigurator.RetrieveSchedule(this.airSystem.ZoneComponents.TstatSchedule);
@@ -1619,7 +1619,7 @@ namespace ValteNo.Calculations.EPTranslator
             // When the unit draws its own outdoor air (DOAS type None with terminal airflow above
             // zero), the first coil sees the outdoor-air mixer's outlet. Otherwise the first coil
             // sees the unit's air inlet node directly.
-            if (this.airSystem.OutdoorVent.DOASType == Project.AirSystems.AS_DOASType.None && this.airSystemDesign.Summary.Zone[this.zoneID].TerminalAirflow != 0.0)
+            if (this.airSystem.OutdoorVent.DOASType == Project.AirSystems.AS_DOASType.DirectVentilation && this.airSystemDesign.Summary.Zone[this.zoneID].TerminalAirflow != 0.0)
             {
                 terminalOAInletNodeName = ZoneSystemNodeName + " Mixed Air Node";
             }
