@@ -308,7 +308,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             case AS_SupplyTerminalTypes.HighInducDual:
             case AS_SupplyTerminalTypes.NoInducSngl:
             case AS_SupplyTerminalTypes.NoInducDual:
-            case AS_SupplyTerminalTypes.HighInducCool:
+            case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM:
             case AS_SupplyTerminalTypes.FanSeries:
             case AS_SupplyTerminalTypes.COMCOGrille:
             case AS_SupplyTerminalTypes.COMGrille:
@@ -901,8 +901,8 @@ namespace ValteNo.Calculations.AirSystemDesign
                            temp = 0.0f;
                            break;
                         }
-                        case AS_SupplyTerminalTypes.HighInducCool:
-                        { // sized to max heating flow and high induction ratio
+                        case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM:
+                        { // reheat at the minimum airflow of primary air at the cooling supply temperature
                            cfm = Results.ZoneMinCFM[Z];
                            temp = Parameters.AirSystem.CoolSys.SupAirVal;
                            break;
@@ -1082,7 +1082,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                   {
                      // airflow won't change in these systems, so use the min zone amount
                      case AS_SupplyTerminalTypes.HighInducDual:
-                     case AS_SupplyTerminalTypes.HighInducCool:
+                     case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM:
                      case AS_SupplyTerminalTypes.ParallelTU:
                      case AS_SupplyTerminalTypes.FanParallel:
                      {

@@ -26,7 +26,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 // terminal type it has.
                 Results.ZoneSizingBasis[iZone] = ZoneSizingBasis.SizeOnCooling;
                 switch (this.Parameters.AirSystem.ZoneComponents.Zones[iZone].SupplyTerminal.TermType) {
-                    case AS_SupplyTerminalTypes.PFS:
+                    case AS_SupplyTerminalTypes.STT_PARALLEL_FPMBX_WITH_RH:
                         // fast airflow calc-convergence method
                         float baseTermFanCFM = 0.0f, termFanCFM = 0.0f;
                         // Iterates because the terminal fan heat depends on the airflow, and the
@@ -89,7 +89,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                     // For this terminal ZoneCFM is primary air only. The terminal fan is sized on
                     // its own, from the heating load.
-                    case AS_SupplyTerminalTypes.PIU:
+                    case AS_SupplyTerminalTypes.STT_SERIES_FPMBX_WITH_RH:
                         // get the terminal (primary) airflow required to meet the cooling load
                         this.Results.ZoneCFM[iZone] = CFMFromCoolingLoad(
                                 this.Parameters.DesignResults.Summary.Zone[iZone].MaxCooling, // cooling load to satisfy
@@ -125,8 +125,8 @@ namespace ValteNo.Calculations.AirSystemDesign
                         this.Results.TermFanCFM[iZone] = Math.Max(this.Results.TermFanCFM[iZone], 1.0f);      // default from equest
                         break;
 
-                    case AS_SupplyTerminalTypes.FCU:
-                    case AS_SupplyTerminalTypes.FPS:
+                    case AS_SupplyTerminalTypes.STT_VAV_BOX:
+                    case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM:
                     case AS_SupplyTerminalTypes.AHU_PSZ:
                         // many of the optional and required equations are the same for all of them
 
@@ -153,9 +153,9 @@ namespace ValteNo.Calculations.AirSystemDesign
                             this.Parameters.DesignResults.Summary.Zone[iZone].MaxPeople,
                             this.Results.ZoneCFM[iZone],
                             this.SysInfo.ZoneVolume[iZone]);
-                        // For FPS the reheat airflow raises only the minimum; for AHU_PSZ it
-                        // raises the design airflow. FCU uses neither.
-                        if (this.Parameters.AirSystem.ZoneComponents.Zones[iZone].SupplyTerminal.TermType == AS_SupplyTerminalTypes.FPS)
+                        // For a single-maximum reheat box the reheat airflow raises only the minimum; for AHU_PSZ it
+                        // raises the design airflow. A VAV box without reheat uses neither.
+                        if (this.Parameters.AirSystem.ZoneComponents.Zones[iZone].SupplyTerminal.TermType == AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM)
                         {
                             this.Results.ZoneMinCFM[iZone] = Math.Max(this.Results.ZoneMinCFM[iZone], zoneMinReheatAirFlow);
                         }
@@ -163,7 +163,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         {
                             this.Results.ZoneCFM[iZone] = Math.Max(this.Results.ZoneCFM[iZone], zoneMinReheatAirFlow);
                         }
-                        // Raising ZoneCFM to the minimum last means FPS design airflow still
+                        // Raising ZoneCFM to the minimum last means the reheat box's design airflow still
                         // covers a reheat-raised minimum.
                         this.Results.ZoneCFM[iZone] = Math.Max(this.Results.ZoneCFM[iZone], this.Results.ZoneMinCFM[iZone]);
                         this.Results.ZoneCFM[iZone] = Math.Max(this.Results.ZoneCFM[iZone], 3.0f);      // default from equest
