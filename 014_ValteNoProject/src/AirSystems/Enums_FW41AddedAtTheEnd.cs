@@ -415,7 +415,6 @@ namespace ValteNo.Project.AirSystems {
         HEATSOURCEREFRIGERANT,
         HighTempHotWater,
         HotAndChilledWater,
-        HydronicBased,
         LowTempHotWater,
         Other,
         Plant,

@@ -36,12 +36,12 @@ namespace ValteNo.Calculations.EPTranslator
 			AirSysDesignResults.SummaryData.CentralData.CoilData preheatCoilResults = airSysDesignResults.Summary.Central.PreheatCoil;
 			switch (hapPreheatCoil.Source)
 			{
-				// Hot water, steam and hydronic sources are modeled as electric coils sized to the
+				// Electric, hot water and steam sources and a source left irrelevant are modeled as electric coils sized to the
 				// preheat coil's total load.
 				case AS_HeatCoolSourceTypes.ST_ELEC_RESIST:
 				case AS_HeatCoolSourceTypes.ST_HOT_WATER:
 				case AS_HeatCoolSourceTypes.ST_STEAM:
-				case AS_HeatCoolSourceTypes.HydronicBased:
+				case AS_HeatCoolSourceTypes.ST_IRRELEVANT:
 					translatedCoil = TranslateElectricHeatingCoil(availabilitySchedule,
 						"_ElecCoil_Preheat_",
 						preheatCoilResults.TotalLoad);
