@@ -179,7 +179,6 @@ namespace ValteNo.Project.AirSystems {
         Normal,
         Single,
         TwoSpeed,
-        Undefined,
         two2FSCC,
     }
     [ComVisible( true ), Guid( "BF37A5A7-64A2-4929-8668-57F25D3BF2F1" )]
@@ -418,7 +417,6 @@ namespace ValteNo.Project.AirSystems {
         LowTempHotWater,
         Other,
         Plant,
-        RawElec,
         SourceWater,
         SteamHeatPump,
         TES,

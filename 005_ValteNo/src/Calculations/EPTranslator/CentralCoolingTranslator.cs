@@ -135,7 +135,7 @@ namespace ValteNo.Calculations.EPTranslator
         public HVACComponent Translate()
         {          
 
-            // Only chilled water, raw electric, DX and WSHP sources are handled. Any other source
+            // Only chilled water, an irrelevant (unset) source, DX and WSHP sources are handled. Any other source
             // throws rather than leaving the coil unset.
             switch (centralCooling.Source)
             {
@@ -143,8 +143,8 @@ namespace ValteNo.Calculations.EPTranslator
                     
                     centralCoolingCoil = TranslateWaterCoolingCoil(this.availabilitySchedule);
                     break;
-                // Raw electric falls through to DX, so both sources get the same central DX coil.
-                case AS_HeatCoolSourceTypes.RawElec:
+                // An irrelevant source falls through to DX, so both sources get the same central DX coil.
+                case AS_HeatCoolSourceTypes.ST_IRRELEVANT:
                 case AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX:
                     // The final 0 is passed through to the base translator unchanged for the
                     // central position.

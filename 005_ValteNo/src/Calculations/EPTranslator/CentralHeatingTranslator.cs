@@ -33,11 +33,11 @@ namespace ValteNo.Calculations.EPTranslator
             HVACComponent _heatingCoil;
             HeatingCoilData hapInputInfo = airSysDesignResults.Summary.Central.HeatingCoil;
 
-            // Sources that have no heating coil of their own, such as chilled water, TES and
+            // Sources that have no heating coil of their own, such as an irrelevant source, chilled water, TES and
             // DoasWSHP, get an electric coil sized to the total heating load.
             switch (HAPHeatingCoilInputInfo.Source)
             {
-                case AS_HeatCoolSourceTypes.RawElec:
+                case AS_HeatCoolSourceTypes.ST_IRRELEVANT:
                 case AS_HeatCoolSourceTypes.ST_CHILLED_WATER:
                 case AS_HeatCoolSourceTypes.TES:
                 case AS_HeatCoolSourceTypes.DoasWSHP:

@@ -129,7 +129,7 @@ namespace ValteNo.Calculations.EPTranslator
             
             OpenStudio.HVACComponent resultCoolingCoil;
 
-            AS_DXConfigTypes DXCoolingCoilType= AS_DXConfigTypes.Undefined;
+            AS_DXConfigTypes DXCoolingCoilType= AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             float coolCFM=0.0f, lowerCutoffTemp=0.0f, coolingCapacity=0.0f, coolingPower=0.0f, coolingAirFlow=0.0f;
             string coilName=null;
             bool DOASCoil = false;
@@ -138,7 +138,7 @@ namespace ValteNo.Calculations.EPTranslator
             switch (coilPosition)
             {
                 case CoolingCoilPosition.CentralCoolingCoil:
-                    // During sizing a central DX coil on a DOAS system keeps the Undefined type,
+                    // During sizing a central DX coil on a DOAS system keeps the single-stage type,
                     // so it is modeled as a single-stage coil.
                     if (airSystem.SystemType != AS_SystemTypes.ST_MAKEUP_AIR_DOAS || step == TranslatorStep.WholeYearSimulation) {
                         DXCoolingCoilType = airSystem.CoolSys.DXConfig;
@@ -173,7 +173,7 @@ namespace ValteNo.Calculations.EPTranslator
                     }
                     break;
                 case CoolingCoilPosition.TerminalCoolingCoil:
-                    DXCoolingCoilType = AS_DXConfigTypes.Undefined;
+                    DXCoolingCoilType = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 
                     coolCFM = airSysDesignResults.Summary.Zone[ZoneID].MaxAirflow;  // Max=Cooling when Terminal coolingcoil is used.
                     if(airSystem.CoolSys.Used == true) {
@@ -197,7 +197,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             // Setting DX system type
             if(airSystem.EquipClass == AS_EquipmentTypes.Furnace || step == TranslatorStep.SystemSizing) {
-                DXCoolingCoilType = AS_DXConfigTypes.Undefined;
+                DXCoolingCoilType = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             }
 
             // Loading DX coil performance lookup tables
@@ -217,9 +217,9 @@ namespace ValteNo.Calculations.EPTranslator
                     ((ICollection<KeyValuePair<string, string>>)dataRepository.VariableSpeedDXCoolingCoilSchedule).Add(new KeyValuePair<string, string>(resultCoolingCoil.nameString(), availabilitySchedule.nameString()));
                 }
             } else {
-                // Undefined falls back to single stage. Only the multi-stage and variable
+                // A single-stage type gets a single-stage coil. Only the multi-stage and variable
                 // configurations listed below are accepted; anything else throws.
-                if(DXCoolingCoilType == AS_DXConfigTypes.Undefined) {
+                if(DXCoolingCoilType == AS_DXConfigTypes.DX_1stage_compression_single_circuit) {
                     resultCoolingCoil = CreateSingleStageDXCoolingCoil(availabilitySchedule, coilName, coolCFM, coolingCapacity, coolingPower, coolingAirFlow, lowerCutoffTemp, DXCoolingCoilType, DOASCoil, DehumidificationFlag);
                 } else{
                     switch(DXCoolingCoilType) {
@@ -247,7 +247,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             OpenStudio.WaterToAirComponent resultCoolingCoil;
 
-            AS_DXConfigTypes DXCoolingCoilType = AS_DXConfigTypes.Undefined;
+            AS_DXConfigTypes DXCoolingCoilType = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             float coolCFM=0.0f, lowerCutoffTemp=0.0f, coolingCapacity=0.0f, coolingPower=0.0f, coolingAirFlow=0.0f, ratedWaterFlow=0.0f;
             string coilName=null;
 
@@ -299,7 +299,7 @@ namespace ValteNo.Calculations.EPTranslator
             } else {
                 // Use derivation guide equation fits for single or two-speed water-source DX coolin coils
                 switch (DXCoolingCoilType) {
-                    case AS_DXConfigTypes.Undefined:
+                    case AS_DXConfigTypes.DX_1stage_compression_single_circuit:
                         resultCoolingCoil = CreateSingleSpeedWSHPCoolingCoil1(coilName, coolCFM, coolingCapacity, coolingPower, coolingAirFlow, ratedWaterFlow);
                         break;
                     case AS_DXConfigTypes.DX_2stage_compression_separate_circuits:
