@@ -155,7 +155,7 @@ namespace ValteNo.Calculations.EPTranslator
                     eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C));
                 osHeatingDesignDay.setBarometricPressure(
                     eDesign.UnitsOfMeasure.Units.EnglishToMetric(Parameters.DesignWeather.BaromPress,
-                    eDesign.UnitsOfMeasure.UnitConversionIDs.InHgToKPa) * 1000); //OS Bug#1533
+                    eDesign.UnitsOfMeasure.UnitConversionIDs.PSIA_TO_KPA) * 1000); //OS Bug#1533
                 osHeatingDesignDay.setWindSpeed(eDesign.UnitsOfMeasure.Units.EnglishToMetric(HeatingWindSpeed,
                     eDesign.UnitsOfMeasure.UnitConversionIDs.FTS_TO_MS));
                 osHeatingDesignDay.setWindDirection(WindDirection);
@@ -219,7 +219,7 @@ namespace ValteNo.Calculations.EPTranslator
                     eDesign.UnitsOfMeasure.UnitConversionIDs.F_TO_C));
                 osCoolingDesignDay.setBarometricPressure(
                     eDesign.UnitsOfMeasure.Units.EnglishToMetric(Parameters.DesignWeather.BaromPress, 
-                    eDesign.UnitsOfMeasure.UnitConversionIDs.InHgToKPa) * 1000); //OS Bug#1533
+                    eDesign.UnitsOfMeasure.UnitConversionIDs.PSIA_TO_KPA) * 1000); //OS Bug#1533
 
                 osCoolingDesignDay.setWindSpeed(
                     eDesign.UnitsOfMeasure.Units.EnglishToMetric(CoolingWindSpeed, 

@@ -177,7 +177,6 @@ namespace Telvovel.eDesign.UnitsOfMeasure
             {UnitConversionIDs.CURRENCY_PER_STEAM_UNITS, new UnitConversionData { EnglishToMetricMultiplier = 1, EnglishLabel = "$/unit of steam", MetricLabel = "$/unit of steam", ReferenceName = "CURRENCY_PER_STEAM_UNITS" }},
             {UnitConversionIDs.CURRENCY_PER_LB_KG, new UnitConversionData { EnglishToMetricMultiplier = 2.2046, EnglishLabel = "$/lb", MetricLabel = "$/kg", ReferenceName = "CURRENCY_PER_LB_KG" }},
             {UnitConversionIDs.K2F, new UnitConversionData { EnglishToMetricMultiplier = 5.0 / 9, EnglishLabel = "F", EnglishLabelExtended = "°F", MetricLabel = "K", ReferenceName = "K2F" }},
-            {UnitConversionIDs.InHgToKPa, new UnitConversionData { EnglishToMetricMultiplier = 3.38639, EnglishLabel = "in Hg", MetricLabel = "kPa", ReferenceName = "InHgToKPa" }},
             {UnitConversionIDs.FuelCO2, new UnitConversionData { EnglishToMetricMultiplier = 1.5477, EnglishLabel = "lb/kBTU", MetricLabel = "kg/kWh", ReferenceName = "FuelCO2" }},
             {UnitConversionIDs.CmPerFt, new UnitConversionData { EnglishToMetricMultiplier = 30.48, EnglishLabel = "ft", MetricLabel = "cm", ReferenceName = "CmPerFt" }},
             {UnitConversionIDs.CFME, new UnitConversionData { EnglishToMetricMultiplier = 0.4719474, EnglishLabel = "CFM", MetricLabel = "L/s", ReferenceName = "CFME" }},

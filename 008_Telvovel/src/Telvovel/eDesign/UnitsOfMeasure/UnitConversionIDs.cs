@@ -140,7 +140,6 @@ public enum UnitConversionIDs
     TONS_TO_KW_NET,
     TONS_TO_KW_GROSS,
     K2F,
-    InHgToKPa,
     FuelCO2,
     CmPerFt,
     CFME,
