@@ -326,7 +326,6 @@ namespace ValteNo.Project.AirSystems {
         FP_ASHRAE_90_1_AppendixGFankW,
         AirflowRatio,
         BHPRatio,
-        BhpOverride,
         DirectDriveKW,
         Pa,
     }

@@ -31,8 +31,8 @@ namespace ValteNo.Calculations.AirSystemDesign
                     fFanBHP = fFanMotorKW * 0.94f / 0.7456999f;
                     break;
 
-                case AS_FanPerfUOM.BhpOverride:
-                    // With a bhp override the entered value is returned as is and the motor kW
+                case AS_FanPerfUOM.FP_BrakeHorsepower:
+                    // With brake horsepower the entered value is returned as is and the motor kW
                     // argument is ignored.
                     fFanBHP = fFanValue;
                     break;
@@ -52,7 +52,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             switch (fanSpec)
             {
                 // from standard HAP method
-                case AS_FanPerfUOM.BhpOverride:
+                case AS_FanPerfUOM.FP_BrakeHorsepower:
                 case AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan:
                 case AS_FanPerfUOM.FP_FanMotorInput_kW:
                 case AS_FanPerfUOM.FP_FanMotorInput_WCFM:
@@ -73,7 +73,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             switch (fanPerformanceSpec)
             {
                 // convert from bhp to kW
-                case AS_FanPerfUOM.BhpOverride:
+                case AS_FanPerfUOM.FP_BrakeHorsepower:
                     // The efficiency is floored at 0.01 so that a zero or tiny efficiency cannot
                     // divide by zero. Example: 10 bhp at 0.5 gives 10 * 0.7457 / 0.5 = 14.9 kW.
                     if (fanEfficiency > 0.01f)
