@@ -33,7 +33,7 @@ namespace ValteNo.Calculations.EPTranslator
 				// Demand-controlled ventilation and the listed system types need variable airflow.
 				// Every other system runs an on/off fan. The fan type must be set before
 				// base.Translate builds the fans.
-				if (airSystem.OutdoorVent.VentType == AS_VentilationControlTypes.DemandControlledIIAQ || airSystem.OutdoorVent.VentType == AS_VentilationControlTypes.DemandControlled)
+				if (airSystem.OutdoorVent.VentType == AS_VentilationControlTypes.DemandControlledIIAQ || airSystem.OutdoorVent.VentType == AS_VentilationControlTypes.VC_DCVProportional)
 				{
 					supplyFanTranslator.fanType = FanType.VariableVolume;
 					returnFanTranslator.fanType = FanType.VariableVolume;

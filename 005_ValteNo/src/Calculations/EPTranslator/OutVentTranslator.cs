@@ -47,7 +47,7 @@ namespace ValteNo.Calculations.EPTranslator
             // the ventilation schedules that follow.
             scheduleTranslator.HAPthermostatSchedule = Parameters.ProjectConfigurator.RetrieveSchedule(airSystem.ZoneComponents.TstatSchedule);
 
-            if (outdoorVent.VentType == AS_VentilationControlTypes.DemandControlled)
+            if (outdoorVent.VentType == AS_VentilationControlTypes.VC_DCVProportional)
             {
                 outdoorAirController.setMinimumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM_TO_LPS));
             }
@@ -78,7 +78,7 @@ namespace ValteNo.Calculations.EPTranslator
                     TranslateProportionalVentilation();
                     break;
 
-                case AS_VentilationControlTypes.Constant:
+                case AS_VentilationControlTypes.VC_ConstantVentilationAirflow:
                     TranslateConstantVentilation();
                     break;
 
@@ -86,7 +86,7 @@ namespace ValteNo.Calculations.EPTranslator
                     TranslateScheduledVentilation();
                     break;
 
-                case AS_VentilationControlTypes.DemandControlled:
+                case AS_VentilationControlTypes.VC_DCVProportional:
                     TranslateDemandControlledVentilation();
                     break;
 
@@ -189,7 +189,7 @@ namespace ValteNo.Calculations.EPTranslator
             // The CO2 balance is switched on only once per model, and only for demand-controlled
             // ventilation, which needs outdoor CO2 levels to work.
             if (!model.getZoneAirContaminantBalance().carbonDioxideConcentration()
-                && ventilationControlTypes == AS_VentilationControlTypes.DemandControlled)
+                && ventilationControlTypes == AS_VentilationControlTypes.VC_DCVProportional)
             {
                 ScheduleConstant outdoorCO2Schedule = new ScheduleConstant(model);
                 IDFTools.CreateNameWithID(outdoorCO2Schedule, "Outdoor Air CO2 Concentration");
