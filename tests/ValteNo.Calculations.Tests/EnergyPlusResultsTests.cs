@@ -18,8 +18,8 @@ namespace ValteNo.Calculations.Tests
     /// </summary>
     public class EnergyPlusResultsTests : IDisposable
     {
-        /// <summary>Why the runs below can't finish yet; the names are mended with those of issue 16.</summary>
-        private const string NamesOnTheWay = "The air system sizing after the engine run stops at a name of another version (AirflowSizer.FindMaxCFM: STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM)";
+        /// <summary>Why the runs below can't finish yet.</summary>
+        private const string NamesOnTheWay = "The system sizing after the engine run stops in the OpenStudio stand-in: IDFGenerator.UpdateIdfObjects reads the DCV field of Controller:MechanicalVentilation, which its translator leaves empty";
 
         private readonly string folder = Path.Combine(Path.GetTempPath(), "EPResultsTests_" + Guid.NewGuid().ToString("N"));
 

@@ -257,7 +257,14 @@ namespace OpenStudio
             if (terminal != null)
             {
                 terminal.disconnect();
-                terminal.Loop = this;
+                // The terminal stands on the zone's branch between an inlet and an outlet node of its own.
+                var branch = new List<HVACComponent>();
+                foreach (HVACComponent c in new HVACComponent[] { new Node(model()), terminal, new Node(model()) })
+                {
+                    c.Path = branch;
+                    c.Loop = this;
+                    branch.Add(c);
+                }
                 AddItem("Terminal", terminal);
             }
             zone.Set("AirLoopHVAC", this);
