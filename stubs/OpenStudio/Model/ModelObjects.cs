@@ -2030,6 +2030,7 @@ namespace OpenStudio
     {
         protected ControllerMechanicalVentilation(Model model) : base(model)
         {
+            Set("DemandControlledVentilation", false);
         }
 
         public bool setAvailabilitySchedule(Schedule schedule)
