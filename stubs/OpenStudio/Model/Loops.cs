@@ -155,9 +155,11 @@ namespace OpenStudio
 
         public OptionalNode outletNode() { return new OptionalNode(outlet); }
 
-        public OptionalModelObject airInletModelObject() { return new OptionalModelObject(inlet); }
+        // Placed on a loop (a unitary system on an air loop's supply side), its air nodes are the loop's nodes about it.
 
-        public OptionalModelObject airOutletModelObject() { return new OptionalModelObject(outlet); }
+        public OptionalModelObject airInletModelObject() { return Path != null ? Neighbour(-1) : new OptionalModelObject(inlet); }
+
+        public OptionalModelObject airOutletModelObject() { return Path != null ? Neighbour(1) : new OptionalModelObject(outlet); }
     }
 
     public class Node : StraightComponent
