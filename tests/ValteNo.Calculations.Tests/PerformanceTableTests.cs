@@ -168,5 +168,38 @@ namespace ValteNo.Calculations.Tests
                 Assert.NotNull(Get(Get(data, "VRFHeatingData"), "PipingCorrection_OSObj"));
             }
         }
+
+        /// <summary>
+        /// Job: the design run of a packaged DX rooftop (the single-zone system with rooftop equipment and air-cooled
+        /// DX cooling) stores a cooling coil compressor capacity rated by EquipmentSizer from the DX workbooks.
+        /// </summary>
+        [Fact]
+        public void RooftopDesignRun_StoresTheCoolingCompressorCapacity()
+        {
+            var pc = CalculationTests.NewProject(Directory.CreateDirectory(Path.Combine(folder, "project")).FullName, out var system, out var alternative);
+            var made = pc.CreateDefaultAirSystem(AS_SystemTypes.ST_CAV_SINGLE_ZONE);
+            made.SpaceModelID = system.SpaceModelID;
+            made.ZoneComponents.TstatSchedule = system.ZoneComponents.TstatSchedule;
+            made.EquipClass = AS_EquipmentTypes.ET_PKG_RTU;
+            made.CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
+            var sc = new ValteNo.Configuration.AirSystems.AirSystemConfigurator(pc, made);
+            foreach (var zone in pc.RetrieveSpaceModel(system.SpaceModelID).Zones)
+                sc.AddZoneDefinition(zone.ZoneID, zone.Name);
+            pc.StoreAirSystem(made);
+            alternative = pc.RetrieveAlternative(alternative.ID);
+            alternative.SystemIDs.Clear();
+            alternative.SystemIDs.Add(made.ID);
+            pc.StoreAlternative(alternative);
+            var options = pc.RetrieveReportOptions(false);
+            options.AirSysDesign.AlternativeSystemLists[alternative.ID] = new List<ValteNo.Project.ItemID> { made.ID };
+            pc.StoreReportOptions(options);
+            var calcs = CalculationTests.Controller(pc, folder);
+
+            calcs.Run(true, false);
+
+            Assert.Empty(calcs.CalculationControlResult.Errors);
+            var results = pc.RetrieveAirSysDesignResults(pc.RetrieveAlternative(alternative.ID).GetAirSystemResults(made.ID).DesignResultsID);
+            Assert.True(results.Summary.Central.CoolingCoil.CompressorCapacity > 0);
+        }
     }
 }

@@ -77,7 +77,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AirSystems.AS_EquipmentTypes.CRAH:
                 case AirSystems.AS_EquipmentTypes.Heater:
                 case AirSystems.AS_EquipmentTypes.ITE_Hydronic:
-                case AirSystems.AS_EquipmentTypes.PAC:
+                case AirSystems.AS_EquipmentTypes.ET_PKG_RTU:
 
                     #region Air Conditioning System: AHU PreCool Coil
 
@@ -298,7 +298,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         var sourceType = airSystem.CoolSys.Source;
                         switch (sourceType)
                         {
-                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX:
                                 var grossDesCapacity_Cooling_Central = DesignCapacity(airSystem.CoolSys.AutoSize, airSystem.CoolSys.DesignCapacity, adr.Summary.Central.CoolingCoil.TotalLoad, airSystem.CoolSys.SizingFactor);
                                 adr.Summary.Central.CoolingCoil.DesignCapacity = grossDesCapacity_Cooling_Central;
 
@@ -472,7 +472,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     var T_source_out = grossDesCapacity_Heating_Central;
                                     // This uses the central cooling capacity stored by the cooling
                                     // coil section above, so that section must keep running first.
-                                    if (airSystem.CoolSys.Used && airSystem.CoolSys.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
+                                    if (airSystem.CoolSys.Used && airSystem.CoolSys.Source == AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
                                     {
                                         T_source_out = adr.Summary.Central.CoolingCoil.DesignCapacity;
                                     }
