@@ -4,7 +4,8 @@
  * and errors through the registered callbacks, writes eplusout.err and eplusout.sql in the working folder and
  * returns 0 on success or -1 on a fatal error (a missing IDF or weather file). eplusout.sql holds EnergyPlus's
  * EnvironmentPeriods, Time, ReportDataDictionary and ReportData tables: one environment per SizingPeriod:DesignDay
- * (24 hours each, in IDF order), or else one per RunPeriod (its hours of the EPW weather file), and one hourly
+ * (24 hours each, in IDF order) unless SimulationControl runs no sizing periods, or else one per RunPeriod (its
+ * hours of the EPW weather file), and one hourly
  * series per key and variable of each Output:Variable. Each value is a plain steady-state estimate from the IDF and
  * the weather (outdoor conditions, thermostat schedules, U*A*dT of the surfaces, internal gains, infiltration,
  * ideal loads as the zone's net sensible gain, node temperatures and flows from Sizing:Zone, coil and fan rates);
@@ -703,8 +704,10 @@ static int write_sql(const char *folder, const char *weather)
             sqlite3_bind_double(data, 3, value(list[s].name, list[s].key, list[s].role, list[s].o, &h)); \
             sqlite3_step(data); sqlite3_reset(data); \
         } } while (0)
+    /* SimulationControl's "Run Simulation for Sizing Periods" No leaves the design days out. */
+    int sizing = strcasecmp(fld(first("SimulationControl"), 3), "No") != 0;
     for (int i = 0; i < nobjs; i++) {
-        if (!is(&objs[i], "SizingPeriod:DesignDay")) continue;
+        if (!sizing || !is(&objs[i], "SizingPeriod:DesignDay")) continue;
         environments++; days++;
         sqlite3_bind_int(env, 1, environments);
         sqlite3_bind_text(env, 2, fld(&objs[i], 0), -1, SQLITE_STATIC);

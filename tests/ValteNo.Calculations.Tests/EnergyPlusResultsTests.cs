@@ -18,9 +18,6 @@ namespace ValteNo.Calculations.Tests
     /// </summary>
     public class EnergyPlusResultsTests : IDisposable
     {
-        /// <summary>Why the whole-year run can't finish yet.</summary>
-        private const string WholeYearStop = "The whole-year translation stops in BuildingEnvelopeTranslator.ProcessBoundaryCondition (an index out of range for the slab at grade)";
-
         private readonly string folder = Path.Combine(Path.GetTempPath(), "EPResultsTests_" + Guid.NewGuid().ToString("N"));
 
         public void Dispose()
@@ -76,7 +73,7 @@ namespace ValteNo.Calculations.Tests
         }
 
         /// <summary>Job: the whole-year run simulates the 8760 hours of the simulation weather and stores the system's results.</summary>
-        [Fact(Skip = WholeYearStop)]
+        [Fact]
         public void EnergyRun_StoresTheSystemsWholeYearResults()
         {
             var project = Path.Combine(folder, "project");

@@ -61,9 +61,7 @@ namespace ValteNo.Project.ConstructionAssemblies
         [EnumMetadata("Slab Floor Below Grade", 40)]
         SlabFloorBelowGrade = 3,
         [EnumMetadata("Floor Above Ambient", 50)]
-        FloorAboveAmbient = 4,
-        SlabOnGradeFoundationSlab,
-        SlabOnGradeSlab,
+        FloorAboveAmbient = 4
     }
 
     /// <summary>

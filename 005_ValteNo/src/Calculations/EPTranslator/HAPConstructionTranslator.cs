@@ -138,8 +138,8 @@ namespace ValteNo.Calculations.EPTranslator
             }
 
             // Slab-on-grade floors and basement foundation walls need ground-contact settings.
-            if (hapConstruction.FloorType == FloorAssemblyTypes.SlabOnGradeSlab ||
-                hapConstruction.FloorType == FloorAssemblyTypes.SlabOnGradeFoundationSlab ||
+            if (hapConstruction.FloorType == FloorAssemblyTypes.SlabFloorOnGrade ||
+                hapConstruction.FloorType == FloorAssemblyTypes.SlabFloorBelowGrade ||
                 hapConstruction.WallType == WallAssemblyTypes.BasementFoundationWall) { 
                 // Only one foundation object is created per model; later ground-contact assemblies
                 // reuse it, so their own insulation settings are not applied.
