@@ -83,12 +83,9 @@ namespace ValteNo.Calculations.Tests
             var errors = Flatten(error).ToList();
             Assert.DoesNotContain(errors, e => e is KeyNotFoundException || e is NullReferenceException || e.Message.Contains("not supported") || e.Message.Contains("not recognized"));
             Assert.Empty(calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description));
-            // The run still stops after the engine's load results, in the OpenStudio stand-in's system topology.
-            if (error == null)
-            {
-                var idf = string.Concat(Directory.GetFiles(folder, "Box - *.idf").Select(File.ReadAllText));
-                Assert.Matches(@"(?m)^\s*AirLoopHVAC,", idf);
-            }
+            Assert.Null(error);
+            var idf = string.Concat(Directory.GetFiles(folder, "Box - *.idf").Select(File.ReadAllText));
+            Assert.Matches(@"(?m)^\s*AirLoopHVAC,", idf);
         }
 
         /// <summary>

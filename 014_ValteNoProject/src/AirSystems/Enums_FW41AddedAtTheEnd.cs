@@ -309,10 +309,7 @@ namespace ValteNo.Project.AirSystems {
         [EnumMetadata( "3-speed cooling, 1-speed heating", 3 )]
         CoolingSpeeds3_HeatingSpeeds1 = 3,
         MultiSpeed,
-        Single,
         SingleSpeed,
-        Three,
-        Two,
     }
     [ComVisible( true ), Guid( "DEA730F8-CEC4-4355-B755-974814E2A0BE" )]
     public enum AS_FanPerfUOM {

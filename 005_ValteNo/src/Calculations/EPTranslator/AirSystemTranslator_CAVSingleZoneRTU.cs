@@ -139,7 +139,7 @@ namespace ValteNo.Calculations.EPTranslator
             switch (this.airSystem.SupplyFan.FanControl)
             {
                 //Single Speed Fan
-                case AS_FanControlTypes.Single:
+                case AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1:
                     OpenStudio.UnitarySystemPerformanceMultispeed multiSpeedObject = 
                         new OpenStudio.UnitarySystemPerformanceMultispeed(this.osmodel);
                     if (this.step == TranslatorStep.SystemSizing)
@@ -180,7 +180,7 @@ namespace ValteNo.Calculations.EPTranslator
                             UnitConversionIDs.CFM_TO_M3S));
                     break;
                 //Two Speed Fan    
-                case AS_FanControlTypes.Two:
+                case AS_FanControlTypes.CoolingSpeeds2_HeatingSpeeds1:
                     OpenStudio.UnitarySystemPerformanceMultispeed multiSpeedObject2Speed =
                         new OpenStudio.UnitarySystemPerformanceMultispeed(this.osmodel);
 
@@ -236,7 +236,7 @@ namespace ValteNo.Calculations.EPTranslator
                     }
                     break;
                 //Three Speed Fan
-                case AS_FanControlTypes.Three:
+                case AS_FanControlTypes.CoolingSpeeds3_HeatingSpeeds1:
                     OpenStudio.UnitarySystemPerformanceMultispeed multiSpeedObject3Speed =
                         new OpenStudio.UnitarySystemPerformanceMultispeed(this.osmodel);
 
@@ -962,16 +962,16 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 switch (this.airSystem.SupplyFan.FanControl)
                 {
-                    case AS_FanControlTypes.Single:
+                    case AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1:
                         supplyFanInfo.Nstages = 1;
                         break;
-                    case AS_FanControlTypes.Two:
+                    case AS_FanControlTypes.CoolingSpeeds2_HeatingSpeeds1:
                         supplyFanInfo.Nstages = 2;
                         // Dividing by 100.0 forces floating-point division, so that 60 gives 0.6
                         // rather than 0.
                         supplyFanInfo.LowStageFlowRatio = this.airSystem.SupplyFan.LowSpeedFlow / 100.0;
                         break;
-                    case AS_FanControlTypes.Three:
+                    case AS_FanControlTypes.CoolingSpeeds3_HeatingSpeeds1:
                         supplyFanInfo.Nstages = 3;
                         supplyFanInfo.LowStageFlowRatio = this.airSystem.SupplyFan.LowSpeedFlow / 100.0;
                         supplyFanInfo.MediumStageFlowRatio = this.airSystem.SupplyFan.MidSpeedFlow / 100.0;
