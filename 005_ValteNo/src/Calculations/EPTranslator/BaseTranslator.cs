@@ -642,7 +642,7 @@ namespace ValteNo.Calculations.EPTranslator
                     {
                         // The substitute IDF is copied into the working folder under the name that
                         // RunEnergyPlus checks for.
-                        File.Copy(idfFile1, idfFilespec.Replace(".idf", "_Updated.idf"));
+                        File.Copy(idfFile1, idfFilespec.Replace(".idf", "_updated.idf"));
                     }
                 }
             }   // if
