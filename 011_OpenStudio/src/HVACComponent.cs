@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 /// Wrapper for the native HVAC component. It keeps its own handle next to the upcast one held by
 /// ParentObject.
 /// </summary>
-public class HVACComponent : ParentObject {
+public partial class HVACComponent : ParentObject {
   private HandleRef swigCPtr;
 
   /// <summary>

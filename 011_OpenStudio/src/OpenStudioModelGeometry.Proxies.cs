@@ -170,40 +170,6 @@ public class DaylightingDeviceTubularVector : IDisposable {
   }
 }
 
-public class ElectricEquipmentDefinition : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal ElectricEquipmentDefinition(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(ElectricEquipmentDefinition obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~ElectricEquipmentDefinition() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelGeometryPINVOKE.delete_ElectricEquipmentDefinition(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class ElectricEquipmentITEAirCooled : IDisposable {
   private HandleRef swigCPtr;
@@ -475,40 +441,6 @@ public class ExteriorLoadInstance : ModelObject {
   }
 }
 
-public class FoundationKivaVector : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal FoundationKivaVector(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(FoundationKivaVector obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~FoundationKivaVector() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelGeometryPINVOKE.delete_FoundationKivaVector(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class GasEquipment : IDisposable {
   private HandleRef swigCPtr;
@@ -895,40 +827,6 @@ public class LightingSimulationZoneVector : IDisposable {
   }
 }
 
-public class Lights : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal Lights(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(Lights obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~Lights() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelGeometryPINVOKE.delete_Lights(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class LightsVector : IDisposable {
   private HandleRef swigCPtr;
@@ -1385,40 +1283,6 @@ public class OptionalUnsigned : IDisposable {
   }
 }
 
-public class People : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal People(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(People obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~People() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelGeometryPINVOKE.delete_People(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class PeopleVector : IDisposable {
   private HandleRef swigCPtr;
@@ -1585,40 +1449,6 @@ public class ShadingSurfaceVector : IDisposable {
   }
 }
 
-public class Space : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal Space(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(Space obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~Space() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelGeometryPINVOKE.delete_Space(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class SpaceInfiltrationDesignFlowRateVector : IDisposable {
   private HandleRef swigCPtr;
@@ -2055,40 +1885,6 @@ public class SurfacePropertyConvectionCoefficientsVector : IDisposable {
   }
 }
 
-public class SurfacePropertyExposedFoundationPerimeter : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal SurfacePropertyExposedFoundationPerimeter(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(SurfacePropertyExposedFoundationPerimeter obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~SurfacePropertyExposedFoundationPerimeter() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelGeometryPINVOKE.delete_SurfacePropertyExposedFoundationPerimeter(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class SurfacePropertyExposedFoundationPerimeterVector : IDisposable {
   private HandleRef swigCPtr;
@@ -2230,40 +2026,6 @@ public class SurfacePropertyOtherSideConditionsModelVector : IDisposable {
   }
 }
 
-public class SurfaceVector : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal SurfaceVector(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(SurfaceVector obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~SurfaceVector() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelGeometryPINVOKE.delete_SurfaceVector(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class ZonePropertyUserViewFactorsBySurfaceName : IDisposable {
   private HandleRef swigCPtr;

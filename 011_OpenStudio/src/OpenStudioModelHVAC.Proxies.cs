@@ -145,40 +145,6 @@ public class AirLoopHVACDedicatedOutdoorAirSystemVector : IDisposable {
   }
 }
 
-public class AirLoopHVACOutdoorAirSystem : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal AirLoopHVACOutdoorAirSystem(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(AirLoopHVACOutdoorAirSystem obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~AirLoopHVACOutdoorAirSystem() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_AirLoopHVACOutdoorAirSystem(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class AirLoopHVACOutdoorAirSystemVector : IDisposable {
   private HandleRef swigCPtr;
@@ -495,7 +461,7 @@ public class AirTerminalDualDuctVAVVector : IDisposable {
   }
 }
 
-public class AirToAirComponent : HVACComponent {
+public partial class AirToAirComponent : HVACComponent {
   private HandleRef swigCPtr;
 
   internal AirToAirComponent(IntPtr cPtr, bool cMemoryOwn) : base(OpenStudioModelHVACPINVOKE.AirToAirComponent_SWIGUpcast(cPtr), cMemoryOwn) {
@@ -940,40 +906,6 @@ public class CoilCoolingDXMultiSpeedStageDataVector : IDisposable {
   }
 }
 
-public class CoilCoolingDXVariableRefrigerantFlow : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal CoilCoolingDXVariableRefrigerantFlow(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(CoilCoolingDXVariableRefrigerantFlow obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~CoilCoolingDXVariableRefrigerantFlow() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_CoilCoolingDXVariableRefrigerantFlow(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class CoilCoolingDXVariableRefrigerantFlowFluidTemperatureControl : IDisposable {
   private HandleRef swigCPtr;
@@ -1850,40 +1782,6 @@ public class ConnectorSplitterVector : IDisposable {
   }
 }
 
-public class ControllerMechanicalVentilation : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal ControllerMechanicalVentilation(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(ControllerMechanicalVentilation obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~ControllerMechanicalVentilation() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_ControllerMechanicalVentilation(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class ControllerMechanicalVentilationVector : IDisposable {
   private HandleRef swigCPtr;
@@ -1955,40 +1853,6 @@ public class ControllerOutdoorAirVector : IDisposable {
   }
 }
 
-public class ControllerWaterCoil : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal ControllerWaterCoil(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(ControllerWaterCoil obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~ControllerWaterCoil() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_ControllerWaterCoil(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class ControllerWaterCoilVector : IDisposable {
   private HandleRef swigCPtr;
@@ -2410,7 +2274,7 @@ public class LoopVector : IDisposable {
   }
 }
 
-public class Mixer : HVACComponent {
+public partial class Mixer : HVACComponent {
   private HandleRef swigCPtr;
 
   internal Mixer(IntPtr cPtr, bool cMemoryOwn) : base(OpenStudioModelHVACPINVOKE.Mixer_SWIGUpcast(cPtr), cMemoryOwn) {
@@ -2523,40 +2387,6 @@ public class ModelObjectVector : IDisposable {
   }
 }
 
-public class Node : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal Node(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(Node obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~Node() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_Node(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class NodeVector : IDisposable {
   private HandleRef swigCPtr;
@@ -3013,40 +2843,6 @@ public class OptionalPortList : IDisposable {
   }
 }
 
-public class OptionalSchedule : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal OptionalSchedule(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(OptionalSchedule obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OptionalSchedule() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_OptionalSchedule(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class OptionalSetpointManager : IDisposable {
   private HandleRef swigCPtr;
@@ -3563,75 +3359,7 @@ public class SetpointManagerMultiZoneHeatingAverage : IDisposable {
   }
 }
 
-public class SetpointManagerMultiZoneMaximumHumidityAverage : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
 
-  internal SetpointManagerMultiZoneMaximumHumidityAverage(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(SetpointManagerMultiZoneMaximumHumidityAverage obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~SetpointManagerMultiZoneMaximumHumidityAverage() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_SetpointManagerMultiZoneMaximumHumidityAverage(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
-
-public class SetpointManagerMultiZoneMinimumHumidityAverage : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal SetpointManagerMultiZoneMinimumHumidityAverage(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(SetpointManagerMultiZoneMinimumHumidityAverage obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~SetpointManagerMultiZoneMinimumHumidityAverage() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_SetpointManagerMultiZoneMinimumHumidityAverage(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class SetpointManagerScheduledDualSetpointVector : IDisposable {
   private HandleRef swigCPtr;
@@ -3843,40 +3571,6 @@ public class SetpointManagerSingleZoneHeatingVector : IDisposable {
   }
 }
 
-public class SetpointManagerSingleZoneHumidityMaximum : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal SetpointManagerSingleZoneHumidityMaximum(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(SetpointManagerSingleZoneHumidityMaximum obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~SetpointManagerSingleZoneHumidityMaximum() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_SetpointManagerSingleZoneHumidityMaximum(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class SetpointManagerSingleZoneHumidityMaximumVector : IDisposable {
   private HandleRef swigCPtr;
@@ -3913,40 +3607,6 @@ public class SetpointManagerSingleZoneHumidityMaximumVector : IDisposable {
   }
 }
 
-public class SetpointManagerSingleZoneHumidityMinimum : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal SetpointManagerSingleZoneHumidityMinimum(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(SetpointManagerSingleZoneHumidityMinimum obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~SetpointManagerSingleZoneHumidityMinimum() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_SetpointManagerSingleZoneHumidityMinimum(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class SetpointManagerSingleZoneHumidityMinimumVector : IDisposable {
   private HandleRef swigCPtr;
@@ -4123,40 +3783,6 @@ public class SetpointManagerSingleZoneOneStageHeatingVector : IDisposable {
   }
 }
 
-public class SetpointManagerSingleZoneReheat : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal SetpointManagerSingleZoneReheat(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(SetpointManagerSingleZoneReheat obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~SetpointManagerSingleZoneReheat() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_SetpointManagerSingleZoneReheat(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class SetpointManagerSingleZoneReheatVector : IDisposable {
   private HandleRef swigCPtr;
@@ -4368,40 +3994,6 @@ public class SetpointManagerWarmestVector : IDisposable {
   }
 }
 
-public class SizingPlant : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal SizingPlant(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(SizingPlant obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~SizingPlant() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_SizingPlant(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class SizingPlantVector : IDisposable {
   private HandleRef swigCPtr;
@@ -4438,40 +4030,6 @@ public class SizingPlantVector : IDisposable {
   }
 }
 
-public class SizingZone : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal SizingZone(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(SizingZone obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~SizingZone() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_SizingZone(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class SizingZoneVector : IDisposable {
   private HandleRef swigCPtr;
@@ -4683,40 +4241,6 @@ public class StraightComponentVector : IDisposable {
   }
 }
 
-public class ThermostatSetpointDualSetpoint : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal ThermostatSetpointDualSetpoint(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(ThermostatSetpointDualSetpoint obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~ThermostatSetpointDualSetpoint() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_ThermostatSetpointDualSetpoint(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class ThermostatSetpointDualSetpointVector : IDisposable {
   private HandleRef swigCPtr;
@@ -5198,40 +4722,6 @@ public class WaterUseEquipmentVector : IDisposable {
   }
 }
 
-public class ZoneControlContaminantController : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal ZoneControlContaminantController(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(ZoneControlContaminantController obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~ZoneControlContaminantController() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_ZoneControlContaminantController(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class ZoneControlContaminantControllerVector : IDisposable {
   private HandleRef swigCPtr;
@@ -5268,40 +4758,6 @@ public class ZoneControlContaminantControllerVector : IDisposable {
   }
 }
 
-public class ZoneControlHumidistat : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal ZoneControlHumidistat(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(ZoneControlHumidistat obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~ZoneControlHumidistat() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelHVACPINVOKE.delete_ZoneControlHumidistat(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class ZoneControlHumidistatVector : IDisposable {
   private HandleRef swigCPtr;
@@ -5408,7 +4864,7 @@ public class ZoneControlThermostatStagedDualSetpointVector : IDisposable {
   }
 }
 
-public class ZoneHVACComponent : HVACComponent {
+public partial class ZoneHVACComponent : HVACComponent {
   private HandleRef swigCPtr;
 
   internal ZoneHVACComponent(IntPtr cPtr, bool cMemoryOwn) : base(OpenStudioModelHVACPINVOKE.ZoneHVACComponent_SWIGUpcast(cPtr), cMemoryOwn) {

@@ -250,40 +250,6 @@ public class AirTerminalSingleDuctConstantVolumeFourPipeInductionVector : IDispo
   }
 }
 
-public class AirTerminalSingleDuctConstantVolumeNoReheat : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal AirTerminalSingleDuctConstantVolumeNoReheat(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(AirTerminalSingleDuctConstantVolumeNoReheat obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~AirTerminalSingleDuctConstantVolumeNoReheat() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelStraightComponentPINVOKE.delete_AirTerminalSingleDuctConstantVolumeNoReheat(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class AirTerminalSingleDuctConstantVolumeNoReheatVector : IDisposable {
   private HandleRef swigCPtr;
@@ -355,40 +321,6 @@ public class AirTerminalSingleDuctConstantVolumeReheatVector : IDisposable {
   }
 }
 
-public class AirTerminalSingleDuctInletSideMixer : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal AirTerminalSingleDuctInletSideMixer(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(AirTerminalSingleDuctInletSideMixer obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~AirTerminalSingleDuctInletSideMixer() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelStraightComponentPINVOKE.delete_AirTerminalSingleDuctInletSideMixer(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class AirTerminalSingleDuctInletSideMixerVector : IDisposable {
   private HandleRef swigCPtr;
@@ -950,40 +882,6 @@ public class CoilHeatingDXSingleSpeedVector : IDisposable {
   }
 }
 
-public class CoilHeatingDXVariableSpeedSpeedData : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal CoilHeatingDXVariableSpeedSpeedData(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(CoilHeatingDXVariableSpeedSpeedData obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~CoilHeatingDXVariableSpeedSpeedData() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelStraightComponentPINVOKE.delete_CoilHeatingDXVariableSpeedSpeedData(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class CoilHeatingDXVariableSpeedVector : IDisposable {
   private HandleRef swigCPtr;
@@ -1055,40 +953,6 @@ public class CoilHeatingDesuperheaterVector : IDisposable {
   }
 }
 
-public class CoilHeatingElectric : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal CoilHeatingElectric(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(CoilHeatingElectric obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~CoilHeatingElectric() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelStraightComponentPINVOKE.delete_CoilHeatingElectric(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class CoilHeatingElectricVector : IDisposable {
   private HandleRef swigCPtr;
@@ -1195,75 +1059,7 @@ public class CoilHeatingFourPipeBeamVector : IDisposable {
   }
 }
 
-public class CoilHeatingGas : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
 
-  internal CoilHeatingGas(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(CoilHeatingGas obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~CoilHeatingGas() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelStraightComponentPINVOKE.delete_CoilHeatingGas(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
-
-public class CoilHeatingGasMultiStage : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal CoilHeatingGasMultiStage(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(CoilHeatingGasMultiStage obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~CoilHeatingGasMultiStage() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelStraightComponentPINVOKE.delete_CoilHeatingGasMultiStage(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class CoilHeatingGasMultiStageVector : IDisposable {
   private HandleRef swigCPtr;
@@ -1650,40 +1446,6 @@ public class CoolingTowerVariableSpeedVector : IDisposable {
   }
 }
 
-public class DistrictCooling : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal DistrictCooling(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(DistrictCooling obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~DistrictCooling() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelStraightComponentPINVOKE.delete_DistrictCooling(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class DistrictCoolingVector : IDisposable {
   private HandleRef swigCPtr;
@@ -1755,40 +1517,6 @@ public class DistrictHeatingSteamVector : IDisposable {
   }
 }
 
-public class DistrictHeatingWater : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal DistrictHeatingWater(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(DistrictHeatingWater obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~DistrictHeatingWater() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelStraightComponentPINVOKE.delete_DistrictHeatingWater(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class DistrictHeatingWaterVector : IDisposable {
   private HandleRef swigCPtr;
@@ -1825,40 +1553,6 @@ public class DistrictHeatingWaterVector : IDisposable {
   }
 }
 
-public class Duct : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal Duct(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(Duct obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~Duct() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelStraightComponentPINVOKE.delete_Duct(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class DuctVector : IDisposable {
   private HandleRef swigCPtr;
@@ -2105,40 +1799,6 @@ public class FanConstantVolumeVector : IDisposable {
   }
 }
 
-public class FanOnOff : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal FanOnOff(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(FanOnOff obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~FanOnOff() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelStraightComponentPINVOKE.delete_FanOnOff(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class FanVariableVolumeVector : IDisposable {
   private HandleRef swigCPtr;
@@ -3400,40 +3060,6 @@ public class PipeOutdoorVector : IDisposable {
   }
 }
 
-public class PlantComponentTemperatureSource : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal PlantComponentTemperatureSource(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(PlantComponentTemperatureSource obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~PlantComponentTemperatureSource() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelStraightComponentPINVOKE.delete_PlantComponentTemperatureSource(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class PlantComponentTemperatureSourceVector : IDisposable {
   private HandleRef swigCPtr;
@@ -3715,7 +3341,7 @@ public class SolarCollectorIntegralCollectorStorageVector : IDisposable {
   }
 }
 
-public class StraightComponent : HVACComponent {
+public partial class StraightComponent : HVACComponent {
   private HandleRef swigCPtr;
 
   internal StraightComponent(IntPtr cPtr, bool cMemoryOwn) : base(OpenStudioModelStraightComponentPINVOKE.StraightComponent_SWIGUpcast(cPtr), cMemoryOwn) {

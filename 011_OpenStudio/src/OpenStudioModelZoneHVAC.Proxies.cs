@@ -145,40 +145,6 @@ public class OptionalFanZoneExhaust : IDisposable {
   }
 }
 
-public class UnitarySystemPerformanceMultispeed : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal UnitarySystemPerformanceMultispeed(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(UnitarySystemPerformanceMultispeed obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~UnitarySystemPerformanceMultispeed() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelZoneHVACPINVOKE.delete_UnitarySystemPerformanceMultispeed(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class WaterHeaterHeatPumpVector : IDisposable {
   private HandleRef swigCPtr;
@@ -250,40 +216,6 @@ public class WaterHeaterHeatPumpWrappedCondenserVector : IDisposable {
   }
 }
 
-public class ZoneHVACBaseboardConvectiveElectric : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal ZoneHVACBaseboardConvectiveElectric(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(ZoneHVACBaseboardConvectiveElectric obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~ZoneHVACBaseboardConvectiveElectric() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelZoneHVACPINVOKE.delete_ZoneHVACBaseboardConvectiveElectric(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class ZoneHVACBaseboardConvectiveWaterVector : IDisposable {
   private HandleRef swigCPtr;
@@ -845,40 +777,6 @@ public class ZoneHVACTerminalUnitVariableRefrigerantFlowVector : IDisposable {
   }
 }
 
-public class ZoneHVACUnitHeater : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal ZoneHVACUnitHeater(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(ZoneHVACUnitHeater obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~ZoneHVACUnitHeater() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioModelZoneHVACPINVOKE.delete_ZoneHVACUnitHeater(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class ZoneHVACUnitHeaterVector : IDisposable {
   private HandleRef swigCPtr;

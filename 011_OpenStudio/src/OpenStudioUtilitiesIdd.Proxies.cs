@@ -5,40 +5,6 @@ namespace OpenStudio {
 using System;
 using System.Runtime.InteropServices;
 
-public class AirLoopHVAC : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal AirLoopHVAC(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(AirLoopHVAC obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~AirLoopHVAC() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioUtilitiesIddPINVOKE.delete_AirLoopHVAC(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class AvailabilityManager : ModelObject {
   private HandleRef swigCPtr;
@@ -65,40 +31,6 @@ public class AvailabilityManager : ModelObject {
   }
 }
 
-public class Construction : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal Construction(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(Construction obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~Construction() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioUtilitiesIddPINVOKE.delete_Construction(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
 
 public class Curve : ResourceObject {
   private HandleRef swigCPtr;
@@ -465,42 +397,8 @@ public class LifeCycleCost : IDisposable {
   }
 }
 
-public class Material : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
 
-  internal Material(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(Material obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~Material() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OpenStudioUtilitiesIddPINVOKE.delete_Material(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-}
-
-public class Schedule : ResourceObject {
+public partial class Schedule : ResourceObject {
   private HandleRef swigCPtr;
 
   internal Schedule(IntPtr cPtr, bool cMemoryOwn) : base(OpenStudioUtilitiesIddPINVOKE.Schedule_SWIGUpcast(cPtr), cMemoryOwn) {

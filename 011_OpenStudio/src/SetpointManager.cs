@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 /// Keeps its own handle next to the base's. The internal constructor passes the upcast pointer to
 /// the base.
 /// </summary>
-public class SetpointManager : HVACComponent {
+public partial class SetpointManager : HVACComponent {
   private HandleRef swigCPtr;
 
   internal SetpointManager(IntPtr cPtr, bool cMemoryOwn) : base(OpenStudioModelHVACPINVOKE.SetpointManager_SWIGUpcast(cPtr), cMemoryOwn) {

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// Uses the same dual-pointer layout as the other wrappers: the base holds the upcast address and
 /// swigCPtr holds the typed one.
 /// </summary>
-public class WorkspaceObject : IdfObject {
+public partial class WorkspaceObject : IdfObject {
   private HandleRef swigCPtr;
 
   internal WorkspaceObject(IntPtr cPtr, bool cMemoryOwn) : base(OpenStudioUtilitiesIdfPINVOKE.WorkspaceObject_SWIGUpcast(cPtr), cMemoryOwn) {
