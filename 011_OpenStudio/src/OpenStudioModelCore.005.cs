@@ -996,12 +996,6 @@ public partial class ScheduleRuleset : Schedule {
   public ScheduleRuleset(Model model) : this(OpenStudioModelCorePINVOKE.new_ScheduleRuleset(Model.getCPtr(model)), true) {
     if (OpenStudioModelCorePINVOKE.SWIGPendingException.Pending) throw OpenStudioModelCorePINVOKE.SWIGPendingException.Retrieve();
   }
-
-  public bool setScheduleTypeLimits(ScheduleTypeLimits scheduleTypeLimits) {
-    bool ret = OpenStudioModelCorePINVOKE.ScheduleRuleset_setScheduleTypeLimits(swigCPtr, ScheduleTypeLimits.getCPtr(scheduleTypeLimits));
-    if (OpenStudioModelCorePINVOKE.SWIGPendingException.Pending) throw OpenStudioModelCorePINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
 }
 
 public partial class ScheduleYear : Schedule {
@@ -1037,34 +1031,28 @@ public partial class ScheduleYear : Schedule {
     if (OpenStudioModelCorePINVOKE.SWIGPendingException.Pending) throw OpenStudioModelCorePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
-
-  public bool setScheduleTypeLimits(ScheduleTypeLimits scheduleTypeLimits) {
-    bool ret = OpenStudioModelCorePINVOKE.ScheduleYear_setScheduleTypeLimits(swigCPtr, ScheduleTypeLimits.getCPtr(scheduleTypeLimits));
-    if (OpenStudioModelCorePINVOKE.SWIGPendingException.Pending) throw OpenStudioModelCorePINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
 }
 
 public partial class ModelObject {
-  public OptionalString name() {
-    OptionalString ret = new OptionalString(OpenStudioModelCorePINVOKE.ModelObject_name(swigCPtr), true);
-    if (OpenStudioModelCorePINVOKE.SWIGPendingException.Pending) throw OpenStudioModelCorePINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  public string nameString() {
-    string ret = OpenStudioModelCorePINVOKE.ModelObject_nameString(swigCPtr);
-    if (OpenStudioModelCorePINVOKE.SWIGPendingException.Pending) throw OpenStudioModelCorePINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  public WorkspaceObject idfObject() {
+  public new WorkspaceObject idfObject() {
     WorkspaceObject ret = new WorkspaceObject(OpenStudioModelCorePINVOKE.ModelObject_idfObject(swigCPtr), true);
     if (OpenStudioModelCorePINVOKE.SWIGPendingException.Pending) throw OpenStudioModelCorePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public IdfObjectVector remove() {
+  public new OptionalString name() {
+    OptionalString ret = new OptionalString(OpenStudioModelCorePINVOKE.ModelObject_name(swigCPtr), true);
+    if (OpenStudioModelCorePINVOKE.SWIGPendingException.Pending) throw OpenStudioModelCorePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public new string nameString() {
+    string ret = OpenStudioModelCorePINVOKE.ModelObject_nameString(swigCPtr);
+    if (OpenStudioModelCorePINVOKE.SWIGPendingException.Pending) throw OpenStudioModelCorePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public new IdfObjectVector remove() {
     IdfObjectVector ret = new IdfObjectVector(OpenStudioModelCorePINVOKE.ModelObject_remove(swigCPtr), true);
     if (OpenStudioModelCorePINVOKE.SWIGPendingException.Pending) throw OpenStudioModelCorePINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -1082,7 +1070,7 @@ public partial class ModelObject {
     return ret;
   }
 
-  public OptionalString setName(string newName) {
+  public new OptionalString setName(string newName) {
     OptionalString ret = new OptionalString(OpenStudioModelCorePINVOKE.ModelObject_setName(swigCPtr, newName), true);
     if (OpenStudioModelCorePINVOKE.SWIGPendingException.Pending) throw OpenStudioModelCorePINVOKE.SWIGPendingException.Retrieve();
     return ret;

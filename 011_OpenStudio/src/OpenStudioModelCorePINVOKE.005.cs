@@ -169,14 +169,10 @@ partial class OpenStudioModelCorePINVOKE {
   public static extern bool ScheduleDay_setScheduleTypeLimits(HandleRef jarg1, HandleRef jarg2);
   [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_ScheduleRuleset_SWIGUpcast")]
   public static extern IntPtr ScheduleRuleset_SWIGUpcast(IntPtr jarg1);
-  [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_ScheduleRuleset_setScheduleTypeLimits")]
-  public static extern bool ScheduleRuleset_setScheduleTypeLimits(HandleRef jarg1, HandleRef jarg2);
   [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_ScheduleYear_SWIGUpcast")]
   public static extern IntPtr ScheduleYear_SWIGUpcast(IntPtr jarg1);
   [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_ScheduleYear_addScheduleWeek")]
   public static extern bool ScheduleYear_addScheduleWeek(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
-  [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_ScheduleYear_setScheduleTypeLimits")]
-  public static extern bool ScheduleYear_setScheduleTypeLimits(HandleRef jarg1, HandleRef jarg2);
   [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_delete_OutputVariable")]
   public static extern void delete_OutputVariable(HandleRef jarg1);
   [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_delete_ScheduleBase")]

@@ -484,12 +484,6 @@ public partial class Lights : SpaceLoadInstance {
     if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending) throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
-
-  public bool setSpace(Space space) {
-    bool ret = OpenStudioModelGeometryPINVOKE.Lights_setSpace(swigCPtr, Space.getCPtr(space));
-    if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending) throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
 }
 
 public partial class People : SpaceLoadInstance {
@@ -528,12 +522,6 @@ public partial class People : SpaceLoadInstance {
 
   public bool setNumberofPeopleSchedule(Schedule schedule) {
     bool ret = OpenStudioModelGeometryPINVOKE.People_setNumberofPeopleSchedule(swigCPtr, Schedule.getCPtr(schedule));
-    if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending) throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  public bool setSpace(Space space) {
-    bool ret = OpenStudioModelGeometryPINVOKE.People_setSpace(swigCPtr, Space.getCPtr(space));
     if (OpenStudioModelGeometryPINVOKE.SWIGPendingException.Pending) throw OpenStudioModelGeometryPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

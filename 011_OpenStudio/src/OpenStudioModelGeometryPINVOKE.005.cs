@@ -63,16 +63,12 @@ partial class OpenStudioModelGeometryPINVOKE {
   public static extern bool Lights_setFractionReplaceable(HandleRef jarg1, double jarg2);
   [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_Lights_setSchedule")]
   public static extern bool Lights_setSchedule(HandleRef jarg1, HandleRef jarg2);
-  [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_Lights_setSpace")]
-  public static extern bool Lights_setSpace(HandleRef jarg1, HandleRef jarg2);
   [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_People_SWIGUpcast")]
   public static extern IntPtr People_SWIGUpcast(IntPtr jarg1);
   [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_People_setActivityLevelSchedule")]
   public static extern bool People_setActivityLevelSchedule(HandleRef jarg1, HandleRef jarg2);
   [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_People_setNumberofPeopleSchedule")]
   public static extern bool People_setNumberofPeopleSchedule(HandleRef jarg1, HandleRef jarg2);
-  [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_People_setSpace")]
-  public static extern bool People_setSpace(HandleRef jarg1, HandleRef jarg2);
   [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_Space_SWIGUpcast")]
   public static extern IntPtr Space_SWIGUpcast(IntPtr jarg1);
   [DllImport("openstudio_model_csharp", EntryPoint="CSharp_OpenStudio_Space_daylightingControls")]

@@ -1052,7 +1052,7 @@ public partial class AirToAirComponent {
 }
 
 public partial class SetpointManager {
-  public bool addToNode(Node node) {
+  public new bool addToNode(Node node) {
     bool ret = OpenStudioModelHVACPINVOKE.SetpointManager_addToNode(swigCPtr, Node.getCPtr(node));
     if (OpenStudioModelHVACPINVOKE.SWIGPendingException.Pending) throw OpenStudioModelHVACPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -84,12 +84,6 @@ public partial class AirLoopHVAC : Loop {
     return ret;
   }
 
-  public Mixer demandMixer() {
-    Mixer ret = new Mixer(OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_demandMixer(swigCPtr), true);
-    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
   public bool setAvailabilitySchedule(Schedule schedule) {
     bool ret = OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_setAvailabilitySchedule(swigCPtr, Schedule.getCPtr(schedule));
     if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
@@ -190,12 +184,6 @@ public partial class ScheduleConstant : Schedule {
 
   public ScheduleConstant(Model model) : this(OpenStudioUtilitiesIddPINVOKE.new_ScheduleConstant(Model.getCPtr(model)), true) {
     if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public bool setScheduleTypeLimits(ScheduleTypeLimits scheduleTypeLimits) {
-    bool ret = OpenStudioUtilitiesIddPINVOKE.ScheduleConstant_setScheduleTypeLimits(swigCPtr, ScheduleTypeLimits.getCPtr(scheduleTypeLimits));
-    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
   }
 
   public bool setValue(double value) {

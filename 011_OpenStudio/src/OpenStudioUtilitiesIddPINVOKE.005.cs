@@ -17,8 +17,6 @@ partial class OpenStudioUtilitiesIddPINVOKE {
   public static extern IntPtr AirLoopHVAC_availabilityManagers(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_AirLoopHVAC_availabilitySchedule")]
   public static extern IntPtr AirLoopHVAC_availabilitySchedule(HandleRef jarg1);
-  [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_AirLoopHVAC_demandMixer")]
-  public static extern IntPtr AirLoopHVAC_demandMixer(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_AirLoopHVAC_setAvailabilitySchedule")]
   public static extern bool AirLoopHVAC_setAvailabilitySchedule(HandleRef jarg1, HandleRef jarg2);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_AirLoopHVAC_setDesignSupplyAirFlowRate")]
@@ -37,8 +35,6 @@ partial class OpenStudioUtilitiesIddPINVOKE {
   public static extern IntPtr Material_SWIGUpcast(IntPtr jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_ScheduleConstant_SWIGUpcast")]
   public static extern IntPtr ScheduleConstant_SWIGUpcast(IntPtr jarg1);
-  [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_ScheduleConstant_setScheduleTypeLimits")]
-  public static extern bool ScheduleConstant_setScheduleTypeLimits(HandleRef jarg1, HandleRef jarg2);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_ScheduleConstant_setValue")]
   public static extern bool ScheduleConstant_setValue(HandleRef jarg1, double jarg2);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_Schedule_setScheduleTypeLimits")]

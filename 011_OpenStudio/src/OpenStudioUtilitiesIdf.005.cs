@@ -419,6 +419,18 @@ public partial class OptionalIdfFile {
 }
 
 public partial class IdfObject {
+  public string nameString() {
+    string ret = OpenStudioUtilitiesIdfPINVOKE.IdfObject_nameString__SWIG_2(swigCPtr);
+    if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public IdfObjectVector remove() {
+    IdfObjectVector ret = new IdfObjectVector(OpenStudioUtilitiesIdfPINVOKE.IdfObject_remove(swigCPtr), true);
+    if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public OptionalFoundationKiva to_FoundationKiva() {
     OptionalFoundationKiva ret = new OptionalFoundationKiva(OpenStudioUtilitiesIdfPINVOKE.IdfObject_to_FoundationKiva(swigCPtr), true);
     if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
@@ -432,29 +444,11 @@ public partial class IdfObject {
   public IdfObject(IddObjectType type, bool fastName) : this(OpenStudioUtilitiesIdfPINVOKE.new_IdfObject__SWIG_6(IddObjectType.getCPtr(type), fastName), true) {
     if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
   }
-
-  public string nameString() {
-    string ret = OpenStudioUtilitiesIdfPINVOKE.IdfObject_nameString__SWIG_2(swigCPtr);
-    if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  public IdfObjectVector remove() {
-    IdfObjectVector ret = new IdfObjectVector(OpenStudioUtilitiesIdfPINVOKE.IdfObject_remove(swigCPtr), true);
-    if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
 }
 
 public partial class WorkspaceObject {
   public UUID handle() {
     UUID ret = new UUID(OpenStudioUtilitiesIdfPINVOKE.WorkspaceObject_handle(swigCPtr), true);
-    if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  public string nameString() {
-    string ret = OpenStudioUtilitiesIdfPINVOKE.WorkspaceObject_nameString(swigCPtr);
     if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -25,8 +25,6 @@ partial class OpenStudioUtilitiesIdfPINVOKE {
   public static extern void OptionalIdfFile_set__SWIG_1(HandleRef jarg1, HandleRef jarg2);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_WorkspaceObject_handle")]
   public static extern IntPtr WorkspaceObject_handle(HandleRef jarg1);
-  [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_WorkspaceObject_nameString")]
-  public static extern string WorkspaceObject_nameString(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_new_IdfObject__SWIG_5")]
   public static extern IntPtr new_IdfObject__SWIG_5(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_new_IdfObject__SWIG_6")]
