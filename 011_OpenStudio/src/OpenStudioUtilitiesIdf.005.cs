@@ -381,33 +381,33 @@ public partial class WorkspaceObjectVector : IDisposable, IEnumerable
 }
 
 public partial class OptionalIdfFile {
-  public OptionalIdfFile() : this(OpenStudioUtilitiesIdfPINVOKE.new_OptionalIdfFile__SWIG_3(), true) {
+  public OptionalIdfFile() : this(OpenStudioUtilitiesIdfPINVOKE.new_OptionalIdfFile__SWIG_0(), true) {
     if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public OptionalIdfFile(IdfFile t) : this(OpenStudioUtilitiesIdfPINVOKE.new_OptionalIdfFile__SWIG_4(IdfFile.getCPtr(t)), true) {
+  public OptionalIdfFile(IdfFile t) : this(OpenStudioUtilitiesIdfPINVOKE.new_OptionalIdfFile__SWIG_1(IdfFile.getCPtr(t)), true) {
     if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void reset() {
-    OpenStudioUtilitiesIdfPINVOKE.OptionalIdfFile_reset__SWIG_1(swigCPtr);
+    OpenStudioUtilitiesIdfPINVOKE.OptionalIdfFile_reset(swigCPtr);
     if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public IdfFile __ref__() {
-    IdfFile ret = new IdfFile(OpenStudioUtilitiesIdfPINVOKE.OptionalIdfFile___ref____SWIG_1(swigCPtr), true);
+    IdfFile ret = new IdfFile(OpenStudioUtilitiesIdfPINVOKE.OptionalIdfFile___ref__(swigCPtr), true);
     if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool isNull() {
-    bool ret = OpenStudioUtilitiesIdfPINVOKE.OptionalIdfFile_isNull__SWIG_1(swigCPtr);
+    bool ret = OpenStudioUtilitiesIdfPINVOKE.OptionalIdfFile_isNull(swigCPtr);
     if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void set(IdfFile t) {
-    OpenStudioUtilitiesIdfPINVOKE.OptionalIdfFile_set__SWIG_1(swigCPtr, IdfFile.getCPtr(t));
+    OpenStudioUtilitiesIdfPINVOKE.OptionalIdfFile_set(swigCPtr, IdfFile.getCPtr(t));
     if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -420,7 +420,7 @@ public partial class OptionalIdfFile {
 
 public partial class IdfObject {
   public string nameString() {
-    string ret = OpenStudioUtilitiesIdfPINVOKE.IdfObject_nameString__SWIG_2(swigCPtr);
+    string ret = OpenStudioUtilitiesIdfPINVOKE.IdfObject_nameString__SWIG_1(swigCPtr);
     if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -437,11 +437,11 @@ public partial class IdfObject {
     return ret;
   }
 
-  public IdfObject(IddObjectType type) : this(OpenStudioUtilitiesIdfPINVOKE.new_IdfObject__SWIG_5(IddObjectType.getCPtr(type)), true) {
+  public IdfObject(IddObjectType type) : this(OpenStudioUtilitiesIdfPINVOKE.new_IdfObject__SWIG_1(IddObjectType.getCPtr(type)), true) {
     if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public IdfObject(IddObjectType type, bool fastName) : this(OpenStudioUtilitiesIdfPINVOKE.new_IdfObject__SWIG_6(IddObjectType.getCPtr(type), fastName), true) {
+  public IdfObject(IddObjectType type, bool fastName) : this(OpenStudioUtilitiesIdfPINVOKE.new_IdfObject__SWIG_0(IddObjectType.getCPtr(type), fastName), true) {
     if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
   }
 }
