@@ -84,6 +84,12 @@ public partial class AirLoopHVAC : Loop {
     return ret;
   }
 
+  public new Mixer demandMixer() {
+    Mixer ret = new Mixer(OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_demandMixer(swigCPtr), true);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public bool setAvailabilitySchedule(Schedule schedule) {
     bool ret = OpenStudioUtilitiesIddPINVOKE.AirLoopHVAC_setAvailabilitySchedule(swigCPtr, Schedule.getCPtr(schedule));
     if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();

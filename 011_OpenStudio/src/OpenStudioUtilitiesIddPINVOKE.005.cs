@@ -17,6 +17,8 @@ partial class OpenStudioUtilitiesIddPINVOKE {
   public static extern IntPtr AirLoopHVAC_availabilityManagers(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_AirLoopHVAC_availabilitySchedule")]
   public static extern IntPtr AirLoopHVAC_availabilitySchedule(HandleRef jarg1);
+  [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_AirLoopHVAC_demandMixer")]
+  public static extern IntPtr AirLoopHVAC_demandMixer(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_AirLoopHVAC_setAvailabilitySchedule")]
   public static extern bool AirLoopHVAC_setAvailabilitySchedule(HandleRef jarg1, HandleRef jarg2);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_AirLoopHVAC_setDesignSupplyAirFlowRate")]

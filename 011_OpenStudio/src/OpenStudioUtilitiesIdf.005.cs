@@ -452,6 +452,12 @@ public partial class WorkspaceObject {
     if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
+
+  public new string nameString() {
+    string ret = OpenStudioUtilitiesIdfPINVOKE.WorkspaceObject_nameString(swigCPtr);
+    if (OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIdfPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
 }
 
 }

@@ -15,6 +15,8 @@ partial class OpenStudioUtilitiesIdfPINVOKE {
   public static extern string OptionalIdfFile___str__(HandleRef jarg1);
   [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_WorkspaceObject_handle")]
   public static extern IntPtr WorkspaceObject_handle(HandleRef jarg1);
+  [DllImport("openstudio_csharp", EntryPoint="CSharp_OpenStudio_WorkspaceObject_nameString")]
+  public static extern string WorkspaceObject_nameString(HandleRef jarg1);
 }
 
 }
