@@ -107,6 +107,36 @@ char *os_num_text(double d);                /* d as invariant text, shortest tha
 int os_has_name_field(const os_obj *o);     /* an idf/workspace object whose type's first field is "Name";
                                                model objects: 1 */
 
+/* SWIG's callbacks: what a *PINVOKE class's static constructor registers; os_throw raises through them */
+typedef void (*os_exc_cb)(const char *message);
+typedef void (*os_exc_arg_cb)(const char *message, const char *param);
+void os_register_exc(const char *module, os_exc_cb cbs[11]);
+void os_register_arg(const char *module, os_exc_arg_cb cbs[3]);
+void os_register_string(const char *module, void *cb);
+void os_make_handle(char *out);             /* a new "{xxxxxxxx-xxxx-...}" handle into out[40] */
+/* The registrations each *PINVOKE class's static constructor calls (exception, argument exception, string, and
+   their wide-string forms, which this stand-in never uses). */
+#define OS_MODULE(M)                                                                                                   \
+  void SWIGRegisterExceptionCallbacks_##M(os_exc_cb a, os_exc_cb b, os_exc_cb c, os_exc_cb d, os_exc_cb e, os_exc_cb f, os_exc_cb g, \
+                                          os_exc_cb h, os_exc_cb i, os_exc_cb j, os_exc_cb k)                          \
+  {                                                                                                                    \
+    os_exc_cb cbs[11] = {a, b, c, d, e, f, g, h, i, j, k};                                                             \
+    os_register_exc(#M, cbs);                                                                                          \
+  }                                                                                                                    \
+  void SWIGRegisterExceptionArgumentCallbacks_##M(os_exc_arg_cb a, os_exc_arg_cb b, os_exc_arg_cb c)                   \
+  {                                                                                                                    \
+    os_exc_arg_cb cbs[3] = {a, b, c};                                                                                  \
+    os_register_arg(#M, cbs);                                                                                          \
+  }                                                                                                                    \
+  void SWIGRegisterStringCallback_##M(void *cb) { os_register_string(#M, cb); }                                        \
+  void SWIGRegisterWStringCallback_##M(void *cb) { (void)cb; }                                                         \
+  void SWIGRegisterWStringExceptionCallbacks_##M(void *a, void *b, void *c, void *d, void *e, void *f, void *g,        \
+                                                 void *h, void *i, void *j, void *k)                                   \
+  {                                                                                                                    \
+    (void)a, (void)b, (void)c, (void)d, (void)e, (void)f, (void)g, (void)h, (void)i, (void)j, (void)k;                 \
+  }                                                                                                                    \
+  void SWIGRegisterWStringExceptionArgumentCallbacks_##M(void *a, void *b, void *c) { (void)a, (void)b, (void)c; }
+
 /* ---- os_classes.c (generated) ---- */
 extern const char *const os_class_bases[][2]; /* {class, base class} of 011's proxy classes, sorted by class
                                                  (strcmp), ended by {0, 0}; a root class has base NULL */
@@ -130,4 +160,6 @@ int os_idf_save(os_obj *file_or_workspace, const char *path, int overwrite);
 
 /* ---- os_translator.c ---- */
 os_obj *os_translate_model(os_obj *model);  /* EnergyPlusForwardTranslator.translateModel: a Workspace */
+int os_model_save(os_obj *model, const char *path, int overwrite);  /* Model.save: the model as OS:<class>
+                                                                      records; 1 when written */
 #endif

@@ -229,7 +229,7 @@ int os_isa(const os_obj *o, const char *cls)
   return 0;
 }
 
-static void make_handle(char *out)
+void os_make_handle(char *out)
 {
   static int seeded;
   if (!seeded) {
@@ -267,12 +267,10 @@ os_obj *os_opt(const char *cls, os_value v)
 
 /* ---- SWIG callbacks, per module ---- */
 
-typedef void (*exc_cb)(const char *message);
-typedef void (*exc_arg_cb)(const char *message, const char *param);
 typedef struct module_cbs {
   const char *name;
-  exc_cb exc[11];
-  exc_arg_cb arg[3];
+  os_exc_cb exc[11];
+  os_exc_arg_cb arg[3];
   void *string_cb;
 } module_cbs;
 
@@ -312,50 +310,28 @@ void os_throw_arg(const char *module, const char *message, const char *param)
     os_throw_as(module, OS_EXC_INDEX_OUT_OF_RANGE, message);
 }
 
-static void register_exc(const char *module, exc_cb cbs[11])
+void os_register_exc(const char *module, os_exc_cb cbs[11])
 {
   module_cbs *m = module_of(module);
   if (m)
     memcpy(m->exc, cbs, sizeof m->exc);
 }
 
-static void register_arg(const char *module, exc_arg_cb cbs[3])
+void os_register_arg(const char *module, os_exc_arg_cb cbs[3])
 {
   module_cbs *m = module_of(module);
   if (m)
     memcpy(m->arg, cbs, sizeof m->arg);
 }
 
-static void register_string(const char *module, void *cb)
+void os_register_string(const char *module, void *cb)
 {
   module_cbs *m = module_of(module);
   if (m)
     m->string_cb = cb;
 }
 
-/* The registrations each *PINVOKE class's static constructor calls (exception, argument exception, string, and
-   their wide-string forms, which this stand-in never uses). */
-#define OS_MODULE(M)                                                                                                  \
-  void SWIGRegisterExceptionCallbacks_##M(exc_cb a, exc_cb b, exc_cb c, exc_cb d, exc_cb e, exc_cb f, exc_cb g,      \
-                                          exc_cb h, exc_cb i, exc_cb j, exc_cb k)                                     \
-  {                                                                                                                   \
-    exc_cb cbs[11] = {a, b, c, d, e, f, g, h, i, j, k};                                                               \
-    register_exc(#M, cbs);                                                                                            \
-  }                                                                                                                   \
-  void SWIGRegisterExceptionArgumentCallbacks_##M(exc_arg_cb a, exc_arg_cb b, exc_arg_cb c)                          \
-  {                                                                                                                   \
-    exc_arg_cb cbs[3] = {a, b, c};                                                                                    \
-    register_arg(#M, cbs);                                                                                            \
-  }                                                                                                                   \
-  void SWIGRegisterStringCallback_##M(void *cb) { register_string(#M, cb); }                                          \
-  void SWIGRegisterWStringCallback_##M(void *cb) { (void)cb; }                                                        \
-  void SWIGRegisterWStringExceptionCallbacks_##M(void *a, void *b, void *c, void *d, void *e, void *f, void *g,      \
-                                                 void *h, void *i, void *j, void *k)                                  \
-  {                                                                                                                   \
-    (void)a, (void)b, (void)c, (void)d, (void)e, (void)f, (void)g, (void)h, (void)i, (void)j, (void)k;                \
-  }                                                                                                                   \
-  void SWIGRegisterWStringExceptionArgumentCallbacks_##M(void *a, void *b, void *c) { (void)a, (void)b, (void)c; }
-
+OS_MODULE(OpenStudioEnergyPlus)
 OS_MODULE(OpenStudioModelCore)
 OS_MODULE(OpenStudioModelGeometry)
 OS_MODULE(OpenStudioModelHVAC)
@@ -374,7 +350,7 @@ OS_MODULE(OpenStudioUtilitiesTime)
 os_obj *os_model_new(void)
 {
   os_obj *m = os_alloc("Model");
-  make_handle(m->handle);
+  os_make_handle(m->handle);
   return m;
 }
 
@@ -482,7 +458,7 @@ static const os_hook *hooks_of(const char *cls, int *from)
 os_obj *os_new(os_obj *model, const char *cls)
 {
   os_obj *o = os_alloc(cls);
-  make_handle(o->handle);
+  os_make_handle(o->handle);
   os_list_push(&o->values, os_vs(o->handle));
   os_list_push(&o->values, os_vs(""));
   if (model) {
