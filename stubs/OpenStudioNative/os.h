@@ -104,8 +104,9 @@ void os_throw_as(const char *module, int kind, const char *message);  /* os_thro
 void os_throw_arg(const char *module, const char *message, const char *param);  /* ArgumentOutOfRangeException */
 void os_vec_push_value(os_obj *vec, os_value v);   /* a vector of plain values (StringVector, DoubleVector ...) */
 char *os_num_text(double d);                /* d as invariant text, shortest that reads back ("R"); malloc'd */
-int os_has_name_field(const os_obj *o);     /* an idf/workspace object whose type's first field is "Name";
-                                               model objects: 1 */
+int os_has_name_field(const os_obj *o);     /* an idf/workspace object whose type's first field is "Name"; model
+                                               objects: 0 (their type is "OS:Object", without fields: IdfObject's
+                                               name/setName leave them alone; ModelObject's use os_name/os_set_name) */
 
 /* SWIG's callbacks: what a *PINVOKE class's static constructor registers; os_throw raises through them */
 typedef void (*os_exc_cb)(const char *message);
@@ -143,6 +144,9 @@ extern const char *const os_class_bases[][2]; /* {class, base class} of 011's pr
 
 typedef struct os_hook { const char *cls; void (*init)(os_obj *o); } os_hook;
 extern const os_hook os_init_hooks[];       /* defined in os_hvac.c, ended by {0, 0} */
+extern const os_hook os_ctor_hooks[];       /* generated in os_entries.c: the stand-in's (Model) constructors' own
+                                               Set statements (ControllerMechanicalVentilation ...), ended by {0, 0};
+                                               os_new runs a class's ctor hook before its init hooks */
 
 /* ---- os_idd.c / os_idf.c (IDD, IDF text, workspace) ---- */
 os_obj *os_idd_file(void);                  /* the EnergyPlus dictionary (cls "IddFile"), read once */

@@ -395,7 +395,7 @@ static int is_model_object(const os_obj *o) { return o && o->values.n >= 2 && os
 int os_has_name_field(const os_obj *o)
 {
   if (is_model_object(o))
-    return 1;
+    return 0; /* the stand-in's model objects are of type "OS:Object", which has no fields */
   return o && o->idd && os_idd_nfields(o->idd) > 0 && !strcmp(os_idd_field_name(o->idd, 0), "Name");
 }
 
@@ -445,12 +445,12 @@ int os_set_value_at(os_obj *o, int index, const char *s)
   return 1;
 }
 
-static const os_hook *hooks_of(const char *cls, int *from)
+static const os_hook *hooks_of(const os_hook *hooks, const char *cls, int *from)
 {
-  for (int i = *from; os_init_hooks[i].cls; i++)
-    if (!strcmp(os_init_hooks[i].cls, cls)) {
+  for (int i = *from; hooks[i].cls; i++)
+    if (!strcmp(hooks[i].cls, cls)) {
       *from = i + 1;
-      return &os_init_hooks[i];
+      return &hooks[i];
     }
   return NULL;
 }
@@ -476,7 +476,10 @@ os_obj *os_new(os_obj *model, const char *cls)
   while (n-- > 0) {
     const os_hook *h;
     int from = 0;
-    while ((h = hooks_of(chain[n], &from)))
+    while ((h = hooks_of(os_ctor_hooks, chain[n], &from)))
+      h->init(o);
+    from = 0;
+    while ((h = hooks_of(os_init_hooks, chain[n], &from)))
       h->init(o);
   }
   return o;

@@ -4687,13 +4687,6 @@ OS_GENERATED unsigned int CSharp_OpenStudio_IdfObjectVector_size(void * a0)
   return v->items.n;
 }
 
-/* unmapped: no stand-in method IdfObject.remove(0) */
-OS_GENERATED void *CSharp_OpenStudio_IdfObject_remove(void * a0)
-{
-  (void)a0;
-  return NULL;
-}
-
 OS_GENERATED void *CSharp_OpenStudio_IdfObject_to_FoundationKiva(void * a0)
 {
   os_obj *o = a0;
@@ -4779,13 +4772,6 @@ OS_GENERATED unsigned int CSharp_OpenStudio_Lights_setSchedule(void * a0, void *
 OS_GENERATED void *CSharp_OpenStudio_Loop_SWIGUpcast(void * a0)
 {
   return a0;
-}
-
-/* unmapped: no stand-in method Loop.demandMixer(0) */
-OS_GENERATED void *CSharp_OpenStudio_Loop_demandMixer(void * a0)
-{
-  (void)a0;
-  return NULL;
 }
 
 OS_GENERATED void *CSharp_OpenStudio_MasslessOpaqueMaterial_SWIGUpcast(void * a0)
@@ -7706,12 +7692,11 @@ OS_GENERATED void *CSharp_OpenStudio_WorkspaceObject_SWIGUpcast(void * a0)
   return a0;
 }
 
-OS_GENERATED void *CSharp_OpenStudio_WorkspaceObject_handle(void * a0)
+/* unmapped: Model/Workspace.cs: WorkspaceObject.nameString: OptionalString n = name(); return n.is_initialized() ? n.get() : ""; */
+OS_GENERATED char *CSharp_OpenStudio_WorkspaceObject_nameString(void * a0)
 {
-  os_obj *o = a0;
-  os_obj *u = os_alloc("UUID");
-  u->text = os_strdup(o->handle);
-  return u;
+  (void)a0;
+  return os_ret("");
 }
 
 OS_GENERATED void *CSharp_OpenStudio_ZoneAirContaminantBalance_SWIGUpcast(void * a0)
@@ -10314,3 +10299,13 @@ OS_GENERATED void *CSharp_OpenStudio_new_ZoneHVACWaterToAirHeatPump__SWIG_0(void
   os_set(o, "SupplementalHeatingCoil", os_vo(a5));
   return o;
 }
+
+static void ctor_ControllerMechanicalVentilation(os_obj *o)
+{
+  os_set(o, "DemandControlledVentilation", os_vb(0));
+}
+
+/* the stand-in's (Model) constructors' own field statements, run by os_new */
+const os_hook os_ctor_hooks[] = {
+  {"ControllerMechanicalVentilation", ctor_ControllerMechanicalVentilation},
+  {0, 0}};
