@@ -4887,7 +4887,6 @@ OS_GENERATED void CSharp_OpenStudio_Model_addVersionObjectSwigExplicitModel(void
   (void)a0;
 }
 
-/* unmapped: no stand-in method Model.SwigDirectorConnect(1) */
 OS_GENERATED void CSharp_OpenStudio_Model_director_connect(void * a0, void * a1)
 {
   (void)a0;
@@ -7692,11 +7691,10 @@ OS_GENERATED void *CSharp_OpenStudio_WorkspaceObject_SWIGUpcast(void * a0)
   return a0;
 }
 
-/* unmapped: Model/Workspace.cs: WorkspaceObject.nameString: OptionalString n = name(); return n.is_initialized() ? n.get() : ""; */
 OS_GENERATED char *CSharp_OpenStudio_WorkspaceObject_nameString(void * a0)
 {
-  (void)a0;
-  return os_ret("");
+  os_obj *o = a0;
+  return os_ret(os_name(o));
 }
 
 OS_GENERATED void *CSharp_OpenStudio_ZoneAirContaminantBalance_SWIGUpcast(void * a0)
