@@ -116,6 +116,10 @@ double os_vdouble(os_value v)
 char *os_num_text(double d)
 {
   char buf[64];
+  if (d != d)
+    return os_strdup("NaN");
+  if (d > 1.7976931348623157e308 || d < -1.7976931348623157e308)
+    return os_strdup(d > 0 ? "Infinity" : "-Infinity");
   for (int prec = 15; prec <= 17; prec++) {
     snprintf(buf, sizeof buf, "%.*g", prec, d);
     if (strtod(buf, NULL) == d)
