@@ -75,6 +75,8 @@ void os_throw(const char *module, const char *message);  /* sets a pending C# ex
 
 /* model objects (ModelObject.cs) */
 os_obj *os_model_new(void);                 /* cls "Model" */
+int os_is_model_object(const os_obj *o);     /* made by os_new: a ModelObject class, values [its handle, name]
+                                               (whatever its idd; an idf/workspace object is not one) */
 os_obj *os_new(os_obj *model, const char *cls); /* a model object: handle, values [handle, unique name from the class
                                                name in words], added to the model, then the init hooks of its class
                                                chain run root first (os_init_hooks[]) */

@@ -394,7 +394,13 @@ char *os_unique_name(os_obj *model, const char *name)
   }
 }
 
-static int is_model_object(const os_obj *o) { return o && o->values.n >= 2 && os_isa(o, "ModelObject"); }
+int os_is_model_object(const os_obj *o)
+{
+  return o && o->values.n >= 2 && o->values.v[0].kind == OS_STRING && o->values.v[0].s &&
+         !strcmp(o->values.v[0].s, o->handle) && os_isa(o, "ModelObject");
+}
+
+static int is_model_object(const os_obj *o) { return os_is_model_object(o); }
 
 int os_has_name_field(const os_obj *o)
 {

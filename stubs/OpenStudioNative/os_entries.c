@@ -7709,12 +7709,6 @@ OS_GENERATED void *CSharp_OpenStudio_WorkspaceObject_SWIGUpcast(void * a0)
   return a0;
 }
 
-OS_GENERATED char *CSharp_OpenStudio_WorkspaceObject_nameString(void * a0)
-{
-  os_obj *o = a0;
-  return os_ret(os_name(o));
-}
-
 OS_GENERATED void *CSharp_OpenStudio_ZoneAirContaminantBalance_SWIGUpcast(void * a0)
 {
   return a0;
@@ -10316,12 +10310,6 @@ OS_GENERATED void *CSharp_OpenStudio_new_ZoneHVACWaterToAirHeatPump__SWIG_0(void
   return o;
 }
 
-static void ctor_ControllerMechanicalVentilation(os_obj *o)
-{
-  os_set(o, "DemandControlledVentilation", os_vb(0));
-}
-
 /* the stand-in's (Model) constructors' own field statements, run by os_new */
 const os_hook os_ctor_hooks[] = {
-  {"ControllerMechanicalVentilation", ctor_ControllerMechanicalVentilation},
   {0, 0}};
