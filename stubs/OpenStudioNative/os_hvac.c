@@ -138,10 +138,11 @@ os_list *os_hvac_supply_components(os_obj *loop)
 
 static os_list *items_of(os_obj *o, const char *field, const char *cls)
 {
-  os_list *l = os_list_new(), *all = os_items(o, field);
-  for (int i = 0; i < all->n; i++)
-    if (all->v[i].kind == OS_OBJ && os_isa(all->v[i].o, cls))
-      os_list_push(l, all->v[i]);
+  os_list *l = os_list_new();
+  os_value *all = os_get(o, field);
+  for (int i = 0; all && all->kind == OS_LIST && i < all->l->n; i++)
+    if (all->l->v[i].kind == OS_OBJ && os_isa(all->l->v[i].o, cls))
+      os_list_push(l, all->l->v[i]);
   return l;
 }
 
