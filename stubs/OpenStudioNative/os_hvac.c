@@ -12,7 +12,7 @@
      its AvailabilityManager has loop = it;
    - Mixer: link[0] its outlet node;
    - ZoneHVACComponent: link[0] its inlet node, link[1] its outlet node;
-   - AirToAirComponent: link[0] secondary air inlet node, link[1] secondary air outlet node (made when asked);
+   - AirToAirComponent: link[0] its secondary air inlet node (made when first asked);
    - AirLoopHVACOutdoorAirSystem: link[0] outdoor air node, link[1] relief node, link[2] its ControllerOutdoorAir;
    - ThermalZone: link[0] zone air node, link[1] return air node (made when first asked);
    - Node: link[0] its SetpointManagerVector (made when first asked). */
@@ -216,7 +216,6 @@ unsigned int CSharp_OpenStudio_HVACComponent_addToNode(void *c, void *node) { re
 unsigned int CSharp_OpenStudio_WaterToAirComponent_addToNode(void *c, void *node) { return add_to_node(c, node); }
 unsigned int CSharp_OpenStudio_ThermalZone_addToNode(void *c, void *node) { return add_to_node(c, node); }
 unsigned int CSharp_OpenStudio_AirLoopHVACZoneMixer_addToNode(void *c, void *node) { return add_to_node(c, node); }
-unsigned int CSharp_OpenStudio_ZoneHVACComponent_addToNode(void *c, void *node) { return add_to_node(c, node); }
 unsigned int CSharp_OpenStudio_SetpointManager_addToNode(void *c, void *node) { return add_to_node(c, node); }
 
 void CSharp_OpenStudio_HVACComponent_disconnect(void *c) { os_hvac_disconnect(c); }
@@ -281,10 +280,8 @@ void *CSharp_OpenStudio_StraightComponent_inletModelObject(void *c) { return opt
 void *CSharp_OpenStudio_StraightComponent_outletModelObject(void *c) { return opt_mo(os_hvac_neighbour(c, 1)); }
 void *CSharp_OpenStudio_WaterToAirComponent_airInletModelObject(void *c) { return opt_mo(os_hvac_neighbour(c, -1)); }
 void *CSharp_OpenStudio_WaterToAirComponent_airOutletModelObject(void *c) { return opt_mo(os_hvac_neighbour(c, 1)); }
-void *CSharp_OpenStudio_AirToAirComponent_primaryAirInletModelObject(void *c) { return opt_mo(os_hvac_neighbour(c, -1)); }
 void *CSharp_OpenStudio_AirToAirComponent_primaryAirOutletModelObject(void *c) { return opt_mo(os_hvac_neighbour(c, 1)); }
 void *CSharp_OpenStudio_AirToAirComponent_secondaryAirInletModelObject(void *c) { return opt_mo(link_node(c, 0)); }
-void *CSharp_OpenStudio_AirToAirComponent_secondaryAirOutletModelObject(void *c) { return opt_mo(link_node(c, 1)); }
 
 /* zone equipment: its own air nodes; placed on a loop (a unitary system on an air loop's supply side), its air
    nodes are the loop's nodes about it */
@@ -337,7 +334,6 @@ void *CSharp_OpenStudio_PlantLoop_demandOutletNode(void *l) { return side_end(&(
 void *CSharp_OpenStudio_Loop_demandMixer(void *l) { return ((os_obj *)l)->link[1]; }
 void *CSharp_OpenStudio_AirLoopHVAC_demandMixer(void *l) { return ((os_obj *)l)->link[1]; }
 void *CSharp_OpenStudio_AirLoopHVAC_zoneMixer(void *l) { return ((os_obj *)l)->link[1]; }
-void *CSharp_OpenStudio_AirLoopHVAC_zoneSplitter(void *l) { return ((os_obj *)l)->link[0]; }
 
 /* Serves the zone from the loop, through the terminal when one is given: the terminal stands on the zone's
    branch between an inlet and an outlet node of its own. */
@@ -359,12 +355,12 @@ static unsigned add_branch_for_zone(os_obj *loop, os_obj *zone, os_obj *terminal
   return os_add_item(loop, "Zone", os_vo(zone));
 }
 
-unsigned int CSharp_OpenStudio_AirLoopHVAC_addBranchForZone__SWIG_0(void *loop, void *zone)
+unsigned int CSharp_OpenStudio_AirLoopHVAC_addBranchForZone__SWIG_1(void *loop, void *zone)
 {
   return add_branch_for_zone(loop, zone, NULL);
 }
 
-unsigned int CSharp_OpenStudio_AirLoopHVAC_addBranchForZone__SWIG_1(void *loop, void *zone, void *terminal)
+unsigned int CSharp_OpenStudio_AirLoopHVAC_addBranchForZone(void *loop, void *zone, void *terminal)
 {
   return add_branch_for_zone(loop, zone, terminal);
 }
@@ -397,7 +393,7 @@ unsigned int CSharp_OpenStudio_PlantLoop_addDemandBranchForComponent__SWIG_1(voi
 /* ---- the outdoor air system: return air in, mixed air out, outdoor air in and relief air out through
    nodes of its own ---- */
 
-void *CSharp_OpenStudio_new_AirLoopHVACOutdoorAirSystem__SWIG_0(void *model, void *controller)
+void *CSharp_OpenStudio_new_AirLoopHVACOutdoorAirSystem(void *model, void *controller)
 {
   os_obj *o = os_new(model, "AirLoopHVACOutdoorAirSystem");
   o->link[2] = controller;
@@ -458,7 +454,7 @@ void *CSharp_OpenStudio_Model_alwaysOnDiscreteSchedule(void *m) { return constan
 void *CSharp_OpenStudio_Model_alwaysOffDiscreteSchedule(void *m) { return constant(m, "Always Off Discrete", 0); }
 void *CSharp_OpenStudio_Model_alwaysOnContinuousSchedule(void *m) { return constant(m, "Always On Continuous", 1); }
 
-#define UNIQUE(cls) void *CSharp_OpenStudio_get##cls(void *m) { return os_model_unique(m, #cls); }
+#define UNIQUE(cls) void *CSharp_OpenStudio_Model_get##cls(void *m) { return os_model_unique(m, #cls); }
 UNIQUE(Building)
 UNIQUE(ConvergenceLimits)
 UNIQUE(FoundationKivaSettings)
@@ -486,12 +482,12 @@ static os_obj *objects_of(os_obj *model, const char *cls, const char *vec)
   return v;
 }
 
-void *CSharp_OpenStudio_getFoundationKivas(void *m) { return objects_of(m, "FoundationKiva", "FoundationKivaVector"); }
+void *CSharp_OpenStudio_Model_getFoundationKivas(void *m) { return objects_of(m, "FoundationKiva", "FoundationKivaVector"); }
 void *CSharp_OpenStudio_getScheduleConstants(void *m) { return objects_of(m, "ScheduleConstant", "ScheduleConstantVector"); }
 void *CSharp_OpenStudio_getScheduleDays(void *m) { return objects_of(m, "ScheduleDay", "ScheduleDayVector"); }
 
 /* sensors with the name, ignoring case; with exactMatch false, those whose name starts with it */
-void *CSharp_OpenStudio_getEnergyManagementSystemSensorsByName(void *m, const char *name, unsigned int exactMatch)
+void *CSharp_OpenStudio_Model_getEnergyManagementSystemSensorsByName(void *m, const char *name, unsigned int exactMatch)
 {
   os_obj *model = m, *v = os_vec("EnergyManagementSystemSensorVector");
   const char *want = name ? name : "";
@@ -506,7 +502,7 @@ void *CSharp_OpenStudio_getEnergyManagementSystemSensorsByName(void *m, const ch
   return v;
 }
 
-void *CSharp_OpenStudio_getNode(void *m, void *uuid)
+void *CSharp_OpenStudio_Model_getNode(void *m, void *uuid)
 {
   os_obj *model = m, *u = uuid;
   const char *h = u ? (u->text ? u->text : u->handle) : "";
@@ -548,10 +544,10 @@ static os_obj *made_from(const char *cls, void *from, const char *field)
 }
 
 void *CSharp_OpenStudio_new_ElectricEquipment__SWIG_0(void *d) { return made_from("ElectricEquipment", d, "ElectricEquipmentDefinition"); }
-void *CSharp_OpenStudio_new_Lights__SWIG_0(void *d) { return made_from("Lights", d, "Definition"); }
+void *CSharp_OpenStudio_new_Lights(void *d) { return made_from("Lights", d, "Definition"); }
 void *CSharp_OpenStudio_new_OtherEquipment__SWIG_0(void *d) { return made_from("OtherEquipment", d, "Definition"); }
-void *CSharp_OpenStudio_new_People__SWIG_0(void *d) { return made_from("People", d, "Definition"); }
-void *CSharp_OpenStudio_new_ShadingControl__SWIG_0(void *m) { return made_from("ShadingControl", m, "ShadingMaterial"); }
+void *CSharp_OpenStudio_new_People(void *d) { return made_from("People", d, "Definition"); }
+void *CSharp_OpenStudio_new_ShadingControl(void *m) { return made_from("ShadingControl", m, "ShadingMaterial"); }
 
 void *CSharp_OpenStudio_new_EnergyManagementSystemActuator__SWIG_0(void *c, const char *type, const char *control)
 {
@@ -561,7 +557,7 @@ void *CSharp_OpenStudio_new_EnergyManagementSystemActuator__SWIG_0(void *c, cons
   return o;
 }
 
-void *CSharp_OpenStudio_new_OutputVariable__SWIG_0(const char *name, void *model)
+void *CSharp_OpenStudio_new_OutputVariable(const char *name, void *model)
 {
   os_obj *o = os_new(model, "OutputVariable");
   os_set(o, "VariableName", os_vs(name));
@@ -590,8 +586,8 @@ static os_obj *layered(void *vec, const char *field)
   return o;
 }
 
-void *CSharp_OpenStudio_new_Construction__SWIG_1(void *opaque) { return layered(opaque, "OpaqueMaterials"); }
-void *CSharp_OpenStudio_new_Construction__SWIG_2(void *fenestration) { return layered(fenestration, "FenestrationMaterials"); }
+void *CSharp_OpenStudio_new_Construction(void *fenestration) { return layered(fenestration, "FenestrationMaterials"); }
+void *CSharp_OpenStudio_new_Construction__SWIG_2(void *opaque) { return layered(opaque, "OpaqueMaterials"); }
 
 /* the construction with the layers in reverse order, made once */
 void *CSharp_OpenStudio_Construction_reverseConstruction(void *c)
