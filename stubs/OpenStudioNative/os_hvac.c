@@ -210,25 +210,16 @@ const os_hook os_init_hooks[] = {
   { 0, 0 }
 };
 
-/* ---- HVACComponent and the classes whose own entries do as it does ---- */
+/* ---- HVACComponent ---- */
 
 unsigned int CSharp_OpenStudio_HVACComponent_addToNode(void *c, void *node) { return add_to_node(c, node); }
-unsigned int CSharp_OpenStudio_WaterToAirComponent_addToNode(void *c, void *node) { return add_to_node(c, node); }
-unsigned int CSharp_OpenStudio_ThermalZone_addToNode(void *c, void *node) { return add_to_node(c, node); }
-unsigned int CSharp_OpenStudio_AirLoopHVACZoneMixer_addToNode(void *c, void *node) { return add_to_node(c, node); }
 unsigned int CSharp_OpenStudio_SetpointManager_addToNode(void *c, void *node) { return add_to_node(c, node); }
 
 void CSharp_OpenStudio_HVACComponent_disconnect(void *c) { os_hvac_disconnect(c); }
-void CSharp_OpenStudio_ThermalZone_disconnect(void *c) { os_hvac_disconnect(c); }
-void CSharp_OpenStudio_AirLoopHVACZoneMixer_disconnect(void *c) { os_hvac_disconnect(c); }
-void CSharp_OpenStudio_AirLoopHVACZoneSplitter_disconnect(void *c) { os_hvac_disconnect(c); }
 
 void *CSharp_OpenStudio_HVACComponent_remove(void *o) { return os_hvac_remove(o); }
-void *CSharp_OpenStudio_WaterToAirComponent_remove(void *o) { return os_hvac_remove(o); }
-void *CSharp_OpenStudio_AirLoopHVACZoneMixer_remove(void *o) { return os_hvac_remove(o); }
-void *CSharp_OpenStudio_AirLoopHVACZoneSplitter_remove(void *o) { return os_hvac_remove(o); }
-void *CSharp_OpenStudio_Loop_remove(void *o) { return os_hvac_remove(o); }
-void *CSharp_OpenStudio_PlantLoop_remove(void *o) { return os_hvac_remove(o); }
+/* the stub's remove is virtual: an HVAC component removed as a model object is disconnected first too */
+void *CSharp_OpenStudio_ModelObject_remove(void *o) { return os_hvac_remove(o); }
 
 static void *air_loop_of(os_obj *c)
 {
@@ -236,7 +227,6 @@ static void *air_loop_of(os_obj *c)
 }
 
 void *CSharp_OpenStudio_HVACComponent_airLoopHVAC(void *c) { return air_loop_of(c); }
-void *CSharp_OpenStudio_WaterToAirComponent_airLoopHVAC(void *c) { return air_loop_of(c); }
 
 /* the setters of a unitary system that callers reach through HVACComponent */
 unsigned int CSharp_OpenStudio_HVACComponent_setCoolingCoil(void *o, void *coil)
@@ -324,14 +314,10 @@ static void *side_end(os_list *side, int last)
 void *CSharp_OpenStudio_Loop_supplyInletNode(void *l) { return side_end(&((os_obj *)l)->supply, 0); }
 void *CSharp_OpenStudio_Loop_supplyOutletNode(void *l) { return side_end(&((os_obj *)l)->supply, 1); }
 void *CSharp_OpenStudio_Loop_demandInletNode(void *l) { return side_end(&((os_obj *)l)->demand, 0); }
-void *CSharp_OpenStudio_Loop_demandOutletNode(void *l) { return side_end(&((os_obj *)l)->demand, 1); }
 void *CSharp_OpenStudio_PlantLoop_supplyInletNode(void *l) { return side_end(&((os_obj *)l)->supply, 0); }
 void *CSharp_OpenStudio_PlantLoop_supplyOutletNode(void *l) { return side_end(&((os_obj *)l)->supply, 1); }
-void *CSharp_OpenStudio_PlantLoop_demandInletNode(void *l) { return side_end(&((os_obj *)l)->demand, 0); }
-void *CSharp_OpenStudio_PlantLoop_demandOutletNode(void *l) { return side_end(&((os_obj *)l)->demand, 1); }
 
-/* an air loop's zone mixer (its demand mixer); a plant loop has none here */
-void *CSharp_OpenStudio_Loop_demandMixer(void *l) { return ((os_obj *)l)->link[1]; }
+/* an air loop's zone mixer (its demand mixer) */
 void *CSharp_OpenStudio_AirLoopHVAC_demandMixer(void *l) { return ((os_obj *)l)->link[1]; }
 void *CSharp_OpenStudio_AirLoopHVAC_zoneMixer(void *l) { return ((os_obj *)l)->link[1]; }
 
