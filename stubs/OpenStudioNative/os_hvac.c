@@ -201,12 +201,19 @@ static void init_two_nodes(os_obj *o)
   o->link[1] = node_new(o->owner);
 }
 
+/* a mechanical ventilation controller is made with demand controlled ventilation off */
+static void init_mechanical_ventilation(os_obj *o)
+{
+  os_set(o, "DemandControlledVentilation", os_vb(0));
+}
+
 const os_hook os_init_hooks[] = {
   { "Loop", init_loop },
   { "AirLoopHVAC", init_air_loop },
   { "Mixer", init_mixer },
   { "ZoneHVACComponent", init_two_nodes },
   { "AirLoopHVACOutdoorAirSystem", init_two_nodes },
+  { "ControllerMechanicalVentilation", init_mechanical_ventilation },
   { 0, 0 }
 };
 
