@@ -136,26 +136,6 @@ os_list *os_hvac_supply_components(os_obj *loop)
   return l;
 }
 
-static os_list *items_of(os_obj *o, const char *field, const char *cls)
-{
-  os_list *l = os_list_new();
-  os_value *all = os_get(o, field);
-  for (int i = 0; all && all->kind == OS_LIST && i < all->l->n; i++)
-    if (all->l->v[i].kind == OS_OBJ && os_isa(all->l->v[i].o, cls))
-      os_list_push(l, all->l->v[i]);
-  return l;
-}
-
-os_list *os_hvac_zones(os_obj *air_loop)
-{
-  return items_of(air_loop, "Zone", "ThermalZone");
-}
-
-os_list *os_hvac_terminals(os_obj *air_loop)
-{
-  return items_of(air_loop, "Terminal", "HVACComponent");
-}
-
 os_obj *os_hvac_zone_node(os_obj *zone, int which)
 {
   return zone->link[which];

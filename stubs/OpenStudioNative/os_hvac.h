@@ -11,8 +11,6 @@ os_obj *os_hvac_remove(os_obj *o);                 /* as ModelObject.remove (an 
                                                       disconnected): an IdfObjectVector of what was removed */
 os_list *os_hvac_supply_components(os_obj *loop);  /* a loop's supply components in flow order, nodes left out
                                                       (a new list of OS_OBJ) */
-os_list *os_hvac_zones(os_obj *air_loop);          /* the zones an air loop serves (a new list of OS_OBJ) */
-os_list *os_hvac_terminals(os_obj *air_loop);      /* the terminals on its zone branches (a new list of OS_OBJ) */
 os_obj *os_hvac_zone_node(os_obj *zone, int which);  /* a zone's air node (0) or return node (1) where made */
 os_obj *os_hvac_oa_node(os_obj *oa_system, int which); /* an outdoor air system's outdoor air (0) or relief (1)
                                                           node */
