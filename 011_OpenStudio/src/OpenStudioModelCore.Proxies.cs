@@ -1230,7 +1230,7 @@ public class GenericModelObjectVector : IDisposable {
   }
 }
 
-public class IdfExtensibleGroup : IDisposable {
+public partial class IdfExtensibleGroup : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 

@@ -2270,7 +2270,7 @@ public class HeatPumpWaterToWaterEquationFitCoolingVector : IDisposable {
   }
 }
 
-public class IdfObjectVector : IDisposable {
+public partial class IdfObjectVector : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 

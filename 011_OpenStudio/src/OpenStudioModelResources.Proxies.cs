@@ -3285,7 +3285,7 @@ public class OptionalScheduleConstant : IDisposable {
   }
 }
 
-public class OptionalString : IDisposable {
+public partial class OptionalString : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 

@@ -2945,7 +2945,7 @@ public class OptionalCurve : IDisposable {
   }
 }
 
-public class OptionalDouble : IDisposable {
+public partial class OptionalDouble : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 

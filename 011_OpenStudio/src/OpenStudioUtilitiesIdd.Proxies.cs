@@ -220,7 +220,7 @@ public class Generator : ParentObject {
   }
 }
 
-public class IddFieldVector : IDisposable {
+public partial class IddFieldVector : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -360,7 +360,7 @@ public class IddObjectTypeVector : IDisposable {
   }
 }
 
-public class IddObjectVector : IDisposable {
+public partial class IddObjectVector : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 

@@ -5,7 +5,7 @@ namespace OpenStudio {
 using System;
 using System.Runtime.InteropServices;
 
-public class IdfObject : IDisposable {
+public partial class IdfObject : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -117,7 +117,7 @@ public class IdfObjectWatcher : IDisposable {
   }
 }
 
-public class OptionalIdfFile : IDisposable {
+public partial class OptionalIdfFile : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 

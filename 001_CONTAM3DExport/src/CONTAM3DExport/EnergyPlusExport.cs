@@ -10,6 +10,8 @@ using System.Reflection;
 using System.Windows;
 using static CONTAM3DExport.EP_AHS;
 using Path = System.IO.Path;
+using Zone = ContamBase.nsIcons.Zone;
+using DateTime = System.DateTime;
 
 
 namespace CONTAM3DExport
