@@ -517,12 +517,18 @@ unsigned int CSharp_OpenStudio_IdfObject_setString(void *obj, unsigned int index
   return os_set_value_at(o, (int)index, value ? value : "");
 }
 
+/* value.ToString("R") as .NET Framework writes it: 15 significant digits, 17 when 15 don't read back */
 unsigned int CSharp_OpenStudio_IdfObject_setDouble(void *o, unsigned int index, double value)
 {
-  char *s = os_num_text(value);
-  unsigned int ok = CSharp_OpenStudio_IdfObject_setString(o, index, s);
-  free(s);
-  return ok;
+  char s[64], *e;
+  snprintf(s, sizeof s, "%.15g", value);
+  if (strtod(s, NULL) != value)
+    snprintf(s, sizeof s, "%.17g", value);
+  if ((e = strchr(s, 'e'))) {
+    int exp = atoi(e + 1);
+    sprintf(e, "E%c%02d", exp < 0 ? '-' : '+', exp < 0 ? -exp : exp);
+  }
+  return CSharp_OpenStudio_IdfObject_setString(o, index, s);
 }
 
 unsigned int CSharp_OpenStudio_IdfObject_setInt(void *o, unsigned int index, int value)

@@ -9,6 +9,7 @@ using System.Xml.Linq;
 using OpenStudio;
 using Xunit;
 using Path = System.IO.Path;
+using ZipFile = System.IO.Compression.ZipFile;
 
 namespace CONTAM3DExport.Tests
 {
