@@ -827,14 +827,19 @@ void *CSharp_OpenStudio_Workspace_toIdfFile(void *workspace)
   return f;
 }
 
+/* a model is written as OS:<class> records (os_translator.c) */
 unsigned int CSharp_OpenStudio_Workspace_save__SWIG_0(void *ws, void *path, unsigned int overwrite)
 {
+  if (os_isa(ws, "Model"))
+    return os_model_save(ws, ((os_obj *)path)->text, overwrite);
   return os_idf_save(CSharp_OpenStudio_Workspace_toIdfFile(ws), ((os_obj *)path)->text, overwrite);
 }
 
 unsigned int CSharp_OpenStudio_Workspace_save__SWIG_1(void *ws, void *path) { return CSharp_OpenStudio_Workspace_save__SWIG_0(ws, path, 0); }
 
 void *CSharp_OpenStudio_WorkspaceObject_idfObject(void *o) { return o; }
+
+void *CSharp_OpenStudio_WorkspaceObject_handle(void *o) { return CSharp_OpenStudio_IdfObject_handle(o); }
 
 /* Takes the object out of its workspace: the objects removed. */
 void *CSharp_OpenStudio_WorkspaceObject_remove(void *o)
@@ -843,6 +848,12 @@ void *CSharp_OpenStudio_WorkspaceObject_remove(void *o)
   if (os_remove(o))
     os_vec_push(v, o);
   return v;
+}
+
+/* a workspace object leaves its workspace; an object in none removes nothing */
+void *CSharp_OpenStudio_IdfObject_remove(void *o)
+{
+  return os_isa(o, "WorkspaceObject") ? CSharp_OpenStudio_WorkspaceObject_remove(o) : os_vec("IdfObjectVector");
 }
 
 /* ---- Path ---- */
