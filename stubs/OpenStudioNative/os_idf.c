@@ -457,13 +457,15 @@ char *CSharp_OpenStudio_IddFieldType_valueDescription(void *type) { return os_re
 
 /* ---- IdfObject (also the base of workspace and model objects) ---- */
 
+void *CSharp_OpenStudio_IdfObject_setName(void *o, const char *name);
+
 static os_obj *new_idf_object(os_obj *idd, int fast_name)
 {
   os_obj *o = os_idf_object(idd);
   if (fast_name) {
     char name[40];
     new_handle(name);
-    os_set_name(o, name);
+    CSharp_OpenStudio_IdfObject_setName(o, name);
   }
   return o;
 }
@@ -490,20 +492,34 @@ void *CSharp_OpenStudio_IdfObject_handle(void *obj)
   return uuid;
 }
 
-void *CSharp_OpenStudio_IdfObject_name__SWIG_1(void *o)
+/* The name field of the object's type: a type whose first field is "Name" (model objects, of the catch-all
+   "OS:Object", have none here; their own name is ModelObject's). */
+static int has_name_field(os_obj *o)
 {
-  return os_opt("OptionalString", os_has_name_field(o) ? os_vs(os_name(o)) : os_vnone());
+  return os_idd_nfields(idd_of(o)) > 0 && !strcmp(os_idd_field_name(o->idd, 0), "Name");
 }
 
-/* the name, or "" when the object has none */
+void *CSharp_OpenStudio_IdfObject_name__SWIG_1(void *o)
+{
+  const char *s = os_value_at(o, 0);
+  return os_opt("OptionalString", has_name_field(o) && s ? os_vs(s) : os_vnone());
+}
+
+/* the name, or "" when the object has none (a workspace or model object's own) */
 char *CSharp_OpenStudio_IdfObject_nameString__SWIG_0(void *o, unsigned int return_default) { return os_ret(os_name(o)); }
 
 char *CSharp_OpenStudio_IdfObject_nameString__SWIG_1(void *o) { return os_ret(os_name(o)); }
 
+char *CSharp_OpenStudio_WorkspaceObject_nameString(void *o) { return os_ret(os_name(o)); }
+
+unsigned int CSharp_OpenStudio_IdfObject_setString(void *obj, unsigned int index, const char *value);
+
 void *CSharp_OpenStudio_IdfObject_setName(void *o, const char *name)
 {
-  const char *set = os_set_name(o, name);
-  return os_opt("OptionalString", set ? os_vs(set) : os_vnone());
+  if (!has_name_field(o))
+    return os_opt("OptionalString", os_vnone());
+  CSharp_OpenStudio_IdfObject_setString(o, 0, name);
+  return os_opt("OptionalString", os_vs(name));
 }
 
 /* Sets field index, filling the fields before it with blanks; false past the last field of a type with fields and
