@@ -124,6 +124,23 @@ static os_obj *parse_idd(char *text)
   return file;
 }
 
+static char *read_text(const char *path)
+{
+  FILE *f = fopen(path, "rb");
+  if (!f)
+    return NULL;
+  fseek(f, 0, SEEK_END);
+  long n = ftell(f);
+  if (n < 0)
+    n = 0;
+  fseek(f, 0, SEEK_SET);
+  char *text = os_xalloc(n + 1);
+  if (fread(text, 1, n, f) != (size_t)n)
+    text[0] = 0;
+  fclose(f);
+  return text;
+}
+
 os_obj *os_idd_file(void)
 {
   if (energy_plus)
@@ -135,17 +152,7 @@ os_obj *os_idd_file(void)
     if (slash)
       snprintf(path, sizeof path, "%.*s/EnergyPlus.idd.txt", (int)(slash - info.dli_fname), info.dli_fname);
   }
-  char *text = NULL;
-  FILE *f = fopen(path, "rb");
-  if (f) {
-    fseek(f, 0, SEEK_END);
-    long n = ftell(f);
-    fseek(f, 0, SEEK_SET);
-    text = os_xalloc(n + 1);
-    if (fread(text, 1, n, f) != (size_t)n)
-      text[0] = 0;
-    fclose(f);
-  }
+  char *text = read_text(path);
   energy_plus = parse_idd(text ? text : os_strdup(""));
   return energy_plus;
 }
@@ -745,21 +752,6 @@ static os_obj *parse_idf(const char *input, os_obj *idd_file)
   int rest = *trim(p) != 0;
   free(text);
   return rest ? NULL : f;
-}
-
-static char *read_text(const char *path)
-{
-  FILE *f = fopen(path, "rb");
-  if (!f)
-    return NULL;
-  fseek(f, 0, SEEK_END);
-  long n = ftell(f);
-  fseek(f, 0, SEEK_SET);
-  char *text = os_xalloc(n + 1);
-  if (n < 0 || fread(text, 1, n, f) != (size_t)n)
-    text[0] = 0;
-  fclose(f);
-  return text;
 }
 
 /* Reads an input file; empty when it is missing or is not input text. */
