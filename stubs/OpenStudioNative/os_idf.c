@@ -710,12 +710,18 @@ unsigned int CSharp_OpenStudio_IdfFile_save__SWIG_0(void *f, void *path, unsigne
 
 unsigned int CSharp_OpenStudio_IdfFile_save__SWIG_1(void *f, void *path) { return os_idf_save(f, ((os_obj *)path)->text, 0); }
 
+/* comments and line ends become spaces: the text as one line */
 static void drop_comments(char *s)
 {
-  for (char *p = s; *p; p++)
+  for (char *p = s; *p; p++) {
     if (*p == '!')
       while (*p && *p != '\n')
         *p++ = ' ';
+    if (!*p)
+      break;
+    if (*p == '\n')
+      *p = ' ';
+  }
 }
 
 /* Objects end with ";", fields are separated by ",", "!" starts a comment to the end of the line; the first field
