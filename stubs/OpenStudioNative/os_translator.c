@@ -12,6 +12,7 @@
 #include <stdlib.h>
 #include <string.h>
 #include "os.h"
+#include "os_hvac.h"
 
 /* Model classes whose EnergyPlus type is not the class name with colons added. */
 static const char *const type_names[][2] = {
@@ -364,16 +365,7 @@ static os_obj *record_of(os_obj *o, const char *type, int model_layout)
   return record;
 }
 
-/* ---- the HVAC topology (os_hvac.c) ---- */
-
-/* The object offset places from the component on its loop side or branch; NULL past either end. */
-static os_obj *neighbour(const os_obj *c, int offset)
-{
-  if (!c->path)
-    return NULL;
-  int at = os_list_index(c->path, c) + offset;
-  return at >= 0 && at < c->path->n ? c->path->v[at].o : NULL;
-}
+/* ---- nodes and branches (the topology: os_hvac.c) ---- */
 
 static void set_node(os_obj *record, const char *field_key, os_obj *node)
 {
@@ -399,10 +391,10 @@ static os_obj *branch(os_obj *loop)
   push(record, "");
   free(name);
   int plant = is(loop, "PlantLoop");
-  os_list *components = plant ? os_items(loop, "SupplyBranch") : &loop->supply;
+  os_list *components = plant ? os_items(loop, "SupplyBranch") : os_hvac_supply_components(loop);
   for (int i = 0; i < components->n; i++) {
     os_obj *c = components->v[i].kind == OS_OBJ ? components->v[i].o : NULL;
-    if (!c || (!plant && is(c, "Node")))
+    if (!c)
       continue;
     char *type = energyplus_type(c);
     push(record, type);
@@ -413,8 +405,8 @@ static os_obj *branch(os_obj *loop)
       push(record, out);
       free(in), free(out);
     } else {
-      push(record, name_of(neighbour(c, -1)));
-      push(record, name_of(neighbour(c, 1)));
+      push(record, name_of(os_hvac_neighbour(c, -1)));
+      push(record, name_of(os_hvac_neighbour(c, 1)));
     }
     free(type);
   }
@@ -452,13 +444,6 @@ static void schedule_year(os_obj *year, os_obj *record)
     if (day > days[(month - 1) % 12])
       day = 1, month = month % 12 + 1;
   }
-}
-
-/* The zone's air node and return node where they have been made. */
-static void zone_nodes(os_obj *zone, os_obj *nodes[2])
-{
-  nodes[0] = zone->link[0];
-  nodes[1] = zone->link[1];
 }
 
 /* Moves into the record what EnergyPlus keeps in it and the model keeps elsewhere, and adds the objects EnergyPlus
@@ -515,8 +500,7 @@ static void energyplus_layout(os_obj *o, os_obj *record, os_obj *workspace)
       free(name);
     }
     os_list *equipment = get_list(o, "Equipment");
-    os_obj *nodes[2];
-    zone_nodes(o, nodes);
+    os_obj *nodes[2] = {os_hvac_zone_node(o, 0), os_hvac_zone_node(o, 1)};
     int count = 0;
     for (int i = 0; equipment && i < equipment->n; i++)
       if (equipment->v[i].kind == OS_OBJ && equipment->v[i].o->handle[0])
@@ -541,10 +525,10 @@ static void energyplus_layout(os_obj *o, os_obj *record, os_obj *workspace)
       free(list);
     }
   } else if (is(o, "AirLoopHVACOutdoorAirSystem")) {
-    const char *outdoor_air = name_of(o->link[0]);
+    const char *outdoor_air = name_of(os_hvac_oa_node(o, 0));
     char *name = cat(name_of(o), " Mixer");
-    os_workspace_add(workspace, FIELDS("OutdoorAir:Mixer", name, name_of(neighbour(o, 1)), outdoor_air,
-                                       name_of(o->link[1]), name_of(neighbour(o, -1))));
+    os_workspace_add(workspace, FIELDS("OutdoorAir:Mixer", name, name_of(os_hvac_neighbour(o, 1)), outdoor_air,
+                                       name_of(os_hvac_oa_node(o, 1)), name_of(os_hvac_neighbour(o, -1))));
     os_workspace_add(workspace, FIELDS("OutdoorAir:NodeList", outdoor_air));
     free(name);
   }
@@ -564,8 +548,8 @@ os_obj *os_translate_model(os_obj *model)
     free(type);
     energyplus_layout(o, record, workspace);
     if (o->path) {
-      set_node(record, "inletnodename", neighbour(o, -1));
-      set_node(record, "outletnodename", neighbour(o, 1));
+      set_node(record, "inletnodename", os_hvac_neighbour(o, -1));
+      set_node(record, "outletnodename", os_hvac_neighbour(o, 1));
     }
     os_workspace_add(workspace, record);
   }
