@@ -268,13 +268,25 @@ static int field_index(const os_obj *idd, const char *field)
 
 static os_obj *idd_of(const char *type) { return os_idd_object(type); }
 
+/* How many of the type's last fields repeat as one extensible group (0 when none): past its last field the
+   dictionary names the fields of the group again, so the first repeat names the group's first field. */
+static int extensible_size(const os_obj *idd)
+{
+  int n = os_idd_nfields(idd);
+  const char *repeat = n > 0 ? os_idd_field_name(idd, n) : NULL;
+  for (int i = n - 1; repeat && i >= 0; i--)
+    if (os_idd_field_name(idd, i) == repeat)
+      return n - i;
+  return 0;
+}
+
 static void push(os_obj *record, const char *s) { os_list_push(&record->values, os_vs(s)); }
 
 /* IdfObject.setString: fills the fields before it with blanks; false past the type's last field. */
 static int set_string(os_obj *record, int index, const char *s)
 {
   int n = os_idd_nfields(record->idd);
-  if (index < 0 || (index >= n && os_idd_extensible_size(record->idd) == 0 && n > 0))
+  if (index < 0 || (index >= n && extensible_size(record->idd) == 0 && n > 0))
     return 0;
   return os_set_value_at(record, index, s);
 }
@@ -325,7 +337,7 @@ static os_obj *record_of(os_obj *o, const char *type, int model_layout)
     push(record, o->handle);
   push(record, name_of(o));
   if (known)
-    while (record->values.n < n - os_idd_extensible_size(idd))
+    while (record->values.n < n - extensible_size(idd))
       push(record, "");
   os_list repeats = {0, 0, 0};
   for (int f = 0; f < o->nfields; f++) {
@@ -353,7 +365,7 @@ static os_obj *record_of(os_obj *o, const char *type, int model_layout)
     }
     free(values.v);
   }
-  if (!known || os_idd_extensible_size(idd) > 0)
+  if (!known || extensible_size(idd) > 0)
     for (int i = 0; i < repeats.n; i++)
       push(record, repeats.v[i].s);
   free(repeats.v);
