@@ -124,19 +124,62 @@ static os_list *get_list(os_obj *o, const char *field)
   return v && v->kind == OS_LIST ? v->l : NULL;
 }
 
+/* d in C#'s "G" layout with prec significant digits, rounded half away from zero on its exact decimal value (as
+   Mono rounds; glibc's printf rounds half to even): fixed, or d.dddE+XX when the exponent is prec or more or
+   below -4. */
+static char *g_text(double d, int prec)
+{
+  char exact[64], digits[24], out[64];
+  if (d == 0)
+    return os_strdup("0");
+  snprintf(exact, sizeof exact, "%.40e", d < 0 ? -d : d); /* glibc writes the exact value's digits */
+  int exp = atoi(strchr(exact, 'e') + 1);
+  digits[0] = exact[0];
+  memcpy(digits + 1, exact + 2, prec - 1);
+  int up = exact[prec + 1] >= '5', n = prec;
+  for (int i = prec - 1; up && i >= 0; i--)
+    if (digits[i] == '9')
+      digits[i] = '0';
+    else
+      digits[i]++, up = 0;
+  if (up) { /* 9.99... rounded to 10 */
+    memmove(digits + 1, digits, prec - 1);
+    digits[0] = '1';
+    exp++;
+  }
+  while (n > 1 && digits[n - 1] == '0')
+    n--;
+  digits[n] = 0;
+  char *p = out;
+  if (d < 0)
+    *p++ = '-';
+  if (exp >= prec || exp < -4)
+    sprintf(p, "%c%s%sE%c%02d", digits[0], n > 1 ? "." : "", digits + 1, exp < 0 ? '-' : '+', exp < 0 ? -exp : exp);
+  else if (exp < 0) {
+    p += sprintf(p, "0.");
+    for (int i = exp + 1; i < 0; i++)
+      *p++ = '0';
+    strcpy(p, digits);
+  } else {
+    for (int i = 0; i < n || i <= exp; i++) {
+      if (i == exp + 1)
+        *p++ = '.';
+      *p++ = i < n ? digits[i] : '0';
+    }
+    *p = 0;
+  }
+  return os_strdup(out);
+}
+
 /* A number as C# writes it: "R" (15 digits when they read back, else 17), or the default (15 digits). */
 static char *num_text(double d, int roundtrip)
 {
-  char buf[64];
-  if (d == 0)
-    return os_strdup("0");
-  snprintf(buf, sizeof buf, "%.15g", d);
-  if (roundtrip && strtod(buf, NULL) != d)
-    snprintf(buf, sizeof buf, "%.17g", d);
-  char *e = strchr(buf, 'e');
-  if (e)
-    *e = 'E';
-  return os_strdup(buf);
+  char *s = g_text(d, 15);
+  if (roundtrip && strtod(s, NULL) != d) {
+    free(s);
+    s = g_text(d, 17);
+  }
+  return s;
 }
 
 /* A value as EnergyPlus text (EnergyPlusForwardTranslator.Text). */
