@@ -102,10 +102,13 @@ static char *cat(const char *a, const char *b)
   return s;
 }
 
+/* A model object: a handle, no dictionary type, values [handle, name ...] (a model has no values). */
+static int is_model_object(const os_obj *o) { return o && o->handle[0] && !o->idd && o->values.n >= 2; }
+
 /* A model object's name (values[1]); another object's as os_name gives it. */
 static const char *name_of(const os_obj *o)
 {
-  if (o && o->handle[0] && !o->idd && o->values.n >= 2)
+  if (is_model_object(o))
     return o->values.v[1].s ? o->values.v[1].s : "";
   return os_name(o);
 }
@@ -195,7 +198,7 @@ static char *text(os_value v)
   case OS_LIST: return os_strdup("System.Object[]");
   }
   os_obj *o = v.o;
-  if (o->handle[0])
+  if (is_model_object(o))
     return os_strdup(name_of(o));
   if (!strcmp(o->cls, "OptionalModelObject"))
     return os_strdup(o->opt.kind == OS_OBJ ? name_of(o->opt.o) : "");
@@ -558,14 +561,14 @@ static void energyplus_layout(os_obj *o, os_obj *record, os_obj *workspace)
     os_obj *nodes[2] = {os_hvac_zone_node(o, 0), os_hvac_zone_node(o, 1)};
     int count = 0;
     for (int i = 0; equipment && i < equipment->n; i++)
-      if (equipment->v[i].kind == OS_OBJ && equipment->v[i].o->handle[0])
+      if (equipment->v[i].kind == OS_OBJ && is_model_object(equipment->v[i].o))
         count++;
     if (count > 0 || nodes[0] || nodes[1]) {
       char *list = cat(zone, " Equipment");
       os_obj *record_list = FIELDS("ZoneHVAC:EquipmentList", list, "SequentialLoad");
       for (int i = 0, k = 0; equipment && i < equipment->n; i++) {
         os_obj *e = equipment->v[i].kind == OS_OBJ ? equipment->v[i].o : NULL;
-        if (!e || !e->handle[0])
+        if (!is_model_object(e))
           continue;
         char *type = energyplus_type(e), *order = int_text(++k);
         push(record_list, type);
