@@ -27,9 +27,6 @@ namespace ValteNo.Calculations.Tests
 
         public void Dispose()
         {
-            var keep = Path.Combine(Environment.GetEnvironmentVariable("KEEP_DIR") ?? "/tmp/i22ft_ref", Path.GetFileName(folder));
-            Directory.CreateDirectory(keep);
-            foreach (var f in Directory.GetFiles(folder)) File.Copy(f, Path.Combine(keep, Path.GetFileName(f)));
             Directory.Delete(folder, true);
         }
 
