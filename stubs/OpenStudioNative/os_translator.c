@@ -135,6 +135,8 @@ static char *g_text(double d, int prec)
   char exact[64], digits[24], out[64];
   if (d == 0)
     return os_strdup("0");
+  if (d != d || d - d != 0) /* NaN, infinities: the invariant culture's symbols */
+    return os_strdup(d != d ? "NaN" : d > 0 ? "Infinity" : "-Infinity");
   snprintf(exact, sizeof exact, "%.40e", d < 0 ? -d : d); /* glibc writes the exact value's digits */
   int exp = atoi(strchr(exact, 'e') + 1);
   digits[0] = exact[0];
