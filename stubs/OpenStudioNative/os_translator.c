@@ -113,8 +113,6 @@ static const char *name_of(const os_obj *o)
   return os_name(o);
 }
 
-static os_value *get(os_obj *o, const char *field) { return os_get(o, field); }
-
 static os_obj *get_obj(os_obj *o, const char *field)
 {
   os_value *v = os_get(o, field);
@@ -536,12 +534,12 @@ static void energyplus_layout(os_obj *o, os_obj *record, os_obj *workspace)
       free(type);
     }
   } else if (is(o, "SpaceInfiltrationDesignFlowRate")) {
-    os_value *space = get(o, "Space");
+    os_value *space = os_get(o, "Space");
     char *s = text(space ? *space : os_vnone());
     set_string(record, 1, s);
     free(s);
-    set_string(record, 3, get(o, "AirChangesperHour") ? "AirChanges/Hour"
-                          : get(o, "FlowperExteriorWallArea") ? "Flow/ExteriorWallArea" : "Flow/Zone");
+    set_string(record, 3, os_get(o, "AirChangesperHour") ? "AirChanges/Hour"
+                          : os_get(o, "FlowperExteriorWallArea") ? "Flow/ExteriorWallArea" : "Flow/Zone");
   } else if (is(o, "SizingZone")) {
     for (int i = 0; o->owner && i < o->owner->items.n; i++) {
       os_obj *zone = o->owner->items.v[i].o;
