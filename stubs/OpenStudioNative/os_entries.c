@@ -6,6 +6,7 @@
    folder is left out the next time it is generated. */
 #define _GNU_SOURCE
 #include <stdarg.h>
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <strings.h>
@@ -18,6 +19,7 @@ static os_list *os_tuple(int n, ...) __attribute__((unused));
 static os_list *os_tuple_of(void *vec) __attribute__((unused));
 static const char *os_new_handle(void) __attribute__((unused));
 static int os_month_number(const char *s) __attribute__((unused));
+static char *os_g15(double d) __attribute__((unused));
 
 /* new object[] { a, b, ... } */
 static os_list *os_tuple(int n, ...)
@@ -46,6 +48,22 @@ static const char *os_new_handle(void)
   static char h[40];
   os_make_handle(h);
   return h;
+}
+
+/* C#'s double.ToString() ("G": 15 significant digits, E+XX exponents) */
+static char *os_g15(double d)
+{
+  char buf[64], out[96];
+  if (d != d || d > 1.7976931348623157e308 || d < -1.7976931348623157e308)
+    return os_num_text(d);
+  snprintf(buf, sizeof buf, "%.15g", d);
+  char *e = strchr(buf, 'e');
+  if (!e)
+    return os_strdup(buf);
+  int exp = atoi(e + 1);
+  *e = 0;
+  snprintf(out, sizeof out, "%sE%c%02d", buf, exp < 0 ? '-' : '+', exp < 0 ? -exp : exp);
+  return os_strdup(out);
 }
 
 static int os_month_number(const char *s)
@@ -4687,13 +4705,6 @@ OS_GENERATED unsigned int CSharp_OpenStudio_IdfObjectVector_size(void * a0)
   return v->items.n;
 }
 
-/* unmapped: no stand-in method IdfObject.remove(0) */
-OS_GENERATED void *CSharp_OpenStudio_IdfObject_remove(void * a0)
-{
-  (void)a0;
-  return NULL;
-}
-
 OS_GENERATED void *CSharp_OpenStudio_IdfObject_to_FoundationKiva(void * a0)
 {
   os_obj *o = a0;
@@ -4779,13 +4790,6 @@ OS_GENERATED unsigned int CSharp_OpenStudio_Lights_setSchedule(void * a0, void *
 OS_GENERATED void *CSharp_OpenStudio_Loop_SWIGUpcast(void * a0)
 {
   return a0;
-}
-
-/* unmapped: no stand-in method Loop.demandMixer(0) */
-OS_GENERATED void *CSharp_OpenStudio_Loop_demandMixer(void * a0)
-{
-  (void)a0;
-  return NULL;
 }
 
 OS_GENERATED void *CSharp_OpenStudio_MasslessOpaqueMaterial_SWIGUpcast(void * a0)
@@ -4901,7 +4905,6 @@ OS_GENERATED void CSharp_OpenStudio_Model_addVersionObjectSwigExplicitModel(void
   (void)a0;
 }
 
-/* unmapped: no stand-in method Model.SwigDirectorConnect(1) */
 OS_GENERATED void CSharp_OpenStudio_Model_director_connect(void * a0, void * a1)
 {
   (void)a0;
@@ -4989,7 +4992,7 @@ OS_GENERATED double CSharp_OpenStudio_OptionalDouble___ref__(void * a0)
 OS_GENERATED char *CSharp_OpenStudio_OptionalDouble___str__(void * a0)
 {
   os_obj *o = a0;
-  char *s = os_vtext(o->opt), *r = os_ret(s);
+  char *s = o->opt.kind == OS_NONE ? os_strdup("") : os_g15(os_vdouble(o->opt)), *r = os_ret(s);
   free(s);
   return r;
 }
@@ -7706,12 +7709,10 @@ OS_GENERATED void *CSharp_OpenStudio_WorkspaceObject_SWIGUpcast(void * a0)
   return a0;
 }
 
-OS_GENERATED void *CSharp_OpenStudio_WorkspaceObject_handle(void * a0)
+OS_GENERATED char *CSharp_OpenStudio_WorkspaceObject_nameString(void * a0)
 {
   os_obj *o = a0;
-  os_obj *u = os_alloc("UUID");
-  u->text = os_strdup(o->handle);
-  return u;
+  return os_ret(os_name(o));
 }
 
 OS_GENERATED void *CSharp_OpenStudio_ZoneAirContaminantBalance_SWIGUpcast(void * a0)
@@ -10314,3 +10315,13 @@ OS_GENERATED void *CSharp_OpenStudio_new_ZoneHVACWaterToAirHeatPump__SWIG_0(void
   os_set(o, "SupplementalHeatingCoil", os_vo(a5));
   return o;
 }
+
+static void ctor_ControllerMechanicalVentilation(os_obj *o)
+{
+  os_set(o, "DemandControlledVentilation", os_vb(0));
+}
+
+/* the stand-in's (Model) constructors' own field statements, run by os_new */
+const os_hook os_ctor_hooks[] = {
+  {"ControllerMechanicalVentilation", ctor_ControllerMechanicalVentilation},
+  {0, 0}};
