@@ -124,6 +124,23 @@ static os_obj *parse_idd(char *text)
   return file;
 }
 
+static char *read_text(const char *path)
+{
+  FILE *f = fopen(path, "rb");
+  if (!f)
+    return NULL;
+  fseek(f, 0, SEEK_END);
+  long n = ftell(f);
+  if (n < 0)
+    n = 0;
+  fseek(f, 0, SEEK_SET);
+  char *text = os_xalloc(n + 1);
+  if (fread(text, 1, n, f) != (size_t)n)
+    text[0] = 0;
+  fclose(f);
+  return text;
+}
+
 os_obj *os_idd_file(void)
 {
   if (energy_plus)
@@ -135,17 +152,7 @@ os_obj *os_idd_file(void)
     if (slash)
       snprintf(path, sizeof path, "%.*s/EnergyPlus.idd.txt", (int)(slash - info.dli_fname), info.dli_fname);
   }
-  char *text = NULL;
-  FILE *f = fopen(path, "rb");
-  if (f) {
-    fseek(f, 0, SEEK_END);
-    long n = ftell(f);
-    fseek(f, 0, SEEK_SET);
-    text = os_xalloc(n + 1);
-    if (fread(text, 1, n, f) != (size_t)n)
-      text[0] = 0;
-    fclose(f);
-  }
+  char *text = read_text(path);
   energy_plus = parse_idd(text ? text : os_strdup(""));
   return energy_plus;
 }
@@ -457,13 +464,15 @@ char *CSharp_OpenStudio_IddFieldType_valueDescription(void *type) { return os_re
 
 /* ---- IdfObject (also the base of workspace and model objects) ---- */
 
+void *CSharp_OpenStudio_IdfObject_setName(void *o, const char *name);
+
 static os_obj *new_idf_object(os_obj *idd, int fast_name)
 {
   os_obj *o = os_idf_object(idd);
   if (fast_name) {
     char name[40];
     new_handle(name);
-    os_set_name(o, name);
+    CSharp_OpenStudio_IdfObject_setName(o, name);
   }
   return o;
 }
@@ -490,20 +499,34 @@ void *CSharp_OpenStudio_IdfObject_handle(void *obj)
   return uuid;
 }
 
-void *CSharp_OpenStudio_IdfObject_name__SWIG_1(void *o)
+/* The name field of the object's type: a type whose first field is "Name" (model objects, of the catch-all
+   "OS:Object", have none here; their own name is ModelObject's). */
+static int has_name_field(os_obj *o)
 {
-  return os_opt("OptionalString", os_has_name_field(o) ? os_vs(os_name(o)) : os_vnone());
+  return os_idd_nfields(idd_of(o)) > 0 && !strcmp(os_idd_field_name(o->idd, 0), "Name");
 }
 
-/* the name, or "" when the object has none */
+void *CSharp_OpenStudio_IdfObject_name__SWIG_1(void *o)
+{
+  const char *s = os_value_at(o, 0);
+  return os_opt("OptionalString", has_name_field(o) && s ? os_vs(s) : os_vnone());
+}
+
+/* the name, or "" when the object has none (a workspace or model object's own) */
 char *CSharp_OpenStudio_IdfObject_nameString__SWIG_0(void *o, unsigned int return_default) { return os_ret(os_name(o)); }
 
 char *CSharp_OpenStudio_IdfObject_nameString__SWIG_1(void *o) { return os_ret(os_name(o)); }
 
+char *CSharp_OpenStudio_WorkspaceObject_nameString(void *o) { return os_ret(os_name(o)); }
+
+unsigned int CSharp_OpenStudio_IdfObject_setString(void *obj, unsigned int index, const char *value);
+
 void *CSharp_OpenStudio_IdfObject_setName(void *o, const char *name)
 {
-  const char *set = os_set_name(o, name);
-  return os_opt("OptionalString", set ? os_vs(set) : os_vnone());
+  if (!has_name_field(o))
+    return os_opt("OptionalString", os_vnone());
+  CSharp_OpenStudio_IdfObject_setString(o, 0, name);
+  return os_opt("OptionalString", os_vs(name));
 }
 
 /* Sets field index, filling the fields before it with blanks; false past the last field of a type with fields and
@@ -687,12 +710,18 @@ unsigned int CSharp_OpenStudio_IdfFile_save__SWIG_0(void *f, void *path, unsigne
 
 unsigned int CSharp_OpenStudio_IdfFile_save__SWIG_1(void *f, void *path) { return os_idf_save(f, ((os_obj *)path)->text, 0); }
 
+/* comments and line ends become spaces: the text as one line */
 static void drop_comments(char *s)
 {
-  for (char *p = s; *p; p++)
+  for (char *p = s; *p; p++) {
     if (*p == '!')
       while (*p && *p != '\n')
         *p++ = ' ';
+    if (!*p)
+      break;
+    if (*p == '\n')
+      *p = ' ';
+  }
 }
 
 /* Objects end with ";", fields are separated by ",", "!" starts a comment to the end of the line; the first field
@@ -729,21 +758,6 @@ static os_obj *parse_idf(const char *input, os_obj *idd_file)
   int rest = *trim(p) != 0;
   free(text);
   return rest ? NULL : f;
-}
-
-static char *read_text(const char *path)
-{
-  FILE *f = fopen(path, "rb");
-  if (!f)
-    return NULL;
-  fseek(f, 0, SEEK_END);
-  long n = ftell(f);
-  fseek(f, 0, SEEK_SET);
-  char *text = os_xalloc(n + 1);
-  if (n < 0 || fread(text, 1, n, f) != (size_t)n)
-    text[0] = 0;
-  fclose(f);
-  return text;
 }
 
 /* Reads an input file; empty when it is missing or is not input text. */
