@@ -102,8 +102,8 @@ static char *cat(const char *a, const char *b)
   return s;
 }
 
-/* A model object: a handle, no dictionary type, values [handle, name ...] (a model has no values). */
-static int is_model_object(const os_obj *o) { return o && o->handle[0] && !o->idd && o->values.n >= 2; }
+/* A model object: values [handle, name ...], of a class derived from ModelObject. */
+static int is_model_object(const os_obj *o) { return o && o->values.n >= 2 && os_isa(o, "ModelObject"); }
 
 /* A model object's name (values[1]); another object's as os_name gives it. */
 static const char *name_of(const os_obj *o)
