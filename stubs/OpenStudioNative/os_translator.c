@@ -62,37 +62,9 @@ static const char *const words[] = {
   "CoolingTower", "FluidCooler", "Boiler", "Chiller", "Pump", "District", "OutdoorAirSystem", "UnitarySystem",
   "HeatExchanger", "AirToAir", "EvaporativeCooler", "Daylighting", "PlantLoop", "Sizing", "Table", "Lookup", 0};
 
-/* The model classes the translator tells apart, and the stand-in's classes derived from them ({class, base}). */
-static const char *const kinds[][2] = {
-  {"AirLoopHVACZoneMixer", "Mixer"},
-  {"AirLoopHVACZoneSplitter", "Splitter"},
-  {"ElectricEquipmentDefinition", "SpaceLoadDefinition"},
-  {"LightsDefinition", "SpaceLoadDefinition"},
-  {"OtherEquipmentDefinition", "SpaceLoadDefinition"},
-  {"PeopleDefinition", "SpaceLoadDefinition"},
-  {"ElectricEquipment", "SpaceLoadInstance"},
-  {"Lights", "SpaceLoadInstance"},
-  {"OtherEquipment", "SpaceLoadInstance"},
-  {"People", "SpaceLoadInstance"},
-  {"AirLoopHVAC", "Loop"},
-  {"PlantLoop", "Loop"},
-  {0, 0}};
-
 /* The fields whose setters keep a group of values (new object[] {...}) rather than a list. */
 static const char *const tuple_fields[] = {"DesignLevelCalculationMethod", "StartDate", "EndDate", "CoolingPriority",
                                            "HeatingPriority", 0};
-
-static int is(const os_obj *o, const char *cls)
-{
-  if (!o)
-    return 0;
-  if (!strcmp(o->cls, cls))
-    return 1;
-  for (int i = 0; kinds[i][0]; i++)
-    if (!strcmp(kinds[i][0], o->cls) && !strcmp(kinds[i][1], cls))
-      return 1;
-  return 0;
-}
 
 static char *cat(const char *a, const char *b)
 {
@@ -448,7 +420,7 @@ static os_obj *branch(os_obj *loop)
   push(record, name);
   push(record, "");
   free(name);
-  int plant = is(loop, "PlantLoop");
+  int plant = os_isa(loop, "PlantLoop");
   os_list *components = plant ? os_items(loop, "SupplyBranch") : os_hvac_supply_components(loop);
   for (int i = 0; i < components->n; i++) {
     os_obj *c = components->v[i].kind == OS_OBJ ? components->v[i].o : NULL;
@@ -508,7 +480,7 @@ static void schedule_year(os_obj *year, os_obj *record)
    reads a zone's thermostat, equipment and nodes and an outdoor air system's nodes from. */
 static void energyplus_layout(os_obj *o, os_obj *record, os_obj *workspace)
 {
-  if (is(o, "Construction")) {
+  if (os_isa(o, "Construction")) {
     os_list *layers = get_list(o, "OpaqueMaterials");
     if (!layers)
       layers = get_list(o, "FenestrationMaterials");
@@ -517,15 +489,15 @@ static void energyplus_layout(os_obj *o, os_obj *record, os_obj *workspace)
       set_string(record, i + 1, s);
       free(s);
     }
-  } else if (is(o, "ScheduleYear"))
+  } else if (os_isa(o, "ScheduleYear"))
     schedule_year(o, record);
-  else if (is(o, "Surface")) {
-    os_obj *space = get_obj(o, "Space"), *zone = space && is(space, "Space") ? get_obj(space, "ThermalZone") : NULL;
-    if (zone && is(zone, "ThermalZone"))
+  else if (os_isa(o, "Surface")) {
+    os_obj *space = get_obj(o, "Space"), *zone = space && os_isa(space, "Space") ? get_obj(space, "ThermalZone") : NULL;
+    if (zone && os_isa(zone, "ThermalZone"))
       set_string(record, field_index(record->idd, "Zone Name"), name_of(zone));
-  } else if (is(o, "SpaceLoadInstance")) {
+  } else if (os_isa(o, "SpaceLoadInstance")) {
     os_obj *definition = get_obj(o, "Definition");
-    if (definition && is(definition, "SpaceLoadDefinition")) {
+    if (definition && os_isa(definition, "SpaceLoadDefinition")) {
       char *type = energyplus_type(o);
       os_obj *defined = record_of(definition, type, 0);
       for (int i = 1; i < defined->values.n; i++)
@@ -533,25 +505,25 @@ static void energyplus_layout(os_obj *o, os_obj *record, os_obj *workspace)
           set_string(record, i, os_value_at(defined, i));
       free(type);
     }
-  } else if (is(o, "SpaceInfiltrationDesignFlowRate")) {
+  } else if (os_isa(o, "SpaceInfiltrationDesignFlowRate")) {
     os_value *space = os_get(o, "Space");
     char *s = text(space ? *space : os_vnone());
     set_string(record, 1, s);
     free(s);
     set_string(record, 3, os_get(o, "AirChangesperHour") ? "AirChanges/Hour"
                           : os_get(o, "FlowperExteriorWallArea") ? "Flow/ExteriorWallArea" : "Flow/Zone");
-  } else if (is(o, "SizingZone")) {
+  } else if (os_isa(o, "SizingZone")) {
     for (int i = 0; o->owner && i < o->owner->items.n; i++) {
       os_obj *zone = o->owner->items.v[i].o;
-      if (is(zone, "ThermalZone") && get_obj(zone, "SizingZone") == o) {
+      if (os_isa(zone, "ThermalZone") && get_obj(zone, "SizingZone") == o) {
         os_set_value_at(record, 0, name_of(zone));
         break;
       }
     }
-  } else if (is(o, "ThermalZone")) {
+  } else if (os_isa(o, "ThermalZone")) {
     const char *zone = name_of(o);
     os_obj *thermostat = get_obj(o, "Thermostat");
-    if (thermostat && is(thermostat, "ThermostatSetpointDualSetpoint")) {
+    if (thermostat && os_isa(thermostat, "ThermostatSetpointDualSetpoint")) {
       char *name = cat(zone, " Thermostat");
       os_workspace_add(workspace, FIELDS("ZoneControl:Thermostat", name, zone, "", "ThermostatSetpoint:DualSetpoint",
                                          name_of(thermostat)));
@@ -582,7 +554,7 @@ static void energyplus_layout(os_obj *o, os_obj *record, os_obj *workspace)
                                          name_of(nodes[1])));
       free(list);
     }
-  } else if (is(o, "AirLoopHVACOutdoorAirSystem")) {
+  } else if (os_isa(o, "AirLoopHVACOutdoorAirSystem")) {
     const char *outdoor_air = name_of(os_hvac_oa_node(o, 0));
     char *name = cat(name_of(o), " Mixer");
     os_workspace_add(workspace, FIELDS("OutdoorAir:Mixer", name, name_of(os_hvac_neighbour(o, 1)), outdoor_air,
@@ -598,8 +570,8 @@ os_obj *os_translate_model(os_obj *model)
   os_obj *workspace = os_workspace_new();
   for (int i = 0; i < model->items.n; i++) {
     os_obj *o = model->items.v[i].o;
-    if (!o || is(o, "Node") || is(o, "AvailabilityManager") || is(o, "Mixer") || is(o, "Splitter") ||
-        is(o, "ShadingSurfaceGroup") || is(o, "SpaceLoadDefinition"))
+    if (!o || os_isa(o, "Node") || os_isa(o, "AvailabilityManager") || os_isa(o, "Mixer") || os_isa(o, "Splitter") ||
+        os_isa(o, "ShadingSurfaceGroup") || os_isa(o, "SpaceLoadDefinition"))
       continue;
     char *type = energyplus_type(o);
     os_obj *record = record_of(o, type, 0);
@@ -612,7 +584,7 @@ os_obj *os_translate_model(os_obj *model)
     os_workspace_add(workspace, record);
   }
   for (int i = 0; i < model->items.n; i++)
-    if (is(model->items.v[i].o, "Loop"))
+    if (os_isa(model->items.v[i].o, "Loop"))
       os_workspace_add(workspace, branch(model->items.v[i].o));
   return workspace;
 }
