@@ -183,16 +183,8 @@ static char *text(os_value v)
     free(x), free(y), free(z);
     return os_strdup(buf);
   }
-  if (!strcmp(o->cls, "Date")) {
-    snprintf(buf, sizeof buf, "%d/%d", (int)o->num[0], (int)o->num[1]);
-    return os_strdup(buf);
-  }
-  if (!strcmp(o->cls, "Time")) {
-    snprintf(buf, sizeof buf, "%02d:%02d", (int)o->num[0] * 24 + (int)o->num[1], (int)o->num[2]);
-    return os_strdup(buf);
-  }
-  if (o->text)
-    return os_strdup(o->text);
+  if (!strcmp(o->cls, "Date") || !strcmp(o->cls, "Time") || o->text) /* "m/d", "hh:mm", a UUID's or path's text */
+    return os_vtext(v);
   return cat("OpenStudio.", o->cls);
 }
 
