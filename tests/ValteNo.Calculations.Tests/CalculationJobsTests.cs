@@ -49,7 +49,7 @@ namespace ValteNo.Calculations.Tests
         [Theory]
         [InlineData(AS_SystemTypes.ST_VAV, false)]
         [InlineData(AS_SystemTypes.ST_CAV_SINGLE_ZONE, false)]
-        [InlineData(AS_SystemTypes.ST_VVT, false, Skip = "AirflowSizer.FindMaxCFM has no case for the VVT default's terminal, STT_SUPPLY_TERM_VVT")]
+        [InlineData(AS_SystemTypes.ST_VVT, false)]
         [InlineData(AS_SystemTypes.ST_MAKEUP_AIR_DOAS, false, Skip = "AirflowSizer_SumOfSpaces_MakeupAirDOAS reads VentDesignConditions.Min_T_Driven, which nothing sets")]
         [InlineData(AS_SystemTypes.ST_CAV_SINGLE_ZONE, true)]
         public void AirSystemRun_TranslatesTheSystemsAirLoop(AS_SystemTypes type, bool rooftop)

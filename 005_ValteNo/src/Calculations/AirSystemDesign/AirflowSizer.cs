@@ -1093,6 +1093,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                      }
                      case AS_SupplyTerminalTypes.NoInducSngl:
                      case AS_SupplyTerminalTypes.Occupant:
+                     case AS_SupplyTerminalTypes.STT_SUPPLY_TERM_VVT:
                      {
                         zoneMaxAirflow = load / ( htgtemp - termTemp ) / Parameters.DesignResults.Site.RhoCpK;
                         break;

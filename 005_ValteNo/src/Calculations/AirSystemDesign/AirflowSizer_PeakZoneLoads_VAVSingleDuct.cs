@@ -126,6 +126,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         break;
 
                     case AS_SupplyTerminalTypes.STT_VAV_BOX:
+                    case AS_SupplyTerminalTypes.STT_SUPPLY_TERM_VVT:
                     case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM:
                     case AS_SupplyTerminalTypes.AHU_PSZ:
                         // many of the optional and required equations are the same for all of them

@@ -116,6 +116,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         Results.TermFanCFM[zoneId] = Math.Max(Results.TermFanCFM[zoneId], 1);
                         break;
                     case AS_SupplyTerminalTypes.STT_VAV_BOX:
+                    case AS_SupplyTerminalTypes.STT_SUPPLY_TERM_VVT:
                     case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM:
                     case AS_SupplyTerminalTypes.VAV_FanPoweredBox:
                         // S_227/S_360
