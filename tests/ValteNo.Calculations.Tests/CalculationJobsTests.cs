@@ -8,6 +8,7 @@ using ValteNo.Project;
 using ValteNo.Project.AirSystems;
 using Telvovel.eDesign.Plants.Configuration.Plants;
 using Telvovel.eDesign.Plants.Inputs.Plants;
+using Telvovel.eDesign.UnitsOfMeasure;
 using Xunit;
 
 namespace ValteNo.Calculations.Tests
@@ -43,18 +44,23 @@ namespace ValteNo.Calculations.Tests
 
         /// <summary>
         /// Air system design and energy: the system made by the program's defaults for its type (the packaged rooftop
-        /// is the single-zone system with rooftop equipment and air-cooled DX cooling) is translated to an IDF holding
-        /// its air loop; no step stops at a name the project data never holds.
+        /// is the single-zone system with rooftop equipment and air-cooled DX cooling), serving a space that needs outdoor
+        /// air (all a make-up air DOAS supplies), is translated to an IDF holding its air loop; no step stops at a name the
+        /// project data never holds.
         /// </summary>
         [Theory]
         [InlineData(AS_SystemTypes.ST_VAV, false)]
         [InlineData(AS_SystemTypes.ST_CAV_SINGLE_ZONE, false)]
         [InlineData(AS_SystemTypes.ST_VVT, false)]
-        [InlineData(AS_SystemTypes.ST_MAKEUP_AIR_DOAS, false, Skip = "AirflowSizer_SumOfSpaces_MakeupAirDOAS reads VentDesignConditions.Min_T_Driven, which nothing sets")]
+        [InlineData(AS_SystemTypes.ST_MAKEUP_AIR_DOAS, false)]
         [InlineData(AS_SystemTypes.ST_CAV_SINGLE_ZONE, true)]
         public void AirSystemRun_TranslatesTheSystemsAirLoop(AS_SystemTypes type, bool rooftop)
         {
             var pc = CalculationTests.NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
+            var spaceModel = pc.RetrieveSpaceModel(system.SpaceModelID);
+            foreach (var space in spaceModel.Spaces.Values)
+                space.Ventilation.OAReq2 = new Airflow_CFMSQFT(0.06f);
+            pc.StoreSpaceModel(spaceModel);
             var made = pc.CreateDefaultAirSystem(type);
             made.SpaceModelID = system.SpaceModelID;
             made.ZoneComponents.TstatSchedule = system.ZoneComponents.TstatSchedule;
@@ -64,7 +70,7 @@ namespace ValteNo.Calculations.Tests
                 made.CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
             }
             var sc = new ValteNo.Configuration.AirSystems.AirSystemConfigurator(pc, made);
-            foreach (var zone in pc.RetrieveSpaceModel(system.SpaceModelID).Zones)
+            foreach (var zone in spaceModel.Zones)
                 sc.AddZoneDefinition(zone.ZoneID, zone.Name);
             pc.StoreAirSystem(made);
             alternative = pc.RetrieveAlternative(alternative.ID);

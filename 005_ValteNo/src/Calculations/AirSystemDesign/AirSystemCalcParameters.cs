@@ -15,8 +15,8 @@ namespace ValteNo.Calculations.AirSystemDesign
         {
             // Pre-seeds both design conditions so that += on either key never throws
             // KeyNotFoundException.
-            this[VentDesignConditions.System] = default(T);
-            this[VentDesignConditions.Block] = default(T);
+            this[VentDesignConditions.MinFlow] = default(T);
+            this[VentDesignConditions.FullOpen] = default(T);
         }
     }
 
@@ -116,8 +116,8 @@ namespace ValteNo.Calculations.AirSystemDesign
             float ventCFM = 0;            
             float uncorrVentCFM = 0;                        
             var zoneSizingCFM = new VentDesConditionFloat();
-            zoneSizingCFM[VentDesignConditions.Block] = 0;
-            zoneSizingCFM[VentDesignConditions.System] = 0;
+            zoneSizingCFM[VentDesignConditions.FullOpen] = 0;
+            zoneSizingCFM[VentDesignConditions.MinFlow] = 0;
             foreach (var znID in Parameters.AirSystem.ZoneIDs)
             {
                 // Each zone is sized on its own, and CalcOAVentilationCFM resets the shared
@@ -125,12 +125,12 @@ namespace ValteNo.Calculations.AirSystemDesign
                 AirflowResults.TermFanCFM[znID] = Math.Max(CalcOAVentilationCFM(znID), Parameters.DesignResults.Summary.Zone[znID].DirectExhaustAirflow);
                 ventCFM += AirflowResults.TermFanCFM[znID];
                 uncorrVentCFM += AirflowResults.UncorrVentCFM;
-                zoneSizingCFM[VentDesignConditions.Block] += AirflowResults.ZoneSizingCFM[VentDesignConditions.Block];
-                zoneSizingCFM[VentDesignConditions.System] += AirflowResults.ZoneSizingCFM[VentDesignConditions.System];
+                zoneSizingCFM[VentDesignConditions.FullOpen] += AirflowResults.ZoneSizingCFM[VentDesignConditions.FullOpen];
+                zoneSizingCFM[VentDesignConditions.MinFlow] += AirflowResults.ZoneSizingCFM[VentDesignConditions.MinFlow];
             }
             
-            AirflowResults.ReqdOACFM[VentDesignConditions.Block] = ventCFM; //req'd OA at design
-            AirflowResults.ReqdOACFM[VentDesignConditions.System] = ventCFM;
+            AirflowResults.ReqdOACFM[VentDesignConditions.FullOpen] = ventCFM; //req'd OA at design
+            AirflowResults.ReqdOACFM[VentDesignConditions.MinFlow] = ventCFM;
             AirflowResults.UncorrVentCFM = uncorrVentCFM;
             // Replaces the per-zone results left by the last zone with the totals across all
             // zones.
@@ -150,8 +150,8 @@ namespace ValteNo.Calculations.AirSystemDesign
         /// <returns></returns>
         private float CalcOAVentilationCFM(IEnumerable<int> zoneIDs)
         {
-            AirflowResults.ZoneSizingCFM[VentDesignConditions.Block] = 0; //this will hold the sum of airflows for the zones 
-            AirflowResults.ZoneSizingCFM[VentDesignConditions.System] = 0; //this will hold the sum of minimum airflows for the zones 
+            AirflowResults.ZoneSizingCFM[VentDesignConditions.FullOpen] = 0; //this will hold the sum of airflows for the zones 
+            AirflowResults.ZoneSizingCFM[VentDesignConditions.MinFlow] = 0; //this will hold the sum of minimum airflows for the zones 
             AirflowResults.UncorrVentCFM = 0;
             AirflowResults.VentCFM = 0;
             foreach (var znID in zoneIDs)
@@ -213,8 +213,8 @@ namespace ValteNo.Calculations.AirSystemDesign
                     details.MinAirflow = Math.Max(details.MinAirflow, details.VentAirflow);
                     details.Airflow = Math.Max(details.Airflow, details.MinAirflow);
 
-                    AirflowResults.ZoneSizingCFM[VentDesignConditions.Block] += details.Airflow;
-                    AirflowResults.ZoneSizingCFM[VentDesignConditions.System] += details.MinAirflow;
+                    AirflowResults.ZoneSizingCFM[VentDesignConditions.FullOpen] += details.Airflow;
+                    AirflowResults.ZoneSizingCFM[VentDesignConditions.MinFlow] += details.MinAirflow;
                                        
                     OA_Qvz += details.VentAirflow;
                 } 
@@ -222,10 +222,10 @@ namespace ValteNo.Calculations.AirSystemDesign
                 AirflowResults.UncorrVentCFM += OA_Qvz;
             }
 
-            AirflowResults.VentDesCondition = VentDesignConditions.Block;
+            AirflowResults.VentDesCondition = VentDesignConditions.FullOpen;
 
-            AirflowResults.ReqdOACFM[VentDesignConditions.Block] = AirflowResults.UncorrVentCFM; 
-            AirflowResults.ReqdOACFM[VentDesignConditions.System] = AirflowResults.UncorrVentCFM;
+            AirflowResults.ReqdOACFM[VentDesignConditions.FullOpen] = AirflowResults.UncorrVentCFM; 
+            AirflowResults.ReqdOACFM[VentDesignConditions.MinFlow] = AirflowResults.UncorrVentCFM;
                         
             // The subclass sizing reads ReqdOACFM and the zone sums set above, and it must set
             // requiredOACFM.

@@ -16,8 +16,8 @@ namespace ValteNo.Calculations.AirSystemDesign
             Results.SupplyCFM = Results.VentCFM;
             // Only the first zone gets flows, so this assumes one zone and throws if ZoneIDs is
             // empty.
-            Results.ZoneCFM[Parameters.AirSystem.ZoneIDs.First()] = Results.ZoneSizingCFM[VentDesignConditions.Winter];
-            Results.ZoneMinCFM[Parameters.AirSystem.ZoneIDs.First()] = Results.ZoneSizingCFM[VentDesignConditions.Min_T_Driven];
+            Results.ZoneCFM[Parameters.AirSystem.ZoneIDs.First()] = Results.ZoneSizingCFM[VentDesignConditions.FullOpen];
+            Results.ZoneMinCFM[Parameters.AirSystem.ZoneIDs.First()] = Results.ZoneSizingCFM[VentDesignConditions.MinFlow];
             Results.Fan1Time = null;
         }
     }
