@@ -27,12 +27,12 @@ namespace ValteNo.Calculations.AirSystemDesign
     {
         public override void AssignResults(AirSysDesignResults.SummaryData.CentralData central)
         {
-            central.OutdoorVentilation.AtDesignCondition[VentDesignConditions.Heating].UncorrectedOAIntakeCFM = Results.UncorOAIntakeCFM[VentDesignConditions.Heating];
-            central.OutdoorVentilation.AtDesignCondition[VentDesignConditions.Heating].Diversity = Results.Diversity[VentDesignConditions.Heating];
-            central.OutdoorVentilation.AtDesignCondition[VentDesignConditions.Heating].SystemVentilationEfficiency = Results.SysVentEff[VentDesignConditions.Heating];
-            central.OutdoorVentilation.AtDesignCondition[VentDesignConditions.Cooling].UncorrectedOAIntakeCFM = Results.UncorOAIntakeCFM[VentDesignConditions.Cooling];
-            central.OutdoorVentilation.AtDesignCondition[VentDesignConditions.Cooling].Diversity = Results.Diversity[VentDesignConditions.Cooling];
-            central.OutdoorVentilation.AtDesignCondition[VentDesignConditions.Cooling].SystemVentilationEfficiency = Results.SysVentEff[VentDesignConditions.Cooling];
+            central.OutdoorVentilation.AtDesignCondition[VentDesignConditions.MinFlow].UncorrectedOAIntakeCFM = Results.UncorOAIntakeCFM[VentDesignConditions.MinFlow];
+            central.OutdoorVentilation.AtDesignCondition[VentDesignConditions.MinFlow].Diversity = Results.Diversity[VentDesignConditions.MinFlow];
+            central.OutdoorVentilation.AtDesignCondition[VentDesignConditions.MinFlow].SystemVentilationEfficiency = Results.SysVentEff[VentDesignConditions.MinFlow];
+            central.OutdoorVentilation.AtDesignCondition[VentDesignConditions.FullOpen].UncorrectedOAIntakeCFM = Results.UncorOAIntakeCFM[VentDesignConditions.FullOpen];
+            central.OutdoorVentilation.AtDesignCondition[VentDesignConditions.FullOpen].Diversity = Results.Diversity[VentDesignConditions.FullOpen];
+            central.OutdoorVentilation.AtDesignCondition[VentDesignConditions.FullOpen].SystemVentilationEfficiency = Results.SysVentEff[VentDesignConditions.FullOpen];
         }
 
         protected override void PerformSizing(IEnumerable<int> zoneIDs)
@@ -47,23 +47,23 @@ namespace ValteNo.Calculations.AirSystemDesign
             ZoneSpaceFloat fHtgSpcAirDistEff = new ZoneSpaceFloat(Parameters.SpaceModel, Parameters.AirSystem);
 
             // Reset so that an unused cooling system compares as zero against heating below.
-            AirflowResults.ReqdOACFM[VentDesignConditions.Cooling] = 0.0f;
+            AirflowResults.ReqdOACFM[VentDesignConditions.FullOpen] = 0.0f;
 
             if (Parameters.AirSystem.CoolSys.Used)
                 SizeASHRAEStd62_Since_2004(zoneIDs, fClgSpcVentCFM, fClgSpcVentEff, fClgSpcTimeAvgOcc, fClgSpcAirDistEff,
-                    ZoneSizingBasis.SizeOnCooling, VentDesignConditions.Cooling);
+                    ZoneSizingBasis.SizeOnCooling, VentDesignConditions.FullOpen);
 
             SizeASHRAEStd62_Since_2004(zoneIDs, fHtgSpcVentCFM, fHtgSpcVentEff, fHtgSpcTimeAvgOcc, fHtgSpcAirDistEff,
-                ZoneSizingBasis.SizeOnHeating, VentDesignConditions.Heating);
+                ZoneSizingBasis.SizeOnHeating, VentDesignConditions.MinFlow);
 
             // The larger required intake of the two design conditions wins, and ties go to
             // cooling. Heating is always sized, while cooling is sized only when the cooling
             // system is used, so an unused cooling system leaves cooling at zero and heating is
             // chosen whenever its requirement is positive.
-            if (AirflowResults.ReqdOACFM[VentDesignConditions.Cooling] < AirflowResults.ReqdOACFM[VentDesignConditions.Heating])
+            if (AirflowResults.ReqdOACFM[VentDesignConditions.FullOpen] < AirflowResults.ReqdOACFM[VentDesignConditions.MinFlow])
             {
-                AirflowResults.VentDesCondition = VentDesignConditions.Heating;
-                AirflowResults.UncorrVentCFM = Results.UncorOAIntakeCFM[VentDesignConditions.Heating];
+                AirflowResults.VentDesCondition = VentDesignConditions.MinFlow;
+                AirflowResults.UncorrVentCFM = Results.UncorOAIntakeCFM[VentDesignConditions.MinFlow];
                 foreach (int nzoneID in zoneIDs)
                 {
                     foreach (int nSpaceID in Parameters.SpaceModel.SpaceIDsInZone(nzoneID))
@@ -79,12 +79,12 @@ namespace ValteNo.Calculations.AirSystemDesign
                         // must stay in step, since the same space fields are overwritten.
                         if (spcD.Airflow < spcD.VentAirflow)
                         {
-                            AirflowResults.ZoneSizingCFM[VentDesignConditions.Cooling] += -spcD.Airflow + spcD.VentAirflow;
+                            AirflowResults.ZoneSizingCFM[VentDesignConditions.FullOpen] += -spcD.Airflow + spcD.VentAirflow;
                             spcD.Airflow = spcD.VentAirflow;
                         }
                         if (spcD.MinAirflow < spcD.VentAirflow)
                         {
-                            AirflowResults.ZoneSizingCFM[VentDesignConditions.Heating] += -spcD.MinAirflow + spcD.VentAirflow;
+                            AirflowResults.ZoneSizingCFM[VentDesignConditions.MinFlow] += -spcD.MinAirflow + spcD.VentAirflow;
                             spcD.MinAirflow = spcD.VentAirflow;
                         }
                     }
@@ -92,8 +92,8 @@ namespace ValteNo.Calculations.AirSystemDesign
             }
             else
             {
-                AirflowResults.VentDesCondition = VentDesignConditions.Cooling;
-                AirflowResults.UncorrVentCFM = Results.UncorOAIntakeCFM[VentDesignConditions.Cooling];
+                AirflowResults.VentDesCondition = VentDesignConditions.FullOpen;
+                AirflowResults.UncorrVentCFM = Results.UncorOAIntakeCFM[VentDesignConditions.FullOpen];
                 foreach (int nzoneID in zoneIDs)
                 {
                     foreach (int nSpaceID in Parameters.SpaceModel.SpaceIDsInZone(nzoneID))
@@ -105,12 +105,12 @@ namespace ValteNo.Calculations.AirSystemDesign
                         spcD.TimeAvgOcc = fClgSpcTimeAvgOcc[nzoneID][nSpaceID];
                         if (spcD.Airflow < spcD.VentAirflow)
                         {
-                            AirflowResults.ZoneSizingCFM[VentDesignConditions.Cooling] = AirflowResults.ZoneSizingCFM[VentDesignConditions.Cooling] - spcD.Airflow + spcD.VentAirflow;
+                            AirflowResults.ZoneSizingCFM[VentDesignConditions.FullOpen] = AirflowResults.ZoneSizingCFM[VentDesignConditions.FullOpen] - spcD.Airflow + spcD.VentAirflow;
                             spcD.Airflow = spcD.VentAirflow;
                         }
                         if (spcD.MinAirflow < spcD.VentAirflow)
                         {
-                            AirflowResults.ZoneSizingCFM[VentDesignConditions.Heating] = AirflowResults.ZoneSizingCFM[VentDesignConditions.Heating] - spcD.MinAirflow + spcD.VentAirflow;
+                            AirflowResults.ZoneSizingCFM[VentDesignConditions.MinFlow] = AirflowResults.ZoneSizingCFM[VentDesignConditions.MinFlow] - spcD.MinAirflow + spcD.VentAirflow;
                             spcD.MinAirflow = spcD.VentAirflow;
                         }
                     }

@@ -13,8 +13,6 @@ namespace ValteNo.Project.CalculationResults.AirSystemDesign
     {
         FullOpen = 0,
         MinFlow = 1,
-        Cooling,
-        Heating,
         MinLoadFloor,
         Summer,
         SummerHeat,
