@@ -91,8 +91,6 @@ namespace ValteNo.Project.AirSystems {
         VU_PERCENT_SUPPLY_AIR,
         [EnumMetadata( "ACH", 5 )]
         VU_ACH,
-        CFMbyPctSystem,
-        MaxPercent,
     }
     [ComVisible( true ), Guid( "06C6DD75-8493-4CD0-8A9F-A84EB0547CEA" )]
     public enum AS_COTriggers {

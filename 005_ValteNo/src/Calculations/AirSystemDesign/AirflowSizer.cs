@@ -1400,7 +1400,7 @@ namespace ValteNo.Calculations.AirSystemDesign
       {
          AS_ZoneDefinition.ZoneSupplyTerminal terminal = Parameters.AirSystem.ZoneComponents.Zones[Z].SupplyTerminal;
 
-         if( terminal.MinAirSpec == AS_AirflowSpec.CFMbyPctSystem )
+         if( terminal.MinAirSpec == AS_AirflowSpec.VU_PERCENT_SUPPLY_AIR )
          {
             // The minimum is raised to at least MinAirValue percent of zone airflow; e.g. 30 of a
             // 1000-cfm zone gives 300.

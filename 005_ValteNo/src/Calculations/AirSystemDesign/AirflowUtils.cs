@@ -97,7 +97,7 @@ namespace ValteNo.Calculations.AirSystemDesign
         /// </summary>
         public static float CalcAbsoluteFlow(AS_AirflowSpec airflowSpec, float airflowValue, float fFloorArea, float fMaxPeople, float fMaxCFM, float fVolume)
         {
-            // A MaxPercent value of 50 on a 2000 CFM maximum gives 1000; ACH multiplies by volume
+            // A percent-of-supply value of 50 on a 2000 CFM maximum gives 1000; ACH multiplies by volume
             // and divides by 60, so 6 ACH on 10000 cubic feet gives 1000 CFM.
             float fAbsoluteFlow = 0;
 
@@ -111,7 +111,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                 case AS_AirflowSpec.VU_CFMPERSON: fAbsoluteFlow = airflowValue * fMaxPeople; break;
 
-                case AS_AirflowSpec.MaxPercent: fAbsoluteFlow = (airflowValue * fMaxCFM) * 0.01f; break;
+                case AS_AirflowSpec.VU_PERCENT_SUPPLY_AIR: fAbsoluteFlow = (airflowValue * fMaxCFM) * 0.01f; break;
 
                 case AS_AirflowSpec.VU_ACH: fAbsoluteFlow = (airflowValue * fVolume) / 60f; break;
 
@@ -153,7 +153,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                         case AS_AirflowSpec.VU_CFMPERSON: fAbsoluteFlow = fMinAirValue * fMaxPeople; break;
 
-                        case AS_AirflowSpec.MaxPercent: fAbsoluteFlow = fMinAirValue * fMaxCFM * 0.01f; break;
+                        case AS_AirflowSpec.VU_PERCENT_SUPPLY_AIR: fAbsoluteFlow = fMinAirValue * fMaxCFM * 0.01f; break;
 
                         case AS_AirflowSpec.VU_ACH: fAbsoluteFlow = (fMinAirValue * fVolume) / 60f; break;
                     }
@@ -175,7 +175,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                         case AS_AirflowSpec.VU_CFMPERSON: fAbsoluteFlow = fMinAirValue * fMaxPeople; break;
 
-                        case AS_AirflowSpec.MaxPercent: fAbsoluteFlow = fMinAirValue * fMaxCFM * 0.01f; break;
+                        case AS_AirflowSpec.VU_PERCENT_SUPPLY_AIR: fAbsoluteFlow = fMinAirValue * fMaxCFM * 0.01f; break;
 
                         case AS_AirflowSpec.VU_ACH: fAbsoluteFlow = (fMinAirValue * fVolume) / 60f; break;
                     }
