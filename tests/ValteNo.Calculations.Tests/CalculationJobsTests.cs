@@ -45,8 +45,8 @@ namespace ValteNo.Calculations.Tests
         /// <summary>
         /// Air system design and energy: the system made by the program's defaults for its type (the packaged rooftop
         /// is the single-zone system with rooftop equipment and air-cooled DX cooling), serving a space that needs outdoor
-        /// air (all a make-up air DOAS supplies), is translated to an IDF holding its air loop; no step stops at a name the
-        /// project data never holds.
+        /// air (all a make-up air DOAS supplies) and has constant infiltration, is translated to an IDF holding its air loop
+        /// and the space's infiltration; no step stops at a name the project data never holds.
         /// </summary>
         [Theory]
         [InlineData(AS_SystemTypes.ST_VAV, false)]
@@ -59,7 +59,12 @@ namespace ValteNo.Calculations.Tests
             var pc = CalculationTests.NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
             var spaceModel = pc.RetrieveSpaceModel(system.SpaceModelID);
             foreach (var space in spaceModel.Spaces.Values)
+            {
                 space.Ventilation.OAReq2 = new Airflow_CFMSQFT(0.06f);
+                space.Infiltration.CoolAirflow = new Airflow_CFM(20);
+                space.Infiltration.HeatAirflow = new Airflow_CFM(30);
+                space.Infiltration.TypicalAirflow = new Airflow_CFM(10);
+            }
             pc.StoreSpaceModel(spaceModel);
             var made = pc.CreateDefaultAirSystem(type);
             made.SpaceModelID = system.SpaceModelID;
@@ -92,6 +97,7 @@ namespace ValteNo.Calculations.Tests
             Assert.Null(error);
             var idf = string.Concat(Directory.GetFiles(folder, "Box - *.idf").Select(File.ReadAllText));
             Assert.Matches(@"(?m)^\s*AirLoopHVAC,", idf);
+            Assert.Matches(@"(?m)^\s*ZoneInfiltration:DesignFlowRate,", idf);
         }
 
         /// <summary>

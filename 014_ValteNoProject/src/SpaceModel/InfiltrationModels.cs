@@ -16,7 +16,5 @@ namespace ValteNo.Project.SpaceModel
 		/// Weather driven infiltration methodology.
 		/// </summary>
 		[EnumMetadata("Weather Driven Infiltration", 2)] WEATHER_DRIVEN,
-		AirChangeMethod,
-		WeatherDirven,
 	}
 }

@@ -63,7 +63,7 @@ namespace ValteNo.Calculations.EPTranslator
             if (Parameters.SubjectBuilding_SpaceModel.Spaces[hapSpace.ID].ZoneID == -1)
                 isBlock = true;
 
-            if (hapInfilModel == InfiltrationModels.AirChangeMethod)
+            if (hapInfilModel == InfiltrationModels.CONSTANT_INFIL)
             {
                 // The three airflows are divided into one another below, so they must share a
                 // unit; mixed units stop the translation instead of giving wrong ratios.
@@ -135,7 +135,7 @@ namespace ValteNo.Calculations.EPTranslator
                 }
             }
             //Weather Driven:
-            else if (hapInfilModel == InfiltrationModels.WeatherDirven)
+            else if (hapInfilModel == InfiltrationModels.WEATHER_DRIVEN)
             {
                 DimensionedQuantity infilRefPressDiff;
                 Double adjustedInfil;
