@@ -177,13 +177,13 @@ namespace ValteNo.Calculations.EPTranslator
             // value; any other type throws.
             switch (ventReclaim.ReclaimType)
             {
-                case AS_VentilationReclaimTypes.Sensible:
+                case AS_VentilationReclaimTypes.VentRecSensibleOnly:
                     hx.setLatentEffectivenessat100HeatingAirFlow(0.0);
                     hx.setLatentEffectivenessat75HeatingAirFlow(0.0);
                     hx.setLatentEffectivenessat100CoolingAirFlow(0.0);
                     hx.setLatentEffectivenessat75CoolingAirFlow(0.0);
                     break;
-                case AS_VentilationReclaimTypes.Enthalpy:
+                case AS_VentilationReclaimTypes.VentRecSensibleLatent:
                     hx.setLatentEffectivenessat100HeatingAirFlow(ventReclaim.ThermEff);
                     hx.setLatentEffectivenessat75HeatingAirFlow(ventReclaim.ThermEff);
                     hx.setLatentEffectivenessat100CoolingAirFlow(ventReclaim.ThermEff);
