@@ -91,8 +91,6 @@ namespace ValteNo.Project.AirSystems {
         VU_PERCENT_SUPPLY_AIR,
         [EnumMetadata( "ACH", 5 )]
         VU_ACH,
-        CFMbyPctSystem,
-        MaxPercent,
     }
     [ComVisible( true ), Guid( "06C6DD75-8493-4CD0-8A9F-A84EB0547CEA" )]
     public enum AS_COTriggers {
@@ -893,8 +891,6 @@ namespace ValteNo.Project.AirSystems {
         VentRecSensibleOnly = 1,
         VentRecSensibleLatent = 2,
         ExhaustAir = 4,
-        Enthalpy,
-        Sensible,
         TotalEnergy,
     }
     [ComVisible( true ), Guid( "b8847f52-322c-4e06-b3de-e7477d4f4d83" )]

@@ -1093,6 +1093,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                      }
                      case AS_SupplyTerminalTypes.NoInducSngl:
                      case AS_SupplyTerminalTypes.Occupant:
+                     case AS_SupplyTerminalTypes.STT_SUPPLY_TERM_VVT:
                      {
                         zoneMaxAirflow = load / ( htgtemp - termTemp ) / Parameters.DesignResults.Site.RhoCpK;
                         break;
@@ -1399,7 +1400,7 @@ namespace ValteNo.Calculations.AirSystemDesign
       {
          AS_ZoneDefinition.ZoneSupplyTerminal terminal = Parameters.AirSystem.ZoneComponents.Zones[Z].SupplyTerminal;
 
-         if( terminal.MinAirSpec == AS_AirflowSpec.CFMbyPctSystem )
+         if( terminal.MinAirSpec == AS_AirflowSpec.VU_PERCENT_SUPPLY_AIR )
          {
             // The minimum is raised to at least MinAirValue percent of zone airflow; e.g. 30 of a
             // 1000-cfm zone gives 300.
