@@ -46,7 +46,8 @@ namespace ValteNo.Calculations.Tests
         /// Air system design and energy: the system made by the program's defaults for its type (the packaged rooftop
         /// is the single-zone system with rooftop equipment and air-cooled DX cooling), serving a space that needs outdoor
         /// air (all a make-up air DOAS supplies) and has constant infiltration, is translated to an IDF holding its air loop
-        /// and the space's infiltration; no step stops at a name the project data never holds.
+        /// and the space's infiltration, its outdoor air sized by the defaults' method or the one given (ASHRAE 62.1); no
+        /// step stops at a name the project data never holds.
         /// </summary>
         [Theory]
         [InlineData(AS_SystemTypes.ST_VAV, false)]
@@ -54,7 +55,8 @@ namespace ValteNo.Calculations.Tests
         [InlineData(AS_SystemTypes.ST_VVT, false)]
         [InlineData(AS_SystemTypes.ST_MAKEUP_AIR_DOAS, false)]
         [InlineData(AS_SystemTypes.ST_CAV_SINGLE_ZONE, true)]
-        public void AirSystemRun_TranslatesTheSystemsAirLoop(AS_SystemTypes type, bool rooftop)
+        [InlineData(AS_SystemTypes.ST_CAV_SINGLE_ZONE, false, AS_VentSizingMethods.VSM_ASHRAE_STD_62_2004)]
+        public void AirSystemRun_TranslatesTheSystemsAirLoop(AS_SystemTypes type, bool rooftop, AS_VentSizingMethods ventilation = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS)
         {
             var pc = CalculationTests.NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
             var spaceModel = pc.RetrieveSpaceModel(system.SpaceModelID);
@@ -69,6 +71,7 @@ namespace ValteNo.Calculations.Tests
             var made = pc.CreateDefaultAirSystem(type);
             made.SpaceModelID = system.SpaceModelID;
             made.ZoneComponents.TstatSchedule = system.ZoneComponents.TstatSchedule;
+            made.OutdoorVent.SizingMethod = ventilation;
             if (rooftop)
             {
                 made.EquipClass = AS_EquipmentTypes.ET_PKG_RTU;

@@ -582,7 +582,6 @@ namespace ValteNo.Project.AirSystems {
         MultizoneUnits,
         NoInducDual,
         NoInducSngl,
-        NoRVConstFlow,
         Occupant,
         PIU_Parallel_OAS,
         ParallelTU,
@@ -594,7 +593,6 @@ namespace ValteNo.Project.AirSystems {
         VAVBox_HWtHtgCoil,
         VAVBoxreheat,
         VAVBoxreheat_NoPrim,
-        VAVNoRH,
         VAV_FanPoweredBox,
     }
     [ComVisible( true ), Guid( "9913CC96-9732-4F5A-A039-E4EE4CBE78A9" )]

@@ -310,7 +310,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                             {
                                 if (nTerminalType == AS_SupplyTerminalTypes.VAVBox_HWtHtgCoil)
                                     fSpcDischCFM[nZoneID][nSpaceID] = fSpcDischCFM[nZoneID][nSpaceID] + (fSpcEz[nZoneID][nSpaceID] - spcCFMPriOld);
-                                else if (nTerminalType == AS_SupplyTerminalTypes.VAVNoRH)
+                                else if (nTerminalType == AS_SupplyTerminalTypes.STT_VAV_BOX)
                                     fSpcDischCFM[nZoneID][nSpaceID] = ZoneDischargeCFM(zoneSizingBasis, nTerminalType, Parameters.AirSystem.CoolSys.SupAirVal, Parameters.AirSystem.HeatSys.SupAirVal, zoneDefinition.SupplyTerminal.TermSupTemp, zoneDefinition.Thermostat.OccHeatSetpt, zoneDefinition.Thermostat.UnoccHeatSetpt,
                                         Parameters.DesignResults.Summary.Zone[nZoneID].MaxHeating, spcD.HeatingLoad, spcD.Airflow, spcCFMPri, fSumSpcPriMinCFM);
                             }
@@ -650,9 +650,9 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_SupplyTerminalTypes.FanPoweredCartFlow_HeatCrntl:
                     zoneSuppTemp = zoneDefinition.SupplyTerminal.TermSupTemp - zoneDefinition.Thermostat.OccHeatSetpt; // no central heat option for this case
                     break;
-                case AS_SupplyTerminalTypes.NoRVConstFlow:
+                case AS_SupplyTerminalTypes.STT_DIFFUSER:
                 case AS_SupplyTerminalTypes.SingleDuct_RVConstFlow:
-                case AS_SupplyTerminalTypes.VAVNoRH:
+                case AS_SupplyTerminalTypes.STT_VAV_BOX:
                 case AS_SupplyTerminalTypes.SPBoardcompPIU:
                 case AS_SupplyTerminalTypes.FanPowerCartFlow_ConstVolHl:
                 case AS_SupplyTerminalTypes.MultizoneUnits:
@@ -721,7 +721,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             switch (nTerminalType)
             {
-                case AS_SupplyTerminalTypes.NoRVConstFlow:
+                case AS_SupplyTerminalTypes.STT_DIFFUSER:
                     fRetValue = fMaxAirflow;
                     break;
                 case AS_SupplyTerminalTypes.SimplifiedPTAC:
@@ -758,7 +758,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         fRetValue = fMinAirflow + fCFMCrnt;
                     }
                     break;
-                case AS_SupplyTerminalTypes.VAVNoRH:
+                case AS_SupplyTerminalTypes.STT_VAV_BOX:
                     if (zoneSizingBasis == ZoneSizingBasis.SizeOnCooling)
                         fRetValue = fMinAirflow;
                     else
@@ -815,7 +815,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             switch (nTermType)
             {
-                case AS_SupplyTerminalTypes.NoRVConstFlow:
+                case AS_SupplyTerminalTypes.STT_DIFFUSER:
                     fRetValue = fMaxAirflow;
                     break;
                 case AS_SupplyTerminalTypes.SimplifiedPTAC:
@@ -834,7 +834,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_SupplyTerminalTypes.VAVBox_HWtHtgCoil:
                     fRetValue = fMinAirflow;
                     break;
-                case AS_SupplyTerminalTypes.VAVNoRH:
+                case AS_SupplyTerminalTypes.STT_VAV_BOX:
                     fRetValue = fMinAirflow;
                     break;
                 case AS_SupplyTerminalTypes.SPBoardcompPIU:
@@ -869,7 +869,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             switch (nTerminalType)
             {
-                case AS_SupplyTerminalTypes.NoRVConstFlow:
+                case AS_SupplyTerminalTypes.STT_DIFFUSER:
                     fRetValue = 0.0f;
                     break;
                 case AS_SupplyTerminalTypes.SimplifiedPTAC:
@@ -906,7 +906,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     else
                         fRetValue = 0.0f;
                     break;
-                case AS_SupplyTerminalTypes.VAVNoRH:
+                case AS_SupplyTerminalTypes.STT_VAV_BOX:
                     fRetValue = 0.0f;
                     break;
                 case AS_SupplyTerminalTypes.SPBoardcompPIU:
