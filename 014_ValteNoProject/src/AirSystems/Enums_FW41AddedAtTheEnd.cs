@@ -682,7 +682,6 @@ namespace ValteNo.Project.AirSystems {
         Dedicated_OA2WP_FC,
         Dedicated_OAFC,
         DualDuct,
-        DualDuctConst,
         DualDuctConstantRH,
         DualDuctVAV,
         DualDuct_2Coil,

@@ -64,10 +64,10 @@ namespace ValteNo.Calculations.AirSystemDesign
                ZoneSizingBasis[Z] = AirSystemDesign.ZoneSizingBasis.SizeOnCooling;
             }
             
-            ZoneSizingCFM[VentDesignConditions.Summer] = 0.0f;
-            ZoneSizingCFM[VentDesignConditions.Winter] = 0.0f;
-            ReqdOACFM[VentDesignConditions.Summer] = 0.0f;
-            ReqdOACFM[VentDesignConditions.Winter] = 0.0f;
+            ZoneSizingCFM[VentDesignConditions.FullOpen] = 0.0f;
+            ZoneSizingCFM[VentDesignConditions.MinFlow] = 0.0f;
+            ReqdOACFM[VentDesignConditions.FullOpen] = 0.0f;
+            ReqdOACFM[VentDesignConditions.MinFlow] = 0.0f;
          }
       }
 
@@ -337,8 +337,9 @@ namespace ValteNo.Calculations.AirSystemDesign
          Results.ZoneSizingBasis[Z] = ZoneSizingBasis.SizeByUser;
       }
 
-      if( (Parameters.AirSystem.SystemType == AS_SystemTypes.SingleDuctConst) ||
-          (Parameters.AirSystem.SystemType == AS_SystemTypes.DualDuctConst)   ||
+      if( (Parameters.AirSystem.SystemType == AS_SystemTypes.ST_CAV_SINGLE_ZONE) ||
+          (Parameters.AirSystem.SystemType == AS_SystemTypes.ST_CAV_TERMINAL_REHEAT) ||
+          (Parameters.AirSystem.SystemType == AS_SystemTypes.ST_CAV_DUAL_DUCT)   ||
           (Parameters.AirSystem.SystemType == AS_SystemTypes.SeriesFanPwrd)   ||
           (Parameters.AirSystem.SystemType == AS_SystemTypes.ParallelFanPwrd) ||
           (Parameters.AirSystem.SystemType == AS_SystemTypes.FloorByFloor) )
@@ -423,8 +424,9 @@ namespace ValteNo.Calculations.AirSystemDesign
 
          switch( Parameters.AirSystem.SystemType )
          {
-            case AS_SystemTypes.SingleDuctConst:
-            case AS_SystemTypes.DualDuctConst:
+            case AS_SystemTypes.ST_CAV_SINGLE_ZONE:
+            case AS_SystemTypes.ST_CAV_TERMINAL_REHEAT:
+            case AS_SystemTypes.ST_CAV_DUAL_DUCT:
             case AS_SystemTypes.SeriesFanPwrd:
             case AS_SystemTypes.ParallelFanPwrd:
             case AS_SystemTypes.FloorByFloor:
@@ -759,8 +761,9 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                      switch( Parameters.AirSystem.SystemType )
                      {
-                        case AS_SystemTypes.SingleDuctConst:
-                        case AS_SystemTypes.DualDuctConst:
+                        case AS_SystemTypes.ST_CAV_SINGLE_ZONE:
+                        case AS_SystemTypes.ST_CAV_TERMINAL_REHEAT:
+                        case AS_SystemTypes.ST_CAV_DUAL_DUCT:
                         {
                            // Constant-volume single and dual duct systems keep the minimum equal
                            // to the raised maximum.
@@ -795,7 +798,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                // When reheat or central heating for single-duct constant volume covers the air,
                // the unit only meets the zone heating load. Otherwise it also offsets the cold
                // minimum airflow, and that part is floored at zero.
-               if( zoneDef.SupplyTerminal.ReheatCoil || ( (Parameters.AirSystem.SystemType == AS_SystemTypes.SingleDuctConst) && Parameters.AirSystem.HeatSys.Used ) )
+               if( zoneDef.SupplyTerminal.ReheatCoil || ( (Parameters.AirSystem.SystemType == AS_SystemTypes.ST_CAV_SINGLE_ZONE || Parameters.AirSystem.SystemType == AS_SystemTypes.ST_CAV_TERMINAL_REHEAT) && Parameters.AirSystem.HeatSys.Used ) )
                {
                   Results.SpaceHtCapy[Z] = zoneHtgLoad;
                }
@@ -883,7 +886,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                      }
                      break;
                   }
-                  case AS_SystemTypes.DualDuctConst:
+                  case AS_SystemTypes.ST_CAV_DUAL_DUCT:
                   {
                      cfm = Results.ZoneCFM[Z];
                      temp = Results.SupplyClgTemp;
@@ -1276,10 +1279,10 @@ namespace ValteNo.Calculations.AirSystemDesign
          VentSizer.AssignResults(centralResults);
          #region - Outside air calcs
          var OACalc = centralResults.OutdoorVentilation;
-         OACalc.AtDesignCondition[VentDesignConditions.Winter].ReqdOAAirflow = Results.ReqdOACFM[VentDesignConditions.Winter];
-         OACalc.AtDesignCondition[VentDesignConditions.Summer].ReqdOAAirflow = Results.ReqdOACFM[VentDesignConditions.Summer];
-         OACalc.AtDesignCondition[VentDesignConditions.Winter].ZoneSizingAirflow = Results.ZoneSizingCFM[VentDesignConditions.Winter];
-         OACalc.AtDesignCondition[VentDesignConditions.Summer].ZoneSizingAirflow = Results.ZoneSizingCFM[VentDesignConditions.Summer];
+         OACalc.AtDesignCondition[VentDesignConditions.MinFlow].ReqdOAAirflow = Results.ReqdOACFM[VentDesignConditions.MinFlow];
+         OACalc.AtDesignCondition[VentDesignConditions.FullOpen].ReqdOAAirflow = Results.ReqdOACFM[VentDesignConditions.FullOpen];
+         OACalc.AtDesignCondition[VentDesignConditions.MinFlow].ZoneSizingAirflow = Results.ZoneSizingCFM[VentDesignConditions.MinFlow];
+         OACalc.AtDesignCondition[VentDesignConditions.FullOpen].ZoneSizingAirflow = Results.ZoneSizingCFM[VentDesignConditions.FullOpen];
          OACalc.VentSizingMethod = Parameters.AirSystem.OutdoorVent.SizingMethod;
          OACalc.VentDesCondition = Results.VentDesCondition;
          OACalc.UncorOAIntakeAirflow = Results.UncorrVentCFM;

@@ -14,10 +14,8 @@ namespace ValteNo.Project.CalculationResults.AirSystemDesign
         FullOpen = 0,
         MinFlow = 1,
         MinLoadFloor,
-        Summer,
         SummerHeat,
         TotalLoad,
-        Winter,
         WinterCooling,
     }
 }
