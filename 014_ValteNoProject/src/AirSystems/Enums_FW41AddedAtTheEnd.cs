@@ -478,11 +478,9 @@ namespace ValteNo.Project.AirSystems {
     public enum AS_SizingSourceTypes {
         SZS_PROGRAM_CALCULATED_ORIGINAL_DATA = 1,
         SZS_USER_MODIFIED,
-        DataDriven,
         GlobalAirflow,
         LoopSizingFactor,
         Terminals,
-        Traditional,
     }
     [ComVisible( true ), Guid( "82A1E48C-DE19-4679-8AA9-7DE7060CCB0D" )]
     public enum AS_SplitSystemCompressorTypes {

@@ -90,7 +90,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 			// Guard against zero airflows to spaces
 			// The little bit of airflow that is added to spaces here may also
 			// have an affect on the ratio, but one we can check.
-			if ( (Parameters.AirSystem.SizingDataSource == AS_SizingSourceTypes.Traditional) )
+			if ( (Parameters.AirSystem.SizingDataSource == AS_SizingSourceTypes.SZS_PROGRAM_CALCULATED_ORIGINAL_DATA) )
 				EnsureNonzeroAirflows();
 
 			// Need to make sure we size for any feed back we may have
@@ -104,8 +104,8 @@ namespace ValteNo.Calculations.AirSystemDesign
 					Results.ZoneCFM[zoneID] *= Results.SpaceCFMRatio;
 			}
 
-			// Data-driven sizing writes only the zone minimums and skips AssignSizingResults.
-			if ( Parameters.AirSystem.SizingDataSource == AS_SizingSourceTypes.DataDriven )
+			// User-modified sizing writes only the zone minimums and skips AssignSizingResults.
+			if ( Parameters.AirSystem.SizingDataSource == AS_SizingSourceTypes.SZS_USER_MODIFIED )
 			{
 				foreach ( int zoneID in Parameters.AirSystem.ZoneIDs )
 				{
