@@ -67,7 +67,6 @@ namespace ValteNo.Project.Preferences
 		None = 9,
 		ACCA436_93,
 		ASHRAE621_2004_Canada,
-		ASHRAE621_2004_US,
 		ASHRAE622_2004_Canada,
 		ASHRAE622_2004_US,
 	}

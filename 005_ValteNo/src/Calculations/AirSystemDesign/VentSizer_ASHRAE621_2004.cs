@@ -358,7 +358,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     // For these standards the air-change ratio is based on primary airflow and
                     // weighted by the primary fraction. Other standards base it on discharge
                     // airflow without that weighting.
-                    if ((workPrefs.VentStandardCode == PRF_VentilationStandards.ASHRAE621_2004_US) ||
+                    if ((workPrefs.VentStandardCode == PRF_VentilationStandards.ASHRAE_Std_62_1_2004) ||
                         (workPrefs.VentStandardCode == PRF_VentilationStandards.ASHRAE622_2004_US) ||
                         (workPrefs.VentStandardCode == PRF_VentilationStandards.ACCA436_93) ||
                         (workPrefs.VentStandardCode == PRF_VentilationStandards.ASHRAE621_2004_Canada) ||
