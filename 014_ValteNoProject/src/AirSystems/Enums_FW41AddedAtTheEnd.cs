@@ -194,12 +194,6 @@ namespace ValteNo.Project.AirSystems {
         DP_SEER2,
         DP_COP2,
         DP_HSPF2,
-        Custom,
-        Custom_Heating,
-        DistrictChilledWater,
-        DistrictHeating,
-        VPAC_IKW,
-        VPAC_IKW_Heating,
     }
     [ComVisible( true ), Guid( "A692C7CF-5A69-4C2B-B277-0734FA13E54D" )]
     public enum AS_DirectHeatTypes {
@@ -463,8 +457,6 @@ namespace ValteNo.Project.AirSystems {
         //Heating types
         //1 Is the same as above!!
         ptAVG_HEAT_EFF = 0,
-        DesignPower,
-        Option2,
     }
     [ComVisible( true ), Guid( "01BB87EC-9EC8-4DAE-AE90-A5BE6F4476DA" )]
     public enum AS_SizingMethodTypes {

@@ -927,12 +927,12 @@ namespace ValteNo.Calculations.AirSystemDesign
 		/// <param name="VRFOutdoorUnitDesignResult"></param>
 		public static void SetDesignPower_VRF(PRF_EnergyStandards energyStd, AS_AirSystem sys, VRFOutdoorUnitData VRFOutdoorUnitDesignResult)
 		{
-			// The method only fills values for split VRF systems that use the design-power option
+			// The method only fills values for split VRF systems that use the ASHRAE minimum-efficiency option
 			// under 90.1-2001 through 2013. In every other case the result object is left
 			// untouched.
 			if (sys.SystemType != AS_SystemTypes.CCASHVAVVRF) // sys is not split VRF
 				return;
-			if (sys.SplitSystem.DesignPowerOption != AS_PerformanceTypes.DesignPower)
+			if (sys.SplitSystem.DesignPowerOption != AS_PerformanceTypes.ptASHRAE_EFF)
 				return;
 			if (energyStd != PRF_EnergyStandards.Ashrae902001 && energyStd != PRF_EnergyStandards.ASHRAE_Std_90_1_2004 &&
 			    energyStd != PRF_EnergyStandards.ASHRAE_Std_90_1_2007 && energyStd != PRF_EnergyStandards.ASHRAE_Std_90_1_2010 &&

@@ -101,7 +101,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 // Under Option 2, the user's design power and units are replaced
                                 // with the standard's minimum-efficiency values for this capacity.
                                 // Otherwise the user's entries pass through unchanged.
-                                if (airSystem.PrecoolCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PrecoolCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var T_inlet = grossDesCapacity_Cooling_Precool;
                                     var T_sourceElecClass = airSystem.PreheatCoil.Used;
@@ -185,7 +185,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                 // Option 2 swaps the user's efficiency for the standard's minimum
                                 // at this capacity.
-                                if (airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     adr.Summary.Central.PreheatCoil.DirectHeatEff = ASHRAEMinimumEfficiency.DesignCapacity_Combustion(energyStd,
                                     airSystem.PreheatCoil.Source, grossDesCapacityHTHW);
@@ -206,7 +206,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                 // Electric thermal storage keeps the user's efficiency even under
                                 // Option 2. The other heat types get the standard's value.
-                                if (airSystem.PreheatCoil.DirectHeatType != AirSystems.AS_DirectHeatTypes.ElectricThermalStorage && airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PreheatCoil.DirectHeatType != AirSystems.AS_DirectHeatTypes.ElectricThermalStorage && airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var equipType = (AirSystems.AS_HeatCoolSourceTypes)airSystem.PreheatCoil.DirectHeatType;
                                     adr.Summary.Central.PreheatCoil.DirectHeatEff = ASHRAEMinimumEfficiency.DesignCapacity_Combustion(energyStd,
@@ -221,7 +221,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 var designPowerUnits = airSystem.PreheatCoil.DesignPowerUnits;
                                 var designPower = airSystem.PreheatCoil.DesignPower;
 
-                                if (airSystem.PreheatCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PreheatCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var T_source_out = grossDesCapacity_Heating_Preheat;
                                     // When a direct-expansion precool coil exists, its design
@@ -306,7 +306,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 var designPowerUnits =  airSystem.CoolSys.DesignPowerUnits;
                                 var designPower = airSystem.CoolSys.DesignPower;
 
-                                if (airSystem.CoolSys.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.CoolSys.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyCentralCoolCoil(airSystem.EquipClass);
 
@@ -368,7 +368,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 var designPowerUnits_CHW = airSystem.CoolSys.DesignPowerUnits;
                                 var designPower_CHW = airSystem.CoolSys.DesignPower;
 
-                                if (airSystem.CoolSys.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.CoolSys.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var T_inlet_isElec = false;
                                     var CHW_source_type = AirSystems.AS_HeatCoolSourceTypes.None;
@@ -452,7 +452,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 adr.Summary.Central.HeatingCoil.DirectHeatCapacity = grossDesCapacityElec;
                                 adr.Summary.Central.HeatingCoil.DirectHeatEff = airSystem.HeatSys.DirectHeatEff;
 
-                                if (airSystem.HeatSys.DirectHeatType != AirSystems.AS_DirectHeatTypes.ElectricThermalStorage && airSystem.HeatSys.DirectHeatOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.HeatSys.DirectHeatType != AirSystems.AS_DirectHeatTypes.ElectricThermalStorage && airSystem.HeatSys.DirectHeatOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var equipType = (AirSystems.AS_HeatCoolSourceTypes)airSystem.HeatSys.DirectHeatType;
                                     adr.Summary.Central.HeatingCoil.DirectHeatEff = ASHRAEMinimumEfficiency.DesignCapacity_Combustion(energyStd,
@@ -467,7 +467,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 var designPowerUnits = airSystem.HeatSys.DesignPowerUnits;
                                 var designPower =airSystem.HeatSys.DesignPower;
 
-                                if (airSystem.HeatSys.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.HeatSys.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var T_source_out = grossDesCapacity_Heating_Central;
                                     // This uses the central cooling capacity stored by the cooling
@@ -516,7 +516,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 adr.Summary.Central.HeatingCoil.DirectHeatCapacity = grossDesCapacityHTHW;
 
                                 var eff = airSystem.HeatSys.DirectHeatEff;
-                                if (airSystem.HeatSys.DirectHeatOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.HeatSys.DirectHeatOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var equipType = (AirSystems.AS_HeatCoolSourceTypes)airSystem.HeatSys.DirectHeatType;
                                     eff = ASHRAEMinimumEfficiency.DesignCapacity_Combustion(energyStd,
@@ -558,7 +558,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 //* Recalculate precool coil design power if using performance option 2
                                 var designPowerUnits = airSystem.PrecoolCoil.DesignPowerUnits;
                                 var designPower = airSystem.PrecoolCoil.DesignPower;
-                                if (airSystem.PrecoolCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PrecoolCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var T_inlet = grossDesCapacity_Cooling_Precool_DX;
                                     var isElectricClass = airSystem.PreheatCoil.Used;
@@ -638,7 +638,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 adr.Summary.Central.PreheatCoil.DirectHeatCapacity = grossDesCapacity_Heating_Preheat_HTHW;
 
                                 var eff = airSystem.PreheatCoil.DirectHeatEff;
-                                if(airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if(airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     eff = ASHRAEMinimumEfficiency.DesignCapacity_Combustion(energyStd, airSystem.PreheatCoil.Source, grossDesCapacity_Heating_Preheat_HTHW);
                                 }
@@ -651,7 +651,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 adr.Summary.Central.PreheatCoil.DirectHeatCapacity = grossDesCapacityHC;
                                 adr.Summary.Central.PreheatCoil.DirectHeatEff = airSystem.PreheatCoil.DirectHeatEff;
 
-                                if (airSystem.PreheatCoil.DirectHeatType != AirSystems.AS_DirectHeatTypes.ElectricThermalStorage && airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PreheatCoil.DirectHeatType != AirSystems.AS_DirectHeatTypes.ElectricThermalStorage && airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var directEquipType = (AirSystems.AS_HeatCoolSourceTypes)airSystem.PreheatCoil.DirectHeatType;
                                     adr.Summary.Central.PreheatCoil.DirectHeatEff = ASHRAEMinimumEfficiency.DesignCapacity_Combustion(energyStd,
@@ -666,7 +666,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 var designPowerUnits = airSystem.PreheatCoil.DesignPowerUnits;
                                 var designPower = airSystem.PreheatCoil.DesignPower;
 
-                                if (airSystem.PreheatCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PreheatCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var T_source_out = grossDesCapacity_Heating_Preheat;
                                     if (airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
@@ -758,7 +758,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     var designPowerUnits_Term = zoneDef.TerminalCooling.ClgDesignPowerUnits;
                                     var designPower_Term = zoneDef.TerminalCooling.ClgDesignPower;
 
-                                    if (zoneDef.TerminalCooling.ClgDesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                    if (zoneDef.TerminalCooling.ClgDesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                     {
                                         
                                         var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyTerminalACDX(airSystem.SystemType);
@@ -845,7 +845,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                         adr.Summary.Zone[ID].HtgDesignCapacity = grossDesCapacity_Heating;
 
-                                        if (zoneDef.TerminalHeating.HtgDesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                        if (zoneDef.TerminalHeating.HtgDesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                         {
                                             var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyTerminalACDX(airSystem.SystemType);
 
@@ -909,7 +909,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                         adr.Summary.Zone[ID].DirectHeatCapacity = grossDesCapacity_Heating;
                                         adr.Summary.Zone[ID].DirectHeatEff = zoneDef.TerminalHeating.DirectHeatEff;
 
-                                        if (zoneDef.TerminalHeating.DirectHeatOption == AirSystems.AS_PerformanceTypes.Option2)
+                                        if (zoneDef.TerminalHeating.DirectHeatOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                         {
                                             adr.Summary.Zone[ID].DirectHeatEff = ASHRAEMinimumEfficiency.DesignCapacity_Combustion(energyStd,
                                             airSystem.HeatSys.Source, grossDesCapacity_Heating);
@@ -963,7 +963,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                             var designPowerUnits_Term = zoneDef.TerminalCooling.ClgDesignPowerUnits;
                             var designPower_Term = zoneDef.TerminalCooling.ClgDesignPower;
 
-                            if (zoneDef.TerminalCooling.ClgDesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                            if (zoneDef.TerminalCooling.ClgDesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                             {
 
                                 var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyTerminalWSHP(airSystem.SystemType);
@@ -1028,7 +1028,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                             adr.Summary.Zone[zone_ID].HtgDesignCapacity = grossDesCapacity_Heating;
 
-                            if (zoneDef.TerminalHeating.HtgDesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                            if (zoneDef.TerminalHeating.HtgDesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                             {
                                 
                                 var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyTerminalWSHP(airSystem.SystemType);
@@ -1106,7 +1106,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                             adr.Summary.Central.Exhaust.Airflow,
                                             0, 0);
 
-                                if (airSystem.PrecoolCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PrecoolCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
 
 
@@ -1174,7 +1174,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                             adr.Summary.Central.Exhaust.Airflow,
                                             0, 0);
 
-                                if (airSystem.PreheatCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PreheatCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
 
 
@@ -1257,7 +1257,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         adr.Summary.Central.VRFOutdoorUnit.HeatingDesignCapacity = grossDesCapacity_Heating_Outdoor;
 
                         //* Recalculate outdoor unit design power if using performance option 2
-                        if(airSystem.SplitSystem.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                        if(airSystem.SplitSystem.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                         {
                             ASHRAEMinimumEfficiency.SetDesignPower_VRF(energyStd, airSystem, adr.Summary.Central.VRFOutdoorUnit);
                         }
@@ -1416,16 +1416,16 @@ namespace ValteNo.Calculations.AirSystemDesign
                     ratedPower = designPowerValue * 1000 / powerRatio; //* *1000 to convert from KW to W.
                     break;
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
-                case AirSystems.AS_DesignPowerUOM.Custom:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
 
                     switch (designPowerUnits)
                     {
-                        case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
+                        case AirSystems.AS_DesignPowerUOM.DP_SEER:
                             designPowerValue /= 1.31f;
                             break;
-                        case AirSystems.AS_DesignPowerUOM.Custom:
+                        case AirSystems.AS_DesignPowerUOM.DP_SEER2:
                             designPowerValue *= 0.78125f;
                             break;
                     }
@@ -1453,9 +1453,9 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                     break;
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
                     break;
                 default:
                     throw UnexpectedValueException.Create(designPowerUnits);
@@ -1482,7 +1482,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
                     // The guard keeps the denominator 1 + 0.005203 × (85 − T) positive.
                     if (0.005203f * (85 - Tdesign) > -1)
                     {
@@ -1508,11 +1508,11 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.Custom:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
                     break;
 
                 default:
@@ -1545,16 +1545,16 @@ namespace ValteNo.Calculations.AirSystemDesign
             switch (designPowerUnits)
             {
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
 
                     switch (designPowerUnits)
                     {
-                        case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
+                        case AirSystems.AS_DesignPowerUOM.DP_HSPF:
                             designPowerValue /= 2.08f;
                             break;
-                        case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                        case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
                             designPowerValue /= 1.9f;
                             break;
                     }
@@ -1583,9 +1583,9 @@ namespace ValteNo.Calculations.AirSystemDesign
                     ratingsPower = designPowerValue * 1000 / powerRatio; //* *1000 to convert from KW to W.
                     break;
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
-                case AirSystems.AS_DesignPowerUOM.Custom:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
                     break;
                 default:
                     throw UnexpectedValueException.Create(designPowerUnits);
@@ -1611,7 +1611,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
                     if (0.005203f * (85 - Tdesign) > -1)
                     {
                         ratedCapacity = grossDesCapacity * (1 + 0.005203f * (85 - TRatedEWT)) / (1 + 0.005203f * (85 - Tdesign));
@@ -1631,11 +1631,11 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.Custom:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
                     break;
 
                 default:
@@ -1696,7 +1696,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
 
                     PowerCapRatio_WSHPCooling(DXConfig, (float)T_w_EER, Tw_design, Twb_design, grossDesCapacity,
                         designAirFlow, out capacityRatio, out powerRatio, out ratedCFMperTon, out ratedGPMperTon);
@@ -1711,11 +1711,11 @@ namespace ValteNo.Calculations.AirSystemDesign
                     ratedPower = totalPowerEIR - fanDesignKW * 1000;
                     break;
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.Custom:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
                     break;
                 default:
                     throw UnexpectedValueException.Create(designPowerUnits);
@@ -1733,7 +1733,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             switch (designPowerUnits)
             {
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
                     var ecFlowRatio = 0f;
                     // The guard keeps 1 − 0.005199 × (70 − T) positive, so the divisor never
                     // reaches zero or goes negative.
@@ -1809,7 +1809,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             switch (designPowerUnits)
             {
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
                     PowerCapRatio_WSHPHeating(DXConfig, (float)T_w_COP, Tw_design, Tdb_design, grossDesCapacity,
                         designAirFlow, out capacityRatio, out powerRatio, out ratedCFMperTon, out ratedGPMperTon);
 
@@ -1830,11 +1830,11 @@ namespace ValteNo.Calculations.AirSystemDesign
                     grossRatedCapacity = grossDesCapacity / capacityRatio;
                     break;
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
-                case AirSystems.AS_DesignPowerUOM.Custom:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
                     break;
                 default:
                     throw UnexpectedValueException.Create(designPowerUnits);
@@ -1894,15 +1894,15 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
-                case AirSystems.AS_DesignPowerUOM.Custom:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
 
-                    if (clgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.VPAC_IKW)
+                    if (clgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.DP_SEER)
                     {
                         totalPowerEIR /= 1.767f;
                     }
-                    else if (clgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.Custom)
+                    else if (clgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.DP_SEER2)
                     {
                         totalPowerEIR /= 1.767f;
                     }
@@ -1934,9 +1934,9 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                     break;
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
                     break;
                 default:
                     throw UnexpectedValueException.Create(clgDesignPowerUnits);
@@ -1978,14 +1978,14 @@ namespace ValteNo.Calculations.AirSystemDesign
             switch (htgDesignPowerUnits)
             {
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
-                    if (htgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating)
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
+                    if (htgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.DP_HSPF)
                     {
                         totalPowerEIR /= 3.4133f;
                     }
-                    else if (htgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.Custom_Heating)
+                    else if (htgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.DP_HSPF2)
                     {
                         totalPowerEIR /= 3.4133f;
                     }
@@ -2028,9 +2028,9 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
-                case AirSystems.AS_DesignPowerUOM.Custom:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
                     break;
 
                 default:

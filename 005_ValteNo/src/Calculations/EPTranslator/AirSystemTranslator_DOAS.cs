@@ -647,7 +647,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             switch (airSystem.PreheatCoil.DirectHeatType)
             {
-                case AS_DirectHeatTypes.Electric:
+                case AS_DirectHeatTypes.DHT_ELEC_RESIST:
                     {
                         var auxHeatAuxElec = new CoilHeatingElectric(osmodel, osAuxiliaryHeatingCoilSchedule);
                         auxHeatAuxElec.setNominalCapacity((Units.EnglishToMetric(airSystemDesign.Summary.Central.PreheatCoil.TotalLoad, UnitConversionIDs.BTUHR_TO_W)));
@@ -656,7 +656,7 @@ namespace ValteNo.Calculations.EPTranslator
                         return auxHeatAuxElec;
                     }
                 // Gas, LPG and Propane all produce a natural gas coil.
-                case AS_DirectHeatTypes.Gas:
+                case AS_DirectHeatTypes.DHT_NAT_GAS:
                 case AS_DirectHeatTypes.LPG:
                 case AS_DirectHeatTypes.DHT_PROPANE:
                     {

@@ -62,17 +62,17 @@ namespace ValteNo.Calculations.EPTranslator
 			// Generic direct heating is mapped to a specific source by its direct heat type. Any
 			// other source is passed through unchanged, which can reach the exceptions in
 			// Translate.
-			if (airSystem.HeatSys.Used && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.DIRECT)
+			if (airSystem.HeatSys.Used && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
 			{
 				switch (airSystem.HeatSys.DirectHeatType)
 				{
-					case AS_DirectHeatTypes.Electric:
+					case AS_DirectHeatTypes.DHT_ELEC_RESIST:
 						auxSource = AS_HeatCoolSourceTypes.ST_ELEC_RESIST;
 						break;
 					case AS_DirectHeatTypes.FuelFired:
 						auxSource = AS_HeatCoolSourceTypes.DIRECT_FUELFIRED;
 						break;
-					case AS_DirectHeatTypes.Gas:
+					case AS_DirectHeatTypes.DHT_NAT_GAS:
 						auxSource = AS_HeatCoolSourceTypes.ST_COMBUST_NAT_GAS;
 						break;
 					case AS_DirectHeatTypes.DHT_FUEL_OIL:
@@ -94,7 +94,7 @@ namespace ValteNo.Calculations.EPTranslator
 		{
 			// Direct heating in use is sized to the design heating coil total load; otherwise the
 			// entered direct heat capacity is used.
-			if (airSystem.HeatSys.Used && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.DIRECT)
+			if (airSystem.HeatSys.Used && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
 			{
 				return airSysDesignResults.Summary.Central.HeatingCoil.TotalLoad;
 			}
