@@ -42,14 +42,14 @@ namespace ValteNo.Calculations.AirSystemDesign
         /// </summary>
         public static EqptClassification ClassifyPrecoolCoil(AS_EquipmentTypes type)
         {
-            if (type == AS_EquipmentTypes.HorizontalAC)
+            if (type == AS_EquipmentTypes.ET_PKG_RTU)
                 return EqptClassification.SINGLE_PACKAGE; //for FECs, fans are included in the package - so they pass through "Single Package"
             return EqptClassification.SPLITAHU_SPLITFCU;
         }
 
         public static EqptClassification ClassifyPreheatCoil(AS_EquipmentTypes type)
         {
-            if (type == AS_EquipmentTypes.HorizontalAC)
+            if (type == AS_EquipmentTypes.ET_PKG_RTU)
                 return EqptClassification.SINGLE_PACKAGE; //for FECs, fans are included in the package - so they pass through "Single Package"
             return EqptClassification.SPLITAHU_SPLITFCU;
         }
@@ -59,16 +59,16 @@ namespace ValteNo.Calculations.AirSystemDesign
         /// </summary>
         public static EqptClassification ClassifyCentralCoolCoil(AS_EquipmentTypes type)
         {
-            if (type == AS_EquipmentTypes.VerticalAC)
+            if (type == AS_EquipmentTypes.ET_PKG_VERT_UNIT)
                 return EqptClassification.VPAC;
-            if (type == AS_EquipmentTypes.HorizontalAC)
+            if (type == AS_EquipmentTypes.ET_PKG_RTU)
                 return EqptClassification.SINGLE_PACKAGE;// FROM HELP - For constant volume packaged units equipment configuration
             return EqptClassification.SPLITAHU_SPLITFCU; // FOR VAV
         }
 
         public static EqptClassification ClassifyCentralHeatCoil(AS_EquipmentTypes type)
         {
-            if (type == AS_EquipmentTypes.HorizontalAC)
+            if (type == AS_EquipmentTypes.ET_PKG_RTU)
                 return EqptClassification.SINGLE_PACKAGE;// FROM HELP - For constant volume packaged units equipment configuration
             return EqptClassification.SPLITAHU_SPLITFCU; // FOR VAV
         }
@@ -204,7 +204,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 									break;
 							}
 						}
-						else if (nHtgSource == AS_HeatCoolSourceTypes.Electric) // HEAT PUMP
+						else if (nHtgSource == AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP) // HEAT PUMP
 						{
 							// Without auxiliary heat, the heat-pump table gives slightly higher
 							// EERs than the table with auxiliary heat below. The two tables must
@@ -418,7 +418,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 						// In heating mode, only electric (heat-pump) sources get a value.
 						// Fuel-fired sources are handled by DesignCapacity_Combustion and return 0
 						// here.
-						if (nHtgSource == AS_HeatCoolSourceTypes.Electric)
+						if (nHtgSource == AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
 						{
 							switch (energyStd)
 							{

@@ -334,7 +334,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     
                                     ASHRAEMinimumEfficiency.DesignPower_General(energyStd, subTypeClassification,
                                         ASHRAEMinimumEfficiency.Application.Cooling,
-                                        AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion, grossDesCapacity_Cooling_Central,
+                                        AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX, grossDesCapacity_Cooling_Central,
                                         T_sourceElecClass, T_inlet, T_source_out,
                                         out designPowerUnits, out designPower);
 
@@ -447,7 +447,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                             // The reheat section mirrors the preheat one. A direct-expansion coil
                             // is rated as an air-source heat pump, while hot-water and steam coils
                             // only get an efficiency.
-                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP:
                                 var grossDesCapacityElec = DesignCapacity(airSystem.HeatSys.AutoSize, airSystem.HeatSys.DirectHeatCapacity, adr.Summary.Central.HeatingCoil.TotalLoad, airSystem.HeatSys.SizingFactor);
                                 adr.Summary.Central.HeatingCoil.DirectHeatCapacity = grossDesCapacityElec;
                                 adr.Summary.Central.HeatingCoil.DirectHeatEff = airSystem.HeatSys.DirectHeatEff;
@@ -478,7 +478,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     }
 
                                     var T_sourceElecClass = true;
-                                    var equipType = AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion;
+                                    var equipType = AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP;
                                     var T_inlet = (AirSystems.AS_HeatCoolSourceTypes)airSystem.HeatSys.DirectHeatType;
                                     
                                     var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyCentralHeatCoil(airSystem.EquipClass);
