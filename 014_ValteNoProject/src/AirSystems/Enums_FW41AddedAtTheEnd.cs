@@ -881,7 +881,6 @@ namespace ValteNo.Project.AirSystems {
         VentRecSensibleOnly = 1,
         VentRecSensibleLatent = 2,
         ExhaustAir = 4,
-        TotalEnergy,
     }
     [ComVisible( true ), Guid( "b8847f52-322c-4e06-b3de-e7477d4f4d83" )]
     public enum AS_WSHPSourceType {

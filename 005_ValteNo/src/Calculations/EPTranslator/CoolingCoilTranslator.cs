@@ -858,9 +858,9 @@ namespace ValteNo.Calculations.EPTranslator
                         SH_OA = SHfromDBWB(baromPress, Tdb_OA, Twb_OA);
                         double SH_RA_PC = SHfromDBWB(baromPress, Tdb_RA_PC, Twb_RA_PC);
                         if (airSystem.VentReclaim.Used) {
-                            if(airSystem.VentReclaim.ReclaimType == AS_VentilationReclaimTypes.TotalEnergy) {
-                                // A total-energy reclaim moves dry bulb toward the return air and
-                                // only caps humidity at saturation. A sensible-type reclaim, in
+                            if(airSystem.VentReclaim.ReclaimType == AS_VentilationReclaimTypes.VentRecSensibleOnly) {
+                                // A sensible-only reclaim moves dry bulb toward the return air and
+                                // only caps humidity at saturation. A sensible and latent reclaim, in
                                 // the else branch, also blends humidity by the same effectiveness.
                                 Tdb_OA = Tdb_OA + (Tdb_RA_PC - Tdb_OA) * airSystem.VentReclaim.ThermEff;
                                 double maxSH = Psychrometrics.SpecHumFromDBRH(baromPress, Tdb_OA, 1.0);
@@ -1029,7 +1029,7 @@ namespace ValteNo.Calculations.EPTranslator
             double SH_RA = SHfromDBWB(baromPress, Tdb_RA, Twb_RA);
             // Ventilation reclaim adjusts the outdoor air only on systems that are not DOAS.
             if (airSystem.VentReclaim.Used && airSystem.SystemType != AS_SystemTypes.ST_MAKEUP_AIR_DOAS) {
-                if(airSystem.VentReclaim.ReclaimType == AS_VentilationReclaimTypes.TotalEnergy) {
+                if(airSystem.VentReclaim.ReclaimType == AS_VentilationReclaimTypes.VentRecSensibleOnly) {
                     Tdb_OA = Tdb_OA + (Tdb_RA - Tdb_OA) * airSystem.VentReclaim.ThermEff;
                     double maxSH = Psychrometrics.SpecHumFromDBRH(baromPress, Tdb_OA, 1.0);
                     SH_OA = Math.Min(SH_OA, maxSH);
