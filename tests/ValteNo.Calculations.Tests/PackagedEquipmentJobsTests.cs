@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using ValteNo.Project;
+using ValteNo.Project.AirSystems;
+using ValteNo.Project.CalculationResults.AirSystemDesign;
+using Xunit;
+
+namespace ValteNo.Calculations.Tests
+{
+    /// <summary>
+    /// Design and energy runs (HAPCalculationController.Run(true, true)) of the packaged rooftop (the single-zone system
+    /// with rooftop equipment and air-cooled DX cooling) on the project the program's New makes.
+    /// </summary>
+    public class PackagedEquipmentJobsTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "PkgJobs_" + Guid.NewGuid().ToString("N"));
+
+        public PackagedEquipmentJobsTests()
+        {
+            Directory.CreateDirectory(Path.Combine(folder, "project"));
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
+        }
+
+        private AirSysDesignResults RunRooftop(AS_HeatCoolSourceTypes heating, AS_PerformanceTypes option, out string idf)
+        {
+            var pc = CalculationTests.NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
+            var made = pc.CreateDefaultAirSystem(AS_SystemTypes.ST_CAV_SINGLE_ZONE);
+            made.SpaceModelID = system.SpaceModelID;
+            made.ZoneComponents.TstatSchedule = system.ZoneComponents.TstatSchedule;
+            made.EquipClass = AS_EquipmentTypes.ET_PKG_RTU;
+            made.CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
+            made.CoolSys.DesignPowerOption = option;
+            made.HeatSys.Source = heating;
+            made.HeatSys.DesignPowerOption = option;
+            var sc = new ValteNo.Configuration.AirSystems.AirSystemConfigurator(pc, made);
+            foreach (var zone in pc.RetrieveSpaceModel(system.SpaceModelID).Zones)
+                sc.AddZoneDefinition(zone.ZoneID, zone.Name);
+            pc.StoreAirSystem(made);
+            alternative = pc.RetrieveAlternative(alternative.ID);
+            alternative.SystemIDs.Clear();
+            alternative.SystemIDs.Add(made.ID);
+            pc.StoreAlternative(alternative);
+            var options = pc.RetrieveReportOptions(false);
+            options.AirSysDesign.AlternativeSystemLists[alternative.ID] = new List<ItemID> { made.ID };
+            options.AirSysSim.AlternativeSystemLists[alternative.ID] = new List<ItemID> { made.ID };
+            options.AirSysSim.Options.Values.First().TextReportSelected = true;
+            pc.StoreReportOptions(options);
+            var calcs = CalculationTests.Controller(pc, folder);
+
+            calcs.Run(true, true);
+
+            Assert.Empty(calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description));
+            idf = string.Concat(Directory.GetFiles(folder, "Box - *.idf").Select(File.ReadAllText));
+            return pc.RetrieveAirSysDesignResults(pc.RetrieveAlternative(alternative.ID).GetAirSystemResults(made.ID).DesignResultsID);
+        }
+
+        /// <summary>
+        /// Job: a rooftop whose cooling performance is the energy standard's minimum efficiency is given the standard's
+        /// design power (in SEER below 65 MBH) and rated from it.
+        /// </summary>
+        [Fact]
+        public void RooftopOnMinimumEfficiency_IsRatedFromTheStandard()
+        {
+            var cooling = RunRooftop(AS_HeatCoolSourceTypes.ST_COMBUST_NAT_GAS, AS_PerformanceTypes.ptASHRAE_EFF, out _).Summary.Central.CoolingCoil;
+
+            Assert.Equal(AS_DesignPowerUOM.DP_SEER, cooling.DesignPowerUnits);
+            Assert.True(cooling.CompressorPower > 0);
+        }
+
+        /// <summary>
+        /// Job: a heat pump rooftop (air-source heat pump heating, electric auxiliary heat) has its heating coil rated
+        /// and its whole-year model holds the DX heating coil and the auxiliary electric coil.
+        /// </summary>
+        [Fact]
+        public void HeatPumpRooftop_RatesHeatingAndModelsTheAuxiliaryCoil()
+        {
+            var heating = RunRooftop(AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP, AS_PerformanceTypes.ptARI_PERF, out var idf).Summary.Central.HeatingCoil;
+
+            Assert.True(heating.CompressorCapacity > 0);
+            Assert.Matches(@"(?m)^\s*Coil:Heating:DX:SingleSpeed,", idf);
+            Assert.Matches(@"(?m)^\s*Coil:Heating:Electric,", idf);
+        }
+    }
+}
