@@ -87,7 +87,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                         switch (airSystem.PrecoolCoil.Source)
                         {
-                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX:
                                 // Design capacity has to be stored before the Option 2 power
                                 // lookup and the rating call, because both read the capacity just
                                 // derived.
@@ -111,7 +111,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     // The preheat heat type only matters when the preheat coil is
                                     // in use and is itself direct-expansion. In every other case
                                     // the source passed on stays None.
-                                    if (T_sourceElecClass && T_source_type == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
+                                    if (T_sourceElecClass && T_source_type == AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
                                     {
                                         switch (airSystem.PreheatCoil.DirectHeatType)
                                         {
@@ -135,7 +135,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                     ASHRAEMinimumEfficiency.DesignPower_General(energyStd, subTypeClassification,
                                         ASHRAEMinimumEfficiency.Application.Cooling,
-                                        AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion, T_inlet,
+                                        AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX, T_inlet,
                                         T_sourceElecClass, T_source_type, T_source_out,
                                         out designPowerUnits, out designPower);
                                 }
@@ -196,7 +196,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 }
 
                                 break;
-                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP:
                                 // A direct-expansion preheat coil carries two capacities. One is
                                 // for its direct-heat part and one is for the compressor part.
                                 // Both are derived from the same coil load and sizing factor.
@@ -228,13 +228,13 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     // capacity stands in for the preheat capacity in the standard
                                     // lookup. This depends on the precool section above having
                                     // already stored that capacity.
-                                    if (airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
+                                    if (airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
                                     {
                                         T_source_out = adr.Summary.Central.PrecoolCoil.DesignCapacity;
                                     }
 
                                     var T_sourceElecClass = true;
-                                    var T_inlet = AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion;
+                                    var T_inlet = AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP;
                                     var equipType = AirSystems.AS_HeatCoolSourceTypes.None;
                                     switch (airSystem.PreheatCoil.DirectHeatType)
                                     {
@@ -550,7 +550,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                         switch (airSystem.PrecoolCoil.Source)
                         {
-                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX:
                                 var grossDesCapacity_Cooling_Precool_DX = DesignCapacity(airSystem.PrecoolCoil.AutoSize, airSystem.PrecoolCoil.DesignCapacity, adr.Summary.Central.PrecoolCoil.TotalLoad, airSystem.PrecoolCoil.SizingFactor);
 
                                 adr.Summary.Central.PrecoolCoil.DesignCapacity = grossDesCapacity_Cooling_Precool_DX;
@@ -565,7 +565,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     var T_source_type = airSystem.PreheatCoil.Source;
                                     var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyDOASCoil(airSystem.EquipClass);
                                     var T_source_out = AirSystems.AS_HeatCoolSourceTypes.None;
-                                    if (isElectricClass && T_source_type == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
+                                    if (isElectricClass && T_source_type == AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
                                     {
                                         switch (airSystem.PreheatCoil.DirectHeatType)
                                         {
@@ -589,7 +589,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                     ASHRAEMinimumEfficiency.DesignPower_General(energyStd, subTypeClassification,
                                         ASHRAEMinimumEfficiency.Application.Cooling,
-                                        AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion, T_inlet,
+                                        AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX, T_inlet,
                                         isElectricClass, T_source_type, T_source_out,
                                         out designPowerUnits, out designPower);
                                 }
@@ -646,7 +646,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 adr.Summary.Central.PreheatCoil.DirectHeatEff = eff;
                                 break;
 
-                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP:
                                 var grossDesCapacityHC = DesignCapacity(airSystem.PreheatCoil.AutoSize, airSystem.PreheatCoil.DirectHeatCapacity, adr.Summary.Central.PreheatCoil.TotalLoad, airSystem.PreheatCoil.SizingFactor);
                                 adr.Summary.Central.PreheatCoil.DirectHeatCapacity = grossDesCapacityHC;
                                 adr.Summary.Central.PreheatCoil.DirectHeatEff = airSystem.PreheatCoil.DirectHeatEff;
@@ -669,13 +669,13 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 if (airSystem.PreheatCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var T_source_out = grossDesCapacity_Heating_Preheat;
-                                    if (airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
+                                    if (airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
                                     {
                                         T_source_out = adr.Summary.Central.PrecoolCoil.DesignCapacity;
                                     }
 
                                     var isElectricClass = true;
-                                    var T_inlet = AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion;
+                                    var T_inlet = AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP;
                                     var equipType = AirSystems.AS_HeatCoolSourceTypes.None;
                                     switch (airSystem.PreheatCoil.DirectHeatType)
                                     {
@@ -739,7 +739,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     {
                         switch (airSystem.CoolSys.Source)
                         {
-                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX:
 
                                 // Every zone ID in the system must have both a zone definition and
                                 // a summary entry. An ID missing from either dictionary throws.
@@ -770,7 +770,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                         ASHRAEMinimumEfficiency.DesignPower_General(energyStd, subTypeClassification,
                                             ASHRAEMinimumEfficiency.Application.Cooling,
-                                            AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion, T_inlet,
+                                            AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX, T_inlet,
                                             T_sourceElecClass, T_source_type, T_source_out,
                                             out designPowerUnits_Term, out designPower_Term);
                                     }
@@ -819,7 +819,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         {
                             switch (airSystem.HeatSys.Source)
                             {
-                                case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
+                                case AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP:
 
                                     foreach (var ID in airSystem.ZoneIDs)
                                     {
@@ -854,7 +854,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                             // cooling capacity stored by the cooling pass above is
                                             // fed to the heating lookup. That makes the cooling
                                             // pass an ordering requirement.
-                                            if (airSystem.CoolSys.Used && airSystem.CoolSys.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
+                                            if (airSystem.CoolSys.Used && airSystem.CoolSys.Source == AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
                                             {
                                                 T_inlet = adr.Summary.Zone[ID].ClgDesignCapacity;
                                             }
@@ -1246,7 +1246,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         // Heating capacity stays zero unless heating is direct-expansion, and
                         // heating ratings are produced only in that case.
                         float grossDesCapacity_Heating_Outdoor = 0;
-                        if(airSystem.HeatSys.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
+                        if(airSystem.HeatSys.Source == AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
                         {
                             grossDesCapacity_Heating_Outdoor = DesignCapacity(airSystem.SplitSystem.AutoSize,
                                airSystem.SplitSystem.HtgDesignCapacity,
@@ -1285,7 +1285,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         adr.Summary.Central.VRFOutdoorUnit.CoolingRatedCapacity = ratedCapacity;
                         adr.Summary.Central.VRFOutdoorUnit.CoolingRatedPower = ratedPower;
 
-                        if (airSystem.HeatSys.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
+                        if (airSystem.HeatSys.Source == AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
                         {
                             EquipmentSizer.Ratings_VRFHeating(
                             airSystem.SplitSystem.CompressorType, grossDesCapacity_Heating_Outdoor,

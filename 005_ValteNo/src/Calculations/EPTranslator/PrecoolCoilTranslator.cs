@@ -33,7 +33,6 @@ namespace ValteNo.Calculations.EPTranslator
 				case AS_HeatCoolSourceTypes.ST_CHILLED_WATER:
 					translatedCoil = TranslateWaterCoolingCoil(availabilitySchedule);
 					break;
-				case AS_HeatCoolSourceTypes.hDirectExpansion:
 				case AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX:
 					translatedCoil = TranslateDXCoolingCoil(availabilitySchedule, CoolingCoilPosition.PreCoolingCoil, 0);
 					break;
