@@ -435,9 +435,7 @@ namespace ValteNo.Project.AirSystems {
         DesiccantRotorCooledMat,
         DesiccantTriangularMat,
         DirectEvapCelPadCool,
-        Electric,
         Gas,
-        PropaneFiredHumidifier,
         Steam,
     }
     [ComVisible( true ), Guid( "BF110535-DC17-4E7D-A546-8251FF76C871" )]

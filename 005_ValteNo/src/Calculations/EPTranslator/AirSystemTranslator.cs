@@ -628,14 +628,14 @@ namespace ValteNo.Calculations.EPTranslator
 			{
 				switch (this.airSystem.Humidifier.DeviceType)
 				{
-					case AS_HumidificationDeviceTypes.Electric:
+					case AS_HumidificationDeviceTypes.HT_SelfContainedSteam_Electric:
 						dataRepository.AddHumidifierName(this.airSystem.ID, this.osHumidifier.name().get(), HumidifierType.Electric);
 						break;
 					case AS_HumidificationDeviceTypes.Steam:
 						// Steam humidifiers are recorded under the gas fuel type.
 						dataRepository.AddHumidifierName(this.airSystem.ID, this.osHumidifier.name().get(), HumidifierType.Gas);
 						break;
-					case AS_HumidificationDeviceTypes.PropaneFiredHumidifier:
+					case AS_HumidificationDeviceTypes.HT_SelfContainedSteam_Propane:
 						dataRepository.AddHumidifierName(this.airSystem.ID, this.osHumidifier.name().get(), HumidifierType.Propane);
 						break;
 					default:

@@ -30,7 +30,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             switch (humidifierInputs.DeviceType)
             {
-                case AS_HumidificationDeviceTypes.Electric:
+                case AS_HumidificationDeviceTypes.HT_SelfContainedSteam_Electric:
                     return TranslateElectricSteamHumidifier();
                 case AS_HumidificationDeviceTypes.Gas:
                 case AS_HumidificationDeviceTypes.Steam:
