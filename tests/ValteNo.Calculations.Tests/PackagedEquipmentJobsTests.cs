@@ -10,8 +10,8 @@ using Xunit;
 namespace ValteNo.Calculations.Tests
 {
     /// <summary>
-    /// Design and energy runs (HAPCalculationController.Run(true, true)) of the packaged rooftop (the single-zone system
-    /// with rooftop equipment and air-cooled DX cooling) on the project the program's New makes.
+    /// Design and energy runs (HAPCalculationController.Run(true, true)) of packaged units (the single-zone system with
+    /// rooftop or vertical packaged equipment and air-cooled DX cooling) on the project the program's New makes.
     /// </summary>
     public class PackagedEquipmentJobsTests : IDisposable
     {
@@ -27,13 +27,13 @@ namespace ValteNo.Calculations.Tests
             Directory.Delete(folder, true);
         }
 
-        private AirSysDesignResults RunRooftop(AS_HeatCoolSourceTypes heating, AS_PerformanceTypes option, out string idf)
+        private AirSysDesignResults RunPackaged(AS_EquipmentTypes equipment, AS_HeatCoolSourceTypes heating, AS_PerformanceTypes option, out string idf)
         {
             var pc = CalculationTests.NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
             var made = pc.CreateDefaultAirSystem(AS_SystemTypes.ST_CAV_SINGLE_ZONE);
             made.SpaceModelID = system.SpaceModelID;
             made.ZoneComponents.TstatSchedule = system.ZoneComponents.TstatSchedule;
-            made.EquipClass = AS_EquipmentTypes.ET_PKG_RTU;
+            made.EquipClass = equipment;
             made.CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
             made.CoolSys.DesignPowerOption = option;
             made.HeatSys.Source = heating;
@@ -67,7 +67,7 @@ namespace ValteNo.Calculations.Tests
         [Fact]
         public void RooftopOnMinimumEfficiency_IsRatedFromTheStandard()
         {
-            var cooling = RunRooftop(AS_HeatCoolSourceTypes.ST_COMBUST_NAT_GAS, AS_PerformanceTypes.ptASHRAE_EFF, out _).Summary.Central.CoolingCoil;
+            var cooling = RunPackaged(AS_EquipmentTypes.ET_PKG_RTU, AS_HeatCoolSourceTypes.ST_COMBUST_NAT_GAS, AS_PerformanceTypes.ptASHRAE_EFF, out _).Summary.Central.CoolingCoil;
 
             Assert.Equal(AS_DesignPowerUOM.DP_SEER, cooling.DesignPowerUnits);
             Assert.True(cooling.CompressorPower > 0);
@@ -80,11 +80,22 @@ namespace ValteNo.Calculations.Tests
         [Fact]
         public void HeatPumpRooftop_RatesHeatingAndModelsTheAuxiliaryCoil()
         {
-            var heating = RunRooftop(AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP, AS_PerformanceTypes.ptARI_PERF, out var idf).Summary.Central.HeatingCoil;
+            var heating = RunPackaged(AS_EquipmentTypes.ET_PKG_RTU, AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP, AS_PerformanceTypes.ptARI_PERF, out var idf).Summary.Central.HeatingCoil;
 
             Assert.True(heating.CompressorCapacity > 0);
             Assert.Matches(@"(?m)^\s*Coil:Heating:DX:SingleSpeed,", idf);
             Assert.Matches(@"(?m)^\s*Coil:Heating:Electric,", idf);
+        }
+
+        /// <summary>
+        /// Job: a packaged vertical unit's DX cooling coil is rated from the DX workbooks, as the rooftop's is.
+        /// </summary>
+        [Fact]
+        public void PackagedVerticalUnit_RatesItsCoolingCoil()
+        {
+            var cooling = RunPackaged(AS_EquipmentTypes.ET_PKG_VERT_UNIT, AS_HeatCoolSourceTypes.ST_ELEC_RESIST, AS_PerformanceTypes.ptARI_PERF, out _).Summary.Central.CoolingCoil;
+
+            Assert.True(cooling.CompressorCapacity > 0);
         }
     }
 }

@@ -78,6 +78,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AirSystems.AS_EquipmentTypes.Heater:
                 case AirSystems.AS_EquipmentTypes.ITE_Hydronic:
                 case AirSystems.AS_EquipmentTypes.ET_PKG_RTU:
+                case AirSystems.AS_EquipmentTypes.ET_PKG_VERT_UNIT:
 
                     #region Air Conditioning System: AHU PreCool Coil
 
