@@ -194,12 +194,6 @@ namespace ValteNo.Project.AirSystems {
         DP_SEER2,
         DP_COP2,
         DP_HSPF2,
-        Custom,
-        Custom_Heating,
-        DistrictChilledWater,
-        DistrictHeating,
-        VPAC_IKW,
-        VPAC_IKW_Heating,
     }
     [ComVisible( true ), Guid( "A692C7CF-5A69-4C2B-B277-0734FA13E54D" )]
     public enum AS_DirectHeatTypes {
@@ -276,7 +270,6 @@ namespace ValteNo.Project.AirSystems {
         Furnace,
         Heat_Pump,
         Heater,
-        HorizontalAC,
         Hydronic,
         ITE_Hydronic,
         Local,
@@ -284,7 +277,6 @@ namespace ValteNo.Project.AirSystems {
         PAC,
         PTAC,
         UnitHeater,
-        VerticalAC,
         eqpDOAS,
         systDOASWSAHU,
         UserDefinedSystem,
@@ -443,9 +435,7 @@ namespace ValteNo.Project.AirSystems {
         DesiccantRotorCooledMat,
         DesiccantTriangularMat,
         DirectEvapCelPadCool,
-        Electric,
         Gas,
-        PropaneFiredHumidifier,
         Steam,
     }
     [ComVisible( true ), Guid( "BF110535-DC17-4E7D-A546-8251FF76C871" )]
@@ -463,8 +453,6 @@ namespace ValteNo.Project.AirSystems {
         //Heating types
         //1 Is the same as above!!
         ptAVG_HEAT_EFF = 0,
-        DesignPower,
-        Option2,
     }
     [ComVisible( true ), Guid( "01BB87EC-9EC8-4DAE-AE90-A5BE6F4476DA" )]
     public enum AS_SizingMethodTypes {
@@ -886,7 +874,6 @@ namespace ValteNo.Project.AirSystems {
         VentRecSensibleOnly = 1,
         VentRecSensibleLatent = 2,
         ExhaustAir = 4,
-        TotalEnergy,
     }
     [ComVisible( true ), Guid( "b8847f52-322c-4e06-b3de-e7477d4f4d83" )]
     public enum AS_WSHPSourceType {

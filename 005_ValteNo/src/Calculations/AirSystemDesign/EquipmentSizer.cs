@@ -78,6 +78,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AirSystems.AS_EquipmentTypes.Heater:
                 case AirSystems.AS_EquipmentTypes.ITE_Hydronic:
                 case AirSystems.AS_EquipmentTypes.ET_PKG_RTU:
+                case AirSystems.AS_EquipmentTypes.ET_PKG_VERT_UNIT:
 
                     #region Air Conditioning System: AHU PreCool Coil
 
@@ -87,7 +88,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                         switch (airSystem.PrecoolCoil.Source)
                         {
-                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX:
                                 // Design capacity has to be stored before the Option 2 power
                                 // lookup and the rating call, because both read the capacity just
                                 // derived.
@@ -101,7 +102,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 // Under Option 2, the user's design power and units are replaced
                                 // with the standard's minimum-efficiency values for this capacity.
                                 // Otherwise the user's entries pass through unchanged.
-                                if (airSystem.PrecoolCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PrecoolCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var T_inlet = grossDesCapacity_Cooling_Precool;
                                     var T_sourceElecClass = airSystem.PreheatCoil.Used;
@@ -111,7 +112,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     // The preheat heat type only matters when the preheat coil is
                                     // in use and is itself direct-expansion. In every other case
                                     // the source passed on stays None.
-                                    if (T_sourceElecClass && T_source_type == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
+                                    if (T_sourceElecClass && T_source_type == AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
                                     {
                                         switch (airSystem.PreheatCoil.DirectHeatType)
                                         {
@@ -135,7 +136,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                     ASHRAEMinimumEfficiency.DesignPower_General(energyStd, subTypeClassification,
                                         ASHRAEMinimumEfficiency.Application.Cooling,
-                                        AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion, T_inlet,
+                                        AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX, T_inlet,
                                         T_sourceElecClass, T_source_type, T_source_out,
                                         out designPowerUnits, out designPower);
                                 }
@@ -185,7 +186,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                 // Option 2 swaps the user's efficiency for the standard's minimum
                                 // at this capacity.
-                                if (airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     adr.Summary.Central.PreheatCoil.DirectHeatEff = ASHRAEMinimumEfficiency.DesignCapacity_Combustion(energyStd,
                                     airSystem.PreheatCoil.Source, grossDesCapacityHTHW);
@@ -196,7 +197,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 }
 
                                 break;
-                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP:
                                 // A direct-expansion preheat coil carries two capacities. One is
                                 // for its direct-heat part and one is for the compressor part.
                                 // Both are derived from the same coil load and sizing factor.
@@ -206,7 +207,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                 // Electric thermal storage keeps the user's efficiency even under
                                 // Option 2. The other heat types get the standard's value.
-                                if (airSystem.PreheatCoil.DirectHeatType != AirSystems.AS_DirectHeatTypes.ElectricThermalStorage && airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PreheatCoil.DirectHeatType != AirSystems.AS_DirectHeatTypes.ElectricThermalStorage && airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var equipType = (AirSystems.AS_HeatCoolSourceTypes)airSystem.PreheatCoil.DirectHeatType;
                                     adr.Summary.Central.PreheatCoil.DirectHeatEff = ASHRAEMinimumEfficiency.DesignCapacity_Combustion(energyStd,
@@ -221,20 +222,20 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 var designPowerUnits = airSystem.PreheatCoil.DesignPowerUnits;
                                 var designPower = airSystem.PreheatCoil.DesignPower;
 
-                                if (airSystem.PreheatCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PreheatCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var T_source_out = grossDesCapacity_Heating_Preheat;
                                     // When a direct-expansion precool coil exists, its design
                                     // capacity stands in for the preheat capacity in the standard
                                     // lookup. This depends on the precool section above having
                                     // already stored that capacity.
-                                    if (airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
+                                    if (airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
                                     {
                                         T_source_out = adr.Summary.Central.PrecoolCoil.DesignCapacity;
                                     }
 
                                     var T_sourceElecClass = true;
-                                    var T_inlet = AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion;
+                                    var T_inlet = AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP;
                                     var equipType = AirSystems.AS_HeatCoolSourceTypes.None;
                                     switch (airSystem.PreheatCoil.DirectHeatType)
                                     {
@@ -306,7 +307,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 var designPowerUnits =  airSystem.CoolSys.DesignPowerUnits;
                                 var designPower = airSystem.CoolSys.DesignPower;
 
-                                if (airSystem.CoolSys.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.CoolSys.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyCentralCoolCoil(airSystem.EquipClass);
 
@@ -334,7 +335,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     
                                     ASHRAEMinimumEfficiency.DesignPower_General(energyStd, subTypeClassification,
                                         ASHRAEMinimumEfficiency.Application.Cooling,
-                                        AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion, grossDesCapacity_Cooling_Central,
+                                        AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX, grossDesCapacity_Cooling_Central,
                                         T_sourceElecClass, T_inlet, T_source_out,
                                         out designPowerUnits, out designPower);
 
@@ -368,7 +369,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 var designPowerUnits_CHW = airSystem.CoolSys.DesignPowerUnits;
                                 var designPower_CHW = airSystem.CoolSys.DesignPower;
 
-                                if (airSystem.CoolSys.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.CoolSys.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var T_inlet_isElec = false;
                                     var CHW_source_type = AirSystems.AS_HeatCoolSourceTypes.None;
@@ -447,12 +448,12 @@ namespace ValteNo.Calculations.AirSystemDesign
                             // The reheat section mirrors the preheat one. A direct-expansion coil
                             // is rated as an air-source heat pump, while hot-water and steam coils
                             // only get an efficiency.
-                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP:
                                 var grossDesCapacityElec = DesignCapacity(airSystem.HeatSys.AutoSize, airSystem.HeatSys.DirectHeatCapacity, adr.Summary.Central.HeatingCoil.TotalLoad, airSystem.HeatSys.SizingFactor);
                                 adr.Summary.Central.HeatingCoil.DirectHeatCapacity = grossDesCapacityElec;
                                 adr.Summary.Central.HeatingCoil.DirectHeatEff = airSystem.HeatSys.DirectHeatEff;
 
-                                if (airSystem.HeatSys.DirectHeatType != AirSystems.AS_DirectHeatTypes.ElectricThermalStorage && airSystem.HeatSys.DirectHeatOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.HeatSys.DirectHeatType != AirSystems.AS_DirectHeatTypes.ElectricThermalStorage && airSystem.HeatSys.DirectHeatOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var equipType = (AirSystems.AS_HeatCoolSourceTypes)airSystem.HeatSys.DirectHeatType;
                                     adr.Summary.Central.HeatingCoil.DirectHeatEff = ASHRAEMinimumEfficiency.DesignCapacity_Combustion(energyStd,
@@ -467,7 +468,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 var designPowerUnits = airSystem.HeatSys.DesignPowerUnits;
                                 var designPower =airSystem.HeatSys.DesignPower;
 
-                                if (airSystem.HeatSys.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.HeatSys.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var T_source_out = grossDesCapacity_Heating_Central;
                                     // This uses the central cooling capacity stored by the cooling
@@ -478,7 +479,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     }
 
                                     var T_sourceElecClass = true;
-                                    var equipType = AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion;
+                                    var equipType = AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP;
                                     var T_inlet = (AirSystems.AS_HeatCoolSourceTypes)airSystem.HeatSys.DirectHeatType;
                                     
                                     var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyCentralHeatCoil(airSystem.EquipClass);
@@ -516,7 +517,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 adr.Summary.Central.HeatingCoil.DirectHeatCapacity = grossDesCapacityHTHW;
 
                                 var eff = airSystem.HeatSys.DirectHeatEff;
-                                if (airSystem.HeatSys.DirectHeatOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.HeatSys.DirectHeatOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var equipType = (AirSystems.AS_HeatCoolSourceTypes)airSystem.HeatSys.DirectHeatType;
                                     eff = ASHRAEMinimumEfficiency.DesignCapacity_Combustion(energyStd,
@@ -550,7 +551,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                         switch (airSystem.PrecoolCoil.Source)
                         {
-                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX:
                                 var grossDesCapacity_Cooling_Precool_DX = DesignCapacity(airSystem.PrecoolCoil.AutoSize, airSystem.PrecoolCoil.DesignCapacity, adr.Summary.Central.PrecoolCoil.TotalLoad, airSystem.PrecoolCoil.SizingFactor);
 
                                 adr.Summary.Central.PrecoolCoil.DesignCapacity = grossDesCapacity_Cooling_Precool_DX;
@@ -558,14 +559,14 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 //* Recalculate precool coil design power if using performance option 2
                                 var designPowerUnits = airSystem.PrecoolCoil.DesignPowerUnits;
                                 var designPower = airSystem.PrecoolCoil.DesignPower;
-                                if (airSystem.PrecoolCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PrecoolCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var T_inlet = grossDesCapacity_Cooling_Precool_DX;
                                     var isElectricClass = airSystem.PreheatCoil.Used;
                                     var T_source_type = airSystem.PreheatCoil.Source;
                                     var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyDOASCoil(airSystem.EquipClass);
                                     var T_source_out = AirSystems.AS_HeatCoolSourceTypes.None;
-                                    if (isElectricClass && T_source_type == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
+                                    if (isElectricClass && T_source_type == AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
                                     {
                                         switch (airSystem.PreheatCoil.DirectHeatType)
                                         {
@@ -589,7 +590,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                     ASHRAEMinimumEfficiency.DesignPower_General(energyStd, subTypeClassification,
                                         ASHRAEMinimumEfficiency.Application.Cooling,
-                                        AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion, T_inlet,
+                                        AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX, T_inlet,
                                         isElectricClass, T_source_type, T_source_out,
                                         out designPowerUnits, out designPower);
                                 }
@@ -638,7 +639,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 adr.Summary.Central.PreheatCoil.DirectHeatCapacity = grossDesCapacity_Heating_Preheat_HTHW;
 
                                 var eff = airSystem.PreheatCoil.DirectHeatEff;
-                                if(airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if(airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     eff = ASHRAEMinimumEfficiency.DesignCapacity_Combustion(energyStd, airSystem.PreheatCoil.Source, grossDesCapacity_Heating_Preheat_HTHW);
                                 }
@@ -646,12 +647,12 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 adr.Summary.Central.PreheatCoil.DirectHeatEff = eff;
                                 break;
 
-                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP:
                                 var grossDesCapacityHC = DesignCapacity(airSystem.PreheatCoil.AutoSize, airSystem.PreheatCoil.DirectHeatCapacity, adr.Summary.Central.PreheatCoil.TotalLoad, airSystem.PreheatCoil.SizingFactor);
                                 adr.Summary.Central.PreheatCoil.DirectHeatCapacity = grossDesCapacityHC;
                                 adr.Summary.Central.PreheatCoil.DirectHeatEff = airSystem.PreheatCoil.DirectHeatEff;
 
-                                if (airSystem.PreheatCoil.DirectHeatType != AirSystems.AS_DirectHeatTypes.ElectricThermalStorage && airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PreheatCoil.DirectHeatType != AirSystems.AS_DirectHeatTypes.ElectricThermalStorage && airSystem.PreheatCoil.DirectHeatOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var directEquipType = (AirSystems.AS_HeatCoolSourceTypes)airSystem.PreheatCoil.DirectHeatType;
                                     adr.Summary.Central.PreheatCoil.DirectHeatEff = ASHRAEMinimumEfficiency.DesignCapacity_Combustion(energyStd,
@@ -666,16 +667,16 @@ namespace ValteNo.Calculations.AirSystemDesign
                                 var designPowerUnits = airSystem.PreheatCoil.DesignPowerUnits;
                                 var designPower = airSystem.PreheatCoil.DesignPower;
 
-                                if (airSystem.PreheatCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PreheatCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
                                     var T_source_out = grossDesCapacity_Heating_Preheat;
-                                    if (airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
+                                    if (airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.Source == AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
                                     {
                                         T_source_out = adr.Summary.Central.PrecoolCoil.DesignCapacity;
                                     }
 
                                     var isElectricClass = true;
-                                    var T_inlet = AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion;
+                                    var T_inlet = AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP;
                                     var equipType = AirSystems.AS_HeatCoolSourceTypes.None;
                                     switch (airSystem.PreheatCoil.DirectHeatType)
                                     {
@@ -739,7 +740,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     {
                         switch (airSystem.CoolSys.Source)
                         {
-                            case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
+                            case AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX:
 
                                 // Every zone ID in the system must have both a zone definition and
                                 // a summary entry. An ID missing from either dictionary throws.
@@ -758,7 +759,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                     var designPowerUnits_Term = zoneDef.TerminalCooling.ClgDesignPowerUnits;
                                     var designPower_Term = zoneDef.TerminalCooling.ClgDesignPower;
 
-                                    if (zoneDef.TerminalCooling.ClgDesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                    if (zoneDef.TerminalCooling.ClgDesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                     {
                                         
                                         var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyTerminalACDX(airSystem.SystemType);
@@ -770,7 +771,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                         ASHRAEMinimumEfficiency.DesignPower_General(energyStd, subTypeClassification,
                                             ASHRAEMinimumEfficiency.Application.Cooling,
-                                            AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion, T_inlet,
+                                            AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX, T_inlet,
                                             T_sourceElecClass, T_source_type, T_source_out,
                                             out designPowerUnits_Term, out designPower_Term);
                                     }
@@ -819,7 +820,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         {
                             switch (airSystem.HeatSys.Source)
                             {
-                                case AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion:
+                                case AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP:
 
                                     foreach (var ID in airSystem.ZoneIDs)
                                     {
@@ -845,7 +846,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                         adr.Summary.Zone[ID].HtgDesignCapacity = grossDesCapacity_Heating;
 
-                                        if (zoneDef.TerminalHeating.HtgDesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                        if (zoneDef.TerminalHeating.HtgDesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                         {
                                             var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyTerminalACDX(airSystem.SystemType);
 
@@ -854,7 +855,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                             // cooling capacity stored by the cooling pass above is
                                             // fed to the heating lookup. That makes the cooling
                                             // pass an ordering requirement.
-                                            if (airSystem.CoolSys.Used && airSystem.CoolSys.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
+                                            if (airSystem.CoolSys.Used && airSystem.CoolSys.Source == AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
                                             {
                                                 T_inlet = adr.Summary.Zone[ID].ClgDesignCapacity;
                                             }
@@ -909,7 +910,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                         adr.Summary.Zone[ID].DirectHeatCapacity = grossDesCapacity_Heating;
                                         adr.Summary.Zone[ID].DirectHeatEff = zoneDef.TerminalHeating.DirectHeatEff;
 
-                                        if (zoneDef.TerminalHeating.DirectHeatOption == AirSystems.AS_PerformanceTypes.Option2)
+                                        if (zoneDef.TerminalHeating.DirectHeatOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                         {
                                             adr.Summary.Zone[ID].DirectHeatEff = ASHRAEMinimumEfficiency.DesignCapacity_Combustion(energyStd,
                                             airSystem.HeatSys.Source, grossDesCapacity_Heating);
@@ -963,7 +964,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                             var designPowerUnits_Term = zoneDef.TerminalCooling.ClgDesignPowerUnits;
                             var designPower_Term = zoneDef.TerminalCooling.ClgDesignPower;
 
-                            if (zoneDef.TerminalCooling.ClgDesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                            if (zoneDef.TerminalCooling.ClgDesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                             {
 
                                 var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyTerminalWSHP(airSystem.SystemType);
@@ -1028,7 +1029,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                             adr.Summary.Zone[zone_ID].HtgDesignCapacity = grossDesCapacity_Heating;
 
-                            if (zoneDef.TerminalHeating.HtgDesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                            if (zoneDef.TerminalHeating.HtgDesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                             {
                                 
                                 var subTypeClassification = ASHRAEMinimumEfficiency.ClassifyTerminalWSHP(airSystem.SystemType);
@@ -1106,7 +1107,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                             adr.Summary.Central.Exhaust.Airflow,
                                             0, 0);
 
-                                if (airSystem.PrecoolCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PrecoolCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
 
 
@@ -1174,7 +1175,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                                             adr.Summary.Central.Exhaust.Airflow,
                                             0, 0);
 
-                                if (airSystem.PreheatCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                                if (airSystem.PreheatCoil.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                                 {
 
 
@@ -1246,7 +1247,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         // Heating capacity stays zero unless heating is direct-expansion, and
                         // heating ratings are produced only in that case.
                         float grossDesCapacity_Heating_Outdoor = 0;
-                        if(airSystem.HeatSys.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
+                        if(airSystem.HeatSys.Source == AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
                         {
                             grossDesCapacity_Heating_Outdoor = DesignCapacity(airSystem.SplitSystem.AutoSize,
                                airSystem.SplitSystem.HtgDesignCapacity,
@@ -1257,7 +1258,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         adr.Summary.Central.VRFOutdoorUnit.HeatingDesignCapacity = grossDesCapacity_Heating_Outdoor;
 
                         //* Recalculate outdoor unit design power if using performance option 2
-                        if(airSystem.SplitSystem.DesignPowerOption == AirSystems.AS_PerformanceTypes.Option2)
+                        if(airSystem.SplitSystem.DesignPowerOption == AirSystems.AS_PerformanceTypes.ptASHRAE_EFF)
                         {
                             ASHRAEMinimumEfficiency.SetDesignPower_VRF(energyStd, airSystem, adr.Summary.Central.VRFOutdoorUnit);
                         }
@@ -1285,7 +1286,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         adr.Summary.Central.VRFOutdoorUnit.CoolingRatedCapacity = ratedCapacity;
                         adr.Summary.Central.VRFOutdoorUnit.CoolingRatedPower = ratedPower;
 
-                        if (airSystem.HeatSys.Source == AirSystems.AS_HeatCoolSourceTypes.hDirectExpansion)
+                        if (airSystem.HeatSys.Source == AirSystems.AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
                         {
                             EquipmentSizer.Ratings_VRFHeating(
                             airSystem.SplitSystem.CompressorType, grossDesCapacity_Heating_Outdoor,
@@ -1416,16 +1417,16 @@ namespace ValteNo.Calculations.AirSystemDesign
                     ratedPower = designPowerValue * 1000 / powerRatio; //* *1000 to convert from KW to W.
                     break;
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
-                case AirSystems.AS_DesignPowerUOM.Custom:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
 
                     switch (designPowerUnits)
                     {
-                        case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
+                        case AirSystems.AS_DesignPowerUOM.DP_SEER:
                             designPowerValue /= 1.31f;
                             break;
-                        case AirSystems.AS_DesignPowerUOM.Custom:
+                        case AirSystems.AS_DesignPowerUOM.DP_SEER2:
                             designPowerValue *= 0.78125f;
                             break;
                     }
@@ -1453,9 +1454,9 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                     break;
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
                     break;
                 default:
                     throw UnexpectedValueException.Create(designPowerUnits);
@@ -1482,7 +1483,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
                     // The guard keeps the denominator 1 + 0.005203 × (85 − T) positive.
                     if (0.005203f * (85 - Tdesign) > -1)
                     {
@@ -1508,11 +1509,11 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.Custom:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
                     break;
 
                 default:
@@ -1545,16 +1546,16 @@ namespace ValteNo.Calculations.AirSystemDesign
             switch (designPowerUnits)
             {
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
 
                     switch (designPowerUnits)
                     {
-                        case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
+                        case AirSystems.AS_DesignPowerUOM.DP_HSPF:
                             designPowerValue /= 2.08f;
                             break;
-                        case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                        case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
                             designPowerValue /= 1.9f;
                             break;
                     }
@@ -1583,9 +1584,9 @@ namespace ValteNo.Calculations.AirSystemDesign
                     ratingsPower = designPowerValue * 1000 / powerRatio; //* *1000 to convert from KW to W.
                     break;
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
-                case AirSystems.AS_DesignPowerUOM.Custom:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
                     break;
                 default:
                     throw UnexpectedValueException.Create(designPowerUnits);
@@ -1611,7 +1612,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
                     if (0.005203f * (85 - Tdesign) > -1)
                     {
                         ratedCapacity = grossDesCapacity * (1 + 0.005203f * (85 - TRatedEWT)) / (1 + 0.005203f * (85 - Tdesign));
@@ -1631,11 +1632,11 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.Custom:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
                     break;
 
                 default:
@@ -1696,7 +1697,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
 
                     PowerCapRatio_WSHPCooling(DXConfig, (float)T_w_EER, Tw_design, Twb_design, grossDesCapacity,
                         designAirFlow, out capacityRatio, out powerRatio, out ratedCFMperTon, out ratedGPMperTon);
@@ -1711,11 +1712,11 @@ namespace ValteNo.Calculations.AirSystemDesign
                     ratedPower = totalPowerEIR - fanDesignKW * 1000;
                     break;
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.Custom:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
                     break;
                 default:
                     throw UnexpectedValueException.Create(designPowerUnits);
@@ -1733,7 +1734,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             switch (designPowerUnits)
             {
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
                     var ecFlowRatio = 0f;
                     // The guard keeps 1 − 0.005199 × (70 − T) positive, so the divisor never
                     // reaches zero or goes negative.
@@ -1809,7 +1810,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             switch (designPowerUnits)
             {
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
                     PowerCapRatio_WSHPHeating(DXConfig, (float)T_w_COP, Tw_design, Tdb_design, grossDesCapacity,
                         designAirFlow, out capacityRatio, out powerRatio, out ratedCFMperTon, out ratedGPMperTon);
 
@@ -1830,11 +1831,11 @@ namespace ValteNo.Calculations.AirSystemDesign
                     grossRatedCapacity = grossDesCapacity / capacityRatio;
                     break;
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
-                case AirSystems.AS_DesignPowerUOM.Custom:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
                     break;
                 default:
                     throw UnexpectedValueException.Create(designPowerUnits);
@@ -1894,15 +1895,15 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
-                case AirSystems.AS_DesignPowerUOM.Custom:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
 
-                    if (clgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.VPAC_IKW)
+                    if (clgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.DP_SEER)
                     {
                         totalPowerEIR /= 1.767f;
                     }
-                    else if (clgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.Custom)
+                    else if (clgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.DP_SEER2)
                     {
                         totalPowerEIR /= 1.767f;
                     }
@@ -1934,9 +1935,9 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                     break;
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
                     break;
                 default:
                     throw UnexpectedValueException.Create(clgDesignPowerUnits);
@@ -1978,14 +1979,14 @@ namespace ValteNo.Calculations.AirSystemDesign
             switch (htgDesignPowerUnits)
             {
                 case AirSystems.AS_DesignPowerUOM.DP_COP:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating:
-                case AirSystems.AS_DesignPowerUOM.DistrictHeating:
-                case AirSystems.AS_DesignPowerUOM.Custom_Heating:
-                    if (htgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.VPAC_IKW_Heating)
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF:
+                case AirSystems.AS_DesignPowerUOM.DP_COP2:
+                case AirSystems.AS_DesignPowerUOM.DP_HSPF2:
+                    if (htgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.DP_HSPF)
                     {
                         totalPowerEIR /= 3.4133f;
                     }
-                    else if (htgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.Custom_Heating)
+                    else if (htgDesignPowerUnits == AirSystems.AS_DesignPowerUOM.DP_HSPF2)
                     {
                         totalPowerEIR /= 3.4133f;
                     }
@@ -2028,9 +2029,9 @@ namespace ValteNo.Calculations.AirSystemDesign
                     break;
 
                 case AirSystems.AS_DesignPowerUOM.DP_EER:
-                case AirSystems.AS_DesignPowerUOM.VPAC_IKW:
-                case AirSystems.AS_DesignPowerUOM.DistrictChilledWater:
-                case AirSystems.AS_DesignPowerUOM.Custom:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER:
+                case AirSystems.AS_DesignPowerUOM.DP_EER2:
+                case AirSystems.AS_DesignPowerUOM.DP_SEER2:
                     break;
 
                 default:
