@@ -12,13 +12,13 @@ namespace ValteNo.Calculations.EPTranslator
 			// An Outflags value not listed leaves variable null, and no item is added.
 			switch (Outflag)
 			{
-				case Outflags.AuxiliaryHeatingCoilThermal:
+				case Outflags.CentralHeatPumpAuxHtgLoadDirect:
 				case Outflags.AirTerminalAuxHeatingCoilThermHSC:
 					dataItem.variable = "Heating Coil Heating Rate";
 					uom = UnitConversionIDs.BTUHR_TO_W;
 					break;
 
-				case Outflags.AuxHeatingCoilElectric:
+				case Outflags.CentralHeatPumpAuxEnergyElectric:
 				case Outflags.AuxHeatingCoilElectricVSC:
 				case Outflags.AirTerminalAuxHeatingCoilElectric:
 				case Outflags.AirTerminalAuxHeatingCoilElecHSC:
@@ -27,9 +27,9 @@ namespace ValteNo.Calculations.EPTranslator
 					break;
 				
 				// Gas and propane coils all read the NaturalGas rate variable.
-				case Outflags.AuxiliaryHeatingCoilGas:
+				case Outflags.CentralHeatPumpAuxEnergyGas:
 				case Outflags.AuxiliaryHeatingCoilGasVSC:
-				case Outflags.AuxiliaryHeatingCoilPropane:
+				case Outflags.CentralHeatPumpAuxEnergyPropane:
 				case Outflags.AuxiliaryHeatingCoilPropaneVSC:
 				case Outflags.AirTerminalAuxHeatingCoilGas:
 				case Outflags.AirTerminalAuxHeatingCoilGasHSC:

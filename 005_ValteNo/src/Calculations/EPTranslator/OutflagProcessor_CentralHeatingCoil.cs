@@ -15,30 +15,31 @@ namespace ValteNo.Calculations.EPTranslator
 			EPDataItem dataItem = new EPDataItem();
 			switch (Outflag)
 			{
-				case Outflags.CentralHeatingCoilLoad:
+				case Outflags.CentralHeatingCoilLoadDirect:
+				case Outflags.CentralHeatingCoilLoadSTEAM:
 				case Outflags.CentralHeatingCoilThermal:
-				case Outflags.CentralHeatingCoilHotWater:
+				case Outflags.CentralHeatingCoilLoadHW:
 				case Outflags.CentralHeatingCoilThermalHSC:
 					dataItem.variable = "Heating Coil Heating Rate";
 					uom = UnitConversionIDs.BTUHR_TO_W;
 					break;
 
-				case Outflags.CentralHeatingCoilHeatPump:
+				case Outflags.CentralUnitDXHeatingElectric:
 					dataItem.variable = "Heating Coil Electricity Rate";
 					uom = UnitConversionIDs.KW_TO_KW;
 					break;
 
 				// Electric coils read the heating rate in kW, not the electricity rate that the
 				// heat pump and HSC cases read.
-				case Outflags.CentralHeatingCoilElectric:
+				case Outflags.CentralHtgCoilEnergyUseElectric:
 					dataItem.variable = "Heating Coil Heating Rate";
 					uom = UnitConversionIDs.KW_TO_KW;
 					break;
 
 				// Gas, propane and oil all read the NaturalGas rate variable.
-				case Outflags.CentralHeatingCoilGas:
-				case Outflags.CentralHeatingCoilPropane:
-				case Outflags.CentralHeatingCoilOil:
+				case Outflags.CentralHtgCoilEnergyUseGas:
+				case Outflags.CentralHtgCoilEnergyUsePropane:
+				case Outflags.CentralHtgCoilEnergyUseOil:
 					uom = UnitConversionIDs.BTUHR_TO_W;
 					dataItem.variable = "Heating Coil NaturalGas Rate";
 					break;

@@ -15,13 +15,15 @@ namespace ValteNo.Calculations.EPTranslator
 			EPDataItem dataItem = new EPDataItem();
 			switch (Outflag)
 			{
-				case Outflags.CentralCoolingCoilLoad:
+				case Outflags.CentralCoolingCoilLoadDX:
+				case Outflags.CentralCoolingCoilLoadCW:
 				case Outflags.CentralCoolingCoilThermal:
 				case Outflags.CentralCoolingCoilThermalHSC:
 					dataItem.keyValue = dataRepository.GetCentralCoolingCoilName(airSystem.ID);
 					break;
 
-				case Outflags.PrecoolCoilLoad:
+				case Outflags.PrecoolCoilLoadDX:
+				case Outflags.PrecoolCoilLoadCW:
 				case Outflags.PrecoolCoilThermal:
 				case Outflags.PrecoolCoilThermalHSC:
 					dataItem.keyValue = dataRepository.GetPreCoolingCoilName(airSystem.ID);

@@ -19,11 +19,11 @@ namespace ValteNo.Calculations.EPTranslator
             // when the repository returns no coil name for this air system.
             switch (Outflag)
             {
-                case rds.Outflags.CentralCooling_CoolingCoilInputkW:
+                case rds.Outflags.CentralUnitDXCoolingElectric:
                     dataItem.keyValue = dataRepository.GetCentralCoolingCoilName(airSystem.ID);
                     break;
 
-                case rds.Outflags.PreCooling_CoolingCoilInputkW:
+                case rds.Outflags.PrecoolUnitDXCoolingElectric:
                     dataItem.keyValue = dataRepository.GetPreCoolingCoilName(airSystem.ID);
                     break;
             }

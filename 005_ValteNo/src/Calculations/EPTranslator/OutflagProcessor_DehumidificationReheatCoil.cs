@@ -19,14 +19,16 @@ namespace ValteNo.Calculations.EPTranslator
             // below relies on it.
             switch (Outflag)
             {
-                case rds.Outflags.CentralCooling_DehumidificationReheatCoilBtuh:
+                case rds.Outflags.DehumidificationReheatCoilLoadDirect:
+                case rds.Outflags.DehumidificationReheatCoilLoadHW:
+                case rds.Outflags.DehumidificationReheatCoilLoadHotGas:
                 case rds.Outflags.PreCooling_DehumidificationReheatCoilBtuh_CB:
                 case rds.Outflags.PreCooling_DehumidificationReheatCoilBtuh_PSYCH:
                     dataItem.variable = "Heating Coil Heating Rate";
                     uom = UnitConversionIDs.BTUHR_TO_W;
                     break;
 
-                case rds.Outflags.PreCooling_DehumidificationHeatCoilInputkW:
+                case rds.Outflags.DehumidificationReheatCoilEnergyElectric:
                     dataItem.variable = "Heating Coil Electricity Rate";
                     uom = UnitConversionIDs.KW_TO_KW;
                     break;

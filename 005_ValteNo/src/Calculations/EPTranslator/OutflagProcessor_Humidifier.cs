@@ -26,7 +26,7 @@ namespace ValteNo.Calculations.EPTranslator
                     // with the GPM unit.
                     conversionFactor = 1000;
                     break;
-                case rds.Outflags.Humidifier_ElecKW:
+                case rds.Outflags.SelfContainedHumidifierElectric:
                     // An electric humidifier reports its main electricity rate. Any other type
                     // reports only auxiliary electricity.
                     if(dataRepository.GetHumidifierType(airSystem.ID) == HumidifierType.Electric)
@@ -44,7 +44,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // unit and factor.
                 case rds.Outflags.Humidifier_GasPilotElecKW:
                 case rds.Outflags.Humidifier_GasPilotPcnt:
-                case rds.Outflags.Humidifier_GasTherms:
+                case rds.Outflags.SelfContainedHumidifierGasUse:
                     dataItem.variable = "Humidifier NaturalGas Rate";
                     uom = UnitConversionIDs.BTUHR_TO_W;
                     conversionFactor = 0.001;

@@ -18,11 +18,11 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 case rds.Outflags.PreHeating_AbsorberLoad:
                 case rds.Outflags.PreHeating_CondLoad:
-                case rds.Outflags.PreHeating_SteamHeatingLoad:
+                case rds.Outflags.PreheatCoilLoadSTEAM:
                     dataItem.variable = "Heating Coil Heating Rate";
                     uom = UnitConversionIDs.BTUHR_TO_W;
                     break;
-                case rds.Outflags.PreHeating_HeatCoilkW:
+                case rds.Outflags.PreheatHtgCoilEnergyUseElectric:
                 case rds.Outflags.PreHeating_ReverseACPumpPowerkW:
                     dataItem.variable = "Heating Coil Electricity Rate";
                     uom = UnitConversionIDs.KW_TO_KW;

@@ -46,7 +46,7 @@ namespace ValteNo.Calculations.EPTranslator
                     break;
 
                 //Primary System  Source Water Loop  Boiler
-                case rds.Outflags.PrimarySystem_WaterHeatingBoilerLoadBtuh:
+                case rds.Outflags.HotWaterBoilerOutput:
                     // The boiler cases do not check the name for null. A missing boiler still adds
                     // an item with a null key, because the final check tests only variable.
                     dataItem.keyValue = dataRepository.GetSourceWaterLoopBoilerName(airSystem.ID);
@@ -54,19 +54,19 @@ namespace ValteNo.Calculations.EPTranslator
                     uom = UnitConversionIDs.BTUHR_TO_W;
                     break;
 
-                case rds.Outflags.PrimarySystem_WaterHeaingBoilerPowerkW:
+                case rds.Outflags.SpaceHtgBoilerInputElectric:
                     dataItem.keyValue = dataRepository.GetSourceWaterLoopBoilerName(airSystem.ID);
                     dataItem.variable = "Boiler Electricity Rate";
                     uom = UnitConversionIDs.KW_TO_KW;
                     break;
 
-                case rds.Outflags.PrimarySystem_WaterHeatingBoilerAncillarykW:
+                case rds.Outflags.SpaceHtgBoilerMiscElectric:
                     dataItem.keyValue = dataRepository.GetSourceWaterLoopBoilerName(airSystem.ID);
                     dataItem.variable = "Boiler Ancillary Electricity Rate";
                     uom = UnitConversionIDs.KW_TO_KW;
                     break;
 
-                case rds.Outflags.PrimarySystem_WaterHeatingFuel:
+                case rds.Outflags.SpaceHtgBoilerInputGas:
                 case rds.Outflags.PrimarySystem_WaterHeatingFuel_EPlus:
                 case rds.Outflags.PrimarySystem_WaterHeatingFuelPilot_EPlus:
                     dataItem.keyValue = dataRepository.GetSourceWaterLoopBoilerName(airSystem.ID);
@@ -74,7 +74,7 @@ namespace ValteNo.Calculations.EPTranslator
                     uom = UnitConversionIDs.BTUHR_TO_W;
                     break;
                 //Adding Source Water Loop Pumps
-                case rds.Outflags.SourceLoop_WaterPumpkW:
+                case rds.Outflags.WSHPLoopPumpElectric:
                     dataItem.keyValue = dataRepository.GetSourceWaterLoopPumpName(airSystem.ID);
                     dataItem.variable = "Pump Electricity Rate";
                     uom = UnitConversionIDs.KW_TO_KW;
@@ -87,7 +87,7 @@ namespace ValteNo.Calculations.EPTranslator
                     uom = UnitConversionIDs.KW_TO_KW;
                     break;
                 //Adding Heat Rejection Fans
-                case rds.Outflags.SourceLoop_RejectionFankW:
+                case rds.Outflags.HeatRejectionFanElectric:
                     dataItem.keyValue = dataRepository.GetSourceWaterLoopHeatRejectionName(airSystem.ID);
                     dataItem.variable = "Cooling Tower Fan Electricity Rate";
                     uom = UnitConversionIDs.KW_TO_KW;

@@ -22,13 +22,13 @@ namespace ValteNo.Calculations.EPTranslator
                 dataItem.variable = "Fan Electricity Rate";
                 switch (Outflag)
                 {
-                    case rds.Outflags.Fans_TermUnitkW:
+                    case rds.Outflags.TerminalUnitFanElectric:
                         dataItem.keyValue = dataRepository.GetZoneTerminalFanName(airSystem.ID, zone);
                         break;
-                    case rds.Outflags.Fans_HeatingUnitkW:
+                    case rds.Outflags.ZoneHeatingUnitFanElectric:
                         dataItem.keyValue = dataRepository.GetZoneHeatingUnitFanName(airSystem.ID, zone);
                         break;
-                    case rds.Outflags.Fans_ExhaustkW:
+                    case rds.Outflags.ZoneExhaustFanElectric:
                         dataItem.keyValue = dataRepository.GetZoneDirectExhaustFanName(airSystem.ID, zone);
                         break;
                 }

@@ -20,17 +20,19 @@ namespace ValteNo.Calculations.EPTranslator
             foreach (var zone in hapIDTracker.hapIDList[airSystem.ID].zoneList)
             {
                 EPDataItem dataItem = new EPDataItem();
-                // Only Furnace and BaseboardHeater are handled. Any other type stops the whole
+                // Only FanCoilUnit and BaseboardHeater are handled. Any other type stops the whole
                 // outflag with an exception.
                 ZoneHeatingUnitType primaryUnit = dataRepository.GetZoneHeatingUnitType(airSystem.ID, zone);
-                if (primaryUnit == ZoneHeatingUnitType.Furnace)
+                if (primaryUnit == ZoneHeatingUnitType.FanCoilUnit)
                 {
-                    // A furnace is read through its heating coil, while a baseboard heater is read
+                    // A fan coil unit is read through its heating coil, while a baseboard heater is read
                     // under the unit's own name.
                     dataItem.keyValue = dataRepository.GetZoneHeatingUnitCoilName(airSystem.ID, zone);
                     switch (Outflag)
                     {
-                        case rds.Outflags.HeatingUnit_HeatingDemandMBh:
+                        case rds.Outflags.ZoneHeatingCoilLoadDirect:
+                        case rds.Outflags.ZoneHeatingCoilLoadHW:
+                        case rds.Outflags.ZoneHeatingCoilLoadSTEAM:
                         case rds.Outflags.HeatingUnit_HeatingInputMBh:
                         // The demand, input and total power outflags all read the same coil
                         // heating rate.
@@ -39,7 +41,7 @@ namespace ValteNo.Calculations.EPTranslator
                             dataItem.variable = "Heating Coil Heating Rate";
                             break;
 
-                        case rds.Outflags.HeatingUnit_TotalPowerEkW:
+                        case rds.Outflags.ZoneHtgCoilEnergyUseElectric:
                             uom = UnitConversionIDs.KW_TO_KW;    
                             dataItem.variable = "Heating Coil Electricity Rate";
                             break;
@@ -52,14 +54,16 @@ namespace ValteNo.Calculations.EPTranslator
                     dataItem.keyValue = dataRepository.GetZoneHeatingUnitName(airSystem.ID, zone);
                     switch (Outflag)
                     {
-                        case rds.Outflags.HeatingUnit_HeatingDemandMBh:
+                        case rds.Outflags.ZoneHeatingCoilLoadDirect:
+                        case rds.Outflags.ZoneHeatingCoilLoadHW:
+                        case rds.Outflags.ZoneHeatingCoilLoadSTEAM:
                         case rds.Outflags.HeatingUnit_HeatingInputMBh:
                         case rds.Outflags.HeatingUnit_TotalPowerMBh:
                             dataItem.variable = "Baseboard Total Heating Rate";
                             uom = UnitConversionIDs.BTUHR_TO_W;
                             break;
 
-                        case rds.Outflags.HeatingUnit_TotalPowerEkW:
+                        case rds.Outflags.ZoneHtgCoilEnergyUseElectric:
                             uom = UnitConversionIDs.KW_TO_KW;
                             dataItem.variable = "Baseboard Electricity Rate";
                             break;

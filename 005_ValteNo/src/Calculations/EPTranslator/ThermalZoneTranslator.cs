@@ -468,9 +468,9 @@ namespace ValteNo.Calculations.EPTranslator
 
                 // Exhaust fan power output is requested once per air system, and only when at
                 // least one zone has a direct exhaust fan.
-                if (!airSystem.OutputFlags.Contains(Outflags.TotalExhaustFanEletricPower))
+                if (!airSystem.OutputFlags.Contains(Outflags.ZoneExhaustFanElectric))
                 {
-                    airSystem.OutputFlags.Add(Outflags.TotalExhaustFanEletricPower);
+                    airSystem.OutputFlags.Add(Outflags.ZoneExhaustFanElectric);
                 }
             }
 

@@ -72,8 +72,7 @@ namespace ValteNo.Calculations.EPTranslator
         /// <summary>
         /// Takes 1 implicitly, following FanCoilUnit at 0.
         /// </summary>
-        BaseboardHeater,
-        Furnace,
+        BaseboardHeater
     }
 
 
