@@ -325,7 +325,6 @@ namespace ValteNo.Project.CalculationResults
             hBOILER_HUMID_FUEL = 2553,
             hSYS_HOOD_BACAPY = 2559,
             hSYS_RESIDENTIAL_HT = 2560,
-            hSYS_OCCUPANCY_SENSOR = 2561,
             hSYS_EXPANSION_TANK_SIZE_STEAM = 2563,
             hSYS_EXPANSION_TANK_SIZE_CHW = 2564,
             hSYS_EXPANSION_TANK_SIZE_HW = 2565,

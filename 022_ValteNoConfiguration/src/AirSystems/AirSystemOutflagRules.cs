@@ -413,7 +413,7 @@ namespace ValteNo.Configuration.AirSystems
 					}
 
 					// Any positive thermostat exhaust fan kW in any zone is enough to add the
-					// occupancy sensor flag.
+					// zone exhaust fan flag.
 					if (zdef.Thermostat.ExhaustFanKW > 0.0f)
 					{
 						foundOccSensor = true;
@@ -535,7 +535,7 @@ namespace ValteNo.Configuration.AirSystems
 			if (foundResHeat)
 				sys.OutputFlags.Add(Outflags.hSYS_RESIDENTIAL_HT);
 			if (foundOccSensor)
-				sys.OutputFlags.Add(Outflags.hSYS_OCCUPANCY_SENSOR);
+				sys.OutputFlags.Add(Outflags.ZoneExhaustFanElectric);
 			if (sys.VentReclaim.Used)
 				sys.OutputFlags.Add(Outflags.VentilationReclaimDeviceElectric);
 
