@@ -54,7 +54,7 @@ namespace ValteNo.Configuration.Alternatives
                 // The reheat, postheat, cascade and steam-heat flags share CoilLoadType 2. Like
                 // the preheat group, they leave meter, category and component at their defaults
                 // and return true. Steam-heat flags here therefore do not map to the REMOTESTEAM
-                // meter; only MISC_STEAM does.
+                // meter; only MiscRemoteSteam does.
                 case HAPOutflags.REHEAT_HEATING:
                 case HAPOutflags.REHEAT_HEATING_DEFICIT:
                 case HAPOutflags.REHEAT_HEATING_AT_DESIGN:
@@ -83,7 +83,8 @@ namespace ValteNo.Configuration.Alternatives
                 // From here on each case leaves CoilLoadType at 0. A flag belongs to exactly one
                 // group, so it can carry either a coil load type or a meter mapping, never both.
                 case HAPOutflags.ADD_ON_FAN_POWER:
-                case HAPOutflags.FAN_POWER:
+                case HAPOutflags.SupplyFanElectric:
+                case HAPOutflags.HotDeckSupplyFanElectric:
                 case HAPOutflags.FAN_POWER_NO_HEATER_ZERO_SPEED:
                 case HAPOutflags.FAN_POWER_NO_HEATER_NO_AIRFLOW:
                 case HAPOutflags.FAN_POWER_NO_HEATER_LO_HI_LOAD:
@@ -103,12 +104,12 @@ namespace ValteNo.Configuration.Alternatives
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
                     SysComp = HAPSystemComponents.COOLING;
                     break;
-                case HAPOutflags.ELECTRIC_TERMINAL_HEAT:
-                case HAPOutflags.ELECTRIC_PREHEAT:
+                case HAPOutflags.TerminalHtgCoilEnergyUseElectric:
+                case HAPOutflags.PreheatHtgCoilEnergyUseElectric:
                 case HAPOutflags.ELECTRIC_REHEAT:
                 case HAPOutflags.ELECTRIC_REHEAT_DEFICIT:
                 case HAPOutflags.ELECTRIC_POSTHEAT:
-                case HAPOutflags.ELECTRIC_HEAT:
+                case HAPOutflags.CentralHtgCoilEnergyUseElectric:
                 case HAPOutflags.ELECTRIC_HEAT_DEFICIT:
                 case HAPOutflags.ELECTRIC_HEAT_AT_DESIGN:
                 case HAPOutflags.ELECTRIC_HEAT_RECIRC_INJUNCTION:
@@ -117,7 +118,7 @@ namespace ValteNo.Configuration.Alternatives
                 case HAPOutflags.ELECTRIC_HEAT_INDUCED_RA_INJUNCTION:
                 case HAPOutflags.ELECTRIC_HEAT_INDUCED_RA_INJUNCTION_DEFICIT:
                 case HAPOutflags.ELECTRIC_HEAT_OFF_OFFSTAGE_FAN_POWER:
-                case HAPOutflags.HEAT_PUMP_HEAT:
+                case HAPOutflags.CentralUnitDXHeatingElectric:
                 case HAPOutflags.HEAT_PUMP_HEAT_DEFICIT:
                 case HAPOutflags.HEAT_PUMP_HEAT_AT_DESIGN:
                 case HAPOutflags.HEAT_PUMP_HEAT_RECIRC_INJUNCTION:
@@ -128,13 +129,14 @@ namespace ValteNo.Configuration.Alternatives
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
-                case HAPOutflags.OUTDOOR_AIR_FAN_POWER:
-                case HAPOutflags.EXHAUST_FAN_POWER:
+                case HAPOutflags.VentilationSupplyFanElectric:
+                case HAPOutflags.ZoneExhaustFanElectric:
+                case HAPOutflags.VentilationExhaustFanElectric:
                     Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
                     SysComp = HAPSystemComponents.EXHAUSTFAN;
                     break;
-                case HAPOutflags.RETURN_AIR_FAN_POWER:
+                case HAPOutflags.ReturnFanElectric:
                     Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
                     SysComp = HAPSystemComponents.ROOMFAN;
@@ -142,30 +144,30 @@ namespace ValteNo.Configuration.Alternatives
                 // Lighting, equipment and miscellaneous electric use the ELECTRICITYMISC category
                 // rather than ELECTRICITY, while sharing the ELECTRIC meter with fans, cooling and
                 // heating. A per-meter total therefore mixes both categories.
-                case HAPOutflags.LIGHTING_POWER:
+                case HAPOutflags.LightingElectric:
                     Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITYMISC;
                     SysComp = HAPSystemComponents.SC_LIGHTING;
                     break;
-                case HAPOutflags.EQUIPMENT_POWER:
+                case HAPOutflags.ElectricEquipment:
                     Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITYMISC;
                     SysComp = HAPSystemComponents.SC_ELEC_EQUIPMENT;
                     break;
-                case HAPOutflags.MISC_ELECTRIC_POWER:
+                case HAPOutflags.MiscElectricEquipment:
                     Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITYMISC;
                     SysComp = HAPSystemComponents.SC_MISC_ELEC_EQUIPMENT;
                     break;
-                case HAPOutflags.GAS_TERMINAL_HEAT:
-                case HAPOutflags.GAS_HEAT:
+                case HAPOutflags.TerminalHtgCoilEnergyUseGas:
+                case HAPOutflags.CentralHtgCoilEnergyUseGas:
                 case HAPOutflags.GAS_HEAT_DEFICIT:
                 case HAPOutflags.GAS_HEAT_AT_DESIGN:
                 case HAPOutflags.GAS_HEAT_RECIRC_INJUNCTION:
                 case HAPOutflags.GAS_HEAT_RECIRC_INJUNCTION_DEFICIT:
                 case HAPOutflags.GAS_HEAT_INDUCED_RA_INJUNCTION:
                 case HAPOutflags.GAS_HEAT_INDUCED_RA_INJUNCTION_DEFICIT:
-                case HAPOutflags.GAS_AUX_HEAT:
+                case HAPOutflags.CentralHeatPumpAuxEnergyGas:
                     Meter = HAPMeters.PP_NATURAL_GAS_METER;
                     EnergyType = HAPEnergyCategories.NATURALGAS;
                     SysComp = HAPSystemComponents.HEATING;
@@ -178,15 +180,15 @@ namespace ValteNo.Configuration.Alternatives
                     EnergyType = HAPEnergyCategories.NATURALGASMISC;
                     SysComp = HAPSystemComponents.MISCEQPMENT;
                     break;
-                case HAPOutflags.OIL_TERMINAL_HEAT:
-                case HAPOutflags.OIL_HEAT:
+                case HAPOutflags.TerminalHtgCoilEnergyUseOil:
+                case HAPOutflags.CentralHtgCoilEnergyUseOil:
                 case HAPOutflags.OIL_HEAT_DEFICIT:
                 case HAPOutflags.OIL_HEAT_AT_DESIGN:
                 case HAPOutflags.OIL_HEAT_RECIRC_INJUNCTION:
                 case HAPOutflags.OIL_HEAT_RECIRC_INJUNCTION_DEFICIT:
                 case HAPOutflags.OIL_HEAT_INDUCED_RA_INJUNCTION:
                 case HAPOutflags.OIL_HEAT_INDUCED_RA_INJUNCTION_DEFICIT:
-                case HAPOutflags.OIL_AUX_HEAT:
+                case HAPOutflags.CentralHeatPumpAuxEnergyOil:
                     Meter = HAPMeters.PP_FUEL_OIL_METER;
                     EnergyType = HAPEnergyCategories.FUELOIL;
                     SysComp = HAPSystemComponents.HEATING;
@@ -196,15 +198,15 @@ namespace ValteNo.Configuration.Alternatives
                     EnergyType = HAPEnergyCategories.FUELOILMISC;
                     SysComp = HAPSystemComponents.MISCEQPMENT;
                     break;
-                case HAPOutflags.PROPANE_TERMINAL_HEAT:
-                case HAPOutflags.PROPANE_HEAT:
+                case HAPOutflags.TerminalHtgCoilEnergyUsePropane:
+                case HAPOutflags.CentralHtgCoilEnergyUsePropane:
                 case HAPOutflags.PROPANE_HEAT_DEFICIT:
                 case HAPOutflags.PROPANE_HEAT_AT_DESIGN:
                 case HAPOutflags.PROPANE_HEAT_RECIRC_INJUNCTION:
                 case HAPOutflags.PROPANE_HEAT_RECIRC_INJUNCTION_DEFICIT:
                 case HAPOutflags.PROPANE_HEAT_INDUCED_RA_INJUNCTION:
                 case HAPOutflags.PROPANE_HEAT_INDUCED_RA_INJUNCTION_DEFICIT:
-                case HAPOutflags.PROPANE_AUX_HEAT:
+                case HAPOutflags.CentralHeatPumpAuxEnergyPropane:
                     Meter = HAPMeters.PP_PROPANE_METER;
                     EnergyType = HAPEnergyCategories.PROPANE;
                     SysComp = HAPSystemComponents.HEATING;
@@ -216,12 +218,12 @@ namespace ValteNo.Configuration.Alternatives
                     break;
                 // Remote hot water and steam appear in this overload only through their MISC
                 // flags. Any other hot water or steam flag falls through to the default case.
-                case HAPOutflags.MISC_HOT_WATER:
+                case HAPOutflags.MiscRemoteHotWater:
                     Meter = HAPMeters.PP_REMOTE_SOURCE_HW_METER;
                     EnergyType = HAPEnergyCategories.HOTWATERMISC;
                     SysComp = HAPSystemComponents.MISCEQPMENT;
                     break;
-                case HAPOutflags.MISC_STEAM:
+                case HAPOutflags.MiscRemoteSteam:
                     Meter = HAPMeters.PP_REMOTE_SOURCE_STEAM_METER;
                     EnergyType = HAPEnergyCategories.STEAMMISC;
                     SysComp = HAPSystemComponents.MISCEQPMENT;
