@@ -288,7 +288,7 @@ namespace ValteNo.Configuration.Alternatives
                 case TelvovelEngineOutflags.FAN_SUPPLY:
                 case TelvovelEngineOutflags.FAN_SUPPLY_ZERO_SPEED:
                 case TelvovelEngineOutflags.FAN_CONDENSER:
-                case TelvovelEngineOutflags.FAN_COOLING_TOWER:
+                case TelvovelEngineOutflags.PlantHeatRejectionFanElectric:
                     Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
                     SysComp = HAPSystemComponents.EXHAUSTFAN;
@@ -300,60 +300,66 @@ namespace ValteNo.Configuration.Alternatives
                     break;
                 // For gas, oil and propane, the plain, offstage and WITH_SA_FAN_POWER cooling
                 // flags all map to the fuel's own meter and the COOLING component.
-                case TelvovelEngineOutflags.GAS_COOLING:
+                case TelvovelEngineOutflags.ChillerEngineInputGas:
+                case TelvovelEngineOutflags.DirectFiredChillerBurnerInputGas:
+                case TelvovelEngineOutflags.PlantAbsorpChillerBoilerInputGas:
                 case TelvovelEngineOutflags.GAS_COOLING_OFFSTAGE:
                 case TelvovelEngineOutflags.GAS_COOLING_WITH_SA_FAN_POWER:
                     Meter = HAPMeters.PP_NATURAL_GAS_METER;
                     EnergyType = HAPEnergyCategories.NATURALGAS;
                     SysComp = HAPSystemComponents.COOLING;
                     break;
-                case TelvovelEngineOutflags.GAS_HEATING:
+                case TelvovelEngineOutflags.SpaceHtgBoilerInputGas:
                     Meter = HAPMeters.PP_NATURAL_GAS_METER;
                     EnergyType = HAPEnergyCategories.NATURALGAS;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
-                case TelvovelEngineOutflags.OIL_COOLING:
+                case TelvovelEngineOutflags.ChillerEngineInputOil:
+                case TelvovelEngineOutflags.DirectFiredChillerBurnerInputOil:
+                case TelvovelEngineOutflags.PlantAbsorpChillerBoilerInputOil:
                 case TelvovelEngineOutflags.OIL_COOLING_OFFSTAGE:
                 case TelvovelEngineOutflags.OIL_COOLING_WITH_SA_FAN_POWER:
                     Meter = HAPMeters.PP_FUEL_OIL_METER;
                     EnergyType = HAPEnergyCategories.FUELOIL;
                     SysComp = HAPSystemComponents.COOLING;
                     break;
-                case TelvovelEngineOutflags.OIL_HEATING:
+                case TelvovelEngineOutflags.SpaceHtgBoilerInputOil:
                     Meter = HAPMeters.PP_FUEL_OIL_METER;
                     EnergyType = HAPEnergyCategories.FUELOIL;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
-                case TelvovelEngineOutflags.PROPANE_COOLING:
+                case TelvovelEngineOutflags.ChillerEngineInputPropane:
+                case TelvovelEngineOutflags.DirectFiredChillerBurnerInputPropane:
+                case TelvovelEngineOutflags.PlantAbsorpChillerBoilerInputPropane:
                 case TelvovelEngineOutflags.PROPANE_COOLING_OFFSTAGE:
                 case TelvovelEngineOutflags.PROPANE_COOLING_WITH_SA_FAN_POWER:
                     Meter = HAPMeters.PP_PROPANE_METER;
                     EnergyType = HAPEnergyCategories.PROPANE;
                     SysComp = HAPSystemComponents.COOLING;
                     break;
-                case TelvovelEngineOutflags.PROPANE_HEATING:
+                case TelvovelEngineOutflags.SpaceHtgBoilerInputPropane:
                     Meter = HAPMeters.PP_PROPANE_METER;
                     EnergyType = HAPEnergyCategories.PROPANE;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
-                case TelvovelEngineOutflags.HOT_WATER_HEATING:
+                case TelvovelEngineOutflags.PlantRemoteHotWaterLoad:
                     Meter = HAPMeters.PP_REMOTE_SOURCE_HW_METER;
                     EnergyType = HAPEnergyCategories.HOTWATER;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
-                case TelvovelEngineOutflags.STEAM_COOLING:
+                case TelvovelEngineOutflags.RemoteSteamAbsorptionLoad:
                     Meter = HAPMeters.PP_REMOTE_SOURCE_STEAM_METER;
                     EnergyType = HAPEnergyCategories.STEAM;
                     SysComp = HAPSystemComponents.COOLING;
                     break;
-                case TelvovelEngineOutflags.STEAM_HEATING:
+                case TelvovelEngineOutflags.PlantRemoteSteamHeatingLoad:
                     Meter = HAPMeters.PP_REMOTE_SOURCE_STEAM_METER;
                     EnergyType = HAPEnergyCategories.STEAM;
                     SysComp = HAPSystemComponents.HEATING;
                     break;
                 // Chilled water appears only in this overload. It is the only case that maps to
                 // REMOTECHILLEDWATER.
-                case TelvovelEngineOutflags.CHILLED_WATER_COOLING:
+                case TelvovelEngineOutflags.PlantRemoteChilledWaterLoad:
                     Meter = HAPMeters.PP_REMOTE_SOURCE_CW_METER;
                     EnergyType = HAPEnergyCategories.EC_HVAC_REMOTE_CHILLEDWATER;
                     SysComp = HAPSystemComponents.COOLING;
