@@ -198,10 +198,9 @@ public class PlantEnergyCalculations
                 {
                     switch(outflag)
                     {
-                        case Inflags.Cooling_Total:
-                        case Inflags.Cooling_Comp:
-                        case Inflags.ClgCoil_Sens:
-                        case Inflags.ClgCoil_Lat:
+                        case Inflags.CentralCoolingCoilLoadCW:
+                        case Inflags.PrecoolCoilLoadCW:
+                        case Inflags.TerminalCoolingCoilLoadCW:
                             resultTarget = Outflags.PlantChilledWaterCoilLoad;
                             isCoilLoad = true;
                             break;
@@ -211,14 +210,13 @@ public class PlantEnergyCalculations
                 {
                     switch(outflag)
                     {
-                        case Inflags.Heating_Tot_in_DA:
-                        case Inflags.Heating_Tot_in_PA_DPCzAB:
-                        case Inflags.Heating_Tot_in_PA_ReheatAB:
-                        case Inflags.Htg_Tot_in_PA:
-                        case Inflags.Htg_Tot_out_PA:
-                        case Inflags.Htg_Tot_out_FN:
-                        case Inflags.HClg_LWET_DA:
-                        case Inflags.HClg_LWET_PA:
+                        case Inflags.CentralHeatingCoilLoadHW:
+                        case Inflags.PreheatCoilLoadHW:
+                        case Inflags.TerminalHeatingCoilLoadHW:
+                        case Inflags.ZoneHeatingCoilLoadHW:
+                        case Inflags.HumidifierLoadHW:
+                        case Inflags.TerminalHeatPumpAuxHtgLoadHW:
+                        case Inflags.DehumidificationReheatCoilLoadHW:
                             resultTarget = Outflags.PlantHotWaterCoilLoad;
                             isCoilLoad = true;
                             break;
@@ -228,11 +226,11 @@ public class PlantEnergyCalculations
                 {
                     switch(outflag)
                     {
-                        case Inflags.Heating_Btuh_KW_in_DA:
-                        case Inflags.Htg_Pwr_in_PA:
-                        case Inflags.Htg_Pwr_out_FN:
-                        case Inflags.Htg_Steam:
-                        case Inflags.HClg_Power_DA:
+                        case Inflags.CentralHeatingCoilLoadSTEAM:
+                        case Inflags.PreheatCoilLoadSTEAM:
+                        case Inflags.TerminalHeatingCoilLoadSTEAM:
+                        case Inflags.ZoneHeatingCoilLoadSTEAM:
+                        case Inflags.HumidifierLoadSTEAM:
                             resultTarget = Outflags.PlantSteamCoilLoad;
                             isCoilLoad = true;
                             break;
