@@ -18,8 +18,6 @@ namespace ValteNo.Project.UtilityRates
 		/// <summary>
 		/// Complex - 3 rate periods.
 		/// </summary>
-		RS_COMPLEX,
-		HAP = 3,
-		Custom,
+		RS_COMPLEX
 	}
 }

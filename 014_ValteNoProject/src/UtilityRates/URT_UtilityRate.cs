@@ -59,8 +59,7 @@ namespace ValteNo.Project.UtilityRates
         public enum DemandUnitTypes
         {
             KW_OR_HP,
-            KVA_OR_DP,
-            kW = 2,
+            KVA_OR_DP
         }
 
         [System.Runtime.InteropServices.GuidAttribute("24CD7A26-D962-4DA5-B678-38DF1A6AF1B7")]
@@ -77,8 +76,7 @@ namespace ValteNo.Project.UtilityRates
         public enum EnergyChargeTypes
         {
             STANDARD = 1,
-            COMPOUND = 2,
-            BlockEnergy = 3,
+            COMPOUND = 2
         }
 
         [System.Runtime.InteropServices.GuidAttribute("910A01FA-D814-4986-B0E0-49F7491577DF")]

@@ -63,7 +63,7 @@ namespace ValteNo.Configuration.UtilityRates
             //general
             rate.Name = "Default Electric Rate";
             rate.CurrSymbol = "$";
-            rate.RateStyle = URT_Style.HAP;
+            rate.RateStyle = URT_Style.RS_SIMPLE;
             rate.RateType = URT_RateTypes.TD_ELECTRIC;
             // Electric energy is in kWh with a conversion factor of 1, so each unit billed equals
             // one kWh.
@@ -84,7 +84,7 @@ namespace ValteNo.Configuration.UtilityRates
             rate.NOxFactor = 0L;
 
             //energy charge
-            rate.ECType = URT_UtilityRate.EnergyChargeTypes.BlockEnergy;
+            rate.ECType = URT_UtilityRate.EnergyChargeTypes.STANDARD;
             rate.ECDemandID = 1;
 
             //rate charge multipliers

@@ -64,7 +64,7 @@ namespace ValteNo.Configuration.UtilityRates
             //general
             rate.Name = "Default Fuel Rate";
             rate.CurrSymbol = "$";
-            rate.RateStyle = URT_Style.HAP;
+            rate.RateStyle = URT_Style.RS_SIMPLE;
             // Fuel rates start as Utility, while electric rates start as Rate.
             rate.RateType = URT_RateTypes.TD_FUEL;
             // Energy is billed in Therms with a conversion of 100, unlike electric, which uses 1.
@@ -85,7 +85,7 @@ namespace ValteNo.Configuration.UtilityRates
             rate.NOxFactor = 0L;
 
             //energy charge
-            rate.ECType = URT_UtilityRate.EnergyChargeTypes.BlockEnergy;
+            rate.ECType = URT_UtilityRate.EnergyChargeTypes.STANDARD;
             rate.ECDemandID = 1;
 
             //rate charge multipliers

@@ -487,7 +487,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                 // A demand in kVA divides kW by the power factor, which is given as a percentage.
                 // For example, a power factor of 85 gives 1 / 0.85, about 1.176. A power factor
                 // near zero falls back to 1 rather than dividing by zero.
-                if(oRate.DemandUnits == URT_UtilityRate.DemandUnitTypes.kW) {
+                if(oRate.DemandUnits == URT_UtilityRate.DemandUnitTypes.KW_OR_HP) {
                     lfEMult = 1.0f;
                 }
                 else if(Parameters.CurrentAlternative.PowerFactor > 0.000001) {
@@ -507,7 +507,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                 lfEMult = 1.0f;
                 // For a fuel meter, a rate with kW demand units makes demand use the hourly peak
                 // method like electric does. The hourly values are not scaled.
-                if(oRate.DemandUnits == URT_UtilityRate.DemandUnitTypes.kW) {
+                if(oRate.DemandUnits == URT_UtilityRate.DemandUnitTypes.KW_OR_HP) {
                     isElectricMeter = true;
                 }
                 else {
@@ -558,7 +558,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                 if(lieMonthPrev != lieMonth) {
                     liDayCnt = 1;
                     lbPMCUsedHere = false;
-                    if(oRate.PMCUsed && oRate.RateStyle == URT_Style.Custom
+                    if(oRate.PMCUsed && oRate.RateStyle == URT_Style.RS_COMPLEX
                         && (oRate.Seasons[lieMonth] == oRate.PMCSeason || oRate.PMCSeason == URT_UtilityRate.SeasonTypes.ALL_SEASON)) {
                             lbPMCUsedHere = true;
                     }
@@ -682,7 +682,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                 oRate.CurrSymbol = "";
                 oRate.EnergyConv = 1.0;
                 oRate.EnergyUnits = "";
-                oRate.DemandUnits = URT_UtilityRate.DemandUnitTypes.kW;
+                oRate.DemandUnits = URT_UtilityRate.DemandUnitTypes.KW_OR_HP;
                 oRate.FlatRate = 0.0;
                 oRate.FixedCharge = 0.0f;
                 oRate.TaxRate = 0.0f;
@@ -758,7 +758,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
             m_results.UtilityMeters[aeMeterType].EnergyConv = (float)oRate.EnergyConv;
             if(aeMeterType == ALT_Meters.PP_ELEC_METER1) {
                 m_results.CurrSymbol = ms_CurrencyLabel;
-                if(oRate.DemandUnits == URT_UtilityRate.DemandUnitTypes.kW) {
+                if(oRate.DemandUnits == URT_UtilityRate.DemandUnitTypes.KW_OR_HP) {
                     m_results.UtilityMeters[aeMeterType].DemandUnits = "kW";
                 }
                 else {
@@ -780,7 +780,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                 oCost.SO2Factor = 0.0;
             }
 
-            if(oRate.RateStyle == URT_Style.Custom) {
+            if(oRate.RateStyle == URT_Style.RS_COMPLEX) {
                 // Only the steps up to the first unused one are copied. Steps after a gap are
                 // ignored.
                 foreach(int steps in URT_UtilityRate.AllChargeSteps) {
