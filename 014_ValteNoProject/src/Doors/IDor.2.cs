@@ -28,7 +28,6 @@ namespace ValteNo.Project.Doors
         GlassDoor = 2,
         OpaqueDoorWithLites = 3,
         Swinging = 4,
-        Combination,
         Frame,
     }
 }

@@ -70,8 +70,7 @@ namespace ValteNo.Project.SpaceTypes
 			/// The stored enum value is 1 by implicit numbering, while the metadata carries 2.
 			/// </summary>
 			[EnumMetadata("All Hours", 2)]
-			ALL_HOURS,
-			Continuous,
+			ALL_HOURS
 		}
 		#endregion
 

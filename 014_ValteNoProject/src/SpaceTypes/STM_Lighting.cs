@@ -23,12 +23,7 @@ namespace ValteNo.Project.SpaceTypes
             [EnumMetadata("Cont. Dimming to 10%", 2)] CONT_DIM_10PCT,
             [EnumMetadata("Cont. Dimming to 10%, then Off", 3)] CONT_DIM_10PCT_OFF,
             [EnumMetadata("Stepped (100--67--33--0)", 4)] STEPPED_67_33,
-            [EnumMetadata("Stepped (100--75--50--25--0)", 5)] STEPPED_75_50_25,
-            Basic,
-            ContinuousDimming,
-            ContinuousDimmingOff,
-            Stepped,
-            Stepped4Step,
+            [EnumMetadata("Stepped (100--75--50--25--0)", 5)] STEPPED_75_50_25
         }
 
         [ComVisible(true), Guid("4ECAADE6-3A7A-4768-80A6-57900F81B1CF")]

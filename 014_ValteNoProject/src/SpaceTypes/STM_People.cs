@@ -29,8 +29,7 @@ namespace ValteNo.Project.SpaceTypes
             [EnumMetadata("Medium Work", 5)] MEDIUM_WORK,
             [EnumMetadata("Heavy Work", 6)] HEAVY_WORK,
             [EnumMetadata("Dancing", 7)] DANCING,
-            [EnumMetadata("Athletics", 8)] ATHLETICS,
-            Custom, 
+            [EnumMetadata("Athletics", 8)] ATHLETICS 
         }
         #endregion
 

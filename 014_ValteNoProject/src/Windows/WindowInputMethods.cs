@@ -19,7 +19,6 @@ namespace ValteNo.Project.Windows
 		/// User enters specific glass / frame.
 		/// </summary>
 		Detailed,
-		OverallUSHGCVT,
 		Dimensions,
 	}
 }

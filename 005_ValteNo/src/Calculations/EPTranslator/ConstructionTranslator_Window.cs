@@ -51,13 +51,11 @@ namespace ValteNo.Calculations.EPTranslator
             if (window.ShadeTypeID == 13 || window.ShadeTypeID == 14 || window.ShadeTypeID == 15)
                 model.getSimulationControl().setSolarDistribution("FullExterior");
 
-            // Both accepted input methods go to the simple glazing path.
+            // The simple input method goes to the simple glazing path.
             // TranslateWindowConstruction_Detailed is never reached from here, so the glazing, gap
             // and low-e settings of a window are not used by this switch.
             switch (window.InputMethod)
             {
-                case WindowInputMethods.OverallUSHGCVT:
-                    return TranslateWindowConstruction_Simple();
                 case WindowInputMethods.Simple:
                     return TranslateWindowConstruction_Simple();
                 default:

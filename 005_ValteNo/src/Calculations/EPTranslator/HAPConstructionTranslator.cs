@@ -237,7 +237,7 @@ namespace ValteNo.Calculations.EPTranslator
                     var construction2 = doorConstructionTranslator.TranslateOpaqueDoorConstruction();
                     hapIDTracker.surfaceConstructionSet.constructionList.Add(assemblyID, (ConstructionBase)construction2);
                     break;
-                case DoorTypes.Combination:
+                case DoorTypes.OpaqueDoorWithLites:
                     var construction5 = doorConstructionTranslator.TranslateGlassDoorConstruction();
                     var construction6 = doorConstructionTranslator.TranslateOpaqueDoorConstruction();
                     hapIDTracker.surfaceConstructionSet.constructionList.Add(ValteNo.Project.ItemID.Create(-assemblyID.Value), (ConstructionBase)construction5);

@@ -57,7 +57,7 @@ namespace ValteNo.Calculations.EPTranslator
             hapSpaceInfil = Parameters.SubjectBuilding_SpaceModel.Spaces[hapSpace.ID].Infiltration;
             // Continuous infiltration does not follow system operation, so the schedule is built
             // as a block rather than from the thermostat schedule.
-            if (hapSpaceInfil.Occurs == STM_Infiltration.OccurTypes.Continuous)
+            if (hapSpaceInfil.Occurs == STM_Infiltration.OccurTypes.ALL_HOURS)
                 isBlock = true;
             //Zone doesn't have system, infiltration schedule should be set as "Always ON"
             if (Parameters.SubjectBuilding_SpaceModel.Spaces[hapSpace.ID].ZoneID == -1)

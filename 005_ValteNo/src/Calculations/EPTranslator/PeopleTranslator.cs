@@ -161,9 +161,9 @@ namespace ValteNo.Calculations.EPTranslator
 			STM_People.ActivityLevels activityLevel = hapSpacePeople.ActivityLevel;
 			OS.ScheduleConstant activitySchedule;
 
-			// Custom levels always get a fresh schedule from this space's heat values and are
+			// User-defined levels always get a fresh schedule from this space's heat values and are
 			// never cached, since other spaces may use different values.
-			if (activityLevel == STM_People.ActivityLevels.Custom)
+			if (activityLevel == STM_People.ActivityLevels.USER_DEFINED)
 			{
 				activitySchedule = scheduleTranslator.TranslateConstantSchedule(
 					Units.EnglishToMetric(

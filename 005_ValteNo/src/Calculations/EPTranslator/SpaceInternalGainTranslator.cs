@@ -276,7 +276,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // daylightSpaceInfo, so the two must be changed together.
                 switch (hapSpaceLighting.DaylightingControlType)
                 {
-                    case STM_Lighting.DaylightingControlTypes.ContinuousDimming:
+                    case STM_Lighting.DaylightingControlTypes.CONT_DIM_10PCT:
                         daylightCtrl.setLightingControlType("Continuous");
                         daylightCtrl.setMinimumLightOutputFractionforContinuousDimmingControl(0.1);
                         daylightCtrl.setMinimumInputPowerFractionforContinuousDimmingControl(getMinimumLightingPowerInput(hapSpaceLighting.LightingType, 0.1));
@@ -286,13 +286,13 @@ namespace ValteNo.Calculations.EPTranslator
                         break;
                     // ContinuousOff sets no minimum input power fraction and leaves it at the
                     // model's value.
-                    case STM_Lighting.DaylightingControlTypes.ContinuousDimmingOff:
+                    case STM_Lighting.DaylightingControlTypes.CONT_DIM_10PCT_OFF:
                         daylightCtrl.setLightingControlType("ContinuousOff");      
                         daylightCtrl.setMinimumLightOutputFractionforContinuousDimmingControl(0.1);
                         daylightSpaceInfo.ControlType = "ContinuousOff";
                         daylightSpaceInfo.MinimumLightOutputFraction = 0.1;
                         break;
-                    case STM_Lighting.DaylightingControlTypes.Stepped:
+                    case STM_Lighting.DaylightingControlTypes.STEPPED_67_33:
                         daylightCtrl.setLightingControlType("Stepped");
                         daylightCtrl.setNumberofSteppedControlSteps(3);
                         daylightCtrl.setMinimumLightOutputFractionforContinuousDimmingControl(0.4);
@@ -302,7 +302,7 @@ namespace ValteNo.Calculations.EPTranslator
                         daylightSpaceInfo.MinimumInputPowerFraction = getMinimumLightingPowerInput(hapSpaceLighting.LightingType, 0.4);
                         daylightSpaceInfo.NumberOfSteps = 3;
                         break;
-                    case STM_Lighting.DaylightingControlTypes.Stepped4Step:
+                    case STM_Lighting.DaylightingControlTypes.STEPPED_75_50_25:
                         daylightCtrl.setLightingControlType("Stepped");
                         daylightCtrl.setNumberofSteppedControlSteps(4);
                         daylightCtrl.setMinimumLightOutputFractionforContinuousDimmingControl(0.25);
@@ -313,8 +313,8 @@ namespace ValteNo.Calculations.EPTranslator
                         daylightSpaceInfo.MinimumInputPowerFraction = getMinimumLightingPowerInput(hapSpaceLighting.LightingType, 0.25);
                         daylightSpaceInfo.NumberOfSteps = 4;
                         break;
-                    // Basic adds reference points but sets no control type or fractions here.
-                    case STM_Lighting.DaylightingControlTypes.Basic:
+                    // Not used adds reference points but sets no control type or fractions here.
+                    case STM_Lighting.DaylightingControlTypes.NOT_USED:
                         break;
                     default:
                         // Any control type added to the enum must get a case here, or translation
