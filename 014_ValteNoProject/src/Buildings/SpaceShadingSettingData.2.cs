@@ -20,8 +20,6 @@ namespace ValteNo.Project.Buildings
         Cooridor,
         ElevatorCore,
         ReturnPlenum,
-        Underfloor,
-        UnderfloorPlenum,
     }
 
     /// <summary>
@@ -32,6 +30,5 @@ namespace ValteNo.Project.Buildings
         SameAsLevel = 0,
         None = 1,
         Customized = 2,
-        AsBuilding,
     }
 }

@@ -311,7 +311,7 @@ namespace ValteNo.Calculations.AirSystemEnergy
                     case SpaceArchitecturalFunctions.Ceiling:
                         energyResults.UnconditionedCeilingSpaces.Add(results);
                         break;
-                    case SpaceArchitecturalFunctions.Underfloor:
+                    case SpaceArchitecturalFunctions.RaisedFloor:
                         energyResults.UnconditionedUnderfloorSpaces.Add(results);
                         break;
                     case SpaceArchitecturalFunctions.Attic:

@@ -446,11 +446,11 @@ namespace ValteNo.Calculations.EPTranslator
                         }
 
                     }
-                    else if (RuntimeData.SubjectBuilding.Spaces[SpaceID].Function == SpaceArchitecturalFunctions.CeilingPlenum)
+                    else if (RuntimeData.SubjectBuilding.Spaces[SpaceID].Function == SpaceArchitecturalFunctions.Ceiling)
                     {
                         ceilingSpaceIDList.Add(SpaceID);
                     }
-                    else if (RuntimeData.SubjectBuilding.Spaces[SpaceID].Function == SpaceArchitecturalFunctions.UnderfloorPlenum)
+                    else if (RuntimeData.SubjectBuilding.Spaces[SpaceID].Function == SpaceArchitecturalFunctions.RaisedFloor)
                     {
                         underfloorSpaceIDList.Add(SpaceID);
                     }
@@ -459,8 +459,8 @@ namespace ValteNo.Calculations.EPTranslator
 
             // Ceiling and underfloor plenums are merged separately, so a zone never mixes the two
             // kinds.
-            if (ceilingSpaceIDList.Count > 0) { MergeUnoccupiableUncontrolledSpaces(ceilingSpaceIDList, SpaceArchitecturalFunctions.CeilingPlenum); }
-            if (underfloorSpaceIDList.Count > 0) { MergeUnoccupiableUncontrolledSpaces(underfloorSpaceIDList, SpaceArchitecturalFunctions.UnderfloorPlenum); }
+            if (ceilingSpaceIDList.Count > 0) { MergeUnoccupiableUncontrolledSpaces(ceilingSpaceIDList, SpaceArchitecturalFunctions.Ceiling); }
+            if (underfloorSpaceIDList.Count > 0) { MergeUnoccupiableUncontrolledSpaces(underfloorSpaceIDList, SpaceArchitecturalFunctions.RaisedFloor); }
 
         }
 
@@ -881,7 +881,7 @@ namespace ValteNo.Calculations.EPTranslator
 
                     // The reporting names are numbered by group position starting at 1, for
                     // example "CeilingSpace_1" or "UnderfloorSpace_2".
-                    ceilingSpace.ReportingSpaceName = ((spaceFunction == SpaceArchitecturalFunctions.CeilingPlenum)? "CeilingSpace" : "UnderfloorSpace") + "_" + (ListofUnconditionedSpaceList.IndexOf(thermalZoneList) + 1).ToString();
+                    ceilingSpace.ReportingSpaceName = ((spaceFunction == SpaceArchitecturalFunctions.Ceiling)? "CeilingSpace" : "UnderfloorSpace") + "_" + (ListofUnconditionedSpaceList.IndexOf(thermalZoneList) + 1).ToString();
                     ceilingSpace.OpenStudioSpaceName = osThermalZone.nameString();
                     ceilingSpace.IsReturnPlenum = false;
                     ceilingSpace.SpaceFunction = spaceFunction;
@@ -892,7 +892,7 @@ namespace ValteNo.Calculations.EPTranslator
                     {
                         dataRepository.spaceMap[spaceID].setThermalZone(osThermalZone);
 
-                        if (spaceFunction == SpaceArchitecturalFunctions.CeilingPlenum)
+                        if (spaceFunction == SpaceArchitecturalFunctions.Ceiling)
                         {
                             if ((dataRepository.CeilingSpaceMap.ContainsKey(spaceID)) && (dataRepository.CeilingSpaceMap[spaceID].Count() > 0))
                             {
@@ -916,7 +916,7 @@ namespace ValteNo.Calculations.EPTranslator
                             ceilingSpace.HAPSpaceLevelIDList.Add(levelID);
                         }
 
-                        if (spaceFunction == SpaceArchitecturalFunctions.UnderfloorPlenum)
+                        if (spaceFunction == SpaceArchitecturalFunctions.RaisedFloor)
                         {
                             //The underfloor kiva objects are overlapped by the clone objects from first underfloor zone...
                             //Clone Kiva for every space as they may have different greenax views

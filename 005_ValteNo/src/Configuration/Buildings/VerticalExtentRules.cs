@@ -102,8 +102,8 @@ namespace ValteNo.Configuration.Buildings
         }
 
         /// <summary>
-        /// Each space option picks its source: AsBuilding inherits the level's derived values,
-        /// AsLevel turns the feature off, Special uses the space's own inputs. Any other option
+        /// Each space option picks its source: SameAsLevel inherits the level's derived values,
+        /// None turns the feature off, Customized uses the space's own inputs. Any other option
         /// value throws.
         /// </summary>
         public static IBuildingSpaceVerticalExtents GetEffectiveSpaceHeights(Building building, OccupiableLevel level, Space spaceInputs)
@@ -118,25 +118,25 @@ namespace ValteNo.Configuration.Buildings
             };
             spaceHeights.IsRaisedFloorUsed = spaceHeights.RaisedFloorOption switch
             {
-                SpaceHeightOptions.AsBuilding => levelHeights.IsRaisedFloorUsed,
-                SpaceHeightOptions.SameAsLevel => false,
+                SpaceHeightOptions.SameAsLevel => levelHeights.IsRaisedFloorUsed,
+                SpaceHeightOptions.None => false,
                 SpaceHeightOptions.Customized => true,
                 _ => throw UnexpectedValueException.Create(spaceHeights.RaisedFloorOption),
             };
             spaceHeights.RaisedFloorHeight = spaceHeights.RaisedFloorOption switch
             {
-                SpaceHeightOptions.AsBuilding => levelHeights.IsRaisedFloorUsed
+                SpaceHeightOptions.SameAsLevel => levelHeights.IsRaisedFloorUsed
                     ? levelHeights.RaisedFloorHeight
                     : Zero,
-                SpaceHeightOptions.SameAsLevel => Zero,
+                SpaceHeightOptions.None => Zero,
                 SpaceHeightOptions.Customized => spaceInputs.RaisedFloorHeight,
                 _ => throw UnexpectedValueException.Create(spaceHeights.RaisedFloorOption),
             };
             spaceHeights.CeilingSpaceOption = bif(spaceInputs.CeilingSpaceOption, ref spaceInputs);
             spaceHeights.IsCeilingSpaceUsed = spaceHeights.CeilingSpaceOption switch
             {
-                SpaceHeightOptions.AsBuilding => levelHeights.IsCeilingSpaceUsed,
-                SpaceHeightOptions.SameAsLevel => false,
+                SpaceHeightOptions.SameAsLevel => levelHeights.IsCeilingSpaceUsed,
+                SpaceHeightOptions.None => false,
                 SpaceHeightOptions.Customized => true,
                 _ => throw UnexpectedValueException.Create(spaceHeights.CeilingSpaceOption),
             };
@@ -144,12 +144,12 @@ namespace ValteNo.Configuration.Buildings
             // so RaisedFloorHeight must be set before this step.
             spaceHeights.FloorToCeilingHeight = spaceHeights.CeilingSpaceOption switch
             {
-                SpaceHeightOptions.AsBuilding => levelHeights.IsCeilingSpaceUsed
+                SpaceHeightOptions.SameAsLevel => levelHeights.IsCeilingSpaceUsed
                     ? levelHeights.FloorToCeilingHeight
                     : SubtractWithZeroCheck(
                         spaceHeights.LevelToLevelHeight,
                         spaceHeights.RaisedFloorHeight),
-                SpaceHeightOptions.SameAsLevel => SubtractWithZeroCheck(
+                SpaceHeightOptions.None => SubtractWithZeroCheck(
                     spaceHeights.LevelToLevelHeight,
                     spaceHeights.RaisedFloorHeight),
                 SpaceHeightOptions.Customized => spaceInputs.FloorToCeilingHeight,
