@@ -63,8 +63,6 @@ namespace ValteNo.Project.Preferences
 		ASHRAE_Std_62_1_2013,
 		ASHRAE_Std_62_1_2016,
 		ASHRAE_Std_62_1_2019,
-		NONE = 8,
-		None = 9,
 		ACCA436_93,
 		ASHRAE621_2004_Canada,
 		ASHRAE621_2004_US,

@@ -373,7 +373,7 @@ namespace ValteNo.GUI.SpaceModel
                     return CellValueChangeActionCodes.COMPARE_WITH_SPACE_TYPE;
 
                 case "VentSpaceUsage":
-                    if (ViewModel.ProjPrefs.VentStandardCode != PRF_VentilationStandards.None)
+                    if (ViewModel.ProjPrefs.VentStandardCode != PRF_VentilationStandards.USER_DEFINED)
                     {
                         ViewModel.UpdateVentilationRequirementData(spaceInfo, sCellValue);
                     }

@@ -121,7 +121,7 @@ namespace ValteNo.GUI.SpaceModel
             // Usage".
             string spcUsageName = "Space Usage";
             string ventilationStandardCode = PRF_ProjectPrefs.VentilationStandardText(ViewModel.ProjPrefs.VentStandardCode);
-            if (ViewModel.ProjPrefs.VentStandardCode != PRF_VentilationStandards.NONE)
+            if (ViewModel.ProjPrefs.VentStandardCode != PRF_VentilationStandards.USER_DEFINED)
                 spcUsageName = ventilationStandardCode + "  " + spcUsageName;
 
             col = new TableColumnInfo(spcUsageName, TableColumnTypes.DROPDOWN, ViewModel.VentSpaceUsages);

@@ -493,7 +493,7 @@ namespace ValteNo.GUI.SpaceModel
             VentSpaceUsages.Clear();
             VentSpaceUsages.Add( 0, "User Defined" );
 
-            if (ProjPrefs.VentStandardCode != VENTILATIONSTDS_CODE.NONE)
+            if (ProjPrefs.VentStandardCode != VENTILATIONSTDS_CODE.USER_DEFINED)
             {
                 foreach (KeyValuePair<int, ISpaceUsageType> spaceUsageType in 
                     SPACETYPEDATA_USAGE.GetSpaceUsages(ProjPrefs.VentStandardCode, 

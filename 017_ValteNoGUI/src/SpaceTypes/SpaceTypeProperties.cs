@@ -1417,7 +1417,7 @@ namespace ValteNo.GUI.SpaceTypes
 
             string sStandardCaption = "Space Usage";
             string sVentStandardText = PRF_ProjectPrefs.VentilationStandardText(ViewModel.ProjPrefs.VentStandardCode);
-            if (ViewModel.ProjPrefs.VentStandardCode != PRF_VentilationStandards.NONE)
+            if (ViewModel.ProjPrefs.VentStandardCode != PRF_VentilationStandards.USER_DEFINED)
                 sStandardCaption = sVentStandardText + "  " + sStandardCaption;
             colInfo = new TableColumnInfo(sStandardCaption, TableColumnTypes.DROPDOWN, ViewModel.VentSpaceUsages);
             colInfo.MappingName = "VentSpaceUsage";
@@ -2382,7 +2382,7 @@ namespace ValteNo.GUI.SpaceTypes
                         return CellValueChangeActionCodes.CREATE_NEW_SCHEDULE;
                     break;
                 case "VentSpaceUsage":
-                    if (ViewModel.ProjPrefs.VentStandardCode != PRF_VentilationStandards.NONE) //if vent standard is not none
+                    if (ViewModel.ProjPrefs.VentStandardCode != PRF_VentilationStandards.USER_DEFINED) //if vent standard is not none
                     {
                         ViewModel.UpdateVentilationRequirementData(spaceTypeLineItem, sCellValue);
                         return CellValueChangeActionCodes.CHANGE_VENT_CELLS_FORMAT;
