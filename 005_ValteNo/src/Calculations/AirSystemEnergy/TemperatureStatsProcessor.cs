@@ -211,12 +211,12 @@ namespace ValteNo.Calculations.AirSystemEnergy
                         {
                             // The bins are tested from the hottest band down, so each hour lands
                             // in only one bin. A zone above the heating floor minus 1 and below
-                            // the cooling ceiling plus 1 goes into ONoTrim with no schedule check.
+                            // the cooling ceiling plus 1 goes into WithinThrottlingRangeOrDeadband with no schedule check.
                             if (zoneTemp > zt.OccClgLimitTemp + 5f)
                             {
                                 if (clgUseTrimSpcFunction)
                                 {
-                                    zt.StatusHours[AirSysEnergyZoneTemperature.TemperatureBins.OExCl5 /* 1 */]++;
+                                    zt.StatusHours[AirSysEnergyZoneTemperature.TemperatureBins.AboveClgSetpoint_MoreThan5F]++;
                                     // Each hourly flag is shared by every zone of the system, so
                                     // one unmet zone marks the whole hour.
                                     aer.IsLoadUnmetLEEDClg[i] = true;
@@ -226,25 +226,25 @@ namespace ValteNo.Calculations.AirSystemEnergy
                             {
                                 if (clgUseTrimSpcFunction)
                                 {
-                                    zt.StatusHours[AirSysEnergyZoneTemperature.TemperatureBins.O1To5 /* 2 */]++;
+                                    zt.StatusHours[AirSysEnergyZoneTemperature.TemperatureBins.AboveClgSetpoint_Bewtween1And5F]++;
                                     aer.IsLoadUnmetLEEDClg[i] = true;
                                 }
                             }
                             else if (zoneTemp > (zt.OccHtgLimitTemp - 1f))
                             {
-                                zt.StatusHours[AirSysEnergyZoneTemperature.TemperatureBins.ONoTrim /* 3 */]++;
+                                zt.StatusHours[AirSysEnergyZoneTemperature.TemperatureBins.WithinThrottlingRangeOrDeadband]++;
                             }
                             else if (zoneTemp >= zt.OccHtgLimitTemp - 5f)
                             {
                                 if (spcFunctionCoilTrim)
                                 {
-                                    zt.StatusHours[AirSysEnergyZoneTemperature.TemperatureBins.OHta5 /* 4 */]++;
+                                    zt.StatusHours[AirSysEnergyZoneTemperature.TemperatureBins.BelowHtgSetpoint_Between1And5F]++;
                                     aer.IsLoadUnmetLEEDHtg[i] = true;
                                 }
                             }
                             else if (spcFunctionCoilTrim)
                             {
-                                zt.StatusHours[AirSysEnergyZoneTemperature.TemperatureBins.OHtaLss5 /* 5 */]++;
+                                zt.StatusHours[AirSysEnergyZoneTemperature.TemperatureBins.BelowHtgSetpoint_MoreThan5F]++;
                                 aer.IsLoadUnmetLEEDHtg[i] = true;
                             }
                         }

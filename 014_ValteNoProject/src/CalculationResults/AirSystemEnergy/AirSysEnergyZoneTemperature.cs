@@ -29,11 +29,6 @@ namespace ValteNo.Project.CalculationResults.AirSystemEnergy
             WithinThrottlingRangeOrDeadband = 3,
             BelowHtgSetpoint_Between1And5F = 4,
             BelowHtgSetpoint_MoreThan5F = 5,
-            O1To5,
-            OExCl5,
-            OHta5,
-            OHtaLss5,
-            ONoTrim,
         }
 
         [ComVisible(false)]
