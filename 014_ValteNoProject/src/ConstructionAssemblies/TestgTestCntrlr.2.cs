@@ -39,7 +39,6 @@ namespace ValteNo.Project.ConstructionAssemblies
         Horizontal = 2,
         [EnumMetadata("Vertical and Horizontal Exterior Insulation", 40)]
         VerticalAndHorizontal = 3,
-        Combination,
         FullCoverage,
         PerimeterHorizontalBeyondWalls,
         Wall,
@@ -96,7 +95,5 @@ namespace ValteNo.Project.ConstructionAssemblies
         ExteriorBelowGradeWall = 2,
         [EnumMetadata("Interior Wall", 40)]
         InteriorWall = 3,
-        AboveGrade,
-        BasementFoundationWall,
     }
 }

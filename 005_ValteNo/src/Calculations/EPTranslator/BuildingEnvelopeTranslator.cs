@@ -263,7 +263,7 @@ namespace ValteNo.Calculations.EPTranslator
                     case ExtrudedSurface.RoleWithinSpace.Wall:
                         // Both branches select the same unflipped construction, so the wall type
                         // currently has no effect here.
-                        if(hapAssembly.WallType == WallAssemblyTypes.AboveGrade)
+                        if(hapAssembly.WallType == WallAssemblyTypes.ExteriorAboveGradeWall)
                             osSurface.setConstruction(hapIDTracker.GetConstructionbyHAPConstructionID(hapAssembly.ID));
                         else
                             osSurface.setConstruction(hapIDTracker.GetConstructionbyHAPConstructionID(hapAssembly.ID));

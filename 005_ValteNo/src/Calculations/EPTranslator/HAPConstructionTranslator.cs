@@ -137,10 +137,10 @@ namespace ValteNo.Calculations.EPTranslator
                 }
             }
 
-            // Slab-on-grade floors and basement foundation walls need ground-contact settings.
+            // Slab-on-grade floors and below-grade walls need ground-contact settings.
             if (hapConstruction.FloorType == FloorAssemblyTypes.SlabFloorOnGrade ||
                 hapConstruction.FloorType == FloorAssemblyTypes.SlabFloorBelowGrade ||
-                hapConstruction.WallType == WallAssemblyTypes.BasementFoundationWall) { 
+                hapConstruction.WallType == WallAssemblyTypes.ExteriorBelowGradeWall) { 
                 // Only one foundation object is created per model; later ground-contact assemblies
                 // reuse it, so their own insulation settings are not applied.
                 if (model.getFoundationKivas().Count == 0) { 
@@ -172,9 +172,9 @@ namespace ValteNo.Calculations.EPTranslator
                             foundationKiva.setExteriorVerticalInsulationDepth(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.ExtendsVertically, UnitConversionIDs.FT_TO_M));
                         }
 
-                        // Combination applies the same material both horizontally and vertically,
+                        // Vertical and horizontal applies the same material both horizontally and vertically,
                         // each with its own extent.
-                        if (hapConstruction.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.Combination) { 
+                        if (hapConstruction.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.VerticalAndHorizontal) { 
                             foundationKiva.setInteriorHorizontalInsulationMaterial(materialExt);
                             foundationKiva.setInteriorHorizontalInsulationWidth(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.ExtendsHorizontally, UnitConversionIDs.FT_TO_M));
                             foundationKiva.setExteriorVerticalInsulationMaterial(materialExt);
