@@ -39,7 +39,5 @@ namespace Telvovel.eDesign.Plants.Inputs
         /// Remotely supplied steam
         /// </summary>
         Steam = 8,
-        Electricity,
-        LPG,
     }
 }

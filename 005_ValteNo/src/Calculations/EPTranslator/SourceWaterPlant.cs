@@ -291,13 +291,13 @@ namespace ValteNo.Calculations.EPTranslator
             //fuel type of the boiler
             switch (hapBoiler.EnergySource)
             {
-                case EnergySources.Electricity:
+                case EnergySources.Electric:
                     epBoiler.setFuelType("Electricity");
                     break;
                 case EnergySources.FuelOil:
                     epBoiler.setFuelType("FuelOil#1");
                     break;
-                case EnergySources.LPG:
+                case EnergySources.Propane:
                     epBoiler.setFuelType("PropaneGas");
                     break;
                 case EnergySources.NaturalGas:
@@ -332,9 +332,9 @@ namespace ValteNo.Calculations.EPTranslator
                 epBoiler.setEfficiencyCurveTemperatureEvaluationVariable("LeavingBoiler");
             }
             epBoiler.setParasiticElectricLoad(hapBoiler.Accessories.Quantity * 1000);
-            if (hapBoiler.PartLoadModel != BoilerModelingMethods.Linear)
+            if (hapBoiler.PartLoadModel != BoilerModelingMethods.CONSTANT_EFFICIENCY)
             {
-                // The Linear model has no curve, because BoilerPLRCurve returns null for it.
+                // The constant efficiency model has no curve, because BoilerPLRCurve returns null for it.
                 epBoiler.setNormalizedBoilerEfficiencyCurve(BoilerPLRCurve(hapBoiler));
             }
             // The boiler is set to NotModulated. This method sets the parasitic load twice with
@@ -350,7 +350,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             switch (hapBoiler.PartLoadModel)
             {
-                case BoilerModelingMethods.Quadratic:
+                case BoilerModelingMethods.PARTLOAD_CURVE:
                     // The curve is fitted to efficiencies at part-load ratios 0 to 1 in steps of
                     // 0.1, with the rated efficiency used at full load.
                     double[] x_poly1 = new double[] { 0, 0.1, 0.2, 0.3, 0.4, 0.5, 0.6, 0.7, 0.8, 0.9, 1.0 };
@@ -366,7 +366,7 @@ namespace ValteNo.Calculations.EPTranslator
                                                 hapBoiler.Efficiency[DesignCondition.PLR90].Quantity,
                                                 hapBoiler.Efficiency[DesignCondition.Trated].Quantity};
 
-                    // The Quadratic model actually gets a cubic fit. The four coefficients fill
+                    // The part-load curve model gets a cubic fit. The four coefficients fill
                     // the CurveCubic constant, x, x² and x³ terms in that order.
                     double[] coefficients_poly1 = Fit.Polynomial(x_poly1, y_poly1, 3, DirectRegressionMethod.NormalEquations);
                     CurveCubic PLR_Cubic = new CurveCubic(osModel);
@@ -420,7 +420,7 @@ namespace ValteNo.Calculations.EPTranslator
                     PLR_Condensing.CreateNameWithID(hapBoiler.Name, "PLRCurve");
                     return PLR_Condensing;
 
-                case BoilerModelingMethods.Linear:
+                case BoilerModelingMethods.CONSTANT_EFFICIENCY:
                     return null;
 
                 default:
@@ -438,18 +438,18 @@ namespace ValteNo.Calculations.EPTranslator
                     switch (hapHeatRejection.TowerControl)
                     {
                         //Two speed tower,it's done in the part of object creation
-                        case HeatRejectionControlTypes.SingleSpeed:
-                        // TwoSpeed is modelled as a single-speed tower with fluid bypass, not with
-                        // a two-speed tower object. TwoStage uses the two-speed object instead.
-                        case HeatRejectionControlTypes.TwoSpeed:
+                        case HeatRejectionControlTypes.FAN_CYCLING:
+                        // Water bypass is modelled as a single-speed tower with fluid bypass; the
+                        // two-speed fan uses the two-speed tower object.
+                        case HeatRejectionControlTypes.WATER_BYPASS:
                             epHeatRejection = TranslateSingleSpeedCoolingTower(hapHeatRejection);
                             break;
 
-                        case HeatRejectionControlTypes.TwoStage:
+                        case HeatRejectionControlTypes.TWO_SPEED_FAN:
                             epHeatRejection = TranslateTwoSpeedCoolingTower(hapHeatRejection);
                             break;
 
-                        case HeatRejectionControlTypes.VariableSpeed:
+                        case HeatRejectionControlTypes.VARIABLE_SPEED_FAN:
                             epHeatRejection = TranslateVariableSpeedCoolingTower(hapHeatRejection);
                             break;
 
@@ -458,7 +458,7 @@ namespace ValteNo.Calculations.EPTranslator
                     }
                     break;
 
-                case HeatRejectionTypes.CustomWaterAtEWT:
+                case HeatRejectionTypes.SEAWATER_RIVERWATER:
                     epHeatRejection = TranslateTemperatureSource(hapHeatRejection);
                     break;
 
@@ -480,11 +480,11 @@ namespace ValteNo.Calculations.EPTranslator
             OpenStudio.CoolingTowerSingleSpeed singleSpeedTower = new OpenStudio.CoolingTowerSingleSpeed(osModel);
             switch (hapTower.TowerControl)
             {
-                case HeatRejectionControlTypes.SingleSpeed:
+                case HeatRejectionControlTypes.FAN_CYCLING:
                     singleSpeedTower.setCapacityControl("FanCycling");
                     break;
 
-                case HeatRejectionControlTypes.TwoSpeed:
+                case HeatRejectionControlTypes.WATER_BYPASS:
                     singleSpeedTower.setCapacityControl("FluidBypass");
                     break;
 
@@ -687,7 +687,7 @@ namespace ValteNo.Calculations.EPTranslator
                         designEWT = tower.DesignDryBulb.Quantity + tower.DesignApproach.Quantity;
                         break;
 
-                    case HeatRejectionTypes.CustomWaterAtEWT:
+                    case HeatRejectionTypes.SEAWATER_RIVERWATER:
                         // A custom source uses the average of its twelve monthly temperatures as
                         // the design temperature.
                         designEWT = tower.AvgECWT.Values.Average(q => q.Quantity);

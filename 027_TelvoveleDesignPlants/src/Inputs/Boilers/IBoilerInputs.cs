@@ -47,9 +47,7 @@ namespace Telvovel.eDesign.Plants.Inputs.Boilers
         /// and modeled with the constant eff model
         /// </summary>
         NON_CONDENSING_BOILER = 4,
-        Linear,
         ManufacturerSupplied,
-        Quadratic,
     }
 
     /// <summary>

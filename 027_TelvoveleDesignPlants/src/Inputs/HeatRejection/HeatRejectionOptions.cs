@@ -24,7 +24,6 @@ namespace Telvovel.eDesign.Plants.Inputs.HeatRejection
         /// HR closed-circuit water cooler
         /// </summary>
         DRY_COOLER = 4,
-        CustomWaterAtEWT,
         DataVector,
         User,
     }
@@ -53,10 +52,6 @@ namespace Telvovel.eDesign.Plants.Inputs.HeatRejection
         /// <summary>
         /// Variable-speed fan
         /// </summary>
-        VARIABLE_SPEED_FAN,
-        SingleSpeed,
-        TwoSpeed,
-        TwoStage,
-        VariableSpeed,
+        VARIABLE_SPEED_FAN
     }
 }
