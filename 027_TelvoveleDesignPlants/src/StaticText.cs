@@ -58,7 +58,6 @@ namespace Telvovel.eDesign.Plants
                 case UnitConversionIDs.CFM_TO_LPS: return "#####0.0";
                 case UnitConversionIDs.CFM_TO_M3S: return "0.000";
                 case UnitConversionIDs.GPM_TO_LPS: return "#0.0";
-                case UnitConversionIDs.lps: return "#0.0";
                 default: throw UnexpectedValueException.Create(units);
             }
         }

@@ -182,7 +182,6 @@ namespace Telvovel.eDesign.UnitsOfMeasure
             {UnitConversionIDs.CFME, new UnitConversionData { EnglishToMetricMultiplier = 0.4719474, EnglishLabel = "CFM", MetricLabel = "L/s", ReferenceName = "CFME" }},
             {UnitConversionIDs.ADPM, new UnitConversionData { EnglishToMetricMultiplier = 1, EnglishLabel = "ADPM", MetricLabel = "ADPM", ReferenceName = "ADPM" }},
             {UnitConversionIDs.WATT_HOUR, new UnitConversionData { EnglishToMetricMultiplier = 1, EnglishLabel = "Wh", MetricLabel = "Wh", ReferenceName = "WATT_HOUR" }},
-            {UnitConversionIDs.lps, new UnitConversionData { EnglishToMetricMultiplier = 1, EnglishLabel = "L/s", MetricLabel = "L/s", ReferenceName = "lps" }},
         };
 
         #endregion Private variables

@@ -144,6 +144,5 @@ public enum UnitConversionIDs
     CmPerFt,
     CFME,
     ADPM,
-    WATT_HOUR,
-    lps
+    WATT_HOUR
 }
