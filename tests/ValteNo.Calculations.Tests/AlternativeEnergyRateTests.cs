@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using ValteNo.Project;
+using ValteNo.Project.Alternatives;
+using ValteNo.Project.ReportOptions;
+using Xunit;
+
+namespace ValteNo.Calculations.Tests
+{
+    /// <summary>
+    /// The alternative energy run on the program's default rates: the electric meter is billed in the default rate's
+    /// demand units (kW, URT_UtilityRate.DemandUnitTypes.KW_OR_HP).
+    /// </summary>
+    public class AlternativeEnergyRateTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "AltEnergyRate_" + Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            if (Directory.Exists(folder))
+                Directory.Delete(folder, true);
+        }
+
+        /// <summary>Job: the whole-year run of a new project with its alternative's energy costs selected.</summary>
+        [Fact]
+        public void AlternativeEnergyRun_BillsTheElectricMeterInKilowatts()
+        {
+            var project = Path.Combine(folder, "project");
+            Directory.CreateDirectory(project);
+            var pc = CalculationTests.NewProject(project, out var system, out var alternative);
+            var rate = pc.CreateDefaultElectricRate();
+            pc.StoreElectricRate(rate);
+            alternative = pc.RetrieveAlternative(alternative.ID);
+            alternative.UtilityRateIDs[ALT_Meters.PP_ELEC_METER1] = rate.ID;
+            pc.StoreAlternative(alternative);
+            var options = pc.RetrieveReportOptions(false);
+            options.AirSysSim.AlternativeSystemLists[alternative.ID] = new List<ItemID> { system.ID };
+            options.AirSysSim.Options.Values.First().TextReportSelected = true;
+            options.AltSim.SelectedAlternatives.Add(alternative.ID);
+            options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.ANNUAL_COST_SUMMARY] = true;
+            pc.StoreReportOptions(options);
+            var calcs = CalculationTests.Controller(pc, folder);
+
+            calcs.Run(false, true);
+
+            Assert.Empty(calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description));
+            var results = pc.RetrieveAlternativeEnergyResults(pc.RetrieveAlternative(alternative.ID).DefaultEnergyResultsID);
+            Assert.Equal("kW", results.UtilityMeters[ALT_Meters.PP_ELEC_METER1].DemandUnits);
+        }
+    }
+}
