@@ -148,7 +148,7 @@ namespace ValteNo.Calculations.CalculationControl
             foreach(var pID in alternative.PlantIDs)
             {
                 PlantIndexItem idxItem = ProjectConfigurator.ProjectIndex.PlantIndex[pID];
-                if (idxItem.Type != PlantTypes.HOT_WATER && idxItem.Type != PlantTypes.Electric_Resistance)
+                if (!idxItem.Type.SuppliesOnlySHW())
                     return false;
             }
             return true;
@@ -163,36 +163,21 @@ namespace ValteNo.Calculations.CalculationControl
             foreach (var plantI in alternative.PlantIDs)
             {
                 Plant plant = ProjectConfigurator.RetrievePlant(plantI);
-                // Heat_Pump, Heat_Recovery, Changeover and Geothermal appear in both this list and
-                // the heating list, so one such plant counts once in cwSysIDs and once in
-                // hwSysIDs.
-                if (plant.PlantType == PlantTypes.Cooling
-                    || plant.PlantType == PlantTypes.Electric_Cooling
-                    || plant.PlantType == PlantTypes.REMOTE_SOURCE_CW
-                    || plant.PlantType == PlantTypes.Heat_Pump
-                    || plant.PlantType == PlantTypes.HEAT_RECOVERY
-                    || plant.PlantType == PlantTypes.CHANGEOVER
-                    || plant.PlantType == PlantTypes.Geothermal)
+                // Changeover and heat recovery plants supply both chilled and hot water, so one
+                // such plant counts once in cwSysIDs and once in hwSysIDs.
+                if (plant.SuppliesChilledWater())
                     foreach (var sysID in plant.SystemIDs)
                         if (cwSysIDs.Keys.Contains(sysID))
                             cwSysIDs[sysID]++;
                         else
                             cwSysIDs[sysID] = 1;
-                if (plant.PlantType == PlantTypes.Heating
-                    || plant.PlantType == PlantTypes.Electric_Heating
-                    || plant.PlantType == PlantTypes.REMOTE_SOURCE_HW
-                    || plant.PlantType == PlantTypes.Heat_Pump
-                    || plant.PlantType == PlantTypes.HEAT_RECOVERY
-                    || plant.PlantType == PlantTypes.CHANGEOVER
-                    || plant.PlantType == PlantTypes.Geothermal)
+                if (plant.SuppliesHotWater())
                     foreach (var sysID in plant.SystemIDs)
                         if (hwSysIDs.Keys.Contains(sysID))
                             hwSysIDs[sysID]++;
                         else
                             hwSysIDs[sysID] = 1;
-                if (plant.PlantType == PlantTypes.Steam_Generator
-                    || plant.PlantType == PlantTypes.Electric_Steam
-                    || plant.PlantType == PlantTypes.REMOTE_SOURCE_STEAM)
+                if (plant.SuppliesSteam())
                     foreach (var sysID in plant.SystemIDs)
                         if (stmSysIDs.Keys.Contains(sysID))
                             stmSysIDs[sysID]++;

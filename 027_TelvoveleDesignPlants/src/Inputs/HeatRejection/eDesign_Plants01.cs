@@ -468,22 +468,14 @@ namespace Telvovel.eDesign.Plants.Inputs.Plants
         CND = 72,
         CNDSHW = 73,
         ChangeoverSystem = 74,
-        Cooling = 75,
         Cooling_Tower = 76,
-        Electric_Cooling = 77,
-        Electric_Heating = 78,
-        Electric_Resistance = 79,
-        Electric_Steam = 80,
         FCGBoilerSystem = 81,
         FCPBoilerSystem = 82,
         Geothermal = 83,
         HeatPumpSystem = 84,
-        Heat_Pump = 85,
-        Heating = 86,
         PVSystem = 87,
         StandardBoilerSystem = 88,
         StandardChillerSystem = 89,
-        Steam_Generator = 90,
     }
 
     [System.Runtime.InteropServices.Guid("E3632EB0-C8D0-35E9-920F-5054FFEB173E")]
