@@ -240,6 +240,12 @@ namespace ValteNo.Configuration.AirSystems
 						sys.OutputFlags.Add(Outflags.hSYS_HEAT_VLV);
 						sys.OutputFlags.Add(Outflags.hSYS_HEAT_VLV_CWATER);
 						break;
+					case AS_HeatCoolSourceTypes.ST_HOT_WATER:
+						sys.OutputFlags.Add(Outflags.CentralHeatingCoilLoadHW);
+						break;
+					case AS_HeatCoolSourceTypes.ST_STEAM:
+						sys.OutputFlags.Add(Outflags.CentralHeatingCoilLoadSTEAM);
+						break;
 					case AS_HeatCoolSourceTypes.hCentralHotWater:
 					case AS_HeatCoolSourceTypes.hCentralSteam:
 					case AS_HeatCoolSourceTypes.hCentralGlycol:
