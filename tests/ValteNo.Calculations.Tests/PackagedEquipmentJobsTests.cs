@@ -27,14 +27,15 @@ namespace ValteNo.Calculations.Tests
             Directory.Delete(folder, true);
         }
 
-        private AirSysDesignResults RunPackaged(AS_EquipmentTypes equipment, AS_HeatCoolSourceTypes heating, AS_PerformanceTypes option, out string idf)
+        internal AirSysDesignResults RunPackaged(AS_EquipmentTypes equipment, AS_HeatCoolSourceTypes heating, AS_PerformanceTypes option, out string idf,
+            AS_HeatCoolSourceTypes cooling = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
         {
             var pc = CalculationTests.NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
             var made = pc.CreateDefaultAirSystem(AS_SystemTypes.ST_CAV_SINGLE_ZONE);
             made.SpaceModelID = system.SpaceModelID;
             made.ZoneComponents.TstatSchedule = system.ZoneComponents.TstatSchedule;
             made.EquipClass = equipment;
-            made.CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
+            made.CoolSys.Source = cooling;
             made.CoolSys.DesignPowerOption = option;
             made.HeatSys.Source = heating;
             made.HeatSys.DesignPowerOption = option;

@@ -137,14 +137,14 @@ namespace ValteNo.Calculations.EPTranslator
                 vrfOutdoorUnit.airSystemDesignResults = airSystemDesignResults;
                 #endregion
                 // These system types need a source water loop. For constant volume, dual duct and
-                // VAV reheat systems, this is only when cooling uses a source water source.
+                // VAV systems, this is only when cooling is water-cooled DX.
                 switch (system.SystemType)
                 {
-                    case AS_SystemTypes.ConstantVolume:
-                    case AS_SystemTypes.DualDuct:
-                    case AS_SystemTypes.SingleDuctVAVReheat:
+                    case AS_SystemTypes.ST_CAV_SINGLE_ZONE:
+                    case AS_SystemTypes.ST_CAV_DUAL_DUCT:
+                    case AS_SystemTypes.ST_VAV:
                         if (system.CoolSys.Used &&
-                           system.CoolSys.Source == AS_HeatCoolSourceTypes.SourceWater)
+                           system.CoolSys.Source == AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX)
                             airsystemTranslator.sourceWaterUsed = true;
                         break;
                     case AS_SystemTypes.WatertoAirHeatPump:

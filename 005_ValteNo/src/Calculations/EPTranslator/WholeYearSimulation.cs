@@ -348,13 +348,12 @@ namespace ValteNo.Calculations.EPTranslator
                 vrfOutdoorUnit.translatorStep = translatorStep;
                 vrfOutdoorUnit.airSystemDesignResults = sysResult;
                 // Packaged and water-loop heat pump systems use source water only when cooling
-                // comes from hot and chilled water. Refrigeration systems always use it.
+                // is water-cooled DX. Refrigeration systems always use it.
                 switch (item.SystemType)
                 {
-                    case AS_SystemTypes.PackagedHeatPump:
-                    case AS_SystemTypes.PackagedAC:
+                    case AS_SystemTypes.ST_CAV_SINGLE_ZONE:
                     case AS_SystemTypes.ST_WSHP:
-                        if (item.CoolSys.Used && item.CoolSys.Source == AS_HeatCoolSourceTypes.HotAndChilledWater)
+                        if (item.CoolSys.Used && item.CoolSys.Source == AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX)
                         {
                             airsystemTranslator.sourceWaterUsed = true;
                         }
