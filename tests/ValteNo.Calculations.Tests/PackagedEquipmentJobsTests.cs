@@ -28,7 +28,7 @@ namespace ValteNo.Calculations.Tests
         }
 
         internal AirSysDesignResults RunPackaged(AS_EquipmentTypes equipment, AS_HeatCoolSourceTypes heating, AS_PerformanceTypes option, out string idf,
-            AS_HeatCoolSourceTypes cooling = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
+            AS_HeatCoolSourceTypes cooling = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX, Action<AS_AirSystem> setUp = null)
         {
             var pc = CalculationTests.NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
             var made = pc.CreateDefaultAirSystem(AS_SystemTypes.ST_CAV_SINGLE_ZONE);
@@ -39,6 +39,7 @@ namespace ValteNo.Calculations.Tests
             made.CoolSys.DesignPowerOption = option;
             made.HeatSys.Source = heating;
             made.HeatSys.DesignPowerOption = option;
+            setUp?.Invoke(made);
             var sc = new ValteNo.Configuration.AirSystems.AirSystemConfigurator(pc, made);
             foreach (var zone in pc.RetrieveSpaceModel(system.SpaceModelID).Zones)
                 sc.AddZoneDefinition(zone.ZoneID, zone.Name);

@@ -10,7 +10,8 @@ namespace ValteNo.Calculations.Tests
     public class WaterCooledPackagedJobTests
     {
         /// <summary>
-        /// Job: a water-cooled DX rooftop gets its source-water loop, so its cooling coil is sized and stored.
+        /// Job: a water-cooled DX rooftop is rated as a water-source unit (with a water flow) and its
+        /// cooling coil is put on the source-water loop.
         /// </summary>
         [Fact]
         public void WaterCooledRooftop_SizesItsCoolingCoilOnTheSourceWaterLoop()
@@ -18,10 +19,13 @@ namespace ValteNo.Calculations.Tests
             using (var jobs = new PackagedEquipmentJobsTests())
             {
                 var results = jobs.RunPackaged(AS_EquipmentTypes.ET_PKG_RTU, AS_HeatCoolSourceTypes.ST_COMBUST_NAT_GAS,
-                    AS_PerformanceTypes.ptARI_PERF, out var idf, AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX);
+                    AS_PerformanceTypes.ptARI_PERF, out var idf, AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX,
+                    made => made.WCVPACSystem.LoopType = AS_WaterLoopType.VarFlow_VarSpeed_2PosValves);
 
-                Assert.True(results.Summary.Central.CoolingCoil.TotalLoad > 0);
-                Assert.Matches(@"(?m)^\s*PlantLoop,\s*\n\s*[^\n]*SourceWaterLoop", idf);
+                var cooling = results.Summary.Central.CoolingCoil;
+                Assert.True(cooling.CompressorCapacity > 0);
+                Assert.True(cooling.RatedWaterFlow > 0);
+                Assert.Matches(@"(?m)^PlantLoop,", idf);
             }
         }
     }

@@ -906,8 +906,6 @@ namespace ValteNo.Project.AirSystems {
         Condenser = 15,
         Closed = 16,
         eAS_CondenserWaterLoop = 17,
-        ConstantFlow,
-        VariableFlow,
     }
     [ComVisible( true ), Guid( "078EF157-5DFE-4D5A-9357-CC81C880B4A4" )]
     public enum AS_ZoneAirDistribution {

@@ -360,7 +360,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                                 break;
 
-                            case AirSystems.AS_HeatCoolSourceTypes.HeatPump:
+                            case AirSystems.AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX:
 
                                 var grossDesCapacity_Cooling = DesignCapacity(airSystem.CoolSys.AutoSize, airSystem.CoolSys.DesignCapacity, adr.Summary.Central.CoolingCoil.TotalLoad, airSystem.CoolSys.SizingFactor);
                                 adr.Summary.Central.CoolingCoil.DesignCapacity = grossDesCapacity_Cooling;

@@ -230,7 +230,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 return new OpenStudio.PumpVariableSpeed(osModel);
             }
-            else if (airSystem.WCVPACSystem.LoopType == AS_WaterLoopType.ConstantFlow)
+            else if (airSystem.WCVPACSystem.LoopType == AS_WaterLoopType.ConstantFlow_ConstantSpeed)
             {
                 // Constant-flow pump. Head and power are derived from each other through the flow
                 // and the two efficiencies, which are given as percentages.
@@ -260,7 +260,7 @@ namespace ValteNo.Calculations.EPTranslator
                 }
                 return pump;
             }
-            else if (airSystem.WCVPACSystem.LoopType == AS_WaterLoopType.VariableFlow)
+            else if (airSystem.WCVPACSystem.LoopType == AS_WaterLoopType.VarFlow_VarSpeed_2PosValves)
             {
                 SizeVFDPump();
                 double[] VFDPowerCurve = CalcPumpCurve();
