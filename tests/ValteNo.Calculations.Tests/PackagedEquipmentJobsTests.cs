@@ -27,17 +27,19 @@ namespace ValteNo.Calculations.Tests
             Directory.Delete(folder, true);
         }
 
-        private AirSysDesignResults RunPackaged(AS_EquipmentTypes equipment, AS_HeatCoolSourceTypes heating, AS_PerformanceTypes option, out string idf)
+        internal AirSysDesignResults RunPackaged(AS_EquipmentTypes equipment, AS_HeatCoolSourceTypes heating, AS_PerformanceTypes option, out string idf,
+            AS_HeatCoolSourceTypes cooling = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX, Action<AS_AirSystem> setUp = null)
         {
             var pc = CalculationTests.NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
             var made = pc.CreateDefaultAirSystem(AS_SystemTypes.ST_CAV_SINGLE_ZONE);
             made.SpaceModelID = system.SpaceModelID;
             made.ZoneComponents.TstatSchedule = system.ZoneComponents.TstatSchedule;
             made.EquipClass = equipment;
-            made.CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
+            made.CoolSys.Source = cooling;
             made.CoolSys.DesignPowerOption = option;
             made.HeatSys.Source = heating;
             made.HeatSys.DesignPowerOption = option;
+            setUp?.Invoke(made);
             var sc = new ValteNo.Configuration.AirSystems.AirSystemConfigurator(pc, made);
             foreach (var zone in pc.RetrieveSpaceModel(system.SpaceModelID).Zones)
                 sc.AddZoneDefinition(zone.ZoneID, zone.Name);
