@@ -13,7 +13,8 @@
    - Mixer: link[0] its outlet node;
    - ZoneHVACComponent: link[0] its inlet node, link[1] its outlet node;
    - AirToAirComponent: link[0] its secondary air inlet node (made when first asked);
-   - AirLoopHVACOutdoorAirSystem: link[0] outdoor air node, link[1] relief node, link[2] its ControllerOutdoorAir;
+   - AirLoopHVACOutdoorAirSystem: link[0] outdoor air node (the end of the outdoor air stream, its path), link[1]
+     relief node, link[2] its ControllerOutdoorAir;
    - ThermalZone: link[0] zone air node, link[1] return air node (made when first asked);
    - Node: link[0] its SetpointManagerVector (made when first asked). */
 #include <string.h>
@@ -187,12 +188,21 @@ static void init_mechanical_ventilation(os_obj *o)
   os_set(o, "DemandControlledVentilation", os_vb(0));
 }
 
+/* an outdoor air system's nodes; its outdoor air node ends the outdoor air stream, on which components added at
+   that node stand (upstream of it, with a new node at the stream's outdoor end) */
+static void init_outdoor_air_system(os_obj *o)
+{
+  init_two_nodes(o);
+  o->link[0]->path = os_list_new();
+  os_list_push(o->link[0]->path, os_vo(o->link[0]));
+}
+
 const os_hook os_init_hooks[] = {
   { "Loop", init_loop },
   { "AirLoopHVAC", init_air_loop },
   { "Mixer", init_mixer },
   { "ZoneHVACComponent", init_two_nodes },
-  { "AirLoopHVACOutdoorAirSystem", init_two_nodes },
+  { "AirLoopHVACOutdoorAirSystem", init_outdoor_air_system },
   { "ControllerMechanicalVentilation", init_mechanical_ventilation },
   { 0, 0 }
 };

@@ -547,11 +547,13 @@ static void energyplus_layout(os_obj *o, os_obj *record, os_obj *workspace)
       free(list);
     }
   } else if (os_isa(o, "AirLoopHVACOutdoorAirSystem")) {
-    const char *outdoor_air = name_of(os_hvac_oa_node(o, 0));
+    os_obj *stream_end = os_hvac_oa_node(o, 0);
+    const char *outdoor_air = name_of(stream_end);
     char *name = cat(name_of(o), " Mixer");
     os_workspace_add(workspace, FIELDS("OutdoorAir:Mixer", name, name_of(os_hvac_neighbour(o, 1)), outdoor_air,
                                        name_of(os_hvac_oa_node(o, 1)), name_of(os_hvac_neighbour(o, -1))));
-    os_workspace_add(workspace, FIELDS("OutdoorAir:NodeList", outdoor_air));
+    /* the outdoor air comes in at the stream's first node (the outdoor air node itself when nothing stands on it) */
+    os_workspace_add(workspace, FIELDS("OutdoorAir:NodeList", stream_end && stream_end->path ? name_of(stream_end->path->v[0].o) : outdoor_air));
     free(name);
   }
 }

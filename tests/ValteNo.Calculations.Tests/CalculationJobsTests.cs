@@ -46,7 +46,8 @@ namespace ValteNo.Calculations.Tests
         /// Air system design and energy: the system made by the program's defaults for its type (the packaged rooftop
         /// is the single-zone system with rooftop equipment and air-cooled DX cooling), serving a space that needs outdoor
         /// air (all a make-up air DOAS supplies) and has constant infiltration, is translated to an IDF holding its air loop
-        /// and the space's infiltration, its outdoor air sized by the defaults' method or the one given (ASHRAE 62.1); no
+        /// and the space's infiltration, its outdoor air sized by the defaults' method or the one given (ASHRAE 62.1), with the
+        /// ventilation heat exchanger asked for on its outdoor air stream; no
         /// step stops at a name the project data never holds.
         /// </summary>
         [Theory]
@@ -56,7 +57,8 @@ namespace ValteNo.Calculations.Tests
         [InlineData(AS_SystemTypes.ST_MAKEUP_AIR_DOAS, false)]
         [InlineData(AS_SystemTypes.ST_CAV_SINGLE_ZONE, true)]
         [InlineData(AS_SystemTypes.ST_CAV_SINGLE_ZONE, false, AS_VentSizingMethods.VSM_ASHRAE_STD_62_2004)]
-        public void AirSystemRun_TranslatesTheSystemsAirLoop(AS_SystemTypes type, bool rooftop, AS_VentSizingMethods ventilation = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS)
+        [InlineData(AS_SystemTypes.ST_VAV, false, AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS, AS_VentilationReclaimTypes.VentRecSensibleOnly)]
+        public void AirSystemRun_TranslatesTheSystemsAirLoop(AS_SystemTypes type, bool rooftop, AS_VentSizingMethods ventilation = AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS, AS_VentilationReclaimTypes reclaim = AS_VentilationReclaimTypes.VentRecUnused)
         {
             var pc = CalculationTests.NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
             var spaceModel = pc.RetrieveSpaceModel(system.SpaceModelID);
@@ -72,6 +74,11 @@ namespace ValteNo.Calculations.Tests
             made.SpaceModelID = system.SpaceModelID;
             made.ZoneComponents.TstatSchedule = system.ZoneComponents.TstatSchedule;
             made.OutdoorVent.SizingMethod = ventilation;
+            if (reclaim != AS_VentilationReclaimTypes.VentRecUnused)
+            {
+                made.VentReclaim.ReclaimType = reclaim;
+                made.VentReclaim.ThermEff = 0.6f;
+            }
             if (rooftop)
             {
                 made.EquipClass = AS_EquipmentTypes.ET_PKG_RTU;
@@ -100,6 +107,8 @@ namespace ValteNo.Calculations.Tests
             Assert.Null(error);
             var idf = string.Concat(Directory.GetFiles(folder, "Box - *.idf").Select(File.ReadAllText));
             Assert.Matches(@"(?m)^\s*AirLoopHVAC,", idf);
+            if (reclaim != AS_VentilationReclaimTypes.VentRecUnused)
+                Assert.Matches(@"(?m)^\s*HeatExchanger:AirToAir:SensibleAndLatent,", idf);
             Assert.Matches(@"(?m)^\s*ZoneInfiltration:DesignFlowRate,", idf);
         }
 
