@@ -61,7 +61,7 @@ void os_list_insert(os_list *l, int at, os_value v);
 void os_list_remove_at(os_list *l, int at);
 int os_list_index(const os_list *l, const os_obj *o);   /* -1 when absent */
 double os_vdouble(os_value v);              /* double/int/bool as a number, else 0 */
-char *os_vtext(os_value v);                 /* a value as EnergyPlus text: numbers invariant ("%.17g" trimmed),
+char *os_vtext(os_value v);                 /* a value as EnergyPlus text: numbers as os_num_text,
                                                bools "Yes"/"No", objects their name, lists comma-joined */
 
 os_obj *os_alloc(const char *cls);          /* a bare object of the class (vectors, optionals, values, idf parts) */
@@ -105,7 +105,8 @@ enum { OS_EXC_APPLICATION, OS_EXC_ARITHMETIC, OS_EXC_DIVIDE_BY_ZERO, OS_EXC_INDE
 void os_throw_as(const char *module, int kind, const char *message);  /* os_throw with that C# exception class */
 void os_throw_arg(const char *module, const char *message, const char *param);  /* ArgumentOutOfRangeException */
 void os_vec_push_value(os_obj *vec, os_value v);   /* a vector of plain values (StringVector, DoubleVector ...) */
-char *os_num_text(double d);                /* d as invariant text, shortest that reads back ("R"); malloc'd */
+char *os_num_text(double d);                /* d as C#'s "R" writes it (15 digits, 17 when 15 don't read back) */
+char *os_g_text(double d, int prec);        /* d as C#'s "G" with prec digits, rounded as Mono rounds; malloc'd */
 int os_has_name_field(const os_obj *o);     /* an idf/workspace object whose type's first field is "Name"; model
                                                objects: 0 (their type is "OS:Object", without fields: IdfObject's
                                                name/setName leave them alone; ModelObject's use os_name/os_set_name) */

@@ -113,28 +113,64 @@ double os_vdouble(os_value v)
   }
 }
 
+/* d in C#'s "G" layout with prec significant digits, rounded half away from zero on its exact decimal value (as
+   Mono rounds; glibc's printf rounds half to even): fixed, or d.dddE+XX when the exponent is prec or more or
+   below -4. */
+char *os_g_text(double d, int prec)
+{
+  char exact[64], digits[24], out[64];
+  if (d == 0)
+    return os_strdup("0");
+  if (d != d || d - d != 0) /* NaN, infinities: the invariant culture's symbols */
+    return os_strdup(d != d ? "NaN" : d > 0 ? "Infinity" : "-Infinity");
+  snprintf(exact, sizeof exact, "%.40e", d < 0 ? -d : d); /* glibc writes the exact value's digits */
+  int exp = atoi(strchr(exact, 'e') + 1);
+  digits[0] = exact[0];
+  memcpy(digits + 1, exact + 2, prec - 1);
+  int up = exact[prec + 1] >= '5', n = prec;
+  for (int i = prec - 1; up && i >= 0; i--)
+    if (digits[i] == '9')
+      digits[i] = '0';
+    else
+      digits[i]++, up = 0;
+  if (up) { /* 9.99... rounded to 10 */
+    memmove(digits + 1, digits, prec - 1);
+    digits[0] = '1';
+    exp++;
+  }
+  while (n > 1 && digits[n - 1] == '0')
+    n--;
+  digits[n] = 0;
+  char *p = out;
+  if (d < 0)
+    *p++ = '-';
+  if (exp >= prec || exp < -4)
+    sprintf(p, "%c%s%sE%c%02d", digits[0], n > 1 ? "." : "", digits + 1, exp < 0 ? '-' : '+', exp < 0 ? -exp : exp);
+  else if (exp < 0) {
+    p += sprintf(p, "0.");
+    for (int i = exp + 1; i < 0; i++)
+      *p++ = '0';
+    strcpy(p, digits);
+  } else {
+    for (int i = 0; i < n || i <= exp; i++) {
+      if (i == exp + 1)
+        *p++ = '.';
+      *p++ = i < n ? digits[i] : '0';
+    }
+    *p = 0;
+  }
+  return os_strdup(out);
+}
+
+/* d as C#'s "R" writes it: 15 significant digits when they read back, else 17 */
 char *os_num_text(double d)
 {
-  char buf[64];
-  if (d != d)
-    return os_strdup("NaN");
-  if (d > 1.7976931348623157e308 || d < -1.7976931348623157e308)
-    return os_strdup(d > 0 ? "Infinity" : "-Infinity");
-  for (int prec = 15; prec <= 17; prec++) {
-    snprintf(buf, sizeof buf, "%.*g", prec, d);
-    if (strtod(buf, NULL) == d)
-      break;
+  char *s = os_g_text(d, 15);
+  if (strtod(s, NULL) != d) {
+    free(s);
+    s = os_g_text(d, 17);
   }
-  /* C#'s "R" writes exponents as E+NN / E-NN */
-  char *e = strchr(buf, 'e');
-  if (e) {
-    char out[96];
-    int exp = atoi(e + 1);
-    *e = 0;
-    snprintf(out, sizeof out, "%sE%c%02d", buf, exp < 0 ? '-' : '+', exp < 0 ? -exp : exp);
-    return os_strdup(out);
-  }
-  return os_strdup(buf);
+  return s;
 }
 
 static char *cat3(const char *a, const char *b, const char *c)
@@ -150,7 +186,7 @@ static char *obj_text(const os_obj *o)
 {
   char buf[128];
   if (!strcmp(o->cls, "Point3d") || !strcmp(o->cls, "Vector3d")) {
-    char *x = os_num_text(o->num[0]), *y = os_num_text(o->num[1]), *z = os_num_text(o->num[2]);
+    char *x = os_g_text(o->num[0], 15), *y = os_g_text(o->num[1], 15), *z = os_g_text(o->num[2], 15);
     snprintf(buf, sizeof buf, "%s, %s, %s", x, y, z);
     free(x), free(y), free(z);
     return os_strdup(buf);

@@ -19,7 +19,6 @@ static os_list *os_tuple(int n, ...) __attribute__((unused));
 static os_list *os_tuple_of(void *vec) __attribute__((unused));
 static const char *os_new_handle(void) __attribute__((unused));
 static int os_month_number(const char *s) __attribute__((unused));
-static char *os_g15(double d) __attribute__((unused));
 
 /* new object[] { a, b, ... } */
 static os_list *os_tuple(int n, ...)
@@ -48,22 +47,6 @@ static const char *os_new_handle(void)
   static char h[40];
   os_make_handle(h);
   return h;
-}
-
-/* C#'s double.ToString() ("G": 15 significant digits, E+XX exponents) */
-static char *os_g15(double d)
-{
-  char buf[64], out[96];
-  if (d != d || d > 1.7976931348623157e308 || d < -1.7976931348623157e308)
-    return os_num_text(d);
-  snprintf(buf, sizeof buf, "%.15g", d);
-  char *e = strchr(buf, 'e');
-  if (!e)
-    return os_strdup(buf);
-  int exp = atoi(e + 1);
-  *e = 0;
-  snprintf(out, sizeof out, "%sE%c%02d", buf, exp < 0 ? '-' : '+', exp < 0 ? -exp : exp);
-  return os_strdup(out);
 }
 
 static int os_month_number(const char *s)
@@ -4992,7 +4975,7 @@ OS_GENERATED double CSharp_OpenStudio_OptionalDouble___ref__(void * a0)
 OS_GENERATED char *CSharp_OpenStudio_OptionalDouble___str__(void * a0)
 {
   os_obj *o = a0;
-  char *s = o->opt.kind == OS_NONE ? os_strdup("") : os_g15(os_vdouble(o->opt)), *r = os_ret(s);
+  char *s = o->opt.kind == OS_NONE ? os_strdup("") : os_g_text(os_vdouble(o->opt), 15), *r = os_ret(s);
   free(s);
   return r;
 }

@@ -237,15 +237,6 @@ static os_obj *idd_of(os_obj *o)
   return o->idd;
 }
 
-static void new_handle(char *out)
-{
-  static unsigned long long n;
-  n++;
-  unsigned long long r = ((unsigned long long)random() << 31) ^ (unsigned long long)random();
-  snprintf(out, 40, "{%08x-%04x-4%03x-8%03x-%012llx}", (unsigned)(r & 0xffffffff), (unsigned)(n & 0xffff),
-           (unsigned)((r >> 32) & 0xfff), (unsigned)((n >> 16) & 0xfff), r ^ (n << 20));
-}
-
 os_obj *os_workspace_new(void) { return os_alloc("Workspace"); }
 
 /* Adds a copy of the object (a workspace object in no workspace is added as it is). */
@@ -259,7 +250,7 @@ os_obj *os_workspace_add(os_obj *ws, os_obj *obj)
       os_list_push(&item->values, os_vs(os_value_at(obj, i)));
   }
   if (!item->handle[0])
-    new_handle(item->handle);
+    os_make_handle(item->handle);
   item->owner = ws;
   os_list_push(&ws->items, os_vo(item));
   return item;
@@ -471,7 +462,7 @@ static os_obj *new_idf_object(os_obj *idd, int fast_name)
   os_obj *o = os_idf_object(idd);
   if (fast_name) {
     char name[40];
-    new_handle(name);
+    os_make_handle(name);
     CSharp_OpenStudio_IdfObject_setName(o, name);
   }
   return o;
@@ -494,7 +485,7 @@ void *CSharp_OpenStudio_IdfObject_handle(void *obj)
 {
   os_obj *o = obj, *uuid = os_alloc("UUID");
   if (!o->handle[0])
-    new_handle(o->handle);
+    os_make_handle(o->handle);
   uuid->text = os_strdup(o->handle);
   return uuid;
 }
@@ -540,18 +531,13 @@ unsigned int CSharp_OpenStudio_IdfObject_setString(void *obj, unsigned int index
   return os_set_value_at(o, (int)index, value ? value : "");
 }
 
-/* value.ToString("R") as .NET Framework writes it: 15 significant digits, 17 when 15 don't read back */
+/* value.ToString("R") */
 unsigned int CSharp_OpenStudio_IdfObject_setDouble(void *o, unsigned int index, double value)
 {
-  char s[64], *e;
-  snprintf(s, sizeof s, "%.15g", value);
-  if (strtod(s, NULL) != value)
-    snprintf(s, sizeof s, "%.17g", value);
-  if ((e = strchr(s, 'e'))) {
-    int exp = atoi(e + 1);
-    sprintf(e, "E%c%02d", exp < 0 ? '-' : '+', exp < 0 ? -exp : exp);
-  }
-  return CSharp_OpenStudio_IdfObject_setString(o, index, s);
+  char *s = os_num_text(value);
+  unsigned int set = CSharp_OpenStudio_IdfObject_setString(o, index, s);
+  free(s);
+  return set;
 }
 
 unsigned int CSharp_OpenStudio_IdfObject_setInt(void *o, unsigned int index, int value)

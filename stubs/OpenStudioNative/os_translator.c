@@ -97,73 +97,13 @@ static os_list *get_list(os_obj *o, const char *field)
   return v && v->kind == OS_LIST ? v->l : NULL;
 }
 
-/* d in C#'s "G" layout with prec significant digits, rounded half away from zero on its exact decimal value (as
-   Mono rounds; glibc's printf rounds half to even): fixed, or d.dddE+XX when the exponent is prec or more or
-   below -4. */
-static char *g_text(double d, int prec)
-{
-  char exact[64], digits[24], out[64];
-  if (d == 0)
-    return os_strdup("0");
-  if (d != d || d - d != 0) /* NaN, infinities: the invariant culture's symbols */
-    return os_strdup(d != d ? "NaN" : d > 0 ? "Infinity" : "-Infinity");
-  snprintf(exact, sizeof exact, "%.40e", d < 0 ? -d : d); /* glibc writes the exact value's digits */
-  int exp = atoi(strchr(exact, 'e') + 1);
-  digits[0] = exact[0];
-  memcpy(digits + 1, exact + 2, prec - 1);
-  int up = exact[prec + 1] >= '5', n = prec;
-  for (int i = prec - 1; up && i >= 0; i--)
-    if (digits[i] == '9')
-      digits[i] = '0';
-    else
-      digits[i]++, up = 0;
-  if (up) { /* 9.99... rounded to 10 */
-    memmove(digits + 1, digits, prec - 1);
-    digits[0] = '1';
-    exp++;
-  }
-  while (n > 1 && digits[n - 1] == '0')
-    n--;
-  digits[n] = 0;
-  char *p = out;
-  if (d < 0)
-    *p++ = '-';
-  if (exp >= prec || exp < -4)
-    sprintf(p, "%c%s%sE%c%02d", digits[0], n > 1 ? "." : "", digits + 1, exp < 0 ? '-' : '+', exp < 0 ? -exp : exp);
-  else if (exp < 0) {
-    p += sprintf(p, "0.");
-    for (int i = exp + 1; i < 0; i++)
-      *p++ = '0';
-    strcpy(p, digits);
-  } else {
-    for (int i = 0; i < n || i <= exp; i++) {
-      if (i == exp + 1)
-        *p++ = '.';
-      *p++ = i < n ? digits[i] : '0';
-    }
-    *p = 0;
-  }
-  return os_strdup(out);
-}
-
-/* A number as C# writes it: "R" (15 digits when they read back, else 17), or the default (15 digits). */
-static char *num_text(double d, int roundtrip)
-{
-  char *s = g_text(d, 15);
-  if (roundtrip && strtod(s, NULL) != d) {
-    free(s);
-    s = g_text(d, 17);
-  }
-  return s;
-}
-
 /* A value as EnergyPlus text (EnergyPlusForwardTranslator.Text). */
 static char *text(os_value v)
 {
   char buf[128];
   switch (v.kind) {
   case OS_NONE: return os_strdup("");
-  case OS_DOUBLE: return num_text(v.d, 1);
+  case OS_DOUBLE: return os_num_text(v.d);
   case OS_INT: snprintf(buf, sizeof buf, "%d", v.i); return os_strdup(buf);
   case OS_BOOL: return os_strdup(v.i ? "Yes" : "No");
   case OS_STRING: return os_strdup(v.s);
@@ -176,14 +116,9 @@ static char *text(os_value v)
     return os_strdup(o->opt.kind == OS_OBJ ? name_of(o->opt.o) : "");
   if (!strncmp(o->cls, "Optional", 8)) /* Optional<T>.ToString: the value's invariant text */
     return o->opt.kind == OS_OBJ ? cat("OpenStudio.", o->opt.o->cls)
-           : o->opt.kind == OS_DOUBLE ? num_text(o->opt.d, 0) : text(o->opt);
-  if (!strcmp(o->cls, "Point3d")) {
-    char *x = num_text(o->num[0], 0), *y = num_text(o->num[1], 0), *z = num_text(o->num[2], 0);
-    snprintf(buf, sizeof buf, "%s, %s, %s", x, y, z);
-    free(x), free(y), free(z);
-    return os_strdup(buf);
-  }
-  if (!strcmp(o->cls, "Date") || !strcmp(o->cls, "Time") || o->text) /* "m/d", "hh:mm", a UUID's or path's text */
+           : o->opt.kind == OS_DOUBLE ? os_g_text(o->opt.d, 15) : text(o->opt);
+  /* "x, y, z", "m/d", "hh:mm", a UUID's or path's text */
+  if (!strcmp(o->cls, "Point3d") || !strcmp(o->cls, "Date") || !strcmp(o->cls, "Time") || o->text)
     return os_vtext(v);
   return cat("OpenStudio.", o->cls);
 }
