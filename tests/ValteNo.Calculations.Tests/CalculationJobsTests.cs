@@ -84,20 +84,7 @@ namespace ValteNo.Calculations.Tests
                 made.EquipClass = AS_EquipmentTypes.ET_PKG_RTU;
                 made.CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
             }
-            var sc = new ValteNo.Configuration.AirSystems.AirSystemConfigurator(pc, made);
-            foreach (var zone in spaceModel.Zones)
-                sc.AddZoneDefinition(zone.ZoneID, zone.Name);
-            pc.StoreAirSystem(made);
-            alternative = pc.RetrieveAlternative(alternative.ID);
-            alternative.SystemIDs.Clear();
-            alternative.SystemIDs.Add(made.ID);
-            pc.StoreAlternative(alternative);
-            var options = pc.RetrieveReportOptions(false);
-            options.AirSysDesign.AlternativeSystemLists[alternative.ID] = new List<ItemID> { made.ID };
-            options.AirSysSim.AlternativeSystemLists[alternative.ID] = new List<ItemID> { made.ID };
-            options.AirSysSim.Options.Values.First().TextReportSelected = true;
-            pc.StoreReportOptions(options);
-            var calcs = CalculationTests.Controller(pc, folder);
+            var calcs = CalculationTests.ControllerForSystem(pc, made, alternative.ID, folder);
 
             var error = Record.Exception(() => calcs.Run(true, true));
 

@@ -133,6 +133,28 @@ namespace ValteNo.Calculations.Tests
                 + "</Campus>\n</gbXML>\n";
         }
 
+        /// <summary>
+        /// The controller for a run of the made system alone: it serves the zones of its space model, it is the
+        /// alternative's only system, and the design and simulation (text) reports select it.
+        /// </summary>
+        internal static HAPCalculationController ControllerForSystem(ProjectConfigurator pc, AS_AirSystem made, ItemID alternativeID, string folder)
+        {
+            var sc = new AirSystemConfigurator(pc, made);
+            foreach (var zone in pc.RetrieveSpaceModel(made.SpaceModelID).Zones)
+                sc.AddZoneDefinition(zone.ZoneID, zone.Name);
+            pc.StoreAirSystem(made);
+            var alternative = pc.RetrieveAlternative(alternativeID);
+            alternative.SystemIDs.Clear();
+            alternative.SystemIDs.Add(made.ID);
+            pc.StoreAlternative(alternative);
+            var options = pc.RetrieveReportOptions(false);
+            options.AirSysDesign.AlternativeSystemLists[alternativeID] = new System.Collections.Generic.List<ItemID> { made.ID };
+            options.AirSysSim.AlternativeSystemLists[alternativeID] = new System.Collections.Generic.List<ItemID> { made.ID };
+            options.AirSysSim.Options.Values.First().TextReportSelected = true;
+            pc.StoreReportOptions(options);
+            return Controller(pc, folder);
+        }
+
         internal static HAPCalculationController Controller(ProjectConfigurator pc, string folder)
         {
             var calcs = new HAPCalculationController();

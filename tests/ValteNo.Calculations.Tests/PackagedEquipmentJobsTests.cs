@@ -40,20 +40,7 @@ namespace ValteNo.Calculations.Tests
             made.HeatSys.Source = heating;
             made.HeatSys.DesignPowerOption = option;
             setUp?.Invoke(made);
-            var sc = new ValteNo.Configuration.AirSystems.AirSystemConfigurator(pc, made);
-            foreach (var zone in pc.RetrieveSpaceModel(system.SpaceModelID).Zones)
-                sc.AddZoneDefinition(zone.ZoneID, zone.Name);
-            pc.StoreAirSystem(made);
-            alternative = pc.RetrieveAlternative(alternative.ID);
-            alternative.SystemIDs.Clear();
-            alternative.SystemIDs.Add(made.ID);
-            pc.StoreAlternative(alternative);
-            var options = pc.RetrieveReportOptions(false);
-            options.AirSysDesign.AlternativeSystemLists[alternative.ID] = new List<ItemID> { made.ID };
-            options.AirSysSim.AlternativeSystemLists[alternative.ID] = new List<ItemID> { made.ID };
-            options.AirSysSim.Options.Values.First().TextReportSelected = true;
-            pc.StoreReportOptions(options);
-            var calcs = CalculationTests.Controller(pc, folder);
+            var calcs = CalculationTests.ControllerForSystem(pc, made, alternative.ID, folder);
 
             calcs.Run(true, true);
 

@@ -182,18 +182,7 @@ namespace ValteNo.Calculations.Tests
             made.ZoneComponents.TstatSchedule = system.ZoneComponents.TstatSchedule;
             made.EquipClass = AS_EquipmentTypes.ET_PKG_RTU;
             made.CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
-            var sc = new ValteNo.Configuration.AirSystems.AirSystemConfigurator(pc, made);
-            foreach (var zone in pc.RetrieveSpaceModel(system.SpaceModelID).Zones)
-                sc.AddZoneDefinition(zone.ZoneID, zone.Name);
-            pc.StoreAirSystem(made);
-            alternative = pc.RetrieveAlternative(alternative.ID);
-            alternative.SystemIDs.Clear();
-            alternative.SystemIDs.Add(made.ID);
-            pc.StoreAlternative(alternative);
-            var options = pc.RetrieveReportOptions(false);
-            options.AirSysDesign.AlternativeSystemLists[alternative.ID] = new List<ValteNo.Project.ItemID> { made.ID };
-            pc.StoreReportOptions(options);
-            var calcs = CalculationTests.Controller(pc, folder);
+            var calcs = CalculationTests.ControllerForSystem(pc, made, alternative.ID, folder);
 
             calcs.Run(true, false);
 
