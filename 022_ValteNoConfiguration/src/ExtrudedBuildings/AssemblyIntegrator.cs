@@ -93,16 +93,16 @@ namespace ValteNo.Configuration.ExtrudedBuildings
                     // These checks run in sequence and each match overwrites list, so the last
                     // matching rule wins. Reordering them changes which group a pair lands in.
                     if (MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Occupiable, SpaceArchitecturalFunctions.Occupiable) ||
-                        MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Occupiable, SpaceArchitecturalFunctions.RaisedFloor))
+                        MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Ceiling, SpaceArchitecturalFunctions.RaisedFloor))
                     {
                         list = interiorFloorsOverSpace;
                     }
                     if (MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Occupiable, SpaceArchitecturalFunctions.Attic) ||
-                        MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Occupiable, SpaceArchitecturalFunctions.Attic))
+                        MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Ceiling, SpaceArchitecturalFunctions.Attic))
                     {
                         list = interiorFloorsAtticFloors;
                     }
-                    // For an Office/RaisedFloor pair, the Office floor and the RaisedFloor
+                    // For an Occupiable/RaisedFloor pair, the Occupiable floor and the RaisedFloor
                     // underfloor go to the raised-floor group. A pair matched from any other
                     // surface role goes to floors above space.
                     if (MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Occupiable, SpaceArchitecturalFunctions.RaisedFloor))
@@ -112,12 +112,12 @@ namespace ValteNo.Configuration.ExtrudedBuildings
                             || curSpace.Function == SpaceArchitecturalFunctions.RaisedFloor && c.Role == ExtrudedSurface.RoleWithinSpace.Ceiling
                             ? interiorFloorsOverRaisedFloor : interiorFloorsOverSpace;
                     }
-                    // For an Office/Occupiable pair, the Office underfloor and the Occupiable
-                    // floor go to the ceiling group. Other roles go to floors above space.
-                    if (MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Occupiable, SpaceArchitecturalFunctions.Occupiable))
+                    // For an Occupiable/Ceiling pair, the Occupiable ceiling and the Ceiling
+                    // space's floor go to the ceiling group. Other roles go to floors above space.
+                    if (MatchFunctions(curSpace.Function, otherSpace.Function, SpaceArchitecturalFunctions.Occupiable, SpaceArchitecturalFunctions.Ceiling))
                     {
                         list = curSpace.Function == SpaceArchitecturalFunctions.Occupiable && c.Role == ExtrudedSurface.RoleWithinSpace.Ceiling
-                            || curSpace.Function == SpaceArchitecturalFunctions.Occupiable && c.Role == ExtrudedSurface.RoleWithinSpace.Floor
+                            || curSpace.Function == SpaceArchitecturalFunctions.Ceiling && c.Role == ExtrudedSurface.RoleWithinSpace.Floor
                             ? interiorCeilingFloor : interiorFloorsOverSpace;
                     }
 

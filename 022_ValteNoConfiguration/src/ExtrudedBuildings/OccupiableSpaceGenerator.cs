@@ -370,13 +370,13 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 			var points = HorizontalSurfacePointsCW(walls);
 
 			// Subtracting children can split or hole the outline, and simplifying can return
-			// several polygons. Each one gets its own roof and floor.
+			// several polygons. Each one gets its own ceiling and floor.
 			IEnumerable<Polygon> simplifiedPolygons = PolygonSimplifier.Simplify(SubtractChildSpaces(proto, points));
 			
 			foreach (var simplifiedPolygon in simplifiedPolygons)
 			{
 				var outerRing = simplifiedPolygon.OuterRing();
-				AddHorizSurface(proto, space, outerRing, ExtrudedSurface.RoleWithinSpace.Roof);
+				AddHorizSurface(proto, space, outerRing, ExtrudedSurface.RoleWithinSpace.Ceiling);
 				AddHorizSurface(proto, space, outerRing, ExtrudedSurface.RoleWithinSpace.Floor);
 			}
 		}
@@ -393,7 +393,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 			{
 				// clockwise
 				z = proto.ZTop;
-				// The roof uses the reverse of the floor's winding, so the two faces point in
+				// The ceiling uses the reverse of the floor's winding, so the two faces point in
 				// opposite directions.
 				outerRing = outerRing.Reverse();
 			}
