@@ -526,7 +526,7 @@ static os_obj *made_from(const char *cls, void *from, const char *field)
   return o;
 }
 
-void *CSharp_OpenStudio_new_ElectricEquipment__SWIG_0(void *d) { return made_from("ElectricEquipment", d, "ElectricEquipmentDefinition"); }
+void *CSharp_OpenStudio_new_ElectricEquipment__SWIG_0(void *d) { return made_from("ElectricEquipment", d, "Definition"); }
 void *CSharp_OpenStudio_new_Lights(void *d) { return made_from("Lights", d, "Definition"); }
 void *CSharp_OpenStudio_new_OtherEquipment__SWIG_0(void *d) { return made_from("OtherEquipment", d, "Definition"); }
 void *CSharp_OpenStudio_new_People(void *d) { return made_from("People", d, "Definition"); }
