@@ -33,7 +33,8 @@ namespace ValteNo.Start
     /// </summary>
     public class MainForm : Form
     {
-        private const string ProjectFileFilter = "Project Archive Files (*.E3A)|*.E3A|All Files|*.*";
+        // Both cases: Mono's file dialog matches names case-sensitively.
+        private const string ProjectFileFilter = "Project Archive Files (*.E3A)|*.E3A;*.e3a|All Files|*.*";
 
         /// <summary>
         /// The categories listed, each with the items its project index holds.
@@ -106,7 +107,13 @@ namespace ValteNo.Start
             reportsMenu.DropDownItems.Add("Space &Model Input Report", null, (sender, e) => RunCommand(() =>
                 ShowReport(new SpaceModelInputReport(), report => report.GenerateReport_ItemList(new List<ItemID> { SelectedItem(CategoryType.SpaceModel) }))));
             reportsMenu.DropDownItems.Add("&Performance Rating Summary", null, (sender, e) => RunCommand(() =>
-                ShowReport(new PerfRatingSummaryReport(), report => report.GenerateReport_ItemList(new List<ItemID>()))));
+                ShowReport(new PerfRatingSummaryReport(), report =>
+                {
+                    report.GenerateReport_ItemList(new List<ItemID>());
+                    // The report's tables: the performance-rating alternatives' floor areas, then their envelope areas.
+                    report.AddSpaceSummaryTable(report.Document);
+                    report.AddBuildingEnvelopeAndFenestrationTable(report.Document);
+                })));
             reportsMenu.DropDownItems.Add("&Unconditioned Space Peak Temperatures", null, (sender, e) => RunCommand(() =>
                 ShowReport(new UnconditionedSpacePeakTemperaturesReport(), report =>
                     report.GenerateReportForLinkedSpaceModelsCOM(SelectedItem(CategoryType.Alternative), ItemIDs(CategoryType.AirSystem)))));
@@ -313,6 +320,8 @@ namespace ValteNo.Start
             if (formLoader.ShowSelectBuildingTypesForm(Hwnd, prefs) != DialogResult.OK)
                 return false;
             projectConfigurator.StorePreferences(prefs);
+            // The space types of the chosen building types, when the form asks for them.
+            projectConfigurator.CreateProjectDefaultSpaceTypes();
             return true;
         }
 

@@ -15,7 +15,7 @@ namespace ValteNo.Start.Tests
     /// are driven from Application.Idle: each step takes the first open form whose type name or title holds its key;
     /// a form no step takes is cancelled and noted.
     /// </summary>
-    public class HostCommandsTests : IDisposable
+    public partial class HostCommandsTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "StartCommandsTests_" + Guid.NewGuid().ToString("N"));
         private readonly List<(string key, Action<Form> step)> steps = new List<(string, Action<Form>)>();
