@@ -156,6 +156,7 @@ namespace C1.Win.C1FlexGrid
         {
             Row r = Rows[row];
             Column c = Cols[col];
+            object old = GetData(r, c);
             if (r.Item != null && c.Property != null && !r.IsNode)
             {
                 object v = value;
@@ -166,6 +167,9 @@ namespace C1.Win.C1FlexGrid
             }
             else
                 r.Values[c] = value;
+            // A cell written with the value it holds has not changed.
+            if (Equals(old, GetData(r, c)))
+                return true;
             CellChanged?.Invoke(this, new RowColEventArgs(row, col));
             Invalidate();
             return true;
@@ -294,6 +298,9 @@ namespace C1.Win.C1FlexGrid
 
         public void SetCellStyle(int row, int col, CellStyle style)
         {
+            // The cell's own style set again: nothing to repaint (the forms set it while the grid paints).
+            if (GetCellStyle(row, col) == style)
+                return;
             if (style == null)
                 cellStyles.Remove((Rows[row], Cols[col]));
             else
