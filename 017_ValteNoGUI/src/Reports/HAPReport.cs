@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Media.TextFormatting;
@@ -41,9 +42,9 @@ namespace ValteNo.GUI.Reports
 
         /// <summary>
         /// Writes a table: the header rows of the header (each cell spanning its columns; the column
-        /// headings when it has none), then one row per data row. The column widths are scaled down
-        /// to fit the table width less the indent. A data row with values beyond the columns is a
-        /// heading row: bold, with the second extra value as its background color.
+        /// headings when it has none), then one row per data row, a number in its column's format. The
+        /// column widths are scaled down to fit the table width less the indent. A data row with values
+        /// beyond the columns is a heading row: bold, with the second extra value as its background color.
         /// </summary>
         protected void CreateTable(TableHeader header, DataTable data, double tableWidth, double indent = 0, bool borders = true, bool showHeader = true)
         {
@@ -84,7 +85,7 @@ namespace ValteNo.GUI.Reports
                 bool heading = data.Columns.Count > columns.Count + 1 && !(row[columns.Count] is DBNull);
                 for (int i = 0; i < columns.Count; i++)
                 {
-                    var cell = table.AddCell(row[i]);
+                    var cell = table.AddCell(Formatted(row[i], Convert.ToString(columns[i]["Format_String"])));
                     cell.width = width(new[] { i + 1 });
                     cell.align = (TextAlignStyles)Convert.ToInt32(columns[i]["Cell_Align"]);
                     cell.Borders.Visible = borders;
@@ -97,6 +98,12 @@ namespace ValteNo.GUI.Reports
             }
             table.Render(Document);
         }
+
+        /// <summary>
+        /// A number in a column with a format, written in that format; any other value as it is.
+        /// </summary>
+        private static object Formatted(object value, string format) =>
+            format.Length > 0 && double.TryParse(Convert.ToString(value), NumberStyles.Float, CultureInfo.CurrentCulture, out double number) ? number.ToString(format) : value;
 
         /// <summary>
         /// Writes the report for the listed items into Document: by default one item after the other.
