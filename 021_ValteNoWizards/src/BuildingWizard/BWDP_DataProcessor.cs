@@ -97,6 +97,7 @@ public class BWDP_DataProcessor
         // Synchronizing creates the spaces, envelopes and fenestrations from the building. That is
         // why assemblies are assigned only after this call.
         smConfigurator.SynchronizeWithBuilding(true);
+        inputData.nNumofSpaces = spaceModel.Spaces.Count;
         // Connect up the assemblies
         if (spaceModel.Spaces.Count > 0)
         {
@@ -207,6 +208,12 @@ public class BWDP_DataProcessor
         // geometry.
         var (generator, imgBitmap) = FloorPlanController.GenerateAndRenderFloorPlan(
             inputData, controlData, canvasSize, 1, 1, false);
+        // The footprint's totals for the input report: every level has the same floor plan, its
+        // walls are a level-to-level height tall and the windows take their share of them.
+        inputData.fUnitFlrAreaByFlr = generator.FloorArea;
+        inputData.fUnitTotBuildFlrArea = generator.FloorArea * inputData.nNumOfLevel;
+        inputData.fUnitGrossWallArea = generator.ExposedPerimeter * inputData.fUnitFlrToFlr * inputData.nNumOfLevel;
+        inputData.fUnitTotWinArea = inputData.fUnitGrossWallArea * inputData.fUnitWinArea / 100.0;
         // The temp file is registered with TemporaryFileManager so CleanupFiles removes it. That
         // cleanup happens only after ImportImage has read the file.
         string sTempImage = System.IO.Path.GetTempFileName();
@@ -306,14 +313,13 @@ public class BWDP_DataProcessor
                     IntegerPoint testPoint = new IntegerPoint(
                         originDisplacement.X + 304.8 * zone.Coord.X,
                         originDisplacement.Y - 304.8 * zone.Coord.Y);
-                    var (found, segments) = processor.FindRegionsContainingPoint(testPoint);
-                    // A zone is named only when its label point lies in exactly one region. Points
-                    // on a boundary, or points in no region, leave the space with its default
-                    // name.
-                    if (found && segments.Count() == 1)
+                    // A zone names the innermost region holding its label point: a core's point
+                    // also lies within the outline of the perimeter region around it. A point in
+                    // no region leaves the space with its default name.
+                    RegionPointSequence region = processor.Relationships.FindEnclosingSequence(testPoint);
+                    if (region != null)
                     {
-                        int regionID = segments.Single().Item1.ID;
-                        LevelSection space = level.GetSpaceUsingRegion(regionID);
+                        LevelSection space = level.GetSpaceUsingRegion(region.ID);
                         space.Name = sLevelPrefix + zone.Label;
                     }
                 }

@@ -40,6 +40,8 @@ namespace ValteNo.Wizards.BuildingWizard
 
             Document.SetMargins(0.5f, 0.25f, 0.5f, 0.25f, 0.5f, 0.5f);
 
+            // The host hands the project's name to the wizard in its parameters.
+            ProjectName = Params?.ProjectName ?? ProjectName;
             SetFooterString();
             CreateHeaderAndFooter();
 
