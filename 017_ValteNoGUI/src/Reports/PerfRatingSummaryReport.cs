@@ -105,13 +105,14 @@ namespace ValteNo.GUI.Reports
                 var alt = ProjectConfigurator.RetrieveAlternative(altID);
                 foreach (ItemID sysID in new AlternativeConfigurator(ProjectConfigurator, alt).AllLinkedSystemIDs())
                 {
-                    // Each linked air system is retrieved before its design results are read.
+                    // Each linked air system is retrieved before its design results are read; the areas of all
+                    // of them are summed.
                     ProjectConfigurator.RetrieveAirSystem(sysID, true);
                     var sysRslt = ProjectConfigurator.RetrieveAirSysDesignResults(alt.GetAirSystemResults(sysID).DesignResultsID);
-                    extWallArea = sysRslt.Summary.Central.SpaceAggregate.WallArea;
-                    roofArea = sysRslt.Summary.Central.SpaceAggregate.RoofArea;
-                    windowArea = sysRslt.Summary.Central.SpaceAggregate.GlassArea;
-                    skylightArea = sysRslt.Summary.Central.SpaceAggregate.SkylightArea;
+                    extWallArea += sysRslt.Summary.Central.SpaceAggregate.WallArea;
+                    roofArea += sysRslt.Summary.Central.SpaceAggregate.RoofArea;
+                    windowArea += sysRslt.Summary.Central.SpaceAggregate.GlassArea;
+                    skylightArea += sysRslt.Summary.Central.SpaceAggregate.SkylightArea;
                 }
             }
 
