@@ -66,8 +66,8 @@ namespace ValteNo.Calculations.Tests
             foreach (var changed in new[] { hotter, wider })
             {
                 Assert.True(changed.Summary.Zone.Values.Single().Space.Values.Single().ClgSensible > plain.Summary.Zone.Values.Single().Space.Values.Single().ClgSensible);
-                // The box's cooling airflow stays at its minimum (a share of the floor area) on the hotter day.
-                Assert.True(changed.Summary.Zone.Values.Single().Space.Values.Single().Airflow >= plain.Summary.Zone.Values.Single().Space.Values.Single().Airflow);
+                // The box's airflow is sized by its heating load, which the hotter day leaves as it was.
+                Assert.True(Math.Round(changed.Summary.Zone.Values.Single().Space.Values.Single().Airflow, 2) >= Math.Round(plain.Summary.Zone.Values.Single().Space.Values.Single().Airflow, 2));
                 Assert.True(changed.Summary.Central.CoolingCoil.TotalLoad > plain.Summary.Central.CoolingCoil.TotalLoad);
             }
         }

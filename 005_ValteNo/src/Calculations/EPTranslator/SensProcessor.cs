@@ -191,7 +191,7 @@ namespace ValteNo.Calculations.EPTranslator
         protected override void IdentifyDataItems()
         {
             AddSpaceLevelDataItem(zoneIndex, spaceIndex, "Zone Air Heat Balance Air Energy Storage Rate");
-            uom = UnitConversionIDs.BTUHRSQFT_TO_WSQM;
+            uom = UnitConversionIDs.BTUHR_TO_W;
         }
 
         protected override void StoreDesignResult(DesignTime time, float value)
@@ -207,7 +207,7 @@ namespace ValteNo.Calculations.EPTranslator
         protected override void IdentifyDataItems()
         {
             AddSpaceLevelDataItem(zoneIndex, spaceIndex, "Zone Air Heat Balance Surface Convection Rate");
-            uom = UnitConversionIDs.BTUHRSQFT_TO_WSQM;
+            uom = UnitConversionIDs.BTUHR_TO_W;
         }
 
         protected override void StoreDesignResult(DesignTime time, float value)
@@ -219,7 +219,7 @@ namespace ValteNo.Calculations.EPTranslator
                 airSystemDesign.Hourly[time].Zone[zoneIndex].Space[zoneSpaceId].TotalSurfaceConvectionRate.Sensible = 
                     value + (float)Telvovel.eDesign.UnitsOfMeasure.Units.MetricToEnglish(dataRepository.spaceNameMap1[spaceIndex].SlabonGradeFloorWinterDesigndayHeatLoss
                     + dataRepository.spaceNameMap1[spaceIndex].SlabBelowGradeFloorWinterDesigndayHeatLoss
-                    + dataRepository.spaceNameMap1[spaceIndex].GroundContactingWallWinterDesigndayHeatLoss, UnitConversionIDs.BTUHRSQFT_TO_WSQM);
+                    + dataRepository.spaceNameMap1[spaceIndex].GroundContactingWallWinterDesigndayHeatLoss, UnitConversionIDs.BTUHR_TO_W);
             }
             else
                 airSystemDesign.Hourly[time].Zone[zoneIndex].Space[zoneSpaceId].TotalSurfaceConvectionRate.Sensible = value;
