@@ -16,9 +16,7 @@ namespace ValteNo.Project.Buildings
         RaisedFloor = 2,
         Attic = 3,
         Plenum = 8,
-        CeilingPlenum,
-        Cooridor,
-        ElevatorCore,
+        ElevatorCore = 11,
         ReturnPlenum,
     }
 

@@ -772,7 +772,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             // For each space of this function, records which adjacent spaces sit above and below
             // it, each weighted by the fraction of the space's ceiling or floor area they share.
-            foreach (var space in RuntimeData.SubjectBuilding.Spaces.Values.Where(s => s.Function == SpaceArchitecturalFunctions.Cooridor))
+            foreach (var space in RuntimeData.SubjectBuilding.Spaces.Values.Where(s => s.Function == SpaceArchitecturalFunctions.Occupiable))
             {
                 var ceilingSurfs = space.Ceilings.Union(space.Roofs).Where(s => s.BoundaryCondition is ModeledOtherSide);
                 var raisedFlrSurfs = space.Floors.Where(s => s.BoundaryCondition is ModeledOtherSide);
@@ -788,7 +788,7 @@ namespace ValteNo.Calculations.EPTranslator
                     // Single() throws if the adjacent surface belongs to no space, or to more than
                     // one.
                     var adjPlenumSpace = RuntimeData.SubjectBuilding.Spaces.Values.Where(s => s.Surfaces.Contains(adjSurface)).Single();
-                    if (adjPlenumSpace.Function == SpaceArchitecturalFunctions.ElevatorCore || adjPlenumSpace.Function == SpaceArchitecturalFunctions.CeilingPlenum)
+                    if (adjPlenumSpace.Function == SpaceArchitecturalFunctions.ElevatorCore || adjPlenumSpace.Function == SpaceArchitecturalFunctions.Ceiling)
                     {
                         // Weight is the adjacent surface's area over the space's total ceiling
                         // area. Two 25 m² neighbours over a 100 m² ceiling give 0.25 each. A zero
@@ -836,8 +836,8 @@ namespace ValteNo.Calculations.EPTranslator
         {
             // Spaces are matched only by function, so the variable names describe their role in
             // these maps rather than the function filter.
-            var returnPlenumSpaces = RuntimeData.SubjectBuilding.Spaces.Values.Where(s => s.Function == SpaceArchitecturalFunctions.Cooridor);
-            var ceilingSpaces = RuntimeData.SubjectBuilding.Spaces.Values.Where(s => s.Function == SpaceArchitecturalFunctions.CeilingPlenum);
+            var returnPlenumSpaces = RuntimeData.SubjectBuilding.Spaces.Values.Where(s => s.Function == SpaceArchitecturalFunctions.Occupiable);
+            var ceilingSpaces = RuntimeData.SubjectBuilding.Spaces.Values.Where(s => s.Function == SpaceArchitecturalFunctions.Ceiling);
             //IntializeMap
             foreach (var rPlenum in returnPlenumSpaces)
             {
@@ -860,7 +860,7 @@ namespace ValteNo.Calculations.EPTranslator
                 foreach (var surface in allSurfaces)
                 {
                     var adjSpaceFromItself = RuntimeData.SubjectBuilding.GetOtherSurfaceOwningSpace((ModeledOtherSide)surface.BoundaryCondition);
-                    if (adjSpaceFromItself.Function == SpaceArchitecturalFunctions.CeilingPlenum)
+                    if (adjSpaceFromItself.Function == SpaceArchitecturalFunctions.Ceiling)
                     {
                         // The two maps mirror each other without duplicates: SpaceCeilingMap lists
                         // the plenums next to a space, and CeilingSpaceMap lists the spaces next
@@ -898,7 +898,7 @@ namespace ValteNo.Calculations.EPTranslator
                             {
                                 var roofSurface = roofSurfaces[0];
                                 var spaceFromRoof = RuntimeData.SubjectBuilding.GetOtherSurfaceOwningSpace((ModeledOtherSide)roofSurface.BoundaryCondition);
-                                if (spaceFromRoof.Function == SpaceArchitecturalFunctions.CeilingPlenum)
+                                if (spaceFromRoof.Function == SpaceArchitecturalFunctions.Ceiling)
                                 {
                                     // The first air system to claim a plenum keeps it; later
                                     // systems are ignored.
@@ -1398,23 +1398,23 @@ namespace ValteNo.Calculations.EPTranslator
             var otherSideSpace = RuntimeData.SubjectBuilding.Spaces[otherSurface.OwningSpaceID];
             bool returnResult = false;
 
-                if (hapSpace.Function == SpaceArchitecturalFunctions.Cooridor)
+                if (hapSpace.Function == SpaceArchitecturalFunctions.Occupiable)
                 {
                     var zoneIDs = Parameters.SubjectBuilding_SpaceModel.Zones.Select(z => z.ZoneID).Where(z => Parameters.SubjectBuilding_SpaceModel.SpaceIDsInZone(z).Contains(hapSpace.ID));
                     var othersidezoneIDs = Parameters.SubjectBuilding_SpaceModel.Zones.Select(z => z.ZoneID).Where(z => Parameters.SubjectBuilding_SpaceModel.SpaceIDsInZone(z).Contains(otherSideSpace.ID));
 
                     // A space with no zone becomes adiabatic only through its floor when the space
-                    // on the other side has the CeilingPlenum function.
+                    // on the other side has the Ceiling function.
                     if (zoneIDs.Count() == 0)
                     {
-                        if (otherSideSpace.Function == SpaceArchitecturalFunctions.Cooridor)
+                        if (otherSideSpace.Function == SpaceArchitecturalFunctions.Occupiable)
                         {
                             if (othersidezoneIDs.Count() == 0)
                             {
                                 return returnResult;
                             }
                         }
-                        else if (otherSideSpace.Function == SpaceArchitecturalFunctions.CeilingPlenum)
+                        else if (otherSideSpace.Function == SpaceArchitecturalFunctions.Ceiling)
                         {
                             if (hapSurface.Role == ExtrudedSurface.RoleWithinSpace.Ceiling)
                             {
@@ -1433,7 +1433,7 @@ namespace ValteNo.Calculations.EPTranslator
 
                     // Single() throws unless exactly one air system serves the space's first zone.
                     var sysId = RuntimeData.AirSystemInfo.Keys.ToList().Where(a => RuntimeData.AirSystemInfo[a].System.ZoneIDs.Contains(zoneIDs.First())).Single();
-                    if (otherSideSpace.Function == SpaceArchitecturalFunctions.Cooridor)
+                    if (otherSideSpace.Function == SpaceArchitecturalFunctions.Occupiable)
                     {
                         // Two same-function spaces are separated only when they are served by
                         // different air systems and the surface is not an air partition.
@@ -1444,7 +1444,7 @@ namespace ValteNo.Calculations.EPTranslator
                             return returnResult;
                         }
                     }
-                    else if (otherSideSpace.Function == SpaceArchitecturalFunctions.CeilingPlenum)
+                    else if (otherSideSpace.Function == SpaceArchitecturalFunctions.Ceiling)
                     {
                         if (hapSurface.Role == ExtrudedSurface.RoleWithinSpace.Floor)
                         {
@@ -1463,9 +1463,9 @@ namespace ValteNo.Calculations.EPTranslator
                         }
                     }
                 }
-                else if (hapSpace.Function == SpaceArchitecturalFunctions.CeilingPlenum)
+                else if (hapSpace.Function == SpaceArchitecturalFunctions.Ceiling)
                 {
-                    if (otherSideSpace.Function == SpaceArchitecturalFunctions.Cooridor)
+                    if (otherSideSpace.Function == SpaceArchitecturalFunctions.Occupiable)
                     {
                         if (hapSurface.Role == ExtrudedSurface.RoleWithinSpace.Ceiling || hapSurface.Role == ExtrudedSurface.RoleWithinSpace.Wall)
                         {
@@ -1483,7 +1483,7 @@ namespace ValteNo.Calculations.EPTranslator
                 }
                 else if (hapSpace.Function == SpaceArchitecturalFunctions.ReturnPlenum)
                 {
-                    if (otherSideSpace.Function == SpaceArchitecturalFunctions.Cooridor)
+                    if (otherSideSpace.Function == SpaceArchitecturalFunctions.Occupiable)
                     {
                         if(hapSurface.Role == ExtrudedSurface.RoleWithinSpace.Floor || hapSurface.Role == ExtrudedSurface.RoleWithinSpace.Wall)                    
                         {
@@ -1492,7 +1492,7 @@ namespace ValteNo.Calculations.EPTranslator
                             return returnResult;
                         }
                     }
-                    else if (otherSideSpace.Function == SpaceArchitecturalFunctions.CeilingPlenum)
+                    else if (otherSideSpace.Function == SpaceArchitecturalFunctions.Ceiling)
                     {
                         osSurface.setOutsideBoundaryCondition("Adiabatic");
                         returnResult = true;
