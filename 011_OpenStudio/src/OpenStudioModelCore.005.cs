@@ -1059,13 +1059,13 @@ public partial class ModelObject {
   }
 
   public ModelObject clone() {
-    ModelObject ret = new ModelObject(OpenStudioModelCorePINVOKE.ModelObject_clone(swigCPtr), true);
+    ModelObject ret = (ModelObject)Activator.CreateInstance(GetType(), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new object[] { OpenStudioModelCorePINVOKE.ModelObject_clone(swigCPtr), true }, null);
     if (OpenStudioModelCorePINVOKE.SWIGPendingException.Pending) throw OpenStudioModelCorePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public ModelObject clone(Model model) {
-    ModelObject ret = new ModelObject(OpenStudioModelCorePINVOKE.ModelObject_clone__SWIG_1(swigCPtr, Model.getCPtr(model)), true);
+    ModelObject ret = (ModelObject)Activator.CreateInstance(GetType(), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new object[] { OpenStudioModelCorePINVOKE.ModelObject_clone__SWIG_1(swigCPtr, Model.getCPtr(model)), true }, null);
     if (OpenStudioModelCorePINVOKE.SWIGPendingException.Pending) throw OpenStudioModelCorePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
