@@ -547,6 +547,12 @@ static double value(const char *var, const char *name, int role, const obj *key,
     if (strcasestr(var, "Cooling Coil") && (strcasestr(var, "Cooling Rate") || strcasestr(var, "Electricity Rate")))
         return strcasestr(var, "Electricity") ? cooling / 3 : cooling;
     if (strcasestr(var, "Heating Coil") && strcasestr(var, "Heating Rate")) return heating;
+    /* A fuel-fired coil burns its heating over its burner efficiency (Coil:Heating:Fuel field 3, Coil:Heating:Gas
+     * field 2; 0.8 where the coil holds none, as a multistage coil, whose efficiencies are on its stages). */
+    if (strcasestr(var, "Heating Coil NaturalGas Rate") && key && (is(key, "Coil:Heating:Fuel") || !strncasecmp(key->cls, "Coil:Heating:Gas", 16))) {
+        double efficiency = num(key, is(key, "Coil:Heating:Fuel") ? 3 : 2, 0);
+        return heating / (efficiency > 0 && efficiency <= 1 ? efficiency : 0.8);
+    }
     if (strcasestr(var, "Baseboard Total Heating Rate")) return heating;
     if (strcasestr(var, "District Cooling Water Rate")) return cooling;
     if (strcasestr(var, "District Heating Water Rate")) return heating;
@@ -616,7 +622,7 @@ static int weather_hour(const char *line, hour_t *h)
     h->tout = v[6];
     h->pressure = v[9] > 0 ? v[9] : 101325;
     h->wout = humidity_ratio(saturation_pressure(v[7]), h->pressure);
-    h->solar = v[13] / 2;
+    h->solar = v[13] < 9999 ? v[13] / 2 : 0; /* 999999: missing */
     h->wind = v[21];
     return 1;
 }

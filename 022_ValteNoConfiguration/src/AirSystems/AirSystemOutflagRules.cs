@@ -120,12 +120,12 @@ namespace ValteNo.Configuration.AirSystems
 					case AS_HeatCoolSourceTypes.hDistributedPlant:
 						sys.OutputFlags.Add(Outflags.hSYS_PRECLNG_OC_VLV);
 						break;
-					case AS_HeatCoolSourceTypes.hDirectExpansion:
-						sys.OutputFlags.Add(Outflags.hSYS_PRECLNG_VLV);
-						sys.OutputFlags.Add(Outflags.hSYS_PRECLNG_KW);
+					case AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX:
+						sys.OutputFlags.Add(Outflags.PrecoolCoilLoadDX);
+						sys.OutputFlags.Add(Outflags.PrecoolUnitDXCoolingElectric);
 						break;
-					case AS_HeatCoolSourceTypes.hCentralPlant:
-						sys.OutputFlags.Add(Outflags.hSYS_PRECLNG_OC_VLV);
+					case AS_HeatCoolSourceTypes.ST_CHILLED_WATER:
+						sys.OutputFlags.Add(Outflags.PrecoolCoilLoadCW);
 						break;
 				}
 			}
@@ -143,8 +143,12 @@ namespace ValteNo.Configuration.AirSystems
 						sys.OutputFlags.Add(Outflags.hSYS_PREHT_VLV);
 						sys.OutputFlags.Add(Outflags.hSYS_PREHT_VLV_CWATER);
 						break;
-					case AS_HeatCoolSourceTypes.hCentralHotWater:
-					case AS_HeatCoolSourceTypes.hCentralSteam:
+					case AS_HeatCoolSourceTypes.ST_HOT_WATER:
+						sys.OutputFlags.Add(Outflags.PreheatCoilLoadHW);
+						break;
+					case AS_HeatCoolSourceTypes.ST_STEAM:
+						sys.OutputFlags.Add(Outflags.PreheatCoilLoadSTEAM);
+						break;
 					case AS_HeatCoolSourceTypes.hCentralGlycol:
 						sys.OutputFlags.Add(Outflags.hSYS_PREHT_VLV);
 						// The per-source flag is found by offset: hSYS_PREHT_VLV_START plus 10
@@ -171,13 +175,13 @@ namespace ValteNo.Configuration.AirSystems
 					case AS_HeatCoolSourceTypes.hDistributedPlant:
 						sys.OutputFlags.Add(Outflags.hSYS_CLNG_OC_VLV);
 						break;
-					case AS_HeatCoolSourceTypes.hDirectExpansion:
-					case AS_HeatCoolSourceTypes.hWahp:
-						sys.OutputFlags.Add(Outflags.hSYS_CLNG_VLV);
-						sys.OutputFlags.Add(Outflags.hSYS_CLNG_KW);
+					case AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX:
+					case AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX:
+						sys.OutputFlags.Add(Outflags.CentralCoolingCoilLoadDX);
+						sys.OutputFlags.Add(Outflags.CentralUnitDXCoolingElectric);
 						break;
-					case AS_HeatCoolSourceTypes.hCentralPlant:
-						sys.OutputFlags.Add(Outflags.hSYS_CLNG_OC_VLV);
+					case AS_HeatCoolSourceTypes.ST_CHILLED_WATER:
+						sys.OutputFlags.Add(Outflags.CentralCoolingCoilLoadCW);
 						break;
 				}
 			}
@@ -214,27 +218,21 @@ namespace ValteNo.Configuration.AirSystems
 					case AS_HeatCoolSourceTypes.hDistributedPlant:
 						sys.OutputFlags.Add(Outflags.hSYS_HEAT_OC_VLV);
 						break;
-					case AS_HeatCoolSourceTypes.hDirectExpansion:
-						sys.OutputFlags.Add(Outflags.hSYS_HEAT_VLV);
-						sys.OutputFlags.Add(Outflags.hSYS_HEAT_VLV_START);
-						sys.OutputFlags.Add(Outflags.Htg_Genoutcap_INIT);
-						// Direct heat types not listed, such as hOther, add only the three flags
-						// above.
-						switch (sys.HeatSys.DirectHeatType)
-						{
-							case AS_DirectHeatTypes.hElectric:
-								sys.OutputFlags.Add(Outflags.hOUT_CAP);
-								break;
-							case AS_DirectHeatTypes.hGasZero:
-							case AS_DirectHeatTypes.hGasCombustion:
-							case AS_DirectHeatTypes.hGasCondensing:
-								// Same offset rule for gas heat: hOUT_CAP_START plus 10 times the
-								// DirectHeatType value. Electric is handled above with its own
-								// flag and never reaches this arithmetic.
-								sys.OutputFlags.Add((Outflags)((Int32)Outflags.hOUT_CAP_START + (10 * (Int32)sys.HeatSys.DirectHeatType)));
-								sys.OutputFlags.Add(Outflags.HOUT_HOURLY_FUEL_START);
-								break;
-						}
+					case AS_HeatCoolSourceTypes.ST_ELEC_RESIST:
+						sys.OutputFlags.Add(Outflags.CentralHeatingCoilLoadDirect);
+						sys.OutputFlags.Add(Outflags.CentralHtgCoilEnergyUseElectric);
+						break;
+					case AS_HeatCoolSourceTypes.ST_COMBUST_NAT_GAS:
+						sys.OutputFlags.Add(Outflags.CentralHeatingCoilLoadDirect);
+						sys.OutputFlags.Add(Outflags.CentralHtgCoilEnergyUseGas);
+						break;
+					case AS_HeatCoolSourceTypes.ST_COMBUST_FUEL_OIL:
+						sys.OutputFlags.Add(Outflags.CentralHeatingCoilLoadDirect);
+						sys.OutputFlags.Add(Outflags.CentralHtgCoilEnergyUseOil);
+						break;
+					case AS_HeatCoolSourceTypes.ST_COMBUST_PROPANE:
+						sys.OutputFlags.Add(Outflags.CentralHeatingCoilLoadDirect);
+						sys.OutputFlags.Add(Outflags.CentralHtgCoilEnergyUsePropane);
 						break;
 					case AS_HeatCoolSourceTypes.hCentralPlant:
 						sys.OutputFlags.Add(Outflags.hSYS_HEAT_VLV);
@@ -246,8 +244,6 @@ namespace ValteNo.Configuration.AirSystems
 					case AS_HeatCoolSourceTypes.ST_STEAM:
 						sys.OutputFlags.Add(Outflags.CentralHeatingCoilLoadSTEAM);
 						break;
-					case AS_HeatCoolSourceTypes.hCentralHotWater:
-					case AS_HeatCoolSourceTypes.hCentralSteam:
 					case AS_HeatCoolSourceTypes.hCentralGlycol:
 						sys.OutputFlags.Add(Outflags.hSYS_HEAT_VLV);
 						sys.OutputFlags.Add(Outflags.hSYS_HEAT_VLV_CENTRAL);
@@ -437,9 +433,11 @@ namespace ValteNo.Configuration.AirSystems
 					case AS_HeatCoolSourceTypes.hDistributedPlant:
 						sys.OutputFlags.Add(Outflags.hSYS_HEAT_OC_VLV_DX);
 						break;
-					case AS_HeatCoolSourceTypes.hCentralPlant:
-						sys.OutputFlags.Add(Outflags.hSYS_HEAT_VLV_DX);
-						sys.OutputFlags.Add(Outflags.hSYS_HEAT_VLV_CWATER_DX);
+					case AS_HeatCoolSourceTypes.ST_HOT_WATER:
+						sys.OutputFlags.Add(Outflags.TerminalHeatingCoilLoadHW);
+						break;
+					case AS_HeatCoolSourceTypes.ST_STEAM:
+						sys.OutputFlags.Add(Outflags.TerminalHeatingCoilLoadSTEAM);
 						break;
 					case AS_HeatCoolSourceTypes.hScTop:
 						sys.OutputFlags.Add(Outflags.hSYS_HEAT_OC_VLV_DX);

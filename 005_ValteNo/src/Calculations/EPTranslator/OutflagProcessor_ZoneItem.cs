@@ -36,6 +36,8 @@ namespace ValteNo.Calculations.EPTranslator
                     case Outflags.ZoneFancoilHotCoilRV:
                     case Outflags.ZoneFancoilHotWaterCoilTotHeat:
                     case Outflags.ZonePTACheatingCoilTotHeatRateIP:
+                    case Outflags.TerminalHeatingCoilLoadHW:
+                    case Outflags.TerminalHeatingCoilLoadSTEAM:
                         keyValue = dataRepository.GetZoneTerminalUnitHeatingCoilName(this.airSystem.ID, zoneIndex);
                         this.uom = UnitConversionIDs.BTUHR_TO_W;
                         variableName = "Heating Coil Heating Rate";

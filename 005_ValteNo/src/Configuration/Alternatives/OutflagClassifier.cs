@@ -100,6 +100,8 @@ namespace ValteNo.Configuration.Alternatives
                 case HAPOutflags.FAN_COIL_CCDEHUMID_COOLING:
                 case HAPOutflags.OFFSTAGE_COOLING:
                 case HAPOutflags.HCDEHUMID_COOLING:
+                case HAPOutflags.CentralUnitDXCoolingElectric:
+                case HAPOutflags.PrecoolUnitDXCoolingElectric:
                     Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
                     SysComp = HAPSystemComponents.COOLING;
@@ -262,6 +264,7 @@ namespace ValteNo.Configuration.Alternatives
                 case TelvovelEngineOutflags.REHEAT_HEATING_WITH_SA_FAN_POWER:
                 case TelvovelEngineOutflags.POSTHEAT_HEATING_WITH_SA_FAN_POWER:
                 case TelvovelEngineOutflags.ELECTRIC_HEAT_RECIRC_INJUNCTION_WITH_SA_FAN_POWER:
+                case TelvovelEngineOutflags.ChillerTotalInputElectric:
                     Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
                     SysComp = HAPSystemComponents.COOLING;
