@@ -397,7 +397,6 @@ namespace ValteNo.Project.AirSystems {
         Generic,
         Geothermal,
         HEATSOURCENONE,
-        HEATSOURCEREFRIGERANT,
         HighTempHotWater,
         LowTempHotWater,
         Other,

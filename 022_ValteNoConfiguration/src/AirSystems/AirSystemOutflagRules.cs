@@ -189,11 +189,22 @@ namespace ValteNo.Configuration.AirSystems
 			// stand-alone dehumidification coil
 			if (sys.Dehumidifier.Used)
 			{
-				// Distributed plant is accepted but adds no flag. Any source not listed throws,
+				// Distributed plant and steam are accepted but add no flag. Any source not listed throws,
 				// unlike the other coil switches, which ignore unknown sources.
 				switch (sys.Dehumidifier.Source)
 				{
 					case AS_HeatCoolSourceTypes.hDistributedPlant:
+					case AS_HeatCoolSourceTypes.ST_STEAM:
+						break;
+					case AS_HeatCoolSourceTypes.ST_ELEC_RESIST:
+						sys.OutputFlags.Add(Outflags.DehumidificationReheatCoilLoadDirect);
+						sys.OutputFlags.Add(Outflags.DehumidificationReheatCoilEnergyElectric);
+						break;
+					case AS_HeatCoolSourceTypes.ST_HOT_WATER:
+						sys.OutputFlags.Add(Outflags.DehumidificationReheatCoilLoadHW);
+						break;
+					case AS_HeatCoolSourceTypes.ST_HOT_GAS_REHEAT:
+						sys.OutputFlags.Add(Outflags.DehumidificationReheatCoilLoadHotGas);
 						break;
 					case AS_HeatCoolSourceTypes.hCentralPlant:
 						sys.OutputFlags.Add(Outflags.hSYS_DHUM_VLV);
@@ -217,6 +228,10 @@ namespace ValteNo.Configuration.AirSystems
 				{
 					case AS_HeatCoolSourceTypes.hDistributedPlant:
 						sys.OutputFlags.Add(Outflags.hSYS_HEAT_OC_VLV);
+						break;
+					case AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP:
+						sys.OutputFlags.Add(Outflags.CentralHeatingCoilLoadDirect);
+						sys.OutputFlags.Add(Outflags.CentralUnitDXHeatingElectric);
 						break;
 					case AS_HeatCoolSourceTypes.ST_ELEC_RESIST:
 						sys.OutputFlags.Add(Outflags.CentralHeatingCoilLoadDirect);

@@ -59,7 +59,7 @@ namespace ValteNo.Calculations.EPTranslator
                 case Project.AirSystems.AS_HeatCoolSourceTypes.ST_HOT_WATER:
                     hvacComp = TranslateElectricHeatingCoil(availabilitySchedule, "_ReheatCoil_Electric_", requestedCapacity);
                     break;
-                case Project.AirSystems.AS_HeatCoolSourceTypes.HEATSOURCEREFRIGERANT:
+                case Project.AirSystems.AS_HeatCoolSourceTypes.ST_HOT_GAS_REHEAT:
                     if (step == TranslatorStep.SystemSizing) {
                         // we need to translate a reheat capacity even in cases when hardware cooling will
                         // handle the reheat need, so use electric during system sizing

@@ -188,11 +188,11 @@ internal class WholeYearSimulationResultTranslator : ResultTranslator
                 // chilled water.
                 if (airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
                 {
-                    heatOutflag = Outflags.CentralCoilCooling;
+                    heatOutflag = Outflags.CentralCoolingCoilLoadCW;
                 }
                 else
                 {
-                    heatOutflag = Outflags.CoilCooling;
+                    heatOutflag = Outflags.CentralCoolingCoilLoadDX;
                 }
 
                 // Hourly results are indexed 1 to 8760, one per hour of a non-leap year.
@@ -259,34 +259,34 @@ internal class WholeYearSimulationResultTranslator : ResultTranslator
             for (int h = 1; h <= 8760; h++)
             {
                 double supplyFan = results.OutputCategory[Outflags.SupplyFanElectric][h];
-                if (airSystem.OutputFlags.Contains(Outflags.CentralCoilCooling))
+                if (airSystem.OutputFlags.Contains(Outflags.CentralCoolingCoilLoadCW))
                 {
                     // The loads are carried over from the previous hour when none of the matching
                     // outflags is on the system, since they are only assigned inside these
                     // branches.
-                    supplyCoolingLoad = results.OutputCategory[Outflags.CentralCoilCooling][h];
+                    supplyCoolingLoad = results.OutputCategory[Outflags.CentralCoolingCoilLoadCW][h];
                 }
-                else if (airSystem.OutputFlags.Contains(Outflags.CoilCooling))
+                else if (airSystem.OutputFlags.Contains(Outflags.CentralCoolingCoilLoadDX))
                 {
-                    supplyCoolingLoad = results.OutputCategory[Outflags.CoilCooling][h];
+                    supplyCoolingLoad = results.OutputCategory[Outflags.CentralCoolingCoilLoadDX][h];
                 }
 
-                if (airSystem.OutputFlags.Contains(Outflags.ElectricHeatAndCool_ZoneCoilHeat))
+                if (airSystem.OutputFlags.Contains(Outflags.CentralHeatingCoilLoadHW))
                 {
-                    supplyHeatingLoad = results.OutputCategory[Outflags.ElectricHeatAndCool_ZoneCoilHeat][h];
+                    supplyHeatingLoad = results.OutputCategory[Outflags.CentralHeatingCoilLoadHW][h];
                 }
-                else if (airSystem.OutputFlags.Contains(Outflags.ElectricHeatAndCool_AuxCoilHeat))
+                else if (airSystem.OutputFlags.Contains(Outflags.CentralHeatingCoilLoadSTEAM))
                 {
-                    supplyHeatingLoad = results.OutputCategory[Outflags.ElectricHeatAndCool_AuxCoilHeat][h];
+                    supplyHeatingLoad = results.OutputCategory[Outflags.CentralHeatingCoilLoadSTEAM][h];
                 }
-                else if (airSystem.OutputFlags.Contains(Outflags.TotalHeating))
+                else if (airSystem.OutputFlags.Contains(Outflags.CentralHeatingCoilLoadDirect))
                 {
-                    // With total heating as the source, auxiliary coil heating is added on top
-                    // when that outflag is also present.
-                    supplyHeatingLoad = results.OutputCategory[Outflags.TotalHeating][h];
-                    if (airSystem.OutputFlags.Contains(Outflags.AuxiliaryCoilHeating))
+                    // With a direct (electric, fuel or heat pump) coil, the heat pump's auxiliary
+                    // coil heating is added on top when that outflag is also present.
+                    supplyHeatingLoad = results.OutputCategory[Outflags.CentralHeatingCoilLoadDirect][h];
+                    if (airSystem.OutputFlags.Contains(Outflags.CentralHeatPumpAuxHtgLoadDirect))
                     {
-                        supplyHeatingLoad += results.OutputCategory[Outflags.AuxiliaryCoilHeating][h];
+                        supplyHeatingLoad += results.OutputCategory[Outflags.CentralHeatPumpAuxHtgLoadDirect][h];
                     }
                 }
 

@@ -112,6 +112,7 @@ namespace ValteNo.Configuration.Alternatives
                 case HAPOutflags.ELECTRIC_REHEAT_DEFICIT:
                 case HAPOutflags.ELECTRIC_POSTHEAT:
                 case HAPOutflags.CentralHtgCoilEnergyUseElectric:
+                case HAPOutflags.DehumidificationReheatCoilEnergyElectric:
                 case HAPOutflags.ELECTRIC_HEAT_DEFICIT:
                 case HAPOutflags.ELECTRIC_HEAT_AT_DESIGN:
                 case HAPOutflags.ELECTRIC_HEAT_RECIRC_INJUNCTION:

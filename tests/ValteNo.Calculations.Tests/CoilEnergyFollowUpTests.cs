@@ -1,0 +1,110 @@
+using System;
+using System.IO;
+using System.Linq;
+using ValteNo.Configuration;
+using ValteNo.Project;
+using ValteNo.Project.AirSystems;
+using ValteNo.Project.Alternatives;
+using Xunit;
+using Outflags = ValteNo.Project.CalculationResults.OutflagRepository.Outflags;
+
+namespace ValteNo.Calculations.Tests
+{
+    /// <summary>
+    /// Whole-year runs (HAPCalculationController.Run(true, true)) of a heat pump rooftop, a rooftop with a two-speed
+    /// fan and a VAV with dehumidification: the heating and fan results they store and the run completing.
+    /// </summary>
+    public class CoilEnergyFollowUpTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "CoilFollowUp_" + Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            if (Directory.Exists(folder))
+                Directory.Delete(folder, true);
+        }
+
+        /// <summary>Runs the box with a system of the given type on air-cooled DX cooling, set up by <paramref name="setUp"/>.</summary>
+        private AS_AirSystem Run(AS_SystemTypes type, string name, Action<AS_AirSystem> setUp, out ProjectConfigurator pc, out ALT_Alternative alternative)
+        {
+            var run = Path.Combine(folder, name);
+            Directory.CreateDirectory(Path.Combine(run, "project"));
+            pc = CalculationTests.NewProject(Path.Combine(run, "project"), out var system, out alternative);
+            var made = pc.CreateDefaultAirSystem(type);
+            made.SpaceModelID = system.SpaceModelID;
+            made.ZoneComponents.TstatSchedule = system.ZoneComponents.TstatSchedule;
+            made.CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
+            setUp(made);
+            var calcs = CalculationTests.ControllerForSystem(pc, made, alternative.ID, run);
+
+            calcs.Run(true, true);
+
+            Assert.Empty(calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description));
+            alternative = pc.RetrieveAlternative(alternative.ID);
+            return pc.RetrieveAirSystem(made.ID);
+        }
+
+        private static double Annual(ProjectConfigurator pc, ALT_Alternative alternative, AS_AirSystem system, Outflags flag) =>
+            pc.RetrieveAirSysEnergyResults(alternative.GetAirSystemResults(system.ID).EnergyResultsID).OutputAnnualSum(flag);
+
+        /// <summary>
+        /// Job: a packaged rooftop heating by air-source heat pump stores its DX heating coil's load and asks for the
+        /// unit's DX heating electricity.
+        /// </summary>
+        [Fact]
+        public void HeatPumpRooftop_StoresItsDXHeating()
+        {
+            var rooftop = Run(AS_SystemTypes.ST_CAV_SINGLE_ZONE, "hp", made =>
+            {
+                made.EquipClass = AS_EquipmentTypes.ET_PKG_RTU;
+                made.HeatSys.Source = AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP;
+            }, out var pc, out var alternative);
+
+            Assert.True(Annual(pc, alternative, rooftop, Outflags.CentralHeatingCoilLoadDirect) > 0);
+            Assert.Contains(Outflags.CentralUnitDXHeatingElectric, rooftop.OutputFlags);
+        }
+
+        /// <summary>
+        /// The single-zone CAV fan recalculation reads the stored coil loads: in cooling and heating hours a two-speed
+        /// fan whose low speed is half the flow runs at its low stage (a quarter of the power), so its year's energy is
+        /// well under that of the one-speed fan the same rooftop has by default.
+        /// </summary>
+        [Fact]
+        public void TwoSpeedRooftopFan_RunsAtItsLowStageInLoadHours()
+        {
+            double Fan(AS_FanControlTypes control)
+            {
+                var rooftop = Run(AS_SystemTypes.ST_CAV_SINGLE_ZONE, control.ToString(), made =>
+                {
+                    made.EquipClass = AS_EquipmentTypes.ET_PKG_RTU;
+                    made.HeatSys.Source = AS_HeatCoolSourceTypes.ST_ELEC_RESIST;
+                    made.SupplyFan.FanControl = control;
+                    made.SupplyFan.LowSpeedFlow = 50;
+                }, out var pc, out var alternative);
+                return Annual(pc, alternative, rooftop, Outflags.SupplyFanElectric);
+            }
+
+            var oneSpeed = Fan(AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1);
+            var twoSpeed = Fan(AS_FanControlTypes.CoolingSpeeds2_HeatingSpeeds1);
+
+            Assert.True(oneSpeed > 0 && twoSpeed < oneSpeed / 2, oneSpeed + " " + twoSpeed);
+        }
+
+        /// <summary>
+        /// Job: a VAV with dehumidification on, its reheat by hot gas, runs the whole year: its dehumidification reheat
+        /// coil's load is flagged, the coil is translated and the run completes.
+        /// </summary>
+        [Fact]
+        public void DehumidifyingVAV_RunsTheWholeYear()
+        {
+            var vav = Run(AS_SystemTypes.ST_VAV, "dehumidifying", made =>
+            {
+                made.Dehumidifier.Used = true;
+                made.Dehumidifier.Source = AS_HeatCoolSourceTypes.ST_HOT_GAS_REHEAT;
+            }, out var pc, out var alternative);
+
+            Assert.Contains(Outflags.DehumidificationReheatCoilLoadHotGas, vav.OutputFlags);
+            Assert.True(Annual(pc, alternative, vav, Outflags.SupplyFanElectric) > 0);
+        }
+    }
+}
