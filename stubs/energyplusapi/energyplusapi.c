@@ -8,7 +8,8 @@
  * hours of the EPW weather file), and one hourly
  * series per key and variable of each Output:Variable. Each value is a plain steady-state estimate from the IDF and
  * the weather (outdoor conditions, thermostat schedules, U*A*dT of the surfaces, internal gains, infiltration,
- * ideal loads as the zone's net sensible gain, node temperatures and flows from Sizing:Zone, coil and fan rates);
+ * ideal loads as the zone's net sensible gain, node temperatures, flows and coil rates from the air loop's flow
+ * and its outdoor air, fan rates);
  * a variable nothing in the IDF gives a value for is 0. Built by EnergyPlusServer.csproj with gcc and SQLite. */
 #define _GNU_SOURCE
 #include <ctype.h>
@@ -427,20 +428,43 @@ static const char *served_zone(const obj *o)
     return z ? fld(z, 0) : "";
 }
 
-/* The sum over all zones of the supply mass flow and of the cooling and heating rates. */
-static void system_totals(const hour_t *h, double *m, double *cooling, double *heating, double *t_return)
+/* The air loop's supply flow (m3/s) as the IDF gives it: the largest maximum flow rate of the fans on its branches, or
+ * else the AirLoopHVAC's design supply air flow rate; 0 when neither is a number. */
+static double loop_flow(void)
 {
-    double tr = 0;
-    *m = *cooling = *heating = 0;
+    double v = 0;
+    for (int i = 0; i < nobjs; i++)
+        for (int f = 2; is(&objs[i], "Branch") && f + 1 < objs[i].n; f += 4)
+            if (!strncasecmp(objs[i].f[f], "Fan:", 4)) v = fmax(v, num(find(objs[i].f[f], objs[i].f[f + 1]), 4, 0));
+    return v > 0 ? v : num(first("AirLoopHVAC"), 3, 0);
+}
+
+/* One air system over all zones in the hour: the loop's flow (or else the zones' own supply flows), its outdoor air
+ * fraction (the outdoor air controller's minimum flow) mixed with the return air, the supply temperature that meets
+ * the zones' net gain at that flow, and the coils' rates from mixed to supply air (the zones' load and the outdoor
+ * air's). */
+typedef struct { double m, oa, tr, tmix, ts, cooling, heating, zone_heating; } loop_t;
+static void system_totals(const hour_t *h, loop_t *l)
+{
+    double tr = 0, tz = 0, net = 0, flow = loop_flow();
+    int zones = 0;
+    memset(l, 0, sizeof *l);
     for (int i = 0; i < nobjs; i++) {
         if (!is(&objs[i], "Zone")) continue;
         zone_state z = zone_balance(fld(&objs[i], 0), h);
         double t, mz;
         supply(&z, fld(&objs[i], 0), h, &t, &mz);
-        *m += mz; tr += mz * z.tz;
-        if (z.net > 0) *cooling += z.net; else *heating -= z.net;
+        l->m += mz; tr += mz * z.tz; tz += z.tz; zones++;
+        net += z.net;
+        l->zone_heating += fmax(-z.net, 0);
     }
-    *t_return = *m > 0 ? tr / *m : h->tout;
+    l->tr = l->m > 0 ? tr / l->m : zones ? tz / zones : h->tout;
+    if (flow > 0) l->m = flow * 1.204;
+    l->oa = l->m > 0 ? fmin(1, num(first("Controller:OutdoorAir"), 5, 0) * 1.204 / l->m) : 0;
+    l->tmix = l->oa * h->tout + (1 - l->oa) * l->tr;
+    l->ts = l->m > 0 ? l->tr - net / (CP * l->m) : l->tr;
+    l->cooling = l->m * CP * fmax(0, l->tmix - l->ts);
+    l->heating = l->m * CP * fmax(0, l->ts - l->tmix);
 }
 
 /* ---- One value of one variable for one key in the hour. ---- */
@@ -520,14 +544,11 @@ static double value(const char *var, const char *name, int role, const obj *key,
         return 0;
     }
     /* Air-side components and nodes: one system over all zones. */
-    double m, cooling, heating, tr;
-    system_totals(h, &m, &cooling, &heating, &tr);
+    loop_t l;
+    system_totals(h, &l);
     if (!strncasecmp(var, "System Node", 11)) {
-        /* Mixed air takes the outdoor air controller's minimum flow (m3/s) out of the supply flow. */
-        obj *sz = first("Sizing:Zone"), *oa = first("Controller:OutdoorAir");
-        double f = m > 0 ? fmin(1, num(oa, 5, 0) * 1.204 / m) : 0;
-        double t = role == OUTDOOR ? h->tout : role == MIXED ? f * h->tout + (1 - f) * tr
-            : role == ROOM || m == 0 ? tr : cooling >= heating ? num(sz, 2, 12.8) : num(sz, 5, 35);
+        double t = role == OUTDOOR ? h->tout : role == MIXED ? l.tmix : role == ROOM ? l.tr : l.ts;
+        double m = role == OUTDOOR ? l.oa * l.m : l.m;
         if (strcasestr(var, "Setpoint")) return strcasestr(var, "Humidity") ? h->wout : t;
         if (strcasestr(var, "Temperature")) return t;
         if (strcasestr(var, "Humidity Ratio")) return h->wout;
@@ -535,22 +556,15 @@ static double value(const char *var, const char *name, int role, const obj *key,
         if (strcasestr(var, "Mass Flow Rate")) return m;
         return 0;
     }
-    if (strcasestr(var, "Fan Electricity Rate") && key) {
-        double rise = 0, efficiency = 0.7; /* Fan:* pressure rise (Pa) and total efficiency by field name order */
-        for (int i = 1; i < key->n; i++) {
-            double v = num(key, i, NAN);
-            if (!isnan(v) && v > 1 && rise == 0) rise = v;
-            else if (!isnan(v) && v > 0 && v <= 1 && rise > 0) { efficiency = v; break; }
-        }
-        return m / 1.204 * rise / efficiency;
-    }
+    /* Fan:* pressure rise (Pa) and total efficiency: fields 3 and 2 of each fan type. */
+    if (strcasestr(var, "Fan Electricity Rate") && key) return l.m / 1.204 * num(key, 3, 0) / num(key, 2, 0.7);
     if (strcasestr(var, "Cooling Coil") && (strcasestr(var, "Cooling Rate") || strcasestr(var, "Electricity Rate")))
-        return strcasestr(var, "Electricity") ? cooling / 3 : cooling;
-    if (strcasestr(var, "Heating Coil") && strcasestr(var, "Heating Rate")) return heating;
-    if (strcasestr(var, "Baseboard Total Heating Rate")) return heating;
-    if (strcasestr(var, "District Cooling Water Rate")) return cooling;
-    if (strcasestr(var, "District Heating Water Rate")) return heating;
-    if (strcasestr(var, "Plant Temperature Source Component Heat Transfer Rate")) return cooling - heating;
+        return strcasestr(var, "Electricity") ? l.cooling / 3 : l.cooling;
+    if (strcasestr(var, "Heating Coil") && strcasestr(var, "Heating Rate")) return l.heating;
+    if (strcasestr(var, "Baseboard Total Heating Rate")) return l.zone_heating;
+    if (strcasestr(var, "District Cooling Water Rate")) return l.cooling;
+    if (strcasestr(var, "District Heating Water Rate")) return l.heating;
+    if (strcasestr(var, "Plant Temperature Source Component Heat Transfer Rate")) return l.cooling - l.heating;
     return 0;
 }
 
@@ -605,7 +619,9 @@ static void design_hour(const obj *dd, int hour, hour_t *h)
 }
 
 /* An EPW data line's hour (fields: year, month, day, hour, minute, source, dry bulb, dew point, RH, pressure,
- * ... global horizontal radiation 13). */
+ * ... direct normal radiation 14, diffuse horizontal radiation 15 ... wind speed 21); a radiation of 9999 or more is
+ * the EPW's missing-value marker, taken as none. */
+static double radiation(double v) { return v >= 9999 ? 0 : v; }
 static int weather_hour(const char *line, hour_t *h)
 {
     double v[22] = { 0 };
@@ -616,7 +632,7 @@ static int weather_hour(const char *line, hour_t *h)
     h->tout = v[6];
     h->pressure = v[9] > 0 ? v[9] : 101325;
     h->wout = humidity_ratio(saturation_pressure(v[7]), h->pressure);
-    h->solar = v[13] / 2;
+    h->solar = radiation(v[14]) / 2 + radiation(v[15]);
     h->wind = v[21];
     return 1;
 }
