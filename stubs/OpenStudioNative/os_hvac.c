@@ -408,6 +408,19 @@ unsigned int CSharp_OpenStudio_ThermalZone_setReturnPlenum__SWIG_0(void *o, void
 
 double CSharp_OpenStudio_Space_floorArea(void *s) { return os_get_double(s, "FloorArea"); }
 
+/* a zone's floor area is its spaces' */
+double CSharp_OpenStudio_ThermalZone_floorArea(void *z)
+{
+  os_obj *model = ((os_obj *)z)->owner;
+  double area = 0;
+  for (int i = 0; model && i < model->items.n; i++) {
+    os_obj *x = model->items.v[i].o;
+    if (model->items.v[i].kind == OS_OBJ && os_isa(x, "Space") && os_get_obj(x, "ThermalZone") == z)
+      area += os_get_double(x, "FloorArea");
+  }
+  return area;
+}
+
 void *CSharp_OpenStudio_Space_surfaces(void *s)
 {
   return objects_naming(((os_obj *)s)->owner, "Surface", "Space", s, "SurfaceVector");

@@ -51,12 +51,13 @@ static const char *const field_names[][2] = {
   {"WattsperSpaceFloorArea", "Watts per Floor Area"},
   {"SpaceFloorAreaperPerson", "Floor Area per Person"},
   {"FlowperExteriorWallArea", "Flow per Exterior Surface Area"},
+  {"FanEfficiency", "Fan Total Efficiency"},
   {0, 0}};
 
 /* The words at which a class name splits into the colon-separated EnergyPlus type. */
 static const char *const words[] = {
   "AirLoopHVAC", "AirTerminal", "SingleDuct", "ConstantVolume", "VAV", "Coil", "Cooling", "Heating", "DX",
-  "Water", "Fan", "Schedule", "SetpointManager", "ZoneHVAC", "Controller", "Curve", "Sizing", "Site",
+  "Water", "Fan", "Schedule", "Scheduled", "SetpointManager", "ZoneHVAC", "Controller", "Curve", "Sizing", "Site",
   "DesignSpecification", "ZoneControl", "Humidistat", "ContaminantController", "EnergyManagementSystem",
   "Output", "RunPeriodControl", "Construction", "Material", "WindowMaterial", "Humidifier", "Steam",
   "CoolingTower", "FluidCooler", "Boiler", "Chiller", "Pump", "District", "OutdoorAirSystem", "UnitarySystem",
