@@ -459,11 +459,11 @@ namespace ValteNo.Calculations.EPTranslator
 				// tiny airflow result from the design calculation is raised to that floor.
 				if (this.airSystemDesign.Summary.Central.SupplyFan.Airflow < 2.5)
 				{
-					osAirLoop.setDesignSupplyAirFlowRate(Units.EnglishToMetric(2.5, UnitConversionIDs.CFM_TO_LPS));
+					osAirLoop.setDesignSupplyAirFlowRate(Units.EnglishToMetric(2.5, UnitConversionIDs.CFM_TO_M3S));
 				}
 				else
 				{
-					osAirLoop.setDesignSupplyAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
+					osAirLoop.setDesignSupplyAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
 				}
 			}
 		}
@@ -478,7 +478,7 @@ namespace ValteNo.Calculations.EPTranslator
 			OS.SizingSystem os_sizingSystem = osAirLoop.sizingSystem();
 			os_sizingSystem.setTypeofLoadtoSizeOn("Sensible");
 
-			os_sizingSystem.setDesignOutdoorAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.OutdoorVentilation.SizingAirflow, UnitConversionIDs.CFM_TO_LPS));
+			os_sizingSystem.setDesignOutdoorAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.OutdoorVentilation.SizingAirflow, UnitConversionIDs.CFM_TO_M3S));
 			os_sizingSystem.setPreheatDesignTemperature(Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.F_TO_C));
 			os_sizingSystem.setPrecoolDesignTemperature(Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.F_TO_C));
 			os_sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.CoolingCoil.SupplyTemperature, UnitConversionIDs.F_TO_C));
@@ -487,10 +487,10 @@ namespace ValteNo.Calculations.EPTranslator
 			os_sizingSystem.setAllOutdoorAirinHeating(false);
 
 			os_sizingSystem.setCoolingDesignAirFlowMethod("Flow/System");
-			os_sizingSystem.setCoolingDesignAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
+			os_sizingSystem.setCoolingDesignAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
 
 			os_sizingSystem.setHeatingDesignAirFlowMethod("Flow/System");
-			os_sizingSystem.setHeatingDesignAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
+			os_sizingSystem.setHeatingDesignAirFlowRate(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
 			os_sizingSystem.setSystemOutdoorAirMethod("ZoneSum");
 			// A maximum outdoor air fraction of 1 allows a zone to require up to 100 % outdoor air
 			// under ZoneSum.
@@ -771,9 +771,9 @@ namespace ValteNo.Calculations.EPTranslator
 					osUnitary_Preheat = new OS.AirLoopHVACUnitarySystem(osmodel);
 					(osUnitary_Preheat as OS.AirLoopHVACUnitarySystem).setHeatingCoil(osPreHeatCoil);
 					osUnitary_Preheat.setString(2, "SetPoint");
-					(osUnitary_Preheat as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringHeatingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
-					(osUnitary_Preheat as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringCoolingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
-					(osUnitary_Preheat as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
+					(osUnitary_Preheat as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringHeatingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
+					(osUnitary_Preheat as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringCoolingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
+					(osUnitary_Preheat as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
 					osUnitary_Preheat.addToNode(boundaryInletNode);
 				}
 				else
@@ -798,9 +798,9 @@ namespace ValteNo.Calculations.EPTranslator
 					(osUnitary_Precool as OS.AirLoopHVACUnitarySystem).setCoolingCoil(osPreCoolCoil);
 					osUnitary_Precool.setString(2, "SetPoint");
 					osUnitary_Precool.addToNode(boundaryInletNode);
-					(osUnitary_Precool as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringHeatingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
-					(osUnitary_Precool as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringCoolingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
-					(osUnitary_Precool as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_LPS));
+					(osUnitary_Precool as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringHeatingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
+					(osUnitary_Precool as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateDuringCoolingOperation(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
+					(osUnitary_Precool as OS.AirLoopHVACUnitarySystem).setSupplyAirFlowRateWhenNoCoolingorHeatingisRequired(Units.EnglishToMetric(this.airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S));
 				}
 				else
 				{

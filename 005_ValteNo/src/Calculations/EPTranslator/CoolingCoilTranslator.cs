@@ -98,7 +98,7 @@ namespace ValteNo.Calculations.EPTranslator
                     coolingCoilWater.setDesignInletAirHumidityRatio(coilResults.AirStateIn.SH);
                     coolingCoilWater.setDesignOutletAirHumidityRatio(coilResults.AirStateOut.SH);
 
-                    coolingCoilWater.setDesignAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
+                    coolingCoilWater.setDesignAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_M3S));
                 }
                 else // Non-cooling mode
                 {
@@ -110,7 +110,7 @@ namespace ValteNo.Calculations.EPTranslator
                     coolingCoilWater.setDesignInletAirHumidityRatio(0.008);
                     coolingCoilWater.setDesignOutletAirHumidityRatio(0.008);
 
-                    coolingCoilWater.setDesignAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
+                    coolingCoilWater.setDesignAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_M3S));
                     // This replaces the availability schedule set above, so a coil with no load
                     // never runs.
                     coolingCoilWater.setAvailabilitySchedule(model.alwaysOffDiscreteSchedule());
@@ -358,7 +358,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // table.
                 coolingCoilDX.setRatedSensibleHeatRatio(performanceTable.ACDXCoolingCoilSpeedList[performanceTable.NSpeeds - 1].RatedSHR);
                 coolingCoilDX.setRatedCOP(new OpenStudio.OptionalDouble(3.0));
-                coolingCoilDX.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
+                coolingCoilDX.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_M3S));
                 coolingCoilDX.setMinimumOutdoorDryBulbTemperatureforCompressorOperation(-60.0);
             } else {
                 coolingCoilDX.setRatedSensibleHeatRatio(performanceTable.ACDXCoolingCoilSpeedList[performanceTable.NSpeeds - 1].RatedSHR);
@@ -369,12 +369,12 @@ namespace ValteNo.Calculations.EPTranslator
                 // the coil object still has usable nonzero rated values.
                 if(coolCFM < 2.5) {
                     coolingCoilDX.setRatedTotalCoolingCapacity(22.0);
-                    coolingCoilDX.setRatedAirFlowRate(Units.EnglishToMetric(2.5, UnitConversionIDs.CFM_TO_LPS));
+                    coolingCoilDX.setRatedAirFlowRate(Units.EnglishToMetric(2.5, UnitConversionIDs.CFM_TO_M3S));
                 } else {
                     // Capacity is floored at 1 W. A coil rated under 0.1 Btu/hr is then scheduled
                     // always off, so it never runs during simulation.
                     coolingCoilDX.setRatedTotalCoolingCapacity(Math.Max(Units.EnglishToMetric(ratedCapacity, UnitConversionIDs.BTUHR_TO_W), 1.0));
-                    coolingCoilDX.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
+                    coolingCoilDX.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_M3S));
 
                     if(ratedCapacity < 0.1) {
                         coolingCoilDX.setAvailabilitySchedule(model.alwaysOffDiscreteSchedule());
@@ -423,7 +423,7 @@ namespace ValteNo.Calculations.EPTranslator
             // Setting total cooling capacity in high speed speed level
             coolingCoilDX.setGrossRatedTotalCoolingCapacityAtSelectedNominalSpeedLevel(refCapacity); //per manual recommendation
             
-            coolingCoilDX.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(designCFM,UnitConversionIDs.CFM_TO_LPS));
+            coolingCoilDX.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(designCFM,UnitConversionIDs.CFM_TO_M3S));
 
             // Creating a part load curve for this object
             OpenStudio.CurveQuadratic partLoadCurve = new OpenStudio.CurveQuadratic(model);
@@ -476,7 +476,7 @@ namespace ValteNo.Calculations.EPTranslator
                 coolingCoilSpeedDataDX.setReferenceUnitGrossRatedCoolingCOP(refCOP*performanceTable.ACDXCoolingCoilSpeedList[speedIndex-1].RatedCOPRatio);
                 // Each speed's airflow is scaled by its capacity ratio, so the air flow per unit
                 // of capacity is the same at every speed.
-                coolingCoilSpeedDataDX.setReferenceUnitRatedAirFlowRate(Units.EnglishToMetric(designCFM*performanceTable.ACDXCoolingCoilSpeedList[speedIndex-1].RatedCapacityRatio,UnitConversionIDs.CFM_TO_LPS));
+                coolingCoilSpeedDataDX.setReferenceUnitRatedAirFlowRate(Units.EnglishToMetric(designCFM*performanceTable.ACDXCoolingCoilSpeedList[speedIndex-1].RatedCapacityRatio,UnitConversionIDs.CFM_TO_M3S));
 
                 coolingCoilSpeedDataDX.setTotalCoolingCapacityFunctionofTemperatureCurve(performanceTable.ACDXCoolingCoilSpeedList[speedIndex-1].CAPFT_OSObj);
                 coolingCoilSpeedDataDX.setTotalCoolingCapacityFunctionofAirFlowFractionCurve(performanceTable.ACDXCoolingCoilSpeedList[speedIndex-1].CAPFF_OSObj);
@@ -492,7 +492,7 @@ namespace ValteNo.Calculations.EPTranslator
                     coolingCoilDX.setNominalSpeedLevel(speedIndex);
                     // Setting total cooling capacity in high speed speed level
                     coolingCoilDX.setGrossRatedTotalCoolingCapacityAtSelectedNominalSpeedLevel(refCapacity); //per manual recommendation
-                    coolingCoilDX.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(designCFM*performanceTable.ACDXCoolingCoilSpeedList[speedIndex-1].RatedCapacityRatio,UnitConversionIDs.CFM_TO_LPS));
+                    coolingCoilDX.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(designCFM*performanceTable.ACDXCoolingCoilSpeedList[speedIndex-1].RatedCapacityRatio,UnitConversionIDs.CFM_TO_M3S));
                 }
             }
 
@@ -520,14 +520,14 @@ namespace ValteNo.Calculations.EPTranslator
 
             // Setting total cooling capacity in high speed speed level
             coolingCoilDX.setGrossRatedTotalCoolingCapacityAtSelectedNominalSpeedLevel(refCapacity); //per manual recommendation
-            coolingCoilDX.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(designCFM,UnitConversionIDs.CFM_TO_LPS));
+            coolingCoilDX.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(designCFM,UnitConversionIDs.CFM_TO_M3S));
 
             // Translation logic for coolingCoilSpeedDataDX is following E+ manual recommendation
             for (int speedIndex=1; speedIndex <= 10; speedIndex++) {
                 OpenStudio.CoilCoolingDXVariableSpeedSpeedData coolingCoilSpeedDataDX = new OpenStudio.CoilCoolingDXVariableSpeedSpeedData(model);
                 coolingCoilSpeedDataDX.setReferenceUnitGrossRatedTotalCoolingCapacity(refCapacity*speedIndex*0.1);
                 coolingCoilSpeedDataDX.setReferenceUnitGrossRatedCoolingCOP(refCOP);
-                coolingCoilSpeedDataDX.setReferenceUnitRatedAirFlowRate(Units.EnglishToMetric(designCFM*speedIndex*0.1,UnitConversionIDs.CFM_TO_LPS));
+                coolingCoilSpeedDataDX.setReferenceUnitRatedAirFlowRate(Units.EnglishToMetric(designCFM*speedIndex*0.1,UnitConversionIDs.CFM_TO_M3S));
                 
                 coolingCoilDX.addSpeed(coolingCoilSpeedDataDX);
             }
@@ -616,7 +616,7 @@ namespace ValteNo.Calculations.EPTranslator
                 waterCooledCoilPerf.setRatedCoolingCoefficientofPerformance(5.19);
                 // Sizing assumes 400 CFM and 3 GPM per ton, a rated COP of 5.19, and a sensible
                 // capacity of 79% of total, which is also used in the else branch.
-                waterCooledCoilPerf.setRatedAirFlowRate(Units.EnglishToMetric(ratingCapacity / 12000 * 400, UnitConversionIDs.CFM_TO_LPS));
+                waterCooledCoilPerf.setRatedAirFlowRate(Units.EnglishToMetric(ratingCapacity / 12000 * 400, UnitConversionIDs.CFM_TO_M3S));
                 // Water flow in GPM is converted and then divided by 1000, so the value is passed
                 // in cubic meters per second.
                 waterCooledCoilPerf.setRatedWaterFlowRate(Units.EnglishToMetric(ratingCapacity / 12000.0 * 3.0, UnitConversionIDs.GPM_TO_LPS) / 1000);
@@ -624,7 +624,7 @@ namespace ValteNo.Calculations.EPTranslator
             } else {
                 waterCooledCoilPerf.setRatedTotalCoolingCapacity(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BTUHR_TO_W));
                 waterCooledCoilPerf.setRatedCoolingCoefficientofPerformance(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BTUHR_TO_W) / ratingPower);
-                waterCooledCoilPerf.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
+                waterCooledCoilPerf.setRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_M3S));
                 waterCooledCoilPerf.setRatedWaterFlowRate(Units.EnglishToMetric(ratingWaterFlow, UnitConversionIDs.GPM_TO_LPS) / 1000);
                 waterCooledCoilPerf.setRatedSensibleCoolingCapacity(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BTUHR_TO_W) * 0.79);
             }
@@ -662,7 +662,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             coolingCoilWSHP.setNominalSpeedLevel(1);
             coolingCoilWSHP.setGrossRatedTotalCoolingCapacityAtSelectedNominalSpeedLevel(Units.EnglishToMetric(refCapacity, UnitConversionIDs.BTUHR_TO_W));
-            coolingCoilWSHP.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
+            coolingCoilWSHP.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_M3S));
             if (step == TranslatorStep.SystemSizing) {
                 coolingCoilWSHP.setRatedWaterFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(refCapacity / 12000.0 * 3.0, UnitConversionIDs.GPM_TO_LPS) / 1000.0);
             } else {
@@ -686,7 +686,7 @@ namespace ValteNo.Calculations.EPTranslator
             FitSpeedData1.setReferenceUnitGrossRatedSensibleHeatRatio(performanceTable.WSHPCoolingCoilSpeedList[1].RatedSHR);   // EnergyPlus default
             FitSpeedData1.setReferenceUnitGrossRatedTotalCoolingCapacity(designCapacity1);
             FitSpeedData1.setReferenceUnitGrossRatedCoolingCOP(refCOP1*performanceTable.WSHPCoolingCoilSpeedList[1].RatedCOPRatio);  // Scaling reference cooling COP to percentage
-            FitSpeedData1.setReferenceUnitRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
+            FitSpeedData1.setReferenceUnitRatedAirFlowRate(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_M3S));
             FitSpeedData1.setReferenceUnitRatedWaterFlowRate(designWaterFlow1);
 
             FitSpeedData1.setTotalCoolingCapacityFunctionofTemperatureCurve(performanceTable.WSHPCoolingCoilSpeedList[1].CAPFT_OSObj);
@@ -727,7 +727,7 @@ namespace ValteNo.Calculations.EPTranslator
 
             coolingCoilWSHP.setNominalSpeedLevel(performanceTable.NSpeeds);
             coolingCoilWSHP.setGrossRatedTotalCoolingCapacityAtSelectedNominalSpeedLevel(Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BTUHR_TO_W));
-            coolingCoilWSHP.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_LPS));
+            coolingCoilWSHP.setRatedAirFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(coolCFM, UnitConversionIDs.CFM_TO_M3S));
             coolingCoilWSHP.setRatedWaterFlowRateAtSelectedNominalSpeedLevel(Units.EnglishToMetric(ratingWaterFlow, UnitConversionIDs.GPM_TO_LPS)/1000.0);
 
             // COP is rated watts over rated power, so a ratingPower of 0 gives an infinite COP.
@@ -742,7 +742,7 @@ namespace ValteNo.Calculations.EPTranslator
                 designCapacity = Units.EnglishToMetric(ratingCapacity, UnitConversionIDs.BTUHR_TO_W)*performanceTable.WSHPCoolingCoilSpeedList[speedIndex-1].RatedCapacityRatio;  //Reference Gross cooling capacity ratio for 100% rated cooling capacity 
                 // Airflow per speed is the table's CFM-per-ton value times that speed's capacity
                 // in tons.
-                designAirFlow = Units.EnglishToMetric(performanceTable.WSHPCoolingCoilSpeedList[speedIndex-1].RatedEvapAirFlow*Units.MetricToEnglish(designCapacity, UnitConversionIDs.TONS_TO_KW)/1000.0, UnitConversionIDs.CFM_TO_LPS);  // Use 400 CFM/ton rule of thumb
+                designAirFlow = Units.EnglishToMetric(performanceTable.WSHPCoolingCoilSpeedList[speedIndex-1].RatedEvapAirFlow*Units.MetricToEnglish(designCapacity, UnitConversionIDs.TONS_TO_KW)/1000.0, UnitConversionIDs.CFM_TO_M3S);  // Use 400 CFM/ton rule of thumb
                 designWaterFlow = Units.EnglishToMetric(performanceTable.WSHPCoolingCoilSpeedList[speedIndex-1].RatedCondWaterFlow*Units.MetricToEnglish(designCapacity, UnitConversionIDs.TONS_TO_KW)/1000.0, UnitConversionIDs.GPM_TO_LPS)/1000.0; // Use 3 GPM/ton rule of thumb
 
                 FitSpeedData.setReferenceUnitGrossRatedSensibleHeatRatio(performanceTable.WSHPCoolingCoilSpeedList[speedIndex-1].RatedSHR);   // EnergyPlus default

@@ -49,22 +49,22 @@ namespace ValteNo.Calculations.EPTranslator
 
             if (outdoorVent.VentType == AS_VentilationControlTypes.VC_DCVProportional)
             {
-                outdoorAirController.setMinimumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM_TO_LPS));
+                outdoorAirController.setMinimumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM_TO_M3S));
             }
             else
             {
-                outdoorAirController.setMinimumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM_TO_LPS));
+                outdoorAirController.setMinimumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM_TO_M3S));
             }
 
             // With an economizer the outdoor-air maximum is the full supply fan flow; without one
             // it is capped at the ventilation flow.
             if (economizerUsed)
             {
-                outdoorAirController.setMaximumOutdoorAirFlowRate(Units.EnglishToMetric(SupplyFan1CFM, UnitConversionIDs.CFM_TO_LPS));
+                outdoorAirController.setMaximumOutdoorAirFlowRate(Units.EnglishToMetric(SupplyFan1CFM, UnitConversionIDs.CFM_TO_M3S));
             }
             else
             {
-                outdoorAirController.setMaximumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM_TO_LPS));
+                outdoorAirController.setMaximumOutdoorAirFlowRate(Units.EnglishToMetric(ventCFM, UnitConversionIDs.CFM_TO_M3S));
             }
 
             // The controller's limits are set before it goes into the outdoor-air system, and the

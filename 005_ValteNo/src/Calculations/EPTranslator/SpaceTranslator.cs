@@ -244,7 +244,7 @@ namespace ValteNo.Calculations.EPTranslator
                 }
 
                 // Converted from cfm to m3/s for OpenStudio.
-                double outsideAirSIFlowRate = Units.EnglishToMetric(outsideAirFlowRate_cfm, UnitConversionIDs.CFM_TO_LPS);
+                double outsideAirSIFlowRate = Units.EnglishToMetric(outsideAirFlowRate_cfm, UnitConversionIDs.CFM_TO_M3S);
 
 
                 oaSpecification.setOutdoorAirFlowRate(outsideAirSIFlowRate);

@@ -339,9 +339,9 @@ namespace ValteNo.Calculations.EPTranslator
                         // converted to metric. Cooling uses the zone's maximum airflow and heating
                         // uses its minimum.
                         sizingZone.setCoolingDesignAirFlowMethod("Flow/Zone");
-                        sizingZone.setCoolingDesignAirFlowRate(Units.EnglishToMetric(zoneSumData.MaxAirflow, UnitConversionIDs.CFM_TO_LPS));
+                        sizingZone.setCoolingDesignAirFlowRate(Units.EnglishToMetric(zoneSumData.MaxAirflow, UnitConversionIDs.CFM_TO_M3S));
                         sizingZone.setHeatingDesignAirFlowMethod("Flow/Zone");
-                        sizingZone.setHeatingDesignAirFlowRate(Units.EnglishToMetric(zoneSumData.MinAirflow, UnitConversionIDs.CFM_TO_LPS));
+                        sizingZone.setHeatingDesignAirFlowRate(Units.EnglishToMetric(zoneSumData.MinAirflow, UnitConversionIDs.CFM_TO_M3S));
                         sizingZone.setZoneCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(spaceTranslator.GetZoneDesignCoolingSupplyTemp(hapZoneID), UnitConversionIDs.F_TO_C));
                         sizingZone.setZoneHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(spaceTranslator.GetZoneDesignHeatingSupplyTemp(hapZoneID), UnitConversionIDs.F_TO_C));
 
@@ -623,7 +623,7 @@ namespace ValteNo.Calculations.EPTranslator
 
                 IDFTools.CreateNameWithID(osFan, Parameters.SubjectBuilding_SpaceModel.GetZoneNameByID(zoneIndex), "ExhaustFan");
 
-                osFan.setMaximumFlowRate(Units.EnglishToMetric(airSystemDesign.Summary.Zone[zoneIndex].DirectExhaustAirflow, UnitConversionIDs.CFM_TO_LPS));
+                osFan.setMaximumFlowRate(Units.EnglishToMetric(airSystemDesign.Summary.Zone[zoneIndex].DirectExhaustAirflow, UnitConversionIDs.CFM_TO_M3S));
 
                 // per fan test data in HAP, default eff and motor eff is 70%
                 osFan.setFanEfficiency(0.70);
@@ -661,7 +661,7 @@ namespace ValteNo.Calculations.EPTranslator
                     // metric flow. For example, 0.5 kW at 0.5 m3/s gives 500 * 0.7 / 0.5 = 700.
                     // The 0.000001 floor keeps the result from being zero when the power is zero
                     // or negative.
-                    pressureRise = Math.Max(zoneData.Thermostat.ExhaustFanKW, 0.000001) * 1000.0 * 0.7 / Units.EnglishToMetric(airSystemDesign.Summary.Zone[zoneIndex].DirectExhaustAirflow, UnitConversionIDs.CFM_TO_LPS);
+                    pressureRise = Math.Max(zoneData.Thermostat.ExhaustFanKW, 0.000001) * 1000.0 * 0.7 / Units.EnglishToMetric(airSystemDesign.Summary.Zone[zoneIndex].DirectExhaustAirflow, UnitConversionIDs.CFM_TO_M3S);
                 }
 
                 osFan.setPressureRise(pressureRise);
