@@ -48,8 +48,8 @@ namespace ValteNo.Calculations.Tests
             pc.RetrieveAirSysEnergyResults(alternative.GetAirSystemResults(system.ID).EnergyResultsID).OutputAnnualSum(flag);
 
         /// <summary>
-        /// Job: a packaged rooftop heating by air-source heat pump stores its DX heating coil's load and asks for the
-        /// unit's DX heating electricity.
+        /// Job: a packaged rooftop heating by air-source heat pump stores its DX heating coil's load and its DX heating
+        /// electricity.
         /// </summary>
         [Fact]
         public void HeatPumpRooftop_StoresItsDXHeating()
@@ -61,7 +61,7 @@ namespace ValteNo.Calculations.Tests
             }, out var pc, out var alternative);
 
             Assert.True(Annual(pc, alternative, rooftop, Outflags.CentralHeatingCoilLoadDirect) > 0);
-            Assert.Contains(Outflags.CentralUnitDXHeatingElectric, rooftop.OutputFlags);
+            Assert.True(Annual(pc, alternative, rooftop, Outflags.CentralUnitDXHeatingElectric) > 0);
         }
 
         /// <summary>
