@@ -9,7 +9,7 @@
  * series per key and variable of each Output:Variable. Each value is a plain steady-state estimate from the IDF and
  * the weather (outdoor conditions, thermostat schedules, U*A*dT of the surfaces, internal gains, infiltration,
  * ideal loads as the zone's net sensible gain, node temperatures, flows and coil rates from the air loop's flow
- * and its outdoor air, fan rates);
+ * (a unitary system's no-load flow in an hour without coil load) and its outdoor air, fan rates);
  * a variable nothing in the IDF gives a value for is 0. Built by EnergyPlusServer.csproj with gcc and SQLite. */
 #define _GNU_SOURCE
 #include <ctype.h>
@@ -465,6 +465,14 @@ static void system_totals(const hour_t *h, loop_t *l)
     l->ts = l->m > 0 ? l->tr - net / (CP * l->m) : l->tr;
     l->cooling = l->m * CP * fmax(0, l->tmix - l->ts);
     l->heating = l->m * CP * fmax(0, l->ts - l->tmix);
+    /* In an hour without coil load a unitary system supplies its no-load flow (its flows follow its three flow
+     * methods in the order set: cooling, heating, no load). */
+    obj *u = first("AirLoopHVAC:UnitarySystem");
+    for (int f = 1; u && f + 5 < u->n; f++)
+        if (!strcasecmp(u->f[f], "SupplyAirFlowRate")) {
+            if (l->cooling == 0 && l->heating == 0 && num(u, f + 5, 0) > 0) l->m = num(u, f + 5, 0) * 1.204;
+            break;
+        }
 }
 
 /* ---- One value of one variable for one key in the hour. ---- */

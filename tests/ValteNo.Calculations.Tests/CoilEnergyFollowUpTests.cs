@@ -65,9 +65,10 @@ namespace ValteNo.Calculations.Tests
         }
 
         /// <summary>
-        /// The single-zone CAV fan recalculation reads the stored coil loads: in cooling and heating hours a two-speed
-        /// fan whose low speed is half the flow runs at its low stage (a quarter of the power), so its year's energy is
-        /// well under that of the one-speed fan the same rooftop has by default.
+        /// The single-zone CAV fan recalculation reads the stored coil loads: in heating hours a two-speed fan whose low
+        /// speed is half the flow runs from its low stage (a quarter of the power) and in hours without load at its
+        /// no-load (low speed) flow, so its year's energy is well under that of the one-speed fan the same rooftop has by
+        /// default, which runs at its design flow every hour.
         /// </summary>
         [Fact]
         public void TwoSpeedRooftopFan_RunsAtItsLowStageInLoadHours()

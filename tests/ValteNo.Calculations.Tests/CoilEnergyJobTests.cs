@@ -87,8 +87,10 @@ namespace ValteNo.Calculations.Tests
 
         /// <summary>
         /// Job: a VAV whose cooling coil is on chilled water and whose reheat coils are on hot water, a chiller plant
-        /// and a hot water plant serving it. The coil loads are stored; the plants are sized from them and simulated on
-        /// them, both rising with the building's load; the alternative bills the chiller's electricity and the boiler's gas.
+        /// and a hot water plant serving it. The coil loads are stored; the plants are sized from them, rising with the
+        /// building's design load, and simulated on them, each plant's energy moving with its stored coil load (the
+        /// 80 ft box, its one window as the 40 ft box's and no internal gains, has more heating and less cooling in the
+        /// year); the alternative bills the chiller's electricity and the boiler's gas.
         /// </summary>
         [Fact]
         public void VAVOnPlants_PlantsTakeTheStoredCoilLoads()
@@ -107,12 +109,13 @@ namespace ValteNo.Calculations.Tests
             }
             var design = new List<(double cooling, double heating)>();
             var energy = new List<(double cooling, double heating)>();
+            var loads = new List<(double cooling, double heating)>();
             foreach (var width in new[] { 40.0, 80.0 })
             {
                 var bills = Run(width, AS_SystemTypes.ST_VAV, SetUp, out var pc, out var alternative, out var system);
 
-                Assert.True(Annual(pc, alternative, system, Outflags.CentralCoolingCoilLoadCW) > 0);
-                Assert.True(Annual(pc, alternative, system, Outflags.TerminalHeatingCoilLoadHW) > 0);
+                loads.Add((Annual(pc, alternative, system, Outflags.CentralCoolingCoilLoadCW), Annual(pc, alternative, system, Outflags.TerminalHeatingCoilLoadHW)));
+                Assert.True(loads.Last().cooling > 0 && loads.Last().heating > 0);
                 var chillerStatus = alternative.PlantStatuses[chillerPlant].Results;
                 var boilerStatus = alternative.PlantStatuses[boilerPlant].Results;
                 design.Add((pc.RetrievePlantDesignResults(chillerStatus.DesignResultsID).Entries[1].CoolingEqptCapacity,
@@ -124,8 +127,8 @@ namespace ValteNo.Calculations.Tests
             }
             Assert.True(design[0].cooling > 0.01 && design[1].cooling > design[0].cooling, design[0] + " " + design[1]);
             Assert.True(design[0].heating > 0.01 && design[1].heating > design[0].heating, design[0] + " " + design[1]);
-            Assert.True(energy[0].cooling > 0 && energy[1].cooling > energy[0].cooling, energy[0] + " " + energy[1]);
-            Assert.True(energy[0].heating > 0 && energy[1].heating > energy[0].heating, energy[0] + " " + energy[1]);
+            Assert.True(energy[0].cooling > 0 && (energy[1].cooling - energy[0].cooling) * (loads[1].cooling - loads[0].cooling) > 0, energy[0] + " " + energy[1] + " " + loads[0] + " " + loads[1]);
+            Assert.True(energy[0].heating > 0 && (energy[1].heating - energy[0].heating) * (loads[1].heating - loads[0].heating) > 0, energy[0] + " " + energy[1] + " " + loads[0] + " " + loads[1]);
         }
 
         /// <summary>
