@@ -27,7 +27,8 @@ namespace ValteNo.Calculations.Tests
 
         /// <summary>
         /// Job: the storeys join at interior floors and ceilings (the roof only on top, no floor above ambient), so the
-        /// pre-calculation checks pass and the design run stores the results of the four zones.
+        /// pre-calculation checks pass and the design run stores the results of the four zones; its spaces are lit, so the
+        /// lighting translator reads each one's ceiling space (the storey's plenum).
         /// </summary>
         [Fact]
         public void DesignRun_OnTheBuildingWizardsTwoStoreyProject_StoresResults()
@@ -40,7 +41,7 @@ namespace ValteNo.Calculations.Tests
             {
                 sBldgIdentifier = "BLD1", nBldgShape = BW_Shape.SHAPE_RECT, nZoneMthd = BW_ZoningMethod.ZONE_PERIMETER_CORE,
                 fX1 = 100, fY1 = 50, fPeriZone = 15, fUnitFlrToFlr = 12, fUnitFlrToCeil = 9, fUnitWinArea = 30, nNumOfLevel = 2,
-                fOccupancy = 200, fUnitPower = 0.5, fUnitDesignCool = 0.3,
+                fOccupancy = 200, fUnitPower = 0.5, fUnitDensity = 1.0, fUnitDesignCool = 0.3,
                 nOAReq1Units = Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.CFM_PERSON,
                 nOAReq2Units = Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.CFMSQFT_TO_LSSQM,
                 nOccupancySched = controlData.OccupancySchedules[1].Index, nOverheadSched = controlData.ElectricalSchedules[1].Index,
