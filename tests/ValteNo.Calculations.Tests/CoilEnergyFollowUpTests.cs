@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using ValteNo.Configuration;
 using ValteNo.Project;
@@ -14,38 +13,18 @@ namespace ValteNo.Calculations.Tests
     /// Whole-year runs (HAPCalculationController.Run(true, true)) of a heat pump rooftop, a rooftop with a two-speed
     /// fan and a VAV with dehumidification: the heating and fan results they store and the run completing.
     /// </summary>
-    public class CoilEnergyFollowUpTests : IDisposable
+    public partial class CoilEnergyJobTests
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "CoilFollowUp_" + Guid.NewGuid().ToString("N"));
-
-        public void Dispose()
-        {
-            if (Directory.Exists(folder))
-                Directory.Delete(folder, true);
-        }
-
-        /// <summary>Runs the box with a system of the given type on air-cooled DX cooling, set up by <paramref name="setUp"/>.</summary>
+        /// <summary>Runs the 40 ft box with a system of the given type on air-cooled DX cooling, set up by <paramref name="setUp"/>; the system as stored after the run.</summary>
         private AS_AirSystem Run(AS_SystemTypes type, string name, Action<AS_AirSystem> setUp, out ProjectConfigurator pc, out ALT_Alternative alternative)
         {
-            var run = Path.Combine(folder, name);
-            Directory.CreateDirectory(Path.Combine(run, "project"));
-            pc = CalculationTests.NewProject(Path.Combine(run, "project"), out var system, out alternative);
-            var made = pc.CreateDefaultAirSystem(type);
-            made.SpaceModelID = system.SpaceModelID;
-            made.ZoneComponents.TstatSchedule = system.ZoneComponents.TstatSchedule;
-            made.CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
-            setUp(made);
-            var calcs = CalculationTests.ControllerForSystem(pc, made, alternative.ID, run);
-
-            calcs.Run(true, true);
-
-            Assert.Empty(calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description));
-            alternative = pc.RetrieveAlternative(alternative.ID);
-            return pc.RetrieveAirSystem(made.ID);
+            Run(40, type, (_, made, _) =>
+            {
+                made.CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
+                setUp(made);
+            }, out pc, out alternative, out var system, name);
+            return pc.RetrieveAirSystem(system.ID);
         }
-
-        private static double Annual(ProjectConfigurator pc, ALT_Alternative alternative, AS_AirSystem system, Outflags flag) =>
-            pc.RetrieveAirSysEnergyResults(alternative.GetAirSystemResults(system.ID).EnergyResultsID).OutputAnnualSum(flag);
 
         /// <summary>
         /// Job: a packaged rooftop heating by air-source heat pump stores its DX heating coil's load and its DX heating

@@ -22,7 +22,7 @@ namespace ValteNo.Calculations.Tests
     /// Whole-year runs (HAPCalculationController.Run(true, true)) store the systems' coil loads and equipment energy:
     /// the plants serving a VAV's coils and the alternative's bills take them.
     /// </summary>
-    public class CoilEnergyJobTests : IDisposable
+    public partial class CoilEnergyJobTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "CoilEnergy_" + Guid.NewGuid().ToString("N"));
 
@@ -32,10 +32,10 @@ namespace ValteNo.Calculations.Tests
                 Directory.Delete(folder, true);
         }
 
-        /// <summary>Runs the box of the given width with its system set up by <paramref name="setUp"/>, billed on the default electric and gas rates.</summary>
-        private AlternativeEnergyResults Run(double width, AS_SystemTypes type, Action<ProjectConfigurator, AS_AirSystem, ALT_Alternative> setUp, out ProjectConfigurator pc, out ALT_Alternative alternative, out AS_AirSystem made)
+        /// <summary>Runs the box of the given width with its system set up by <paramref name="setUp"/>, billed on the default electric and gas rates, in the run folder <paramref name="name"/> (the width when none is given).</summary>
+        private AlternativeEnergyResults Run(double width, AS_SystemTypes type, Action<ProjectConfigurator, AS_AirSystem, ALT_Alternative> setUp, out ProjectConfigurator pc, out ALT_Alternative alternative, out AS_AirSystem made, string name = null)
         {
-            var run = Path.Combine(folder, width.ToString());
+            var run = Path.Combine(folder, name ?? width.ToString());
             Directory.CreateDirectory(Path.Combine(run, "project"));
             pc = CalculationTests.NewProject(Path.Combine(run, "project"), out var system, out alternative, width);
             made = pc.CreateDefaultAirSystem(type);
