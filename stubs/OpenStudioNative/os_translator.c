@@ -52,6 +52,11 @@ static const char *const field_names[][2] = {
   {"SpaceFloorAreaperPerson", "Floor Area per Person"},
   {"FlowperExteriorWallArea", "Flow per Exterior Surface Area"},
   {"FanEfficiency", "Fan Total Efficiency"},
+  {"RatedTotalCoolingCapacity", "Gross Rated Total Cooling Capacity"},
+  {"RatedSensibleHeatRatio", "Gross Rated Sensible Heat Ratio"},
+  {"RatedCOP", "Gross Rated Cooling COP"},
+  {"RatedCOP", "Gross Rated Heating COP"},
+  {"RatedTotalHeatingCapacity", "Gross Rated Heating Capacity"},
   {0, 0}};
 
 /* The words at which a class name splits into the colon-separated EnergyPlus type. */
