@@ -566,8 +566,10 @@ static double value(const char *var, const char *name, int role, const obj *key,
     }
     /* Fan:* pressure rise (Pa) and total efficiency: fields 3 and 2 of each fan type. */
     if (strcasestr(var, "Fan Electricity Rate") && key) return l.m / 1.204 * num(key, 3, 0) / num(key, 2, 0.7);
+    /* A DX coil's electricity is its cooling over its Gross Rated Cooling COP (Coil:Cooling:DX:SingleSpeed field 4);
+     * 3 where the coil holds none, as a variable-speed coil, whose COPs are on its speeds. */
     if (strcasestr(var, "Cooling Coil") && (strcasestr(var, "Cooling Rate") || strcasestr(var, "Electricity Rate")))
-        return strcasestr(var, "Electricity") ? l.cooling / 3 : l.cooling;
+        return strcasestr(var, "Electricity") ? l.cooling / (key && is(key, "Coil:Cooling:DX:SingleSpeed") && num(key, 4, 0) > 0 ? num(key, 4, 0) : 3) : l.cooling;
     if (strcasestr(var, "Heating Coil") && strcasestr(var, "Heating Rate")) return l.heating;
     /* A fuel-fired coil burns its heating over its burner efficiency (Coil:Heating:Fuel field 3, Coil:Heating:Gas
      * field 2; 0.8 where the coil holds none, as a multistage coil, whose efficiencies are on its stages). */
@@ -575,10 +577,10 @@ static double value(const char *var, const char *name, int role, const obj *key,
         double efficiency = num(key, is(key, "Coil:Heating:Fuel") ? 3 : 2, 0);
         return l.heating / (efficiency > 0 && efficiency <= 1 ? efficiency : 0.8);
     }
-    /* An electric coil's heating is its electricity; a DX heating coil's is its heating over a COP of 3, as a
-     * cooling coil's. */
+    /* An electric coil's heating is its electricity; a DX heating coil's is its heating over its Gross Rated Heating
+     * COP (Coil:Heating:DX:SingleSpeed field 3; 3 where it holds none), as a cooling coil's. */
     if (strcasestr(var, "Heating Coil Electricity Rate") && key)
-        return is(key, "Coil:Heating:Electric") ? l.heating : !strncasecmp(key->cls, "Coil:Heating:DX", 15) ? l.heating / 3 : 0;
+        return is(key, "Coil:Heating:Electric") ? l.heating : !strncasecmp(key->cls, "Coil:Heating:DX", 15) ? l.heating / (is(key, "Coil:Heating:DX:SingleSpeed") && num(key, 3, 0) > 0 ? num(key, 3, 0) : 3) : 0;
     if (strcasestr(var, "Baseboard Total Heating Rate")) return l.zone_heating;
     if (strcasestr(var, "District Cooling Water Rate")) return l.cooling;
     if (strcasestr(var, "District Heating Water Rate")) return l.heating;
