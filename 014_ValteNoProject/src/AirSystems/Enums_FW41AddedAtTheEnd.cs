@@ -867,8 +867,7 @@ namespace ValteNo.Project.AirSystems {
     public enum AS_VentilationReclaimTypes {
         VentRecUnused = 0,
         VentRecSensibleOnly = 1,
-        VentRecSensibleLatent = 2,
-        ExhaustAir = 4,
+        VentRecSensibleLatent = 2
     }
     [ComVisible( true ), Guid( "b8847f52-322c-4e06-b3de-e7477d4f4d83" )]
     public enum AS_WSHPSourceType {

@@ -426,9 +426,9 @@ namespace ValteNo.Configuration.AirSystems
         {
             Debug.Assert( pFlag01 );
 
-            // The shared helper fills every reclaim field. This system type passes only the
-            // exhaust-air reclaim kind.
-            AS_Defaulter.PopulateVentRec_Common( VentRec, AS_VentilationReclaimTypes.ExhaustAir );
+            // The shared helper fills every reclaim field. This system type passes the unused
+            // reclaim kind, as the other system defaults do.
+            AS_Defaulter.PopulateVentRec_Common( VentRec, AS_VentilationReclaimTypes.VentRecUnused );
         }
 
         /// <summary>
