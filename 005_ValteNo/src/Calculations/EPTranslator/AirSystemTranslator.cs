@@ -613,8 +613,8 @@ namespace ValteNo.Calculations.EPTranslator
 				this.dataRepository.AddSupplyFanName(this.airSystem.ID, this.osSupplyFan.name().get());
 			}
 
-			// Dehumidification reheat names are not recorded for VAV systems.
-			if (this.airSystem.Dehumidifier.Used && airSystem.SystemType != AS_SystemTypes.ST_VAV)
+			// Dehumidification reheat names are not recorded for VAV systems; single-zone CAV translators record their own.
+			if (this.airSystem.Dehumidifier.Used && airSystem.SystemType != AS_SystemTypes.ST_VAV && airSystem.SystemType != AS_SystemTypes.ST_CAV_SINGLE_ZONE)
 			{
 				dataRepository.AddDehumidReheatCoilName(this.airSystem.ID, this.osDehumidificationReheatCoil.name().get());
 				dataRepository.AddDehumidReheatCoilInletNode(this.airSystem.ID, this.dehumidReheatCoilInletNode.name().get());
