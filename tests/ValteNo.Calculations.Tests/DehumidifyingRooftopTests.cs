@@ -1,0 +1,43 @@
+using ValteNo.Project.AirSystems;
+using Xunit;
+using Outflags = ValteNo.Project.CalculationResults.OutflagRepository.Outflags;
+
+namespace ValteNo.Calculations.Tests
+{
+    /// <summary>
+    /// Whole-year runs (HAPCalculationController.Run(true, true)) of a rooftop with dehumidification and of a CAV
+    /// terminal reheat system on the program's defaults.
+    /// </summary>
+    public partial class CoilEnergyJobTests
+    {
+        /// <summary>
+        /// Job: a packaged rooftop with dehumidification on, its reheat coil electric in the unitary system's
+        /// supplemental slot, runs the whole year and stores the reheat coil's load and electricity.
+        /// </summary>
+        [Fact]
+        public void DehumidifyingRooftop_StoresItsReheatCoilEnergy()
+        {
+            var rooftop = Run(AS_SystemTypes.ST_CAV_SINGLE_ZONE, "dehumidifying rooftop", made =>
+            {
+                made.EquipClass = AS_EquipmentTypes.ET_PKG_RTU;
+                made.Dehumidifier.Used = true;
+                made.Dehumidifier.Source = AS_HeatCoolSourceTypes.ST_ELEC_RESIST;
+            }, out var pc, out var alternative);
+
+            Assert.True(Annual(pc, alternative, rooftop, Outflags.DehumidificationReheatCoilLoadDirect) > 0);
+            Assert.True(Annual(pc, alternative, rooftop, Outflags.DehumidificationReheatCoilEnergyElectric) > 0);
+        }
+
+        /// <summary>
+        /// Job: a CAV terminal reheat system as the program's defaults make it (ventilation reclaim unused) runs the
+        /// whole year to stored results.
+        /// </summary>
+        [Fact]
+        public void DefaultCAVTerminalReheat_RunsTheWholeYear()
+        {
+            Run(40, AS_SystemTypes.ST_CAV_TERMINAL_REHEAT, (_, _, _) => { }, out var pc, out var alternative, out var system, "cav terminal reheat");
+
+            Assert.True(Annual(pc, alternative, system, Outflags.SupplyFanElectric) > 0);
+        }
+    }
+}
