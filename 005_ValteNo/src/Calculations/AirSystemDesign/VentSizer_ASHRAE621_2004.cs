@@ -247,7 +247,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 AS_SupplyTerminalTypes nTerminalType = zoneDefinition.SupplyTerminal.TermType;
                 float fSumSpcPriMinCFM = 0.0f;
                 // The zone's summed minimum airflow is passed as the minimum primary flow that the
-                // heating discharge calculation of the hot-water VAV terminal scales by.
+                // heating discharge calculation of the parallel fan-powered terminal scales by.
                 foreach (int nSpaceID in Parameters.SpaceModel.SpaceIDsInZone(nZoneID))
                     fSumSpcPriMinCFM = fSumSpcPriMinCFM + Parameters.DesignResults.Summary.Zone[nZoneID].Space[nSpaceID].MinAirflow;
 
@@ -300,7 +300,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                         // When the terminal's primary airflow cannot carry the space's outdoor
                         // air, the primary airflow is raised to the requirement. In heating,
-                        // discharge is raised by the same increment for hot-water VAV boxes, or
+                        // discharge is raised by the same increment for parallel fan-powered boxes, or
                         // recomputed from the new minimum for VAV without reheat.
                         if (fSpcEz[nZoneID][nSpaceID] > spcCFMPri)
                         {
@@ -308,7 +308,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                             spcCFMPri = fSpcEz[nZoneID][nSpaceID];
                             if (zoneSizingBasis == ZoneSizingBasis.SizeOnHeating)
                             {
-                                if (nTerminalType == AS_SupplyTerminalTypes.VAVBox_HWtHtgCoil)
+                                if (nTerminalType == AS_SupplyTerminalTypes.STT_PARALLEL_FPMBX_WITH_RH)
                                     fSpcDischCFM[nZoneID][nSpaceID] = fSpcDischCFM[nZoneID][nSpaceID] + (fSpcEz[nZoneID][nSpaceID] - spcCFMPriOld);
                                 else if (nTerminalType == AS_SupplyTerminalTypes.STT_VAV_BOX)
                                     fSpcDischCFM[nZoneID][nSpaceID] = ZoneDischargeCFM(zoneSizingBasis, nTerminalType, Parameters.AirSystem.CoolSys.SupAirVal, Parameters.AirSystem.HeatSys.SupAirVal, zoneDefinition.SupplyTerminal.TermSupTemp, zoneDefinition.Thermostat.OccHeatSetpt, zoneDefinition.Thermostat.UnoccHeatSetpt,
@@ -545,8 +545,8 @@ namespace ValteNo.Calculations.AirSystemDesign
         }
 
         /// <summary>
-        /// A default specification gives 0.5 for the default distribution and 0.8 for floor supply
-        /// at 4 ft or more, whatever the condition. Other distributions are looked up by sizing
+        /// A default specification gives 0.5 for makeup supply near the exhaust/return and 0.8 for
+        /// makeup supply opposite it, whatever the condition. Other distributions are looked up by sizing
         /// basis, and user-specified distributions use a fixed table. Any unlisted value throws.
         /// </summary>
         private float AirDistributionEffectiveness(AS_ZoneDefinition zoneDefinition, ZoneSizingBasis zoneSizingBasis)
@@ -556,9 +556,9 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_ZoneAirDistributionEffectivenessSpec.ZADES_NOT_USED:
                     switch (zoneDefinition.SupplyTerminal.AirDistribution)
                     {
-                        case AS_ZoneAirDistribution.Default:
+                        case AS_ZoneAirDistribution.SUPPLY_NEAR_EXHAUST_RETURN:
                             return 0.5f;
-                        case AS_ZoneAirDistribution.Floor4FeetORMore:
+                        case AS_ZoneAirDistribution.SUPPLY_OPPOSITE_EXHAUST_RETURN:
                             return 0.8f;
                         default:
                             switch (zoneSizingBasis)
@@ -609,20 +609,20 @@ namespace ValteNo.Calculations.AirSystemDesign
             float fRetValue;
             switch (nAirDistribution)
             {
-                case AS_ZoneAirDistribution.CeilingCold:
+                case AS_ZoneAirDistribution.CEIL_SUPPLY_LOW_VELOCITY_CEIL_RETURN:
                 case AS_ZoneAirDistribution.CEIL_SUPPLY_CEIL_RETURN:
                 case AS_ZoneAirDistribution.CEIL_SUPPLY_FLOOR_RETURN:
-                case AS_ZoneAirDistribution.CeilingToOccupiedSpaceCeilingPlenumReturn:
+                case AS_ZoneAirDistribution.FLOOR_SUPPLY_FLOOR_RETURN:
                 case AS_ZoneAirDistribution.FLOOR_SUPPLY_CEIL_RETURN:
                     fRetValue = 1.0f;
                     break;
                 case AS_ZoneAirDistribution.FLOOR_SUPPLY_LOW_VELOCITY_CEIL_RETURN:
                     fRetValue = 1.2f;
                     break;
-                case AS_ZoneAirDistribution.Floor4FeetORMore:
+                case AS_ZoneAirDistribution.SUPPLY_OPPOSITE_EXHAUST_RETURN:
                     fRetValue = 0.8f;
                     break;
-                case AS_ZoneAirDistribution.Default:
+                case AS_ZoneAirDistribution.SUPPLY_NEAR_EXHAUST_RETURN:
                     fRetValue = 0.5f;
                     break;
                 default:
@@ -642,21 +642,21 @@ namespace ValteNo.Calculations.AirSystemDesign
             float zoneSuppTemp = 0f;
             switch (zoneDefinition.SupplyTerminal.TermType)
             {
-                case AS_SupplyTerminalTypes.SimplifiedPTAC:
-                case AS_SupplyTerminalTypes.FanPowerCartFlow_DeadBand:
-                case AS_SupplyTerminalTypes.VAVBoxreheat:
-                case AS_SupplyTerminalTypes.VAVBox_HWtHtgCoil:
-                case AS_SupplyTerminalTypes.FourPipeFanCoilSys:
-                case AS_SupplyTerminalTypes.FanPoweredCartFlow_HeatCrntl:
+                case AS_SupplyTerminalTypes.STT_DIFFUSER_WITH_RH:
+                case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM:
+                case AS_SupplyTerminalTypes.STT_SERIES_FPMBX_WITH_RH:
+                case AS_SupplyTerminalTypes.STT_PARALLEL_FPMBX_WITH_RH:
+                case AS_SupplyTerminalTypes.STT_FAN_COIL:
+                case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_DUAL_MAXIMUM:
                     zoneSuppTemp = zoneDefinition.SupplyTerminal.TermSupTemp - zoneDefinition.Thermostat.OccHeatSetpt; // no central heat option for this case
                     break;
                 case AS_SupplyTerminalTypes.STT_DIFFUSER:
-                case AS_SupplyTerminalTypes.SingleDuct_RVConstFlow:
+                case AS_SupplyTerminalTypes.STT_SUPPLY_TERM_VVT:
                 case AS_SupplyTerminalTypes.STT_VAV_BOX:
                 case AS_SupplyTerminalTypes.SPBoardcompPIU:
-                case AS_SupplyTerminalTypes.FanPowerCartFlow_ConstVolHl:
+                case AS_SupplyTerminalTypes.STT_VAV_MIXING_BOX:
                 case AS_SupplyTerminalTypes.MultizoneUnits:
-                case AS_SupplyTerminalTypes.ConstVolDualDuct:
+                case AS_SupplyTerminalTypes.STT_CAV_MIXING_BOX:
                 case AS_SupplyTerminalTypes.VAVBoxreheat_NoPrim:
                     if (Parameters.AirSystem.HeatSys.Used)
                         zoneSuppTemp = Parameters.AirSystem.HeatSys.SupAirVal - zoneDefinition.Thermostat.OccHeatSetpt; // otherwise equal to 0.0F
@@ -676,11 +676,11 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             switch (zoneDefinition.SupplyTerminal.AirDistribution)
             {
-                case AS_ZoneAirDistribution.CeilingCold:
+                case AS_ZoneAirDistribution.CEIL_SUPPLY_LOW_VELOCITY_CEIL_RETURN:
                 case AS_ZoneAirDistribution.CEIL_SUPPLY_CEIL_RETURN:
                     // Only induced-mixing ceiling supply can reach 1.0, and only when the supply
-                    // is less than 15 degrees above the occupied heating setpoint. Cold ceiling
-                    // supply is always 0.8.
+                    // is less than 15 degrees above the occupied heating setpoint. Low-velocity
+                    // ceiling supply is always 0.8.
                     if ((zoneSuppTemp < 15.0) && (zoneDefinition.SupplyTerminal.AirDistribution == AS_ZoneAirDistribution.CEIL_SUPPLY_CEIL_RETURN))
                         fRetValue = 1.0f;
                     else
@@ -693,7 +693,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_ZoneAirDistribution.FLOOR_SUPPLY_LOW_VELOCITY_CEIL_RETURN:
                     fRetValue = 0.7f;
                     break;
-                case AS_ZoneAirDistribution.CeilingToOccupiedSpaceCeilingPlenumReturn:
+                case AS_ZoneAirDistribution.FLOOR_SUPPLY_FLOOR_RETURN:
                     fRetValue = 1f;
                     break;
                 default:
@@ -703,7 +703,7 @@ namespace ValteNo.Calculations.AirSystemDesign
         }
 
         /// <summary>
-        /// Returns the discharge airflow of a space for the given terminal type. Only hot-water VAV
+        /// Returns the discharge airflow of a space for the given terminal type. Only parallel fan-powered
         /// boxes and VAV without reheat differ between cooling and heating.
         /// </summary>
         private float ZoneDischargeCFM(ZoneSizingBasis zoneSizingBasis, AS_SupplyTerminalTypes nTerminalType, float fTSupplyClg, float fTSupplyHtg, float fTTerminalHtg, float fOccHeatSetpt, float fUnoccHeatSetpt, float fMaxHeating, float fSpcMaxHeating, float fMaxAirflow, float fMinAirflow, float fMinPrimary)
@@ -724,22 +724,22 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_SupplyTerminalTypes.STT_DIFFUSER:
                     fRetValue = fMaxAirflow;
                     break;
-                case AS_SupplyTerminalTypes.SimplifiedPTAC:
+                case AS_SupplyTerminalTypes.STT_DIFFUSER_WITH_RH:
                     fRetValue = fMaxAirflow;
                     break;
-                case AS_SupplyTerminalTypes.SingleDuct_RVConstFlow:
+                case AS_SupplyTerminalTypes.STT_SUPPLY_TERM_VVT:
                     fRetValue = fMinAirflow;
                     break;
-                case AS_SupplyTerminalTypes.FanPowerCartFlow_DeadBand:
-                case AS_SupplyTerminalTypes.FanPoweredCartFlow_HeatCrntl:
+                case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM:
+                case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_DUAL_MAXIMUM:
                     fRetValue = fMinAirflow;
                     break;
 
-                case AS_SupplyTerminalTypes.VAVBoxreheat:
+                case AS_SupplyTerminalTypes.STT_SERIES_FPMBX_WITH_RH:
                     fRetValue = fMaxAirflow;
                     break;
 
-                case AS_SupplyTerminalTypes.VAVBox_HWtHtgCoil:
+                case AS_SupplyTerminalTypes.STT_PARALLEL_FPMBX_WITH_RH:
                     if (zoneSizingBasis == ZoneSizingBasis.SizeOnCooling)
                         fRetValue = fMinAirflow;
                     else
@@ -784,18 +784,18 @@ namespace ValteNo.Calculations.AirSystemDesign
                     }
                     break;
                 case AS_SupplyTerminalTypes.SPBoardcompPIU:
-                case AS_SupplyTerminalTypes.FourPipeFanCoilSys:
+                case AS_SupplyTerminalTypes.STT_FAN_COIL:
                     fRetValue = fMaxAirflow;
                     break;
 
                 case AS_SupplyTerminalTypes.ReheatBox:
                 case AS_SupplyTerminalTypes.MultizoneUnits:
-                case AS_SupplyTerminalTypes.ConstVolDualDuct:
+                case AS_SupplyTerminalTypes.STT_CAV_MIXING_BOX:
                 case AS_SupplyTerminalTypes.VAVBoxreheat_NoPrim:
                     fRetValue = fMaxAirflow;
                     break;
 
-                case AS_SupplyTerminalTypes.FanPowerCartFlow_ConstVolHl:
+                case AS_SupplyTerminalTypes.STT_VAV_MIXING_BOX:
                     fRetValue = fMinAirflow;
                     break;
 
@@ -818,36 +818,36 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_SupplyTerminalTypes.STT_DIFFUSER:
                     fRetValue = fMaxAirflow;
                     break;
-                case AS_SupplyTerminalTypes.SimplifiedPTAC:
+                case AS_SupplyTerminalTypes.STT_DIFFUSER_WITH_RH:
                     fRetValue = fMaxAirflow;
                     break;
-                case AS_SupplyTerminalTypes.SingleDuct_RVConstFlow:
+                case AS_SupplyTerminalTypes.STT_SUPPLY_TERM_VVT:
                     fRetValue = fMinAirflow;
                     break;
-                case AS_SupplyTerminalTypes.FanPowerCartFlow_DeadBand:
-                case AS_SupplyTerminalTypes.FanPoweredCartFlow_HeatCrntl:
+                case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM:
+                case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_DUAL_MAXIMUM:
                     fRetValue = fMinAirflow;
                     break;
-                case AS_SupplyTerminalTypes.VAVBoxreheat:
+                case AS_SupplyTerminalTypes.STT_SERIES_FPMBX_WITH_RH:
                     fRetValue = fMinAirflow;
                     break;
-                case AS_SupplyTerminalTypes.VAVBox_HWtHtgCoil:
+                case AS_SupplyTerminalTypes.STT_PARALLEL_FPMBX_WITH_RH:
                     fRetValue = fMinAirflow;
                     break;
                 case AS_SupplyTerminalTypes.STT_VAV_BOX:
                     fRetValue = fMinAirflow;
                     break;
                 case AS_SupplyTerminalTypes.SPBoardcompPIU:
-                case AS_SupplyTerminalTypes.FourPipeFanCoilSys:
+                case AS_SupplyTerminalTypes.STT_FAN_COIL:
                     fRetValue = fMaxAirflow;
                     break;
                 case AS_SupplyTerminalTypes.ReheatBox:
                 case AS_SupplyTerminalTypes.MultizoneUnits:
-                case AS_SupplyTerminalTypes.ConstVolDualDuct:
+                case AS_SupplyTerminalTypes.STT_CAV_MIXING_BOX:
                 case AS_SupplyTerminalTypes.VAVBoxreheat_NoPrim:
                     fRetValue = fMaxAirflow;
                     break;
-                case AS_SupplyTerminalTypes.FanPowerCartFlow_ConstVolHl:
+                case AS_SupplyTerminalTypes.STT_VAV_MIXING_BOX:
                     fRetValue = fMinAirflow;
                     break;
                 default:
@@ -857,8 +857,8 @@ namespace ValteNo.Calculations.AirSystemDesign
         }
 
         /// <summary>
-        /// Ekz is nonzero (0.5) only for reheat VAV boxes with a plenum return, and for hot-water
-        /// VAV boxes with a plenum return under heating. Every other case is 0, which makes Er
+        /// Ekz is nonzero (0.5) only for series fan-powered boxes with a plenum return, and for
+        /// parallel fan-powered boxes with a plenum return under heating. Every other case is 0, which makes Er
         /// equal to the primary fraction.
         /// </summary>
         private float FractionAvgRecircAir(AS_SupplyTerminalTypes nTerminalType, ZoneSizingBasis zoneSizingBasis, bool bPlenumReturn)
@@ -872,23 +872,23 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_SupplyTerminalTypes.STT_DIFFUSER:
                     fRetValue = 0.0f;
                     break;
-                case AS_SupplyTerminalTypes.SimplifiedPTAC:
+                case AS_SupplyTerminalTypes.STT_DIFFUSER_WITH_RH:
                     fRetValue = 0.0f;
                     break;
-                case AS_SupplyTerminalTypes.SingleDuct_RVConstFlow:
+                case AS_SupplyTerminalTypes.STT_SUPPLY_TERM_VVT:
                     fRetValue = 0.0f;
                     break;
-                case AS_SupplyTerminalTypes.FanPowerCartFlow_DeadBand:
-                case AS_SupplyTerminalTypes.FanPoweredCartFlow_HeatCrntl:
+                case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_SINGLE_MAXIMUM:
+                case AS_SupplyTerminalTypes.STT_VAV_BOX_WITH_RH_DUAL_MAXIMUM:
                     fRetValue = 0.0f;
                     break;
-                case AS_SupplyTerminalTypes.VAVBoxreheat:
+                case AS_SupplyTerminalTypes.STT_SERIES_FPMBX_WITH_RH:
                     if (bPlenumReturn)
                         fRetValue = 0.5f;
                     else
                         fRetValue = 0.0f;
                     break;
-                case AS_SupplyTerminalTypes.VAVBox_HWtHtgCoil:
+                case AS_SupplyTerminalTypes.STT_PARALLEL_FPMBX_WITH_RH:
                     if (bPlenumReturn)
                     {
                         switch (zoneSizingBasis)
@@ -910,16 +910,16 @@ namespace ValteNo.Calculations.AirSystemDesign
                     fRetValue = 0.0f;
                     break;
                 case AS_SupplyTerminalTypes.SPBoardcompPIU:
-                case AS_SupplyTerminalTypes.FourPipeFanCoilSys:
+                case AS_SupplyTerminalTypes.STT_FAN_COIL:
                     fRetValue = 0.0f;
                     break;
                 case AS_SupplyTerminalTypes.ReheatBox:
                 case AS_SupplyTerminalTypes.MultizoneUnits:
-                case AS_SupplyTerminalTypes.ConstVolDualDuct:
+                case AS_SupplyTerminalTypes.STT_CAV_MIXING_BOX:
                 case AS_SupplyTerminalTypes.VAVBoxreheat_NoPrim:
                     fRetValue = 0.0f;
                     break;
-                case AS_SupplyTerminalTypes.FanPowerCartFlow_ConstVolHl:
+                case AS_SupplyTerminalTypes.STT_VAV_MIXING_BOX:
                     fRetValue = 0.0f;
                     break;
                 default:
