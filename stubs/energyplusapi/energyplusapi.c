@@ -157,7 +157,7 @@ static double schedule(const char *name, const hour_t *h)
     if (!o) return NAN;
     double mid = h->hour - 0.5;
     int date = h->month * 100 + h->day;
-    if (is(o, "Schedule:Constant")) return num(o, 2, 0);
+    if (is(o, "Schedule:Constant")) return num(o, o->n - 1, 0); /* the value, after the type limits where any are set */
     if (is(o, "Schedule:Day:Interval")) {
         for (int i = 3; i + 1 < o->n; i += 2) if (hours_of(o->f[i]) >= mid) return num(o, i + 1, 0);
         return 0;
