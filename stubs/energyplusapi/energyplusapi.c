@@ -8,7 +8,8 @@
  * hours of the EPW weather file), and one hourly
  * series per key and variable of each Output:Variable. Each value is a plain steady-state estimate from the IDF and
  * the weather (outdoor conditions, thermostat schedules, U*A*dT of the surfaces, internal gains, infiltration,
- * ideal loads as the zone's net sensible gain, node temperatures, flows and coil rates from the air loop's flow
+ * ideal loads as the zone's net sensible gain, node temperatures, humidity ratios, flows and coil rates (a cooling
+ * coil's latent rate from the moisture it takes out) from the air loop's flow
  * (a unitary system's no-load flow in an hour without coil load) and its outdoor air, fan rates);
  * a variable nothing in the IDF gives a value for is 0. Built by EnergyPlusServer.csproj with gcc and SQLite. */
 #define _GNU_SOURCE
@@ -476,23 +477,50 @@ static void system_totals(const hour_t *h, loop_t *l)
 }
 
 /* ---- One value of one variable for one key in the hour. ---- */
-/* A node's place in the air loop, from the objects that name it: outdoor air, mixed air, room (zone air, return,
- * relief) or else supply air. */
-enum { SUPPLY, OUTDOOR, MIXED, ROOM };
+/* A node's place in the air loop, from the objects that name it: outdoor air, mixed air, room (zone air, return),
+ * relief (room air at the outdoor air's flow) or else supply air. */
+enum { SUPPLY, OUTDOOR, MIXED, ROOM, RELIEF };
 static int node_role(const char *node)
 {
     if (strcasestr(node, "Outdoor") || strcasestr(node, "Outside")) return OUTDOOR;
-    if (strcasestr(node, "Return") || strcasestr(node, "Zone Air") || strcasestr(node, "Relief")) return ROOM;
+    if (strcasestr(node, "Relief")) return RELIEF;
+    if (strcasestr(node, "Return") || strcasestr(node, "Zone Air")) return ROOM;
     for (int i = 0; i < nobjs; i++) {
         obj *o = &objs[i];
         for (int f = 1; f < o->n; f++) {
             if (strcasecmp(o->f[f], node)) continue;
             if (is(o, "OutdoorAir:NodeList") || (is(o, "OutdoorAir:Mixer") && f == 2)) return OUTDOOR;
-            if (is(o, "OutdoorAir:Mixer")) return f == 1 ? MIXED : ROOM;
+            if (is(o, "OutdoorAir:Mixer")) return f == 1 ? MIXED : f == 3 ? RELIEF : ROOM;
             if (is(o, "ZoneHVAC:EquipmentConnections") && f >= 4) return ROOM;
         }
     }
     return SUPPLY;
+}
+
+/* The air's moisture in the hour (humidity ratios, kg/kg): the supply air takes up the zones' latent gains (the room's
+ * is the supply's plus the gains over m*hfg) and mixes with the outdoor air; a cooling coil cools part of the mixed air
+ * to its apparatus temperature (the system's design cooling supply temperature, or the supply's where colder), at
+ * most saturated there, the rest bypassing it; its latent rate (W) is the moisture it takes out. */
+typedef struct { double supply, room, mixed, latent; } moisture_t;
+static double saturation_pressure(double t), humidity_ratio(double pw, double p);
+static moisture_t moisture(const hour_t *h, const loop_t *l)
+{
+    double hfg = 2501e3, gains = 0;
+    for (int i = 0; i < nobjs; i++)
+        if (is(&objs[i], "Zone")) gains += zone_balance(fld(&objs[i], 0), h).latent;
+    double pickup = l->m > 0 ? gains / (l->m * hfg) : 0, adp = fmin(num(first("Sizing:System"), 8, l->ts), l->ts);
+    double f = l->cooling > 0 && l->tmix > adp ? (l->tmix - l->ts) / (l->tmix - adp) : 0;
+    double wadp = humidity_ratio(saturation_pressure(adp), h->pressure);
+    moisture_t w;
+    /* the steady state of the outdoor air mixed with the return air: where it is no wetter than saturated air at the
+     * apparatus temperature the coil takes out nothing (without outdoor air it takes out all the gains) */
+    w.supply = l->oa > 0 ? h->wout + (1 - l->oa) / l->oa * pickup : f > 0 ? INFINITY : h->wout;
+    if (f > 0 && w.supply > wadp)
+        w.supply = ((1 - f) * (l->oa * h->wout + (1 - l->oa) * pickup) + f * wadp) / (1 - (1 - f) * (1 - l->oa));
+    w.room = w.supply + pickup;
+    w.mixed = l->oa * h->wout + (1 - l->oa) * w.room;
+    w.latent = f > 0 ? fmax(0, l->m * hfg * (w.mixed - w.supply)) : 0;
+    return w;
 }
 
 static double value(const char *var, const char *name, int role, const obj *key, const hour_t *h)
@@ -526,7 +554,7 @@ static double value(const char *var, const char *name, int role, const obj *key,
             if (!strncasecmp(var + 5, gain_types[i], strlen(gain_types[i])) && (strcasestr(var, "Convective") || strcasestr(var, "Latent")))
                 return z.gains[i][strcasestr(var, "Latent") ? 1 : 0];
         if (strcasestr(var, "Zone Air Temperature") || strcasestr(var, "Zone Mean Air Temperature")) return z.tz;
-        if (strcasestr(var, "Humidity Ratio")) return z.humidity;
+        if (strcasestr(var, "Humidity Ratio")) { loop_t l; system_totals(h, &l); return moisture(h, &l).room; }
         if (strcasestr(var, "Relative Humidity")) return 50;
         if (strcasestr(var, "Infiltration Sensible Heat Gain Energy")) return fmax(z.infiltration, 0) * 3600;
         if (strcasestr(var, "Infiltration Sensible Heat Loss Energy")) return fmax(-z.infiltration, 0) * 3600;
@@ -554,12 +582,16 @@ static double value(const char *var, const char *name, int role, const obj *key,
     /* Air-side components and nodes: one system over all zones. */
     loop_t l;
     system_totals(h, &l);
+    moisture_t w = moisture(h, &l);
+    l.cooling += w.latent; /* a cooling coil's total rate: sensible and latent */
+    if (strcasestr(var, "Cooling Coil Sensible Cooling Rate")) return l.cooling - w.latent;
+    if (strcasestr(var, "Cooling Coil Latent Cooling Rate")) return w.latent;
     if (!strncasecmp(var, "System Node", 11)) {
-        double t = role == OUTDOOR ? h->tout : role == MIXED ? l.tmix : role == ROOM ? l.tr : l.ts;
-        double m = role == OUTDOOR ? l.oa * l.m : l.m;
+        double t = role == OUTDOOR ? h->tout : role == MIXED ? l.tmix : role >= ROOM ? l.tr : l.ts;
+        double m = role == OUTDOOR || role == RELIEF ? l.oa * l.m : l.m;
         if (strcasestr(var, "Setpoint")) return strcasestr(var, "Humidity") ? h->wout : t;
         if (strcasestr(var, "Temperature")) return t;
-        if (strcasestr(var, "Humidity Ratio")) return h->wout;
+        if (strcasestr(var, "Humidity Ratio")) return role == OUTDOOR ? h->wout : role == MIXED ? w.mixed : role >= ROOM ? w.room : w.supply;
         if (strcasestr(var, "Volume Flow Rate")) return m / 1.204;
         if (strcasestr(var, "Mass Flow Rate")) return m;
         return 0;
