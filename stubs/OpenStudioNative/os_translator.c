@@ -5,8 +5,9 @@
    order set where it does not; each loop's supply side becomes a Branch listing its components and nodes. Where
    EnergyPlus keeps a thing elsewhere than the model does, it is written as EnergyPlus reads it: a construction's
    layers, a surface's zone, a schedule year's date ranges, a space load's definition in the load, a zone's
-   thermostat, equipment and nodes in ZoneControl:Thermostat, ZoneHVAC:EquipmentList and EquipmentConnections, an
-   outdoor air system's nodes in OutdoorAir:Mixer and OutdoorAir:NodeList. */
+   thermostat, equipment and nodes in ZoneControl:Thermostat, ZoneHVAC:EquipmentList and EquipmentConnections, the
+   zones a return plenum collects in AirLoopHVAC:ReturnPlenum, an outdoor air system's nodes in OutdoorAir:Mixer and
+   OutdoorAir:NodeList. */
 #define _GNU_SOURCE
 #include <stdio.h>
 #include <stdlib.h>
@@ -405,7 +406,7 @@ static void schedule_year(os_obj *year, os_obj *record)
 }
 
 /* Moves into the record what EnergyPlus keeps in it and the model keeps elsewhere, and adds the objects EnergyPlus
-   reads a zone's thermostat, equipment and nodes and an outdoor air system's nodes from. */
+   reads a zone's thermostat, equipment, nodes and return plenum and an outdoor air system's nodes from. */
 static void energyplus_layout(os_obj *o, os_obj *record, os_obj *workspace)
 {
   if (os_isa(o, "Construction")) {
@@ -482,6 +483,21 @@ static void energyplus_layout(os_obj *o, os_obj *record, os_obj *workspace)
                                          name_of(nodes[1])));
       free(list);
     }
+    /* the zones whose return plenum this zone is: an AirLoopHVAC:ReturnPlenum, their return nodes its inlets */
+    os_obj *plenum = NULL;
+    for (int i = 0; o->owner && i < o->owner->items.n; i++) {
+      os_obj *z = o->owner->items.v[i].o;
+      if (!os_isa(z, "ThermalZone") || get_obj(z, "ReturnPlenum") != o)
+        continue;
+      if (!plenum) {
+        char *name = cat(zone, " Return Plenum");
+        plenum = FIELDS("AirLoopHVAC:ReturnPlenum", name, zone, name_of(nodes[0]), name_of(nodes[1]), "");
+        free(name);
+      }
+      push(plenum, name_of(os_hvac_zone_node(z, 1)));
+    }
+    if (plenum)
+      os_workspace_add(workspace, plenum);
   } else if (os_isa(o, "AirLoopHVACOutdoorAirSystem")) {
     os_obj *stream_end = os_hvac_oa_node(o, 0);
     const char *outdoor_air = name_of(stream_end);

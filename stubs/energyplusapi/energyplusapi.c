@@ -7,9 +7,9 @@
  * (24 hours each, in IDF order) unless SimulationControl runs no sizing periods, or else one per RunPeriod (its
  * hours of the EPW weather file), and one hourly
  * series per key and variable of each Output:Variable. Each value is a plain steady-state estimate from the IDF and
- * the weather (outdoor conditions, thermostat schedules, U*A*dT of the surfaces, internal gains, infiltration,
- * ideal loads as the zone's net sensible gain, node temperatures, humidity ratios, flows and coil rates (a cooling
- * coil's latent rate from the moisture it takes out) from the air loop's flow
+ * the weather (outdoor conditions, thermostat schedules, U*A*dT of the surfaces, internal gains, infiltration, the
+ * return air a return plenum takes in, ideal loads as the zone's net sensible gain, node temperatures, humidity
+ * ratios, flows and coil rates (a cooling coil's latent rate from the moisture it takes out) from the air loop's flow
  * (a unitary system's no-load flow in an hour without coil load) and its outdoor air, fan rates);
  * a variable nothing in the IDF gives a value for is 0. Built by EnergyPlusServer.csproj with gcc and SQLite. */
 #define _GNU_SOURCE
@@ -336,15 +336,18 @@ static void internal_gain(const obj *o, const hour_t *h, double *sensible, doubl
     *sensible = w * (1 - lat - lost);
 }
 
-/* The zone's steady state in the hour: the free-floating temperature (outdoor plus gains over conductance) held
- * within the thermostat's setpoints, and the gains at that temperature. */
+/* The zone's steady state in the hour: the free-floating temperature (outdoor plus gains over conductance, a return
+ * plenum's conductance taking in its zones' return air) held within the thermostat's setpoints, and the gains at that
+ * temperature. */
+static void supply(const zone_state *z, const char *zone, const hour_t *h, double *t, double *m);
+static double loop_flow(void);
 static zone_state zone_balance(const char *zone, const hour_t *h)
 {
     obj *zo = find("Zone", zone);
     cache_t *c = zo ? &cache[zo - objs] : NULL;
     if (c && c->stamp == stamp) return c->zone;
     zone_state z = { 0 };
-    double ua = 0, mcp = 0, gains = 0, s, l, e, p, solar;
+    double ua = 0, mcp = 0, gains = 0, s, l, e, p, solar, ret = 0, ret_heat = 0;
     for (int i = 0; i < nobjs; i++) {
         obj *o = &objs[i];
         if ((is(o, "BuildingSurface:Detailed") || is(o, "FenestrationSurface:Detailed")) && !strcasecmp(zone_of_surface(o), zone)) {
@@ -366,9 +369,24 @@ static zone_state zone_balance(const char *zone, const hour_t *h)
             z.lights += is(o, "Lights") ? e : 0; z.people += p;
             int type = is(o, "People") ? 0 : is(o, "Lights") ? 1 : is(o, "ElectricEquipment") ? 2 : 3;
             z.gains[type][0] += s; z.gains[type][1] += l;
+        } else if (is(o, "AirLoopHVAC:ReturnPlenum") && !strcasecmp(fld(o, 1), zone)) {
+            /* A return plenum takes the return air of the zones whose return nodes are its inlets (fields 5 on): their
+             * share by floor area of the loop's flow where the IDF gives one, else their own supply flows. */
+            double flow = loop_flow() * 1.204, served = 0;
+            for (int k = 0; k < nobjs; k++)
+                if (is(&objs[k], "ZoneHVAC:EquipmentConnections")) served += zone_floor_area(fld(&objs[k], 0));
+            for (int f = 5; f < o->n; f++)
+                for (int k = 0; k < nobjs; k++)
+                    if (is(&objs[k], "ZoneHVAC:EquipmentConnections") && *o->f[f] && !strcasecmp(fld(&objs[k], 5), o->f[f])) {
+                        zone_state r = zone_balance(fld(&objs[k], 0), h);
+                        double t, m;
+                        supply(&r, fld(&objs[k], 0), h, &t, &m);
+                        if (flow > 0 && served > 0) m = flow * zone_floor_area(fld(&objs[k], 0)) / served;
+                        ret += m * CP; ret_heat += m * CP * (r.tz - h->tout);
+                    }
         }
     }
-    z.tz = ua + mcp > 0 ? h->tout + gains / (ua + mcp) : h->tout;
+    z.tz = ua + mcp + ret > 0 ? h->tout + (gains + ret_heat) / (ua + mcp + ret) : h->tout;
     obj *control = NULL;
     for (int i = 0; i < nobjs && !control; i++)
         if (is(&objs[i], "ZoneControl:Thermostat") && !strcasecmp(fld(&objs[i], 1), zone)) control = &objs[i];
