@@ -319,7 +319,7 @@ void *CSharp_OpenStudio_AirLoopHVAC_demandMixer(void *l) { return ((os_obj *)l)-
 void *CSharp_OpenStudio_AirLoopHVAC_zoneMixer(void *l) { return ((os_obj *)l)->link[1]; }
 
 /* Serves the zone from the loop, through the terminal when one is given: the terminal stands on the zone's
-   branch between an inlet and an outlet node of its own. */
+   branch between an inlet and an outlet node of its own, and is one of the zone's equipment. */
 static unsigned add_branch_for_zone(os_obj *loop, os_obj *zone, os_obj *terminal)
 {
   if (terminal) {
@@ -333,6 +333,7 @@ static unsigned add_branch_for_zone(os_obj *loop, os_obj *zone, os_obj *terminal
       os_list_push(branch, os_vo(chain[i]));
     }
     os_add_item(loop, "Terminal", os_vo(terminal));
+    os_add_item(zone, "Equipment", os_vo(terminal));
   }
   os_set(zone, "AirLoopHVAC", os_vo(loop));
   return os_add_item(loop, "Zone", os_vo(zone));

@@ -9,7 +9,8 @@
  * series per key and variable of each Output:Variable. Each value is a plain steady-state estimate from the IDF and
  * the weather (outdoor conditions, thermostat schedules, U*A*dT of the surfaces, internal gains, infiltration,
  * ideal loads as the zone's net sensible gain, node temperatures, flows and coil rates from the air loop's flow
- * (a unitary system's no-load flow in an hour without coil load) and its outdoor air, fan rates);
+ * (a unitary system's no-load flow in an hour without coil load, none in an hour its fans' availability schedules
+ * are off) and its outdoor air, a terminal's heating coil its zone's share of the heating, fan rates);
  * a variable nothing in the IDF gives a value for is 0. Built by EnergyPlusServer.csproj with gcc and SQLite. */
 #define _GNU_SOURCE
 #include <ctype.h>
@@ -439,6 +440,18 @@ static double loop_flow(void)
     return v > 0 ? v : num(first("AirLoopHVAC"), 3, 0);
 }
 
+/* Whether a fan runs in the hour: its availability schedule (field 1 of each fan type) above 0, or none given; and
+ * whether all the fans on the air loop (on its branches or in its unitary system) run. */
+static int fan_on(const obj *fan, const hour_t *h) { return fraction(fld(fan, 1), h) > 0; }
+static int loop_on(const hour_t *h)
+{
+    for (int i = 0; i < nobjs; i++)
+        for (int k = 0; !strncasecmp(objs[i].cls, "Fan:", 4) && k < nobjs; k++)
+            for (int f = 1; (is(&objs[k], "Branch") || is(&objs[k], "AirLoopHVAC:UnitarySystem")) && f < objs[k].n; f++)
+                if (!strcasecmp(objs[k].f[f], fld(&objs[i], 0)) && !fan_on(&objs[i], h)) return 0;
+    return 1;
+}
+
 /* One air system over all zones in the hour: the loop's flow (or else the zones' own supply flows), its outdoor air
  * fraction (the outdoor air controller's minimum flow) mixed with the return air, the supply temperature that meets
  * the zones' net gain at that flow, and the coils' rates from mixed to supply air (the zones' load and the outdoor
@@ -473,6 +486,23 @@ static void system_totals(const hour_t *h, loop_t *l)
             if (l->cooling == 0 && l->heating == 0 && num(u, f + 5, 0) > 0) l->m = num(u, f + 5, 0) * 1.204;
             break;
         }
+    /* In an hour its fans are off the system supplies no air. */
+    if (!loop_on(h)) { l->m = 0; l->cooling = l->heating = 0; l->ts = l->tr; }
+}
+
+/* A heating coil's heating: a coil a terminal or zone unit holds heats its zone's share of the system's heating (of the
+ * zones' heating, or an even share when no zone needs heat), a central coil the whole system's. */
+static double coil_heating(const obj *coil, const loop_t *l, const hour_t *h)
+{
+    int zones = 0;
+    for (int i = 0; i < nobjs; i++) zones += is(&objs[i], "Zone");
+    for (int i = 0; i < nobjs; i++)
+        for (int f = 1; (!strncasecmp(objs[i].cls, "AirTerminal:", 12) || !strncasecmp(objs[i].cls, "ZoneHVAC:", 9)) && f < objs[i].n; f++)
+            if (!strcasecmp(objs[i].f[f], fld(coil, 0))) {
+                zone_state z = zone_balance(served_zone(&objs[i]), h);
+                return l->zone_heating > 0 ? l->heating * fmax(-z.net, 0) / l->zone_heating : l->heating / (zones ? zones : 1);
+            }
+    return l->heating;
 }
 
 /* ---- One value of one variable for one key in the hour. ---- */
@@ -564,6 +594,9 @@ static double value(const char *var, const char *name, int role, const obj *key,
         if (strcasestr(var, "Mass Flow Rate")) return m;
         return 0;
     }
+    /* A fan off by its availability schedule uses nothing; a heating coil's rates are of its own heating. */
+    if (strcasestr(var, "Fan Electricity Rate") && key && !fan_on(key, h)) return 0;
+    if (strcasestr(var, "Heating Coil") && key) l.heating = coil_heating(key, &l, h);
     /* Fan:* pressure rise (Pa) and total efficiency: fields 3 and 2 of each fan type. */
     if (strcasestr(var, "Fan Electricity Rate") && key) return l.m / 1.204 * num(key, 3, 0) / num(key, 2, 0.7);
     if (strcasestr(var, "Cooling Coil") && (strcasestr(var, "Cooling Rate") || strcasestr(var, "Electricity Rate")))

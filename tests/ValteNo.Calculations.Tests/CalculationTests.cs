@@ -89,6 +89,9 @@ namespace ValteNo.Calculations.Tests
             system.SpaceModelID = spaceModel.ID;
             var thermostat = pc.CreateDefaultSchedule();
             thermostat.ScheduleType = SCH_ScheduleTypes.ST_FAN_TSTAT;
+            foreach (var profile in thermostat.Profiles.Values) // occupied all day: the fans run every hour
+                for (int hour = 0; hour < 24; hour++)
+                    profile.HourlyValues[hour] = (int)SCH_OccupancyType.SOTV_OCCUPIED;
             pc.StoreSchedule(thermostat);
             system.ZoneComponents.TstatSchedule = thermostat.ID;
             var sc = new AirSystemConfigurator(pc, system);
