@@ -58,6 +58,7 @@ static const char *const field_names[][2] = {
   {"RatedCOP", "Gross Rated Cooling COP"},
   {"RatedCOP", "Gross Rated Heating COP"},
   {"RatedTotalHeatingCapacity", "Gross Rated Heating Capacity"},
+  {"AdjacentSurface", "Outside Boundary Condition Object"},
   {0, 0}};
 
 /* The words at which a class name splits into the colon-separated EnergyPlus type. */

@@ -241,18 +241,22 @@ static const char *zone_of_surface(const obj *o)
     return fld(o, 3);
 }
 
-/* Per object, kept for the run: a surface's net area, U-factor and SHGC; a zone's state in the current hour. */
+/* Per object, kept for the run: a surface's net area, U-factor, SHGC and the zone on its other side; a zone's state in
+ * the current hour and its air temperature in the hour before. */
 typedef struct {
     double tz, surfaces, windows, solar, infiltration, infiltration_flow, internal, latent, electric, lights, people;
     double net, humidity;
     double gains[4][2]; /* sensible and latent of People, Lights, ElectricEquipment, OtherEquipment */
 } zone_state;
 static const char *gain_types[4] = { "People", "Lights", "Electric Equipment", "Other Equipment" };
-typedef struct { int known, stamp; double area, u, shgc; zone_state zone; } cache_t;
+typedef struct { int known, stamp; double area, u, shgc, last; obj *other; zone_state zone; } cache_t;
 static cache_t *cache;
 static int stamp; /* the hour being written */
 
-/* A surface's heat gain to the zone air (W) at zone temperature tz, and the solar gain through it. */
+/* A surface's heat gain to the zone air (W) at zone temperature tz, and the solar gain through it. A surface whose
+ * outside is another zone's (its boundary "Surface" or "Zone", the object naming the surface or zone) passes its heat
+ * from that zone's air as the zone was the hour before (none before the zone's first hour), so no balance waits on
+ * another's. */
 static double surface_gain(const obj *o, const hour_t *h, double tz, double *solar)
 {
     cache_t *c = &cache[o - objs];
@@ -264,10 +268,15 @@ static double surface_gain(const obj *o, const hour_t *h, double tz, double *sol
             if (is(&objs[i], "FenestrationSurface:Detailed") && !strcasecmp(fld(&objs[i], 3), fld(o, 0)))
                 c->area -= area(&objs[i], 9) * num(&objs[i], 7, 1);
         c->u = u_factor(fld(o, 2), &c->shgc);
-        if (!window && strcasecmp(fld(o, 4), "Outdoors")) c->u = 0; /* ground, adiabatic, inner: no difference assumed */
+        obj *next = window ? NULL : find("BuildingSurface:Detailed", fld(o, 5));
+        const char *beyond = window ? "" : next ? fld(next, 3) : fld(o, 5);
+        c->other = strcasecmp(beyond, fld(o, 3)) ? find("Zone", beyond) : NULL; /* another zone, not its own */
+        if (!window && strcasecmp(fld(o, 4), "Outdoors") && !c->other) c->u = 0; /* ground, adiabatic: no difference assumed */
     }
     *solar = c->shgc * c->area * h->solar;
-    return c->u * c->area * (h->tout - tz);
+    cache_t *n = c->other ? &cache[c->other - objs] : NULL;
+    double last = !n ? h->tout : n->stamp == stamp ? n->last : n->stamp ? n->zone.tz : NAN;
+    return c->u * c->area * ((isnan(last) ? tz : last) - tz);
 }
 
 /* ---- Zones. ---- */
@@ -346,13 +355,15 @@ static zone_state zone_balance(const char *zone, const hour_t *h)
     obj *zo = find("Zone", zone);
     cache_t *c = zo ? &cache[zo - objs] : NULL;
     if (c && c->stamp == stamp) return c->zone;
+    if (c) c->last = c->stamp ? c->zone.tz : NAN;
     zone_state z = { 0 };
     double ua = 0, mcp = 0, gains = 0, s, l, e, p, solar, ret = 0, ret_heat = 0;
     for (int i = 0; i < nobjs; i++) {
         obj *o = &objs[i];
         if ((is(o, "BuildingSurface:Detailed") || is(o, "FenestrationSurface:Detailed")) && !strcasecmp(zone_of_surface(o), zone)) {
-            ua += -surface_gain(o, h, h->tout + 1, &solar);
-            gains += solar;
+            double q = surface_gain(o, h, h->tout, &solar); /* an adjacent zone's heat at the outdoor temperature */
+            ua += q - surface_gain(o, h, h->tout + 1, &solar);
+            gains += solar + q;
         } else if (is(o, "ZoneInfiltration:DesignFlowRate") && in_zone(o, zone)) {
             const char *method = fld(o, 3);
             double v = num(o, 4, 0);
@@ -778,8 +789,9 @@ static int write_sql(const char *folder, const char *weather)
     sqlite3_prepare_v2(db, "INSERT INTO ReportData (TimeIndex, ReportDataDictionaryIndex, Value) VALUES (?, ?, ?)", -1, &data, NULL);
     int environments = 0, t = 0, days = 0;
     hour_t h;
-    /* Writes one hour of the current environment. */
+    /* Writes one hour of the current environment; before the first, the zones' balances settle on each other's. */
 #define WRITE_HOUR() do { \
+        if (!t) for (stamp = -1; stamp > -24; stamp--) for (int z = 0; z < nobjs; z++) if (is(&objs[z], "Zone")) zone_balance(fld(&objs[z], 0), &h); \
         t++; stamp = t; \
         sqlite3_bind_int(time, 1, t); sqlite3_bind_int(time, 2, h.month); sqlite3_bind_int(time, 3, h.day); \
         sqlite3_bind_int(time, 4, h.hour); sqlite3_bind_int(time, 5, days); \
