@@ -253,6 +253,7 @@ static const char *gain_types[4] = { "People", "Lights", "Electric Equipment", "
 typedef struct { int known, stamp; double area, u, shgc, last; obj *other; zone_state zone; } cache_t;
 static cache_t *cache;
 static int stamp; /* the hour being written */
+static int loop_stamp; /* the hour system_totals last computed */
 
 /* A surface's heat gain to the zone air (W) at zone temperature tz, and the solar gain through it. A surface whose
  * outside is another zone's (its boundary "Surface" or "Zone", the object naming the surface or zone) passes its heat
@@ -489,6 +490,8 @@ static int loop_on(const hour_t *h)
 typedef struct { double m, oa, tr, tmix, ts, cooling, heating, zone_heating; } loop_t;
 static void system_totals(const hour_t *h, loop_t *l)
 {
+    static loop_t hour; /* once an hour: every variable of the hour reads the same totals */
+    if (loop_stamp == stamp) { *l = hour; return; }
     double tr = 0, tz = 0, net = 0, flow = loop_flow();
     int zones = 0;
     memset(l, 0, sizeof *l);
@@ -518,6 +521,7 @@ static void system_totals(const hour_t *h, loop_t *l)
         }
     /* In an hour its fans are off the system supplies no air. */
     if (!loop_on(h)) { l->m = 0; l->cooling = l->heating = 0; l->ts = l->tr; }
+    hour = *l; loop_stamp = stamp;
 }
 
 /* A heating coil's heating: a coil a terminal or zone unit holds heats its zone's share of the system's heating (of the
@@ -533,6 +537,13 @@ static double coil_heating(const obj *coil, const loop_t *l, const hour_t *h)
                 return l->zone_heating > 0 ? l->heating * fmax(-z.net, 0) / l->zone_heating : l->heating / (zones ? zones : 1);
             }
     return l->heating;
+}
+
+/* A single-speed DX coil's Gross Rated COP (the field of its class); 3 where it holds none, as a variable-speed coil,
+ * whose COPs are on its speeds. */
+static double rated_cop(const obj *coil, const char *cls, int field)
+{
+    return coil && is(coil, cls) && num(coil, field, 0) > 0 ? num(coil, field, 0) : 3;
 }
 
 /* ---- One value of one variable for one key in the hour. ---- */
@@ -660,10 +671,9 @@ static double value(const char *var, const char *name, int role, const obj *key,
     if (strcasestr(var, "Heating Coil") && key) l.heating = coil_heating(key, &l, h);
     /* Fan:* pressure rise (Pa) and total efficiency: fields 3 and 2 of each fan type. */
     if (strcasestr(var, "Fan Electricity Rate") && key) return l.m / 1.204 * num(key, 3, 0) / num(key, 2, 0.7);
-    /* A DX coil's electricity is its cooling over its Gross Rated Cooling COP (Coil:Cooling:DX:SingleSpeed field 4);
-     * 3 where the coil holds none, as a variable-speed coil, whose COPs are on its speeds. */
+    /* A DX coil's electricity is its cooling over its Gross Rated Cooling COP (Coil:Cooling:DX:SingleSpeed field 4). */
     if (strcasestr(var, "Cooling Coil") && (strcasestr(var, "Cooling Rate") || strcasestr(var, "Electricity Rate")))
-        return strcasestr(var, "Electricity") ? l.cooling / (key && is(key, "Coil:Cooling:DX:SingleSpeed") && num(key, 4, 0) > 0 ? num(key, 4, 0) : 3) : l.cooling;
+        return strcasestr(var, "Electricity") ? l.cooling / rated_cop(key, "Coil:Cooling:DX:SingleSpeed", 4) : l.cooling;
     if (strcasestr(var, "Heating Coil") && strcasestr(var, "Heating Rate")) return l.heating;
     /* A fuel-fired coil burns its heating over its burner efficiency (Coil:Heating:Fuel field 3, Coil:Heating:Gas
      * field 2; 0.8 where the coil holds none, as a multistage coil, whose efficiencies are on its stages). */
@@ -672,9 +682,9 @@ static double value(const char *var, const char *name, int role, const obj *key,
         return l.heating / (efficiency > 0 && efficiency <= 1 ? efficiency : 0.8);
     }
     /* An electric coil's heating is its electricity; a DX heating coil's is its heating over its Gross Rated Heating
-     * COP (Coil:Heating:DX:SingleSpeed field 3; 3 where it holds none), as a cooling coil's. */
+     * COP (Coil:Heating:DX:SingleSpeed field 3), as a cooling coil's. */
     if (strcasestr(var, "Heating Coil Electricity Rate") && key)
-        return is(key, "Coil:Heating:Electric") ? l.heating : !strncasecmp(key->cls, "Coil:Heating:DX", 15) ? l.heating / (is(key, "Coil:Heating:DX:SingleSpeed") && num(key, 3, 0) > 0 ? num(key, 3, 0) : 3) : 0;
+        return is(key, "Coil:Heating:Electric") ? l.heating : !strncasecmp(key->cls, "Coil:Heating:DX", 15) ? l.heating / rated_cop(key, "Coil:Heating:DX:SingleSpeed", 3) : 0;
     if (strcasestr(var, "Baseboard Total Heating Rate")) return l.zone_heating;
     if (strcasestr(var, "District Cooling Water Rate")) return l.cooling;
     if (strcasestr(var, "District Heating Water Rate")) return l.heating;
@@ -776,6 +786,7 @@ static int write_sql(const char *folder, const char *weather)
     /* The series: each Output:Variable's key, or for "*" every object it applies to (for system nodes every node
      * an object names), once each. */
     cache = calloc(nobjs + 1, sizeof(cache_t));
+    loop_stamp = 0;
     series *list = NULL;
     int count = 0;
 #define ADD_SERIES(K, O) do { \
