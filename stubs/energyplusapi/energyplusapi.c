@@ -547,9 +547,19 @@ static double rated_cop(const obj *coil, const char *cls, int field)
 }
 
 /* ---- One value of one variable for one key in the hour. ---- */
+/* Whether a branch component is, or holds, a coil of the kind ("Coil:Cooling", "Coil:Heating"). */
+static int holds(const char *type, const char *name, const char *kind)
+{
+    obj *o = find(type, name), *c;
+    for (int f = 0; o && f < o->n; f++)
+        if ((c = find(NULL, o->f[f])) && !strncasecmp(c->cls, kind, strlen(kind))) return 1;
+    return !strncasecmp(type, kind, strlen(kind));
+}
+
 /* A node's place in the air loop, from the objects that name it: outdoor air, mixed air, room (zone air, return),
- * relief (room air at the outdoor air's flow) or else supply air. */
-enum { SUPPLY, OUTDOOR, MIXED, ROOM, RELIEF };
+ * relief (room air at the outdoor air's flow), on the supply branch between the outdoor air system and the cooling
+ * coil the mixed air (heated where a heating coil lies before it), or else supply air. */
+enum { SUPPLY, OUTDOOR, MIXED, HEATED, ROOM, RELIEF };
 static int node_role(const char *node)
 {
     if (strcasestr(node, "Outdoor") || strcasestr(node, "Outside")) return OUTDOOR;
@@ -564,6 +574,13 @@ static int node_role(const char *node)
             if (is(o, "ZoneHVAC:EquipmentConnections") && f >= 4) return ROOM;
         }
     }
+    for (int i = 0; i < nobjs; i++)
+        for (int f = 2, mixed = 0, heated = 0; is(&objs[i], "Branch") && f + 3 < objs[i].n; f += 4) {
+            if (mixed && !strcasecmp(objs[i].f[f + 2], node)) return heated ? HEATED : MIXED;
+            if (holds(objs[i].f[f], objs[i].f[f + 1], "Coil:Cooling")) break;
+            mixed |= !strcasecmp(objs[i].f[f], "AirLoopHVAC:OutdoorAirSystem");
+            heated |= mixed && holds(objs[i].f[f], objs[i].f[f + 1], "Coil:Heating");
+        }
     return SUPPLY;
 }
 
@@ -657,11 +674,12 @@ static double value(const char *var, const char *name, int role, const obj *key,
     if (strcasestr(var, "Cooling Coil Sensible Cooling Rate")) return l.cooling - w.latent;
     if (strcasestr(var, "Cooling Coil Latent Cooling Rate")) return w.latent;
     if (!strncasecmp(var, "System Node", 11)) {
-        double t = role == OUTDOOR ? h->tout : role == MIXED ? l.tmix : role >= ROOM ? l.tr : l.ts;
+        double t = role == OUTDOOR ? h->tout : role == MIXED ? l.tmix : role == HEATED ? l.tmix + (l.m > 0 ? l.heating / (CP * l.m) : 0)
+            : role >= ROOM ? l.tr : l.ts;
         double m = role == OUTDOOR || role == RELIEF ? l.oa * l.m : l.m;
         if (strcasestr(var, "Setpoint")) return strcasestr(var, "Humidity") ? h->wout : t;
         if (strcasestr(var, "Temperature")) return t;
-        if (strcasestr(var, "Humidity Ratio")) return role == OUTDOOR ? h->wout : role == MIXED ? w.mixed : role >= ROOM ? w.room : w.supply;
+        if (strcasestr(var, "Humidity Ratio")) return role == OUTDOOR ? h->wout : role == MIXED || role == HEATED ? w.mixed : role >= ROOM ? w.room : w.supply;
         if (strcasestr(var, "Volume Flow Rate")) return m / 1.204;
         if (strcasestr(var, "Mass Flow Rate")) return m;
         return 0;
