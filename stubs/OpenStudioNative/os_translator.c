@@ -38,6 +38,9 @@ static const char *const type_names[][2] = {
   {"DistrictHeatingWater", "DistrictHeating:Water"},
   {"FoundationKivaSettings", "Foundation:Kiva:Settings"},
   {"FoundationKiva", "Foundation:Kiva"},
+  {"AirTerminalSingleDuctVAVHeatAndCoolNoReheat", "AirTerminal:SingleDuct:VAV:HeatAndCool:NoReheat"},
+  {"AirTerminalSingleDuctSeriesPIUReheat", "AirTerminal:SingleDuct:SeriesPIU:Reheat"},
+  {"AirTerminalSingleDuctParallelPIUReheat", "AirTerminal:SingleDuct:ParallelPIU:Reheat"},
   {0, 0}};
 
 /* Model fields whose EnergyPlus field has another name. */
@@ -59,6 +62,7 @@ static const char *const field_names[][2] = {
   {"RatedCOP", "Gross Rated Heating COP"},
   {"RatedTotalHeatingCapacity", "Gross Rated Heating Capacity"},
   {"AdjacentSurface", "Outside Boundary Condition Object"},
+  {"ZoneMinimumAirFlowMethod", "Zone Minimum Air Flow Input Method"},
   {0, 0}};
 
 /* The words at which a class name splits into the colon-separated EnergyPlus type. */
@@ -332,19 +336,21 @@ static os_obj *record_of(os_obj *o, const char *type, int model_layout)
 
 /* ---- nodes and branches (the topology: os_hvac.c) ---- */
 
+/* The node to the field named Air Inlet/Outlet Node Name, or else to the first whose name ends so (a VAV box's damper
+   outlet node comes before its air outlet node). */
 static void set_node(os_obj *record, const char *field_key, os_obj *node)
 {
-  int n = os_idd_nfields(record->idd);
+  int n = os_idd_nfields(record->idd), at = -1;
+  char *air = cat("air", field_key);
   for (int f = 0; f < n; f++) {
     char *k = key(os_idd_field_name(record->idd, f));
-    int found = ends_with(k, field_key);
+    if (!strcmp(k, air) || (at < 0 && ends_with(k, field_key)))
+      at = f;
     free(k);
-    if (found) {
-      if (node)
-        set_string(record, f, name_of(node));
-      return;
-    }
   }
+  free(air);
+  if (at >= 0 && node)
+    set_string(record, at, name_of(node));
 }
 
 /* A loop's supply side as a branch: each component's type, name, inlet node and outlet node. */
@@ -465,11 +471,16 @@ static void energyplus_layout(os_obj *o, os_obj *record, os_obj *workspace)
       free(name);
     }
     os_list *equipment = get_list(o, "Equipment");
-    os_obj *nodes[2] = {os_hvac_zone_node(o, 0), os_hvac_zone_node(o, 1)};
+    os_obj *nodes[2] = {os_hvac_zone_node(o, 0), os_hvac_zone_node(o, 1)}, *inlet = NULL;
     int count = 0;
     for (int i = 0; equipment && i < equipment->n; i++)
-      if (equipment->v[i].kind == OS_OBJ && is_model_object(equipment->v[i].o))
+      if (equipment->v[i].kind == OS_OBJ && is_model_object(equipment->v[i].o)) {
         count++;
+        /* the zone's air inlet node ends its air terminal's branch */
+        os_obj *e = equipment->v[i].o;
+        if (e->path && os_isa(e, "StraightComponent"))
+          inlet = e->path->v[e->path->n - 1].o;
+      }
     if (count > 0 || nodes[0] || nodes[1]) {
       char *list = cat(zone, " Equipment");
       os_obj *record_list = FIELDS("ZoneHVAC:EquipmentList", list, "SequentialLoad");
@@ -485,7 +496,7 @@ static void energyplus_layout(os_obj *o, os_obj *record, os_obj *workspace)
         free(type), free(order);
       }
       os_workspace_add(workspace, record_list);
-      os_workspace_add(workspace, FIELDS("ZoneHVAC:EquipmentConnections", zone, list, "", "", name_of(nodes[0]),
+      os_workspace_add(workspace, FIELDS("ZoneHVAC:EquipmentConnections", zone, list, name_of(inlet), "", name_of(nodes[0]),
                                          name_of(nodes[1])));
       free(list);
     }

@@ -460,6 +460,15 @@ static const char *served_zone(const obj *o)
     return z ? fld(z, 0) : "";
 }
 
+/* The zone whose air inlet node (ZoneHVAC:EquipmentConnections field 2, its air terminal's outlet) the node is; NULL for
+ * any other node. */
+static const char *inlet_zone(const char *node)
+{
+    for (int k = 0; k < nobjs; k++)
+        if (is(&objs[k], "ZoneHVAC:EquipmentConnections") && *node && !strcasecmp(fld(&objs[k], 2), node)) return fld(&objs[k], 0);
+    return NULL;
+}
+
 /* The air loop's supply flow (m3/s) as the IDF gives it: the largest maximum flow rate of the fans on its branches, or
  * else the AirLoopHVAC's design supply air flow rate; 0 when neither is a number. */
 static double loop_flow(void)
@@ -659,6 +668,8 @@ static double value(const char *var, const char *name, int role, const obj *key,
     if (!strncasecmp(var, "System Node", 11)) {
         double t = role == OUTDOOR ? h->tout : role == MIXED ? l.tmix : role >= ROOM ? l.tr : l.ts;
         double m = role == OUTDOOR || role == RELIEF ? l.oa * l.m : l.m;
+        const char *zone = l.m > 0 ? inlet_zone(name) : NULL; /* a zone's inlet: the zone's own supply */
+        if (zone) { zone_state z = zone_balance(zone, h); supply(&z, zone, h, &t, &m); role = SUPPLY; }
         if (strcasestr(var, "Setpoint")) return strcasestr(var, "Humidity") ? h->wout : t;
         if (strcasestr(var, "Temperature")) return t;
         if (strcasestr(var, "Humidity Ratio")) return role == OUTDOOR ? h->wout : role == MIXED ? w.mixed : role >= ROOM ? w.room : w.supply;

@@ -51,7 +51,8 @@ namespace ValteNo.Calculations.Tests
         /// Through its default reheat box, the VAV's space of 10 people and 1200 ft2 needs 5 cfm a person and 0.06 cfm/ft2
         /// (Vbz 122 cfm); the stored outdoor air is Vbz over the zone air distribution effectiveness of ASHRAE 62.1's table
         /// for cooling (full open) and heating (minimum flow): ceiling supply and return (the default) 1.0 for cool air,
-        /// 0.8 for air reheated 15 F or more above the room; make-up air supplied opposite the exhaust/return 0.8.
+        /// 0.8 for air reheated 15 F or more above the room; make-up air supplied opposite the exhaust/return 0.8. At the
+        /// cooling coil's peak the zone's supply air, read at its terminal's outlet, takes up the people's moisture.
         /// </summary>
         [Theory]
         [InlineData(AS_ZoneAirDistribution.CEIL_SUPPLY_CEIL_RETURN, 1.0, 0.8)]
@@ -82,6 +83,7 @@ namespace ValteNo.Calculations.Tests
             var outdoorAir = results.Summary.Central.OutdoorVentilation.AtDesignCondition;
             Assert.Equal((5 * 10 + 0.06 * 1200) / coolingEz, outdoorAir[VentDesignConditions.FullOpen].ReqdOAAirflow, 1);
             Assert.Equal((5 * 10 + 0.06 * 1200) / heatingEz, outdoorAir[VentDesignConditions.MinFlow].ReqdOAAirflow, 1);
+            Assert.True(results.Hourly[results.Summary.Central.CoolingCoil.PeakTime].Central.ZoneAggregate.LatentConditioning > 0);
         }
     }
 }
