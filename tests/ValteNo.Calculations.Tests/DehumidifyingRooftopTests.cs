@@ -1,3 +1,4 @@
+using System.Linq;
 using ValteNo.Project.AirSystems;
 using Xunit;
 using Outflags = ValteNo.Project.CalculationResults.OutflagRepository.Outflags;
@@ -30,14 +31,21 @@ namespace ValteNo.Calculations.Tests
 
         /// <summary>
         /// Job: a CAV terminal reheat system as the program's defaults make it (ventilation reclaim unused) runs the
-        /// whole year to stored results.
+        /// whole year to stored results; the design sizes each zone's reheat coil, larger in the 80 ft box with its
+        /// larger heating load.
         /// </summary>
         [Fact]
         public void DefaultCAVTerminalReheat_RunsTheWholeYear()
         {
-            Run(40, AS_SystemTypes.ST_CAV_TERMINAL_REHEAT, (_, _, _) => { }, out var pc, out var alternative, out var system, "cav terminal reheat");
+            var reheat = new float[2];
+            for (int i = 0; i < 2; i++)
+            {
+                Run(40 * (i + 1), AS_SystemTypes.ST_CAV_TERMINAL_REHEAT, (_, _, _) => { }, out var pc, out var alternative, out var system);
 
-            Assert.True(Annual(pc, alternative, system, Outflags.SupplyFanElectric) > 0);
+                Assert.True(Annual(pc, alternative, system, Outflags.SupplyFanElectric) > 0);
+                reheat[i] = pc.RetrieveAirSysDesignResults(alternative.GetAirSystemResults(system.ID).DesignResultsID).Summary.Zone.Values.Single().ReheatCapacity;
+            }
+            Assert.True(reheat[0] > 0 && reheat[1] > reheat[0], reheat[0] + " " + reheat[1]);
         }
     }
 }

@@ -735,7 +735,6 @@ namespace ValteNo.Project.AirSystems {
         SZ_FurnaceAndPackagedCooling,
         SeriesFanPwrd,
         SetbyEquipType,
-        SingleDuctConst,
         SingleDuctConstant,
         SingleDuctVAVReheat,
         SingleZoneCBVAV,

@@ -829,7 +829,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
                switch( Parameters.AirSystem.SystemType )
                {
-                  case AS_SystemTypes.SingleDuctConst:
+                  case AS_SystemTypes.ST_CAV_TERMINAL_REHEAT:
                   case AS_SystemTypes.SeriesFanPwrd:
                   case AS_SystemTypes.ParallelFanPwrd:
                   case AS_SystemTypes.FloorByFloor:
@@ -837,7 +837,8 @@ namespace ValteNo.Calculations.AirSystemDesign
                      cfm = Results.ZoneCFM[Z];
 
                      bool heatingActivated = Parameters.AirSystem.HeatSys.Used;
-                     DesignTime heatingPeakTime = Parameters.DesignResults.Summary.Central.HeatingCoil.PeakTime;
+                     // The heating coil's peak is found after the simulation; until then it is the heating design time.
+                     DesignTime heatingPeakTime = Parameters.DesignResults.Summary.Central.HeatingCoil.PeakTime ?? DesignTime.HeatingDesignTime;
 
                      // At the heating design time the central heating coil is assumed on. At other
                      // peak hours it counts only if its schedule runs that month.
@@ -871,7 +872,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                            // then the supply fan heat is added. The reheat coil must lift the air
                            // from that temperature.
                            float RAT    = zoneDef.Thermostat.OccHeatSetpt + (returnFanKW / (Results.SupplyCFM * RuntimeData.RhoCpK));
-                           float OAT    = Parameters.DesignWeather.Hourly[DesignTime.HeatingDesignTime].DB;
+                           float OAT    = Parameters.DesignWeather.WinterDB;
                            float MAT    = (RAT * (Results.SupplyCFM - Results.VentCFM) + OAT * Results.VentCFM) / Results.SupplyCFM;
 
                            temp = (fanKW / (RuntimeData.RhoCpK * Results.SupplyCFM) + MAT);
