@@ -9,7 +9,8 @@
  * series per key and variable of each Output:Variable. Each value is a plain steady-state estimate from the IDF and
  * the weather (outdoor conditions, thermostat schedules, U*A*dT of the surfaces, internal gains, infiltration, the
  * return air a return plenum takes in, ideal loads as the zone's net sensible gain, node temperatures, humidity
- * ratios, flows and coil rates (a cooling coil's latent rate from the moisture it takes out) from the air loop's flow
+ * ratios, flows and coil rates (a cooling coil's latent rate from the moisture it takes out; a unitary system's
+ * dehumidification reheat coil heats only in an hour the cooling coil takes moisture out) from the air loop's flow
  * (a unitary system's no-load flow in an hour without coil load, none in an hour its fans' availability schedules
  * are off) and its outdoor air, a terminal's heating coil its zone's share of the heating, fan rates);
  * a variable nothing in the IDF gives a value for is 0. Built by EnergyPlusServer.csproj with gcc and SQLite. */
@@ -524,8 +525,24 @@ static void system_totals(const hour_t *h, loop_t *l)
     hour = *l; loop_stamp = stamp;
 }
 
+/* The coil that reheats for dehumidification: a unitary system's supplemental heating coil where its dehumidification
+ * control is CoolReheat, the first heating coil it names after its Latent Load Control (the order of EnergyPlus's
+ * fields and of the model's setters alike); NULL where there is none. */
+static obj *reheat_coil(void)
+{
+    obj *u = first("AirLoopHVAC:UnitarySystem"), *coil;
+    int reheat = 0, latent = 0;
+    for (int f = 1; u && f < u->n; f++) {
+        reheat |= !strcasecmp(u->f[f], "CoolReheat");
+        if (latent && (coil = find(NULL, u->f[f])) && !strncasecmp(coil->cls, "Coil:Heating:", 13)) return reheat ? coil : NULL;
+        latent |= strcasestr(u->f[f], "LoadControl") != NULL;
+    }
+    return NULL;
+}
+
 /* A heating coil's heating: a coil a terminal or zone unit holds heats its zone's share of the system's heating (of the
- * zones' heating, or an even share when no zone needs heat), a central coil the whole system's. */
+ * zones' heating, or an even share when no zone needs heat), a central coil the whole system's (a dehumidification
+ * reheat coil only its reheat, see moisture()). */
 static double coil_heating(const obj *coil, const loop_t *l, const hour_t *h)
 {
     int zones = 0;
@@ -570,8 +587,10 @@ static int node_role(const char *node)
 /* The air's moisture in the hour (humidity ratios, kg/kg): the supply air takes up the zones' latent gains (the room's
  * is the supply's plus the gains over m*hfg) and mixes with the outdoor air; a cooling coil cools part of the mixed air
  * to its apparatus temperature (the system's design cooling supply temperature, or the supply's where colder), at
- * most saturated there, the rest bypassing it; its latent rate (W) is the moisture it takes out. */
-typedef struct { double supply, room, mixed, latent; } moisture_t;
+ * most saturated there, the rest bypassing it; its latent rate (W) is the moisture it takes out. With a dehumidification
+ * reheat coil, in an hour the coil takes moisture out it cools all the air to its apparatus temperature and the reheat
+ * coil heats it to the supply temperature: m*cp*(supply - apparatus temperature), which the cooling coil cools too. */
+typedef struct { double supply, room, mixed, latent, reheat; } moisture_t;
 static double saturation_pressure(double t), humidity_ratio(double pw, double p);
 static moisture_t moisture(const hour_t *h, const loop_t *l)
 {
@@ -581,10 +600,11 @@ static moisture_t moisture(const hour_t *h, const loop_t *l)
     double pickup = l->m > 0 ? gains / (l->m * hfg) : 0, adp = fmin(num(first("Sizing:System"), 8, l->ts), l->ts);
     double f = l->cooling > 0 && l->tmix > adp ? (l->tmix - l->ts) / (l->tmix - adp) : 0;
     double wadp = humidity_ratio(saturation_pressure(adp), h->pressure);
-    moisture_t w;
+    moisture_t w = { 0 };
     /* the steady state of the outdoor air mixed with the return air: where it is no wetter than saturated air at the
      * apparatus temperature the coil takes out nothing (without outdoor air it takes out all the gains) */
     w.supply = l->oa > 0 ? h->wout + (1 - l->oa) / l->oa * pickup : f > 0 ? INFINITY : h->wout;
+    if (f > 0 && w.supply > wadp && reheat_coil()) { w.reheat = l->m * CP * (l->ts - adp); f = 1; }
     if (f > 0 && w.supply > wadp)
         w.supply = ((1 - f) * (l->oa * h->wout + (1 - l->oa) * pickup) + f * wadp) / (1 - (1 - f) * (1 - l->oa));
     w.room = w.supply + pickup;
@@ -653,7 +673,7 @@ static double value(const char *var, const char *name, int role, const obj *key,
     loop_t l;
     system_totals(h, &l);
     moisture_t w = moisture(h, &l);
-    l.cooling += w.latent; /* a cooling coil's total rate: sensible and latent */
+    l.cooling += w.latent + w.reheat; /* a cooling coil's total rate: sensible (with what it cools to dehumidify) and latent */
     if (strcasestr(var, "Cooling Coil Sensible Cooling Rate")) return l.cooling - w.latent;
     if (strcasestr(var, "Cooling Coil Latent Cooling Rate")) return w.latent;
     if (!strncasecmp(var, "System Node", 11)) {
@@ -668,7 +688,7 @@ static double value(const char *var, const char *name, int role, const obj *key,
     }
     /* A fan off by its availability schedule uses nothing; a heating coil's rates are of its own heating. */
     if (strcasestr(var, "Fan Electricity Rate") && key && !fan_on(key, h)) return 0;
-    if (strcasestr(var, "Heating Coil") && key) l.heating = coil_heating(key, &l, h);
+    if (strcasestr(var, "Heating Coil") && key) l.heating = key == reheat_coil() ? w.reheat : coil_heating(key, &l, h);
     /* Fan:* pressure rise (Pa) and total efficiency: fields 3 and 2 of each fan type. */
     if (strcasestr(var, "Fan Electricity Rate") && key) return l.m / 1.204 * num(key, 3, 0) / num(key, 2, 0.7);
     /* A DX coil's electricity is its cooling over its Gross Rated Cooling COP (Coil:Cooling:DX:SingleSpeed field 4). */

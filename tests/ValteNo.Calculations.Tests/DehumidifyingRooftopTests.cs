@@ -1,3 +1,4 @@
+using System.Linq;
 using ValteNo.Project.AirSystems;
 using Xunit;
 using Outflags = ValteNo.Project.CalculationResults.OutflagRepository.Outflags;
@@ -12,7 +13,8 @@ namespace ValteNo.Calculations.Tests
     {
         /// <summary>
         /// Job: a packaged rooftop with dehumidification on, its reheat coil electric in the unitary system's
-        /// supplemental slot, runs the whole year and stores the reheat coil's load and electricity.
+        /// supplemental slot, runs the whole year and stores the reheat coil's load and electricity, only in hours its
+        /// cooling coil cools.
         /// </summary>
         [Fact]
         public void DehumidifyingRooftop_StoresItsReheatCoilEnergy()
@@ -26,6 +28,8 @@ namespace ValteNo.Calculations.Tests
 
             Assert.True(Annual(pc, alternative, rooftop, Outflags.DehumidificationReheatCoilLoadDirect) > 0);
             Assert.True(Annual(pc, alternative, rooftop, Outflags.DehumidificationReheatCoilEnergyElectric) > 0);
+            var hourly = pc.RetrieveAirSysEnergyResults(alternative.GetAirSystemResults(rooftop.ID).EnergyResultsID).HourlyResults.OutputCategory;
+            Assert.DoesNotContain(Enumerable.Range(1, 8760), i => hourly[Outflags.DehumidificationReheatCoilLoadDirect][i] > 0 && hourly[Outflags.CentralCoolingCoilLoadDX][i] == 0);
         }
 
         /// <summary>
