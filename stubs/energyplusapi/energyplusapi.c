@@ -461,12 +461,11 @@ static const char *served_zone(const obj *o)
     return z ? fld(z, 0) : "";
 }
 
-/* The zone whose air inlet node (ZoneHVAC:EquipmentConnections field 2, its air terminal's outlet) the node is; NULL for
- * any other node. */
+/* The zone whose air inlet node (ZoneHVAC:EquipmentConnections field 2, its air terminal's outlet) the node is. */
 static const char *inlet_zone(const char *node)
 {
     for (int k = 0; k < nobjs; k++)
-        if (is(&objs[k], "ZoneHVAC:EquipmentConnections") && *node && !strcasecmp(fld(&objs[k], 2), node)) return fld(&objs[k], 0);
+        if (is(&objs[k], "ZoneHVAC:EquipmentConnections") && !strcasecmp(fld(&objs[k], 2), node)) return fld(&objs[k], 0);
     return NULL;
 }
 
@@ -534,6 +533,7 @@ static void system_totals(const hour_t *h, loop_t *l)
     hour = *l; loop_stamp = stamp;
 }
 
+static obj *reheat; /* the run's reheat coil: reheat_coil() */
 /* The coil that reheats for dehumidification: a unitary system's supplemental heating coil where its dehumidification
  * control is CoolReheat, the first heating coil it names after its Latent Load Control (the order of EnergyPlus's
  * fields and of the model's setters alike); NULL where there is none. */
@@ -583,9 +583,10 @@ static int holds(const char *type, const char *name, const char *kind)
 }
 
 /* A node's place in the air loop, from the objects that name it: outdoor air, mixed air, room (zone air, return),
- * relief (room air at the outdoor air's flow), on the supply branch between the outdoor air system and the cooling
- * coil the mixed air (heated where a heating coil lies before it), or else supply air. */
-enum { SUPPLY, OUTDOOR, MIXED, HEATED, ROOM, RELIEF };
+ * relief (room air at the outdoor air's flow), a zone's air inlet (the zone's own supply), on the supply branch between
+ * the outdoor air system and the cooling coil the mixed air (heated where a heating coil lies before it), or else
+ * supply air. */
+enum { SUPPLY, OUTDOOR, MIXED, HEATED, INLET, ROOM, RELIEF };
 static int node_role(const char *node)
 {
     if (strcasestr(node, "Outdoor") || strcasestr(node, "Outside")) return OUTDOOR;
@@ -598,6 +599,7 @@ static int node_role(const char *node)
             if (is(o, "OutdoorAir:NodeList") || (is(o, "OutdoorAir:Mixer") && f == 2)) return OUTDOOR;
             if (is(o, "OutdoorAir:Mixer")) return f == 1 ? MIXED : f == 3 ? RELIEF : ROOM;
             if (is(o, "ZoneHVAC:EquipmentConnections") && f >= 4) return ROOM;
+            if (is(o, "ZoneHVAC:EquipmentConnections") && f == 2) return INLET;
         }
     }
     for (int i = 0; i < nobjs; i++)
@@ -630,7 +632,7 @@ static moisture_t moisture(const hour_t *h, const loop_t *l)
     /* the steady state of the outdoor air mixed with the return air: where it is no wetter than saturated air at the
      * apparatus temperature the coil takes out nothing (without outdoor air it takes out all the gains) */
     w.supply = l->oa > 0 ? h->wout + (1 - l->oa) / l->oa * pickup : f > 0 ? INFINITY : h->wout;
-    if (f > 0 && w.supply > wadp && reheat_coil()) { w.reheat = l->m * CP * (l->ts - adp); f = 1; }
+    if (f > 0 && w.supply > wadp && reheat) { w.reheat = l->m * CP * (l->ts - adp); f = 1; }
     if (f > 0 && w.supply > wadp)
         w.supply = ((1 - f) * (l->oa * h->wout + (1 - l->oa) * pickup) + f * wadp) / (1 - (1 - f) * (1 - l->oa));
     w.room = w.supply + pickup;
@@ -706,8 +708,7 @@ static double value(const char *var, const char *name, int role, const obj *key,
         double t = role == OUTDOOR ? h->tout : role == MIXED ? l.tmix : role == HEATED ? l.tmix + (l.m > 0 ? l.heating / (CP * l.m) : 0)
             : role >= ROOM ? l.tr : l.ts;
         double m = role == OUTDOOR || role == RELIEF ? l.oa * l.m : l.m;
-        const char *zone = l.m > 0 ? inlet_zone(name) : NULL; /* a zone's inlet: the zone's own supply */
-        if (zone) { zone_state z = zone_balance(zone, h); supply(&z, zone, h, &t, &m); role = SUPPLY; }
+        if (role == INLET && l.m > 0) { const char *zone = inlet_zone(name); zone_state z = zone_balance(zone, h); supply(&z, zone, h, &t, &m); }
         if (strcasestr(var, "Setpoint")) return strcasestr(var, "Humidity") ? h->wout : t;
         if (strcasestr(var, "Temperature")) return t;
         if (strcasestr(var, "Humidity Ratio")) return role == OUTDOOR ? h->wout : role == MIXED || role == HEATED ? w.mixed : role >= ROOM ? w.room : w.supply;
@@ -717,7 +718,7 @@ static double value(const char *var, const char *name, int role, const obj *key,
     }
     /* A fan off by its availability schedule uses nothing; a heating coil's rates are of its own heating. */
     if (strcasestr(var, "Fan Electricity Rate") && key && !fan_on(key, h)) return 0;
-    if (strcasestr(var, "Heating Coil") && key) l.heating = key == reheat_coil() ? w.reheat : coil_heating(key, &l, h);
+    if (strcasestr(var, "Heating Coil") && key) l.heating = key == reheat ? w.reheat : coil_heating(key, &l, h);
     /* Fan:* pressure rise (Pa) and total efficiency: fields 3 and 2 of each fan type. */
     if (strcasestr(var, "Fan Electricity Rate") && key) return l.m / 1.204 * num(key, 3, 0) / num(key, 2, 0.7);
     /* A DX coil's electricity is its cooling over its Gross Rated Cooling COP (Coil:Cooling:DX:SingleSpeed field 4). */
@@ -836,6 +837,7 @@ static int write_sql(const char *folder, const char *weather)
      * an object names), once each. */
     cache = calloc(nobjs + 1, sizeof(cache_t));
     loop_stamp = 0;
+    reheat = reheat_coil();
     series *list = NULL;
     int count = 0;
 #define ADD_SERIES(K, O) do { \
