@@ -854,15 +854,15 @@ namespace ValteNo.Calculations.AirSystemDesign
                      }
                      else
                      {
-                        // 3.412121 converts kW to Btu/h.
+                        // 3412.121 converts kW to Btu/h.
                         float fanKW = FanUtils.CalculateFanMotorKW( Parameters.ProjectConfigurator.RetrievePreferences( false ).EnergyStandardCode, Parameters.AirSystem, Parameters.AirSystem.SupplyFan.PerfUnits, 
-                                                                     Parameters.AirSystem.SupplyFan.Value, Parameters.AirSystem.SupplyFan.Efficiency, Results.SupplyCFM, Results.VentCFM, Results.TotalExhaustCFM )* 3.412121f;
+                                                                     Parameters.AirSystem.SupplyFan.Value, Parameters.AirSystem.SupplyFan.Efficiency, Results.SupplyCFM, Results.VentCFM, Results.TotalExhaustCFM )* 3412.121f;
                         float returnFanKW = 0;
 
                         if( Parameters.AirSystem.ReturnFan.Used )
                         {
                            returnFanKW = FanUtils.CalculateFanMotorKW( Parameters.ProjectConfigurator.RetrievePreferences( false ).EnergyStandardCode, Parameters.AirSystem, Parameters.AirSystem.ReturnFan.PerfUnits, 
-                                                                        Parameters.AirSystem.ReturnFan.Value, Parameters.AirSystem.ReturnFan.Efficiency, Results.SupplyCFM, 0, 0 )* 3.412121f;
+                                                                        Parameters.AirSystem.ReturnFan.Value, Parameters.AirSystem.ReturnFan.Efficiency, Results.SupplyCFM, 0, 0 )* 3412.121f;
                         }
 
                         if( Results.SupplyCFM > 0.001 )
@@ -929,7 +929,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                            if( Results.ZoneCFM[Z] > 0.001 )
                            {
                               float cooltemp = (Parameters.AirSystem.CoolSys.SupAirVal * Results.ZoneMinCFM[Z] + zoneDef.Thermostat.OccHeatSetpt * otaf) / Results.ZoneCFM[Z];
-                              float fankw = FanUtils.CalculateFanMotorKW( Parameters.ProjectConfigurator.RetrievePreferences( false ).EnergyStandardCode, Parameters.AirSystem, zoneDef.SupplyTerminal.TermFanSpec, zoneDef.SupplyTerminal.TermFanVal, zoneDef.SupplyTerminal.TermFanEff, Results.ZoneCFM[Z], 0.0f, 0.0f ) * 3.412121f;
+                              float fankw = FanUtils.CalculateFanMotorKW( Parameters.ProjectConfigurator.RetrievePreferences( false ).EnergyStandardCode, Parameters.AirSystem, zoneDef.SupplyTerminal.TermFanSpec, zoneDef.SupplyTerminal.TermFanVal, zoneDef.SupplyTerminal.TermFanEff, Results.ZoneCFM[Z], 0.0f, 0.0f ) * 3412.121f;
                               temp = cooltemp + (fankw / (RuntimeData.RhoCpK * Results.ZoneCFM[Z]));
                            }
                            else
@@ -947,7 +947,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                            cfm = Results.ZoneMinCFM[Z] + Results.TermFanCFM[Z];
                            if( Results.TermFanCFM[Z] > 0.001 )
                            {
-                              float fankw = FanUtils.CalculateFanMotorKW( Parameters.ProjectConfigurator.RetrievePreferences( false ).EnergyStandardCode, Parameters.AirSystem, zoneDef.SupplyTerminal.TermFanSpec, zoneDef.SupplyTerminal.TermFanVal, zoneDef.SupplyTerminal.TermFanEff, Results.TermFanCFM[Z], 0.0f, 0.0f ) * 3.412121f;
+                              float fankw = FanUtils.CalculateFanMotorKW( Parameters.ProjectConfigurator.RetrievePreferences( false ).EnergyStandardCode, Parameters.AirSystem, zoneDef.SupplyTerminal.TermFanSpec, zoneDef.SupplyTerminal.TermFanVal, zoneDef.SupplyTerminal.TermFanEff, Results.TermFanCFM[Z], 0.0f, 0.0f ) * 3412.121f;
                               float temppertu = zoneDef.Thermostat.OccHeatSetpt + (fankw / (RuntimeData.RhoCpK * Results.TermFanCFM[Z]));
 
                               temp = (Parameters.AirSystem.CoolSys.SupAirVal * Results.ZoneMinCFM[Z] + temppertu * Results.TermFanCFM[Z]) / cfm;
