@@ -61,12 +61,12 @@ namespace CONTAM3DExport
 
             cfdprj.SimParams.Wpp = true;
             cfdprj.SimParams.Usemidmon = false;
-            // Ceiling of the domain minimum plus one gives a nonzero index near the domain corner.
+            // The first cell index past the domain minimum gives a nonzero index near the domain corner.
             // The result depends on the region layout, so it must be rechecked if the margins
             // change.
-            cfdprj.SimParams.Imon = (int)(Math.Ceiling(RegionMinX)) + 1;//+1 to make it different from 0, but watch it if you change the regions
-            cfdprj.SimParams.Jmon = (int)(Math.Ceiling(RegionMinY)) + 1;//+1 to make it different from 0
-            cfdprj.SimParams.Kmon = (int)(Math.Ceiling(RegionMinZ)) + 1;//It could put the monitoring point inside a building
+            cfdprj.SimParams.Imon = (int)(Math.Ceiling(RegionMinX - RegionMinX)) + 1;//+1 to make it different from 0, but watch it if you change the regions
+            cfdprj.SimParams.Jmon = (int)(Math.Ceiling(RegionMinY - RegionMinY)) + 1;//+1 to make it different from 0
+            cfdprj.SimParams.Kmon = (int)(Math.Ceiling(RegionMinZ - RegionMinZ)) + 1;//It could put the monitoring point inside a building
 
 
             // Under-relaxation factor 0.8 for each velocity component.
