@@ -222,8 +222,7 @@ namespace CONTAM3DExport
             int fieldValueIterator = 0;
             bool insertedAllValues = false;
 
-            // At least one group is always inserted, so an empty fieldValues list throws an index
-            // exception on the first read.
+            // At least one group is always inserted, even for an empty fieldValues list.
             while (!insertedAllValues)
             {
                 IdfExtensibleGroup eg = idf_obj.insertExtensibleGroup((uint)existingExtensibleGroups);
@@ -232,10 +231,10 @@ namespace CONTAM3DExport
                     throw new Exception("failed to insert extensible group");
                 }
 
-                // Each group consumes numFields values; if fieldValues.Count is not a multiple of
-                // that, the last group reads past the end and throws. For example, groups of 3
-                // fields with 7 values fail on the 8th read.
-                for (uint j = 0; j < eg.numFields(); j++)
+                // Each group consumes up to numFields values; if fieldValues.Count is not a multiple
+                // of that, the last group is only partly filled. For example, groups of 3 fields
+                // with 7 values leave the third group with one value.
+                for (uint j = 0; j < eg.numFields() && fieldValueIterator < fieldValues.Count; j++)
                 {
                     string value = fieldValues[fieldValueIterator++];
                     eg.setString(j, value);
@@ -262,7 +261,7 @@ namespace CONTAM3DExport
             int fieldValueIterator = 0;
             bool insertedAllValues = false;
 
-            // At least one group is always inserted, so an empty list throws an index exception.
+            // At least one group is always inserted, even for an empty list.
             while (!insertedAllValues)
             {
                 // Insert extensible group
@@ -273,7 +272,7 @@ namespace CONTAM3DExport
                 }
 
                 // Add in values to extensible groups.
-                for (uint j = 0; j < eg.numFields(); j++)
+                for (uint j = 0; j < eg.numFields() && fieldValueIterator < fieldValues.Count; j++)
                 {
                     int value = fieldValues[fieldValueIterator++];
                     eg.setInt(j, value);
@@ -300,7 +299,7 @@ namespace CONTAM3DExport
             int fieldValueIterator = 0;
             bool insertedAllValues = false;
 
-            // At least one group is always inserted, so an empty list throws an index exception.
+            // At least one group is always inserted, even for an empty list.
             while (!insertedAllValues)
             {
                 // Insert extensible group
@@ -311,7 +310,7 @@ namespace CONTAM3DExport
                 }
 
                 // Add in values to extensible groups.
-                for (uint j = 0; j < eg.numFields(); j++)
+                for (uint j = 0; j < eg.numFields() && fieldValueIterator < fieldValues.Count; j++)
                 {
                     double value = fieldValues[fieldValueIterator++];
                     eg.setDouble(j, value);
