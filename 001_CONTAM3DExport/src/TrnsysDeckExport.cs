@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Xml.Serialization;
 using ContamBase;
@@ -79,11 +80,11 @@ class TrnsysDeckExport
         // 0.1667 h.
         float step = (contamProject.RunControlData.time_step) / 3600.0f;
 
-        // The floats are formatted with the current culture, so a locale that uses a comma as the
-        // decimal separator would write values the deck reader cannot parse.
-        sw.WriteLine("START={0}", start);
-        sw.WriteLine("STOP={0}", stop);
-        sw.WriteLine("STEP={0}", step);
+        // The floats are formatted with the invariant culture, so the decimal separator is always
+        // a period that the deck reader can parse.
+        sw.WriteLine("START={0}", start.ToString(CultureInfo.InvariantCulture));
+        sw.WriteLine("STOP={0}", stop.ToString(CultureInfo.InvariantCulture));
+        sw.WriteLine("STEP={0}", step.ToString(CultureInfo.InvariantCulture));
 
         sw.WriteLine("SIMULATION \t START\t STOP\t STEP\t! Start time\tEnd time\tTime step");
         sw.WriteLine("TOLERANCES 0.001 0.001\t\t\t! Integration\t Convergence");
@@ -161,7 +162,7 @@ class TrnsysDeckExport
         // values. Reordering the equations breaks those links.
         sw.WriteLine("EQUATIONS 11");
         sw.WriteLine("HEMISPHERE = 1");
-        sw.WriteLine("TURN = HEMISPHERE * {0}   !Rotation angle for building used for adapting azimuth angles", TURN);
+        sw.WriteLine("TURN = HEMISPHERE * {0}   !Rotation angle for building used for adapting azimuth angles", TURN.ToString(CultureInfo.InvariantCulture));
         sw.WriteLine("TBOUNDARY = 20");
         sw.WriteLine("SHADE_CLOSE = 140 * 3.6 ! Close blinds - radiation on facade in [W / m2 * 3.6] =[kJ / hr]");
         sw.WriteLine("SHADE_OPEN = 120 * 3.6  ! Open blinds - radiation on facade in [W/m2 * 3.6]=[kJ/hr]");
