@@ -124,7 +124,7 @@ namespace Telvovel.eDesign.GBXML.Reader
             Elements.Campus campus = new Elements.Campus(campusElement.GetTextSubElement("Name"), campusElement.GetIDAttribute(), location, CreateLinePosition(campusElement));
             // Only Building and Surface children become objects; every other child is skipped, and
             // document order is kept.
-            foreach (XmlElement node in campusElement.ChildNodes)
+            foreach (XmlElement node in campusElement.ChildNodes.OfType<XmlElement>())
             {
                 switch (node.Name)
                 {
@@ -205,7 +205,7 @@ namespace Telvovel.eDesign.GBXML.Reader
             Elements.Building building = new Elements.Building(buildingElement.GetIDAttribute(), buildingElement.GetTextSubElement("Name"), buildingElement.GetTextSubElement("Description"), buildingType, CreateLinePosition(buildingElement));
             // Spaces, boundaries, storeys and shell geometry are added in document order; a failed
             // child is passed on as null.
-            foreach (XmlElement node in buildingElement.ChildNodes)
+            foreach (XmlElement node in buildingElement.ChildNodes.OfType<XmlElement>())
             {
                 switch (node.Name)
                 {
