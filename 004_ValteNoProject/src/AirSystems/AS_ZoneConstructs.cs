@@ -254,6 +254,7 @@ namespace ValteNo.Project.AirSystems
             internal void CopyTo(ZoneHeating copy)
             {
                 copy.HeatUnitType = HeatUnitType;
+                copy.HeatUnitSupTemp = HeatUnitSupTemp;
                 copy.HeatUnitFanSpec = HeatUnitFanSpec;
                 copy.HeatUnitFanVal = HeatUnitFanVal;
                 copy.HeatUnitFanEff = HeatUnitFanEff;
@@ -350,7 +351,7 @@ namespace ValteNo.Project.AirSystems
                 copy.ClgDesignPower = ClgDesignPower;
                 copy.ClgDesignPowerUnits = ClgDesignPowerUnits;
                 copy.ClgDesignPowerOption = ClgDesignPowerOption;
-
+                copy.ClgDXConfig = ClgDXConfig;
                 copy.ClgCutoffOAT = ClgCutoffOAT;
             }
         }
