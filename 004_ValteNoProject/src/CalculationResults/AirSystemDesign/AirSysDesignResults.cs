@@ -787,8 +787,6 @@ namespace ValteNo.Project.CalculationResults.AirSystemDesign
 
 					/// <summary>
 					/// Clears the load components before reuse as an accumulator.
-					/// AirInternalEnergyChange, TotalSurfaceConvectionRate and
-					/// OverheadLights.PowerConsumption are not reset here.
 					/// </summary>
 					public void Initialize()
 					{
@@ -807,6 +805,7 @@ namespace ValteNo.Project.CalculationResults.AirSystemDesign
                     	Miscellaneous.Sensible = 0;
 						Miscellaneous.Latent = 0;
 						OverheadLights.Sensible = 0;
+						OverheadLights.PowerConsumption = 0;
 						Partitions.Sensible = 0;
 						People.Sensible = 0;
 						People.Latent = 0;
@@ -821,6 +820,8 @@ namespace ValteNo.Project.CalculationResults.AirSystemDesign
 						Totals.Sensible = 0;
 						Totals.Latent = 0;
 						Walls.Sensible = 0;
+						AirInternalEnergyChange.Sensible = 0;
+						TotalSurfaceConvectionRate.Sensible = 0;
 					}
 
 					public SensibleOnlyData Ceiling { get; } = new SensibleOnlyData();
