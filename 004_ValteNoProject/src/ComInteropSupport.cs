@@ -553,9 +553,8 @@ namespace ValteNo.Project
 
         public void CopyFrom(MoistAirPsychrometric m)
         {
-            // DB is copied through the property, so an unset DB in the source becomes a set DB of
-            // 0 in this instance.
-            DB = m.DB;
+            // The DB backing field is copied directly so an unset DB stays unset.
+            this._db = m._db;
             // The backing field is copied directly so an unset SH stays unset; going through the
             // SH getter would turn it into a set value of 0.
             this._sh = m._sh;
@@ -600,14 +599,16 @@ namespace ValteNo.Project
 
         public void SetSHFromWB(float wb, float atmPressure)
         {
-            // SH must already hold some value before it can be replaced, even though the old value
-            // is not read here.
-            CheckValidState();
+            // Only DB must already be set; this method sets SH.
+            if (!_db.HasValue)
+            {
+                throw new InvalidOperationException("DB must be set");
+            }
 
-            // The saturation vapour pressure depends only on DB, so it is computed first and
+            // The saturation vapour pressure is taken at WB, so it is computed first and
             // passed into the specific-humidity conversion.
-            float pws = Convert.ToSingle(Psychrometrics.SatVaporPresFromDB(_db.Value));
-            // At saturation this converts pws to the saturated specific humidity at DB, which is
+            float pws = Convert.ToSingle(Psychrometrics.SatVaporPresFromDB(wb));
+            // At saturation this converts pws to the saturated specific humidity at WB, which is
             // then passed with WB into the DB-WB calculation.
             var pw = Psychrometrics.SpecHumFromVP(atmPressure, pws);
             _sh = Convert.ToSingle(Psychrometrics.SpecHumFromDBWB(atmPressure, _db.Value, pw, wb));
@@ -616,7 +617,10 @@ namespace ValteNo.Project
 
         public void SetSHFromRH(float rh, float atmPressure)
         {
-            CheckValidState();
+            if (!_db.HasValue)
+            {
+                throw new InvalidOperationException("DB must be set");
+            }
 
             float pws = Convert.ToSingle(Psychrometrics.SatVaporPresFromDB(_db.Value));
             // The relative humidity scales the saturation pressure to the actual vapour pressure,
