@@ -164,7 +164,7 @@ namespace ValteNo.Project
 
         public override bool Equals(object obj)
         {
-            return CompareTo(obj) == 0;
+            return obj is DesignTime && CompareTo(obj) == 0;
         }
 
         public static bool operator ==(DesignTime a, DesignTime b)
@@ -209,7 +209,7 @@ namespace ValteNo.Project
                     yield return Create(i);
 
                 var startOfYear = CreateCoolingDesignTime(DesignMonths.January, TimeOfDay.Hour01_0000);
-                for (int i = startOfYear.hourIndex; i <= to.hourIndex; i++)
+                for (int i = startOfYear.hourIndex; i <= to.hourIndex && i < from.hourIndex; i++)
                     yield return Create(i);
             }
         }
