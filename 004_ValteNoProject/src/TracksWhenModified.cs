@@ -17,12 +17,12 @@ namespace ValteNo.Project
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
-        /// Only updates the timestamp; the PropertyChanged event is not raised here, so overrides
-        /// that need it must raise it themselves.
+        /// Updates the timestamp and raises the PropertyChanged event for the given property.
         /// </summary>
         protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
             UpdateTimestamp();
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
 
         protected void UpdateTimestamp()
