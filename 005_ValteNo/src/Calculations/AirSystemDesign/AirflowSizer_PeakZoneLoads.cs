@@ -46,11 +46,9 @@ namespace ValteNo.Calculations.AirSystemDesign
 
 				case AS_SystemTypes.VAVMultizoneZone :
 							case AS_SystemTypes.VAVMultizoneSpace :
-				// This fan coil type goes to the VAV multi-duct sizer, not to the Terminals sizer
-				// used by the other fan coil types below.
-				case AS_SystemTypes.FCUBoilerBasedSingleDuctPlenum :
 					return new AirflowSizer_PeakZoneLoads_VAVMultiDuct();
 
+				case AS_SystemTypes.FCUBoilerBasedSingleDuctPlenum :
 				case AS_SystemTypes.Four_Pipe_Fan_CoilBased_Multi_Duct :
 				case AS_SystemTypes.FCUCabTerminalsMultiDuct :
 				case AS_SystemTypes.FCUElectricBasedMultiDuct :
