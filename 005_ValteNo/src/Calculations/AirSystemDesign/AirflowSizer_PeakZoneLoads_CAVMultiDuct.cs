@@ -135,7 +135,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 			// Sums the space ventilation airflows of one zone.
 			float spaceAirflow;
 
-			// The supply airflow is rebuilt here without a leakage grossup, unlike the earlier
+			// The supply airflow is rebuilt here and grossed up for leakage, like the earlier
 			// total.
 			foreach ( int zoneID in Parameters.AirSystem.ZoneIDs )
 			{
@@ -152,6 +152,9 @@ namespace ValteNo.Calculations.AirSystemDesign
 
 				Results.SupplyCFM += Results.ZoneCFM[zoneID];
 			}
+
+			Results.SupplyCFM = AirflowUtils.CFMBeforeLeakage(Results.SupplyCFM,
+				Parameters.AirSystem.SupplyDuct.LeakRate);
 
 
 // Calculate zone heating coil air flows
