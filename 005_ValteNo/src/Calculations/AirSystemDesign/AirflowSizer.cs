@@ -208,20 +208,20 @@ namespace ValteNo.Calculations.AirSystemDesign
 
       private void CalcTotalMaxCoolingLoads()
       {
+         // Reset so that repeated sizing runs do not count the load again.
+         totalMaxCoolingLoad = 0.0f;
          foreach( int Z in Parameters.AirSystem.ZoneIDs )
          {
-            // Accumulates into a field that is never reset here, so calling PerformSizing twice on
-            // one instance double-counts the load.
             totalMaxCoolingLoad += Parameters.DesignResults.Summary.Zone[Z].MaxCooling;
          }
       }
 
       private void CalcTotalExhaust()
       {
+         // Results.Init does not clear TotalExhaustCFM, so it is reset here for repeated runs.
+         Results.TotalExhaustCFM = 0.0f;
          foreach( int Z in Parameters.AirSystem.ZoneIDs )
          {
-            // Accumulates onto the results. Results.Init does not clear TotalExhaustCFM, so a
-            // second run on the same instance adds the exhaust again.
             Results.TotalExhaustCFM += Parameters.DesignResults.Summary.Zone[Z].DirectExhaustAirflow;
          }
       }

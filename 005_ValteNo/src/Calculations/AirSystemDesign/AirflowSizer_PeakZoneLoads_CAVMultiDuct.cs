@@ -26,6 +26,8 @@ namespace ValteNo.Calculations.AirSystemDesign
 			// These hold the per-zone candidates only; the chosen value goes into Results.ZoneCFM.
 			ZoneValues	zoneHtgCFM = new ZoneValues();
 
+			Results.SupplyCFM = 0.0f;
+
 			foreach ( int zoneID in Parameters.AirSystem.ZoneIDs )
 			{
 // Calculate cooling and heating airflows

@@ -46,6 +46,8 @@ namespace ValteNo.Calculations.AirSystemDesign
 						ZoneValues	clgCFM = new ZoneValues();
 						ZoneValues	htgCFM = new ZoneValues();
 
+						Results.SupplyCFM = 0.0f;
+
 						foreach ( int zoneID in Parameters.AirSystem.ZoneIDs )
 						{
 							clgCFM[zoneID] = CFMFromCoolingLoad
@@ -287,6 +289,8 @@ namespace ValteNo.Calculations.AirSystemDesign
 				{
 					case AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE :
 						Results.SupplyClgTemp = Parameters.AirSystem.CoolSys.SupAirVal;
+
+						Results.SupplyCFM = 0.0f;
 
 						foreach ( int zoneID in Parameters.AirSystem.ZoneIDs )
 						{

@@ -20,6 +20,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
             // Space airflows must be sized before zones sum them.
             this.SizeCFMByPeakSpc(this.Results.SupplyClgTemp, this.Results.SupplyHtgTemp);
+            this.Results.SupplyCFM = 0.0f;
 
             foreach (int id in this.Parameters.AirSystem.ZoneIDs)
             {

@@ -27,6 +27,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     case AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE:
                         Results.SupplyClgTemp = Parameters.AirSystem.CoolSys.SupAirVal;
                         SizeCFMByPeakSpc(Results.SupplyClgTemp, Results.SupplyHtgTemp);
+                        Results.SupplyCFM = 0.0f;
                         foreach (int itemZoneID in Parameters.AirSystem.ZoneIDs)
                         {
                             Results.ZoneCFM[itemZoneID] = 0;
@@ -166,6 +167,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     case AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE:
                         Results.SupplyClgTemp = Parameters.AirSystem.CoolSys.SupAirVal;
                         SizeCFMByPeakSpc(Results.SupplyClgTemp, Results.SupplyHtgTemp);
+                        Results.SupplyCFM = 0.0f;
                         foreach (int itemZoneID in Parameters.AirSystem.ZoneIDs)      
                         {
                             foreach (int iSpaceID in Parameters.SpaceModel.SpaceIDsInZone(itemZoneID))
@@ -283,6 +285,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                 Results.SupplyClgTemp = Parameters.AirSystem.HeatSys.ResetTemp - 1f;
                 Results.SupplyHtgTemp = Parameters.AirSystem.HeatSys.SupAirVal;
                 SizeCFMByPeakSpc(Results.SupplyClgTemp, Results.SupplyHtgTemp);
+                Results.SupplyCFM = 0.0f;
                 foreach (int itemZoneID in Parameters.AirSystem.ZoneIDs)
                 {
                     foreach (int iSpaceID in Parameters.SpaceModel.SpaceIDsInZone(itemZoneID))

@@ -19,6 +19,7 @@ namespace ValteNo.Calculations.AirSystemDesign
             this.Results.SupplyHtgTemp = this.Parameters.AirSystem.HeatSys.SupAirVal;
 
             this.SizeCFMByPeakSpc(this.Results.SupplyClgTemp, this.Results.SupplyHtgTemp);
+            this.Results.SupplyCFM = 0.0f;
 
             foreach (int id in this.Parameters.AirSystem.ZoneIDs)
             {
