@@ -158,8 +158,9 @@ namespace ValteNo.Calculations.AirSystemDesign
             }
             else if (Parameters.AirSystem.CoolSys.Used)
             {
-                // Cooling only: the heating supply temperature is assigned later, after
-                // CheckLowTSupply, so the sizing above uses whatever SupplyHtgTemp already held.
+                // Cooling only: the heating supply temperature is set first because
+                // SizeCFMByPeakSpc uses it, and set again after CheckLowTSupply.
+                Results.SupplyHtgTemp = Parameters.AirSystem.HeatSys.SupAirVal;
                 Results.Fan1Time = null;
                 #region Size on Cooling
                 switch (Parameters.AirSystem.CoolSys.SupAirSpec)
