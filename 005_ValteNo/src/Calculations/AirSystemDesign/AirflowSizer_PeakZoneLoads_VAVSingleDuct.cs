@@ -116,10 +116,10 @@ namespace ValteNo.Calculations.AirSystemDesign
                         this.Results.ZoneCFM[iZone] = Math.Max(this.Results.ZoneCFM[iZone], 3.0f);      // default from equest
 
                         // Terminal fan airflow comes from the peak heating load, using the
-                        // unoccupied heating setpoint and the terminal supply temperature.
+                        // occupied heating setpoint and the terminal supply temperature.
                         this.Results.TermFanCFM[iZone] = CFMFromHeatingLoad(
                             this.Parameters.DesignResults.Summary.Zone[iZone].MaxHeating, // heating load to satisfy
-                            this.Parameters.AirSystem.ZoneComponents.Zones[iZone].Thermostat.UnoccHeatSetpt, // zone unoccupied heating setpoint
+                            this.Parameters.AirSystem.ZoneComponents.Zones[iZone].Thermostat.OccHeatSetpt, // zone occupied heating setpoint
                             this.Parameters.AirSystem.ZoneComponents.Zones[iZone].SupplyTerminal.TermSupTemp);  // the temperature of the primary air
                         // A 1 CFM floor keeps the terminal fan airflow positive.
                         this.Results.TermFanCFM[iZone] = Math.Max(this.Results.TermFanCFM[iZone], 1.0f);      // default from equest

@@ -110,7 +110,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         // S_307
                         // Term is characterized by cfm per dT and total air required through it (fTermFanCFM).
                         Results.TermFanCFM[zoneId] = CFMFromHeatingLoad(Parameters.DesignResults.Summary.Zone[zoneId].MaxHeating,
-                            Parameters.AirSystem.ZoneComponents.Zones[zoneId].Thermostat.UnoccHeatSetpt,
+                            Parameters.AirSystem.ZoneComponents.Zones[zoneId].Thermostat.OccHeatSetpt,
                             Parameters.AirSystem.ZoneComponents.Zones[zoneId].SupplyTerminal.TermSupTemp);
                         // TermFanCFM is kept at 1 or more.
                         Results.TermFanCFM[zoneId] = Math.Max(Results.TermFanCFM[zoneId], 1);
