@@ -2004,7 +2004,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                             totalSysPowerEIR = (grossRatedCap + ODUFanKW * 3412.121f) / (totalPowerEIR * 3.412121f);
                         }
 
-                        grossRatedPwr = totalSysPowerEIR - ODUFanKW;
+                        grossRatedPwr = totalSysPowerEIR - ODUFanKW * 1000;
                         if (grossRatedPwr < 0)
                         {
                             grossRatedPwr = 0;
