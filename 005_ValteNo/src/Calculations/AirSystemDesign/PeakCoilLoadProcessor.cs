@@ -249,7 +249,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                         // recorded peak.
                         s.CoolingPeak.CoolingCoilAirStateIn.CopyFrom(z.CoolingCoil.AirStateIn);
                         s.CoolingPeak.CoolingCoilAirStateOut.CopyFrom(z.CoolingCoil.AirStateOut);
-                        s.CoolingPeak.RoomAirState.CopyFrom(z.Supply.AirState);
+                        s.CoolingPeak.RoomAirState.CopyFrom(z.ZoneAir.AirState);
                         s.CoolingPeak.PeakTime = t;
                         if (sys.CoolSys.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER || sys.CoolSys.Source == AS_HeatCoolSourceTypes.Generic)
                         {
