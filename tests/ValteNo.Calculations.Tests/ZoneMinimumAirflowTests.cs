@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Project.AirSystems;
 using Xunit;
 
@@ -47,6 +48,30 @@ namespace ValteNo.Calculations.Tests
             var result = pc.RetrieveAirSysDesignResults(ids.DesignResultsID).Summary.Zone.Values.Single();
             Assert.True(result.MaxAirflow > 3);
             Assert.Equal(0.3 * result.MaxAirflow, result.MinAirflow, 2);
+        }
+
+        /// <summary>
+        /// Exhaust given in air changes per hour is that many room volumes (cubic feet) an hour, in CFM: 2 ACH of a
+        /// 14,400 cubic foot room is about 480 CFM.
+        /// </summary>
+        [Fact]
+        public void DesignRun_ExhaustInAirChanges_IsThatManyRoomVolumesAnHour()
+        {
+            var pc = CalculationTests.NewProject(folder, out var system, out var alternative);
+            var spaceModel = pc.RetrieveSpaceModel(system.SpaceModelID);
+            foreach (var space in spaceModel.Spaces.Values)
+                space.Ventilation.ExhaustAir = new Airflow_ACH(2);
+            pc.StoreSpaceModel(spaceModel);
+            var calcs = CalculationTests.Controller(pc, folder);
+
+            calcs.Run(true, false);
+
+            Assert.Empty(calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description));
+            var ids = pc.RetrieveAlternative(alternative.ID).GetAirSystemResults(system.ID);
+            var zone = pc.RetrieveAirSysDesignResults(ids.DesignResultsID).Summary.Zone.Values.Single();
+            var volume = zone.Space.Values.Single().SpaceVolume;
+            Assert.InRange(volume, 13000, 16000);
+            Assert.Equal(2 * volume / 60, zone.DirectExhaustAirflow, 1);
         }
     }
 }

@@ -382,7 +382,8 @@ namespace ValteNo.Calculations.AirSystemDesign
                     // unknown unit throws.
                     return Parameters.SubjectBuilding_SpaceModel.Spaces[spaceID].Ventilation.ExhaustAir.Quantity * (float)Parameters.SubjectBuilding_SpaceModel.Spaces[spaceID].FloorArea;
                 case UnitConversionIDs.ACH:
-                    return Parameters.SubjectBuilding_SpaceModel.Spaces[spaceID].Ventilation.ExhaustAir.Quantity * RuntimeData.SubjectBuilding.Spaces[spaceID].CenterlineVolume;
+                    return Parameters.SubjectBuilding_SpaceModel.Spaces[spaceID].Ventilation.ExhaustAir.Quantity *
+                            Units.MetricToEnglishF(RuntimeData.SubjectBuilding.Spaces[spaceID].CenterlineVolume, UnitConversionIDs.CUFT_TO_M3) / 60;
                 case UnitConversionIDs.CFM_PERSON:
                     return Parameters.SubjectBuilding_SpaceModel.Spaces[spaceID].Ventilation.ExhaustAir.Quantity * (float)Parameters.SubjectBuilding_SpaceModel.Spaces[spaceID].MaxOccupants();
                 default:
