@@ -519,13 +519,12 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                 oSchedule = Parameters.ProjectConfigurator.RetrieveSchedule(oRate.TODSchedule);
             }
 
-            // Marks which periods occur in each month. Each profile is scanned only once, so a
-            // profile used again in another month is skipped. That later month never gets its
-            // periods marked by this loop.
+            // Marks which periods occur in each month. Each profile is scanned once per month, so
+            // a profile used again in another month marks that month's periods too.
             if(oRate.TimeOfDaySchedulingUsed) {
-                Dictionary<SCH_Schedule.ProfileEntry, bool> lKey = DictInit.Create<SCH_Schedule.ProfileEntry, bool>(x => false);
+                for(Months lMon = Months.January; lMon <= Months.December; lMon++) {
+                    Dictionary<SCH_Schedule.ProfileEntry, bool> lKey = DictInit.Create<SCH_Schedule.ProfileEntry, bool>(x => false);
 
-                for(Months lMon = Months.January; lMon <= Months.December; lMon++)
                     foreach(SCH_Days lDOW in SCH_Schedule.AllSimulationDays) {
                         SCH_Schedule.ProfileEntry oProfKey = oSchedule.Assignments[lMon][lDOW];
                         if(!lKey[oProfKey]) {
@@ -536,6 +535,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                             lKey[oProfKey] = true;
                         }
                     }
+                }
             }
 
             // The ALL_Periods period is valid in every month whether or not time of day is used.

@@ -547,11 +547,11 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                 this.oSchedule = this.Parameters.ProjectConfigurator.RetrieveSchedule(this.oRate.TODSchedule);
             }
             if (this.oRate.TimeOfDaySchedulingUsed) {
-                // Each distinct profile is scanned once. Every period that any of its hours uses
+                // Each distinct profile is scanned once per month. Every period that any of its hours uses
                 // is marked valid for each month the profile is assigned to. Energy only goes into
                 // bins marked valid.
-                var chkdict = new global::Telvovel.eDesign.DataStructures.EnumeratedDictionary<global::ValteNo.Project.Schedules.SCH_Schedule.ProfileEntry, bool>(() => false);
                 for (var key1 = global::ValteNo.Project.Schedules.Months.January; (key1 <= global::ValteNo.Project.Schedules.Months.December); key1 = (global::ValteNo.Project.Schedules.Months)((int)(key1 + 1))) {
+                    var chkdict = new global::Telvovel.eDesign.DataStructures.EnumeratedDictionary<global::ValteNo.Project.Schedules.SCH_Schedule.ProfileEntry, bool>(() => false);
                     foreach (global::ValteNo.Project.Schedules.SCH_Days key2 in global::ValteNo.Project.Schedules.SCH_Schedule.AllSimulationDays) {
                         var p = this.oSchedule.Assignments[key1][key2];
                         if (!chkdict[p]) {
