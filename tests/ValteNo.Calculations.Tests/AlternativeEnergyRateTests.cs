@@ -5,6 +5,7 @@ using System.Linq;
 using ValteNo.Project;
 using ValteNo.Project.Alternatives;
 using ValteNo.Project.ReportOptions;
+using ValteNo.Project.Schedules;
 using Xunit;
 
 namespace ValteNo.Calculations.Tests
@@ -48,6 +49,44 @@ namespace ValteNo.Calculations.Tests
             Assert.Empty(calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description));
             var results = pc.RetrieveAlternativeEnergyResults(pc.RetrieveAlternative(alternative.ID).DefaultEnergyResultsID);
             Assert.Equal("kW", results.UtilityMeters[ALT_Meters.PP_ELEC_METER1].DemandUnits);
+        }
+
+        /// <summary>
+        /// The rate checks look at the energy charge steps in use, wherever they are: a time-of-day rate whose schedule
+        /// has only peak hours, with steps 2 (whole year) and 3 (mid-peak) in use, charges a period the schedule never
+        /// gives, and the run reports the rate's schedule as not valid.
+        /// </summary>
+        [Fact]
+        public void AlternativeEnergyRun_AChargeOnAPeriodTheScheduleNeverGives_IsReported()
+        {
+            var project = Path.Combine(folder, "project");
+            Directory.CreateDirectory(project);
+            var pc = CalculationTests.NewProject(project, out var system, out var alternative);
+            var schedule = pc.CreateDefaultSchedule();
+            schedule.ScheduleType = SCH_ScheduleTypes.ST_RATE;
+            foreach (var profile in schedule.Profiles.Values)
+                for (int hour = 0; hour < 24; hour++)
+                    profile.HourlyValues[hour] = (int)SCH_TimeOfDayPeriod.TOD_PEAK;
+            pc.StoreSchedule(schedule);
+            var rate = pc.CreateDefaultElectricRate();
+            rate.TimeOfDaySchedulingUsed = true;
+            rate.TODSchedule = schedule.ID;
+            rate.EnergyCharges[2].ECStepUsed = true;
+            rate.EnergyCharges[3].ECStepUsed = true;
+            rate.EnergyCharges[3].ECPeriod = SCH_TimeOfDayPeriod.TOD_MIDPEAK;
+            pc.StoreElectricRate(rate);
+            alternative = pc.RetrieveAlternative(alternative.ID);
+            alternative.UtilityRateIDs[ALT_Meters.PP_ELEC_METER1] = rate.ID;
+            pc.StoreAlternative(alternative);
+            var options = pc.RetrieveReportOptions(false);
+            options.AltSim.SelectedAlternatives.Add(alternative.ID);
+            options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.ANNUAL_COST_SUMMARY] = true;
+            pc.StoreReportOptions(options);
+            var calcs = CalculationTests.Controller(pc, folder);
+
+            calcs.Run(false, true);
+
+            Assert.Contains(calcs.CalculationControlResult.Errors, e => e.Description.Contains("TOD schedule for meter is not valid."));
         }
     }
 }

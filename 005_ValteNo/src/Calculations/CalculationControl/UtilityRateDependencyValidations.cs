@@ -228,11 +228,11 @@ namespace ValteNo.Calculations.CalculationControl
             if(ECused)
             {
                 // Any energy charge on a pair the schedule never produces makes the rate fail.
-                for(int stepCounter=1; stepCounter<=ECstepsused; stepCounter++)
+                foreach(int stepCounter in URT_UtilityRate.AllChargeSteps)
                 {
                     URT_UtilityRate.SeasonTypes curSeason = rate.EnergyCharges[stepCounter].ECSeason;
                     SCH_TimeOfDayPeriod curTOD = rate.EnergyCharges[stepCounter].ECPeriod;
-                    if(!seasonAllowedTimePeriod[curSeason][curTOD])
+                    if(rate.EnergyCharges[stepCounter].ECStepUsed && !seasonAllowedTimePeriod[curSeason][curTOD])
                     {
                         return false;
                     }
@@ -240,11 +240,11 @@ namespace ValteNo.Calculations.CalculationControl
             }
             if(DCused)
             {
-                for(int stepCounter=1; stepCounter<=DCstepsused; stepCounter++)
+                foreach(int stepCounter in URT_UtilityRate.AllChargeSteps)
                 {
                     URT_UtilityRate.SeasonTypes curSeason = rate.DemandCharges[stepCounter].DCSeason;
                     SCH_TimeOfDayPeriod curTOD = rate.DemandCharges[stepCounter].DCPeriod;
-                    if(!seasonAllowedTimePeriod[curSeason][curTOD])
+                    if(rate.DemandCharges[stepCounter].DCStepUsed && !seasonAllowedTimePeriod[curSeason][curTOD])
                     {
                         return false;
                     }

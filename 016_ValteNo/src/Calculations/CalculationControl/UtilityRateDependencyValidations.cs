@@ -293,14 +293,12 @@ namespace ValteNo.Calculations.CalculationControl
 
 			if (anyECArePointOfUse)
 			{
-				// Charge steps are read by index 1..count of used steps, so this assumes the used
-				// steps are the leading ones. An unused step between used ones shifts the range
-				// onto a later, possibly unused step.
-				for (var transition = 1; transition <= transitionsFound; transition++)
+				// Every used charge step is checked, wherever it sits among the steps.
+				foreach (var transition in URT_UtilityRate.AllChargeSteps)
 				{
 					var type = rate.EnergyCharges[transition].ECSeason;
 					var todPeriod = rate.EnergyCharges[transition].ECPeriod;
-					if (!todPeriodsRateSeasons[type][todPeriod])
+					if (rate.EnergyCharges[transition].ECStepUsed && !todPeriodsRateSeasons[type][todPeriod])
 					{
 						// Any energy charge step naming a pair the schedule cannot produce fails
 						// the whole rate.
@@ -311,11 +309,11 @@ namespace ValteNo.Calculations.CalculationControl
 
 			if (anyDCArePointOfUse)
 			{
-				for (var transition = 1; transition <= demandTransitionsFound; transition++)
+				foreach (var transition in URT_UtilityRate.AllChargeSteps)
 				{
 					var type = rate.DemandCharges[transition].DCSeason;
 					var todPeriod = rate.DemandCharges[transition].DCPeriod;
-					if (!todPeriodsRateSeasons[type][todPeriod])
+					if (rate.DemandCharges[transition].DCStepUsed && !todPeriodsRateSeasons[type][todPeriod])
 					{
 						// The same rule applies to demand charge steps.
 						return false;
