@@ -235,7 +235,7 @@ namespace ValteNo.Calculations.EPTranslator
 				}
 				if (this.airSystem.PreheatCoil.Source == AS_HeatCoolSourceTypes.ST_AIRSOURCE_HEAT_PUMP)
 				{
-					this.preheatCoilTranslator.DXCoilConfig = this.airSystem.PrecoolCoil.DXConfig;
+					this.preheatCoilTranslator.DXCoilConfig = this.airSystem.PreheatCoil.DXConfig;
 				}
 				preheatCoilTranslator.step = step;
 				this.preheatCoilTranslator.airSystem = this.airSystem;
