@@ -1075,7 +1075,7 @@ namespace ValteNo.Calculations.EPTranslator
 			// mode is picked directly from the threshold with no deadband. Mode 0 is chosen at or
 			// above the threshold, and mode 1 below it.
 			program2.addLine("IF ( " + iGV.nameString() + " == 0)");
-			program2.addLine(string.Format("IF ( {0} >= {1:0.00} )", sensor_OAT.nameString(), oATThreshold_C));
+			program2.addLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "IF ( {0} >= {1:0.00} )", sensor_OAT.nameString(), oATThreshold_C));
 			program2.addLine("SET  " + gVMode.nameString() + " = 0");
 			program2.addLine("ELSE");
 			program2.addLine("SET  " + gVMode.nameString() + " = 1");
@@ -1085,10 +1085,10 @@ namespace ValteNo.Calculations.EPTranslator
 			// After the first step, the mode switches only when OAT has crossed the far edge of
 			// the deadband and the minimum step count has passed. Otherwise the step counter just
 			// increments, so each mode holds for at least iNstepmax timesteps.
-			program2.addLine(string.Format("IF (( {0} == 1) && ( {1} <= {2:0.00}) && ( {3} >  + {4}))", gVMode.nameString(), sensor_OAT.nameString(), lowtempThreshold_C, gVNSteps.nameString(), iNstepmax));
+			program2.addLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "IF (( {0} == 1) && ( {1} <= {2:0.00}) && ( {3} >  + {4}))", gVMode.nameString(), sensor_OAT.nameString(), lowtempThreshold_C, gVNSteps.nameString(), iNstepmax));
 			program2.addLine("SET " + gVMode.nameString() + " = 0");
 			program2.addLine("SET " + gVNSteps.nameString() + " = 1");
-			program2.addLine(string.Format("ELSEIF (( {0} == 0) && ( {1} >=  {2:0.00}) && (  {3} > {4} ))", gVMode.nameString(), sensor_OAT.nameString(), hightempThreshold_C, gVNSteps.nameString(), iNstepmax));
+			program2.addLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "ELSEIF (( {0} == 0) && ( {1} >=  {2:0.00}) && (  {3} > {4} ))", gVMode.nameString(), sensor_OAT.nameString(), hightempThreshold_C, gVNSteps.nameString(), iNstepmax));
 			program2.addLine("SET  " + gVMode.nameString() + " = 1");
 			program2.addLine("SET  " + gVNSteps.nameString() + " = 1");
 			program2.addLine("ELSE");

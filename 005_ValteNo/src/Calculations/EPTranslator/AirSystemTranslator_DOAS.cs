@@ -327,12 +327,15 @@ namespace ValteNo.Calculations.EPTranslator
                 coolingSetpoint.addToNode(osAirLoop.supplyOutletNode());
             }
             // When the fan outlet is not the supply outlet, the mixed-air manager sets the coil
-            // outlet to the fan-outlet setpoint minus the fan temperature rise.
+            // outlet to the cooling setpoint minus the fan temperature rise.
             if (supplyFanOutletNode.nameString() != osAirLoop.supplyOutletNode().nameString())
             {
                 var clg_Coil_OutLet_Node_SPM = new SetpointManagerMixedAir(osmodel);
                 clg_Coil_OutLet_Node_SPM.addToNode(precoolCoilOutletNode);
-                clg_Coil_OutLet_Node_SPM.setReferenceSetpointNode(supplyFanOutletNode);
+                if (airSystem.PreheatCoil.Used)
+                    clg_Coil_OutLet_Node_SPM.setReferenceSetpointNode(supplyFanOutletNode);
+                else
+                    clg_Coil_OutLet_Node_SPM.setReferenceSetpointNode(osAirLoop.supplyOutletNode());
                 clg_Coil_OutLet_Node_SPM.setFanInletNode(supplyFanInletNode);
                 clg_Coil_OutLet_Node_SPM.setFanOutletNode(supplyFanOutletNode);
                 clg_Coil_OutLet_Node_SPM.CreateNameWithID(airSystem.Name, "CoolingCoilOutletNode_Setpoint");
@@ -442,10 +445,10 @@ namespace ValteNo.Calculations.EPTranslator
                     fanflowProgram.addLine("IF ( " + availabaility_sensor.nameString() + " >= 2.0)");
                     // The fraction is written with three decimals. For example, UnoccFlow 0.35
                     // gives "0.350 * <max mass flow>".
-                    fanflowProgram.addLine(string.Format("SET  {0}  =  {1:0.000} * {2}", osAirLoopFanMassActuator.nameString(), airSystem.SupplyFan.UnoccFlow, osSupFanMaxMassFlow.nameString()));
+                    fanflowProgram.addLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "SET  {0}  =  {1:0.000} * {2}", osAirLoopFanMassActuator.nameString(), airSystem.SupplyFan.UnoccFlow, osSupFanMaxMassFlow.nameString()));
                     if (airSystem.ReturnFan.Used)
                     {
-                        fanflowProgram.addLine(string.Format("SET  {0}  =  {1:0.000} * {2}", osAirLoopReturnFanMassActuator.nameString(), airSystem.SupplyFan.UnoccFlow, osSupFanMaxMassFlow.nameString()));
+                        fanflowProgram.addLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "SET  {0}  =  {1:0.000} * {2}", osAirLoopReturnFanMassActuator.nameString(), airSystem.SupplyFan.UnoccFlow, osSupFanMaxMassFlow.nameString()));
                     }
                     fanflowProgram.addLine("ELSE");
                     // NULL releases the actuator, so the fan returns to its normal flow control.
@@ -492,10 +495,10 @@ namespace ValteNo.Calculations.EPTranslator
                     fanflowProgram.CreateName("FlowControl", IDGenerator.NewID_NoBrackets);
                     // A schedule value of exactly 0 counts as unoccupied.
                     fanflowProgram.addLine("IF ( " + schedulesensor.nameString() + " == 0)");
-                    fanflowProgram.addLine(string.Format("SET {0} = {1:0.000} * {2}", osAirLoopFanMassActuator.nameString(), airSystem.SupplyFan.UnoccFlow, osSupFanMaxMassFlow.nameString()));
+                    fanflowProgram.addLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "SET {0} = {1:0.000} * {2}", osAirLoopFanMassActuator.nameString(), airSystem.SupplyFan.UnoccFlow, osSupFanMaxMassFlow.nameString()));
                     if (airSystem.ReturnFan.Used)
                     {
-                        fanflowProgram.addLine(string.Format("SET {0} = {1:0.000} * {2}", osAirLoopReturnFanMassActuator.nameString(), airSystem.SupplyFan.UnoccFlow, osSupFanMaxMassFlow.nameString()));
+                        fanflowProgram.addLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "SET {0} = {1:0.000} * {2}", osAirLoopReturnFanMassActuator.nameString(), airSystem.SupplyFan.UnoccFlow, osSupFanMaxMassFlow.nameString()));
                     }
                     fanflowProgram.addLine("ELSE");
                     fanflowProgram.addLine("SET  " + osAirLoopFanMassActuator.nameString() + " = NULL");
@@ -541,7 +544,7 @@ namespace ValteNo.Calculations.EPTranslator
             // The fan mass flow equals the schedule fraction times the design mass flow. For
             // example, 0.5 × 1.2000 gives 0.6 kg/s. The design value is written with four
             // decimals.
-            sizingRunProgram.addLine("SET " + calculatedfantotalMassflow.nameString() + "  =  " + controlSensor.nameString() + " * " + designMassflow.ToString("0.0000"));
+            sizingRunProgram.addLine("SET " + calculatedfantotalMassflow.nameString() + "  =  " + controlSensor.nameString() + " * " + designMassflow.ToString("0.0000", System.Globalization.CultureInfo.InvariantCulture));
 
             var sizingManager = new OpenStudio.EnergyManagementSystemProgramCallingManager(osmodel);
             sizingManager.addProgram(sizingRunProgram);
@@ -590,7 +593,7 @@ namespace ValteNo.Calculations.EPTranslator
             OpenStudio.EnergyManagementSystemProgram capacityOverride;
 
             // The cutoff is written in °C with two decimals. For example, 50 °F becomes "10.00".
-            var auxHeatCutoffTemp = Units.EnglishToMetric(airSystem.PreheatCoil.AuxHeatUpperCutoff, UnitConversionIDs.F_TO_C).ToString("0.00");
+            var auxHeatCutoffTemp = Units.EnglishToMetric(airSystem.PreheatCoil.AuxHeatUpperCutoff, UnitConversionIDs.F_TO_C).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
 
             //Create OAT Sensor
             if (osmodel.getEnergyManagementSystemSensorsByName("Sensor_OAT", true).Count == 0)

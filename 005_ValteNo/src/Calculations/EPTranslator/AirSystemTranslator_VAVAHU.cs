@@ -329,7 +329,7 @@ namespace ValteNo.Calculations.EPTranslator
 			IDFTools.CreateName(osActuatorNewVentRatio, "NewVentRatio", IDGenerator.NewID_NoBrackets);
 			// The design flow is written into the program text as a literal with three decimals,
 			// so smaller differences in flow are rounded away.
-			string designVentFlow = Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S).ToString("0.000");
+			string designVentFlow = Units.EnglishToMetric(airSystemDesign.Summary.Central.SupplyFan.Airflow, UnitConversionIDs.CFM_TO_M3S).ToString("0.000", System.Globalization.CultureInfo.InvariantCulture);
 			var osProgramSetVentFlowRatio = new EnergyManagementSystemProgram(osmodel);
 			IDFTools.CreateName(osProgramSetVentFlowRatio, "SetVentFlowRatio", IDGenerator.NewID_NoBrackets);
 			// With no loop flow the division cannot be made, so the actuator is released and the

@@ -157,11 +157,11 @@ namespace ValteNo.Calculations.EPTranslator
             var minVentFraction = CalcMinVentRatio();
 
             // Three decimals keeps the fraction stable as literal text in the EMS line.
-            string minFraction = minVentFraction.ToString("0.000");
+            string minFraction = minVentFraction.ToString("0.000", System.Globalization.CultureInfo.InvariantCulture);
             // Converts sizing airflow from CFM to m3/s so it matches the EMS units, e.g. 1000 CFM
             // becomes about 0.4719.
             string maxOAFlow = Telvovel.eDesign.UnitsOfMeasure.Units.EnglishToMetric(airSystemDesign.Summary.Central.OutdoorVentilation.SizingAirflow,
-                            Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.CFM_TO_M3S).ToString("0.0000");
+                            Telvovel.eDesign.UnitsOfMeasure.UnitConversionIDs.CFM_TO_M3S).ToString("0.0000", System.Globalization.CultureInfo.InvariantCulture);
 
             OpenStudio.EnergyManagementSystemProgram DCVprogram = new OpenStudio.EnergyManagementSystemProgram(model);
             IDFTools.CreateName(DCVprogram, new string[] { "DCV_Prgm", IDGenerator.NewID_NoBrackets });
