@@ -133,12 +133,14 @@ namespace ValteNo.Calculations.EPTranslator
                 // Setpoint managers left on the coil outlets by the base class are removed before
                 // the DOAS-specific ones are added, so that no node ends up with two managers in
                 // conflict.
-                precoolCoilOutletNode.setpointManagers().Clear();
+                foreach (var existingManager in precoolCoilOutletNode.setpointManagers())
+                    existingManager.remove();
                 AddCentralCoolingSetpointManager();
             }
             if (((AS_PreCoil)airSystem.PreheatCoil).Used)
             {
-                preheatCoilOutletNode.setpointManagers().Clear();
+                foreach (var existingManager in preheatCoilOutletNode.setpointManagers())
+                    existingManager.remove();
                 AddCentralHeatingSetpointManager();
             }
 
@@ -294,7 +296,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 // When the supply outlet is the fan outlet itself, a duct is added after the fan
                 // so the supply outlet is a separate node downstream of it.
-                if (osAirLoop.supplyOutletNode() == GetComponentInletOutletNode(osSupplyFan, InletOutlet.Outlet))
+                if (osAirLoop.supplyOutletNode().nameString() == GetComponentInletOutletNode(osSupplyFan, InletOutlet.Outlet).nameString())
                 {
                     Duct osSupplyOutDuct = new Duct(osmodel);
                     osSupplyOutDuct.addToNode(osAirLoop.supplyOutletNode());
