@@ -869,6 +869,7 @@ namespace ValteNo.Calculations.EPTranslator
             //Processing the list of thermalZones for the unconditioned spaces
             if (ListofUnconditionedSpaceList.Count > 0)
             {
+                int underfloorCount = 0;
                 foreach (List<int> thermalZoneList in ListofUnconditionedSpaceList)
                 {
                     OpenStudio.ThermalZone osThermalZone = new OpenStudio.ThermalZone(model);
@@ -877,7 +878,6 @@ namespace ValteNo.Calculations.EPTranslator
                     osThermalZone.setZoneInsideConvectionAlgorithm("TARP");
 
                     UnconditionedSpaceInfo ceilingSpace = new UnconditionedSpaceInfo();
-                    int underfloorCount = 0;
 
                     // The reporting names are numbered by group position starting at 1, for
                     // example "CeilingSpace_1" or "UnderfloorSpace_2".
@@ -928,7 +928,7 @@ namespace ValteNo.Calculations.EPTranslator
                                 {
 
                                     underfloorCount += 1;
-                                    // The first foundation surface in the group uses the existing
+                                    // The first foundation surface processed uses the existing
                                     // Kiva object. Each further foundation surface gets a clone,
                                     // so surfaces do not share one object.
                                     if (dataRepository.OSFoundationKivaObjs.Count < underfloorCount)
