@@ -434,9 +434,9 @@ namespace ValteNo.Calculations.EPTranslator
             }
             else
             {
-                // With no low-e coating, both emissivities take the transmissivity value.
-                osGlazing.setFrontSideInfraredHemisphericalEmissivity(hapGlazing.Transmissivity);
-                osGlazing.setBackSideInfraredHemisphericalEmissivity(hapGlazing.Transmissivity);
+                // With no low-e coating, both emissivities take the uncoated glass value.
+                osGlazing.setFrontSideInfraredHemisphericalEmissivity(0.84);
+                osGlazing.setBackSideInfraredHemisphericalEmissivity(0.84);
             }
 
             return osGlazing;
