@@ -1092,7 +1092,7 @@ namespace ValteNo.Calculations.EPTranslator
                 OutletAirTdb = airSystem.AirflowSizing.CWSupplyTemp+2.0;
                 OutletAirSH = Psychrometrics.SpecHumFromVP(Parameters.ProjectConfigurator.RetrieveDesignWeather(false).BaromPress, Psychrometrics.SatVaporPresFromDB(OutletAirTdb));
             } else {
-                OutletAirTdb = ((AS_PreCoil)airSystem.PrecoolCoil).Setpoint - defaultCoilTDBRISE;
+                OutletAirTdb = airSystem.CoolSys.SupAirVal - defaultCoilTDBRISE;
             }
 
             // Calc outlet abs humidity
