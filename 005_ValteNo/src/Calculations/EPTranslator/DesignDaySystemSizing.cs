@@ -215,13 +215,15 @@ namespace ValteNo.Calculations.EPTranslator
                 else
                  thermalZoneTranslator.chilledWaterUsed = false;
                 
-                // The zone's sourceWaterUsed flag is only ever set to true here. A value left over
-                // from an earlier air system is not reset.
+                // The zone's sourceWaterUsed flag is set on each pass, so a value left over
+                // from an earlier air system does not carry over.
                 if (airsystemTranslator.sourceWaterUsed)
                 {
                     thermalZoneTranslator.sourceWaterUsed = true;
                     thermalZoneTranslator.sourceWaterLoop = sourceWaterLoop.sourceWaterLoop;
                 }
+                else
+                    thermalZoneTranslator.sourceWaterUsed = false;
                 if (system.SystemType == AS_SystemTypes.ST_VRF)
                     thermalZoneTranslator.vrfOutdoorUnit = vrfOutdoorUnit.CreateVRFOutdoorUnit(system.Name);
 
