@@ -33,7 +33,7 @@ namespace ValteNo.Calculations.EPTranslator
         }
 
         /// <summary>
-        /// Blocks until the child process exits, the pipe closes or an EXITCODE message arrives,
+        /// Blocks until the child process fails, the pipe closes or an EXITCODE message arrives,
         /// and throws if the child crashes or reports a nonzero exit code.
         /// </summary>
         public void RunEnergyPlus()
@@ -88,7 +88,6 @@ namespace ValteNo.Calculations.EPTranslator
                             string error = process.StandardError.ReadToEnd();
                             throw new Exception("EnergyPlusServer terminated unexpectedly.", new Exception(error));
                         }
-                        break;
                     }
   
                     var message = reader.ReadLine();
