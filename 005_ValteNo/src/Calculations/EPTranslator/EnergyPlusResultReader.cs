@@ -48,12 +48,11 @@ namespace ValteNo.Calculations.EPTranslator
 		}
 
 		/// <summary>
-		/// These caches are static and keyed only by name or index, so they are shared across
-		/// readers; entries cached from one file are returned for another file whose periods are
-		/// numbered differently.
+		/// These caches belong to this reader and are keyed by name or index, so entries cached
+		/// from one file are never returned for another file.
 		/// </summary>
-		private static Dictionary<string, int> environmentPeriodIndices = new Dictionary<string, int>();
-		private static Dictionary<int, List<int>> monthlyTimes = new Dictionary<int, List<int>>();
+		private Dictionary<string, int> environmentPeriodIndices = new Dictionary<string, int>();
+		private Dictionary<int, List<int>> monthlyTimes = new Dictionary<int, List<int>>();
 
 		public int GetEnvironmentPeriodIndex(string environmentName)
 		{
