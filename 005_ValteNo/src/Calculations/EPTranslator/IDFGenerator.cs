@@ -209,7 +209,11 @@ namespace ValteNo.Calculations.EPTranslator
                 var contam_Ctrl_Obj = new IddObjectType("ZoneControl_ContaminantController");
                 var workspaceOjects1 = workspace.getObjectsByType(contam_Ctrl_Obj);
                 //set control zone name
-                obj.setString(1, workspaceOjects1[0].getString(2).get());
+                WorkspaceObject contamCtrl = FindContaminantController(obj, workspaceOjects1);
+                if (contamCtrl != null)
+                {
+                    obj.setString(1, contamCtrl.getString(2).get());
+                }
                 //set demand contrl method
                 obj.setString(3, "ProportionalControlBasedOnDesignOARate");
 
@@ -810,6 +814,23 @@ namespace ValteNo.Calculations.EPTranslator
                     ((IdfObject)component).setString(suppleFanIndex, "None");
                 }
             }
+        }
+
+        private WorkspaceObject FindContaminantController(WorkspaceObject mvCtrl, WorkspaceObjectVector contamCtrls)
+        {
+            // Field 1 of a contaminant controller is its zone; the mechanical ventilation
+            // controller lists its zones from field 5 on, three fields to a zone.
+            foreach (WorkspaceObject contamCtrl in contamCtrls)
+            {
+                for (uint i = 5; mvCtrl.getString(i).is_initialized(); i += 3)
+                {
+                    if (mvCtrl.getString(i).get() == contamCtrl.getString(1).get())
+                    {
+                        return contamCtrl;
+                    }
+                }
+            }
+            return null;
         }
 
         private void SetVariableSpeedDXCoolingCoilSchedules(Workspace workspace)
