@@ -90,13 +90,15 @@ namespace ValteNo.Calculations.EPTranslator
                     switch (Outflag)
                     {
                         case rds.Outflags.Cooling_CoolingCoiLMBH:
-                            keyValue = dataRepository.GetPreCoolingCoilName(airSystem.ID);
+                            if (airSystem.PrecoolCoil.Used == true && airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.HeatPump)
+                                keyValue = dataRepository.GetPreCoolingCoilName(airSystem.ID);
                             uom = UnitConversionIDs.BTUHR_TO_W;
                             ofName = "Cooling Coil Total Cooling Rate";
                             break;
 
                         case rds.Outflags.Heating_HeatingCoilMBH:
-                            keyValue = dataRepository.GetPreHeatingCoilName(airSystem.ID);
+                            if (airSystem.PreheatCoil.Used == true && airSystem.PreheatCoil.Source == AS_HeatCoolSourceTypes.HeatPump)
+                                keyValue = dataRepository.GetPreHeatingCoilName(airSystem.ID);
                             uom = UnitConversionIDs.BTUHR_TO_W;
                             ofName = "Heating Coil Heating Rate";
                             break;
@@ -110,13 +112,15 @@ namespace ValteNo.Calculations.EPTranslator
                             break;
 
                         case rds.Outflags.Cooling_CoolingCoilkW:
-                            keyValue = dataRepository.GetPreCoolingCoilName(airSystem.ID);
+                            if (airSystem.PrecoolCoil.Used == true && airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.HeatPump)
+                                keyValue = dataRepository.GetPreCoolingCoilName(airSystem.ID);
                             ofName = "Cooling Coil Electricity Rate";
                             uom = UnitConversionIDs.KW_TO_KW;
                             break;
 
                         case rds.Outflags.Heating_HeatingCoilkW:
-                            keyValue = dataRepository.GetPreHeatingCoilName(airSystem.ID);
+                            if (airSystem.PreheatCoil.Used == true && airSystem.PreheatCoil.Source == AS_HeatCoolSourceTypes.HeatPump)
+                                keyValue = dataRepository.GetPreHeatingCoilName(airSystem.ID);
                             ofName = "Heating Coil Electricity Rate";
                             uom = UnitConversionIDs.KW_TO_KW;
                             break;
