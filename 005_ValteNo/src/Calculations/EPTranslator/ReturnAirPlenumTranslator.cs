@@ -112,7 +112,11 @@ internal class ReturnAirPlenumTranslator
                             continue;
                         }
 
-                        tmpPlenumList.Add(ceilingSpaceID);
+                        if (!tmpPlenumList.Contains(ceilingSpaceID))
+                        {
+                            tmpPlenumList.Add(ceilingSpaceID);
+                        }
+
                         // The first usable ceiling space is taken and the loop stops; the claim is
                         // recorded only if the space was not already held by this system.
                         if (this.dataRepository.CeilingPlenumAirSystem.ContainsKey(ceilingSpaceID))
@@ -170,9 +174,9 @@ internal class ReturnAirPlenumTranslator
             {
                 if (this.checkCeilingSpaceListAdj(insertSpaceIDList, resCeilingSpaceIDList))
                 {
-                    // Concatenation can repeat a ceiling ID when two lists share one, since a
+                    // Concatenation keeps each ceiling ID once when two lists share one, since a
                     // shared ID counts as adjacent.
-                    resCeilingSpaceIDList = resCeilingSpaceIDList.Concat(insertSpaceIDList).ToList();
+                    resCeilingSpaceIDList = resCeilingSpaceIDList.Concat(insertSpaceIDList).Distinct().ToList();
                     merged = true;
                     removeArray.Add(insertSpaceIDList);
                 }

@@ -60,7 +60,10 @@ namespace ValteNo.Calculations.EPTranslator
                             // first qualifying ceiling per space is taken because of the break.
                             if (!dataRepository.CeilingPlenumAirSystem.ContainsKey(ceilingID) || dataRepository.CeilingPlenumAirSystem[ceilingID] == airSystem.System.ID)
                             {
-                                ceilingSpaceIDList.Add(ceilingID);
+                                if (!ceilingSpaceIDList.Contains(ceilingID))
+                                {
+                                    ceilingSpaceIDList.Add(ceilingID);
+                                }
                                 //Set in the repository if necessary:
                                 if (!dataRepository.CeilingPlenumAirSystem.ContainsKey(ceilingID))
                                 {
@@ -116,7 +119,7 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     if (checkCeilingSpaceListAdj(sublist, tempList))
                     {
-                        tempList = tempList.Concat(sublist).ToList();
+                        tempList = tempList.Concat(sublist).Distinct().ToList();
                         bMerged = true;
                         RemoveItemsList.Add(sublist);
                     }
