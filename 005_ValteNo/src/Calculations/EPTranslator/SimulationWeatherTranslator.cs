@@ -222,7 +222,7 @@ namespace ValteNo.Calculations.EPTranslator
                         DiffuseHorizontalIlluminance=999999.0,
                         ZenithLuminance=9999.0,
                         TotalSkyCover=(int)totalSkyCover,
-                        OpaqueSkyCover = ((opaqueSkyCover != 99) ? opaqueSkyCover : CalcOSC(db, dp, hir)),
+                        OpaqueSkyCover = ((opaqueSkyCover != 99) ? opaqueSkyCover : ((hir != 9999.0) ? CalcOSC(db, dp, hir) : 99)),
                         Visibility=9999.0,
                         CeilingHeight=99999,
                         PresentWeatherObservation= Telvovel.eDesign.EPW.PresentWeatherObservationCodes.P3,

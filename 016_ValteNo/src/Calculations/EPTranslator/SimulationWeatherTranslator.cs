@@ -214,7 +214,7 @@ namespace ValteNo.Calculations.EPTranslator
                         WindDirection = (int)hourlyData.WindDirection,
                         WindSpeed = Units.EnglishToMetric(hourlyData.WindSpeed, UnitConversionIDs.MPH_TO_MS),
                         TotalSkyCover = (int)totSkyCover,
-                        OpaqueSkyCover = CalcOSC(dryBulbTemp, dewPntTemp, horzIrrRad),
+                        OpaqueSkyCover = (horzIrrRad != 9999) ? CalcOSC(dryBulbTemp, dewPntTemp, horzIrrRad) : 99,
                         Visibility = 9999,
                         CeilingHeight = 99999,
                         PresentWeatherObservation = PresentWeatherObservationCodes.Adverse,
