@@ -76,7 +76,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // simulatable when there is nothing to size from.
                 if (step == TranslatorStep.SystemSizing || (sourceWaterLoopFlowRate <= 0.0))
                 {
-                    OpenStudio.StraightComponent plantPump = TranslatePump();
+                    OpenStudio.StraightComponent plantPump = new OpenStudio.PumpVariableSpeed(osModel);
                     plantPump.CreateNameWithID(airSystemName, "SourceWaterLoop_Pump");
                     plantPump.addToNode(sourceWaterLoop.supplyInletNode());
                     dataRepository.AddSourceWaterLoopPumpName(airSystem.ID, plantPump.name().get());
@@ -901,7 +901,8 @@ namespace ValteNo.Calculations.EPTranslator
             }
             // The cubic fit returns four coefficients, constant first, which fill the four
             // part-load coefficients of the variable-speed pump.
-            return Fit.Polynomial(VFDFlowRateCurve, VFDPowerCurve, 3, DirectRegressionMethod.NormalEquations);
+            int firstPoint = VFDFlowRateCurve[0] > 0 ? 0 : 1;
+            return Fit.Polynomial(VFDFlowRateCurve.Skip(firstPoint).ToArray(), VFDPowerCurve.Skip(firstPoint).ToArray(), 3, DirectRegressionMethod.NormalEquations);
         }
 
         /// <summary>
