@@ -194,6 +194,24 @@ namespace ValteNo.Calculations.Tests
         }
 
         /// <summary>
+        /// The design run of a VAV without central heating whose cooling supply air is not given as a temperature: the
+        /// zones' design supply temperatures are read from the system, and the load calculation's input is written.
+        /// </summary>
+        [Fact]
+        public void DesignRun_CoolingNotSizedOnSupplyTemperature_WritesTheLoadCalculation()
+        {
+            var pc = NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
+            system.HeatSys.Used = false;
+            system.CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_AIRFLOW;
+            pc.StoreAirSystem(system);
+            var calcs = Controller(pc, folder);
+
+            calcs.Run(true, false);
+
+            Assert.Single(Directory.GetFiles(folder, "Box - * - LoadCalculation.idf"));
+        }
+
+        /// <summary>
         /// The pre-calculation checks: an alternative whose project data misses what the calculation needs is not
         /// calculated; the errors name the items, and the run ends without an exception.
         /// </summary>

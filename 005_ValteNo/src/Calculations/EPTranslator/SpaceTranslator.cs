@@ -238,9 +238,9 @@ namespace ValteNo.Calculations.EPTranslator
                 // If the air system is a VAV, sum of the zone supply flow should be less than the system supply flow.
                 if (airSystem.SystemType == AS_SystemTypes.CentralVAV)
                 {
-                    // For central VAV, the central supply fan airflow replaces the zone terminal
-                    // airflow.
-                    outsideAirFlowRate_cfm = RuntimeData.AirSystemInfo[airSystem.ID].DesignResults.Summary.Central.SupplyFan.Airflow;
+                    // For central VAV, the zone terminal airflow is capped at the central supply
+                    // fan airflow.
+                    outsideAirFlowRate_cfm = Math.Min(outsideAirFlowRate_cfm, RuntimeData.AirSystemInfo[airSystem.ID].DesignResults.Summary.Central.SupplyFan.Airflow);
                 }
 
                 // Converted from cfm to m3/s for OpenStudio.
@@ -298,15 +298,15 @@ namespace ValteNo.Calculations.EPTranslator
                         return 95f;
                 // This branch calls the cooling temperature method, which can call back into this
                 // one. The recursion ends because GetZoneDesignCoolingSupplyTemp only calls back
-                // when cooling is not used or not fixed, and this branch is only reached when
-                // cooling is used. If the fixed cooling temperature is 56 F, the result here is
+                // when cooling is not used or not fixed, and this branch only calls it when
+                // cooling is used with a fixed value. If the fixed cooling temperature is 56 F, the result here is
                 // max(95, 57) = 95 F.
                 default:
                     // By default, first check if heating is used - if so, return the heating setpoint
                     if (airSystem.HeatSys.Used)
                         return airSystem.HeatSys.SupAirVal;
                     // if not return the cooling or a bumped up temperature based on the heating setpoint
-                    else if (airSystem.CoolSys.Used)
+                    else if (airSystem.CoolSys.Used && airSystem.CoolSys.SupAirSpec == AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE)
                         return Math.Max(95f, GetZoneDesignCoolingSupplyTemp(hapZoneID) + 1f);
                     // If no systems are used but the air system is existing, still return the default threshold temp
                     else
