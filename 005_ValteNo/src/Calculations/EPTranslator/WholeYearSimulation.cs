@@ -425,13 +425,17 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     thermalZoneTranslator.chilledWaterUsed = false;
                 }
-                // No else branch appears here, so the zone translator's sourceWaterUsed and
-                // sourceWaterLoop keep whatever values they already had when this system does not
-                // use source water.
+                // When this system does not use source water, the zone translator is flagged as
+                // not using it.
                 if (airsystemTranslator.sourceWaterUsed)
                 {
                     thermalZoneTranslator.sourceWaterUsed = true;
                     thermalZoneTranslator.sourceWaterLoop = sourceWaterLoop.sourceWaterLoop;
+                }
+                else
+                {
+                    thermalZoneTranslator.sourceWaterUsed = false;
+                    thermalZoneTranslator.sourceWaterLoop = null;
                 }
 
                 // Only VRF with DOAS systems get an outdoor unit here. The zone translator's
