@@ -155,11 +155,16 @@ internal class WholeYearSimulationResultTranslator : ResultTranslator
                     // Ceiling lights are reported as electric equipment objects, but their rate is
                     // added to lighting power, not equipment power.
                     IList<double> ceilingLightResult = this.EnergyPlusResultReader.GetSystemLevelSimulationResults(ceilingLightObjName, "Electric Equipment Electricity Rate");
+                    if (spaceInfo.SpaceLightingPower == null)
+                    {
+                        spaceInfo.SpaceLightingPower = new double[ceilingLightResult.Count];
+                    }
+
                     int i = 0;
                     foreach (double res in ceilingLightResult)
                     {
-                        // This adds into the lighting array, so it relies on zone lighting results
-                        // having filled an array at least as long as each ceiling light series.
+                        // This adds into the lighting array, so it relies on that array being at
+                        // least as long as each ceiling light series.
                         spaceInfo.SpaceLightingPower[i] += res;
                         i++;
                     }

@@ -139,11 +139,14 @@ namespace ValteNo.Calculations.EPTranslator
                 if (DataRepository.spaceCeilingLightingObjNameList.ContainsKey(hapSpaceID))
                 {
                     // Ceiling lighting is reported as electric equipment, so its rate is added
-                    // onto lighting power. SpaceLightingPower must already be allocated, which
-                    // needs a non-empty lights series above.
+                    // onto lighting power.
                     foreach (string lightingObjName in DataRepository.spaceCeilingLightingObjNameList[hapSpaceID])
                     {
                         IList<double> ceilingLightPowerResults = EnergyPlusResultReader.GetSystemLevelSimulationResults(lightingObjName, "Electric Equipment Electricity Rate");
+                        if (spaceInfo.SpaceLightingPower == null)
+                        {
+                            spaceInfo.SpaceLightingPower = new double[ceilingLightPowerResults.Count];
+                        }
                         int steps = 0;
                         foreach (double power in ceilingLightPowerResults)
                         {
