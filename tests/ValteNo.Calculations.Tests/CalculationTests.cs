@@ -273,5 +273,48 @@ namespace ValteNo.Calculations.Tests
             var results = pc.RetrievePlantDesignResults(status.Results.DesignResultsID);
             Assert.True(results.Entries[1].HeatingEqptCapacity > 0);
         }
+
+        /// <summary>
+        /// Plant design of a service hot water plant whose pasteurization runs from 22:00 for four hours: the
+        /// pasteurizer's load counts in the early hours after midnight as well as before it.
+        /// </summary>
+        [Fact]
+        public void PlantDesignRun_PasteurizationPastMidnight_LoadsTheEarlyHours()
+        {
+            var pc = NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
+            var plant = pc.CreateDefaultPlant();
+            Telvovel.eDesign.Plants.Configuration.Plants.PlantDefaults.SetDefaults(new PlantsProjectServiceProvider(pc), (Telvovel.eDesign.Plants.Inputs.Plants.IPlantInputs)plant, Telvovel.eDesign.Plants.Inputs.Plants.PlantTypes.SERVICE_HOT_WATER);
+            ((Telvovel.eDesign.Plants.Inputs.Plants.IPlantInputs)plant).SHWMaxSupplyRateUnits = Telvovel.eDesign.Plants.Inputs.Plants.PlantSHWUsageRateUnits.USAGE_GPM;
+            plant.SHWIsSupplied = true;
+            plant.SHWStoredHotWaterUsed = true;
+            plant.SHWPasteurizationUsed = true;
+            plant.SHWPasteurizationStartHour = 22;
+            plant.SHWPasteurizationDuration = 4;
+            plant.SHWPasteurizationHtrAutoSizeUsed = false;
+            var usage = pc.CreateDefaultSchedule();
+            pc.StoreSchedule(usage);
+            plant.SHWUsageScheduleID = usage.ID;
+            var boiler = pc.CreateDefaultBoiler();
+            pc.StoreBoiler(boiler);
+            foreach (var item in plant.HeatingEqpt.Entries.Values.Where(e => e.Category == Telvovel.eDesign.Plants.Inputs.Plants.PlantEquipmentCategory.Boiler))
+            {
+                item.ID = boiler.ID;
+            }
+            pc.StorePlant(plant);
+            alternative = pc.RetrieveAlternative(alternative.ID);
+            alternative.PlantIDs.Add(plant.ID);
+            pc.StoreAlternative(alternative);
+            var options = pc.RetrieveReportOptions(false);
+            options.AirSysDesign.AlternativeSystemLists.Clear();
+            options.PltDesign.AlternativePlantLists[alternative.ID] = new System.Collections.Generic.List<ItemID> { plant.ID };
+            pc.StoreReportOptions(options);
+            var calcs = Controller(pc, folder);
+
+            calcs.Run(true, false);
+
+            var results = pc.RetrievePlantDesignResults(pc.RetrieveAlternative(alternative.ID).PlantStatuses[plant.ID].Results.DesignResultsID);
+            Assert.True(results.DesignProfile[DesignTime.CreateCoolingDesignTime(DesignTime.DesignMonths.July, DesignTime.TimeOfDay.Hour23_2200)].SHWPasteurizationLoad > 0);
+            Assert.True(results.DesignProfile[DesignTime.CreateCoolingDesignTime(DesignTime.DesignMonths.July, DesignTime.TimeOfDay.Hour02_0100)].SHWPasteurizationLoad > 0);
+        }
     }
 }

@@ -752,17 +752,9 @@ namespace ValteNo.Calculations.PlantDesign
                     hour = (short)Math.Min(
                                         m_plant.SHWPasteurizationStartHour + m_plant.SHWPasteurizationDuration - 24,
                                         24);
-                    // When the spill-over is longer than the hours left in the start day, only the
-                    // early hours before the spill-over end count. Otherwise only the hours from
-                    // the start hour count.
-                    if (unchecked(24 - m_plant.SHWPasteurizationStartHour) < hour)
-                    {
-                        acc = m_nCurHour < hour;
-                    }
-                    else
-                    {
-                        acc = m_nCurHour >= m_plant.SHWPasteurizationStartHour;
-                    }
+                    // Both the hours from the start hour to midnight and the early hours before
+                    // the spill-over end count.
+                    acc = m_nCurHour >= m_plant.SHWPasteurizationStartHour || m_nCurHour < hour;
                 }
             }
 

@@ -479,18 +479,10 @@ internal class PD_SHW
 			}
 			else
 			{
-				// When the window wraps past midnight, only one side counts. Hours after midnight
-				// count if they outnumber the hours before it; otherwise only hours from the start
-				// hour on count.
+				// When the window wraps past midnight, both the hours from the start hour on and
+				// the hours after midnight before the window's end count.
 				wrapEndHour = checked((short)Math.Min(m_SHWData.PasteurizationStartHour + m_SHWData.PasteurizationDuration - 24.0, 24.0));
-				if (checked(24 - m_SHWData.PasteurizationStartHour) < wrapEndHour)
-				{
-					result = m_nCurHour < wrapEndHour;
-				}
-				else
-				{
-					result = m_nCurHour >= m_SHWData.PasteurizationStartHour;
-				}
+				result = m_nCurHour >= m_SHWData.PasteurizationStartHour || m_nCurHour < wrapEndHour;
 			}
 		}
 		return result;
