@@ -66,8 +66,7 @@ namespace ValteNo.Calculations.PlantDesign
                         .GetAirSystemResults(syskey).DesignResultsID);
 
                 // This replaces any earlier entry for the system. The dictionaries are fields,
-                // though, so systems from an earlier Calculate call on this instance remain and
-                // are also written to the results.
+                // so Calculate clears them before each plant is compiled.
                 systemCoolingLoads[syskey] = new Dictionary<DesignTime, float>();
 
                 foreach (DesignTime dt in dtrange)
@@ -312,6 +311,9 @@ namespace ValteNo.Calculations.PlantDesign
 
             var results = Parameters.ProjectConfigurator.CreateDefaultPlantDesignResults(plant);
 
+            systemCoolingLoads.Clear();
+            systemHeatingLoads.Clear();
+
             var opconds = new Telvovel.eDesign.Plants.Calculations.PlantOperatingConditions();
 
             CalculateTotalFloorArea(plant, results);
@@ -362,10 +364,8 @@ namespace ValteNo.Calculations.PlantDesign
             {
                 foreach((var kvp, var htgdt) in systemHeatingLoads.Select(x => (x.Key, x.Value)))
                 {
-                    // Heating stores each system's own maximum over all design times, not its
-                    // value at the plant's heating peak. The sum of these entries can therefore be
-                    // larger than the plant's peak heating load.
-                    results.SizingLoadsHtg.CoincidentSystemLoads[kvp] = htgdt.Values.Max();
+                    // Heating stores each system's load at the plant's peak heating time.
+                    results.SizingLoadsHtg.CoincidentSystemLoads[kvp] = htgdt[results.SizingLoadsHtg.MaxLoadTime];
                 }
             }
 
