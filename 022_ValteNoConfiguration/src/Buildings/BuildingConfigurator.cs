@@ -261,7 +261,7 @@ namespace ValteNo.Configuration.Buildings
                     Region enclosedRegion = notableGeometryChanges.RemovedItems.FirstOrDefault(r => r.ID == destLS.RegionID);
                     if (enclosedRegion != null)
                     {
-                        LevelSection enclosedLS = sourceLevel.GetLevelSectionUsingRegion(enclosedRegion.ID);
+                        LevelSection enclosedLS = destLevel.GetLevelSectionUsingRegion(enclosedRegion.ID);
                         destLS.Name = enclosedLS.Name;
                     }
                 }

@@ -254,8 +254,9 @@ namespace ValteNo.Configuration.Buildings
                     Region enclosedRegion = notableGeometryChanges.RemovedItems.FirstOrDefault(r => r.ID == destLS.RegionID);
                     if (enclosedRegion != null)
                     {
-                        LevelSection enclosedLS = sourceLevel.GetLevelSectionUsingRegion(enclosedRegion.ID);
-                        destLS.Name = enclosedLS.Name;
+                        LevelSection enclosedLS = destLevel.GetLevelSectionUsingRegion(enclosedRegion.ID);
+                        if (enclosedLS != null)
+                            destLS.Name = enclosedLS.Name;
                     }
                 }
             }
