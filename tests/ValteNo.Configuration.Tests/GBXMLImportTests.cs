@@ -109,6 +109,44 @@ namespace ValteNo.Configuration.Tests
             Assert.Equal(feet.bottom, meters.bottom, 2);
         }
 
+        /// <summary>Two rooms of 20 by 30 feet and 12 high side by side, parted by an air surface at x = 20.</summary>
+        private static string TwoRoomsPartedByAir()
+        {
+            string Surface(string id, string type, string geometry, params string[] spaces) =>
+                $"<Surface id=\"{id}\" surfaceType=\"{type}\">" + string.Concat(spaces.Select(sp => $"<AdjacentSpaceId spaceIdRef=\"{sp}\"/>")) + $"<PlanarGeometry>{geometry}</PlanarGeometry></Surface>\n";
+            string Room(string id, string name, double x0, double x1) =>
+                $"<Space id=\"{id}\" buildingStoreyIdRef=\"st1\"><Name>{name}</Name><Area>600</Area><Volume>7200</Volume><PlanarGeometry>" + Loop((x0, 0, 0), (x0, 30, 0), (x1, 30, 0), (x1, 0, 0)) + "</PlanarGeometry></Space>";
+            return "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n"
+                + "<gbXML xmlns=\"http://www.gbxml.org/schema\" temperatureUnit=\"F\" lengthUnit=\"Feet\" areaUnit=\"SquareFeet\" volumeUnit=\"CubicFeet\" version=\"7.03\">\n"
+                + "<Campus id=\"campus-1\"><Location><Name>Sample</Name><Latitude>40</Latitude><Longitude>-75</Longitude></Location>\n"
+                + "<Building id=\"b1\" buildingType=\"Office\"><Name>Rooms</Name>"
+                + "<BuildingStorey id=\"st1\"><Name>Ground</Name><Level>0</Level><PlanarGeometry>" + Loop((0, 0, 0), (0, 30, 0), (40, 30, 0), (40, 0, 0)) + "</PlanarGeometry></BuildingStorey>"
+                + Room("s1", "West", 0, 20) + Room("s2", "East", 20, 40) + "</Building>\n"
+                + Surface("f1", "SlabOnGrade", Loop((0, 0, 0), (0, 30, 0), (20, 30, 0), (20, 0, 0)), "s1")
+                + Surface("f2", "SlabOnGrade", Loop((20, 0, 0), (20, 30, 0), (40, 30, 0), (40, 0, 0)), "s2")
+                + Surface("r1", "Roof", Loop((0, 0, 12), (20, 0, 12), (20, 30, 12), (0, 30, 12)), "s1")
+                + Surface("r2", "Roof", Loop((20, 0, 12), (40, 0, 12), (40, 30, 12), (20, 30, 12)), "s2")
+                + Surface("s1south", "ExteriorWall", Loop((0, 0, 0), (20, 0, 0), (20, 0, 12), (0, 0, 12)), "s1")
+                + Surface("s2south", "ExteriorWall", Loop((20, 0, 0), (40, 0, 0), (40, 0, 12), (20, 0, 12)), "s2")
+                + Surface("east", "ExteriorWall", Loop((40, 0, 0), (40, 30, 0), (40, 30, 12), (40, 0, 12)), "s2")
+                + Surface("s2north", "ExteriorWall", Loop((40, 30, 0), (20, 30, 0), (20, 30, 12), (40, 30, 12)), "s2")
+                + Surface("s1north", "ExteriorWall", Loop((20, 30, 0), (0, 30, 0), (0, 30, 12), (20, 30, 12)), "s1")
+                + Surface("west", "ExteriorWall", Loop((0, 30, 0), (0, 0, 0), (0, 0, 12), (0, 30, 12)), "s1")
+                + Surface("air", "Air", Loop((20, 0, 0), (20, 30, 0), (20, 30, 12), (20, 0, 12)), "s1", "s2")
+                + "</Campus>\n</gbXML>\n";
+        }
+
+        [Fact]
+        public void AirSurfaceBetweenTwoRooms_IsImportedAsAnAirWall()
+        {
+            var pc = ProjectConfiguratorTests.NewProject(folder);
+
+            var building = Assert.Single(GBXMLImporter.Import(pc, Read(TwoRoomsPartedByAir())));
+
+            var level = Assert.Single(building.Levels.OfType<OccupiableLevel>());
+            Assert.NotEmpty(level.GetAssignmentsForWallGroup(building.AirWallGroup.ID).Sections);
+        }
+
         [Fact]
         public void ImportedBox_IsExtrudedIntoASpaceWithWallsRoofFloorAndTheWindow()
         {

@@ -80,9 +80,9 @@ internal class OccupiableLevelProcessor : LevelProcessor
             {
                 IEnumerable<Line2D> boundaryLines = GeometryOperations.CreateSurfaceBoundaryLines(sp.SurfaceOutlineInteger);
                 AddBoundaryLines(boundaryLines);
-                // An interior wall whose orientation is unknown is treated as an air wall. Its
-                // lines stay in the outline too, so the regions are still split by it.
-                if (sp.SurfaceType == SurfaceTypes.InteriorWall && sp.Orientation == SurfaceOrientation.Oblique)
+                // An air surface is treated as an air wall. Its lines stay in the outline too, so
+                // the regions are still split by it.
+                if (sp.SurfaceType == SurfaceTypes.Air)
                 {
                     airWalls.AddRange(boundaryLines);
                 }

@@ -220,9 +220,9 @@ namespace ValteNo.Configuration.GBXMLImport
                     var sectionLines = GeometryOperations.CreateSurfaceBoundaryLines(wall.SurfaceOutlineInteger);
                     AddBoundaryLines(sectionLines);
 
-                    // Only outlines from underground slabs with unknown orientation are kept as
+                    // Only outlines from air surfaces with unknown orientation are kept as
                     // air walls; all other outlines are plain boundaries.
-                    if ((wall.SurfaceType == SurfaceTypes.UndergroundSlab) &&
+                    if ((wall.SurfaceType == SurfaceTypes.Air) &&
                         (wall.Orientation == SurfaceOrientations.Unknown))
                     {
                         _airWalls.AddRange(sectionLines);
