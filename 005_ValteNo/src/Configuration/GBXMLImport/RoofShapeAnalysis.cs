@@ -108,7 +108,7 @@ namespace ValteNo.Configuration.GBXMLImport
                     return v1.IsPerpendicularTo(v2, 1E-3);
                 }
 
-                (bool success, IEnumerable<RoofProcessor> result) TrySplitParallelPair(Vector2D v1, Vector2D v2)
+                (bool success, IEnumerable<RoofProcessor> result) TrySplitParallelPair(Vector2D v1, Vector2D v2, int k)
                 {
                     // Only a pair of parallel edges that also run level, perpendicular to the
                     // roof's plan normal, is cut; the quadrilateral is then split by two
@@ -116,8 +116,8 @@ namespace ValteNo.Configuration.GBXMLImport
                     // triangles.
                     if (AreParallel(v1, v2) && ArePerpendicular(projectedNormal, v1))
                     {
-                        var l5 = new Line2D(points[0], points[1]);
-                        var l6 = new Line2D(points[2], points[3]);
+                        var l5 = new Line2D(points[k], points[k + 1]);
+                        var l6 = new Line2D(points[k + 2], points[(k + 3) % 4]);
                         var (success1, div1, div2) = TryGetPerpendicularDividers(l5, l6);
                         if(success1)
                         {
@@ -131,12 +131,12 @@ namespace ValteNo.Configuration.GBXMLImport
                     return fail;
                 }
 
-                var rl1 = TrySplitParallelPair(l1, l3);
+                var rl1 = TrySplitParallelPair(l1, l3, 0);
                 if (rl1.success)
                 {
                     return rl1;
                 }
-                var rl2 = TrySplitParallelPair(l2, l4);
+                var rl2 = TrySplitParallelPair(l2, l4, 1);
                 if (rl2.success)
                 {
                     return rl2;
