@@ -332,6 +332,7 @@ namespace ValteNo.Project.AirSystems
             internal void CopyTo(ZoneHeating copy)
             {
                 copy.HeatUnitType = this.HeatUnitType;
+                copy.HeatUnitSupTemp = this.HeatUnitSupTemp;
                 copy.HeatUnitFanSpec = this.HeatUnitFanSpec;
                 copy.HeatUnitFanVal = this.HeatUnitFanVal;
                 copy.HeatUnitFanEff = this.HeatUnitFanEff;
@@ -423,6 +424,7 @@ namespace ValteNo.Project.AirSystems
                 copy.ClgDesignPower = this.ClgDesignPower;
                 copy.ClgDesignPowerUnits = this.ClgDesignPowerUnits;
                 copy.ClgDesignPowerOption = this.ClgDesignPowerOption;
+                copy.ClgDXConfig = this.ClgDXConfig;
                 copy.ClgCutoffOAT = this.ClgCutoffOAT;
             }
 

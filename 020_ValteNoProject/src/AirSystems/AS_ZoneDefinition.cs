@@ -135,12 +135,12 @@ namespace ValteNo.Project.AirSystems
 			}
 
 			/// <summary>
-			/// HeatUnitSupTemp is not copied here, so the target keeps its own value. Clone, by
-			/// contrast, copies every field.
+			/// Copies every field onto an existing instance, as Clone does into a new one.
 			/// </summary>
 			internal void CopyTo(ZoneHeating copy)
 			{
 				copy.HeatUnitType = this.HeatUnitType;
+				copy.HeatUnitSupTemp = this.HeatUnitSupTemp;
 				copy.HeatUnitFanSpec = this.HeatUnitFanSpec;
 				copy.HeatUnitFanVal = this.HeatUnitFanVal;
 				copy.HeatUnitFanEff = this.HeatUnitFanEff;
@@ -236,8 +236,7 @@ namespace ValteNo.Project.AirSystems
 			}
 
 			/// <summary>
-			/// ClgDXConfig is not copied, so the target keeps its previous DX configuration. Clone
-			/// copies it.
+			/// Copies every field onto an existing instance, as Clone does into a new one.
 			/// </summary>
 			internal void CopyTo(ZoneTerminalCooling copy)
 			{
@@ -249,6 +248,7 @@ namespace ValteNo.Project.AirSystems
 				copy.ClgDesignPower = this.ClgDesignPower;
 				copy.ClgDesignPowerUnits = this.ClgDesignPowerUnits;
 				copy.ClgDesignPowerOption = this.ClgDesignPowerOption;
+				copy.ClgDXConfig = this.ClgDXConfig;
 				copy.ClgCutoffOAT = this.ClgCutoffOAT;
 			}
 		}
