@@ -946,6 +946,7 @@ namespace ValteNo.Project.CalculationResults.AirSystemDesign
 						this.Totals.Latent = 0;
 						this.Walls.Sensible = 0;
 						this.AirInternalEnergyChange.Sensible = 0;
+						this.TotalSurfaceConvectionRate.Sensible = 0;
 						this.EnergyPlusIdealLoad.Sensible = 0;
 					}
 				}

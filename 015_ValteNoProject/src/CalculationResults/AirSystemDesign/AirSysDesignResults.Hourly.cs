@@ -323,10 +323,8 @@ namespace ValteNo.Project.CalculationResults.AirSystemDesign
                     }
 
                     /// <summary>
-                    /// Resets the load fields that SumWith accumulates, except
-                    /// OverheadLights.PowerConsumption, AirInternalEnergyChange and
-                    /// TotalSurfaceConvectionRate. Those keep their values; IndoorDB and AirDeltaT
-                    /// are kept as well.
+                    /// Resets the load fields that SumWith accumulates; IndoorDB and AirDeltaT are
+                    /// kept.
                     /// </summary>
                     public void Initialize()
                     {
@@ -345,6 +343,7 @@ namespace ValteNo.Project.CalculationResults.AirSystemDesign
                         Miscellaneous.Sensible = 0;
                         Miscellaneous.Latent = 0;
                         OverheadLights.Sensible = 0;
+                        OverheadLights.PowerConsumption = 0;
                         Partitions.Sensible = 0;
                         People.Sensible = 0;
                         People.Latent = 0;
@@ -359,6 +358,8 @@ namespace ValteNo.Project.CalculationResults.AirSystemDesign
                         Totals.Sensible = 0;
                         Totals.Latent = 0;
                         Walls.Sensible = 0;
+                        AirInternalEnergyChange.Sensible = 0;
+                        TotalSurfaceConvectionRate.Sensible = 0;
                     }
 
 

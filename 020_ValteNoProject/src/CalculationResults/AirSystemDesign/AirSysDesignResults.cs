@@ -883,6 +883,7 @@ namespace ValteNo.Project.CalculationResults.AirSystemDesign
 						Miscellaneous.Sensible = 0;
 						Miscellaneous.Latent = 0;
 						OverheadLights.Sensible = 0;
+						OverheadLights.PowerConsumption = 0;
 						Partitions.Sensible = 0;
 						People.Sensible = 0;
 						People.Latent = 0;
@@ -899,6 +900,7 @@ namespace ValteNo.Project.CalculationResults.AirSystemDesign
 						Totals.Latent = 0;
 						Walls.Sensible = 0;
 						AirInternalEnergyChange.Sensible = 0;
+						TotalSurfaceConvectionRate.Sensible = 0;
 						EnergyPlusIdealLoad.Sensible = 0;
 					}
 				}
