@@ -19,9 +19,8 @@ namespace ValteNo.Project
 
         public void CopyFrom(MoistAirPsychrometric m)
         {
-            this.DB = m.DB;
-            // Copies the backing field, so an unset SH stays unset. DB goes through the setter, so
-            // an unset DB becomes a set 0.
+            this._db = m._db;
+            // Copies the backing fields, so an unset DB or SH stays unset.
             this._sh = m._sh;
         }
 
@@ -44,9 +43,9 @@ namespace ValteNo.Project
                 
         public void SetSHFromWB(float wb, float atmPressure)
         {
-            // SH must already be set even though this method overwrites it.
-            CheckValidState();
-            float Pvs = (float)Psychrometrics.SatVaporPresFromDB(_db.Value);
+            // Only DB must already be set; this method sets SH.
+            if(_db == null){throw new InvalidOperationException("DB must be set");}
+            float Pvs = (float)Psychrometrics.SatVaporPresFromDB(wb);
             double Ws = Psychrometrics.SpecHumFromVP((double)atmPressure, Pvs);
             // Computes the saturation humidity first and passes it in as Ws along with the
             // wet-bulb value.
@@ -55,7 +54,7 @@ namespace ValteNo.Project
 
         public void SetSHFromRH(float rh, float atmPressure)
         {
-            CheckValidState();
+            if(_db == null){throw new InvalidOperationException("DB must be set");}
             // The saturation pressure at DB is scaled by rh to get the vapour pressure, which is
             // then turned into specific humidity.
             float Pvs_ = (float)Psychrometrics.SatVaporPresFromDB(_db.Value);

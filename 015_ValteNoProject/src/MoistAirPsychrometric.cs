@@ -42,9 +42,9 @@ namespace ValteNo.Project
 
 		public void CopyFrom(MoistAirPsychrometric m)
 		{
-			DB = m.DB;
-			// The nullable field is copied, not the SH property, so an unset SH stays unset
-			// instead of becoming 0.
+			this._db = m._db;
+			// The nullable fields are copied, not the properties, so an unset DB or SH stays
+			// unset instead of becoming 0.
 			this._sh = m._sh;
 		}
 
@@ -65,12 +65,12 @@ namespace ValteNo.Project
 		///SHUD BE PART OF THIS BUT NA</summary>
 		public void SetSHFromWB(float wb, float atmPressure)
 		{
-			// SH must already be set even though it is overwritten here; setting SH first from a
-			// fresh object meets this.
-			CheckValidState();
+			// Only DB must already be set; this method sets SH.
+			if (!_db.HasValue)
+				throw new InvalidOperationException("DB must be set");
 
 			//**LEAVE DOUBLE**			
-			double satVaporPres = Convert.ToSingle(Psychrometrics.SatVaporPresFromDB((float)_db));
+			double satVaporPres = Convert.ToSingle(Psychrometrics.SatVaporPresFromDB(wb));
 			double specHum = Psychrometrics.SpecHumFromVP(atmPressure, satVaporPres);
 
 			_sh = (float)Psychrometrics.SpecHumFromDBWB(atmPressure, (float)_db, specHum, wb);
@@ -85,7 +85,8 @@ namespace ValteNo.Project
 		///SHUD BE PART OF THIS BUT NA</summary>
 		public void SetSHFromRH(float rh, float atmPressure)
 		{
-			CheckValidState();
+			if (!_db.HasValue)
+				throw new InvalidOperationException("DB must be set");
 
 			//**LEAVE DOUBLE**			
 			double satVaporPres = Convert.ToSingle(Psychrometrics.SatVaporPresFromDB((float)_db));

@@ -11,11 +11,11 @@ namespace ValteNo.Project
         private float? _sh;
 
         /// <summary>
-        /// _sh is copied raw, so an SH that was never set stays unset in this copy.
+        /// _db and _sh are copied raw, so a DB or SH that was never set stays unset in this copy.
         /// </summary>
         public void CopyFrom(MoistAirPsychrometric m)
         {
-            DB = m.DB;
+            _db = m._db;
             _sh = m._sh;
         }
 
@@ -40,8 +40,7 @@ namespace ValteNo.Project
         }
 
         /// <summary>
-        /// Called before every conversion. Both DB and SH must have been assigned, even if an
-        /// earlier value is about to be replaced.
+        /// Called before every derivation. Both DB and SH must have been assigned.
         /// </summary>
         private void CheckValidState()
         {
@@ -52,14 +51,14 @@ namespace ValteNo.Project
         }
 
         /// <summary>
-        /// The first estimate of SH assumes saturation at DB. SpecHumFromDBWB then starts from that
-        /// estimate to find SH for wb.
+        /// The saturated SH at wb goes with wb into SpecHumFromDBWB to find SH; only DB must be set.
         /// </summary>
         public void SetSHFromWB(float wb, float atmPressure)
         {
-            CheckValidState();
+            if (_db == null)
+                throw new InvalidOperationException("DB must be set");
 
-            float vpsat = Convert.ToSingle(eDesign.Psychrometrics.SatVaporPresFromDB(_db.Value));
+            float vpsat = Convert.ToSingle(eDesign.Psychrometrics.SatVaporPresFromDB(wb));
             double simpleSH = eDesign.Psychrometrics.SpecHumFromVP(atmPressure, vpsat);
             _sh = (float)eDesign.Psychrometrics.SpecHumFromDBWB(atmPressure, _db.Value, simpleSH, wb);
         }
@@ -69,7 +68,8 @@ namespace ValteNo.Project
         /// </summary>
         public void SetSHFromRH(float rh, float atmPressure)
         {
-            CheckValidState();
+            if (_db == null)
+                throw new InvalidOperationException("DB must be set");
 
             float satvp = Convert.ToSingle(eDesign.Psychrometrics.SatVaporPresFromDB(_db.Value));
             double vp = eDesign.Psychrometrics.VaporPresFromRH(atmPressure, rh, satvp);
