@@ -27,9 +27,10 @@ namespace ValteNo.Project
 
       protected virtual void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
       {
-         // Every reported property change refreshes LastModified. This method does not raise
+         // Every reported property change refreshes LastModified. This method then raises
          // PropertyChanged itself.
          UpdateTimestamp();
+         PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
       }
       protected void UpdateTimestamp() => LastModified.Update();
       public TimeStamp LastModified { get; } = new TimeStamp();
