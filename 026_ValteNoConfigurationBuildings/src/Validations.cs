@@ -313,16 +313,14 @@ namespace ValteNo.Configuration.Buildings
 
         private void CheckAllOpeningInputs()
         {
-            foreach (var openingTemplate in Building.SingleSectionOpeningTemplates)
+            foreach (var openingTemplate in Building.OpeningTemplates)
             {
                 ValidateOpeningTemplate(openingTemplate);
             }
             foreach (var level in Building.Levels)
             {
                 var floorLevelConfigurator = BuildingConfigurator.ConfiguratorForLevel(level);
-                // Exterior wall boundaries are recomputed per level and kept in a field.
-                // ValidateWallOpening reads that field, so it must be set for the same level
-                // before the level's openings are checked.
+                // Exterior boundaries of the level being processed.
                 exteriorWalls = floorLevelConfigurator.GeometryProcessor.GetExteriorRegionBoundaries();
                 foreach (var opening in level.Geometry.Openings)
                 {
@@ -500,7 +498,7 @@ namespace ValteNo.Configuration.Buildings
             }
             // Runs whether or not a containing wall was found. An opening with no wall is reported
             // as not being on an exterior wall.
-            if (!exteriorWalls.Contains(wall))
+            if (!floorLevelConfigurator.GeometryProcessor.GetExteriorRegionBoundaries().Contains(wall))
             {
                 AddError(nameof(Opening.Anchor), "Is not located on an exterior wall");
             }

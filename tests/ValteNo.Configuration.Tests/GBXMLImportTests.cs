@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using Telvovel.eDesign.GBXML.Reader;
+using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Configuration;
 using ValteNo.Configuration.Buildings;
 using ValteNo.Configuration.ExtrudedBuildings;
@@ -95,6 +96,20 @@ namespace ValteNo.Configuration.Tests
             var validations = new Validations(pc, new BuildingConfigurator(pc, stored));
             validations.Validate();
             Assert.Empty(validations.Errors);
+        }
+
+        [Fact]
+        public void StackedOpeningTemplate_IsCheckedByTheFullValidation()
+        {
+            var pc = ProjectConfiguratorTests.NewProject(folder);
+            Import(BoxBuilding(), pc, out var building);
+            var stacked = new StackedOpeningTemplate { Name = "Stacked", Width = new Length_Foot_MM(-1),
+                UpperHeight = new Length_Foot_MM(1), UpperBottomSpacing = new Length_Foot_MM(0.5f),
+                LowerHeight = new Length_Foot_MM(4), LowerBottomSpacing = new Length_Foot_MM(3) };
+            building.OpeningTemplates.Add(stacked);
+            var validations = new Validations(pc, new BuildingConfigurator(pc, building));
+            validations.Validate();
+            Assert.Contains(validations.Errors, e => e.ValidatedObject == stacked && e.Property == "Width");
         }
 
         [Fact]

@@ -799,7 +799,7 @@ namespace ValteNo.Configuration.Buildings
         /// </summary>
         private void CheckAllOpeningInputs()
         {
-            foreach (var o in Building.SingleSectionOpeningTemplates)
+            foreach (var o in Building.OpeningTemplates)
             {
                 ValidateOpeningTemplate(o);
             }
@@ -808,9 +808,7 @@ namespace ValteNo.Configuration.Buildings
             {
                 var configurator = buildingConfigurator.ConfiguratorForLevel(l);
 
-                // ValidateWallOpening reads this field, so a public call to ValidateOpening before
-                // CheckAllOpeningInputs has run sees null or the walls of whichever level was
-                // processed last.
+                // Exterior boundaries of the level being processed.
                 exteriorWalls = configurator.GeometryProcessor.GetExteriorRegionBoundaries();
                 //Do all openings.
                 foreach (var o in l.Geometry.Openings)
@@ -1062,7 +1060,7 @@ namespace ValteNo.Configuration.Buildings
             }
 
             //Do an additional check to see if it is on the exterior of the building.
-            if (!exteriorWalls.Contains(segment))
+            if (!levelConfig.GeometryProcessor.GetExteriorRegionBoundaries().Contains(segment))
             {
                 AddError("Anchor", "Is not located on an exterior wall");
             }

@@ -474,7 +474,7 @@ namespace ValteNo.Configuration.Buildings
 
         void CheckAllOpeningInputs()
         {
-            foreach (SingleSectionOpeningTemplate o in Building.SingleSectionOpeningTemplates)
+            foreach (OpeningTemplate o in Building.OpeningTemplates)
             {
                 ValidateOpeningTemplate(o);
             }
