@@ -59,7 +59,7 @@ namespace ValteNo.Configuration.Buildings
 				from section in item.overlappingSections.ToList()
 				select (assignment, section);
 
-			foreach (var item in affectedGroups)
+			foreach (var item in affectedGroups.ToList())
 			{
 				var assignment = item.assignment;
 				
