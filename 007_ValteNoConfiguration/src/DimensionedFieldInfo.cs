@@ -77,7 +77,11 @@ namespace ValteNo.Configuration
             {
                 // A value whose units are not among Dimensions gets a units message and no range
                 // check.
-                if (!Dimensions.Exists(x => x.UnitsOfMeasure == value.UnitsOfMeasure))
+                if (value == null)
+                {
+                    this.ValidationMessage = (string.IsNullOrWhiteSpace(this.Description) ? "Value" : this.Description) + " is not a valid numeric value.";
+                }
+                else if (!Dimensions.Exists(x => x.UnitsOfMeasure == value.UnitsOfMeasure))
                 {
                     // Unlike DoValidation, this does not fall back to "Value" when Description is
                     // blank.

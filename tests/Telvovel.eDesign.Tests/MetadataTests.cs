@@ -71,5 +71,14 @@ namespace Telvovel.eDesign.Tests
             Assert.True(field.IsValid);
             Assert.Equal("CFM", field.GetIDsAndText()[(int)UnitConversionIDs.CFM_TO_LPS]);
         }
+
+        [Fact]
+        public void Variably_dimensioned_field_reports_a_missing_value()
+        {
+            var field = new VariablyDimensionedFieldInfo { Description = "Flow" };
+            field.Dimensions.Add(new DimensionInfo(new Airflow_CFM(0), new Airflow_CFM(1000), numericFormat: "0"));
+            field.Validate(null);
+            Assert.Equal("Flow is not a valid numeric value.", field.ValidationMessage);
+        }
     }
 }

@@ -278,7 +278,11 @@ namespace Telvovel.eDesign.FieldMetadata
             // as it is.
             if (this.Applicable)
             {
-                if (!this.Dimensions.Exists(x => x.UnitsOfMeasure == value.UnitsOfMeasure))
+                if (value == null)
+                {
+                    this.ValidationMessage = (string.IsNullOrWhiteSpace(this.Description) ? "Value" : this.Description) + " is not a valid numeric value.";
+                }
+                else if (!this.Dimensions.Exists(x => x.UnitsOfMeasure == value.UnitsOfMeasure))
                 {
                     this.ValidationMessage = this.Description + " has incorrect units of measure.";
                 }
