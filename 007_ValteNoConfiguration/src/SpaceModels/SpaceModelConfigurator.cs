@@ -1548,9 +1548,9 @@ namespace ValteNo.Configuration.SpaceModels
 			{
 				// Blank lines are skipped and do not advance nRow, so row keys in data stay dense
 				// from 0. A trailing newline from a spreadsheet copy adds no empty row.
-				if (row.Trim().Length > 0)
+				if (row.TrimEnd('\r').Length > 0)
 				{
-					var cols = row.Trim().Split('\t');
+					var cols = row.TrimEnd('\r').Split('\t');
 					// The first non-blank row fixes the column count. Every later non-blank row
 					// must have exactly that many tab-separated cells, or the whole paste is
 					// refused.

@@ -896,19 +896,16 @@ namespace ValteNo.Configuration.SpaceTypes
         public string IsClipboardDataPasteable(string text, Dictionary<int, Dictionary<int, string>> data, ref int nRows, ref int nCols)
         {
             // Lines split on '\n'. A trailing '\r' from Windows line endings is removed by the
-            // Trim below, and blank lines, such as the one after a final newline, are skipped.
+            // TrimEnd below, and blank lines, such as the one after a final newline, are skipped.
             string[] lines = text.Split('\n');
 
             int i = 0, j = 0;
             data.Clear();
             foreach (string line in lines)
             {
-                if (line.Trim().Length > 0)
+                if (line.TrimEnd('\r').Length > 0)
                 {
-                    // Trimming the whole line also strips leading or trailing tabs. A row whose
-                    // first or last cell is empty therefore loses a column and fails the width
-                    // check below.
-                    string[] vals = line.Trim().Split('\t');
+                    string[] vals = line.TrimEnd('\r').Split('\t');
                     // The first non-blank line fixes the column count. Every later line must have
                     // exactly that many tab-separated values, or the whole paste is rejected.
                     if (i == 0)

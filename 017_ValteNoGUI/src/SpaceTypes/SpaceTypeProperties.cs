@@ -926,12 +926,10 @@ namespace ValteNo.GUI.SpaceTypes
             data.Clear();
             foreach (string row in rows)
             {
-                if (row.Trim().Length > 0)
+                if (row.TrimEnd('\r').Length > 0)
                 {
-                    // Trim also strips the '\r' left by splitting Windows line breaks on '\n'.
-                    // Note that this also removes leading and trailing tab-delimited empty cells,
-                    // which changes the column count of such rows.
-                    string[] cols = row.Trim().Split('\t');
+                    // TrimEnd strips the '\r' left by splitting Windows line breaks on '\n'.
+                    string[] cols = row.TrimEnd('\r').Split('\t');
                     if (r == 0) nCols = cols.Length;
                     if (nCols != cols.Length)
                         return "The data on the clipboard is not compatible with the Spaces Grid.";
