@@ -298,7 +298,7 @@ namespace Telvovel.eDesign.DataStructures
 
     public class PropertyComparer<T> : IComparer<T>
     {
-        private readonly IComparer comparer;
+        private IComparer comparer;
         private PropertyDescriptor propertyDescriptor;
         private int reverse;
 
@@ -326,6 +326,8 @@ namespace Telvovel.eDesign.DataStructures
         private void SetPropertyDescriptor(PropertyDescriptor descriptor)
         {
             this.propertyDescriptor = descriptor;
+            var comparerForPropertyType = typeof(Comparer<>).MakeGenericType(descriptor.PropertyType);
+            this.comparer = (IComparer)comparerForPropertyType.InvokeMember("Default", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty | System.Reflection.BindingFlags.Public, null, null, null);
         }
         private void SetListSortDirection(ListSortDirection direction)
         {
