@@ -208,5 +208,40 @@ namespace Telvovel.eDesign.Tests
             Assert.True(letterRefused);
             Assert.False(digitRefused);
         }
+    
+
+        [Fact]
+        public void Unit_num_keeps_the_exact_value_set_in_metric()
+        {
+            double kept = 0;
+            int changes = 0, raised = 0;
+            RunSta(() =>
+            {
+                try
+                {
+                    using (var form = new Form())
+                    {
+                        var num = new UnitNum { Units = UnitConversionIDs.FT_TO_M, FormatString = "0.0" };
+                        form.Controls.Add(num);
+                        form.Show();
+                        Application.DoEvents();
+                        CurrentUnits.CurrentUnitOfMeasureSystem = UnitOfMeasureSystem.UNITS_IN_METRIC;
+                        num.Change += () => changes++;
+                        // 10 ft shows as 3.0 m.
+                        num.Value = 10;
+                        kept = num.Value;
+                        raised = changes;
+                        form.Close();
+                    }
+                }
+                finally
+                {
+                    CurrentUnits.CurrentUnitOfMeasureSystem = UnitOfMeasureSystem.UNITS_IN_ENGLISH;
+                }
+            });
+            Assert.Equal(10, kept, 9);
+            Assert.Equal(1, raised);
+        }
+
     }
 }

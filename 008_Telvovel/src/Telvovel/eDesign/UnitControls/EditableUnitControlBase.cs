@@ -207,8 +207,8 @@ namespace Telvovel.eDesign.UnitControls
                     // HandleTextChange.
                     bNoChange = true;
                     TextBox.Text = FormatValue(this.value);
-                    bNoChange = false;
                     LocalRefresh();
+                    bNoChange = false;
                     RaiseChangeEvent();
                 }
 
@@ -352,17 +352,18 @@ namespace Telvovel.eDesign.UnitControls
         /// </summary>
         protected override void LocalRefresh()
         {
+            bool bWasNoChange = bNoChange;
             if (IsForegroundVisible)
             {
                 bNoChange = true;
                 TextBox.Text = FormatValue(Value);
-                bNoChange = false;
+                bNoChange = bWasNoChange;
             }
             else
             {
                 bNoChange = true;
                 TextBox.Text = "";
-                bNoChange = false;
+                bNoChange = bWasNoChange;
             }
 
             UpdateValidity();
@@ -510,6 +511,7 @@ namespace Telvovel.eDesign.UnitControls
         #region Subclassing
         protected override void OnSizeChanged(EventArgs e)
         {
+            base.OnSizeChanged(e);
             AdjustOverallWidth();
         }
 
