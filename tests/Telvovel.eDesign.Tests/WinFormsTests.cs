@@ -243,5 +243,28 @@ namespace Telvovel.eDesign.Tests
             Assert.Equal(1, raised);
         }
 
+        [Fact]
+        public void Unit_drop_applies_the_picked_unit_after_one_was_removed()
+        {
+            UnitConversionIDs picked = 0;
+            RunSta(() =>
+            {
+                using (var form = new Form())
+                {
+                    var drop = new UnitDrop();
+                    drop.AddItem(UnitConversionIDs.CFM_TO_LPS, 10000, 0, "0", "0.0", 100);
+                    drop.AddItem(UnitConversionIDs.CFMSQFT_TO_LSSQM, 10, 0, "0.00", "0.00", 1);
+                    drop.AddItem(UnitConversionIDs.FT_TO_M, 100, 0, "0.0", "0.00", 10);
+                    form.Controls.Add(drop);
+                    form.Show();
+                    drop.Units = UnitConversionIDs.CFM_TO_LPS;
+                    drop.RemoveItem(UnitConversionIDs.CFMSQFT_TO_LSSQM);
+                    Find<ComboBox>(drop, "Combo1").SelectedIndex = 2;
+                    picked = drop.Units;
+                    form.Close();
+                }
+            });
+            Assert.Equal(UnitConversionIDs.FT_TO_M, picked);
+        }
     }
 }

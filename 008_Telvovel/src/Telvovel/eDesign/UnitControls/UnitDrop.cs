@@ -296,11 +296,14 @@ namespace Telvovel.eDesign.UnitControls
 
         private void Combo1_SelectedIndexChanged(object eventSender, EventArgs eventArgs)
         {
-            // The combo index is mapped to a unit by the dictionary's value order, so this relies
-            // on combo items and dictionary values being added in the same order with no removals
-            // or duplicates in between.
-            List<UnitDataItem> list = new List<UnitDataItem>(unitDataItems.Values);
-            UnitDataItem unitDataItem = list[Combo1.SelectedIndex];
+            // The selected combo entry names its unit, whose data is looked up in the dictionary;
+            // no selection, or an entry whose data was removed, does nothing.
+            UnitDropComboItem comboItem = Combo1.SelectedItem as UnitDropComboItem;
+            UnitDataItem unitDataItem;
+            if (comboItem == null || !TryGetItem(comboItem.ItemData, out unitDataItem))
+            {
+                return;
+            }
             // Before the first selection, even an unchanged unit falls through so that initialized
             // gets set; afterwards, reselecting the current unit does nothing.
             if (Units == unitDataItem.UnitsID && initialized)
@@ -386,8 +389,7 @@ namespace Telvovel.eDesign.UnitControls
         }
 
         /// <summary>
-        /// Only the data is removed; the combo entry stays, which shifts the index-to-unit mapping
-        /// used on selection.
+        /// Only the data is removed; the combo entry stays, and selecting it then does nothing.
         /// </summary>
         public void RemoveItem(UnitConversionIDs unitsID)
         {
