@@ -266,5 +266,24 @@ namespace Telvovel.eDesign.Tests
             });
             Assert.Equal(UnitConversionIDs.FT_TO_M, picked);
         }
+
+        [Fact]
+        public void Unit_label_shows_a_unit_set_at_run_time()
+        {
+            string shown = null;
+            RunSta(() =>
+            {
+                using (var form = new Form())
+                {
+                    var unitLabel = new UnitLabel();
+                    form.Controls.Add(unitLabel);
+                    form.Show();
+                    unitLabel.Units = UnitConversionIDs.CFM_TO_LPS;
+                    shown = Find<Label>(unitLabel, "Label1").Text;
+                    form.Close();
+                }
+            });
+            Assert.Equal("CFM", shown);
+        }
     }
 }

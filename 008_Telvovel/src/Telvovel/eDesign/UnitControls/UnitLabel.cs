@@ -31,14 +31,18 @@ namespace Telvovel.eDesign.UnitControls
         protected override Control ToolTipTarget => Label1;
 
         /// <summary>
-        /// Returns true for every unit; the label only redraws here in the designer, while at run
-        /// time the text follows only a later LocalRefresh.
+        /// Returns true for every unit; the label redraws here in the designer, while at run
+        /// time the text is set from the new unit's caption.
         /// </summary>
         protected override bool OnUnitsChanged(UnitConversionIDs oldValue, UnitConversionIDs newValue)
         {
             if (DesignMode)
             {
                 Refresh();
+            }
+            else
+            {
+                Label1.Text = Telvovel.eDesign.UnitsOfMeasure.CurrentUnits.LabelInCurrentUnits(newValue);
             }
             return true;
         }
