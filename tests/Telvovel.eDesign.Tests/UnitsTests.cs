@@ -22,6 +22,14 @@ namespace Telvovel.eDesign.Tests
         }
 
         [Fact]
+        public void Heat_per_volume_converts_by_its_own_factor()
+        {
+            // 1 Btu is 0.252 kcal; 1 ft3 is 0.0283 m3 and 1 gal is 3.785 L.
+            Assert.Equal(8.898, Units.EnglishToMetric(1, UnitConversionIDs.BTUCUFT_TO_KCALM3), 3);
+            Assert.Equal(0.0666, Units.EnglishToMetric(1, UnitConversionIDs.BTUGAL_TO_KCALL), 4);
+        }
+
+        [Fact]
         public void Dimensioned_quantity_knows_its_units_and_follows_the_current_system()
         {
             var area = new Area(100f);
