@@ -350,6 +350,10 @@ namespace Telvovel.eDesign
             // 16/32 = 1/2, and the result is "101' 4 1/2"".
             var secondaryInchNumerator = checked((int)Math.Round(inchFraction * 32));
             var remainder = MathNet.Numerics.BigRational.FromIntFraction(secondaryInchNumerator, 32);
+            if (secondaryInchNumerator == 0)
+            {
+                inchFraction = 0;
+            }
 
             // A fraction of 63/64 or more rounds to 32/32 and carries into the whole inches.
             if (remainder.IsOne)
@@ -525,8 +529,8 @@ namespace Telvovel.eDesign
 
             var sFilePath = SanitizeCombine(sDir, sFileName);
 
-            var tempExt = Path.GetExtension(sFileName);
-            var tempFileName = Path.GetFileNameWithoutExtension(sFileName);
+            var tempExt = Path.GetExtension(sFilePath);
+            var tempFileName = Path.GetFileNameWithoutExtension(sFilePath);
             int i = 1;
 
             while (System.IO.File.Exists(sFilePath))
