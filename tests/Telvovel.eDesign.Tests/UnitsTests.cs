@@ -30,6 +30,13 @@ namespace Telvovel.eDesign.Tests
         }
 
         [Fact]
+        public void Typed_expression_takes_a_negative_operand_after_an_operator()
+        {
+            Assert.True(Telvovel.eDesign.UnitControls.CalcString.TryEvaluate("2*-3", out double product));
+            Assert.Equal(-6.0, product);
+        }
+
+        [Fact]
         public void Dimensioned_quantity_knows_its_units_and_follows_the_current_system()
         {
             var area = new Area(100f);

@@ -83,6 +83,18 @@ namespace Telvovel.eDesign.UnitControls.Tests
         }
 
         [Fact]
+        public void UnitNumEvaluatesANegativeOperandAndASignedExponent()
+        {
+            var num = Show(new csUnitNum());
+            num.TextBox.Text = "2*-3";
+            Type(num.TextBox, '=');
+            Assert.Equal("-6", num.TextBox.Text);
+            num.TextBox.Text = "1.5E+3";
+            Type(num.TextBox, '=');
+            Assert.Equal("1500", num.TextBox.Text);
+        }
+
+        [Fact]
         public void UnitNumRefusesANonNumberAndAValueOutOfRange()
         {
             var num = Show(new csUnitNum());

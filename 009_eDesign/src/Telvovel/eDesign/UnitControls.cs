@@ -56,8 +56,8 @@ namespace Telvovel.eDesign
 
                 int timesPosition = InStrRev_Reverse(StringIn, "*");
                 int dividePosition = InStrRev_Reverse(StringIn, "/");
-                int plusPosition = InStrRev_Reverse(StringIn, "+");
-                int minusPosition = InStrRev_Reverse(StringIn, "-");
+                int plusPosition = InStrRev_Sign(StringIn, "+");
+                int minusPosition = InStrRev_Sign(StringIn, "-");
                 int powerPosition = InStrRev_Reverse(StringIn, "^");
 
                 if (minusPosition == 1)
@@ -74,8 +74,8 @@ namespace Telvovel.eDesign
                     // by one.
                     timesPosition = InStrRev_Reverse(StringIn, "*");
                     dividePosition = InStrRev_Reverse(StringIn, "/");
-                    plusPosition = InStrRev_Reverse(StringIn, "+");
-                    minusPosition = InStrRev_Reverse(StringIn, "-");
+                    plusPosition = InStrRev_Sign(StringIn, "+");
+                    minusPosition = InStrRev_Sign(StringIn, "-");
                     powerPosition = InStrRev_Reverse(StringIn, "^");
                 }
 
@@ -194,6 +194,23 @@ namespace Telvovel.eDesign
                 }
             }
             return position;
+        }
+
+        // like InStrRev_Reverse, but skips a sign that follows another operator or an exponent "E"/"e"
+        private static int InStrRev_Sign(string sSource, string sSearchFor)
+        {
+            for (int index = Strings.Len(sSource); index >= 1; index--)
+            {
+                if (Strings.Mid(sSource, index, 1) == sSearchFor)
+                {
+                    string before = Strings.Trim(Strings.Left(sSource, index - 1));
+                    if (before.Length == 0 || "*/+-^eE".IndexOf(Strings.Right(before, 1), StringComparison.Ordinal) < 0)
+                    {
+                        return index;
+                    }
+                }
+            }
+            return 0;
         }
     }
 }

@@ -5,8 +5,8 @@ namespace Telvovel.eDesign.UnitControls
 {
     /// <summary>
     /// Evaluates + - * / ^ by splitting at the rightmost operator of the lowest precedence and
-    /// recursing on both sides. There are no parentheses and no unary minus except at the very
-    /// start.
+    /// recursing on both sides. There are no parentheses; a sign is unary at the very start,
+    /// after another operator or after an exponent "E".
     /// </summary>
     public static class CalcString
     {
@@ -21,8 +21,8 @@ namespace Telvovel.eDesign.UnitControls
 
             int nMultIndex = InStrRev_Reverse(StringIn, "*");
             int nDivIndex = InStrRev_Reverse(StringIn, "/");
-            int nPlusIndex = InStrRev_Reverse(StringIn, "+");
-            int nMinusIndex = InStrRev_Reverse(StringIn, "-");
+            int nPlusIndex = InStrRev_Sign(StringIn, "+");
+            int nMinusIndex = InStrRev_Sign(StringIn, "-");
             int nExpIndex = InStrRev_Reverse(StringIn, "^");
             // A leading minus sits at index 0, the same value that means "not found". A lone
             // negative number parses directly; otherwise "0" is prepended so "-3*2" becomes
@@ -34,8 +34,8 @@ namespace Telvovel.eDesign.UnitControls
                 StringIn = "0" + StringIn;
                 nMultIndex = InStrRev_Reverse(StringIn, "*");
                 nDivIndex = InStrRev_Reverse(StringIn, "/");
-                nPlusIndex = InStrRev_Reverse(StringIn, "+");
-                nMinusIndex = InStrRev_Reverse(StringIn, "-");
+                nPlusIndex = InStrRev_Sign(StringIn, "+");
+                nMinusIndex = InStrRev_Sign(StringIn, "-");
                 nExpIndex = InStrRev_Reverse(StringIn, "^");
             }
 
@@ -160,6 +160,18 @@ namespace Telvovel.eDesign.UnitControls
                 return 0;
             int r = (checked(source.Length - indexReverse - 1));
             return r;
+        }
+
+        // Like InStrRev_Reverse, but skips a sign that follows another operator or an exponent "E"/"e".
+        private static int InStrRev_Sign(string source, string searchFor)
+        {
+            for (int index = source.Length - 1; index > 0; index--)
+            {
+                string before = source.Substring(0, index).TrimEnd();
+                if (source.Substring(index, 1) == searchFor && before.Length > 0 && "*/+-^eE".IndexOf(before[before.Length - 1]) < 0)
+                    return index;
+            }
+            return 0;
         }
     }
 }
