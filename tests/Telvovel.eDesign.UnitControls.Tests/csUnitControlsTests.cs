@@ -148,6 +148,22 @@ namespace Telvovel.eDesign.UnitControls.Tests
         }
 
         [Fact]
+        public void UnitDropListsAndPicksTheUnitsLeftAfterARemoval()
+        {
+            var drop = Show(new csUnitDrop());
+            drop.AddItem(UnitConversionIDs.FT_TO_M, 0, 0, "0.00", "0.000");
+            drop.AddItem(UnitConversionIDs.INCH_TO_MM, 0, 0, "0.0", "0");
+            drop.AddItem(UnitConversionIDs.SQFT_TO_SQM, 0, 0, "0", "0.0");
+            drop.Units = UnitConversionIDs.FT_TO_M;
+            var removed = UnitConversionIDs.INCH_TO_MM;
+            drop.RemoveItem(ref removed);
+
+            Assert.Equal(new[] { 0, (int)UnitConversionIDs.FT_TO_M, (int)UnitConversionIDs.SQFT_TO_SQM }, (int[])drop.AllUnits);
+            drop.Combo.SelectedIndex = drop.Combo.Items.Count - 1;
+            Assert.Equal(UnitConversionIDs.SQFT_TO_SQM, drop.Units);
+        }
+
+        [Fact]
         public void UnitDropRefusesANonNumberAndAValueOutOfRange()
         {
             var drop = Show(new csUnitDrop());

@@ -1615,12 +1615,12 @@ namespace Telvovel.eDesign
                         // the values.
                         var values = new int[unitDataItems.Count + 1];
                         UnitDataItem item;
+                        var _UnitDataItems = new List<UnitDataItem>(unitDataItems.Values);
                         int loopTo = unitDataItems.Count;
                         for (int i = 1; i <= loopTo; i++)
                         {
-                            // The keys looked up are the IDs 1 to Count. If any of those IDs is
-                            // not in the list, the lookup throws and the getter returns null.
-                            item = unitDataItems[(UnitsOfMeasure.UnitConversionIDs)i];
+                            // The units are read in dictionary order, whatever their IDs are.
+                            item = _UnitDataItems[i - 1];
                             values[i] = (int)item.UnitType;
                         }
 
@@ -2170,6 +2170,13 @@ namespace Telvovel.eDesign
             try
             {
                 unitDataItems.Remove(unitsID);
+                // The matching combo item is removed too, so combo positions stay in step with
+                // dictionary order.
+                for (int i = Combo1.Items.Count - 1; i >= 0; i--)
+                {
+                    if (VB6Compatibility.GetItemData(Combo1, i) == (int)unitsID)
+                        Combo1.Items.RemoveAt(i);
+                }
             }
             catch (Exception ex)
             {
