@@ -24,6 +24,17 @@ namespace Telvovel.eDesign.Geometry.Tests
         }
 
         [Fact]
+        public void LabelPointOfARingWithAHoleIsFound()
+        {
+            var polygon = new com.epl.geometry.Polygon();
+            polygon.StartPath(0, 0); polygon.LineTo(10000, 0); polygon.LineTo(10000, 10000); polygon.LineTo(0, 10000);
+            polygon.StartPath(4000, 4000); polygon.LineTo(6000, 4000); polygon.LineTo(6000, 6000); polygon.LineTo(4000, 6000);
+            var label = polygon.GetPointOfInaccessibility();
+            Assert.InRange(label.GetX(), 0, 10000);
+            Assert.InRange(label.GetY(), 0, 10000);
+        }
+
+        [Fact]
         public void ColinearPointsAreRemovedAroundTheRing()
         {
             var square = new[]

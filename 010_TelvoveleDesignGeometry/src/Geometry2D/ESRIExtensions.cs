@@ -377,9 +377,8 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
 
       public static Point GetPointOfInaccessibility(this Polygon polygon)
       {
-         // The array is sized by the point count of every ring, while only ring 0 is copied in.
-         // For a polygon with holes, the slots after the outer ring stay null.
-         var polygonFloat = new float[polygon.GetPointCount()][];
+         // The array is sized by the point count of ring 0, which is the only ring copied in.
+         var polygonFloat = new float[polygon.GetPoints(0).Count()][];
          int idx = 0;
          foreach (var pt in polygon.GetPoints(0))
          {
