@@ -66,11 +66,12 @@ namespace Telvovel.eDesign.Geometry.Tests
             Assert.Equal(new IntegerBoundingBox(12, 1, 0, 8), IntegerBoundingBox.Intersect(box, new IntegerBoundingBox(12, 0, 5, 20)));
             Assert.True(IntegerBoundingBox.Intersect(box, new IntegerBoundingBox(20, 20, 1, 1)).IsEmpty);
             Assert.Equal(new IntegerBoundingBox(0, 0, 12, 9), IntegerBoundingBox.Union(new[] { box, IntegerBoundingBox.Empty, new IntegerBoundingBox(0, 0, 1, 1) }));
-            Assert.Throws<OverflowException>(() => IntegerBoundingBox.Create(new IntegerPoint[0]));
+            Assert.True(IntegerBoundingBox.Create(new IntegerPoint[0]).IsEmpty);
 
             var box3D = Geometry3D.IntegerBoundingBox.Create(new[] { new IntegerPoint3D(1, 2, 3), new IntegerPoint3D(4, 6, 8) });
             Assert.True(box3D.Contains(new Geometry3D.IntegerBoundingBox(1, 2, 3, 3, 4, 5)));
             Assert.True(box3D.IntersectsWith(new Geometry3D.IntegerBoundingBox(4, 6, 8, 1, 1, 1)));
+            Assert.True(Geometry3D.IntegerBoundingBox.Create(new IntegerPoint3D[0]).IsEmpty);
         }
 
         [Fact]

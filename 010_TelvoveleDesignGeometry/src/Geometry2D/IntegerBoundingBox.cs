@@ -51,8 +51,9 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
             yMax = Math.Max(p.Y, yMax);
          }
 
-         // With no points, the MaxValue-minus-MinValue subtraction overflows and throws
-         // OverflowException instead of returning Empty.
+         // With no points, the minimum is still above the maximum, so the result is Empty.
+         if (xMin > xMax)
+            return Empty;
          return new IntegerBoundingBox(xMin, yMin, checked(xMax - xMin), checked(yMax - yMin));
       }
 

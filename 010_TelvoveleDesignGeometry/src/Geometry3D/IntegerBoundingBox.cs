@@ -32,8 +32,7 @@ namespace Telvovel.eDesign.Geometry.Geometry3D
         public static IntegerBoundingBox Create(IntegerPoint p) => new IntegerBoundingBox(p.X, p.Y, p.Z, 0, 0, 0);
 
         /// <summary>
-        /// With no points, the result has the int.MaxValue minimum and an extent that has
-        /// overflowed.
+        /// With no points, the minimum is still above the maximum, so the result is Empty.
         /// </summary>
         public static IntegerBoundingBox Create(IEnumerable<IntegerPoint> points)
         {
@@ -52,6 +51,7 @@ namespace Telvovel.eDesign.Geometry.Geometry3D
                 minZ    = Math.Min(p.Z, minZ);
                 maxZ    = Math.Max(p.Z, maxZ);
             }
+            if (minX > maxX) return Empty;
             return new IntegerBoundingBox(minX, minY, minZ, maxX - minX, maxY - minY, maxZ - minZ);
         }
 
