@@ -100,6 +100,16 @@ namespace Telvovel.eDesign.Geometry.Tests
         }
 
         [Fact]
+        public void MovedLineHasItsNewBounds_AndItsReverseHashesAlike()
+        {
+            var line = new IntegerLine(0, 0, 4, 3);
+            line.GetBounds();
+            line.EndPoint = new IntegerPoint(10, 20);
+            Assert.Equal(new IntegerBoundingBox(0, 0, 10, 20), line.GetBounds());
+            Assert.Single(new[] { new IntegerLine(0, 0, 4, 3), new IntegerLine(4, 3, 0, 0) }.Distinct());
+        }
+
+        [Fact]
         public void TiltedPolygonGivesItsTrueAreaAndLongestSide()
         {
             var tilted = new[] { new IntegerPoint3D(0, 0, 0), new IntegerPoint3D(2, 0, 0), new IntegerPoint3D(2, 4, -3), new IntegerPoint3D(0, 4, -3) };

@@ -13,8 +13,7 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
 
       public IntegerLine()
       {
-         // The bounds are computed on first use and then cached. Setting StartPoint or EndPoint
-         // afterwards leaves GetBounds returning the old box.
+         // GetBounds computes the box from the current StartPoint and EndPoint on every call.
          this.bounds = new Lazy<IntegerBoundingBox>(CreateBounds);
       }
 
@@ -50,7 +49,7 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
 
       public IntegerBoundingBox GetBounds()
       {
-         return this.bounds.Value;
+         return CreateBounds();
       }
 
       public IntegerPoint GetMidpoint()
@@ -86,9 +85,8 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
 
       public override int GetHashCode()
       {
-         // The hash depends on point order, while equality does not, so two lines that are equal
-         // but reversed can hash differently.
-         return HashCode.Combine(StartPoint, EndPoint);
+         // The hash ignores point order, as equality does, so reversed lines hash the same.
+         return HashCode.Combine(StartPoint) ^ HashCode.Combine(EndPoint);
       }
    }
 }
