@@ -110,6 +110,14 @@ namespace Telvovel.eDesign.Geometry.Tests
         }
 
         [Fact]
+        public void PointWithAChangedCoordinateHasItsNewBounds()
+        {
+            var point = new IntegerPoint3D(1, 2, 3);
+            point.X = 7;
+            Assert.Equal(Geometry3D.IntegerBoundingBox.Create(new IntegerPoint3D(7, 2, 3)), point.GetBounds());
+        }
+
+        [Fact]
         public void TiltedPolygonGivesItsTrueAreaAndLongestSide()
         {
             var tilted = new[] { new IntegerPoint3D(0, 0, 0), new IntegerPoint3D(2, 0, 0), new IntegerPoint3D(2, 4, -3), new IntegerPoint3D(0, 4, -3) };

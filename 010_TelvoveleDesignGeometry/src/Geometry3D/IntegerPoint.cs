@@ -8,14 +8,18 @@ namespace Telvovel.eDesign.Geometry.Geometry3D;
 /// </summary>
 public struct IntegerPoint : IEquatable<IntegerPoint>, IProvidesBoundingBox, ISearchTreeProvidesBoundingBox<IntegerBoundingBox> {
 	/// <summary>
-	/// The box is built on first use and then reused. A default-constructed point has no Lazy, so
-	/// GetBounds throws on it.
+	/// The box is built on first use and then reused until a coordinate is set. A default-constructed
+	/// point has no Lazy, so GetBounds throws on it.
 	/// </summary>
-	private readonly System.Lazy<IntegerBoundingBox> boundingBox;
+	private System.Lazy<IntegerBoundingBox> boundingBox;
 
-	public int X { readonly get; set; }
-	public int Y { readonly get; set; }
-	public int Z { readonly get; set; }
+	private int xCoordinate;
+	private int yCoordinate;
+	private int zCoordinate;
+
+	public int X { readonly get => xCoordinate; set { xCoordinate = value; boundingBox = new System.Lazy<IntegerBoundingBox>(CreateBoundingBox); } }
+	public int Y { readonly get => yCoordinate; set { yCoordinate = value; boundingBox = new System.Lazy<IntegerBoundingBox>(CreateBoundingBox); } }
+	public int Z { readonly get => zCoordinate; set { zCoordinate = value; boundingBox = new System.Lazy<IntegerBoundingBox>(CreateBoundingBox); } }
 
 	public IntegerPoint(int x, int y, int z) : this() {
 		X = x;
