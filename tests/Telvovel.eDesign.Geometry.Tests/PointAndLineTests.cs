@@ -118,6 +118,13 @@ namespace Telvovel.eDesign.Geometry.Tests
         }
 
         [Fact]
+        public void EqualPolygonsHashAlike()
+        {
+            var corners = new[] { new IntegerPoint3D(0, 0, 0), new IntegerPoint3D(2, 0, 0), new IntegerPoint3D(2, 4, 0) };
+            Assert.Single(new[] { new Geometry3D.IntegerPolygon(corners), new Geometry3D.IntegerPolygon(corners) }.Distinct());
+        }
+
+        [Fact]
         public void TiltedPolygonGivesItsTrueAreaAndLongestSide()
         {
             var tilted = new[] { new IntegerPoint3D(0, 0, 0), new IntegerPoint3D(2, 0, 0), new IntegerPoint3D(2, 4, -3), new IntegerPoint3D(0, 4, -3) };

@@ -60,9 +60,9 @@ public class IntegerPolygon : IReadOnlyList<IntegerPoint> {
 	}
 	
 	/// <summary>
-	/// This hash uses the list's identity, so two equal polygons usually get different hashes.
+	/// This hash combines the vertices in order, so two equal polygons get the same hash.
 	/// </summary>
-	public override int GetHashCode() => vertices.GetHashCode();
+	public override int GetHashCode() => vertices.Aggregate(17, (h, v) => unchecked(h * 31 + EqualityComparer<IntegerPoint>.Default.GetHashCode(v)));
 	
 	public override string ToString() => string.Join(",", vertices.Select(i => $"({i})"));
 }
