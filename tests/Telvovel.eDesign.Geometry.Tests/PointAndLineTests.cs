@@ -55,6 +55,14 @@ namespace Telvovel.eDesign.Geometry.Tests
         }
 
         [Fact]
+        public void AnIsoscelesTrapezoidIsNotRectangular()
+        {
+            // Its diagonals are equal, (0,0)-(8,4) and (10,0)-(2,4).
+            var trapezoid = new[] { new IntegerPoint(0, 0), new IntegerPoint(10, 0), new IntegerPoint(8, 4), new IntegerPoint(2, 4) };
+            Assert.False(trapezoid.IsPolygonRectangular());
+        }
+
+        [Fact]
         public void BoundingBoxesContainIntersectAndUnite()
         {
             var box = IntegerBoundingBox.Create(new[] { new IntegerPoint(2, 3), new IntegerPoint(12, 1), new IntegerPoint(5, 9) });

@@ -8,7 +8,7 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
     {
         /// <summary>
         /// The plan outline is tested as the 3D one is, at Z = 0: four corners once colinear points
-        /// are removed, and diagonals of equal length within the tolerance.
+        /// are removed, and diagonals and opposite sides of equal length within the tolerance.
         /// </summary>
         public static bool IsPolygonRectangular(this IEnumerable<IntegerPoint> sourcePoints, double toleranceMM = 1E-3)
             => Geometry3D.Rectangle.IsPolygonRectangular(sourcePoints.Select(p => p.InflateXY(0)), toleranceMM);
