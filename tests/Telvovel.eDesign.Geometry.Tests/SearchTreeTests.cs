@@ -37,6 +37,8 @@ namespace Telvovel.eDesign.Geometry.Tests
             tree.Insert(new IntegerPoint(500, 500));
             Assert.Equal(1, tree.Depth);
             Assert.Throws<ArgumentException>(() => tree.Insert(new IntegerPoint(1, 2)));
+            // The split keeps every item, the one outside the bounds included.
+            Assert.Equal(11, tree.AllItems.Count());
         }
 
         [Fact]

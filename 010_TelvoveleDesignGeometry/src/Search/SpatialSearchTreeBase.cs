@@ -56,6 +56,7 @@ namespace Telvovel.eDesign.Geometry.Search
         {
             var stack = new Stack<(SpatialSearchTreeBase<ItemType, BoundingBoxType, BoundingBoxProviderType>, ItemType)>();
             stack.Push((this, newItem));
+            var unplaced = false;
 
             while (stack.Count > 0)
             {
@@ -101,9 +102,15 @@ namespace Telvovel.eDesign.Geometry.Search
                     {
                         // Reached when the item lies outside every child box, for example outside
                         // the root bounds or in the one-unit gap between siblings.
-                        throw new ArgumentException("Tree cannot find a partition for inserted item - are the tree bounds correct?");
+                        tree.Items.Add(forItem);
+                        unplaced = true;
                     }
                 }
+            }
+
+            if (unplaced)
+            {
+                throw new ArgumentException("Tree cannot find a partition for inserted item - are the tree bounds correct?");
             }
         }
 
