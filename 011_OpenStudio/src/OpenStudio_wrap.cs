@@ -777,7 +777,7 @@ public class QThread : QObject {
 
   /// <summary>
   /// The enum is sent as its int value, so Priority's member order must match the native numbering.
-  /// For example, IdlePriority sends 0, NormalPriority sends 3 and InheritPriority sends 4.
+  /// For example, IdlePriority sends 0, NormalPriority sends 3 and InheritPriority sends 7.
   /// </summary>
   public void start(QThread.Priority priority) {
     OpenStudioUtilitiesCorePINVOKE.QThread_start__SWIG_0(swigCPtr, (int)priority);
@@ -807,6 +807,9 @@ public class QThread : QObject {
     LowestPriority,
     LowPriority,
     NormalPriority,
+    HighPriority,
+    HighestPriority,
+    TimeCriticalPriority,
     InheritPriority
   }
 
