@@ -140,11 +140,10 @@ public class HandleMap : System.IDisposable, System.Collections.Generic.IDiction
   }
 
   /// <summary>
-  /// True only when the value stored under item.Key compares == to item.Value, using UUID's ==
-  /// operator.
+  /// True only when the value stored under item.Key is the native value item.Value wraps.
   /// </summary>
   public bool Contains(KeyValuePair<UUID, UUID> item) {
-    if (this[item.Key] == item.Value) 
+    if (UUID.getCPtr(this[item.Key]).Handle == UUID.getCPtr(item.Value).Handle) 
       return true;
     else 
       return false;

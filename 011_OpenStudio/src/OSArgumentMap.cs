@@ -140,7 +140,7 @@ namespace OpenStudio {
     }
 
     public bool Contains(KeyValuePair<string, OSArgument> item) {
-        if ((object)this[item.Key] == (object)item.Value)
+        if (OSArgument.getCPtr(this[item.Key]).Handle == OSArgument.getCPtr(item.Value).Handle)
             return true;
         else
             return false;

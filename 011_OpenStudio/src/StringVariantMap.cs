@@ -134,7 +134,7 @@ public class StringVariantMap : global::System.IDisposable, global::System.Colle
   }
 
   public bool Contains(KeyValuePair<string, Variant> item) {
-    if (this[item.Key] == item.Value) {
+    if (Variant.getCPtr(this[item.Key]).Handle == Variant.getCPtr(item.Value).Handle) {
       return true;
     } else {
       return false;
