@@ -149,6 +149,20 @@ namespace SimWeatherTranslator.Tests
         }
 
         [Fact]
+        public void MissingLastHourIsFilledWithoutChangingTheFirstHour()
+        {
+            string path = MakeEPW("Short_TMYx.epw", 365);
+            var lines = File.ReadAllLines(path);
+            File.WriteAllLines(path, lines.Take(lines.Length - 1));
+            var translator = Translator(path, "EnergyPlus EPW");
+
+            translator.ConvertSource();
+            var data = translator.TranslationResults;
+            Assert.Equal(68f, data.DayOfYear[1].Hours[1].DB, 3);      // 20.0 C as read
+            Assert.Equal(77f, data.DayOfYear[365].Hours[24].DB, 3);   // between 87.8 F at hour 23 and 68 F
+        }
+
+        [Fact]
         public void LeapYearFileAndUnknownFormatAreRefused()
         {
             var leap = Translator(MakeEPW("Leap.epw", 366), "EnergyPlus EPW");

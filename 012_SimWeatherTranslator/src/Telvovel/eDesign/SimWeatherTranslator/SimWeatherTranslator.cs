@@ -161,8 +161,10 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             {
                 bool bysucess = false;
                 SimWeatherFormat sf;
-                // Reset on every call, because the readers only ever clear this flag.
+                // Reset on every call, because the readers only ever clear the success flag and set
+                // the bad-data flag.
                 m_ConversionSuccessful = true;
+                m_FoundBadData = false;
                 if (!(File.Exists(m_InputParams.SourceFile)))
                 {
                     AddErrorMessage("The selected weather file could not be found.");
@@ -268,6 +270,8 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             bysucess = ValidateSourceFile();
             if (bysucess == true)
             {
+                try
+                {
                 // VB file numbers come from FreeFile. Each open here is matched by a FileClose of
                 // the same number before the number is requested again.
                 nFileNumber = Microsoft.VisualBasic.FileSystem.FreeFile();
@@ -514,7 +518,6 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                         // together.
                                         if (nHour == 24)
                                         {
-                                            nHour = 1;
                                             switch (nExpectedMonth)
                                             {
                                                 case 2:
@@ -557,6 +560,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                                         break;
                                                     }
                                             }
+                                            nHour = 1;
                                             // Advanced after the month check, so a month rollover
                                             // that set the day to 0 gives day 1 here.
                                             nExpectedDay = nExpectedDay + 1;
@@ -1042,7 +1046,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                             // record to the end of the year
                             if (nDayOfYear == nDayCounter)
                             {
-                                for (nIndex = nReadHour + 1; nIndex <= 24; nIndex++)
+                                for (nIndex = nHour; nIndex <= nHour; nIndex++)
                                 {
                                     TranslationResults.DayOfYear[nDayOfYear].Hours[nIndex].DB = -9999f;
                                     TranslationResults.DayOfYear[nDayOfYear].Hours[nIndex].IDN = -999f;
@@ -1165,6 +1169,12 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                     CreateErrorFile();
                     bysucess = false;
                 }
+                }
+                finally
+                {
+                    // Closes the file number on every path, including early returns.
+                    Microsoft.VisualBasic.FileSystem.FileClose(nFileNumber);
+                }
             }
 
             return bysucess;
@@ -1232,6 +1242,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             else
             {
                 AddErrorMessage("The file you selected does not contain any data.");
+                Microsoft.VisualBasic.FileSystem.FileClose(nFileNumber);
                 return false;
             }
             // Error counts are cleared here only, so the counts for a fixed-width read build on
@@ -1482,7 +1493,6 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                     TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].TSC = -999;
                                     if (nHour == 24)
                                     {
-                                        nHour = 1;
                                         switch (nExpectedMonth)
                                         {
                                             case 1:
@@ -1525,6 +1535,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                                     break;
                                                 }
                                         }
+                                        nHour = 1;
                                         nExpectedDay = nExpectedDay + 1;
                                         nDayCounter = nDayCounter + 1;
                                         nDayOfYear = nDayOfYear + 1;
@@ -1896,6 +1907,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                     {
                                         string myErrorMessage = "An error occurred reading wind speed data  which indicates the file may be damaged. The error occurred for the following hour:\r\n" + "Month:" + nReadMonth.ToString() + ", Day:" + nReadDay.ToString() + ", Hour:" + nReadHour.ToString();
                                         AddErrorMessage(myErrorMessage);
+                                        return false;
                                     }
                                     // Wind speed is stored after unit conversion, with no range
                                     // check in this format.
@@ -1920,6 +1932,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                     {
                                         string myErrorMessage = "An error occurred reading wind direction data which indicates the file may be damaged. The error occurred for the following hour:\r\n" + "Month:" + nReadMonth.ToString() + ", Day:" + nReadDay.ToString() + ", Hour:" + nReadHour.ToString();
                                         AddErrorMessage(myErrorMessage);
+                                        return false;
                                     }
                                     // The direction is stored truncated to a whole number. Values
                                     // outside 0 to 360 are marked -999.
@@ -2026,7 +2039,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                             // record to the end of the year
                             if (nDayOfYear == nDayCounter)
                             {
-                                for (nFillHour = nReadHour + 1; nFillHour <= 24; nFillHour++)
+                                for (nFillHour = nHour; nFillHour <= nHour; nFillHour++)
                                 {
                                     TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].DB = -9999f;
                                     TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].IDN = -999f;
@@ -2447,6 +2460,9 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                 {
                     int YesterDay = Day - 1;
                     int TomorrowDay = Day + 1;
+                    // Day that the fill strategies write to; the year-wrap window moves it to the
+                    // end of the year.
+                    int FillDay = Day;
                     if (YesterDay == 0)
                     {
                         YesterDay = 365;
@@ -2535,6 +2551,8 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                         // The hour indexes are continued past 24 (25, 26, ...) so
                                         // that the interpolation factors stay evenly spaced across
                                         // the year boundary.
+                                        FillDay = TempDay;
+                                        TomorrowDay = 1;
                                         switch (TempHour)
                                         {
                                             case 22:
@@ -2725,7 +2743,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                         // The result is truncated to a whole number, so 62.9
                                         // becomes 62.
                                         NewValue = (int)LinearInterpolate(Value_A, Value_C, Factor);
-                                        TranslationResults.DayOfYear[Day].Hours[Hour].DB = NewValue;
+                                        TranslationResults.DayOfYear[FillDay].Hours[Hour_Today].DB = NewValue;
                                         break;
                                     }
                                 case 2:
@@ -2738,12 +2756,12 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                         NewValue = (int)LinearInterpolate(Value_A, Value_D, Factor);
                                         Factor = (float)(Hour_Plus1 - Hour_Minus1) / (Hour_Plus2 - Hour_Minus1);
                                         NewValue_Hour_Today_Plus1 = (int)LinearInterpolate(Value_A, Value_D, Factor);
-                                        TranslationResults.DayOfYear[Day].Hours[Hour_Today].DB = NewValue;
+                                        TranslationResults.DayOfYear[FillDay].Hours[Hour_Today].DB = NewValue;
                                         // An hour past 24 belongs to the next day, so it is
                                         // written to the same hour minus 24 there.
                                         if (Hour_Plus1 <= 24)
                                         {
-                                            TranslationResults.DayOfYear[Day].Hours[Hour_Plus1].DB = NewValue_Hour_Today_Plus1;
+                                            TranslationResults.DayOfYear[FillDay].Hours[Hour_Plus1].DB = NewValue_Hour_Today_Plus1;
                                         }
                                         else
                                         {
@@ -2765,10 +2783,10 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                         NewValue_Hour_Today_Plus1 = (int)LinearInterpolate(Value_A, Value_E, Factor);
                                         Factor = (float)(Hour_Plus2 - Hour_Minus1) / (Hour_Plus3 - Hour_Minus1);
                                         NewValue_Hour_Today_Plus2 = (int)LinearInterpolate(Value_A, Value_E, Factor);
-                                        TranslationResults.DayOfYear[Day].Hours[Hour].DB = NewValue;
+                                        TranslationResults.DayOfYear[FillDay].Hours[Hour_Today].DB = NewValue;
                                         if (Hour_Plus1 <= 24)
                                         {
-                                            TranslationResults.DayOfYear[Day].Hours[Hour_Plus1].DB = NewValue_Hour_Today_Plus1;
+                                            TranslationResults.DayOfYear[FillDay].Hours[Hour_Plus1].DB = NewValue_Hour_Today_Plus1;
                                         }
                                         else
                                         {
@@ -2776,7 +2794,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                         }
                                         if (Hour_Plus2 <= 24)
                                         {
-                                            TranslationResults.DayOfYear[Day].Hours[Hour_Plus2].DB = NewValue_Hour_Today_Plus2;
+                                            TranslationResults.DayOfYear[FillDay].Hours[Hour_Plus2].DB = NewValue_Hour_Today_Plus2;
                                         }
                                         else
                                         {
@@ -2793,10 +2811,10 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                         int NewValue_Hour_B = -999;
                                         int NewValue_Hour_C = -999;
                                         m_FoundBadData = true;
-                                        TranslationResults.DayOfYear[Day].Hours[Hour].DB = NewValue_Hour_A;
+                                        TranslationResults.DayOfYear[FillDay].Hours[Hour_Today].DB = NewValue_Hour_A;
                                         if (Hour_Plus1 <= 24)
                                         {
-                                            TranslationResults.DayOfYear[Day].Hours[Hour_Plus1].DB = NewValue_Hour_B;
+                                            TranslationResults.DayOfYear[FillDay].Hours[Hour_Plus1].DB = NewValue_Hour_B;
                                         }
                                         else
                                         {
@@ -2804,7 +2822,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                         }
                                         if (Hour_Plus2 <= 24)
                                         {
-                                            TranslationResults.DayOfYear[Day].Hours[Hour_Plus2].DB = NewValue_Hour_C;
+                                            TranslationResults.DayOfYear[FillDay].Hours[Hour_Plus2].DB = NewValue_Hour_C;
                                         }
                                         else
                                         {
@@ -2812,7 +2830,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                         }
                                         if (Hour_Plus3 <= 24)
                                         {
-                                            TranslationResults.DayOfYear[Day].Hours[Hour_Plus3].DB = NewValue_Hour_C;
+                                            TranslationResults.DayOfYear[FillDay].Hours[Hour_Plus3].DB = NewValue_Hour_C;
                                         }
                                         else
                                         {
