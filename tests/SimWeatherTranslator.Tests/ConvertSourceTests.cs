@@ -163,6 +163,25 @@ namespace SimWeatherTranslator.Tests
         }
 
         [Fact]
+        public void SqlScriptWritesCoordinatesWithAPointUnderACommaCulture()
+        {
+            var data = new SimWeatherData { ID = 999003, StationName = "Testville", Latitude = 40.5f, Longitude = -75.25f, Elevation = 100.5f, TimeZoneOffset = -5f };
+            string sql = Path.Combine(dir, "station.sql");
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                Utility.SaveSql(sql, "station.csv", data);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            Assert.Contains("VALUES(\n999003,\n'Testville',\n40.5,\n-75.25,\n100.5,\n-5,", File.ReadAllText(sql));
+        }
+
+        [Fact]
         public void LeapYearFileAndUnknownFormatAreRefused()
         {
             var leap = Translator(MakeEPW("Leap.epw", 366), "EnergyPlus EPW");

@@ -25,7 +25,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                 sql += $"BEGIN TRANSACTION;\n";
 
                 sql += $"INSERT INTO simulation_stations(simulation_station_id, name, latitude, longitude, elevation, tz_offset, data_source_id, simulation_source_type_id, hourly_data_file)\n" +
-                            $"VALUES(\n{wthrData.ID},\n'{stationNameSql}',\n{wthrData.Latitude},\n{wthrData.Longitude},\n{wthrData.Elevation},\n{wthrData.TimeZoneOffset},\n{wthrData.DataSourceId},\n{wthrData.SimulationSourceTypeId},\n'{csvFilenameSql}'\n);\n";
+                            FormattableString.Invariant($"VALUES(\n{wthrData.ID},\n'{stationNameSql}',\n{wthrData.Latitude},\n{wthrData.Longitude},\n{wthrData.Elevation},\n{wthrData.TimeZoneOffset},\n{wthrData.DataSourceId},\n{wthrData.SimulationSourceTypeId},\n'{csvFilenameSql}'\n);\n");
 
                 sql += "COMMIT;\n";
                 writer.Write(sql);
