@@ -116,6 +116,41 @@ namespace ValteNo.Project.Legacy.Tests
         }
 
         [Fact]
+        public void AnAirSystemWhoseSaveFailedIsStillOneRecordWhenSavedAgain()
+        {
+            using (var work = new WorkFolder())
+            {
+                var project = work.Project();
+                AS_AirSystem first = project.NewAirSystem();
+                first.SetToDefaultsByType(AS_SystemTypes.ST_VAV);
+                first.General.Name = "AHU-1";
+                first.Save();
+                AS_AirSystem second = project.NewAirSystem();
+                second.SetToDefaultsByType(AS_SystemTypes.ST_VAV);
+                second.General.Name = "AHU-2";
+                second.Save();
+
+                second.General.Name = "AHU-1";
+                Assert.Equal("Duplicate air system name detected", Assert.Throws<Exception>(() => second.Save()).Message);
+                second.General.Name = "AHU-3";
+                second.Save();
+
+                Assert.Equal(new[] { "AHU-1", "AHU-3" }, IndexNames(project, "AirSystemIndex"));
+            }
+        }
+
+        private static string[] IndexNames(COM_ProjectData project, string table)
+        {
+            Database index = new DBEngineClass().Workspaces[0].OpenDatabase(project.IndexDBName);
+            Recordset rows = index.OpenRecordset("SELECT * FROM " + table + " ORDER BY nIndex");
+            var names = new System.Collections.Generic.List<string>();
+            for (; !rows.EOF; rows.MoveNext())
+                names.Add((string)rows.Fields["szName"].Value);
+            index.Close();
+            return names.ToArray();
+        }
+
+        [Fact]
         public void BlankOrMissingWorkFolderOrRecordIsAnError()
         {
             var blank = new COM_ProjectData { FilePrefix = "PROJ" };

@@ -559,7 +559,7 @@ namespace ValteNo.Project.AirSystems
                     ClonePrivateMembers(tmpAirSystem);
                 }
 
-                m_bCloning = false;
+                tmpAirSystem.m_bCloning = false;
                 tmpAirSystem.General.Name = string.Copy(General.Name);
 
                 functionReturnValue = tmpAirSystem;
@@ -1482,6 +1482,7 @@ namespace ValteNo.Project.AirSystems
             AS_ZoneSizing zsTemp = null;
             Recordset rs_Check_Name = null;
             bool IsLocalTransActive = false;
+            int nOrigIndex = m_nIndex;
 
             try
             {
@@ -1587,8 +1588,9 @@ namespace ValteNo.Project.AirSystems
                     //update the TotalSpacesInZone property
                     for (j = 1; j <= m_General.NumZones; j++)
                     {
-                        // This adds the count of leading nonzero space IDs onto the existing
-                        // TotalSpacesInZone; the loop stops at the first empty slot.
+                        // This sets TotalSpacesInZone to the count of leading nonzero space
+                        // IDs; the loop stops at the first empty slot.
+                        m_ZoneData[j - 1].TotalSpacesInZone = 0;
                         for (i = 1; m_ZoneData[j - 1].SpaceID[i] > 0; i++)
                         {
                             var rs = m_ZoneData[j - 1];
@@ -1964,9 +1966,12 @@ namespace ValteNo.Project.AirSystems
                     UpgradeSupport.DAODBEngine_definst.Workspaces[0].Rollback();
                     IsLocalTransActive = false;
                 }
-                // A failed save clears the index only (names and change flags are kept), so a new
-                // system that failed is still treated as unsaved.
-                Reset(false);
+                // A failed save of a new system clears the index only (names and change flags are
+                // kept), so it is still treated as unsaved.
+                if (nOrigIndex == 0)
+                {
+                    Reset(false);
+                }
                 throw;
             }
             finally
