@@ -482,11 +482,19 @@ namespace ValteNo.Project.AirSystems;
     }
 
     /// <summary>
-    /// Plain struct assignment: the value fields are copied, but the schedule and coefficient
-    /// arrays end up shared with obj, so later element edits on either object show in both.
+    /// Struct assignment copies the value fields; the schedule and coefficient arrays are then
+    /// cloned so later element edits on either object do not show in the other.
     /// </summary>
     internal void CopyConstruct(AS_CentralCoil obj)
     {
       m_Struct = obj.GetStruct();
+      m_Struct.bSchedule = (bool[])m_Struct.bSchedule.Clone();
+      m_Struct.dPLR1Coeff = (double[])m_Struct.dPLR1Coeff.Clone();
+      m_Struct.dCap1Coeff = (double[,])m_Struct.dCap1Coeff.Clone();
+      m_Struct.dCapCFM1Coeff = (double[,])m_Struct.dCapCFM1Coeff.Clone();
+      m_Struct.dPow1Coeff = (double[,])m_Struct.dPow1Coeff.Clone();
+      m_Struct.dPowCFM1Coeff = (double[,])m_Struct.dPowCFM1Coeff.Clone();
+      m_Struct.dLowTempCapMult = (double[])m_Struct.dLowTempCapMult.Clone();
+      m_Struct.dLowTempPowMult = (double[])m_Struct.dLowTempPowMult.Clone();
     }
   }
