@@ -139,6 +139,30 @@ namespace ValteNo.Project.Legacy.Tests
             }
         }
 
+        [Fact]
+        public void AClonedAirSystemLoadedAgainSavesOverItsRecordAndSharesNoSchedule()
+        {
+            using (var work = new WorkFolder())
+            {
+                var project = work.Project();
+                AS_AirSystem system = project.NewAirSystem();
+                system.SetToDefaultsByType(AS_SystemTypes.ST_VAV);
+                system.General.Name = "AHU-1";
+                system.Save();
+
+                AS_AirSystem copy = system.Clone();
+                bool july = system.CoolSys.Schedule[Schedules.Months.July];
+                copy.CoolSys.Schedule[Schedules.Months.July] = !july;
+                Assert.Equal(july, system.CoolSys.Schedule[Schedules.Months.July]);
+
+                copy.Load(system.Index);
+                copy.General.Name = "AHU-1 renamed";
+                copy.Save();
+                Assert.Equal(system.Index, copy.Index);
+                Assert.Equal(new[] { "AHU-1 renamed" }, IndexNames(project, "AirSystemIndex"));
+            }
+        }
+
         private static string[] IndexNames(COM_ProjectData project, string table)
         {
             Database index = new DBEngineClass().Workspaces[0].OpenDatabase(project.IndexDBName);

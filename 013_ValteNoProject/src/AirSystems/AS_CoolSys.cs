@@ -496,10 +496,19 @@ namespace ValteNo.Project.AirSystems;
     }
 
     /// <summary>
-    /// Arrays inside the record become shared with obj; only value fields are truly copied.
+    /// Copies the record from obj, giving this object its own copies of the schedule and
+    /// coefficient arrays.
     /// </summary>
     internal void CopyConstruct(AS_CoolSys obj)
     {
       m_Struct = obj.GetStruct();
+      m_Struct.bSchedule = (bool[])m_Struct.bSchedule.Clone();
+      m_Struct.dPLR1Coeff = (double[])m_Struct.dPLR1Coeff.Clone();
+      m_Struct.dCap1Coeff = (double[,])m_Struct.dCap1Coeff.Clone();
+      m_Struct.dCapCFM1Coeff = (double[,])m_Struct.dCapCFM1Coeff.Clone();
+      m_Struct.dPow1Coeff = (double[,])m_Struct.dPow1Coeff.Clone();
+      m_Struct.dPowCFM1Coeff = (double[,])m_Struct.dPowCFM1Coeff.Clone();
+      m_Struct.dLowTempCapMult = (double[])m_Struct.dLowTempCapMult.Clone();
+      m_Struct.dLowTempPowMult = (double[])m_Struct.dLowTempPowMult.Clone();
     }
   }

@@ -118,9 +118,12 @@ namespace ValteNo.Project.AirSystems
 
 		internal void CopyConstruct(AS_Fan obj)
 		{
-			// m_Struct is copied by value. If the struct's array fields are references, both
-			// objects then share the same arrays.
+			// m_Struct is copied by value; its array fields are then cloned so the two objects
+			// do not share them.
 			m_Struct = obj.GetStruct();
+			m_Struct.fKWvalues = (float[])m_Struct.fKWvalues.Clone();
+			m_Struct.bAFactorUsed = (bool[])m_Struct.bAFactorUsed.Clone();
+			m_Struct.fAFactorPD = (float[])m_Struct.fAFactorPD.Clone();
 		}
 	}
 }

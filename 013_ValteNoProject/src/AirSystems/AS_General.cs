@@ -1027,9 +1027,9 @@ namespace ValteNo.Project.AirSystems
 
         internal void CopyConstruct(AS_General obj)
         {
-            // Copies the struct from obj. Its arrays stay shared with obj, so changing output
-            // flags in one also changes them in the other.
+            // Copies the struct from obj, with its own copy of the output flags array.
             m_Struct = obj.GetStruct();
+            m_Struct.nOutputFlags = (short[])m_Struct.nOutputFlags.Clone();
         }
     }
 

@@ -103,8 +103,11 @@ namespace ValteNo.Project.AirSystems
 		
 		internal void CopyConstruct(AS_ZoneSettings obj)
 		{
-			// Struct copy; the monthly arrays are shared with obj rather than duplicated.
+			// Struct copy; the monthly arrays are then duplicated, not shared with obj.
 			m_Struct = obj.GetStruct();
+			m_Struct.bReheatCoil = (bool[])m_Struct.bReheatCoil.Clone();
+			m_Struct.bHeatingUnit = (bool[])m_Struct.bHeatingUnit.Clone();
+			m_Struct.bTermClgSchedule = (bool[])m_Struct.bTermClgSchedule.Clone();
 		}
 	}
 }

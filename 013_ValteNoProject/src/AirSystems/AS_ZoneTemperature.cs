@@ -90,14 +90,15 @@ namespace ValteNo.Project.AirSystems
 		
 		internal void CopyConstruct(AS_ZoneTemperature obj)
 		{
-			// Struct copy; nStatusHours stays the same array as in obj.
+			// Struct copy; nStatusHours is then duplicated, not shared with obj.
 			m_Struct = obj.GetStruct();
+			m_Struct.nStatusHours = (short[])m_Struct.nStatusHours.Clone();
 		}
 
 		public void ResetData()
 		{
 			// Clearing to default drops the array, so Initialize must follow to recreate it before
-			// StatusHours is used; this also breaks any array sharing left by CopyConstruct.
+			// StatusHours is used.
 			m_Struct = default(ZONE_TEMPERATURE_STRUCT);
 			m_Struct.Initialize();
 		}
