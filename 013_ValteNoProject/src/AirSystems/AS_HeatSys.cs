@@ -325,9 +325,19 @@ namespace ValteNo.Project.AirSystems
 
 		internal void CopyConstruct(AS_HeatSys obj)
 		{
-			// A plain struct assignment, so array fields end up shared with the source object
-			// rather than duplicated.
+			// A struct assignment followed by duplicating each array field, so the copy does not
+			// share arrays with the source object.
 			m_Struct = obj.GetStruct();
+			m_Struct.bSchedule = (bool[])m_Struct.bSchedule.Clone();
+			m_Struct.dPLR1Coeff = (double[])m_Struct.dPLR1Coeff.Clone();
+			m_Struct.dCap1Coeff = (double[])m_Struct.dCap1Coeff.Clone();
+			m_Struct.dCapCFM1Coeff = (double[])m_Struct.dCapCFM1Coeff.Clone();
+			m_Struct.dPow1Coeff = (double[])m_Struct.dPow1Coeff.Clone();
+			m_Struct.dPowCFM1Coeff = (double[])m_Struct.dPowCFM1Coeff.Clone();
+			m_Struct.dCap2Coeff = (double[])m_Struct.dCap2Coeff.Clone();
+			m_Struct.dCapCFM2Coeff = (double[])m_Struct.dCapCFM2Coeff.Clone();
+			m_Struct.dPow2Coeff = (double[])m_Struct.dPow2Coeff.Clone();
+			m_Struct.dPowCFM2Coeff = (double[])m_Struct.dPowCFM2Coeff.Clone();
 		}
 	}
 }
