@@ -137,14 +137,18 @@ namespace ValteNo.Project.AirSystems
 				// The loop counter is cast to the unmet-load type, so types 1 to 6 must map to
 				// slots 0 to 5.
 				m_Struct[nIndex - 1] = obj.GetStruct((AS_UnmetLoadTypes)nIndex);
+				m_Struct[nIndex - 1].fCapSufficient = CloneArray(m_Struct[nIndex - 1].fCapSufficient);
+				m_Struct[nIndex - 1].fCapDeficientBy5 = CloneArray(m_Struct[nIndex - 1].fCapDeficientBy5);
+				m_Struct[nIndex - 1].fCapDeficientBy10 = CloneArray(m_Struct[nIndex - 1].fCapDeficientBy10);
+				m_Struct[nIndex - 1].fCapDeficientOver10 = CloneArray(m_Struct[nIndex - 1].fCapDeficientOver10);
 				nIndex++;
 			}
 		}
 
 		public void ResetData()
 		{
-			// One initialized record is copied into all six slots; a struct assignment does not
-			// duplicate its array fields, so the slots may end up sharing the same arrays.
+			// Each of the six slots gets its own freshly initialized record, so no two slots share
+			// arrays.
 			SYS_UNMET_LOADS z = default(SYS_UNMET_LOADS);
 			z.Initialize();
 
@@ -152,8 +156,15 @@ namespace ValteNo.Project.AirSystems
 			while (nIndex <= 6)
 			{
 				m_Struct[nIndex - 1] = z;
+				z = default(SYS_UNMET_LOADS);
+				z.Initialize();
 				nIndex++;
 			}
+		}
+
+		private static T[] CloneArray<T>(T[] source)
+		{
+			return (T[])source.Clone();
 		}
 	}
 }
