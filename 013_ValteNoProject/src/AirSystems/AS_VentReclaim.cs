@@ -87,9 +87,10 @@ namespace ValteNo.Project.AirSystems
 
 		internal void CopyConstruct(AS_VentReclaim obj)
 		{
-			// Struct assignment copies the value fields, but array fields still refer to the same
-			// arrays as obj.
+			// Struct assignment copies the value fields; the schedule array is then cloned so it
+			// is not shared with obj.
 			m_Struct = obj.GetStruct();
+			m_Struct.bSchedule = (bool[]) m_Struct.bSchedule.Clone();
 		}
 	}
 }
