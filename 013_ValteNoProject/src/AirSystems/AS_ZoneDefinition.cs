@@ -424,9 +424,11 @@ namespace ValteNo.Project.AirSystems
 
 		internal void CopyConstruct(AS_ZoneDefinition obj)
 		{
-			// Value copy of the struct; the space and multiplier arrays stay shared with obj, so
-			// later edits to one zone's arrays show up in the other.
+			// Value copy of the struct; the space and multiplier arrays are cloned so the two
+			// zones do not share them.
 			m_Struct = obj.GetStruct();
+			m_Struct.nSpaces = (short[]) m_Struct.nSpaces.Clone();
+			m_Struct.nNumOfSpaces = (short[]) m_Struct.nNumOfSpaces.Clone();
 		}
 	}
 }
