@@ -289,9 +289,8 @@ namespace ValteNo.Project.Boilers
                 {
                     Boiler.SetBoilerStruct(ref m_Struct);
                 }
-                // Clears this instance's flag rather than the clone's, so the clone keeps
-                // m_bCloning true until a caller resets it.
-                m_bCloning = false;
+                // Clears the clone's flag now that any Load into it is done.
+                Boiler.m_bCloning = false;
 
                 Boiler.Name = string.Copy(Name);
 
@@ -323,6 +322,7 @@ namespace ValteNo.Project.Boilers
 		private object SetBoilerStruct(ref BOILER_STRUCT Struct)
 		{
 			m_Struct = Struct;
+			m_Struct.fBoilerEff = (float[])Struct.fBoilerEff.Clone();
 			
 			return null;
 		}
@@ -506,6 +506,7 @@ namespace ValteNo.Project.Boilers
 			Recordset rs = null;
 			
 			bool bBegunTrans = false;
+			int nOrigIndex = m_nIndex;
 			
 			try
 			{
@@ -523,7 +524,7 @@ namespace ValteNo.Project.Boilers
 				bBegunTrans = true;
 				
 				// A new boiler takes the lowest free index; an existing boiler's index row is
-				// located and edited in place.
+				// located and edited in place, or added again if it is missing.
 				if (m_nIndex == 0)
 				{
 					m_nIndex = GetFreeIndex();
@@ -532,7 +533,10 @@ namespace ValteNo.Project.Boilers
 				else
 				{
                     rs.FindFirst("nIndex = " + Microsoft.VisualBasic.Strings.Trim(Microsoft.VisualBasic.Conversion.Str(m_nIndex)));
-					rs.Edit();
+					if (rs.NoMatch)
+						rs.AddNew();
+					else
+						rs.Edit();
 				}
 
 				rs.Fields["nIndex"].Value = m_nIndex;
@@ -563,9 +567,10 @@ namespace ValteNo.Project.Boilers
 
 			catch
 			{
-				// On failure only the index is reset to 0, not the name, so a retry saves the
-				// boiler as a new record.
+				// On failure the name is kept and the index goes back to its value before this
+				// save, so a retry updates the same record (a new boiler stays unsaved).
 				Reset(false);
+				m_nIndex = nOrigIndex;
 
 				if (bBegunTrans)
                 {
@@ -759,8 +764,8 @@ namespace ValteNo.Project.Boilers
 				if (SystemKeys.Count > 0)
 				{
 					sql = "";
-					// This query filters Building_System_Links on Building_ID using system keys.
-					sql += Utils.BuildSQLMultiCriteria("Building_System_Links", "Building_ID", SystemKeys, " OR ", false);
+					// This query filters Building_System_Links on System_ID using system keys.
+					sql += Utils.BuildSQLMultiCriteria("Building_System_Links", "System_ID", SystemKeys, " OR ", false);
 					
 					if (Microsoft.VisualBasic.Strings.Len(sql) > 0)
 					{
