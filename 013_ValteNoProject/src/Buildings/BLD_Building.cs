@@ -98,7 +98,7 @@ namespace ValteNo.Project.Buildings
             {
                 ClonePrivateMembers(obCopy);
             }
-            m_bCloning = false;
+            obCopy.m_bCloning = false;
             obCopy.GetBuildingGeneral().Name = string.Copy(GetBuildingGeneral().Name);
 
             // return the cloned copy
@@ -583,6 +583,7 @@ namespace ValteNo.Project.Buildings
                     {
                         // get general data
                         nOffset = 1 + GetBuildingGeneral().GetDataLen() + GetBuildingInputs().GetDataLen();
+                        SizeProfileData();
                         for (int i = 1; i <= (int)GetBuildingGeneral().NumProfiles; i++)
                         {
                             GetBuildingProfile(i).Load(fNum, nOffset);
@@ -592,7 +593,7 @@ namespace ValteNo.Project.Buildings
 
                     if ((Section & BLD_ConstituentMasks.FS_SIMRESULTS) != 0)
                     {
-                        nOffset = 1 + GetBuildingGeneral().GetDataLen() + GetBuildingInputs().GetDataLen() + GetBuildingProfile(0).GetDataLen() * (int)GetBuildingGeneral().NumProfiles;
+                        nOffset = 1 + GetBuildingGeneral().GetDataLen() + GetBuildingInputs().GetDataLen() + new BLD_Profile().GetDataLen() * (int)GetBuildingGeneral().NumProfiles;
                         GetBuildingResults().Load(fNum, nOffset);
                     }
                 }
@@ -895,7 +896,7 @@ namespace ValteNo.Project.Buildings
                     {
                         try
                         {
-                            nOffset = 1 + GetBuildingGeneral().GetDataLen() + GetBuildingInputs().GetDataLen() + GetBuildingProfile(0).GetDataLen() * (int)GetBuildingGeneral().NumProfiles;
+                            nOffset = 1 + GetBuildingGeneral().GetDataLen() + GetBuildingInputs().GetDataLen() + new BLD_Profile().GetDataLen() * (int)GetBuildingGeneral().NumProfiles;
                         }
                         catch
                         {
