@@ -4,6 +4,7 @@ using System.Linq;
 using Microsoft.Office.Interop.Access.Dao;
 using ValteNo.Project.AirSystems;
 using ValteNo.Project.Boilers;
+using ValteNo.Project.Buildings;
 using ValteNo.Project.Doors;
 using ValteNo.Project.Schedules;
 using ValteNo.Project.Windows;
@@ -189,6 +190,16 @@ namespace ValteNo.Project.Legacy.Tests
             // A record number past the end of the record file is an error, not a blank item.
             using (var work = new WorkFolder())
                 Assert.Throws<EndOfStreamException>(() => work.Project().NewDoor().Load(5));
+        }
+
+        [Fact]
+        public void BuildingResultUnitLabelsReadBackAsSet()
+        {
+            var results = new BLD_Results();
+            results.EnergyUnits[1] = "kWh    ";
+            results.DemandUnits[8] = "kW     ";
+            Assert.Equal("kWh    ", results.EnergyUnits[1]);
+            Assert.Equal("kW     ", results.DemandUnits[8]);
         }
     }
 }

@@ -399,9 +399,9 @@ namespace ValteNo.Project.Buildings
             int i;
             byte[] buffer = new byte[8];
             for (i = 1; i <= 7; i++)
-                buffer[i] = m_Struct.szEnergyUnits[index - 1, i];
+                buffer[i] = m_Struct.szEnergyUnits[index - 1, i - 1];
             // Returns 7 characters. The value is not trimmed, unlike the other string properties.
-            szVal = System.Text.Encoding.ASCII.GetString(buffer, 0, 7);
+            szVal = System.Text.Encoding.ASCII.GetString(buffer, 1, 7);
             return szVal;
         }
 
@@ -414,7 +414,7 @@ namespace ValteNo.Project.Buildings
             // this throws.
             buffer = System.Text.Encoding.ASCII.GetBytes(val.ToCharArray(), 0, 7);
             for (i = 1; i <= 7; i++)
-                m_Struct.szEnergyUnits[index - 1, i] = buffer[i];
+                m_Struct.szEnergyUnits[index - 1, i - 1] = buffer[i - 1];
         }
 
 
@@ -432,8 +432,8 @@ namespace ValteNo.Project.Buildings
             int i;
             byte[] buffer = new byte[8];
             for (i = 1; i <= 7; i++)
-                buffer[i] = m_Struct.szDemandUnits[index - 1, i];
-            szVal = System.Text.Encoding.ASCII.GetString(buffer, 0, 7);
+                buffer[i] = m_Struct.szDemandUnits[index - 1, i - 1];
+            szVal = System.Text.Encoding.ASCII.GetString(buffer, 1, 7);
             return szVal;
         }
 
@@ -444,7 +444,7 @@ namespace ValteNo.Project.Buildings
 
             buffer = System.Text.Encoding.ASCII.GetBytes(val.ToCharArray(), 0, 7);
             for (i = 1; i <= 7; i++)
-                m_Struct.szDemandUnits[index - 1, i] = buffer[i];
+                m_Struct.szDemandUnits[index - 1, i - 1] = buffer[i - 1];
         }
 
         /// <summary>
