@@ -425,18 +425,19 @@ namespace ValteNo.Project.Chillers
             }
             else
             {
-                // The mode sub-structs are copied from m_Struct, not from the live mode objects,
-                // so unsaved edits made through CoolingMode and the other mode objects are not
-                // carried into the copy.
+                // The mode sub-structs are copied from the live mode objects, so unsaved edits
+                // made through CoolingMode and the other mode objects are carried into the copy.
                 newChiller.SetChillerStruct(this.m_Struct);
-                newChiller.CoolingMode.Struct = this.m_Struct.CoolingMode;
-                newChiller.HeatRecoveryMode.Struct = this.m_Struct.HeatRecoveryMode;
-                newChiller.HeatingMode.Struct = this.m_Struct.HeatingMode;
+                newChiller.m_Struct.fDXFCDeltaT = (float[])this.m_Struct.fDXFCDeltaT.Clone();
+                newChiller.m_Struct.fDXFCCapacity = (float[])this.m_Struct.fDXFCCapacity.Clone();
+                newChiller.m_Struct.fDXFCPower = (float[])this.m_Struct.fDXFCPower.Clone();
+                newChiller.CoolingMode.Struct = CopyModeStruct(this.CoolingMode.Struct);
+                newChiller.HeatRecoveryMode.Struct = CopyModeStruct(this.HeatRecoveryMode.Struct);
+                newChiller.HeatingMode.Struct = CopyModeStruct(this.HeatingMode.Struct);
             }
 
-            // This clears the flag on the source chiller, not on the copy; the copy keeps
-            // m_bCloning true.
-            m_bCloning = false;
+            // Clears the flag on the copy now that any Load into it is done.
+            newChiller.m_bCloning = false;
             newChiller.Name = (string.Copy(this.Name));
             result = newChiller;
             m_bCloning = false;
@@ -616,6 +617,7 @@ namespace ValteNo.Project.Chillers
 
             Microsoft.Office.Interop.Access.Dao.Recordset rdo = null;
             bool bFullyDeleteTxn = false;
+            int nPrevIndex = m_nIndex;
             try
             {
                 fp = Microsoft.VisualBasic.FileSystem.FreeFile();
@@ -686,9 +688,10 @@ namespace ValteNo.Project.Chillers
             }
             catch
             {
-                // Reset(false) keeps the name but sets the index to 0, so after a failed save the
-                // next Save treats the chiller as new.
+                // Reset(false) keeps the name; the index is then restored to its value before this
+                // save, so a retry updates the same record.
                 Reset(false);
+                m_nIndex = nPrevIndex;
 
                 if (bFullyDeleteTxn)
                 {
@@ -761,6 +764,18 @@ namespace ValteNo.Project.Chillers
         public CHL_Chiller()
         {
             this.Class_Initialize_Renamed();
+        }
+
+        /// <summary>
+        /// A mode struct with its own copies of the map arrays, so a clone does not share them.
+        /// </summary>
+        private static CHL_Structs.CHILLER_OP_STRUCT CopyModeStruct(CHL_Structs.CHILLER_OP_STRUCT mode)
+        {
+            mode.fMapRowHeading = (float[])mode.fMapRowHeading.Clone();
+            mode.nMapColumnHeading = (short[])mode.nMapColumnHeading.Clone();
+            mode.fMapCapacity = (float[,])mode.fMapCapacity.Clone();
+            mode.fMapPower = (float[,])mode.fMapPower.Clone();
+            return mode;
         }
 
         internal object SetChillerStruct(CHL_Structs.CHILLER_STRUCT theStruct)
