@@ -252,9 +252,8 @@ namespace ValteNo.Project.ConstructionAssemblies
                     RF.GetLayer(i).SetStruct(m_Layers[i].GetStruct());
                 }
             };
-            // This clears the flag on the source roof, not on the clone. The clone's flag stays
-            // true until CopyInstance resets it.
-            m_bCloning = false;
+            // Clears the clone's flag now that any Load into it is done.
+            RF.m_bCloning = false;
             RF.Name = String.Copy(m_RoofStruct.Name);
 
             return RF;
@@ -421,7 +420,8 @@ namespace ValteNo.Project.ConstructionAssemblies
             string strSQL = null;
             Recordset rs = null;
             bool bInTransaction = false;
-            bool bNameExists = false;
+            bool bNameExists = m_nIndex != 0;
+            bool bInFeet = false;
 
             try
             {
@@ -438,8 +438,8 @@ namespace ValteNo.Project.ConstructionAssemblies
                 bInTransaction = true;
 
                 // An index of 0 means the roof has not been saved yet. It gets the lowest free
-                // slot and a new index row. Any other index must already have a row, because
-                // FindFirst's NoMatch is not checked before Edit.
+                // slot and a new index row. Any other index edits its row, or adds that row again
+                // if it is missing.
                 if (m_nIndex == 0)
                 {
                     m_nIndex = GetFreeIndex();
@@ -448,8 +448,15 @@ namespace ValteNo.Project.ConstructionAssemblies
                 else
                 {
                     rs.FindFirst("nIndex = " + Strings.Trim(Conversion.Str(m_nIndex)));
-                    rs.Edit();
-                    bNameExists = true;
+                    if (rs.NoMatch)
+                    {
+                        rs.AddNew();
+                    }
+                    else
+                    {
+                        rs.Edit();
+                        bNameExists = true;
+                    }
                 };
 
                 rs.Fields["nIndex"].Value = m_nIndex;
@@ -466,6 +473,7 @@ namespace ValteNo.Project.ConstructionAssemblies
                 // inches. The finally block converts back to inches, so the object is left in
                 // inches whether the save succeeds or fails.
                 ThicknessConvert(TO_FEET);
+                bInFeet = true;
                 rs.Update();
 
                 // This runs in its own nested transaction inside the save transaction, and it
@@ -502,10 +510,9 @@ namespace ValteNo.Project.ConstructionAssemblies
             finally
             {
                 // -*- Convert from feet to inches.
-                rs.Close();
-                // This undoes the TO_FEET step. If an exception is raised before line 431, the
-                // layers are still in inches, and this multiplies them by 12 a second time.
-                ThicknessConvert(TO_INCHES);
+                if (rs != null) { rs.Close(); }
+                // This undoes the TO_FEET step, and only runs when that step has taken place.
+                if (bInFeet) { ThicknessConvert(TO_INCHES); }
                 FileSystem.FileClose(fileHandle);
             }
         }
