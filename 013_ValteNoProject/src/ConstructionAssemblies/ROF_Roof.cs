@@ -246,7 +246,7 @@ namespace ValteNo.Project.ConstructionAssemblies
             }
             else
             {
-                RF.GetRoof().SetStruct(this.m_RoofStruct.GetStruct());
+                RF.GetRoof().CopyConstruct(this.m_RoofStruct);
                 for (int i = 1; i <= m_Layers.Count; i++)
                 {
                     RF.GetLayer(i).SetStruct(m_Layers[i].GetStruct());

@@ -136,9 +136,11 @@ namespace ValteNo.Project.ConstructionAssemblies
 
         internal void CopyConstruct(WAL_General obj)
         {
-            // Struct assignment copies the value fields, but array fields stay shared with the
-            // source object.
+            // Struct assignment copies the value fields; the coefficient arrays are then cloned so
+            // they are not shared with the source object.
             m_Struct = obj.GetStruct();
+            m_Struct.fBTrans = (float[])m_Struct.fBTrans.Clone();
+            m_Struct.fDTrans = (float[])m_Struct.fDTrans.Clone();
         }
     }
 }

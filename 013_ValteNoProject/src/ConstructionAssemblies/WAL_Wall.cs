@@ -324,7 +324,7 @@ namespace ValteNo.Project.ConstructionAssemblies
             }
             else
             {
-                wall2.GetWall().SetStruct(m_WallStruct.GetStruct());
+                wall2.GetWall().CopyConstruct(m_WallStruct);
                 int idx = 0;
                 for (idx = 1; idx <= m_Layers.Count; idx++)
                 {
