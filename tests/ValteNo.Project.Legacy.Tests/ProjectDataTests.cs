@@ -9,6 +9,7 @@ using ValteNo.Project.Doors;
 using ValteNo.Project.Schedules;
 using ValteNo.Project.Windows;
 using Xunit;
+using ValteNo.Project.ConstructionAssemblies;
 
 namespace ValteNo.Project.Legacy.Tests
 {
@@ -176,6 +177,19 @@ namespace ValteNo.Project.Legacy.Tests
         }
 
         [Fact]
+        public void AWallWhoseSaveFailedKeepsItsLayerThicknesses()
+        {
+            using (var work = new WorkFolder())
+            {
+                var wall = work.Project().NewWall();
+                wall.GetLayer(2).Thickness = 4f;
+                wall.FileName = Path.Combine(work.Path, "missing", "PROJWAL.DAT");
+                Assert.ThrowsAny<IOException>(() => wall.Save());
+                Assert.Equal(4f, wall.GetLayer(2).Thickness);
+            }
+        }
+
+        [Fact]
         public void BlankOrMissingWorkFolderOrRecordIsAnError()
         {
             var blank = new COM_ProjectData { FilePrefix = "PROJ" };
@@ -200,6 +214,27 @@ namespace ValteNo.Project.Legacy.Tests
             results.DemandUnits[8] = "kW     ";
             Assert.Equal("kWh    ", results.EnergyUnits[1]);
             Assert.Equal("kW     ", results.DemandUnits[8]);
+        }
+
+        [Fact]
+        public void SavingACopyOfADeletedWallAddsItsRowAgainAndLeavesTheOthers()
+        {
+            using (var work = new WorkFolder())
+            {
+                var project = work.Project();
+                WAL_Wall first = project.NewWall();
+                first.Name = "First";
+                first.Save();
+                WAL_Wall second = project.NewWall();
+                second.Name = "Second";
+                second.Save();
+
+                WAL_Wall copy = second.CopyInstance();
+                second.Delete();
+                copy.Save();
+
+                Assert.Equal(new[] { "First", "Second" }, IndexNames(project, "WallIndex"));
+            }
         }
     }
 }

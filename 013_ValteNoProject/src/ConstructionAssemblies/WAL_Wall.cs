@@ -331,9 +331,8 @@ namespace ValteNo.Project.ConstructionAssemblies
                     wall2.GetLayer(idx).SetStruct(m_Layers[idx].GetStruct());
                 }
             }
-            // This clears the flag on the source wall, not on the clone. The clone keeps its flag
-            // until CopyInstance or the caller clears it.
-            m_bCloning = false;
+            // Clears the clone's flag now that any Load into it is done.
+            wall2.m_bCloning = false;
             wall2.Name = string.Copy(m_WallStruct.Name);
 
             return wall2;
@@ -483,7 +482,8 @@ namespace ValteNo.Project.ConstructionAssemblies
             Microsoft.Office.Interop.Access.Dao.Recordset rs = null;
             string query = null;
             bool UseTrans = false;
-            bool Edit = false;
+            bool Edit = m_nIndex != 0;
+            bool Converted = false;
 
             try
             {
@@ -498,7 +498,8 @@ namespace ValteNo.Project.ConstructionAssemblies
                 UpgradeSupport.DAODBEngine_definst.Workspaces[0].BeginTrans();
                 UseTrans = true;
                 // An index of 0 means the wall has not been saved yet. It gets the lowest free
-                // index and a new row is added; otherwise the existing row is found and edited.
+                // index and a new row is added; otherwise the existing row is found and edited, or
+                // added again if it is missing.
                 if (m_nIndex == 0)
                 {
                     m_nIndex = GetFreeIndex();
@@ -507,8 +508,15 @@ namespace ValteNo.Project.ConstructionAssemblies
                 else
                 {
                     rs.FindFirst("nIndex = " + Microsoft.VisualBasic.Strings.Trim(Microsoft.VisualBasic.Conversion.Str(m_nIndex)));
-                    rs.Edit();
-                    Edit = true;
+                    if (rs.NoMatch)
+                    {
+                        rs.AddNew();
+                    }
+                    else
+                    {
+                        rs.Edit();
+                        Edit = true;
+                    }
                 }
 
                 rs.Fields["nIndex"].Value = m_nIndex;
@@ -521,10 +529,11 @@ namespace ValteNo.Project.ConstructionAssemblies
                 // The index table stores total thickness in inches, because the conversion to feet
                 // happens after this line.
                 rs.Fields["fThickness"].Value = GetTotalThickness();
-                // Layers are converted to feet only for the write below. The finally block
-                // converts them back to inches whether or not the save succeeds, so the object
-                // keeps inch values.
+                // Layers are converted to feet only for the write below. Once converted, the
+                // finally block converts them back to inches whether or not the save succeeds, so
+                // the object keeps inch values.
                 this.ThicknessConvert(1);
+                Converted = true;
                 rs.Update();
 
                 UpdateDependencies();
@@ -560,7 +569,10 @@ namespace ValteNo.Project.ConstructionAssemblies
             finally
             {
                 Microsoft.VisualBasic.FileSystem.FileClose(fileNumber);
-                this.ThicknessConvert(2);
+                if (Converted)
+                {
+                    this.ThicknessConvert(2);
+                }
             }
         }
         public void CreateDefault()
@@ -594,9 +606,9 @@ namespace ValteNo.Project.ConstructionAssemblies
         }
         internal object SetWallLayer(short nIndex, WAL_Structs.WALL_LAYER_STRUCT wls)
         {
-            // This index is taken as zero-based and converted to the 1-based layer keys. Passing 1
-            // writes layer key 0.
-            m_Layers[nIndex - 1].SetStruct(wls);
+            // This index is the 1-based layer key, as in GetLayer. Passing 1
+            // writes layer key 1.
+            m_Layers[nIndex].SetStruct(wls);
             return null;
         }
 
