@@ -178,7 +178,9 @@ namespace ValteNo.Project.CoolingTowers
                 {
                     // duplicate data in this instance
                     curObj.SetTowerStruct(ref m_Struct);
+                    curObj.m_Struct.fAvgECWT = (float[])m_Struct.fAvgECWT?.Clone();
                 }
+                curObj.m_bCloning = false;
                 curObj.Name = string.Copy(this.Name);
 				// return newly created instance
 
@@ -427,6 +429,7 @@ namespace ValteNo.Project.CoolingTowers
             int hFile = 0;
             Recordset rsTowInd = null;
             bool bInTrans = false;
+            int nOrigIndex = m_nIndex;
 
             try
             {
@@ -453,10 +456,13 @@ namespace ValteNo.Project.CoolingTowers
             }
             else
             {
-                // An existing index must already have a row in TowerIndex; FindFirst positions the
-                // recordset on it before Edit.
+                // FindFirst positions the recordset on the existing index's row before Edit; a
+                // missing row is added again.
                 rsTowInd.FindFirst("nIndex = " + Strings.Trim(Conversion.Str(m_nIndex)));
-                rsTowInd.Edit();
+                if (rsTowInd.NoMatch)
+                    rsTowInd.AddNew();
+                else
+                    rsTowInd.Edit();
             }
 
             rsTowInd.Fields["nIndex"].Value = m_nIndex;
@@ -487,9 +493,10 @@ namespace ValteNo.Project.CoolingTowers
             }
             catch
             {
-                // Reset(false) clears only the index, leaving property values so the caller can
-                // retry; a new record then allocates again.
+                // Reset(false) keeps the property values; the index is then restored to its value
+                // before this save, so a retry updates the same record.
                 Reset(false);
+                m_nIndex = nOrigIndex;
 
                 if (bInTrans)
                 {
@@ -685,9 +692,8 @@ namespace ValteNo.Project.CoolingTowers
 				{
 					//build a condition statment with all of the system indices found above
 					SQL = "";
-					// The system IDs are matched against Building_ID in this query, not against a
-					// System_ID column.
-					SQL = SQL + Utils.BuildSQLMultiCriteria("Building_System_Links", "Building_ID", nSystems, " OR ", false);
+					// The system IDs are matched against the System_ID column in this query.
+					SQL = SQL + Utils.BuildSQLMultiCriteria("Building_System_Links", "System_ID", nSystems, " OR ", false);
 					if (Strings.Len(SQL) > 0)
 					{
 						Rst6 = m_Database.OpenRecordset(SQL, Type.Missing, Type.Missing, Type.Missing);
