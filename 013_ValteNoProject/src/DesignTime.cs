@@ -171,16 +171,20 @@ namespace ValteNo.Project
 
         public override bool Equals(object obj)
         {
-            return CompareTo(obj) == 0;
+            return obj is DesignTime && CompareTo(obj) == 0;
         }
 
         public static bool operator ==(DesignTime a, DesignTime b)
         {
+            if (a is null)
+                return b is null;
             return a.Equals((object)b);
         }
 
         public static bool operator !=(DesignTime a, DesignTime b)
         {
+            if (a is null)
+                return !(b is null);
             return a.CompareTo(b) != 0;
         }
 
@@ -199,7 +203,7 @@ namespace ValteNo.Project
         public static IEnumerable<DesignTime> Range(DesignTime from, DesignTime to)
         {
             // When from is not before to, the range wraps past year end. It yields from..287, then
-            // 0..to.
+            // 0..to, stopping before from (from equal to to gives the year once).
             if (from < to)
             {
                 for (int i = from.hourIndex, loopTo = to.hourIndex; i <= loopTo; i++)
@@ -211,7 +215,7 @@ namespace ValteNo.Project
                 for (int i = from.hourIndex, loopTo1 = endOfYear.hourIndex; i <= loopTo1; i++)
                     yield return new DesignTime(i);
                 var startOfYear = CreateCoolingDesignTime(MonthDay.January, TimeOfDay.Hour01_0000);
-                for (int i = startOfYear.hourIndex, loopTo2 = to.hourIndex; i <= loopTo2; i++)
+                for (int i = startOfYear.hourIndex, loopTo2 = to.hourIndex; i <= loopTo2 && i < from.hourIndex; i++)
                     yield return new DesignTime(i);
             }
         }
