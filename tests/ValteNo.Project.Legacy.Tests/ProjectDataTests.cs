@@ -236,5 +236,25 @@ namespace ValteNo.Project.Legacy.Tests
                 Assert.Equal(new[] { "First", "Second" }, IndexNames(project, "WallIndex"));
             }
         }
+
+        [Fact]
+        public void AClonedDoorLoadedAgainSavesOverItsRecord()
+        {
+            using (var work = new WorkFolder())
+            {
+                var project = work.Project();
+                DOR_Door door = project.NewDoor();
+                door.Name = "D-1";
+                door.Save();
+
+                DOR_Door copy = door.Clone();
+                copy.Load(door.Index);
+                copy.Name = "D-1 renamed";
+                copy.Save();
+
+                Assert.Equal(door.Index, copy.Index);
+                Assert.Equal(new[] { "D-1 renamed" }, IndexNames(project, "DoorIndex"));
+            }
+        }
     }
 }

@@ -52,8 +52,8 @@ namespace ValteNo.Project.Doors
 			doorResult.SetDBHandle(m_Database);
 
 			// When the cloning flag is set, Load gives the copy index 0, so saving the clone adds
-			// a new door instead of overwriting the source record. Note that it is the source's
-			// flag, not the clone's, that gets cleared on the next line.
+			// a new door instead of overwriting the source record. The clone's flag is cleared
+			// once any Load into it is done.
 			doorResult.m_bCloning = true;
 			if ( nIndex != (-1) )
 			{
@@ -63,7 +63,7 @@ namespace ValteNo.Project.Doors
 			{
 				doorResult.SetDoorStruct( GetDoorStruct() );
 			}
-			m_bCloning = false;
+			doorResult.m_bCloning = false;
 
 			// The name is copied from this door over whatever record was loaded, even when a
 			// different nIndex was loaded.
@@ -334,7 +334,7 @@ namespace ValteNo.Project.Doors
             Recordset rsDoorIndex = null;
             DBEngine dbEngine = UpgradeSupport.DAODBEngine_definst;
             bool runTrans = false;
-            bool bEditMode = false;
+            bool bEditMode = m_nIndex != 0;
 
             try
             {
@@ -353,7 +353,7 @@ namespace ValteNo.Project.Doors
 
                 // Index 0 marks a door that has not been saved yet, so it gets the lowest free
                 // index and a new index row. Any other index edits the existing row found by
-                // FindFirst.
+                // FindFirst, or adds that row again if it is missing.
                 if ( m_nIndex == 0 )
                 {
                     m_nIndex = GetFreeIndex();
@@ -362,8 +362,15 @@ namespace ValteNo.Project.Doors
                 else
                 {
                     rsDoorIndex.FindFirst( "nIndex = " + Strings.Trim( Conversion.Str( m_nIndex ) ) );
-					rsDoorIndex.Edit();
-					bEditMode = true;
+					if ( rsDoorIndex.NoMatch )
+					{
+						rsDoorIndex.AddNew();
+					}
+					else
+					{
+						rsDoorIndex.Edit();
+						bEditMode = true;
+					}
                 }
                 rsDoorIndex.Fields["nIndex"].Value = m_nIndex;
 
