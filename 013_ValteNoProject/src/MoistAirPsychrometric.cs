@@ -46,7 +46,7 @@ namespace ValteNo.Project
         public void CopyFrom(MoistAirPsychrometric m)
         {
             AtmPressure = m.AtmPressure;
-            DB = m.DB;
+            _db = m._db;
             _wb = m._wb;
             _sh = m._sh;
             _rh = m._rh;
@@ -147,7 +147,7 @@ namespace ValteNo.Project
             // can ever be set at a time.
             if (_wb != null)
             {
-                double SatVaporPressure = Psychrometrics.SatVaporPresFromDB(_db.Value);
+                double SatVaporPressure = Psychrometrics.SatVaporPresFromDB(_wb.Value);
                 double SpecificHumidity = Psychrometrics.SpecHumFromVP(AtmPressure.Value, SatVaporPressure);
                 return (float)Psychrometrics.SpecHumFromDBWB(AtmPressure.Value, _db.Value, SpecificHumidity, _wb.Value);
             }

@@ -97,5 +97,14 @@ namespace ValteNo.Project.Legacy.Tests
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void SpecificHumidityFromAWetBulbUsesSaturationAtTheWetBulb()
+        {
+            var air = new MoistAirPsychrometric { AtmPressure = 14.696f };
+            air.DB = 95f;
+            air.WB = 75f;
+            Assert.Equal(Telvovel.eDesign.Psychrometrics.SpecHumFromDBWB(14.696, 95, 75), air.SH, 5);
+        }
     }
 }
