@@ -51,6 +51,7 @@ namespace ValteNo.Project.Outflags
         internal void CopyFrom(Com_HourlyOutflag obj)
         {
             m_Struct = obj.GetStruct();
+            m_Struct.fHourlyResult = (float[])m_Struct.fHourlyResult.Clone();
         }
 
         internal void Load(int nFileHandle, long nCurPos)
