@@ -115,9 +115,14 @@ namespace ValteNo.Project.Plants
 
         internal void CopyFrom(PLT_DesignProfile obj)
         {
-            // Unlike PLT_Configuration, this copies array references, so after the copy both
-            // objects share the same profile arrays and later element writes show up in both.
+            // This copies the profile arrays themselves, so after the copy each object holds
+            // its own arrays and later element writes affect only that object.
             m_Struct = obj.GetStruct();
+            m_Struct.fDB = (float[,])m_Struct.fDB.Clone();
+            m_Struct.fCoolingCoil = (float[,])m_Struct.fCoolingCoil.Clone();
+            m_Struct.fHeatingCoil = (float[,])m_Struct.fHeatingCoil.Clone();
+            m_Struct.fServiceHWLoad = (float[,])m_Struct.fServiceHWLoad.Clone();
+            m_Struct.fServiceHWPzHtrLoad = (float[,])m_Struct.fServiceHWPzHtrLoad.Clone();
         }
 
         internal void Load(int nFileHandle, long nCurPos)
