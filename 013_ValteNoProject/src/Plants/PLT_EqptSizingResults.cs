@@ -274,9 +274,22 @@ namespace ValteNo.Project.Plants
 
 		internal void CopyFrom(PLT_EqptSizingResults obj)
 		{
-			// Assigning the struct copies the array references, not the contents. After this call
-			// both objects share the same capacity, flow and power arrays.
+			// Assigning the struct copies the array references, not the contents, so each array is
+			// then cloned to give this object its own capacity, flow and power arrays.
 			this.m_Struct = obj.GetStruct();
+			this.m_Struct.dCoolingEqptCapacity = (double[])this.m_Struct.dCoolingEqptCapacity.Clone();
+			this.m_Struct.dHeatingEqptCapacity = (double[])this.m_Struct.dHeatingEqptCapacity.Clone();
+			this.m_Struct.dHeatRecEqptCapacity = (double[])this.m_Struct.dHeatRecEqptCapacity.Clone();
+			this.m_Struct.dCondPumpPower = (double[])this.m_Struct.dCondPumpPower.Clone();
+			this.m_Struct.dCondPumpFlow = (double[])this.m_Struct.dCondPumpFlow.Clone();
+			this.m_Struct.dSourcePumpPower = (double[])this.m_Struct.dSourcePumpPower.Clone();
+			this.m_Struct.dSourcePumpFlow = (double[])this.m_Struct.dSourcePumpFlow.Clone();
+			this.m_Struct.dHotWaterPumpPower = (double[])this.m_Struct.dHotWaterPumpPower.Clone();
+			this.m_Struct.dHotWaterPumpFlow = (double[])this.m_Struct.dHotWaterPumpFlow.Clone();
+			this.m_Struct.dChilledWaterPumpPower = (double[])this.m_Struct.dChilledWaterPumpPower.Clone();
+			this.m_Struct.dChilledWaterPumpFlow = (double[])this.m_Struct.dChilledWaterPumpFlow.Clone();
+			this.m_Struct.dChangeoverPumpPower = (double[])this.m_Struct.dChangeoverPumpPower.Clone();
+			this.m_Struct.dChangeoverPumpFlow = (double[])this.m_Struct.dChangeoverPumpFlow.Clone();
 		}
 
 		internal void Load(int nFileHandle, long nFilePos)
