@@ -117,9 +117,12 @@ namespace ValteNo.Project.Plants
 
         internal void CopyFrom(PLT_EquipmentList obj)
         {
-            // Struct copy; the array fields are reference types, so both objects end up sharing
-            // the same arrays.
+            // Struct copy; the array fields are reference types, so they are cloned to keep the
+            // two objects independent.
             m_Struct = obj.GetStruct();
+            m_Struct.nIndex = (short[])m_Struct.nIndex?.Clone();
+            m_Struct.nLibraryID = (int[])m_Struct.nLibraryID?.Clone();
+            m_Struct.nClgTowerIndex = (short[])m_Struct.nClgTowerIndex?.Clone();
         }
 
         internal void Load(int nFileHandle, long nFilePos)
