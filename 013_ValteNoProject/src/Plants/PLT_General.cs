@@ -51,7 +51,7 @@ namespace ValteNo.Project.Plants
         {
             get
             {
-                string LEEDFuelTypesToStr = m_Struct.Name;
+                string LEEDFuelTypesToStr = m_Struct.Name ?? "";
                 return LEEDFuelTypesToStr.Trim();
             }
             set
@@ -105,6 +105,10 @@ namespace ValteNo.Project.Plants
         internal void CopyFrom(PLT_General obj)
         {
             m_Struct = obj.GetStruct();
+            if (m_Struct.nOutputFlags != null)
+            {
+                m_Struct.nOutputFlags = (short[])m_Struct.nOutputFlags.Clone();
+            }
         }
 
         internal void Load(int nFileHandle, long nCurPos)
@@ -726,8 +730,8 @@ namespace ValteNo.Project.Plants
                 sSQL = sSQL + " AND PTL.Plant_ID = " + Convert.ToString(pPlant.Index);
             }
 
-            // For any configuration other than these two, sSQL stays null and OpenRecordset is
-            // handed no query.
+            // For any configuration other than these two, sSQL stays null and no tower query is
+            // run.
             if (pDetails.ClgTowerConfig == PLT_TowerConfigTypes.CTC_ONE_TOWER_SHARED_BY_CW_CHILLER_IN_PLANT)
             {
                 sSQL = "";
@@ -736,6 +740,7 @@ namespace ValteNo.Project.Plants
                 sSQL = sSQL + pDetails.SharedTowerID.ToString() + " AND nECWTModel IN (2, 4)";
             }
 
+            if (sSQL != null)
             {
                 var withBlock = pPlant.GetDBHandle().OpenRecordset(sSQL, Type.Missing, Type.Missing, Type.Missing);
                 // A non-zero count of towers with nECWTModel 2 or 4 adds flag 801.
