@@ -53,8 +53,9 @@ namespace ValteNo.Project.Plants
 
         internal void CopyFrom(PLT_LEEDUnmetLoads obj)
         {
-            // Struct copy shares the bool array with the source object rather than duplicating it.
+            // Struct copy, with the bool array duplicated so it is not shared with the source object.
             m_Struct = obj.GetStruct();
+            m_Struct.bLoadIsUnmet = (bool[])m_Struct.bLoadIsUnmet?.Clone();
         }
 
         internal void Load(int nFileHandle, long nCurPos)

@@ -91,9 +91,12 @@ namespace ValteNo.Project.Plants
 
         internal void CopyFrom( PLT_UnmetLoads obj)
         {
-            // The copy shares the four arrays with the source, so ResetData on one object leaves
-            // the other's arrays untouched while plain writes are shared.
+            // The four arrays are duplicated, so the copy shares none of them with the source.
             m_Struct = obj.GetStruct()   ;
+            m_Struct.fCapSufficient = (float[])m_Struct.fCapSufficient.Clone();
+            m_Struct.fCapDeficientBy5 = (float[])m_Struct.fCapDeficientBy5.Clone();
+            m_Struct.fCapDeficientBy10 = (float[])m_Struct.fCapDeficientBy10.Clone();
+            m_Struct.fCapDeficientOver10 = (float[])m_Struct.fCapDeficientOver10.Clone();
         }
 
         internal void Load(int nFileHandle, long nCurPos)
@@ -108,8 +111,7 @@ namespace ValteNo.Project.Plants
 
         public void ResetData()
         {
-            // New arrays are allocated instead of clearing the old ones, which drops any sharing
-            // left over from CopyFrom.
+            // New arrays are allocated instead of clearing the old ones.
             m_Struct = new UNMET_LOADS_STRUCT();
             m_Struct.Initialize();
         }
