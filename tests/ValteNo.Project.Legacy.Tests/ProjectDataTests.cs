@@ -6,6 +6,7 @@ using ValteNo.Project.AirSystems;
 using ValteNo.Project.Boilers;
 using ValteNo.Project.Buildings;
 using ValteNo.Project.Doors;
+using ValteNo.Project.Plants;
 using ValteNo.Project.Schedules;
 using ValteNo.Project.Windows;
 using Xunit;
@@ -186,6 +187,22 @@ namespace ValteNo.Project.Legacy.Tests
                 wall.FileName = Path.Combine(work.Path, "missing", "PROJWAL.DAT");
                 Assert.ThrowsAny<IOException>(() => wall.Save());
                 Assert.Equal(4f, wall.GetLayer(2).Thickness);
+            }
+        }
+
+        [Fact]
+        public void ACloneOfAPlantIsAnotherPlant()
+        {
+            using (var work = new WorkFolder())
+            {
+                PLT_Plant plant = work.Project().NewPlant();
+                plant.General.Name = "CHW plant";
+
+                PLT_Plant copy = plant.Clone();
+                copy.General.Name = "Copy";
+
+                Assert.NotSame(plant, copy);
+                Assert.Equal("CHW plant", plant.General.Name);
             }
         }
 

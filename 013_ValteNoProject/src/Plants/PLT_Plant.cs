@@ -311,7 +311,8 @@ namespace ValteNo.Project.Plants
             newObject.FileName = FileName;
             newObject.SetDBHandle(m_Database);
 
-            newObject = this;
+            newObject.m_szWorkPath = m_szWorkPath;
+            newObject.m_szPrefix = m_szPrefix;
             newObject.m_bCloning = true;
 
             if (nIndex != -1)
@@ -323,7 +324,7 @@ namespace ValteNo.Project.Plants
                 ClonePrivateMembers(newObject);
             }
 
-            m_bCloning = false;
+            newObject.m_bCloning = false;
 
             newObject.General.Name = string.Copy(m_obPlantGeneral.Name);
 
@@ -597,6 +598,7 @@ namespace ValteNo.Project.Plants
 
                 CheckEquipmentAndTowerLinks(Details.CoolingEqpt);
                 CheckEquipmentAndTowerLinks(Details.HeatingEqpt);
+                CheckEquipmentAndTowerLinks(Details.HeatRecEqpt);
 
                 //Check Shared Boilers
                 if (Details.SharedBoilerID > 0)

@@ -83,9 +83,11 @@ namespace ValteNo.Project.Plants
 
         internal void CopyFrom(PLT_SystemSelect obj)
         {
-            // The struct copy shares both arrays with the source object rather than duplicating
-            // them.
+            // The struct copy would share both arrays with the source object, so they are
+            // duplicated.
             m_Struct = obj.GetStruct();
+            m_Struct.nSystemID = (Int16[])m_Struct.nSystemID.Clone();
+            m_Struct.nSystemMult = (Int16[])m_Struct.nSystemMult.Clone();
         }
 
         internal void Load(int nFileHandle, long nCurPos)
