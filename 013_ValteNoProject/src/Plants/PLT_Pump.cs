@@ -60,7 +60,7 @@ namespace ValteNo.Project.Plants
 			{
 				// Trim strips the padding added on write, so callers see the label without
 				// trailing spaces.
-				return m_Struct.sLabel.Trim();
+				return (m_Struct.sLabel ?? string.Empty).Trim();
 			}
 			set
 			{
