@@ -133,9 +133,10 @@ namespace ValteNo.Project.Plants
 
         internal void CopyFrom(PLT_SizingLoads obj)
         {
-            // The struct copy shares the fCoinSysLoad array with the source, so later writes
-            // through either object are seen by both.
+            // The struct copy would share the fCoinSysLoad array with the source, so the array
+            // is cloned to keep later writes through either object separate.
             m_Struct = obj.GetStruct();
+            m_Struct.fCoinSysLoad = (float[])m_Struct.fCoinSysLoad.Clone();
         }
 
         internal void Load(int nFileHandle, long nFilePos)
