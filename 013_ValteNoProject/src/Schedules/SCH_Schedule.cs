@@ -167,8 +167,7 @@ namespace ValteNo.Project.Schedules
 
         /// <summary>
         /// With an index, the clone reads that record from the file; otherwise it copies this
-        /// object's struct. Either way it carries the cloning flag, so its index stays 0 and saving
-        /// it makes a new record.
+        /// object's struct. Either way its index is 0, so saving it makes a new record.
         /// </summary>
         public SCH_Schedule Clone(int nIndex = -1)
         {
@@ -185,8 +184,8 @@ namespace ValteNo.Project.Schedules
             {
                 CloneRet.SetScheduleStruct(GetScheduleStruct());
             }
-            // This clears the flag on the source object, not on the clone.
-            m_bCloning = false;
+            // Clears the clone's flag now that any Load into it is done.
+            CloneRet.m_bCloning = false;
             CloneRet.Name = string.Copy(Name);
             return CloneRet;
         }
@@ -405,7 +404,10 @@ namespace ValteNo.Project.Schedules
             int f = 0;
             string SQLstring = null;
             Recordset rstIndex = null;
+            bool bTransActive = false;
 
+            try
+            {
             f = FileSystem.FreeFile();
             FileSystem.FileOpen(f, FileName, OpenMode.Binary);
 
@@ -415,6 +417,7 @@ namespace ValteNo.Project.Schedules
             rstIndex = m_Database.OpenRecordset(SQLstring);
 
             UpgradeSupport.DAODBEngine_definst.Workspaces[0].BeginTrans();
+            bTransActive = true;
 
             if (m_nIndex == 0)
             {
@@ -426,7 +429,14 @@ namespace ValteNo.Project.Schedules
             else
             {
                 rstIndex.FindFirst("nIndex = " + Strings.Trim(Conversion.Str(m_nIndex)));
-                rstIndex.Edit();
+                if (rstIndex.NoMatch)
+                {
+                    rstIndex.AddNew();
+                }
+                else
+                {
+                    rstIndex.Edit();
+                }
             }
             rstIndex.Fields["nIndex"].Value = m_nIndex;
             // The name is prepared using the final index, so a new record gets its index before
@@ -441,9 +451,29 @@ namespace ValteNo.Project.Schedules
             FileSystem.FilePut(f, m_Struct, Convert.ToInt32(m_nIndex) * Strings.Len(m_Struct) + 1);
 
             UpgradeSupport.DAODBEngine_definst.Workspaces[0].CommitTrans();
+            bTransActive = false;
+            }
+            catch
+            {
+                if (bTransActive)
+                {
+                    UpgradeSupport.DAODBEngine_definst.Workspaces[0].Rollback();
+                    bTransActive = false;
+                }
 
-            FileSystem.FileClose(f);
-            rstIndex.Close();
+                throw;
+            }
+            finally
+            {
+                if (f != 0)
+                {
+                    FileSystem.FileClose(f);
+                }
+                if (rstIndex != null)
+                {
+                    rstIndex.Close();
+                }
+            }
         }
 
         /// <summary>
