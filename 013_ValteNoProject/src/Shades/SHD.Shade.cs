@@ -80,7 +80,7 @@ namespace ValteNo.Project.Shades
             {
                 Shd.SetShadeStruct(GetShadeStruct());
             }
-            m_bCloning = false;
+            Shd.m_bCloning = false;
             // The name is reapplied after the struct is copied or loaded, so this object's current
             // name always wins over the one stored in the file.
             Shd.Name = string.Copy(Name);
@@ -405,7 +405,7 @@ namespace ValteNo.Project.Shades
 
             string szSql = null;
             bool bTransactInProgress = false; 
-            bool bEditInProgress = false;
+            bool bEditInProgress = m_nIndex != 0;
             try
             {
                 file_num = Microsoft.VisualBasic.FileSystem.FreeFile();
@@ -422,8 +422,7 @@ namespace ValteNo.Project.Shades
                 bTransactInProgress = true;
 
                     // A new shade takes the first free slot and a ShadeIndex row is added. An
-                    // existing shade's row is located and edited. If FindFirst finds no row, Edit
-                    // throws.
+                    // existing shade's row is located and edited, or added again if it is missing.
                     if (m_nIndex == 0)
                 {
                     m_nIndex = GetFreeIndex();
@@ -433,8 +432,15 @@ namespace ValteNo.Project.Shades
                 else
                 {
                     rst.FindFirst("nIndex = " + Microsoft.VisualBasic.Strings.Trim(Microsoft.VisualBasic.Conversion.Str(m_nIndex)));
-                    rst.Edit();
-                    bEditInProgress = true;
+                    if (rst.NoMatch)
+                    {
+                        rst.AddNew();
+                    }
+                    else
+                    {
+                        rst.Edit();
+                        bEditInProgress = true;
+                    }
                 }
 
                 rst.Fields["nIndex"].Value = (object)m_nIndex;
