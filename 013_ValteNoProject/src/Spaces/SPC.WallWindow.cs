@@ -149,6 +149,9 @@ namespace ValteNo.Project.Spaces
         internal void CopyConstruct(SPC_WallWindow obj)
         {
             m_Struct = obj.GetStruct();
+            m_Struct.nWindowType = (short[])m_Struct.nWindowType?.Clone();
+            m_Struct.nWindowQty = (short[])m_Struct.nWindowQty?.Clone();
+            m_Struct.nWindowShade = (short[])m_Struct.nWindowShade?.Clone();
         }
 
     }//SPC_WallWindow
