@@ -247,6 +247,7 @@ namespace ValteNo.Project.Spaces
 
         public List<int> GetWallExposures()
         {
+            m_obWallExposures.Clear();
             int num = 1;
             int wallWindowCount = m_WallWindow.Count;
             for (int i = num; i <= wallWindowCount; i = checked(i + 1))
@@ -261,6 +262,7 @@ namespace ValteNo.Project.Spaces
 
         public List<int> GetRoofExposures()
         {
+            m_obRoofExposures.Clear();
             int num = 1;
             int roofWindowCount = m_Roof.Count;
             for (int i = num; i <= roofWindowCount; i = checked(i + 1))
@@ -809,7 +811,7 @@ namespace ValteNo.Project.Spaces
             Recordset recordset6 = null;
             Recordset recordset7 = null;
             bool flag = false;
-            bool flag2 = false;
+            bool flag2 = m_nIndex != 0;
             float num2 = 0f;
             float maxOccupancy = default(float);
             checked
@@ -832,8 +834,15 @@ namespace ValteNo.Project.Spaces
                     else
                     {
                         recordset.FindFirst("nIndex = " + Strings.Trim(Conversion.Str(m_nIndex)));
-                        recordset.Edit();
-                        flag2 = true;
+                        if (recordset.NoMatch)
+                        {
+                            recordset.AddNew();
+                        }
+                        else
+                        {
+                            recordset.Edit();
+                            flag2 = true;
+                        }
                     }
                     recordset.Fields["nIndex"].Value = m_nIndex;
                     Name = Utils.PrepNameForSave(Name, "Space", m_nIndex);
@@ -1147,6 +1156,7 @@ namespace ValteNo.Project.Spaces
                         UpgradeSupport.DAODBEngine_definst.Workspaces[0].Rollback();
                         flag = false;
                     }
+                    throw;
                 }
             }
         }
