@@ -1087,7 +1087,7 @@ namespace ValteNo.Project.UtilityRates
             {
                 tempLocalClone.SetUtilityRateStruct(ref m_Struct);
             }
-            m_bCloning = false;
+            tempLocalClone.m_bCloning = false;
 
             // Applied after the struct copy or load, so the clone carries this object's name even
             // when it was loaded from a different record.
@@ -1276,6 +1276,7 @@ namespace ValteNo.Project.UtilityRates
             Recordset dbRS = null;
             Recordset dbRSLinks = null;
             bool bTransactionOpen = false;
+            int nOriginalIndex = m_nIndex;
 
             try
             {
@@ -1308,7 +1309,14 @@ namespace ValteNo.Project.UtilityRates
                 else
                 {
                     dbRS.FindFirst("nIndex = " + Strings.Trim(Conversion.Str(m_nIndex)));
-                    dbRS.Edit();
+                    if (dbRS.NoMatch)
+                    {
+                        dbRS.AddNew();
+                    }
+                    else
+                    {
+                        dbRS.Edit();
+                    }
                 }
                 dbRS.Fields["nIndex"].Value = m_nIndex;
                 // The name is normalised before saving and written back to this object as well as
@@ -1361,15 +1369,16 @@ namespace ValteNo.Project.UtilityRates
             {
                 FileSystem.FileClose(nFileNumber);
 
-                // On failure the index goes back to 0, so the next Save allocates a new record.
-                // The exception is swallowed.
-                Reset(false);
+                // On failure the index goes back to its value before this Save, so a new rate
+                // still gets a new record next time. The exception is passed on to the caller.
+                m_nIndex = nOriginalIndex;
 
                 if (bTransactionOpen)
                 {
                     UpgradeSupport.DAODBEngine_definst.Workspaces[0].Rollback();
                     bTransactionOpen = false;
                 }
+                throw;
             }
         }
 
@@ -1410,7 +1419,7 @@ namespace ValteNo.Project.UtilityRates
         }
 
         /// <summary>
-        /// Copies the struct by value, but its array fields are references, so the arrays are
+        /// Copies the struct by value and copies each of its array fields too, so no array is
         /// shared with the source struct.
         /// </summary>
         private object SetUtilityRateStruct(ref UTILITY_RATE_STRUCT Struct)
@@ -1419,7 +1428,16 @@ namespace ValteNo.Project.UtilityRates
             {
                 throw new System.Exception(string.Format("Error {0} {1}", ERR_UNDEFRATE, ERR_SUNDEFRATE));
             }
-            m_Struct = Struct;
+            object boxed = Struct;
+            foreach (var field in typeof(UTILITY_RATE_STRUCT).GetFields())
+            {
+                Array array = field.GetValue(boxed) as Array;
+                if (array != null)
+                {
+                    field.SetValue(boxed, array.Clone());
+                }
+            }
+            m_Struct = (UTILITY_RATE_STRUCT)boxed;
             return null;
         }
 
