@@ -106,5 +106,14 @@ namespace ValteNo.Project.Legacy.Tests
             air.WB = 75f;
             Assert.Equal(Telvovel.eDesign.Psychrometrics.SpecHumFromDBWB(14.696, 95, 75), air.SH, 5);
         }
+
+        [Fact]
+        public void ARangeOnATableRowGivesThatRowsCorrections()
+        {
+            float db = 0, wb = 0;
+            new WTH_TempCorr().GetTemperatureCorrections(70f, 1, ref db, ref wb);
+            Assert.Equal(-22f, db);
+            Assert.Equal(-12f, wb);
+        }
     }
 }

@@ -81,6 +81,10 @@ namespace ValteNo.Project.Weather
             {
                 item2 = m_table[hashCode + 5];
             }
+            else
+            {
+                item2 = item1;
+            }
 
             // This is a weighted blend of the two rows. For a range of 72 in month 1: 0.6 * -22 +
             // 0.4 * -23 = -22.4.
