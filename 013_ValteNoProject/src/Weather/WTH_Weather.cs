@@ -52,13 +52,13 @@ namespace ValteNo.Project.Weather
 		{
 			m_DesParms.Init();
 			m_SimHeaderStruct.Init();
-			foreach( WTH_Structs.DESIGN_MONTHLY_DATA d in m_DesMonthlyData )
+			for( int d = 0; d < m_DesMonthlyData.Length; d++ )
 			{
-				d.Init();
+				m_DesMonthlyData[d].Init();
 			}
-			foreach( WTH_Structs.SIM_WEATHER_DATA i in m_SimData )
+			for( int i = 0; i < m_SimData.Length; i++ )
 			{
-				i.Init();
+				m_SimData[i].Init();
 			}
 			m_szDesFileName = "";
 			m_szSimFileName = "";
@@ -1367,30 +1367,30 @@ namespace ValteNo.Project.Weather
 			}
 			for( i = Microsoft.VisualBasic.Information.LBound( m_DesMonthlyData[1].fIDIFF, 1 ); i <= Microsoft.VisualBasic.Information.UBound( m_DesMonthlyData[1].fIDIFF, 1 ); i++ )
 			{
-				// The second index runs over the fixed range 1..17 with no offset. The
-				// destination's second dimension must therefore reach index 17.
-				for( j = 1; j <= 17; j++ )
+				// The second index runs over the source's second dimension bounds. The
+				// destination's second dimension must therefore be at least as large.
+				for( j = Microsoft.VisualBasic.Information.LBound( m_DesMonthlyData[1].fIDIFF, 2 ); j <= Microsoft.VisualBasic.Information.UBound( m_DesMonthlyData[1].fIDIFF, 2 ); j++ )
 				{
 					fIDIFF[i, j] = m_DesMonthlyData[m - 1].fIDIFF[i, j];
 				}
 			}
 			for( i = Microsoft.VisualBasic.Information.LBound( m_DesMonthlyData[1].fITOT, 1 ); i <= Microsoft.VisualBasic.Information.UBound( m_DesMonthlyData[1].fITOT, 1 ); i++ )
 			{
-				for( j = 1; j <= 17; j++ )
+				for( j = Microsoft.VisualBasic.Information.LBound( m_DesMonthlyData[1].fITOT, 2 ); j <= Microsoft.VisualBasic.Information.UBound( m_DesMonthlyData[1].fITOT, 2 ); j++ )
 				{
 					fITOT[i, j] = m_DesMonthlyData[m - 1].fITOT[i, j];
 				}
 			}
 			for( i = Microsoft.VisualBasic.Information.LBound( m_DesMonthlyData[1].fSBeamTrn, 1 ); i <= Microsoft.VisualBasic.Information.UBound( m_DesMonthlyData[1].fSBeamTrn, 1 ); i++ )
 			{
-				for( j = 1; j <= 17; j++ )
+				for( j = Microsoft.VisualBasic.Information.LBound( m_DesMonthlyData[1].fSBeamTrn, 2 ); j <= Microsoft.VisualBasic.Information.UBound( m_DesMonthlyData[1].fSBeamTrn, 2 ); j++ )
 				{
 					fSBeamTrn[i, j] = m_DesMonthlyData[m - 1].fSBeamTrn[i, j];
 				}
 			}
 			for( i = Microsoft.VisualBasic.Information.LBound( m_DesMonthlyData[1].fSBeamAbs, 1 ); i <= Microsoft.VisualBasic.Information.UBound( m_DesMonthlyData[1].fSBeamAbs, 1 ); i++ )
 			{
-				for( j = 1; j <= 17; j++ )
+				for( j = Microsoft.VisualBasic.Information.LBound( m_DesMonthlyData[1].fSBeamAbs, 2 ); j <= Microsoft.VisualBasic.Information.UBound( m_DesMonthlyData[1].fSBeamAbs, 2 ); j++ )
 				{
 					fSBeamAbs[i, j] = m_DesMonthlyData[m - 1].fSBeamAbs[i, j];
 				}
