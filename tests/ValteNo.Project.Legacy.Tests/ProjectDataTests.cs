@@ -273,5 +273,26 @@ namespace ValteNo.Project.Legacy.Tests
                 Assert.Equal(new[] { "D-1 renamed" }, IndexNames(project, "DoorIndex"));
             }
         }
+
+        [Fact]
+        public void SavingACopyOfADeletedWindowAddsItsRowAgainAndLeavesTheOthers()
+        {
+            using (var work = new WorkFolder())
+            {
+                var project = work.Project();
+                WIN_Window first = project.NewWindow();
+                first.Name = "First";
+                first.Save();
+                WIN_Window second = project.NewWindow();
+                second.Name = "Second";
+                second.Save();
+
+                WIN_Window copy = second.CopyInstance();
+                second.Delete();
+                copy.Save();
+
+                Assert.Equal(new[] { "First", "Second" }, project.WindowAssembliesList().OrderBy(w => w.Index).Select(w => w.Name).ToArray());
+            }
+        }
     }
 }

@@ -979,7 +979,7 @@ namespace ValteNo.Project.Windows
             Recordset saveRecordset; // db recordset
             string query;
             bool inTransaction = false;
-            bool inEdit = false;
+            bool inEdit = m_nIndex != 0;
             try
             {
                 iFileNum = FileSystem.FreeFile();
@@ -993,7 +993,8 @@ namespace ValteNo.Project.Windows
                 inTransaction = true;
 
                 // An index of 0 means the window has never been saved, and a new index row is
-                // added. Any other value edits the existing row found by nIndex.
+                // added. Any other value edits the existing row found by nIndex, or adds that row
+                // again if it is missing.
                 if (m_nIndex == 0)
                 {
                     m_nIndex = GetFreeIndex();
@@ -1002,8 +1003,15 @@ namespace ValteNo.Project.Windows
                 else
                 {
                     saveRecordset.FindFirst("nIndex = " + Strings.Trim(Conversion.Str(m_nIndex)));
-                    saveRecordset.Edit();
-                    inEdit = true;
+                    if (saveRecordset.NoMatch)
+                    {
+                        saveRecordset.AddNew();
+                    }
+                    else
+                    {
+                        saveRecordset.Edit();
+                        inEdit = true;
+                    }
                 }
                 // save the index
                 saveRecordset.Fields["nIndex"].Value = (int)m_nIndex;
@@ -1080,13 +1088,18 @@ namespace ValteNo.Project.Windows
             }
             else
             {
-                // WINDOW_STRUCT is a value type, but its arrays are shared references, so this
-                // copy and the source share their glass arrays until one of them replaces an
-                // array.
+                // WINDOW_STRUCT is a value type, but its arrays are references, so the glass
+                // arrays are copied to keep this copy independent of the source.
                 temp.SetWindowStruct(GetWindowStruct());
+                temp.m_Struct.nGlassTypeID = (short[])m_Struct.nGlassTypeID?.Clone();
+                temp.m_Struct.fGlassTrans = (float[])m_Struct.fGlassTrans?.Clone();
+                temp.m_Struct.fGlassReflect = (float[])m_Struct.fGlassReflect?.Clone();
+                temp.m_Struct.fGlassAbsorp = (float[])m_Struct.fGlassAbsorp?.Clone();
+                temp.m_Struct.fGlassThickness = (float[])m_Struct.fGlassThickness?.Clone();
+                temp.m_Struct.fGlassConductivity = (float[])m_Struct.fGlassConductivity?.Clone();
             }
-            // The flag is cleared on this source object, not on the copy.
-            m_bCloning = false;
+            // Clears the copy's flag now that any Load into it is done.
+            temp.m_bCloning = false;
             temp.Name = (string)Name.Clone();
             return temp;
         }
