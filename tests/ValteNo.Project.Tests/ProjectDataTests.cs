@@ -166,6 +166,19 @@ namespace ValteNo.Project.Tests
         }
 
         [Fact]
+        public void IndexRow_OfASystemWhoseDehumidifierIsOff_HasNoSteamCoils()
+        {
+            var p = new ProjectDataHandler(folder);
+            var system = p.AirSystemCategory.Create();
+            NoLinks(system);
+            system.Name = "AHU-1";
+            system.Dehumidifier.Used = false;
+            system.Dehumidifier.Source = AirSystems.AS_HeatCoolSourceTypes.ST_STEAM;
+            p.AirSystemCategory.Store(system);
+            Assert.False(new ProjectDataHandler(folder).Index.AirSystemIndex[system.ID].STMCoilsExist);
+        }
+
+        [Fact]
         public void ItemsOfEachCategory_AreStoredListedChangedDeleted_AndReopenedFromTheFolder()
         {
             var p = new ProjectDataHandler(folder);

@@ -349,7 +349,7 @@ namespace ValteNo.Project.AirSystems
                 if (Humidifier.Used && (Humidifier.DeviceType == AS_HumidificationDeviceTypes.HT_DirectSteamInjection || Humidifier.DeviceType == AS_HumidificationDeviceTypes.HT_HeatedPan_SteamHX))
                     return true;
 
-                if (Dehumidifier.Source == AS_HeatCoolSourceTypes.ST_STEAM)
+                if (Dehumidifier.Used && Dehumidifier.Source == AS_HeatCoolSourceTypes.ST_STEAM)
                     return true;
 
                 // Zone checks use the system-wide reheat and heating sources. With no zones the
