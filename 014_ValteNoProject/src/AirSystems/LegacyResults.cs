@@ -400,6 +400,7 @@ namespace ValteNo.Project.AirSystems
                 // This writes onto an existing instance so that references already held to it
                 // remain valid.
                 copy.HeatUnitType = HeatUnitType;
+                copy.HeatUnitSupTemp = HeatUnitSupTemp;
                 copy.HeatUnitFanSpec = HeatUnitFanSpec;
                 copy.HeatUnitFanVal = HeatUnitFanVal;
                 copy.HeatUnitFanEff = HeatUnitFanEff;
@@ -588,6 +589,7 @@ namespace ValteNo.Project.AirSystems
                 copy.ClgDesignPower = ClgDesignPower;
                 copy.ClgDesignPowerUnits = ClgDesignPowerUnits;
                 copy.ClgDesignPowerOption = ClgDesignPowerOption;
+                copy.ClgDXConfig = ClgDXConfig;
                 copy.ClgCutoffOAT = ClgCutoffOAT;
             }
         }
