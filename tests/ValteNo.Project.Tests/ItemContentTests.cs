@@ -79,5 +79,19 @@ namespace ValteNo.Project.Tests
             Assert.Equal(85, read.Profiles[SCH_Schedule.ProfileEntry.Profile_2].HourlyValues[14]);
             Assert.Equal(24, read.Profiles[SCH_Schedule.ProfileEntry.Profile_2].HourlyValues.Count);
         }
+
+        [Fact]
+        public void DesignResults_AReusedSpaceAggregate_StartsFromZero()
+        {
+            var space = new CalculationResults.AirSystemDesign.AirSysDesignResults.HourlyData.ZoneData.SpaceData();
+            space.TotalSurfaceConvectionRate.Sensible = 1000;
+            space.OverheadLights.Sensible = 200;
+            var aggregate = new CalculationResults.AirSystemDesign.AirSysDesignResults.HourlyData.ZoneData.SpaceData();
+            aggregate.SumWith(space);
+            aggregate.Initialize();
+            aggregate.SumWith(space);
+            Assert.Equal(1000, aggregate.TotalSurfaceConvectionRate.Sensible);
+            Assert.Equal(200, aggregate.OverheadLights.Sensible);
+        }
     }
 }

@@ -845,6 +845,7 @@ namespace ValteNo.Project.CalculationResults.AirSystemDesign
                         Totals.Latent = 0;
                         Walls.Sensible = 0;
                         AirInternalEnergyChange.Sensible = 0;
+                        TotalSurfaceConvectionRate.Sensible = 0;
                         EnergyPlusIdealLoad.Sensible = 0;
                     }
                 }
