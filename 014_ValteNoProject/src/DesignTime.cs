@@ -162,9 +162,9 @@ namespace ValteNo.Project
         public bool Equals(DesignTime obj) => Equals((object)obj);
 
         /// <summary>
-        /// Passing a non-DesignTime object throws instead of returning false.
+        /// An object of another type is not equal.
         /// </summary>
-        public override bool Equals(object obj) => CompareTo(obj) == 0;
+        public override bool Equals(object obj) => obj is DesignTime && CompareTo(obj) == 0;
 
         public static bool operator ==(DesignTime a, DesignTime b)
         {
@@ -212,7 +212,7 @@ namespace ValteNo.Project
                     yield return Create(i);
 
                 var startOfYear = CreateCoolingDesignTime(DesignMonths.January, TimeOfDay.Hour01_0000);
-                for (int i = startOfYear.hourIndex; i <= to.hourIndex; i++)
+                for (int i = startOfYear.hourIndex; i <= to.hourIndex && i < from.hourIndex; i++)
                     yield return Create(i);
             }
         }

@@ -32,6 +32,15 @@ namespace ValteNo.Project.Tests
         }
 
         [Fact]
+        public void DesignTime_ARangeFromATimeToItself_RunsTheYearOnce()
+        {
+            var july3pm = DesignTime.CreateCoolingDesignTime(7, 15);
+            var range = DesignTime.Range(july3pm, july3pm).ToList();
+            Assert.Equal(288, range.Count);
+            Assert.Equal(288, range.Distinct().Count());
+        }
+
+        [Fact]
         public void DataVersionAndEnumerationDescriptions_AreTheOnesTheProjectCarries()
         {
 #pragma warning disable CS0618
