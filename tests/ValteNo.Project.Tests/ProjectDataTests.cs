@@ -93,12 +93,14 @@ namespace ValteNo.Project.Tests
             var shade = p.ShadeCategory.Create();
             shade.Name = "A shade with a long name that makes a longer file";
             p.ShadeCategory.Store(shade);
+            string plain = Path.Combine(folder, FileStorage.FilenameCreator.GenerateFilenameWithID(CategoryType.Shade, shade.ID));
+            long longLength = new FileInfo(FileStorage.FilenameCreator.CompressedName(plain)).Length;
             shade.Name = "S";
             p.ShadeCategory.Store(shade);
             Assert.Equal("S", p.ShadeCategory.Retrieve(shade.ID).Name);
+            Assert.True(new FileInfo(FileStorage.FilenameCreator.CompressedName(plain)).Length < longLength);
 
             // An item file saved without compression: the plain .json beside no .lz.
-            string plain = Path.Combine(folder, FileStorage.FilenameCreator.GenerateFilenameWithID(CategoryType.Shade, shade.ID));
             string json;
             using (var source = new FileStorage.LZFileStreamReaderSource())
             {

@@ -168,9 +168,8 @@ namespace ValteNo.Project.FileStorage
     {
         public StreamWriter GetStreamWriter(string filespec)
         {
-            // OpenWrite does not truncate, so writing shorter data over a longer existing file can
-            // leave old bytes at the end.
-            FileStream fileStream = File.OpenWrite(filespec);
+            // Create truncates any existing file, so no old bytes remain at the end.
+            FileStream fileStream = File.Create(filespec);
             LZipStream stream = new LZipStream(fileStream, CompressionMode.Compress);
             StreamWriter writer = new StreamWriter(stream);
 

@@ -17,7 +17,7 @@ namespace ValteNo.Project.FileStorage
             }
 
             JsonSerializer serializer = JsonSerializer.Create(Settings);
-            using (FileStream fs = File.OpenWrite(FilenameCreator.CompressedName(filespec)))
+            using (FileStream fs = File.Create(FilenameCreator.CompressedName(filespec)))
             using (LZipStream lz = new LZipStream(fs, SharpCompress.Compressors.CompressionMode.Compress))
             using (StreamWriter sw = new StreamWriter(lz))
             using (JsonTextWriter writer = new JsonTextWriter(sw))
