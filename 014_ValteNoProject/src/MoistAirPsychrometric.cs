@@ -6,8 +6,8 @@ using Telvovel.eDesign;
 namespace ValteNo.Project
 {
   /// <summary>
-  /// Holds dry bulb and specific humidity; both start unset and have to be assigned before any
-  /// derive or set-from call.
+  /// Holds dry bulb and specific humidity; both start unset. DB has to be assigned before any
+  /// derive or set-from call, SH before any derive call.
   /// </summary>
   [ClassInterface(ClassInterfaceType.AutoDual)]
   [Guid("4517E7EB-E390-46D5-8614-2079FF202966")]
@@ -20,8 +20,8 @@ namespace ValteNo.Project
 
     public void CopyFrom(MoistAirPsychrometric m)
     {
-      DB = m.DB;
-      // Copies the backing field so an unset SH stays unset instead of becoming 0.
+      _db = m._db;
+      // Copies the backing fields so an unset DB or SH stays unset instead of becoming 0.
       _sh = m._sh;
     }
 
@@ -62,12 +62,12 @@ namespace ValteNo.Project
     ///</summary>
     public void SetSHFromWB(float wb, float atmPressure)
     {
-      // SH has to be set already, even though this call overwrites it; DB alone is not enough.
-      CheckValidState();
+      // Only DB has to be set already; this call sets SH.
+      if (!_db.HasValue) throw new System.InvalidOperationException("DB must be set");
 
-      // Saturation vapour pressure at DB gives the saturated specific humidity at DB, which
+      // Saturation vapour pressure at WB gives the saturated specific humidity at WB, which
       // SpecHumFromDBWB then takes together with the wet bulb.
-      float temp1 = Convert.ToSingle(Psychrometrics.SatVaporPresFromDB(_db.Value));
+      float temp1 = Convert.ToSingle(Psychrometrics.SatVaporPresFromDB(wb));
       double temp2 = Psychrometrics.SpecHumFromVP(atmPressure, temp1);
       _sh = (float)Psychrometrics.SpecHumFromDBWB(atmPressure, _db.Value, temp2, wb);
     }
@@ -79,8 +79,8 @@ namespace ValteNo.Project
     ///</summary>
     public void SetSHFromRH(float rh, float atmPressure)
     {
-      // As with the wet bulb path, SH has to be set before it is replaced.
-      CheckValidState();
+      // As with the wet bulb path, only DB has to be set.
+      if (!_db.HasValue) throw new System.InvalidOperationException("DB must be set");
 
       float temp1 = Convert.ToSingle(Psychrometrics.SatVaporPresFromDB(_db.Value));
       double temp2 = Psychrometrics.VaporPresFromRH(atmPressure, rh, temp1);

@@ -41,6 +41,15 @@ namespace ValteNo.Project.Tests
         }
 
         [Fact]
+        public void MoistAir_SpecificHumidityFromAWetBulb_IsTheChartValue()
+        {
+            var air = new MoistAirPsychrometric { DB = 95, SH = 0 };
+            // 95 F dry bulb, 75 F wet bulb at sea level: about 0.0141 lb/lb.
+            air.SetSHFromWB(75, 14.696f);
+            Assert.InRange(air.SH, 0.0138f, 0.0145f);
+        }
+
+        [Fact]
         public void DataVersionAndEnumerationDescriptions_AreTheOnesTheProjectCarries()
         {
 #pragma warning disable CS0618
