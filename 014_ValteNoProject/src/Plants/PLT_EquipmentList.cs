@@ -65,9 +65,15 @@ namespace ValteNo.Project.Plants
 		[Obsolete("For COM interop")]
 		public void Clear()
 		{
-			// This clears the frozen dictionary itself, so slot lookups that used to succeed may
-			// fail afterwards.
-			Entries.Clear();
+			// This resets every slot to an empty item; the frozen key set is kept, so slot
+			// lookups still succeed afterwards.
+			foreach (EquipmentItem item in Entries.Values)
+			{
+				item.Label = "";
+				item.Category = default(CategoryType);
+				item.ID = ItemID.Empty;
+				item.ClgTowerID = ItemID.Empty;
+			}
 		}
 
 		[ComVisible(false)]
