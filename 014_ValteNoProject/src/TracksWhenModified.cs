@@ -29,9 +29,9 @@ namespace ValteNo.Project
         /// <param name="propertyName">The name of the property - not normally passed in, since we use the [caller] compiler attribute</param>
         protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
-            // Only the timestamp is updated; the PropertyChanged event is never raised here, so
-            // subscribers are not notified unless a derived class raises it.
+            // The timestamp is updated and the PropertyChanged event is raised for subscribers.
             UpdateTimestamp();
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
 
         /// <summary>

@@ -65,6 +65,16 @@ namespace ValteNo.Project.Tests
         }
 
         [Fact]
+        public void BuildingPart_AChangeIsReportedToItsSubscribers()
+        {
+            var stub = new Buildings.Stub(new Telvovel.eDesign.Geometry.Geometry2D.IntegerPoint(0, 0), new Telvovel.eDesign.Geometry.Geometry2D.IntegerPoint(10, 0));
+            string changed = null;
+            stub.PropertyChanged += (sender, e) => changed = e.PropertyName;
+            stub.ID = 7;
+            Assert.Equal("ID", changed);
+        }
+
+        [Fact]
         public void Schedule_KeepsItsAssignmentsAndHourlyValues()
         {
             var schedule = project.ScheduleCategory.Create();
