@@ -111,6 +111,7 @@ namespace ValteNo.Project.AirSystems
                 copy.UnoccHeatSetpt = UnoccHeatSetpt;
                 copy.TstatRange = TstatRange;
                 copy.DiversityFactor = DiversityFactor;
+                copy.ExhaustAirRate = ExhaustAirRate;
                 copy.ExhaustFanKW = ExhaustFanKW;
             }
 
@@ -148,6 +149,7 @@ namespace ValteNo.Project.AirSystems
             internal void CopyTo(ZoneHeating copy)
             {
                 copy.HeatUnitType = HeatUnitType;
+                copy.HeatUnitSupTemp = HeatUnitSupTemp;
                 copy.HeatUnitFanSpec = HeatUnitFanSpec;
                 copy.HeatUnitFanVal = HeatUnitFanVal;
                 copy.HeatUnitFanEff = HeatUnitFanEff;
@@ -258,6 +260,7 @@ namespace ValteNo.Project.AirSystems
                 copy.ClgDesignPower = ClgDesignPower;
                 copy.ClgDesignPowerUnits = ClgDesignPowerUnits;
                 copy.ClgDesignPowerOption = ClgDesignPowerOption;
+                copy.ClgDXConfig = ClgDXConfig;
                 copy.ClgCutoffOAT = ClgCutoffOAT;
             }
         }
