@@ -304,11 +304,7 @@ namespace Telvovel.eDesign.DataStructures
 
         public PropertyComparer(PropertyDescriptor property, ListSortDirection direction)
         {
-            this.propertyDescriptor = property;
-            // The property type is known only at runtime, so Comparer<>.Default for it is fetched
-            // by reflection and used through the non-generic IComparer on boxed values.
-            var comparerForPropertyType = typeof(Comparer<>).MakeGenericType(property.PropertyType);
-            this.comparer = (IComparer)comparerForPropertyType.InvokeMember("Default", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty | System.Reflection.BindingFlags.Public, null, null, null);
+            this.SetPropertyDescriptor(property);
             this.SetListSortDirection(direction);
         }
 
@@ -326,6 +322,8 @@ namespace Telvovel.eDesign.DataStructures
         private void SetPropertyDescriptor(PropertyDescriptor descriptor)
         {
             this.propertyDescriptor = descriptor;
+            // The property type is known only at runtime, so Comparer<>.Default for it is fetched
+            // by reflection and used through the non-generic IComparer on boxed values.
             var comparerForPropertyType = typeof(Comparer<>).MakeGenericType(descriptor.PropertyType);
             this.comparer = (IComparer)comparerForPropertyType.InvokeMember("Default", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty | System.Reflection.BindingFlags.Public, null, null, null);
         }
