@@ -167,8 +167,10 @@ namespace Telvovel.eDesign.UnitControls
         {
             for (int index = source.Length - 1; index > 0; index--)
             {
+                if (source.Substring(index, 1) != searchFor)
+                    continue;
                 string before = source.Substring(0, index).TrimEnd();
-                if (source.Substring(index, 1) == searchFor && before.Length > 0 && "*/+-^eE".IndexOf(before[before.Length - 1]) < 0)
+                if (before.Length > 0 && "*/+-^eE".IndexOf(before[before.Length - 1]) < 0)
                     return index;
             }
             return 0;
