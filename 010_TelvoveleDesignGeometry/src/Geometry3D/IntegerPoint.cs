@@ -22,9 +22,10 @@ public struct IntegerPoint : IEquatable<IntegerPoint>, IProvidesBoundingBox, ISe
 	public int Z { readonly get => zCoordinate; set { zCoordinate = value; boundingBox = new System.Lazy<IntegerBoundingBox>(CreateBoundingBox); } }
 
 	public IntegerPoint(int x, int y, int z) : this() {
-		X = x;
-		Y = y;
-		Z = z;
+		// The backing fields are set directly, so a new point builds one Lazy, not one per setter.
+		xCoordinate = x;
+		yCoordinate = y;
+		zCoordinate = z;
 
 		boundingBox = new System.Lazy<IntegerBoundingBox>(CreateBoundingBox);
 	}
