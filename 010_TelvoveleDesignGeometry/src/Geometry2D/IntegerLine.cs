@@ -9,20 +9,14 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
    /// </summary>
    public class IntegerLine : IProvidesBoundingBox, ISearchTreeProvidesBoundingBox<IntegerBoundingBox>
    {
-      private readonly Lazy<IntegerBoundingBox> bounds;
-
       public IntegerLine()
       {
-         // GetBounds computes the box from the current StartPoint and EndPoint on every call.
-         this.bounds = new Lazy<IntegerBoundingBox>(CreateBounds);
       }
 
       public IntegerLine(IntegerPoint p1, IntegerPoint p2)
       {
          StartPoint = p1;
          EndPoint = p2;
-
-         this.bounds = new Lazy<IntegerBoundingBox>(CreateBounds);
       }
 
       public IntegerLine(double x1, double y1, double x2, double y2) : this(new IntegerPoint(x1, y1), new IntegerPoint(x2, y2))
@@ -49,6 +43,7 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
 
       public IntegerBoundingBox GetBounds()
       {
+         // The box is computed from the current StartPoint and EndPoint on every call.
          return CreateBounds();
       }
 
