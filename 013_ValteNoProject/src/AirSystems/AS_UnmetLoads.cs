@@ -137,10 +137,10 @@ namespace ValteNo.Project.AirSystems
 				// The loop counter is cast to the unmet-load type, so types 1 to 6 must map to
 				// slots 0 to 5.
 				m_Struct[nIndex - 1] = obj.GetStruct((AS_UnmetLoadTypes)nIndex);
-				m_Struct[nIndex - 1].fCapSufficient = CloneArray(m_Struct[nIndex - 1].fCapSufficient);
-				m_Struct[nIndex - 1].fCapDeficientBy5 = CloneArray(m_Struct[nIndex - 1].fCapDeficientBy5);
-				m_Struct[nIndex - 1].fCapDeficientBy10 = CloneArray(m_Struct[nIndex - 1].fCapDeficientBy10);
-				m_Struct[nIndex - 1].fCapDeficientOver10 = CloneArray(m_Struct[nIndex - 1].fCapDeficientOver10);
+				m_Struct[nIndex - 1].fCapSufficient = (float[])m_Struct[nIndex - 1].fCapSufficient.Clone();
+				m_Struct[nIndex - 1].fCapDeficientBy5 = (float[])m_Struct[nIndex - 1].fCapDeficientBy5.Clone();
+				m_Struct[nIndex - 1].fCapDeficientBy10 = (float[])m_Struct[nIndex - 1].fCapDeficientBy10.Clone();
+				m_Struct[nIndex - 1].fCapDeficientOver10 = (float[])m_Struct[nIndex - 1].fCapDeficientOver10.Clone();
 				nIndex++;
 			}
 		}
@@ -160,11 +160,6 @@ namespace ValteNo.Project.AirSystems
 				z.Initialize();
 				nIndex++;
 			}
-		}
-
-		private static T[] CloneArray<T>(T[] source)
-		{
-			return (T[])source.Clone();
 		}
 	}
 }
