@@ -49,9 +49,14 @@ namespace ValteNo.Project
       set { _sh = value; }
     }
 
-    private void CheckValidState()
+    private void CheckDBSet()
     {
       if (!_db.HasValue) throw new System.InvalidOperationException("DB must be set");
+    }
+
+    private void CheckValidState()
+    {
+      CheckDBSet();
       if (!_sh.HasValue) throw new System.InvalidOperationException("SH must be set");
     }
 
@@ -63,7 +68,7 @@ namespace ValteNo.Project
     public void SetSHFromWB(float wb, float atmPressure)
     {
       // Only DB has to be set already; this call sets SH.
-      if (!_db.HasValue) throw new System.InvalidOperationException("DB must be set");
+      CheckDBSet();
 
       // Saturation vapour pressure at WB gives the saturated specific humidity at WB, which
       // SpecHumFromDBWB then takes together with the wet bulb.
@@ -80,7 +85,7 @@ namespace ValteNo.Project
     public void SetSHFromRH(float rh, float atmPressure)
     {
       // As with the wet bulb path, only DB has to be set.
-      if (!_db.HasValue) throw new System.InvalidOperationException("DB must be set");
+      CheckDBSet();
 
       float temp1 = Convert.ToSingle(Psychrometrics.SatVaporPresFromDB(_db.Value));
       double temp2 = Psychrometrics.VaporPresFromRH(atmPressure, rh, temp1);
