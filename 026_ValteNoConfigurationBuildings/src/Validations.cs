@@ -319,9 +319,6 @@ namespace ValteNo.Configuration.Buildings
             }
             foreach (var level in Building.Levels)
             {
-                var floorLevelConfigurator = BuildingConfigurator.ConfiguratorForLevel(level);
-                // Exterior boundaries of the level being processed.
-                exteriorWalls = floorLevelConfigurator.GeometryProcessor.GetExteriorRegionBoundaries();
                 foreach (var opening in level.Geometry.Openings)
                 {
                     // Every opening on a level is validated with the template it references by ID.
@@ -330,8 +327,6 @@ namespace ValteNo.Configuration.Buildings
                 }
             }
         }
-
-        private IEnumerable<RegionSegment> exteriorWalls;
 
         public void ValidateOpeningTemplate(OpeningTemplate openingTemplate)
         {

@@ -29,7 +29,6 @@ namespace ValteNo.Configuration.Buildings
         private Project.Buildings.Building building;
         private int hashAtLastValidation;
         private BuildingConfigurator buildingConfigurator;
-        private IEnumerable<RegionSegment> exteriorWalls;
 
         #endregion
 
@@ -173,9 +172,8 @@ namespace ValteNo.Configuration.Buildings
             CheckAllLevelInputs();
             CheckAllSpaceInputs();
             CheckAllRoofInputs();
-            // Opening checks must follow the level checks only for reporting order; exteriorWalls
-            // is set inside CheckAllOpeningInputs itself, per level, before each level's openings
-            // are validated.
+            // Opening checks must follow the level checks only for reporting order; each wall
+            // opening reads its own level's exterior boundaries.
             CheckAllOpeningInputs();
             CheckAllWallGroupInputs();
 
@@ -806,10 +804,6 @@ namespace ValteNo.Configuration.Buildings
 
             foreach (Level l in Building.Levels)
             {
-                var configurator = buildingConfigurator.ConfiguratorForLevel(l);
-
-                // Exterior boundaries of the level being processed.
-                exteriorWalls = configurator.GeometryProcessor.GetExteriorRegionBoundaries();
                 //Do all openings.
                 foreach (var o in l.Geometry.Openings)
                 {
