@@ -62,10 +62,11 @@ namespace ValteNo.Project.Buildings
             new Length_Foot_MM(collection.Rows.Sum(c => c.PrecedingGap.Quantity + c.Span.Quantity));
 
         /// <summary>
-        /// Uses the last row's preceding gap; throws when there are no rows.
+        /// Uses the last row's preceding gap; zero when there are no rows.
         /// </summary>
         [JsonIgnore]
-        public override DimensionedQuantity BottomSpacing => collection.Rows.Last().PrecedingGap;
+        public override DimensionedQuantity BottomSpacing =>
+            collection.Rows.LastOrDefault()?.PrecedingGap ?? new Length_Foot_MM(0);
 
         /// <summary>
         /// Section IDs are positions in enumeration order, so they change when the grid is resized.
