@@ -94,6 +94,8 @@ namespace ValteNo.Project.ExtrudedBuildings
     {
       ClockwiseInteriorGeometry = clockwiseInterior;
       InteriorCW_Unreduced = null;
+      boundingBox = new Lazy<IntegerBoundingBox>(CreateBoundingBox);
+      TryCompute();
     }
 
     public void SetReducedPrecision(IntegerPolygon reduced)
@@ -199,6 +201,6 @@ namespace ValteNo.Project.ExtrudedBuildings
       return components.Sum(s => s.Area);
     }
 
-    private readonly Lazy<IntegerBoundingBox> boundingBox;
+    private Lazy<IntegerBoundingBox> boundingBox;
   }
 }

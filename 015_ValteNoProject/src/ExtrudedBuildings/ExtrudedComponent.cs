@@ -12,7 +12,7 @@ namespace ValteNo.Project.ExtrudedBuildings
         IProvidesBoundingBox,
         ISearchTreeProvidesBoundingBox<IntegerBoundingBox>
     {
-        private readonly Lazy<IntegerBoundingBox> boundingBox;
+        private Lazy<IntegerBoundingBox> boundingBox;
 
         public abstract string ShortDesc();
 
@@ -65,6 +65,8 @@ namespace ValteNo.Project.ExtrudedBuildings
         {
             this.ClockwiseInteriorGeometry = clockwiseInterior;
             this.InteriorCW_Unreduced = null;
+            this.boundingBox = new Lazy<IntegerBoundingBox>(this.CreateBoundingBox);
+            this.Compute();
         }
 
         public void SetReducedPrecision(IntegerPolygon reduced)
