@@ -106,18 +106,20 @@ namespace ValteNo.Project.ProjectIndex
 
 		/// <summary>
 		/// An item counts as depending on itself. Otherwise this checks direct rows, then recurses
-		/// into each dependency. It does not track visited nodes, so the walk assumes the rows form
-		/// no cycle.
+		/// into each dependency. Each item is searched once, so a cycle in the rows ends.
 		/// </summary>
-		private bool HasDependency_(IEnumerable<DependencyEntry> depdata, CategoryAndID itemToCheck, CategoryAndID depToCheck)
+		private bool HasDependency_(IEnumerable<DependencyEntry> depdata, CategoryAndID itemToCheck, CategoryAndID depToCheck, HashSet<Tuple<CategoryType, int>> visited = null)
 		{
 			if (itemToCheck.Equals(depToCheck))
 				return true;
+			visited ??= new HashSet<Tuple<CategoryType, int>>();
+			if (!visited.Add(Tuple.Create(itemToCheck.Category, itemToCheck.ID)))
+				return false;
 			if (CheckDirectDependency(depdata, itemToCheck, depToCheck))
 				return true;
 			foreach (var dep in FilterDependencies(depdata, itemToCheck.ID))
 			{
-				if (HasDependency_(depdata, dep, depToCheck))
+				if (HasDependency_(depdata, dep, depToCheck, visited))
 					return true;
 			}
 			return false;

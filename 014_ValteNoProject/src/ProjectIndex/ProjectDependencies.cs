@@ -126,13 +126,19 @@ public class ProjectDependencies :
 
     /// <summary>
     /// Depth-first search through the dependency graph. An item counts as depending on itself.
-    /// Nothing marks visited items, so a cycle in the table recurses until the stack overflows.
+    /// Each item is searched once, so a cycle in the table ends.
     /// </summary>
-    private bool HasDependency_(IEnumerable<DependencyEntry> depdata, CategoryAndID itemToCheck, CategoryAndID depToCheck)
+    private bool HasDependency_(IEnumerable<DependencyEntry> depdata, CategoryAndID itemToCheck, CategoryAndID depToCheck, HashSet<CategoryAndID> visited = null)
     {
         if (itemToCheck.Equals(depToCheck))
         {
             return true;
+        }
+
+        visited ??= new HashSet<CategoryAndID>();
+        if (!visited.Add(itemToCheck))
+        {
+            return false;
         }
 
         if (CheckDirectDependency(depdata, itemToCheck, depToCheck))
@@ -144,7 +150,7 @@ public class ProjectDependencies :
         // categories sharing an ID are treated as the same parent.
         foreach (var subDep in FilterDependencies(depdata, itemToCheck.ID))
         {
-            if (HasDependency_(depdata, subDep, depToCheck))
+            if (HasDependency_(depdata, subDep, depToCheck, visited))
             {
                 return true;
             }
@@ -183,10 +189,10 @@ public class ProjectDependencies :
     /// <param name="id">The ID for the entity whose dependencies are queried.</param>
     public IEnumerable<CategoryAndID> GetRecursiveDependenciesOf(ItemID id)
     {
-        // Iterative walk with an explicit stack; with no visited set a cycle never empties the
-        // stack and the loop does not end.
+        // Iterative walk with an explicit stack; each item is pushed once, so a cycle ends.
         var depstack = new Stack<ItemID>();
         depstack.Push(id);
+        var visited = new HashSet<ItemID> { id };
         var replist = new List<CategoryAndID>();
         while (depstack.Any())
         {
@@ -196,7 +202,10 @@ public class ProjectDependencies :
             var direct = GetDependenciesOf(chkid);
             foreach (var d in direct)
             {
-                depstack.Push(d.ID);
+                if (visited.Add(d.ID))
+                {
+                    depstack.Push(d.ID);
+                }
             }
             replist.AddRange(direct);
         }

@@ -139,9 +139,18 @@ namespace ValteNo.Project.ProjectIndex
 		// Check if itemToCheck has dependency depToCheck.
 		private bool HasDependency_(IEnumerable<DependencyEntry> depdata, CategoryAndID itemToCheck, CategoryAndID depToCheck)
 		{
+			return HasDependency_(depdata, itemToCheck, depToCheck, new HashSet<Tuple<CategoryType, int>>());
+		}
+
+		private bool HasDependency_(IEnumerable<DependencyEntry> depdata, CategoryAndID itemToCheck, CategoryAndID depToCheck, HashSet<Tuple<CategoryType, int>> visited)
+		{
 			// Item depends on itself.
 			if (itemToCheck.Equals(depToCheck))
 				return true;
+
+			// Each item is searched only once, so cycles end.
+			if (!visited.Add(Tuple.Create(itemToCheck.Category, itemToCheck.ID)))
+				return false;
 
 			// Check direct dependencies of the item to check.
 			if (CheckDirectDependency(depdata, itemToCheck, depToCheck))
@@ -149,7 +158,7 @@ namespace ValteNo.Project.ProjectIndex
 
 			// Check this dependencies's dependencies recursively.
 			foreach (var entry in FilterDependencies(depdata, itemToCheck.ID))
-				if (HasDependency_(depdata, entry, depToCheck))
+				if (HasDependency_(depdata, entry, depToCheck, visited))
 					return true;
 
 			// Did not find the dependency.

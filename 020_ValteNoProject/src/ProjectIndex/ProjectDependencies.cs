@@ -127,7 +127,7 @@ namespace ValteNo.Project.ProjectIndex
                             new CategoryAndID {Category = dependencyCategory, ID = dependencyID});
     }
 
-    private bool HasDependency_(IEnumerable<DependencyEntry> depdata, CategoryAndID itemToCheck, CategoryAndID depToCheck)
+    private bool HasDependency_(IEnumerable<DependencyEntry> depdata, CategoryAndID itemToCheck, CategoryAndID depToCheck, HashSet<CategoryAndID> visited = null)
     {
       // An item counts as depending on itself.
       if (itemToCheck.Equals(depToCheck))
@@ -135,16 +135,22 @@ namespace ValteNo.Project.ProjectIndex
         return true;
       }
 
+      visited ??= new HashSet<CategoryAndID>();
+      if (!visited.Add(itemToCheck))
+      {
+        return false;
+      }
+
       if (CheckDirectDependency(depdata, itemToCheck, depToCheck))
       {
         return true;
       }
 
-      // Depth-first search through indirect dependencies. There is no visited set, so a cycle in
-      // the table would recurse without end.
+      // Depth-first search through indirect dependencies. Each item is searched once, so a cycle
+      // in the table ends.
       foreach (var d in FilterDependencies(depdata, itemToCheck.ID))
       {
-        if (HasDependency_(depdata, d, depToCheck))
+        if (HasDependency_(depdata, d, depToCheck, visited))
         {
           return true;
         }
@@ -177,6 +183,7 @@ namespace ValteNo.Project.ProjectIndex
     {
       var stack = new Stack<ItemID>();
       stack.Push(id);
+      var visited = new HashSet<ItemID> { id };
       var list = new List<CategoryAndID>();
       while (stack.Any())
       {
@@ -184,7 +191,10 @@ namespace ValteNo.Project.ProjectIndex
         var result = GetDependenciesOf(current);
         foreach (var r in result)
         {
-          stack.Push(r.ID);
+          if (visited.Add(r.ID))
+          {
+            stack.Push(r.ID);
+          }
         }
 
         list.AddRange(result);
