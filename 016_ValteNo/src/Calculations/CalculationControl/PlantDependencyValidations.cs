@@ -111,7 +111,7 @@ namespace ValteNo.Calculations.CalculationControl
                 bool waterCooledChillerToCondenser = false;
                 for (int i = 1; i <= details.CoolingEqpt.Quantity; i++)
                 {
-                    if (ProjectConfigurator.ProjectIndex.ChillerIndex[details.CoolingEqpt[i].ID].ChillerType.IsWaterSource())
+                    if (details.CoolingEqpt[i].ID.IsSet && ProjectConfigurator.ProjectIndex.ChillerIndex[details.CoolingEqpt[i].ID].ChillerType.IsWaterSource())
                     {
                         waterCooledChillerToCondenser = true;
                         break;
