@@ -1,3 +1,8 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using ValteNo.Calculations.CalculationControl;
 using ValteNo.Project.AirSystems;
 using Xunit;
 
@@ -26,6 +31,32 @@ namespace ValteNo.Calculations.Tests
                 Assert.True(cooling.CompressorCapacity > 0);
                 Assert.True(cooling.RatedWaterFlow > 0);
                 Assert.Matches(@"(?m)^PlantLoop,", idf);
+            }
+        }
+
+        /// <summary>
+        /// The source-water loop's monthly temperature schedule (ScheduleTranslator, internal, reached by reflection) is
+        /// written with a decimal point where the system's culture writes a decimal comma, which the compact schedule
+        /// would read as a field separator.
+        /// </summary>
+        [Fact]
+        public void SourceWaterTemperatureSchedule_OnADecimalCommaCulture_WritesAPoint()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                var translator = Activator.CreateInstance(typeof(HAPCalculationController).Assembly.GetType("ValteNo.Calculations.EPTranslator.ScheduleTranslator", true));
+                translator.GetType().GetProperty("model").SetValue(translator, new OpenStudio.Model());
+                translator.GetType().GetMethod("Initialize").Invoke(translator, null);
+                var schedule = (OpenStudio.ScheduleCompact)translator.GetType().GetMethod("TranslateMonthlyScheduleWithCompactFormat")
+                    .Invoke(translator, new object[] { Enumerable.Repeat(29.5, 12).ToArray(), "Tower_TemperatureSchedule" });
+
+                Assert.Equal("29.5", schedule.getString(6).get());
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
             }
         }
     }

@@ -295,7 +295,7 @@ namespace ValteNo.Calculations.EPTranslator
                     schedule_WDD_OFF.setString(6, "0");
                     schedule_WDD_OFF.setString(7, "For: AllOtherDays");
                     schedule_WDD_OFF.setString(8, "Until: 24:00");
-                    schedule_WDD_OFF.setString(9, ((double)singleValue / 100).ToString("0.00"));
+                    schedule_WDD_OFF.setString(9, ((double)singleValue / 100).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
 
                     // ON is a clone of OFF with only field 6, the winter design day value, changed
                     // to 1.
@@ -460,7 +460,7 @@ namespace ValteNo.Calculations.EPTranslator
                     schedule.setString(rowindex * 4 + 4, "For: AllDays");
                     schedule.setString(rowindex * 4 + 5, "Until: 24:00");
 
-                    schedule.setString(rowindex * 4 + 6, Convert.ToString(monthlyValue[i]));
+                    schedule.setString(rowindex * 4 + 6, Convert.ToString(monthlyValue[i], System.Globalization.CultureInfo.InvariantCulture));
 
                     rowindex++;
                 }
@@ -538,6 +538,13 @@ namespace ValteNo.Calculations.EPTranslator
                 // ending at this month.
                 if (!monthAvailability[monthIndex])
                 {
+                    // An available previous month merged into this one gets its shared week back.
+                    if (monthIndex > 0 && monthAvailability[monthIndex - 1] && scheduleWeekMap[monthIndex - 1] == null)
+                    {
+                        int nextIndex = monthIndex;
+                        while (scheduleWeekMap[nextIndex] == null) nextIndex++;
+                        scheduleWeekMap[monthIndex - 1] = scheduleWeekMap[nextIndex];
+                    }
                     scheduleWeekMap[monthIndex] = scheduleWeek_AllOff;
 
                     if (monthIndex > 0 && !monthAvailability[monthIndex - 1])
@@ -599,7 +606,7 @@ namespace ValteNo.Calculations.EPTranslator
                         if (!equalToNext)
                         {
                             schedule.setString(rowindex++, "Until: " + i.ToString() + ":00");
-                            schedule.setString(rowindex++, Units.EnglishToMetric(safetyFactorHeatGain, UnitConversionIDs.BTUHRSQFT_TO_WSQM).ToString("0.0000"));
+                            schedule.setString(rowindex++, Units.EnglishToMetric(safetyFactorHeatGain, UnitConversionIDs.BTUHRSQFT_TO_WSQM).ToString("0.0000", System.Globalization.CultureInfo.InvariantCulture));
                         }
                     }
 
@@ -611,7 +618,7 @@ namespace ValteNo.Calculations.EPTranslator
                     {
                         schedule.setString(rowindex++, "For: WinterDesignDay");
                         schedule.setString(rowindex++, "Until: 24:00");
-                        schedule.setString(rowindex++, Units.EnglishToMetric(winterDesignsafetyFactorHeatGain, UnitConversionIDs.BTUHRSQFT_TO_WSQM).ToString("0.0000"));
+                        schedule.setString(rowindex++, Units.EnglishToMetric(winterDesignsafetyFactorHeatGain, UnitConversionIDs.BTUHRSQFT_TO_WSQM).ToString("0.0000", System.Globalization.CultureInfo.InvariantCulture));
                     }
 
                     schedule.setString(rowindex++, "For: AllOtherDays");

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Globalization;
 using System.Linq;
 using Telvovel.eDesign;
 using Telvovel.eDesign.UnitsOfMeasure;
@@ -359,9 +360,9 @@ namespace ValteNo.Calculations.EPTranslator
                     scheduleObj.setString(counter * 4 + 3, GetCompactScheduleString(index));
                     scheduleObj.setString(counter * 4 + 4, "For: AllDays");
                     scheduleObj.setString(counter * 4 + 5, "Until: 24:00");
-                    // Convert.ToString uses the current culture. Culture-specific formatting of
-                    // the double is not prevented here.
-                    scheduleObj.setString(counter * 4 + 6, Convert.ToString(monthlyValue[index]));
+                    // Convert.ToString uses the invariant culture, so the decimal separator is
+                    // always a point.
+                    scheduleObj.setString(counter * 4 + 6, Convert.ToString(monthlyValue[index], CultureInfo.InvariantCulture));
                     counter++;
                 }
             }
@@ -459,12 +460,19 @@ namespace ValteNo.Calculations.EPTranslator
                 int monthIndex = (int)month - 1;
                 if (!monthAvailability[monthIndex])
                 {
+                    // An available earlier month merged into this one gets its shared week back.
+                    if (monthIndex > 0 && monthAvailability[monthIndex - 1] && scheduleWeekMap[monthIndex - 1] == null)
+                    {
+                        int nextIndex = monthIndex;
+                        while (scheduleWeekMap[nextIndex] == null) nextIndex++;
+                        scheduleWeekMap[monthIndex - 1] = scheduleWeekMap[nextIndex];
+                    }
                     // This overwrites the week chosen by InitScheduleWeek, so the all-off week
                     // wins for that month whatever the profiles say.
                     scheduleWeekMap[monthIndex] = scheduleWeekAllOff;
 
                     // The earlier month is nulled only when it is also unavailable. An available
-                    // month keeps its own entry, or the null left by an earlier merge.
+                    // month keeps its own entry, restored above if a merge had nulled it.
                     if (monthIndex > 0)
                     {
                         if (!monthAvailability[monthIndex - 1])
