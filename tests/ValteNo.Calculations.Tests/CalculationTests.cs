@@ -275,6 +275,41 @@ namespace ValteNo.Calculations.Tests
         }
 
         /// <summary>
+        /// Plant design of a changeover plant serving the VAV's hot water heating coil (its cooling coil is not on chilled
+        /// water), with the design months May to September: with no cooling load the plant's cooling peak falls on the
+        /// first design time, in January, outside the months sized, and the system's coincident load stored there is 0.
+        /// </summary>
+        [Fact]
+        public void PlantDesignRun_ChangeoverPlantWithNoCoolingLoad_StoresAZeroCoincidentLoad()
+        {
+            var pc = NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
+            var design = pc.RetrieveDesignWeather();
+            design.FirstDesMonth = Months.May;
+            design.LastDesMonth = Months.September;
+            pc.StoreDesWeather(design);
+            system.HeatSys.Used = true;
+            system.HeatSys.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
+            pc.StoreAirSystem(system);
+            var plant = pc.CreateDefaultPlant();
+            Telvovel.eDesign.Plants.Configuration.Plants.PlantDefaults.SetDefaults(new PlantsProjectServiceProvider(pc), (Telvovel.eDesign.Plants.Inputs.Plants.IPlantInputs)plant, Telvovel.eDesign.Plants.Inputs.Plants.PlantTypes.GENERIC_CHANGEOVER);
+            plant.SystemIDs.Add(system.ID);
+            pc.StorePlant(plant);
+            alternative = pc.RetrieveAlternative(alternative.ID);
+            alternative.PlantIDs.Add(plant.ID);
+            pc.StoreAlternative(alternative);
+            var options = pc.RetrieveReportOptions(false);
+            options.PltDesign.AlternativePlantLists[alternative.ID] = new System.Collections.Generic.List<ItemID> { plant.ID };
+            pc.StoreReportOptions(options);
+            var calcs = Controller(pc, folder);
+
+            calcs.Run(true, false);
+
+            Assert.Empty(calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description));
+            var results = pc.RetrievePlantDesignResults(pc.RetrieveAlternative(alternative.ID).PlantStatuses[plant.ID].Results.DesignResultsID);
+            Assert.Equal(0f, results.SizingLoadsClg.CoincidentSystemLoads[system.ID]);
+        }
+
+        /// <summary>
         /// Plant design of a service hot water plant whose pasteurization runs from 22:00 for four hours: the
         /// pasteurizer's load counts in the early hours after midnight as well as before it.
         /// </summary>

@@ -354,9 +354,9 @@ namespace ValteNo.Calculations.PlantDesign
                 foreach((var kvp, var cooldt) in systemCoolingLoads.Select(x => (x.Key, x.Value)))
                 {
                     // This looks up the system's cooling load at the plant's peak cooling time.
-                    // That hour must be one of the design times filled in CompileCoolingLoads, or
-                    // the dictionary lookup throws.
-                    results.SizingLoadsClg.CoincidentSystemLoads[kvp] = cooldt[results.SizingLoadsClg.MaxLoadTime];
+                    // With no cooling load the peak falls on the first design time, which may lie
+                    // outside the design months CompileCoolingLoads filled; the load there is 0.
+                    results.SizingLoadsClg.CoincidentSystemLoads[kvp] = cooldt.TryGetValue(results.SizingLoadsClg.MaxLoadTime, out var load) ? load : 0f;
                 }
             }
 

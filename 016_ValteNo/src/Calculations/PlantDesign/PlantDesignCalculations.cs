@@ -105,7 +105,8 @@ namespace ValteNo.Calculations.PlantDesign {
 			foreach (var sys in Plant.SystemIDs) {
 				// Each system is recorded at the plant's peak hour, not its own peak, so these
 				// values sum to MaxPlantLoad.
-				sizing.CoincidentSystemLoads[sys] = systemPeakTimes[sys][maxTime];
+				float sysLoadAtPeak;
+				sizing.CoincidentSystemLoads[sys] = systemPeakTimes[sys].TryGetValue(maxTime, out sysLoadAtPeak) ? sysLoadAtPeak : 0f;
 			}
 		}
 
