@@ -453,10 +453,9 @@ namespace ValteNo.Calculations.PlantEnergy
 					// For example, a 60 MBH load on a 100 MBH free-cooling capacity gives a ratio
 					// of 0.6.
 					dHourlyCycleRatio = m_dLoad / dDXFCap;
-					// Load divided by the cycle ratio works back to the full free-cooling
-					// capacity. This working load times the ratio then gives the hour's load again
-					// in OutputMBH.
-					PrepareOutputs(dDXFCPower, m_dLoad / dHourlyCycleRatio, dHourlyCycleRatio, 0);
+					// The working load is the full free-cooling capacity. This working load times
+					// the ratio then gives the hour's load again in OutputMBH.
+					PrepareOutputs(dDXFCPower, dDXFCap, dHourlyCycleRatio, 0);
 				}
 				else
 				{
