@@ -156,6 +156,7 @@ namespace ValteNo.Calculations.PlantEnergy
 			double dCOP = 0.0;
 			double dAuxLoad = 0.0;
 			double dUnitLoad = 0.0;
+			double dStageAuxLoad = 0.0;
 			short nSrcPumps = 0;
 			short nSrcIter = 0;
 			// Totals are reset each call because the accumulations below use +=.
@@ -721,10 +722,12 @@ namespace ValteNo.Calculations.PlantEnergy
 						dSrcTemp = 0.0;
 					}
 				}
+				dStageAuxLoad = dAuxLoad;
 				nSrcIter = 0;
 				do
 				{
 					nSrcIter++;
+					dAuxLoad = dStageAuxLoad;
 					for (nUnit = 1; nUnit <= this.Equipment.Count; nUnit++)
 					{
 						EqptUnit unit = this.Equipment[nUnit - 1];
@@ -805,6 +808,7 @@ namespace ValteNo.Calculations.PlantEnergy
 					{
 						break;
 					}
+					this.m_dTotPlantOutput = 0.0;
 					if (base.PlantControls.IsAuxActive)
 					{
 						if (base.PlantControls.IsRemoteAuxiliary)
