@@ -107,6 +107,32 @@ namespace ValteNo.Calculations.Tests
         [Fact]
         public void ShwPlantRun_SizesAndSimulatesThePlant()
         {
+            var energy = RunShwPlant(inputs => { });
+
+            Assert.True(energy.HourlyResults.OutputCategory[Outflags.SHWHeatingDemandLoad].Sum() > 0);
+        }
+
+        /// <summary>
+        /// A stored hot water plant whose resupply has priority only above an outdoor temperature never reached:
+        /// without priority the tank is still reheated from the plant's capacity left after the air systems' loads.
+        /// </summary>
+        [Fact]
+        public void ShwPlantRun_StoredWaterWithoutPriority_IsStillReheated()
+        {
+            var energy = RunShwPlant(inputs =>
+            {
+                inputs.SHWStoredHotWaterUsed = true;
+                inputs.SHWStoredHWPriorityResupplyUsed = true;
+                inputs.SHWStoredHWPriorityRule = PlantSHWStoredHWPrioRule.PRIORITY_BY_OAT_ABOVE;
+                inputs.SHWStoredHWPriorityOAT = 200;
+            });
+
+            Assert.True(energy.HourlyResults.OutputCategory[Outflags.SHWHeatingDemandLoad].Sum() > 0);
+        }
+
+        /// <summary>The design and energy run of the SHW plant of ShwPlantRun_SizesAndSimulatesThePlant, set up further by <paramref name="setUp"/>; its sizing is checked, its energy results returned.</summary>
+        private ValteNo.Project.CalculationResults.PlantEnergy.PlantEnergyResults RunShwPlant(Action<IPlantInputs> setUp)
+        {
             var pc = CalculationTests.NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
             var plant = pc.CreateDefaultPlant();
             var inputs = (IPlantInputs)plant;
@@ -114,6 +140,7 @@ namespace ValteNo.Calculations.Tests
             inputs.SHWMaxSupplyRateUnits = PlantSHWUsageRateUnits.USAGE_GPM;
             inputs.SHWIsSupplied = true;
             inputs.SHWMaxSupplyRate = 2;
+            setUp(inputs);
             var usage = pc.CreateDefaultSchedule();
             pc.StoreSchedule(usage);
             plant.SHWUsageScheduleID = usage.ID;
@@ -139,8 +166,7 @@ namespace ValteNo.Calculations.Tests
             Assert.Empty(calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description));
             var status = pc.RetrieveAlternative(alternative.ID).PlantStatuses[plant.ID];
             Assert.True(pc.RetrievePlantDesignResults(status.Results.DesignResultsID).Entries[1].HeatingEqptCapacity > 0);
-            var energy = pc.RetrievePlantEnergyResults(status.Results.EnergyResultsID);
-            Assert.True(energy.HourlyResults.OutputCategory[Outflags.SHWHeatingDemandLoad].Sum() > 0);
+            return pc.RetrievePlantEnergyResults(status.Results.EnergyResultsID);
         }
     }
 }

@@ -313,16 +313,7 @@ namespace ValteNo.Calculations.PlantEnergy
                 fKBTUPlantCap = Math.Max(this.m_fKBTUPlantCapacity - kBTU, 0);
                 if (fFFinalTemp < this.TMin || (outputs.fkBTURequiredPZLoad > 0))
                 {
-                    if (CanUsePlant() == true)
-                    {
-                        this.CalculateFinalTemperature(fgalCurHourUsage, fKBTUPlantCap, fkBTUPumpHeat, out fFFinalTemp, outputs);
-                    }
-                    else
-                    {
-                        // When storage may not use the plant this hour, the tank simply coasts.
-                        // The outputs keep the losses from the zero-capacity pass.
-                        outputs.fkBTUHtgRequired = 0;
-                    }
+                    this.CalculateFinalTemperature(fgalCurHourUsage, fKBTUPlantCap, fkBTUPumpHeat, out fFFinalTemp, outputs);
                 }
                 else
                 {

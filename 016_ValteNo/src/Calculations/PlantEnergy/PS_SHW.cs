@@ -308,7 +308,7 @@ namespace ValteNo.Calculations.PlantEnergy
                 }
                 fkBTUNetCapacity = Math.Max(m_fKBTUPlantCapacity - fkBTUASLoad, 0.0);
 
-                if ((fFinalTemp < TMin || outputs.fkBTURequiredPZLoad > 0) && CanUsePlant())
+                if (fFinalTemp < TMin || outputs.fkBTURequiredPZLoad > 0)
                 {
                     CalculateFinalTemperature(fgalVolumeUsed, fkBTUNetCapacity, fkBTUPumpHeat, out fFinalTemp, outputs);
                 }
