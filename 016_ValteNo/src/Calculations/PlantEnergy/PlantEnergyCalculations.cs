@@ -835,6 +835,7 @@ namespace ValteNo.Calculations.PlantEnergy
 						}
 						num10 += 1;
 					}
+					num8 = num4;
 				}
 				if (num5 > 0.001)
 				{
