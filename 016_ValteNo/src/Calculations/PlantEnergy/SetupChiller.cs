@@ -372,6 +372,16 @@ namespace ValteNo.Calculations.PlantEnergy
                             }
                         }
 
+                        if (idxColLow == 0)
+                        {
+                            idxColLow = idxColHigh;
+                        }
+
+                        if (idxColHigh == 0)
+                        {
+                            idxColHigh = idxColLow;
+                        }
+
                         idxRow = 1;
                         while (idxRow <= ChlrDataMaps.NumRows)
                         {
