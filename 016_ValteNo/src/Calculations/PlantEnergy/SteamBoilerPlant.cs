@@ -253,7 +253,7 @@ public class SteamBoilerPlant
 					Boiler boiler2 = Boilers[unit - 1] as Boiler;
 					m_dTotPlantOutput += boiler2.Load;
 					m_nNumBoilersOn++;
-					switch (Boiler.FuelType)
+					switch (boiler2.FuelType)
 					{
 					case PLT_Plant.FuelTypes.Electricity:
 						m_dTotBoilerInputKW += boiler2.Power;
