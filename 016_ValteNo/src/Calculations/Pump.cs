@@ -243,7 +243,7 @@ namespace ValteNo.Calculations
                 // (its value near full load) makes the ratio about 1 at design.
                 dNu_f_el = 0.94187 * (1.0 - System.Math.Exp(-9.04 * dNu_f));
                 m_dActualElecEff = m_dDesignElecEff * (dNu_f_el / 0.9417583);
-                m_dActualPumpKW = dBHPactual * 0.746 / m_dActualElecEff;
+                m_dActualPumpKW = m_dActualElecEff > 1e-06 ? dBHPactual * 0.746 / m_dActualElecEff : 0.0;
             }
         }
         /// <summary>
