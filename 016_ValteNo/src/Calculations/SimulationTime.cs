@@ -132,7 +132,7 @@ namespace ValteNo.Calculations
         public static string DateTimeStringFromHourOfYear(int hourOfYear)
         {
             //convert to 0 base hour
-            int hour = (hourOfYear - 1) % 24;
+            int hour = ((hourOfYear - 1) % 24 + 24) % 24;
             HAP.Project.Schedules.Months month;
             int day;
             SimulationTime.DateFromHour(hourOfYear, out month, out day);
