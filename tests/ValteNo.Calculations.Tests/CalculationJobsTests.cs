@@ -130,6 +130,20 @@ namespace ValteNo.Calculations.Tests
             Assert.True(energy.HourlyResults.OutputCategory[Outflags.SHWHeatingDemandLoad].Sum() > 0);
         }
 
+        /// <summary>
+        /// The timer that steps plant energy through the year puts day 1 on the weather's January 1 weekday
+        /// (JanOne 1 is a Monday; SimulationTimer is internal, so it is reached by reflection).
+        /// </summary>
+        [Fact]
+        public void SimulationTimer_DayOneIsTheWeathersJanuaryFirst()
+        {
+            var timer = Activator.CreateInstance(typeof(HAPCalculationController).Assembly.GetType("ValteNo.Calculations.SimulationTimer", true),
+                new ValteNo.Project.SimulationWeather.WTA_SimWeather { JanOne = 1 });
+            timer.GetType().GetMethod("NextHour").Invoke(timer, null);
+
+            Assert.Equal(ValteNo.Project.Schedules.SCH_Days.Monday, timer.GetType().GetProperty("CurDayOfWeek").GetValue(timer));
+        }
+
         /// <summary>The design and energy run of the SHW plant of ShwPlantRun_SizesAndSimulatesThePlant, set up further by <paramref name="setUp"/>; its sizing is checked, its energy results returned.</summary>
         private ValteNo.Project.CalculationResults.PlantEnergy.PlantEnergyResults RunShwPlant(Action<IPlantInputs> setUp)
         {

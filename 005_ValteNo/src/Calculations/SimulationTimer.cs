@@ -169,7 +169,7 @@ namespace ValteNo.Calculations
                 if (m_simWeather.Daily[m_nCurDayOfYear].Holiday)
                     m_nCurDayOfWeek = SCH_Days.Holiday;
                 else
-                    m_nCurDayOfWeek = (SCH_Days)(((m_nCurDayOfYear + ((int)m_nJanuaryFirst) - 1) % 7) + 1);
+                    m_nCurDayOfWeek = (SCH_Days)(((m_nCurDayOfYear + ((int)m_nJanuaryFirst) - 2) % 7) + 1);
 
                 // Calculate our current hour of the day
                 m_nCurHourOfDay = (short)(m_nCurHourOfYear - ((m_nCurDayOfYear - 1) * 24) - 1);

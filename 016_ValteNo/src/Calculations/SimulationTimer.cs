@@ -174,7 +174,7 @@ namespace ValteNo.Calculations
                     // Day of week counts from the weather year's January first, 1-based; with
                     // January first as day 1, day 1 gives that same day and day 8 gives it again.
                     // Holidays replace the weekday entirely.
-                    m_nCurDayOfWeek = (Schedules.SCH_Days)((m_nCurDayOfYear + (int)m_nJanuaryFirst - 1) % HelpfulConstants.DAYS_PER_WEEK + 1);
+                    m_nCurDayOfWeek = (Schedules.SCH_Days)((m_nCurDayOfYear + (int)m_nJanuaryFirst - 2) % HelpfulConstants.DAYS_PER_WEEK + 1);
                 }
 
                 // Hour of day is 0-based: hour of year 1 gives 0 and hour 24 gives 23.
