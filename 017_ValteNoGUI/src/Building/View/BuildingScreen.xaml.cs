@@ -477,7 +477,7 @@ namespace ValteNo.GUI.Building.View
           // The viewport is looked up once, when a drag starts, and reused for every later move of
           // the same drag.
           parent = (this.DraggedControl as DependencyObject).FindVisualParent<Scene.Viewport>().FirstOrDefault();
-          Point clickPoint = e.GetPosition(this.DraggedControl);
+          Point clickPoint = e.GetPosition(parent.LoadedItemsPanel);
           var currPos = GetPosition();
           // Offset from the grab point to the item's position, kept for the whole drag so the item
           // does not jump to the cursor. Example: item at (100, 50), press at (10, 5) gives dx =
