@@ -157,8 +157,8 @@ namespace ValteNo.GUI.Building.View.LevelEditor
             var item = (TextBlock)sender;
             var truncatedText = "";
             var text = item.Text;
-            // Runs once per load of the text block, and it replaces the bound Text with a local
-            // value.
+            // Runs once per load of the text block, and it sets the current Text while keeping
+            // the binding.
             if (text.Length > 100)
             {
                truncatedText = text.Substring(0,100);
@@ -168,7 +168,7 @@ namespace ValteNo.GUI.Building.View.LevelEditor
             {
                truncatedText = text;
             }
-            item.Text = truncatedText;
+            item.SetCurrentValue(TextBlock.TextProperty, truncatedText);
         }
 
         /// <summary>
