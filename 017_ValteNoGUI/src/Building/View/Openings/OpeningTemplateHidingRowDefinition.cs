@@ -28,6 +28,7 @@ namespace ValteNo.GUI.Building.View.Openings
 
         private void OnDataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
+            if (!heightCaptured) { heightWhenVisible = Height; heightCaptured = true; }
             // SetCurrentValue keeps any Height binding in place.
             this.SetCurrentValue(HeightProperty,
                                  DataContext?.GetType() == VisibleViewModel ?
@@ -36,13 +37,14 @@ namespace ValteNo.GUI.Building.View.Openings
         }
 
         /// <summary>
-        /// Set from the XAML height at load time. If DataContext changes before Loaded, a matching
-        /// row gets the default GridLength.
+        /// Set from the XAML height at load time, or at the first DataContext change if that
+        /// comes before Loaded.
         /// </summary>
         GridLength heightWhenVisible;
+        bool heightCaptured;
         void OnLoaded(object o, RoutedEventArgs e)
         {
-            heightWhenVisible = Height;
+            if (!heightCaptured) { heightWhenVisible = Height; heightCaptured = true; }
         }
 
 
