@@ -440,8 +440,7 @@ namespace ValteNo.GUI.Building.ViewModel
 			// The label is the enum name, for example "Levels_Add".
 			var command = new ExternallyExecutableDelegatedCommand(p => this.BuildingViewModel.HandleInput(input), input.ToString());
 			// The indexer assignment replaces any earlier entry for the same input instead of
-			// throwing, so the last command created for an input is the one that gets enabled or
-			// disabled.
+			// throwing, so the last command created for an input is the one kept in the map.
 			this.commandInputMap[input] = command;
 			return command;
 		}
@@ -477,6 +476,12 @@ namespace ValteNo.GUI.Building.ViewModel
 				// from these objects sees the same enabled state.
 				c.Value.SetCanExecute(allowedCommands.Contains(input));
 			}
+
+			// The PDF and graphics imports share their input with the all-compatible import, which
+			// holds the map entry, so they take the same state here.
+			bool importFilesAllowed = allowedCommands.Contains(StateMachine.Inputs.FloorPlanImages_ImportFiles);
+			((ExternallyExecutableDelegatedCommand)this.floorplanImagesImportPdf).SetCanExecute(importFilesAllowed);
+			((ExternallyExecutableDelegatedCommand)this.floorplanImagesImportGraphics).SetCanExecute(importFilesAllowed);
 		}
 	}
 }
