@@ -32,7 +32,7 @@ namespace ValteNo.GUI.Building.ViewModel.FloorPlans.CalibrationOperatingModes
         public bool ModeWasCancelled
         {
             get { return _modeWasCancelled; }
-            // Sketching sets this to true on the first click and clears it only in
+            // Sketching sets this to true on entry and on the first click and clears it only in
             // CompleteSketching, so leaving mid-sketch reads as cancelled. Derived Terminate
             // overrides branch on it.
             protected set

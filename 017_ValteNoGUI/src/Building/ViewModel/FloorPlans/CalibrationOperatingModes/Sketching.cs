@@ -25,6 +25,9 @@ namespace ValteNo.GUI.Building.ViewModel.FloorPlans.CalibrationOperatingModes
         /// </summary>
         public override void Init()
         {            
+            // Cancelled until a sketch is completed, so leaving before the first click applies
+            // nothing.
+            ModeWasCancelled = true;
             // Panning is off so that left clicks go to the sketch instead of moving the view.
             MouseCursor = Cursors.Hand;
             ScrollViewerMode = PanningScrollViewerModes.None;            
