@@ -35,8 +35,7 @@ namespace ValteNo.GUI.Building.ViewModel.FloorPlans
 
          using (Bitmap image = (Bitmap)Bitmap.FromFile(Filespec))
          {
-            // Stays 0 if GetFrameCount throws, which sends the file into the frame loop with no
-            // iterations and no results.
+            // Set to 1 if GetFrameCount throws, which treats the file as a single-frame image.
             int numFrames = 0;
             try
             {
@@ -46,6 +45,7 @@ namespace ValteNo.GUI.Building.ViewModel.FloorPlans
             {
                // JPG, PNG, BMP -- any format that doesn't support multiple frames, throws
                // See https://stackoverflow.com/questions/2730950/check-if-the-current-image-selected-has-more-than-1-frame
+               numFrames = 1;
             }
 
             // Single-frame files are copied byte for byte, keeping their original format and
