@@ -87,6 +87,7 @@ namespace ValteNo.GUI.Building.ViewModel
 		private void UpdateImage()
 		{
 			if (bitmap == null) {
+				Image = null;
 				return;
 			}
 			if (ApplyCropping) {
@@ -138,8 +139,8 @@ namespace ValteNo.GUI.Building.ViewModel
 			// Image height extends downward in world space, so it is subtracted from the position
 			// Y.
 			Point bottomright = new Point(
-				hp.X + w / pixelsPerMM,
-				hp.Y - h / pixelsPerMM
+				hp.X + (pixelsPerMM != 0 ? w / pixelsPerMM : 0),
+				hp.Y - (pixelsPerMM != 0 ? h / pixelsPerMM : 0)
 			);
 			Rect ret = new Rect(hp.ToSWPoint(), bottomright);
 			Matrix mat = new Matrix();
