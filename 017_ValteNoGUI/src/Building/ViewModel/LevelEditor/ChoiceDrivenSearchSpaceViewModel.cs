@@ -83,6 +83,11 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 		{
 			// If the selected level has no filtered view, the refresh is skipped; the count of
 			// shown items then reads as zero.
+			if( this.SelectedLevel == null )
+			{
+				return;
+			}
+
 			this.SelectedLevel.FilteredItems?.Refresh();
 			this.UpdateCount();
 		}
