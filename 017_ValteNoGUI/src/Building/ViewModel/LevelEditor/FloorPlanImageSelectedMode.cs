@@ -44,9 +44,8 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         /// <param name="item">The item to update.</param>
         protected override void UpdateSelectedItemPosition(ImageItem item)
         {
-            // Writes to whatever level is current at the moment, not to the captured
-            // levelBeingEdited; only the captured one is committed.
-            this.BuildingViewModel.LevelEditor.CurrentLevel.BackgroundImagePosition = item.Position.World;
+            // Writes to the captured levelBeingEdited, which is the one Terminate commits.
+            this.levelBeingEdited.BackgroundImagePosition = item.Position.World;
         }
 
     }
