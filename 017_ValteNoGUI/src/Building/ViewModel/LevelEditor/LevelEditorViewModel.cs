@@ -60,6 +60,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         private readonly EventSource<EventArgs> showWallGroupProperties;
         private OperatingModes currentOperatingMode;
         private OpeningItem clippedOpening;
+        private bool isMovingExistingOpening;
         private List<OperatingModes> modesWhereSelectionChangeProhibited;
 
         public LevelEditorViewModel(BuildingViewModel parent)
@@ -1782,6 +1783,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         private void InitOpeningMovement()
         {
             OpeningItemBeingPlaced = SceneManager.SelectedItem as OpeningItem;
+            isMovingExistingOpening = true;
 
             if (OpeningItemBeingPlaced == null)
             {
@@ -1830,6 +1832,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         {
             // Neither type matches for other level kinds, and OpeningItemBeingPlaced is then left
             // unchanged.
+            isMovingExistingOpening = false;
             if (CurrentLevel.Data is OccupiableLevel)
             {
                 OpeningItemBeingPlaced = new WallOpeningItem(SceneManager, BuildingViewModel, openingTemplateVM, opening);
@@ -1968,8 +1971,11 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         private void DiscardOpeningBeingPlaced()
         {
             // Removes the opening added for placement. When an existing opening was being moved,
-            // this removes that opening from the level.
-            CurrentLevel.Data.Geometry.Openings.Remove(OpeningItemBeingPlaced?.Data);
+            // that opening stays on the level.
+            if (!isMovingExistingOpening)
+            {
+                CurrentLevel.Data.Geometry.Openings.Remove(OpeningItemBeingPlaced?.Data);
+            }
             OpeningItemBeingPlaced = null;
 
             this.BuildingViewModel.HandleDone();
