@@ -27,11 +27,11 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         public string Name => LevelSelectionChoice.Lvm.Data.Name;
         public float Bottom => LevelSelectionChoice.Lvm.EffectiveHeightAboveGrade.Quantity;
         /// <summary>
-        /// Roof levels get no height and draw as a line at Bottom. Occupiable levels pass the
-        /// level-to-level height through int, which keeps only the whole part: 3.7 becomes 3.
+        /// Roof levels get no height and draw as a line at Bottom. Occupiable levels use the
+        /// level-to-level height as is, keeping any fractional part: 3.7 stays 3.7.
         /// </summary>
         public float Height => LevelSelectionChoice.Lvm.Data is RoofLevel ? 0
-            : (LevelSelectionChoice.Lvm is OccupiableLevelViewModel occupiableLevelViewModel) ? (int)occupiableLevelViewModel.LevelToLevelHeight.Quantity : 0.0f;
+            : (LevelSelectionChoice.Lvm is OccupiableLevelViewModel occupiableLevelViewModel) ? (float)occupiableLevelViewModel.LevelToLevelHeight.Quantity : 0.0f;
         /// <summary>
         /// Where levels overlap, roof levels are pushed behind the others in their group.
         /// </summary>
