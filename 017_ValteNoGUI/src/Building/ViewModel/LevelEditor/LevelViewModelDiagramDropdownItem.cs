@@ -40,7 +40,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
     /// <summary>
     /// Gets the height of the level.
     /// </summary>
-    public float Height => LevelData.Data is RoofLevel ? 0f : (int)((LevelData as OccupiableLevelViewModel)?.LevelToLevelHeight.Quantity ?? 0);
+    public float Height => LevelData.Data is RoofLevel ? 0f : (float)((LevelData as OccupiableLevelViewModel)?.LevelToLevelHeight.Quantity ?? 0);
 
     /// <summary>
     /// Whether the level item will renders behind any other overlapped items in overlapping order.
