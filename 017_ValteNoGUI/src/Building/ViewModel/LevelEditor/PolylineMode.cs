@@ -222,7 +222,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         {
             // With angle snapping and no point snap, the angle-snapped leader end replaces the raw
             // mouse position.
-            if (IsInAngleSnappingMode && !IsSnapping)
+            if (IsInAngleSnappingMode && !IsSnapping && inputPoints.Count > 0)
             {
                 mousePos = polyLineToolItem.LeaderScreenStartPoint;
             }
@@ -349,7 +349,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 
             polyLineToolItem.Status = status;
             polyLineToolItem.MouseCoordinate = CurrentMousePos;
-            polyLineToolItem.LeaderScreenStartPoint = IsInAngleSnappingMode && !IsSnapping ? SnapToAngle(inputPoints.First().Screen, CurrentMousePos.Screen, SceneManager) : position;
+            polyLineToolItem.LeaderScreenStartPoint = IsInAngleSnappingMode && !IsSnapping && inputPoints.Count > 0 ? SnapToAngle(inputPoints.First().Screen, CurrentMousePos.Screen, SceneManager) : position;
         }
 
         private static SceneCoordinate SnapToAngle(ScreenPoint p1, ScreenPoint p2, SceneManager sceneManager)
