@@ -141,6 +141,21 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
                     SceneManager.RemoveItem(om);
                 }
 
+                // recreate modified items; new guidelines count as modified too and are added below
+                var modified = shellGuidelineStatusTracker.ModifiedItems.Except(shellGuidelineStatusTracker.AddedItems).ToList();
+                foreach (var om in muls.Join(modified,
+                            o => o.ID,
+                            i => i.LevelID,
+                            (i, o) => i)
+                        .ToList())
+                {
+                    SceneManager.RemoveItem(om);
+                }
+                foreach (var om in modified)
+                {
+                    AddLevelShellGuidelineToScene(om);
+                }
+
                 // add added items that are associated with this vm model
                 foreach (var om in shellGuidelineStatusTracker.AddedItems)
                 {
