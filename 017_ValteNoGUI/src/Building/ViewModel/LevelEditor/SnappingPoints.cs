@@ -461,7 +461,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         private bool SnapInRange(List<SceneCoordinate> existingSnaps, SceneCoordinate test, int distance, SceneCoordinate snap)
         {
             return IsPointInRangeOfSnap(test.World, snap, distance)
-                && !InRangeOfAnySnap(existingSnaps, test.World, distance)
+                && !InRangeOfAnySnap(existingSnaps, snap.World, distance)
                 && !IsBanned(snap);
         }
 
