@@ -69,6 +69,10 @@ namespace ValteNo.GUI.Building.ViewModel.Levels
                 if (ChoicesForAbove.Any())
                 {
                     SelectedPositionOption = LevelAdditionPositionOptions.AboveOtherLevel;
+                    if (!ChoicesForAbove.Contains(SelectedRelativeLevel))
+                    {
+                        SelectedRelativeLevel = ChoicesForAbove.First();
+                    }
                 }
                 else
                 {
