@@ -377,8 +377,8 @@ namespace ValteNo.GUI.Building.ViewModel.Openings {
 
         #region INotifyPropertyChanged Members
         /// <summary>
-        /// Every change notification commits the edited values to the model and refreshes the
-        /// backup before listeners hear of it, so bound totals and validation always read current
+        /// Every change notification writes the edited values to the model before listeners hear
+        /// of it, so bound totals and validation always read current
         /// data. Notifications raised before initialization finishes are dropped, because the
         /// transaction manager and error helper are not ready yet.
         /// </summary>
@@ -386,7 +386,7 @@ namespace ValteNo.GUI.Building.ViewModel.Openings {
         {
             if (!initialized) return;
 
-            CommitDataChanges();
+            txnManager.SaveToDataObject();
             // Validation runs only for names in either list. Here the base list adds Name and the
             // derived list adds the size fields. Derived notifications such as TotalWidth or
             // WindowVisibility commit data but never revalidate.
@@ -587,7 +587,7 @@ namespace ValteNo.GUI.Building.ViewModel.Openings {
         {
             if (!initialized) return;
 
-            CommitDataChanges();
+            txnManager.SaveToDataObject();
             if ((OpeningTemplateViewModel.validatedProperties.Union(validatedProperties)).Contains(propertyName)) Validate();
             base.OnPropertyChanged(propertyName);
         }
