@@ -724,10 +724,11 @@ namespace ValteNo.GUI.Building.ViewModel
             stateMachine.Configure(States.LevelsTab_FloorPlan_LockToggling)
                 .Permit(Inputs.Done, States.LevelsTab_Idle);
 
-            // Substate of Idle, so while panning all of Idle's inputs, including TogglePan, remain
-            // available through the parent.
+            // Substate of Idle, so while panning Idle's other inputs remain available through the
+            // parent; a second TogglePan returns to Idle.
             stateMachine.Configure(States.LevelsTab_Panning)
-                .SubstateOf(States.LevelsTab_Idle);
+                .SubstateOf(States.LevelsTab_Idle)
+                .Permit(Inputs.TogglePan, States.LevelsTab_Idle);
 
             stateMachine.Configure(States.LevelsTab_Rotating)
                 .SubstateOf(States.LevelsTab_Idle)
