@@ -333,9 +333,9 @@ namespace ValteNo.GUI.Building3DViewer
         private bool HasDefaultCameraPosition()
         {
             var cam = CameraController.Camera;
-            // An all-zero position, look direction and up direction mean the camera was never set.
-            // Any non-zero component counts as a position that was already set, and it is kept.
-            return !IsZero(cam.Position) || !IsZero(cam.LookDirection) || !IsZero(cam.UpDirection);
+            // An all-zero position means the camera was never set, since look and up directions
+            // default to non-zero vectors. A non-zero position counts as already set, and it is kept.
+            return !IsZero(cam.Position);
         }
                 
         private void ProcessTextLabels()
