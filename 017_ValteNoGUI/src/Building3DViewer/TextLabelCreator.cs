@@ -27,7 +27,8 @@ namespace ValteNo.GUI.Building3DViewer
 
          DiffuseMaterial mat = new DiffuseMaterial();
          mat.Brush = new VisualBrush(tb);
-         mat.Freeze();
+         if (mat.CanFreeze)
+            mat.Freeze();
 
          // 1. find lower-left-hand corner (lp) of 3d-text-field
          double width = text.Length * height;
@@ -92,12 +93,13 @@ namespace ValteNo.GUI.Building3DViewer
             mg.TextureCoordinates.Add(new Point(0, 1));
             mg.TextureCoordinates.Add(new Point(0, 0));
          }
-         // Frozen geometry and material are read-only, so changing a label means building a new
+         // Frozen geometry is read-only, so changing a label means building a new
          // one.
          mg.Freeze();
 
          ModelVisual3D tm = new ModelVisual3D { Content = new GeometryModel3D(mg, mat) };
-         tm.Content.Freeze();
+         if (tm.Content.CanFreeze)
+            tm.Content.Freeze();
 
          return tm;
       }
