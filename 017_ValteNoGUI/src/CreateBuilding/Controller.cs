@@ -156,14 +156,17 @@ namespace ValteNo.GUI.CreateBuilding
                     throw UnexpectedValueException.Create(inputs.Step3Selection);
             }
 
-            // If no above-grade floor was made, first is null and any basement would fail here on
-            // base0Level.ID.
+            // If no above-grade floor was made, first is null and the first basement keeps its
+            // default position.
             var base0Level = first;
             for (var levelNumber = 0; levelNumber < numberOfBasements; levelNumber++)
             {
                 var newLevel = (Level)bc.AddDefaultOccupiableLevel();
                 newLevel.Name = $"Basement {levelNumber + 1}";
-                newLevel.LevelPosition = new RelativePositionBelow { RelativeToLevelId = base0Level.ID };
+                if (base0Level != null)
+                {
+                    newLevel.LevelPosition = new RelativePositionBelow { RelativeToLevelId = base0Level.ID };
+                }
                 base0Level = newLevel;
             }
         }
