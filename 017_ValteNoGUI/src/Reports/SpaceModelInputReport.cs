@@ -867,12 +867,12 @@ namespace ValteNo.GUI.Reports
                 t.AddHeaderRowData(1, "Space", 2, true, false, TextAlignStyles.TA_BOTTOM, TextAlignStyles.TA_MIDDLE);
                 t.AddHeaderRowData(1, "Occupants", "3,4,5,6,7,8", true, false, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
                 // The Infiltration header span must match the columns added: 9–12 for constant,
-                // 9–11 for weather driven, plus 13 in HAP mode. Constant outside HAP mode gives
-                // 9–12 for only 11 columns.
+                // plus 13 in HAP mode, and 9–11 for weather driven.
                 var infilRange = configurator.SpaceModel.InfilModel == InfiltrationModels.CONSTANT_INFIL
                     ? "9,10,11,12"
                     : "9,10,11";
-                if(ValteNo.GUI.HAPVersions.InHAPMode)
+                if(ValteNo.GUI.HAPVersions.InHAPMode
+                    && configurator.SpaceModel.InfilModel == InfiltrationModels.CONSTANT_INFIL)
                 {
                     infilRange += ",13";
                 }
