@@ -1,10 +1,13 @@
 using System;
+using System.Collections;
 using System.IO;
 using TERPT34;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Configuration;
 using ValteNo.Configuration.SpaceModels;
 using ValteNo.GUI.Reports;
+using ValteNo.Project;
+using ValteNo.Project.Alternatives;
 using ValteNo.Project.SpaceModel;
 using Xunit;
 
@@ -50,6 +53,22 @@ namespace ValteNo.GUI.Tests
             report.GenerateReport(new[] { model.ID });
 
             Assert.Contains("Weather Driven Airflow", report.Document.Text);
+        }
+    
+        [Fact]
+        public void UnconditionedSpacePeakTemperaturesReport_TakesAPlainListOfAirSystemsFromCOM()
+        {
+            var model = configurator.CreateDefaultSpaceModel();
+            configurator.StoreSpaceModel(model);
+            var alternative = configurator.CreateDefaultAlternative();
+            alternative.SpaceModelStatuses.Add(model.ID, new ALT_Alternative.SpaceModelStatus());
+            configurator.StoreAlternativeWithoutStatusUpdates(alternative);
+            var report = new UnconditionedSpacePeakTemperaturesReport { ProjectConfigurator = configurator, Document = new RWDocument() };
+
+            // No space model is linked to this air system, so nothing is written.
+            report.GenerateReportForLinkedSpaceModelsCOM(alternative.ID, new ArrayList { ItemID.Create(1) });
+
+            Assert.Equal("", report.Document.Text);
         }
     }
 }

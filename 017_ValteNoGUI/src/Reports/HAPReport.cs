@@ -138,9 +138,8 @@ namespace ValteNo.GUI.Reports
         [Obsolete("Use only for COM interop"), ComVisible(true)]
         public void GenerateReport_ItemList(IList itemList)
         {
-            // If the list is not an IList<ItemID>, the 'as' cast yields null and GenerateReport
-            // receives null.
-            GenerateReport(itemList as IList<ItemID>);
+            // Its items are cast to ItemID, so any list of IDs can be passed.
+            GenerateReport(itemList?.Cast<ItemID>());
         }
     }
 }

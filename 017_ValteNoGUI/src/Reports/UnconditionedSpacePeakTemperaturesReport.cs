@@ -27,10 +27,9 @@ namespace ValteNo.GUI.Reports
       ItemID altID,
       IEnumerable airSystemIDs)
     {
-      // COM callers pass a plain IEnumerable. The "as" cast keeps it only if the object also
-      // implements IEnumerable<ItemID>; otherwise null is passed on, and the Intersect in the LINQ
-      // filter then throws.
-      this.GenerateReportForLinkedSpaceModels(altID, airSystemIDs as IEnumerable<ItemID>);
+      // COM callers pass a plain IEnumerable. Its items are cast to ItemID so that any
+      // collection of IDs can be used by the Intersect in the LINQ filter.
+      this.GenerateReportForLinkedSpaceModels(altID, airSystemIDs?.Cast<ItemID>());
     }
 
     [ComVisible(false)]
