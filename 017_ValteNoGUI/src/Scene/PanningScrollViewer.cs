@@ -54,6 +54,8 @@ public class PanningScrollViewer : ScrollViewer
     private void PanningScrollViewer_Loaded(object sender, RoutedEventArgs e)
     {
         SetupTimer();
+        if (Mode == PanningScrollViewerModes.MouseFollowing)
+            timer.Start();
         // Starts the view centred on the scrollable content.
         ScrollToVerticalOffset(ScrollableHeight / 2);
         ScrollToHorizontalOffset(ScrollableWidth / 2);
@@ -210,6 +212,7 @@ public class PanningScrollViewer : ScrollViewer
                 e.Handled = true;
             }
         }
+        previousButton = MouseButton.Left;
 
         // Capture is released on every button release, whatever the mode.
         StopPanning();
@@ -295,8 +298,8 @@ public class PanningScrollViewer : ScrollViewer
         SetCurrentValue(CursorProperty, Mode == PanningScrollViewerModes.Panning ? Cursors.ScrollAll : null);
         if (Mode == PanningScrollViewerModes.MouseFollowing)
         {
-            // timer is null before the first Loaded, so a mode set earlier does not start
-            // following.
+            // timer is null before the first Loaded, so a mode set earlier starts following
+            // only once Loaded runs.
             timer?.Start();
         }
         else
