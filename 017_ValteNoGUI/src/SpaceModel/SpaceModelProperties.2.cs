@@ -106,8 +106,8 @@ namespace ValteNo.GUI.SpaceModel
                 {
                     case TableColumnTypes.NUMBER:
                         column.Format = value.Format;
-                        // Style is dereferenced here and below without the null check used above.
-                        column.Style.TextAlign = TextAlignEnum.RightCenter;
+                        // StyleDisplay is used here and below, so the column style is made if missing.
+                        column.StyleDisplay.TextAlign = TextAlignEnum.RightCenter;
                         column.DataType = typeof(double);
                         break;
                     case TableColumnTypes.CHECKBOX:
@@ -120,7 +120,7 @@ namespace ValteNo.GUI.SpaceModel
                         column.UserData = value.ColumnData;
                         break;
                     default:
-                        column.Style.TextAlign = TextAlignEnum.LeftCenter;
+                        column.StyleDisplay.TextAlign = TextAlignEnum.LeftCenter;
                         column.DataType = typeof(string);
                         break;
                 }
