@@ -428,8 +428,8 @@ namespace ValteNo.GUI.SpaceModel
 		private Dictionary<int, string[]> GetClipboardTextTable()
 		{
 			Dictionary<int, string[]> rowDictionary = new Dictionary<int, string[]>();
-			// The text is split on '\n'. The Trim below removes a trailing '\r', and also any
-			// leading or trailing tabs, so empty cells at the edges of a row are dropped.
+			// The text is split on '\n'. The TrimEnd below removes a trailing '\r', and also any
+			// trailing tabs, so empty cells at the end of a row are dropped.
 			string[] rows = Clipboard.GetText().Split('\n');
 			int rowCounter = 0;
 
@@ -441,7 +441,7 @@ namespace ValteNo.GUI.SpaceModel
 				// Empty lines are skipped without using a key, so the row keys stay contiguous
 				// from 0.
 				if (row.Length > 0)
-					rowDictionary.Add(rowCounter++, row.Trim().Split('\t'));
+					rowDictionary.Add(rowCounter++, row.TrimEnd().Split('\t'));
 			}
 
 			return rowDictionary;
@@ -457,7 +457,7 @@ namespace ValteNo.GUI.SpaceModel
 				return;
 			}
 
-			if(e.KeyCode == Keys.Tab && c1FlexGrid1[c1FlexGrid1.RowSel, "SpaceID"] != null)
+			if(e.KeyCode == Keys.Tab && c1FlexGrid1[c1FlexGrid1.RowSel, "SpaceID"] != null && c1FlexGrid1[c1FlexGrid1.RowSel, "SpaceID"].ToString().Trim().Length != 0)
 			{
 				// if tab is pressed, skip readonly column and select the 1st visible & not readonly column after
 				var cellrg = c1FlexGrid1.Selection;
