@@ -107,7 +107,7 @@ namespace ValteNo.GUI.SpaceModel
 
         private void c1FlexGrid1_BeforeEdit(object sender, RowColEventArgs e)
         {
-            if (e.Row < c1FlexGrid1.Rows.Fixed
+            if (c1FlexGrid1.Rows[e.Row].IsNode || e.Row < c1FlexGrid1.Rows.Fixed
                 || e.Row >= c1FlexGrid1.Rows.Count - 1)
             {
                 return;
