@@ -32,6 +32,8 @@ namespace ValteNo.GUI.WPFCommon
                 // A null WindowToCreate throws NullReferenceException here, not ArgumentException.
                 if (!WindowToCreate.IsSubclassOf(typeof(Window))) throw new ArgumentException("WindowToCreate must be of type Window");
                 await CreateDialog();
+                dialog = null;
+                IsOpen = false;
                 // Raised only after ShowDialog returns, whether the user closed the window or
                 // IsOpen was set to false.
                 ClosedSource.Raise(this, EventArgs.Empty);
