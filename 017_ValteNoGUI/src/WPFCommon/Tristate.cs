@@ -66,10 +66,10 @@ namespace ValteNo.GUI.WPFCommon
                 return;
             if (Status == TristateStatuses.Indeterminate)
             {
-                Status = Default ? TristateStatuses.IsTrue : TristateStatuses.IsFalse;
+                Status = TristateStatuses.IsTrue;
                 return;
             }
-            if (Default == false)
+            if (Status == TristateStatuses.IsFalse)
             {
                 Status = TristateStatuses.IsTrue;
             }
