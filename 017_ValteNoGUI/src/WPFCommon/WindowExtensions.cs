@@ -21,8 +21,8 @@ namespace ValteNo.GUI.WPFCommon
 		{
 			// Rounds toward zero and throws OverflowException if the centre falls outside the
 			// Int32 range.
-			x = checked((Int32)(window.GetLeft() + window.Width / 2));
-			y = checked((Int32)(window.GetTop() + window.Height / 2));
+			x = checked((Int32)(window.GetLeft() + window.ActualWidth / 2));
+			y = checked((Int32)(window.GetTop() + window.ActualHeight / 2));
 		}
 
 		public static Double GetLeft(this Window window)
