@@ -100,7 +100,7 @@ namespace ValteNo.GUI.WPFCommon
 				return;
 			// Keeps month and day but moves the date to the reference year, so weekdays match the
 			// chosen weekday for January 1.
-			var fixedDate = new DateTime(GetYear(), calendar.DisplayDate.Month, calendar.DisplayDate.Day);
+			var fixedDate = new DateTime(GetYear(), calendar.DisplayDate.Month, Math.Min(calendar.DisplayDate.Day, DateTime.DaysInMonth(GetYear(), calendar.DisplayDate.Month)));
 			disableDisplayDateChanged = true;
 			calendar.DisplayDate = fixedDate;
 			disableDisplayDateChanged = false;
