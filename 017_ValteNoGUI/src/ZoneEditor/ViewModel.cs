@@ -578,6 +578,7 @@ namespace ValteNo.GUI.ZoneEditor
       {
          if (!(zone is UserSpecifiedZone)) return;
          Zones.Remove(zone);
+         if (ReferenceEquals(CurrentZone, zone)) CurrentZone = UnassignedPseudoZone;
       }
 
       private void DeleteAllZones()
