@@ -26,7 +26,7 @@ namespace ValteNo.Project.Buildings
     private ColumnRowCollection<Interval, Interval, PaneInfo> collection = new ColumnRowCollection<Interval, Interval, PaneInfo>();
 
     /// <summary>
-    /// Starts with an empty grid, so BottomSpacing throws until Resize adds at least one row.
+    /// Starts with an empty grid, so BottomSpacing is zero until Resize adds at least one row.
     /// </summary>
     public GridOpeningTemplate()
     {
@@ -66,7 +66,7 @@ namespace ValteNo.Project.Buildings
     /// Uses the gap before the last row.
     /// </summary>
     [JsonIgnore]
-    public override DimensionedQuantity BottomSpacing => collection.Rows.Last().PrecedingGap;
+    public override DimensionedQuantity BottomSpacing => collection.Rows.LastOrDefault()?.PrecedingGap ?? new Length_Foot_MM(0);
 
     /// <summary>
     /// Section IDs are positions in the grid enumeration, so they change when the grid is resized.

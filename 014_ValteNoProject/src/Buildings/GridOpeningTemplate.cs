@@ -23,7 +23,7 @@ namespace ValteNo.Project.Buildings
 		}
 
 		/// <summary>
-		/// Starts with no columns or rows, so BottomSpacing throws until Resize adds a row.
+		/// Starts with no columns or rows, so BottomSpacing is zero until Resize adds a row.
 		/// </summary>
 		public GridOpeningTemplate()
 		{
@@ -51,7 +51,7 @@ namespace ValteNo.Project.Buildings
 		public override DimensionedQuantity TotalHeight => new Length_Foot_MM(collection.Rows.Sum(c => c.PrecedingGap.Quantity + c.Span.Quantity));
 
 		[JsonIgnore]
-		public override DimensionedQuantity BottomSpacing => collection.Rows.Last().PrecedingGap;
+		public override DimensionedQuantity BottomSpacing => collection.Rows.LastOrDefault()?.PrecedingGap ?? new Length_Foot_MM(0);
 
 		[JsonIgnore]
 		public override IEnumerable<IOpeningTemplateSection> Sections => collection.Select((c, index) => new OpeningTemplateSection

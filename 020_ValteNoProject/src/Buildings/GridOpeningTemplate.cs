@@ -34,7 +34,7 @@ namespace ValteNo.Project.Buildings
 		public override DimensionedQuantity TotalHeight => new Length_Foot_MM(collection.Rows.Sum(c => c.PrecedingGap.Quantity + c.Span.Quantity));
 
 		[JsonIgnore]
-		public override DimensionedQuantity BottomSpacing => collection.Rows.Last().PrecedingGap;
+		public override DimensionedQuantity BottomSpacing => collection.Rows.LastOrDefault()?.PrecedingGap ?? new Length_Foot_MM(0);
 
 		[JsonIgnore]
 		public override IEnumerable<IOpeningTemplateSection> Sections => collection.Select((c, index) =>
