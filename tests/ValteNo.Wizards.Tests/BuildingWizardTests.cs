@@ -29,6 +29,26 @@ namespace ValteNo.Wizards.Tests
                 FloorPlanRenderer.Render(g, plan, 10, 10, true);
         }
 
+        [Theory]
+        [InlineData(BW_ZoningMethod.ZONE_BY_EXPOSURE)]
+        [InlineData(BW_ZoningMethod.ZONE_BY_EXPOSURE_CORNERS)]
+        public void HShapeExposureZonesBookEachOutlineFaceUnderItsOrientation(BW_ZoningMethod zoning)
+        {
+            FloorPlanGenerator plan = FloorPlanGenerator.CreateGenerator(BW_Shape.SHAPE_H);
+            plan.X1 = 100; plan.X2 = 30; plan.X3 = 40;
+            plan.Y1 = 60; plan.Y2 = 20; plan.Y3 = 25; plan.Y4 = 20; plan.Y5 = 70;
+            plan.PerimeterZoneDepth = 10;
+            plan.ZoningMethod = zoning;
+            plan.CanvasSize = new Size(400, 300);
+            plan.GenerateFloorPlan(10, 10);
+
+            var zones = plan.ZoneInfoDict.Values;
+            Assert.Equal(100 * 12.0, zones.Sum(z => z.NWallArea));
+            Assert.Equal(100 * 12.0, zones.Sum(z => z.SWallArea));
+            Assert.Equal((60 + 70 - 20) * 12.0, zones.Sum(z => z.EWallArea));
+            Assert.Equal((60 + 70 - 20) * 12.0, zones.Sum(z => z.WWallArea));
+        }
+
         [Fact]
         public void UnknownZoningMethodIsAnError()
         {

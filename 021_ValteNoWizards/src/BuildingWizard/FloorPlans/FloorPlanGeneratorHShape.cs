@@ -721,7 +721,7 @@ namespace ValteNo.Wizards.BuildingWizard.FloorPlans
                 // left-shape layout. That expression depends on Y3 being measured from the right
                 // wing top.
                 zi.FArea = PerimeterZoneDepth * (Y5 - (Y3 + Y4));
-                zi.NWallArea = (Y5 - (Y3 + Y4)) * FtoFHeight;
+                zi.WWallArea = (Y5 - (Y3 + Y4)) * FtoFHeight;
                 zi.SubFArea = PerimeterZoneDepth * (Y5 - (Y3 + Y4));
                 zi.RoofArea = PerimeterZoneDepth * (Y5 - (Y3 + Y4));
                 zi.ExposedPerimeter = Y5 - Y3 - Y4;
@@ -740,7 +740,7 @@ namespace ValteNo.Wizards.BuildingWizard.FloorPlans
                 zi = new ZoneInfo();
                 // The left wing's inner side below the bar, of length Y1 - Y2 - Y4.
                 zi.FArea = PerimeterZoneDepth * (Y1 - (Y2 + Y4));
-                zi.NWallArea = (Y1 - (Y2 + Y4)) * FtoFHeight;
+                zi.EWallArea = (Y1 - (Y2 + Y4)) * FtoFHeight;
                 zi.SubFArea = PerimeterZoneDepth * (Y1 - (Y2 + Y4));
                 zi.RoofArea = PerimeterZoneDepth * (Y1 - (Y2 + Y4));
                 zi.ExposedPerimeter = Y1 - Y2 - Y4;
@@ -1162,7 +1162,7 @@ namespace ValteNo.Wizards.BuildingWizard.FloorPlans
 
                 zi = new ZoneInfo();
                 zi.FArea = (X1 - (X2 + X3 + 2 * PerimeterZoneDepth)) * PerimeterZoneDepth;
-                zi.EWallArea = (X1 - (X2 + X3 + 2 * PerimeterZoneDepth)) * FtoFHeight;
+                zi.SWallArea = (X1 - (X2 + X3 + 2 * PerimeterZoneDepth)) * FtoFHeight;
                 zi.SubFArea = (X1 - (X2 + X3 + 2 * PerimeterZoneDepth)) * PerimeterZoneDepth;
                 zi.RoofArea = (X1 - (X2 + X3 + 2 * PerimeterZoneDepth)) * PerimeterZoneDepth;
                 zi.ExposedPerimeter = (X1 - X2 - X3 - 2 * PerimeterZoneDepth);
