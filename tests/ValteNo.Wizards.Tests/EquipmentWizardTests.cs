@@ -39,5 +39,23 @@ namespace ValteNo.Wizards.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ZoningFormFallsBackToNoneForASpaceModelNoLongerInTheProject()
+        {
+            using (var project = new ProjectFolder())
+            {
+                var controller = new EquipmentWizardController { ProjectConfigurator = project.Configurator };
+                ItemID id = ItemID.Create();
+                using (var form = new frmZoningConfig(controller, ref id))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Assert.Equal("None", ((ComboBox)form.Controls.Find("cboSpaceModels", true).Single()).Text);
+                    Assert.Equal(ItemID.Empty, form.SpaceModelID);
+                    form.Close();
+                }
+            }
+        }
     }
 }

@@ -94,11 +94,12 @@ namespace ValteNo.Wizards.EquipmentWizard
 
             cbo_datasource.Clear();
             // An unset ID or one no longer in the project index falls back to a "None" entry keyed
-            // by ItemID.Empty, so the combo always has a row to select. Only the local ref copy is
-            // reset; SpaceModelID was already assigned the original value.
+            // by ItemID.Empty, so the combo always has a row to select. Both the ref copy and
+            // SpaceModelID are reset to that entry.
             if (!spaceModelID.IsSet || !(controller.ProjectConfigurator.ProjectIndex.SpaceModelIndex.Contains(spaceModelID)))
             {
                 spaceModelID = ItemID.Empty;
+                SpaceModelID = ItemID.Empty;
                 cbo_datasource.Add(ItemID.Empty, "None");
             }
             // The dictionary rejects duplicate keys, so two index items sharing an ID would throw
