@@ -86,12 +86,11 @@ namespace ValteNo.Wizards
                     // the item starts with the prefix--do we have a number?
 					string sAfterPrefix = Microsoft.VisualBasic.Strings.Right(sItem, Microsoft.VisualBasic.Strings.Len(sItem) - Microsoft.VisualBasic.Strings.Len(Prefix));
 
-					// IsNumeric also accepts text such as "1.5" or "1E3"; ToInt16 then throws, and
-					// it throws above 32767 too.
-					if (Microsoft.VisualBasic.Information.IsNumeric(sAfterPrefix))
+					// IsNumeric also accepts text such as "1.5" or "1E3"; only whole numbers
+					// are used.
+					if (Microsoft.VisualBasic.Information.IsNumeric(sAfterPrefix) && int.TryParse(sAfterPrefix, out nValue))
 					{
                         // yes, it looks like we have a number
-						nValue = System.Convert.ToInt16(sAfterPrefix);
 
 						// remember the largest value
 						if (nValue > nLargest)

@@ -58,6 +58,16 @@ namespace ValteNo.Wizards.Tests
         }
 
         [Fact]
+        public void BuildingIdentifierFollowsTheLargestWholeNumberInUse()
+        {
+            var identifiers = new BWD_ControlData().Identifiers;
+            identifiers.AddIdentifier("BLD7");
+            identifiers.AddIdentifier("BLD2.5");
+
+            Assert.Equal("BLD8", identifiers.GenerateIdentifier());
+        }
+
+        [Fact]
         public void InitialSpaceModelHasOneSpaceAndZonePerPlanZoneOnEveryLevel()
         {
             using (var project = new ProjectFolder())
