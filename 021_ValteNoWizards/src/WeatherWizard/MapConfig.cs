@@ -102,17 +102,18 @@ namespace ValteNo.Wizards.WeatherWizard
 		}
 
 		/// <summary>
-		/// Static, so every MapConfig instance shares one centre point and one zoom level. A second
-		/// map recalculating its zoom moves the first map's coordinate conversions too.
+		/// Held per MapConfig instance, so each map keeps its own centre point and zoom level.
 		/// </summary>
-		private static class RenderState
+		private class RenderStateData
 		{
-			public static bool Rendered;
-			public static double ZoomLevel;
-			public static RectangleD ZoomBox;
-			public static RectangleD ProjectedExtents;
-			public static PointD CenterPoint;
+			public bool Rendered;
+			public double ZoomLevel;
+			public RectangleD ZoomBox;
+			public RectangleD ProjectedExtents;
+			public PointD CenterPoint;
 		}
+
+		private readonly RenderStateData RenderState = new RenderStateData();
 
 		private void RenderLayer(Graphics g, MapLayer mapLayer, bool visible = true)
 		{
