@@ -63,11 +63,17 @@ namespace ValteNo.Wizards.WeatherWizard
                 }
                 if (stationInfo2 != null)
                 {
-                    StationRenderer.RenderStation(stationInfo2, StationRenderer.GetMarkerForSelected(stationInfo2), graphics, nOffset);
+                    using (Image selectedMarker = StationRenderer.GetMarkerForSelected(stationInfo2))
+                    {
+                        StationRenderer.RenderStation(stationInfo2, selectedMarker, graphics, nOffset);
+                    }
                 }
                 if (stationInfo != null)
                 {
-                    StationRenderer.RenderStation(stationInfo, StationRenderer.GetMarkerForHover(stationInfo), graphics, nOffset);
+                    using (Image hoverMarker = StationRenderer.GetMarkerForHover(stationInfo))
+                    {
+                        StationRenderer.RenderStation(stationInfo, hoverMarker, graphics, nOffset);
+                    }
                 }
             }
         }
