@@ -43,6 +43,26 @@ namespace ValteNo.Wizards.Tests
         }
 
         [Fact]
+        public void RedrawnMapListsEachNearbyLocationOnce()
+        {
+            using (var controller = new WeatherWizardController())
+            {
+                controller.ViewData.MapSize = new System.Drawing.Size(600, 400);
+                controller.MoveToNextStep();
+                controller.ViewData.SearchLocationText = "Alder";
+                controller.UpdateLocationInputView();
+                controller.ViewData.SelectedLocationSearchResultID = controller.ViewData.LocationSearchResults.List[0].ID;
+                controller.UpdateViewState();                            // map drawn around Alderton
+                controller.ViewData.SelectedLocationSearchResultID = controller.ViewData.LocationSearchResults.List[1].ID;
+                controller.UpdateViewState();                            // then around Alderwood
+
+                var ids = controller.ViewData.LocationMapList.List.Select(i => i.ID).ToList();
+                Assert.NotEmpty(ids);
+                Assert.Equal(ids.Distinct().Count(), ids.Count);
+            }
+        }
+
+        [Fact]
         public void UnmatchedNameLeavesNothingToPick()
         {
             using (var controller = new WeatherWizardController())

@@ -611,11 +611,12 @@ namespace ValteNo.Wizards.WeatherWizard
             // At most 5000 locations are drawn.
             var mapLocationIDs = LocationSearch.FindLocationsLatLongRange(this.ViewData.VisibleLatitudeMin, this.ViewData.VisibleLatitudeMax, this.ViewData.VisibleLongitudeMin, this.ViewData.VisibleLongitudeMax, 5000);
 
+            this.viewData.LocationMapList.List.Clear();
             foreach (int id in mapLocationIDs)
             {
                 Location location = Locations.GetLocation(id);
-                // The map list is only added to here and never cleared in this method; clearing
-                // happens on the failed-search paths.
+                // The map list is cleared above and then filled here; it is also cleared on the
+                // failed-search paths.
                 this.viewData.LocationMapList.List.Add(new EnumeratedFieldInfo<int, WeatherWizardViewState.LocationInfo>.ListItem(new WeatherWizardViewState.LocationInfo
                 {
                     FullName = location.Name,
