@@ -194,7 +194,7 @@ namespace ValteNo.Configuration.Alternatives
                 {
                     var airSysIndx = ProjectConfigurator.ProjectIndex.AirSystemIndex[sysID];
                     var spModID = airSysIndx.SpaceModelID;
-                    CheckDependency(alt.SpaceModelStatuses[spModID], CategoryType.SpaceModel, sysID, depcat, depid);
+                    CheckDependency(alt.SpaceModelStatuses[spModID], CategoryType.SpaceModel, spModID, depcat, depid);
                 }
 
                 // Plants are reconciled after space model resets so the new statuses propagate.
@@ -283,11 +283,12 @@ namespace ValteNo.Configuration.Alternatives
             foreach (var spModStatIdAndStat in alt.SpaceModelStatuses)
             {
                 var spModStat = spModStatIdAndStat.Value;
-                // Space model energy results are deleted here, but SpaceModelEnergyResultsID is
-                // left as it stands.
+                // Space model energy results are deleted here, and SpaceModelEnergyResultsID is
+                // cleared.
                 if (spModStat.EnergyStatus.CalcNeeded())
                 {
                     ProjectConfigurator.DeleteSpaceModelEnergyResults(spModStat.SpaceModelEnergyResultsID);
+                    spModStat.SpaceModelEnergyResultsID = ItemID.Empty;
                 }
 
                 foreach (var spModStatAirSysResID in spModStat.AirSystemResults)
