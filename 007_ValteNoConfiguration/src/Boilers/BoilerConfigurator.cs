@@ -205,7 +205,7 @@ namespace ValteNo.Configuration.Boilers
             {
                 EfficiencyInfos[key] = new DimensionedFieldInfo()
                 {
-                    Description = key == 1 ? "Overall Efficiency" : "Boiler Efficiency at % Load",
+                    Description = key == 1 ? "Overall Efficiency" : "Boiler Efficiency at " + (110 - 10 * key) + "% Load",
                     Min = new Percentage(1f),
                     Max = new Percentage(100f),
                     NumericFormat = "0.0"

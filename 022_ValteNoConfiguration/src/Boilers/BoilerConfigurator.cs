@@ -119,7 +119,7 @@ namespace ValteNo.Configuration.Boilers
 				EfficiencyInfos[id] = new DimensionedFieldInfo(
 					new Percentage(1),
 					new Percentage(100),
-					id == 1 ? "Overall Efficiency" : "Boiler Efficiency at " + "% Load",
+					id == 1 ? "Overall Efficiency" : "Boiler Efficiency at " + (110 - 10 * id) + "% Load",
 					decimalPlaces: 0
 				);
 			}

@@ -77,7 +77,7 @@ namespace Telvovel.eDesign.Plants.Configuration.Boilers
             // the overall efficiency, the rest are part-load points.
             for (int i = 1; i <= 11; i++)
             {
-                string description = (i == 1 ? "Overall Efficiency" : "Boiler Efficiency at % Load");
+                string description = (i == 1 ? "Overall Efficiency" : "Boiler Efficiency at " + (110 - 10 * i) + "% Load");
                 EfficiencyInfos[i] = new DimensionedFieldInfo(new Percentage(1), new Percentage(100), description);
             }
         }
