@@ -152,6 +152,38 @@ namespace ValteNo.Configuration.Tests
         }
 
         [Fact]
+        public void NestedRooms_EachRoomLosesOnlyTheAreaOfTheRoomDirectlyInIt()
+        {
+            string Surface(string id, string type, string geometry, params string[] spaces) =>
+                $"<Surface id=\"{id}\" surfaceType=\"{type}\">" + string.Concat(spaces.Select(sp => $"<AdjacentSpaceId spaceIdRef=\"{sp}\"/>")) + $"<PlanarGeometry>{geometry}</PlanarGeometry></Surface>\n";
+            string Walls(string id, string type, double x0, double y0, double x1, double y1, params string[] spaces) =>
+                Surface(id + "s", type, Loop((x0, y0, 0), (x1, y0, 0), (x1, y0, 12), (x0, y0, 12)), spaces)
+                + Surface(id + "e", type, Loop((x1, y0, 0), (x1, y1, 0), (x1, y1, 12), (x1, y0, 12)), spaces)
+                + Surface(id + "n", type, Loop((x1, y1, 0), (x0, y1, 0), (x0, y1, 12), (x1, y1, 12)), spaces)
+                + Surface(id + "w", type, Loop((x0, y1, 0), (x0, y0, 0), (x0, y0, 12), (x0, y1, 12)), spaces);
+            string Room(string id, string name, double x0, double y0, double x1, double y1) =>
+                $"<Space id=\"{id}\" buildingStoreyIdRef=\"st1\"><Name>{name}</Name><Area>{(x1 - x0) * (y1 - y0)}</Area><Volume>{(x1 - x0) * (y1 - y0) * 12}</Volume><PlanarGeometry>" + Loop((x0, y0, 0), (x0, y1, 0), (x1, y1, 0), (x1, y0, 0)) + "</PlanarGeometry></Space>";
+            // A closet in an office in a hall, listed innermost first.
+            string text = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n"
+                + "<gbXML xmlns=\"http://www.gbxml.org/schema\" temperatureUnit=\"F\" lengthUnit=\"Feet\" areaUnit=\"SquareFeet\" volumeUnit=\"CubicFeet\" version=\"7.03\">\n"
+                + "<Campus id=\"campus-1\"><Location><Name>Sample</Name><Latitude>40</Latitude><Longitude>-75</Longitude></Location>\n"
+                + "<Building id=\"b1\" buildingType=\"Office\"><Name>Nested</Name>"
+                + "<BuildingStorey id=\"st1\"><Name>Ground</Name><Level>0</Level><PlanarGeometry>" + Loop((0, 0, 0), (0, 30, 0), (60, 30, 0), (60, 0, 0)) + "</PlanarGeometry></BuildingStorey>"
+                + Room("s3", "Closet", 4, 4, 8, 8) + Room("s2", "Office", 2, 2, 22, 18) + Room("s1", "Hall", 0, 0, 60, 30) + "</Building>\n"
+                + Surface("floor", "SlabOnGrade", Loop((0, 0, 0), (0, 30, 0), (60, 30, 0), (60, 0, 0)), "s1")
+                + Surface("roof", "Roof", Loop((0, 0, 12), (60, 0, 12), (60, 30, 12), (0, 30, 12)), "s1")
+                + Walls("in", "InteriorWall", 4, 4, 8, 8, "s2", "s3") + Walls("mid", "InteriorWall", 2, 2, 22, 18, "s1", "s2") + Walls("outer", "ExteriorWall", 0, 0, 60, 30, "s1")
+                + "</Campus>\n</gbXML>\n";
+            var pc = ProjectConfiguratorTests.NewProject(folder);
+
+            var building = Assert.Single(GBXMLImporter.Import(pc, Read(text)));
+
+            var level = Assert.Single(building.Levels.OfType<OccupiableLevel>());
+            // Square feet: the hall of 1800 less the office of 320, the office less the closet of 16.
+            Assert.Equal(new double[] { 16, 320 - 16, 1800 - 320 }, level.Geometry.Regions.Values.Select(r => Math.Round(r.NetCenterlineArea.Quantity)).OrderBy(a => a));
+        }
+
+        [Fact]
         public void AirSurfaceBetweenTwoRooms_IsImportedAsAnAirWall()
         {
             var pc = ProjectConfiguratorTests.NewProject(folder);

@@ -108,6 +108,7 @@ namespace ValteNo.Configuration.Buildings
                     // other enclosed sequences)
                     if (!ans.Any(s => SequenceEnclosesSequence(s, candidate)))
                     {
+                        ans.RemoveAll(s => SequenceEnclosesSequence(candidate, s));
                         ans.Add(candidate);
                     }
                 }

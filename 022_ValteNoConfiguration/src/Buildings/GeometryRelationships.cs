@@ -116,12 +116,13 @@ namespace ValteNo.Configuration.Buildings
             var found = new List<PointSequence>();
 
             // Candidates come in spatial-index order, and a candidate is kept only if no sequence
-            // already kept encloses it.
+            // already kept encloses it; kept sequences that it encloses are then dropped.
             foreach (var candidate in pointSequences)
             {
                 if (this.SequenceEnclosesSequence(container, candidate)
                     && !found.Any(s => SequenceEnclosesSequence(s, candidate)))
                 {
+                    found.RemoveAll(s => SequenceEnclosesSequence(candidate, s));
                     found.Add(candidate);
                 }
             }

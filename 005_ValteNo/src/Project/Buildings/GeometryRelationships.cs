@@ -97,8 +97,8 @@ namespace ValteNo.Project.Buildings
                 .FindPointSequencesNearestTo(container)
                 .Where(b => b.ID != container.ID);
 
-            // Keeps only the top-level containees. A candidate inside one already kept is skipped.
-            // This relies on outer candidates arriving before the ones they contain.
+            // Keeps only the top-level containees. A candidate inside one already kept is skipped;
+            // kept ones inside the candidate are dropped.
             var containees = new List<PointSequence>();
             foreach (var candidate in sequences)
             {
@@ -106,6 +106,7 @@ namespace ValteNo.Project.Buildings
                     !containees.Any(s => SequenceEnclosesSequence(s, candidate))
                    )
                 {
+                    containees.RemoveAll(s => SequenceEnclosesSequence(candidate, s));
                     containees.Add(candidate);
                 }
             }
