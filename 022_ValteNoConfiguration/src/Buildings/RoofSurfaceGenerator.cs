@@ -95,9 +95,9 @@ namespace ValteNo.Configuration.Buildings
                 {
                     if (TryIntersect(line1, line2, out Point3D intersection))
                     {
-                        // The nullable comparison is exact. A repeat of the first point within
-                        // tolerance but not bit-equal counts as the second point.
-                        if (hipValleyPoint1 != null && hipValleyPoint1 != intersection)
+                        // The comparison uses the 0.1 tolerance. A repeat of the first point within
+                        // tolerance does not count as the second point.
+                        if (hipValleyPoint1 != null && !SamePoint(hipValleyPoint1.Value, intersection))
                         {
                             hipValleyPoint2 = intersection;
                             break;
