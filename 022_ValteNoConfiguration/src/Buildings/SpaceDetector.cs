@@ -62,6 +62,7 @@ internal class SpaceDetector
 
         // Walking from each end in turn gives up to two candidate loops, one on each side of the
         // wall.
+        paths.Clear();
         WalkTurningRight(regionSegment.Start, regionSegment.End);
         WalkTurningRight(regionSegment.End, regionSegment.Start);
         if (paths.Count == 0)
