@@ -259,10 +259,10 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 
         void CreateAtticWalls(ProtoExtrudedRoof proto, ExtrudedSpace space, IEnumerable<Polyline> roofCeilingIntersections, Plane roofPlane)
         {
-            // Consecutive points across all outer paths are paired into wall edges, so pairing
-            // depends on the order of the rings and their points, and on how Pair treats the final
+            // Consecutive points within each outer path are paired into wall edges, so pairing
+            // depends on the order of each ring's points, and on how Pair treats the final
             // point.
-            var pairs = roofCeilingIntersections.SelectMany(x => x.ToMNPoint2D()).Pair();
+            var pairs = roofCeilingIntersections.SelectMany(x => x.ToMNPoint2D().Pair());
             var unmergedWallQuadrilaterals = new List<IEnumerable<Point3D>>();
 
             var baseZ = GetBaseZ(proto);
