@@ -195,6 +195,34 @@ namespace ValteNo.Configuration.Tests
         }
 
         [Fact]
+        public void DaylightSensors_AreStillPlacedAfterASpaceMissingFromTheSpaceModel()
+        {
+            // A window in the south wall of each room.
+            string Window(string id, double x) => $"<Opening id=\"{id}\" openingType=\"FixedWindow\"><PlanarGeometry>" + Loop((x, 0, 3), (x + 6, 0, 3), (x + 6, 0, 8), (x, 0, 8)) + "</PlanarGeometry></Opening>";
+            string text = TwoRoomsPartedByAir()
+                .Replace(Loop((0, 0, 0), (20, 0, 0), (20, 0, 12), (0, 0, 12)) + "</PlanarGeometry>", Loop((0, 0, 0), (20, 0, 0), (20, 0, 12), (0, 0, 12)) + "</PlanarGeometry>" + Window("w1", 7))
+                .Replace(Loop((20, 0, 0), (40, 0, 0), (40, 0, 12), (20, 0, 12)) + "</PlanarGeometry>", Loop((20, 0, 0), (40, 0, 0), (40, 0, 12), (20, 0, 12)) + "</PlanarGeometry>" + Window("w2", 27));
+            var pc = ProjectConfiguratorTests.NewProject(folder);
+            var building = Assert.Single(GBXMLImporter.Import(pc, Read(text)));
+            new BuildingConfigurator(pc, building).UpdateDerivations();
+            pc.StoreBuilding(building);
+            var spaceModel = pc.CreateDefaultSpaceModel();
+            spaceModel.BuildingID = building.ID;
+            pc.StoreSpaceModel(spaceModel);
+            spaceModel = pc.RetrieveSpaceModel(spaceModel.ID);
+            foreach (var space in spaceModel.Spaces.Values)
+                space.Lighting.DaylightingControlType = Project.SpaceTypes.STM_Lighting.DaylightingControlTypes.CONT_DIM_10PCT;
+            var extruded = pc.RetrieveExtrudedBuilding(pc.ProjectIndex.ExtrudedBuildingIndex.FindExtrudedBuildingForBuilding(building.ID).Item2);
+            var spaces = extruded.Spaces.Values.Where(s => s.Openings.Any()).ToList();
+            Assert.Equal(2, spaces.Count);
+            spaceModel.Spaces.Remove(spaces[0].ID);
+
+            Extruder.AttachSpaceModel(building, extruded, spaceModel);
+
+            Assert.NotEmpty(spaces[1].DaylightSensors);
+        }
+
+        [Fact]
         public void ImportedBox_IsExtrudedIntoASpaceWithWallsRoofFloorAndTheWindow()
         {
             var pc = ProjectConfiguratorTests.NewProject(folder);

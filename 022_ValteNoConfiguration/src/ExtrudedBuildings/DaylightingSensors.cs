@@ -52,7 +52,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
             foreach(var exspace in ExtrudedBuilding.Spaces.Values.Where(s => s.Openings.Any()))
             {
                 if(!SpaceModel.Spaces.ContainsKey(exspace.ID))
-                    return;
+                    continue;
 
                 var lightingType = SpaceModel.Spaces[exspace.ID].Lighting.DaylightingControlType;
                 if(lightingType.IsDaylightingUsed())
