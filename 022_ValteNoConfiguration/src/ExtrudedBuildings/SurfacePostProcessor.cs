@@ -617,9 +617,20 @@ namespace ValteNo.Configuration.ExtrudedBuildings
                 {
                     vertices = vertices.Reverse();
                 }
-                ExtrudedBuilding.TryCreateAndAddSurfaceToSpace(
+                var (created, newSurf) = ExtrudedBuilding.TryCreateAndAddSurfaceToSpace(
                     space, surface.OriginatingLevelSectionID,
                     new IntegerPolygon(vertices), surface.Role);
+                if (created)
+                {
+                    foreach (var opening in surface.Openings.Values)
+                    {
+                        var retest = opening.ExteriorCW.FlattenXY().ToESRIPolygon().GetPointOfInaccessibility();
+                        if (!fragment.Disjoint(retest))
+                        {
+                            newSurf.Add(opening);
+                        }
+                    }
+                }
             }
 
             // The original surface is removed only after all fragments are added. If the hole
