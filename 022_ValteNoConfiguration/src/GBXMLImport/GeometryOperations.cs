@@ -175,13 +175,18 @@ namespace ValteNo.Configuration.GBXMLImport
         }
 
         /// <summary>
-        /// The XY point is lifted to Z 0 and then projected onto the plane, so its height comes
-        /// from the plane.
+        /// The XY point is lifted to Z 0 and then moved along Z onto the plane, so it keeps its XY
+        /// and its height comes from the plane. A vertical plane has no such height, so the point is
+        /// projected onto it instead.
         /// </summary>
         public static Point3D GetPoint3D(this IntegerPoint p, Plane plane)
         {
             Point3D p2 = new Point3D(p.X, p.Y, 0);
-            return p2.ProjectOn(plane);
+            if (Math.Abs(plane.Normal.Z) <= 1e-5)
+            {
+                return p2.ProjectOn(plane);
+            }
+            return new Point3D(p.X, p.Y, -plane.SignedDistanceTo(p2) / plane.Normal.Z);
         }
 
         /// <summary>

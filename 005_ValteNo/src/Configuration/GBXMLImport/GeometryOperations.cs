@@ -117,7 +117,9 @@ namespace ValteNo.Configuration.GBXMLImport
 		public static Point3D GetPoint3D(this IntegerPoint p, Plane plane)
 		{
 			var point2D = new Point3D(p.X, p.Y, 0.0);
-			return point2D.ProjectOn(plane);
+			// Moved along Z onto the plane so the point keeps its XY; a vertical plane has no such height.
+			if (Math.Abs(plane.Normal.Z) <= 1e-5) return point2D.ProjectOn(plane);
+			return new Point3D(p.X, p.Y, -plane.SignedDistanceTo(point2D) / plane.Normal.Z);
 		}
 
 		/// <summary>
