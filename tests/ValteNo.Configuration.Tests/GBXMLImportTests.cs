@@ -113,6 +113,21 @@ namespace ValteNo.Configuration.Tests
         }
 
         [Fact]
+        public void ASpaceWithoutGeometry_IsSkippedAndTheRestIsImported()
+        {
+            // A second space with no geometry of its own, kept because a surface names it.
+            string text = BoxBuilding()
+                .Replace("</Space></Building>", "</Space><Space id=\"s2\" buildingStoreyIdRef=\"st1\"><Name>Closet</Name><Area>20</Area><Volume>240</Volume></Space></Building>")
+                .Replace("</Campus>", "<Surface id=\"canopy\" surfaceType=\"Shade\"><AdjacentSpaceId spaceIdRef=\"s2\"/><PlanarGeometry>" + Loop((0, -5, 10), (40, -5, 10), (40, 0, 10), (0, 0, 10)) + "</PlanarGeometry></Surface>\n</Campus>");
+            var pc = ProjectConfiguratorTests.NewProject(folder);
+
+            var building = Assert.Single(GBXMLImporter.Import(pc, Read(text)));
+
+            var level = Assert.Single(building.Levels.OfType<OccupiableLevel>());
+            Assert.Equal("Office", Assert.Single(level.Spaces).Name);
+        }
+
+        [Fact]
         public void MetricFile_ImportsToTheSameHeightsAndWindow()
         {
             var feet = Import(BoxBuilding(), ProjectConfiguratorTests.NewProject(folder), out _);

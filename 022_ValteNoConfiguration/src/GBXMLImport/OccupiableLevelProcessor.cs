@@ -158,8 +158,11 @@ internal class OccupiableLevelProcessor : LevelProcessor
     {
         foreach (SpaceProcessor sp in SpaceProcessors)
         {
-            // Centroid.Value throws for a space without a centroid, although ConfigureSpaceHAP
-            // tolerates such spaces.
+            // A space without a centroid is skipped here, as ConfigureSpaceHAP also skips it.
+            if (!sp.Centroid.HasValue)
+            {
+                continue;
+            }
             IntegerPoint spaceCentrod = (sp.Centroid.Value.ToPoint2D() + dV).ToIntegerPoint();
             spaceCentroids[sp] = spaceCentrod;
         }
