@@ -46,6 +46,13 @@ namespace ValteNo.Configuration.GBXMLImport
 						// Check if polygons touch at a single vertex
 						var touchingPoints = source.SurfaceOutlineInteger.Intersect(
 						target.SurfaceOutlineInteger, new PointEqualityComparer());
+						// Fragments that share no vertex are compared at the vertices of each that
+						// lie on or in the other.
+						if (!touchingPoints.Any())
+						{
+							touchingPoints = source.SurfaceOutlineInteger.Where(p => !target.SurfaceOutline.Disjoint(p.ToESRIPoint()))
+								.Concat(target.SurfaceOutlineInteger.Where(p => !source.SurfaceOutline.Disjoint(p.ToESRIPoint())));
+						}
 						// A single shared point means the fragments only meet at a corner, which
 						// does not join them into one roof.
 						if (touchingPoints.Count() != 1)
