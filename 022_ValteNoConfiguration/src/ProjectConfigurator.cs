@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
+using Force.DeepCloner;
 using Telvovel.eDesign.ReferenceData.SpaceTypes;
 using Telvovel.eDesign.UnitsOfMeasure;
 using ValteNo.Configuration.AirSystems;
@@ -1091,7 +1092,8 @@ namespace ValteNo.Configuration
 
         public AS_AirSystem DuplicateAirSystem(ItemID id)
         {
-            AS_AirSystem item = RetrieveAirSystem(id);
+            // A copy, so that under caching the cached original keeps its ID and name.
+            AS_AirSystem item = RetrieveAirSystem(id).DeepClone();
             return SetupItemAsDuplicate(item);
         }
         public Plant DuplicatePlant(ItemID id)
@@ -1122,7 +1124,7 @@ namespace ValteNo.Configuration
 
         public SPM_SpaceModel DuplicateSpaceModel(ItemID id)
         {
-            SPM_SpaceModel item = RetrieveSpaceModel(id);
+            SPM_SpaceModel item = RetrieveSpaceModel(id).DeepClone();
             return SetupItemAsDuplicate(item);
         }
         public SPT_SpaceType DuplicateSpaceType(ItemID id)

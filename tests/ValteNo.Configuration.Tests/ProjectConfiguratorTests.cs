@@ -78,6 +78,21 @@ namespace ValteNo.Configuration.Tests
         }
 
         [Fact]
+        public void DuplicatingAnAirSystemUnderCaching_LeavesTheCachedOriginalAlone()
+        {
+            var pc = NewProject(folder);
+            var vav = pc.CreateDefaultAirSystem(AS_SystemTypes.ST_VAV);
+            pc.StoreAirSystem(vav);
+            pc.EnableCaching();
+
+            var copy = pc.DuplicateAirSystem(vav.ID);
+
+            var original = pc.RetrieveAirSystem(vav.ID);
+            Assert.Equal((vav.ID, vav.Name), (original.ID, original.Name));
+            Assert.NotEqual(original.Name, copy.Name);
+        }
+
+        [Fact]
         public void EachSystemTypeGetsItsOwnDefaulter_RetiredTypesAreRefused()
         {
             var pc = NewProject(folder);

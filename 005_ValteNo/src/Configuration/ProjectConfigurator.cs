@@ -1,6 +1,7 @@
 #region Using Directives
 
 using Dapper;
+using Force.DeepCloner;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -1220,7 +1221,7 @@ namespace ValteNo.Configuration
 
         public AS_AirSystem DuplicateAirSystem(ItemID id)
         {
-            AS_AirSystem system = RetrieveAirSystem(id);
+            AS_AirSystem system = RetrieveAirSystem(id).DeepClone();
             return SetupItemAsDuplicate(system);
         }
 
@@ -1256,7 +1257,7 @@ namespace ValteNo.Configuration
 
         public SPM_SpaceModel DuplicateSpaceModel(ItemID id)
         {
-            SPM_SpaceModel spaceModel = RetrieveSpaceModel(id);
+            SPM_SpaceModel spaceModel = RetrieveSpaceModel(id).DeepClone();
             return SetupItemAsDuplicate(spaceModel);
         }
 
