@@ -217,10 +217,10 @@ namespace ValteNo.Configuration.Buildings.Extruder
                                       System.Collections.Generic.IEnumerable<Polyline> roofCeilingIntersections,
                                       Plane roofPlane)
         {
-            // Points from all paths are joined into one sequence before pairing, so each
-            // consecutive pair becomes one wall edge along the outline.
+            // Points of each path are paired separately, so each consecutive pair becomes one
+            // wall edge along that path's outline.
             var wallSegments =
-                PairSequencer.Pair(roofCeilingIntersections.SelectMany(x => x.ToMNPoint2D()));
+                roofCeilingIntersections.SelectMany(x => PairSequencer.Pair(x.ToMNPoint2D()));
 
             var collectedAtticWalls = new System.Collections.Generic.List<System.Collections.Generic.IEnumerable<Point3D>>();
             foreach (var segment in wallSegments)
@@ -280,7 +280,8 @@ namespace ValteNo.Configuration.Buildings.Extruder
                 if (opening is null) continue;
 
                 var roofOpening = ExtrudeRoofOpening(opening, origOpening);
-                // A null opening from an invalid boundary is passed on to the surface unchanged.
+                // A null opening from an invalid boundary is skipped.
+                if (roofOpening is null) continue;
                 opening.Add(roofOpening);
             }
         }
