@@ -259,5 +259,26 @@ namespace ValteNo.Configuration.Tests
             var window = Assert.Single(extruded.Surfaces.SelectMany(s => s.Windows));
             Assert.Equal(30 * 0.0929, window.Area, 2); // 5 ft by 6 ft, in square meters
         }
+
+        [Fact]
+        public void WindowWithARevealDepth_IsSetBackIntoTheWall()
+        {
+            var pc = ProjectConfiguratorTests.NewProject(folder);
+            Import(BoxBuilding(), pc, out var building);
+            var shade = pc.CreateDefaultShade();
+            shade.Name = "Reveal";
+            shade.RevealDepth = 6;
+            pc.StoreShade(shade);
+            ((SingleSectionOpeningTemplate)building.OpeningTemplates.Single()).ExteriorShadeID = shade.ID;
+            var configurator = new BuildingConfigurator(pc, building);
+            configurator.UpdateDerivations();
+            configurator.UpdateExtrusion(true);
+
+            var (_, id) = pc.ProjectIndex.ExtrudedBuildingIndex.FindExtrudedBuildingForBuilding(building.ID);
+            var southWall = Assert.Single(pc.RetrieveExtrudedBuilding(id).Surfaces, s => s.Windows.Any());
+            var window = Assert.Single(southWall.Windows);
+            // The room lies north of its south wall (larger y); 6 in is 152 mm, rounded to 150.
+            Assert.All(window.InteriorCW, p => Assert.InRange(p.Y - southWall.InteriorCW.First().Y, 140, 160));
+        }
     }
 }

@@ -246,10 +246,10 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 
 				if(shade != null && (!OptimizeFor3DRendering))
 				{
-					// The reveal depth moves all four corners outward along the wall's exterior
+					// The reveal depth moves all four corners inward against the wall's exterior
 					// direction, setting the glass back from the wall face. This is only done in
 					// full mode.
-					points = points.Select(p=>p + InToMM(shade.RevealDepth) * surface.ExteriorDirection);
+					points = points.Select(p=>p - InToMM(shade.RevealDepth) * surface.ExteriorDirection);
 				}
 
 				var polygon = new IntegerPolygon(points.Select(p => p.ToIntegerPoint()));

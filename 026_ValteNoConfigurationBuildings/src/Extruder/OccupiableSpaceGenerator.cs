@@ -206,9 +206,9 @@ namespace ValteNo.Configuration.Buildings.Extruder
 
                if (shade != null && !OptimizeFor3DRendering)
                {
-                  // Only in load mode, the glazing is pushed outward by the reveal depth along the
+                  // Only in load mode, the glazing is recessed by the reveal depth against the
                   // wall's exterior direction. Rendering keeps it flush with the wall.
-                  pts = pts.Select(p => p + InToMM(shade.RevealDepth) * surface.ExteriorDirection);
+                  pts = pts.Select(p => p - InToMM(shade.RevealDepth) * surface.ExteriorDirection);
                }
 
                var polygon = new IntegerPolygon(pts.Select(p => p.ToIntegerPoint()));
