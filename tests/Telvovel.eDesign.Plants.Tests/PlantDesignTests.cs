@@ -28,7 +28,7 @@ namespace Telvovel.eDesign.Plants.Tests
         }
 
         [Fact]
-        public void HotWaterPlantSizesUnitsFromHeatingPeakPlusServiceHotWater()
+        public void HotWaterPlantSizesUnitsFromTheCombinedHourlyPeakOfHeatingAndServiceHotWater()
         {
             var boiler = AddBoiler(31);
             var plant = NewPlant(PlantTypes.HOT_WATER);
@@ -44,13 +44,13 @@ namespace Telvovel.eDesign.Plants.Tests
 
             var results = Design(plant, Hours(3, (oc, h) => { oc.HeatingLoad = heating[h]; oc.SHWLoad = shw[h]; }));
 
-            // The heating peak (1000) plus the largest hourly service hot water load (200, hour 1).
-            Assert.Equal(1200, results.SizingLoadsHtg.MaxPlantLoad);
-            Assert.Equal("1", results.SizingLoadsHtg.MaxLoadTime.Serialized);
-            Assert.Equal(200, results.SizingLoadsHtg.CoincidentSHWLoad);
-            // 1200 + 25 % = 1500 MBH, split 60 / 40.
-            Assert.Equal(900, results.EquipmentEntry(1).HeatingEqptCapacity, 6);
-            Assert.Equal(600, results.EquipmentEntry(2).HeatingEqptCapacity, 6);
+            // The largest hourly sum of heating and service hot water: 600, 1000, 800 (hour 2).
+            Assert.Equal(1000, results.SizingLoadsHtg.MaxPlantLoad);
+            Assert.Equal("2", results.SizingLoadsHtg.MaxLoadTime.Serialized);
+            Assert.Equal(0, results.SizingLoadsHtg.CoincidentSHWLoad);
+            // 1000 + 25 % = 1250 MBH, split 60 / 40.
+            Assert.Equal(750, results.EquipmentEntry(1).HeatingEqptCapacity, 6);
+            Assert.Equal(500, results.EquipmentEntry(2).HeatingEqptCapacity, 6);
         }
 
         [Fact]

@@ -135,10 +135,10 @@ namespace Telvovel.eDesign.Plants.Calculations.Design
                 profileEntry.ServiceHotWaterLoad = oc.SHWLoad;
                 profileEntry.SHWPasteurizationLoad = oc.SHWPasteurizationLoad;
 
-                // Candidate sizing load for this hour: the stored heating MaxPlantLoad plus this
-                // hour's SHW load. This reads SizingLoadsHtg before it is overwritten below, so
+                // Candidate sizing load for this hour: this hour's heating coil load plus this
+                // hour's SHW load. This reads the heating profile entry, so
                 // CompileHeatingLoadProfile must run first.
-                double load = this.results.SizingLoadsHtg.MaxPlantLoad + profileEntry.ServiceHotWaterLoad;
+                double load = profileEntry.HeatingCoil + profileEntry.ServiceHotWaterLoad;
                 if (load > maxLoad)
                 {
                     maxLoad = load;
@@ -628,8 +628,8 @@ namespace Telvovel.eDesign.Plants.Calculations.Design
                 if (supplyHW)
                     CompileHeatingLoadProfile();
 
-                // Must follow the heating profile, because the SHW step builds on the heating
-                // peak.
+                // Must follow the heating profile, because the SHW step builds on the hourly
+                // heating loads.
                 if (supplySHW)
 					CompileSHWLoadProfile(); 
 
