@@ -419,10 +419,9 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                         }
 
                         this.Performance.CalcClgPerformance();
-                        // Mechanical power is scaled by the conventional cycle ratio here, and
-                        // PrepareOutputs multiplies by that ratio again. Free cooling power is not
-                        // pre-scaled.
-                        var dTotPower = this.Performance.ActualInputPower * cr + dFCPower;
+                        // Mechanical and free cooling power are passed unscaled, and PrepareOutputs
+                        // multiplies their sum by the conventional cycle ratio.
+                        var dTotPower = this.Performance.ActualInputPower + dFCPower;
 
                         this.PrepareOutputs(dTotPower, dwl, dFCPower, fc, cr, 0.0);
                     }
