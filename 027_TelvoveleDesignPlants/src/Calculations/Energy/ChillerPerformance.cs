@@ -633,10 +633,10 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             }
 
             /* Calculate the temperature correction factors */
-            if (TempDelta.Quantity > 0.01)  // ie, add more energy for higher conditions
+            if (Math.Abs(TempDelta.Quantity) > 0.01)  // ie, correct for conditions above or below design
             {
-                // Outside the ±0.01 K band both factors fall back to 1, so deviations at or below
-                // design leave the map unscaled. Capacity grows as 1 + A·ΔT + B·ΔT²; with A =
+                // Inside the ±0.01 K band both factors fall back to 1, so deviations on either
+                // side of design scale the map. Capacity grows as 1 + A·ΔT + B·ΔT²; with A =
                 // 0.02/K, B = 0.001/K² and ΔT = 3 K the factor is 1 + 0.06 + 0.009 = 1.069.
                 dCapTempFactor = 1 + (this.TempCapCoeffA * TempDelta) + (this.TempCapCoeffB * (TempDelta * TempDelta));
                 dPwrTempFactor = 1 + (this.TempPwrCoeffA * TempDelta) + (this.TempPwrCoeffB * (TempDelta * TempDelta));
