@@ -88,6 +88,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
     private readonly HeatPump m_sCondDHRC = new HeatPump();
     private bool m_bUseCondLoopHXHeatRecovery = false;
     private bool m_bUseCondLoopDHRCHeatRecovery = false;
+    private bool m_bCondDHRCCalculated = false;
     private readonly HeatPump m_sParallelDHRC = new HeatPump();
     private readonly Pump m_sHeatRecPump = new Pump();
     private bool m_bHeatRecPumpUsed = false;
@@ -284,6 +285,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
         do {
             bDone = false;
             iCtlPass++;
+            m_bCondDHRCCalculated = false;
             dMaxFlow = 0.0;
             dMinFlow = 0.0;
             // The parallel heat-recovery chiller sits in parallel with the chillers, so its
@@ -1434,7 +1436,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 m_dTotPlantOutput = m_dTotPlantOutput + ParallelDHRC.HeatAbsorbedAtEvaporator;
                 m_dTotChillerInputKW = m_dTotChillerInputKW + ParallelDHRC.TotalInputKW;
             }
-            if (UseCondLoopDHRCHeatRecovery)
+            if (UseCondLoopDHRCHeatRecovery && m_bCondDHRCCalculated)
             {
                 m_dTotChillerInputKW = m_dTotChillerInputKW + CondDHRC.TotalInputKW;
             }
@@ -1616,6 +1618,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 if (dCondFlow < 0.0001 || HeatRecFlowRate < 0.0001)
                 {
                     CondDHRC.Load = 0;
+                    m_bCondDHRCCalculated = false;
                     dRetTemp = dEntTemp;
                     HeatRecTemperature_Delta = 0;
                     return;
@@ -1627,6 +1630,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 CondDHRC.ActualEvapFlow = dCondFlow;
                 CondDHRC.Performance.MaxCapacity = CondDHRC.Performance.DesignCapacity;
                 CondDHRC.CalcPerformance();
+                m_bCondDHRCCalculated = true;
 
                 dRetTemp = CondDHRC.LeavingSrcTemp;
                 HeatRecTemperature_Delta = CondDHRC.HeatRejectedAtCondenser / (WaterRhoCp * HeatRecFlowRate);
