@@ -3,6 +3,7 @@ using Telvovel.eDesign.Plants.Configuration.Plants;
 using Telvovel.eDesign.Plants.Inputs.Boilers;
 using Telvovel.eDesign.Plants.Inputs.Chillers;
 using Telvovel.eDesign.Plants.Inputs.Plants;
+using Telvovel.eDesign.UnitsOfMeasure;
 using Xunit;
 
 namespace Telvovel.eDesign.Plants.Tests
@@ -108,6 +109,27 @@ namespace Telvovel.eDesign.Plants.Tests
             Assert.Equal(500, results.GetResult(H2, Outflags.ReversibleChillerHeatingOutput), 3);
             Assert.True(results.GetResult(H2, Outflags.ReversibleChillerInputElectricHeating) > 0);
             Assert.Equal(0, results.GetResultOrDefault(H2, Outflags.ReversibleChillerCoolingOutput));
+        }
+
+        [Fact]
+        public void HotWaterPlantRunsAWaterSourceHeatPumpOnItsOwnTower()
+        {
+            var plant = NewPlant(PlantTypes.HOT_WATER);
+            // A water-source heat pump, its heating input entered as total kW.
+            plant.HeatingEqpt[1].ID = AddChiller(11, ChillerTypes.WATER_COOLED_PACKAGED_SCREW, c =>
+            {
+                c.FunctionType = ChillerFunctionTypes.Reversible;
+                c.HeatingMode.FLPower = new Power_kW(100);
+            });
+            plant.HeatingEqpt[1].Category = PlantEquipmentCategory.ChillerOrHeatPump;
+            plant.HeatingEqpt[1].ClgTowerID = AddTower(21);
+            plant.ClgTowerConfig = PlantTowerConfigTypes.ONE_TOWER_PER_CW_CHILLER;
+            plant.SourceWaterLoop.Used = true;
+            var opconds = Hours(1, (oc, h) => oc.HeatingLoad = 500);
+
+            var results = Energy(plant, opconds, Design(plant, opconds));
+
+            Assert.Equal(500, results.GetResult(H1, Outflags.ReversibleChillerHeatingOutput), 3);
         }
 
         [Fact]

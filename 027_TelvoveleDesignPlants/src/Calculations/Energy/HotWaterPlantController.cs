@@ -327,7 +327,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 // rejector. Other slots stay unset and add no flow.
                 for (int nUnit = 1; nUnit <= nEvapIx; nUnit = nUnit + 1)
                 {
-                    HeatPump curE = EqptUnits[nUnit] as HeatPump;
+                    HeatPump curE = EqptUnits[nUnit - 1] as HeatPump;
                     if (curE != null && curE.SourceFluidType == ChillerSourceFluids.WaterSource)
                     {
                         Inputs.HeatRejection.IHeatRejectionInputs oCurUnit;
@@ -335,7 +335,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                         oCurUnit = projectServiceProvider.GetHeatRejection(nUnitID);
                         double dChillerClgCondHeatRmv = curE.DesignHeatXchg;
                         dClgCondHeatRmv = dClgCondHeatRmv + dChillerClgCondHeatRmv;
-                        SetupSourcePump(SwLoop.Pumps[nUnit], m_plant.SourceWaterLoop, nUnit, oCurUnit, EqptUnits[nUnit].DesignCapacity, dChillerClgCondHeatRmv);
+                        SetupSourcePump(SwLoop.Pumps[nUnit], m_plant.SourceWaterLoop, nUnit, oCurUnit, EqptUnits[nUnit - 1].DesignCapacity, dChillerClgCondHeatRmv);
                         dTotalFlow = dTotalFlow + SwLoop.Pumps[nUnit].DesignFlow;
                         SwLoop.HeatRejectors[nUnit] = HeatRejection.Create(oCurUnit, SwLoop.Pumps[nUnit].DesignFlow, 0, 0, ChillerOperatingMode.Heating);
                     }
