@@ -1,5 +1,6 @@
 using Telvovel.eDesign.Plants.Calculations.Energy;
 using Telvovel.eDesign.Plants.Configuration.Plants;
+using Telvovel.eDesign.Plants.Inputs;
 using Telvovel.eDesign.Plants.Inputs.Boilers;
 using Telvovel.eDesign.Plants.Inputs.Chillers;
 using Telvovel.eDesign.Plants.Inputs.Plants;
@@ -89,6 +90,23 @@ namespace Telvovel.eDesign.Plants.Tests
             // The default gas boiler runs at 80 % at every load.
             Assert.Equal(2500, results.GetResult(H2, Outflags.SpaceHtgBoilerInputGas), 6);
             Assert.Equal(1250, results.GetResult(H1, Outflags.SpaceHtgBoilerInputGas), 6);
+        }
+
+        [Fact]
+        public void AFuelBoilerBesideAnElectricOneHasNoElectricInput()
+        {
+            var plant = NewPlant(PlantTypes.HOT_WATER);
+            plant.HeatingEqpt.Count = 2;
+            plant.HeatingEqpt[1].ID = AddBoiler(31, change: b => b.EnergySource = EnergySources.Electric);
+            plant.HeatingEqpt[2].ID = AddBoiler(32);
+            // One variable speed primary pump serves both boilers.
+            plant.HotWaterPrimaryLoop.PumpControl = PlantPumpControls.VariableSpeed;
+            var opconds = Hours(1, (oc, h) => oc.HeatingLoad = 1000);
+
+            var results = Energy(plant, opconds, Design(plant, opconds));
+
+            Assert.True(results.GetResult(H1, Outflags.SpaceHtgBoilerInputElectric, PlantEnergyResultsEqptCategory.Heating, 1) > 0);
+            Assert.Equal(0, results.GetResult(H1, Outflags.SpaceHtgBoilerInputElectric, PlantEnergyResultsEqptCategory.Heating, 2));
         }
 
         [Fact]

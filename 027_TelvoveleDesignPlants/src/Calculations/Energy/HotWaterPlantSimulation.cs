@@ -230,6 +230,8 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             //-------------------------------------------------------------------------
             DistPumps.SecPump.ActualPumpKW = 0;
             DistPumps.SecPump.ActualFlow = 0;
+            HeatRecPump.ActualPumpKW = 0;
+            HeatRecPump.ActualFlow = 0;
 
             //-------------------------------------------------------------------------
             PlantControls.Reset();
@@ -293,6 +295,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 nKount++;
 
                 dRemoteAuxiliaryLoad = 0;
+                m_dTotPlantOutput = 0;
 
                 // <---- turn off all HPs if auxiliary heating may not run simultaneously
                 //*INSIGHTFUL: IsAuxActive not yet refreshed, therefore is still prior on from last cap-stage
@@ -737,7 +740,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                             continue;
                         }
 
-                        dSupplyFluidFlowRate = DistPumps.SecPump.DesignFlow;
+                        dSupplyFluidFlowRate = dDesignPrimaryFlow;
                     }
 
                     if (dSupplyFluidFlowRate < DistPumps.SecPump.DesignMinFlow)
@@ -874,6 +877,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                     for (nCapStages = 1; nCapStages <= nHeatPumpNum; nCapStages++)
                     {
                         SourceWaterLoop.Pumps[nCapStages].ActualFlow = SourceWaterLoop.Pumps[nCapStages].DesignFlow;
+                        double dSlotFlow = 0;
                         if (SourceWaterLoop.HasSharedWaterSource == false)
                         {
                             var heatPump = Equipment[nCapStages - 1] as HeatPump;
@@ -882,6 +886,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                                 && heatPump.SourceFluidType == ChillerSourceFluids.WaterSource)
                             {
                                 dSourcePumpFlow += SourceWaterLoop.Pumps[nCapStages].ActualFlow;
+                                dSlotFlow = SourceWaterLoop.Pumps[nCapStages].ActualFlow;
                             }
                         }
                         else
@@ -889,6 +894,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                             // With a shared source, the flow is that single pump's flow and is not
                             // a sum.
                             dSourcePumpFlow = SourceWaterLoop.Pumps[nCapStages].ActualFlow;
+                            dSlotFlow = dSourcePumpFlow;
                         }
 
                         SourceWaterLoop.HeatRejectors[nCapStages].CalcReturnWaterTemp(CurrentOperatingCondition);
@@ -896,7 +902,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                         // The entering source temperature is the flow-weighted average of the
                         // rejector return temperatures, computed at design source flow.
                         dSumTempFlow += SourceWaterLoop.HeatRejectors[nCapStages].RetWaterTemp
-                                        * SourceWaterLoop.Pumps.Pumps[nCapStages - 1].ActualFlow;
+                                        * dSlotFlow;
                     }
 
                     // With no active water-source flow, the entering temperature is set to 0 to
@@ -1447,7 +1453,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                     outValue = heatPump?.TotalInputKW ?? 0;
                     break;
                 case Outflags.SpaceHtgBoilerInputElectric:
-                    outValue = boiler?.Power ?? 0;
+                    outValue = boiler?.EnergySource == EnergySources.Electric ? boiler?.Power ?? 0 : 0;
                     break;
                 case Outflags.SpaceHtgBoilerMiscElectric:
                     outValue = boiler?.MiscKW ?? 0;
