@@ -171,6 +171,20 @@ namespace Telvovel.eDesign.Plants.Tests
             Assert.Equal(3000, results.GetResult(H1, Outflags.ChillerTotalCoolingOutput), 3);
         }
 
+        [Fact]
+        public void AStoppedVariableSpeedPumpAddsNoHeat()
+        {
+            // 100 gpm at 60 ft against a 20 ft control head.
+            var pump = new Pump { DesignFlow = 100, DesignHead = 60, DesignCtrlHead = 20, DesignMechEff = 0.7, DesignElecEff = 0.9 };
+            pump.CalcDesignPerformance();
+
+            pump.ActualFlow = 0;
+            pump.CalcOnSystemCurve();
+
+            Assert.Equal(0, pump.ActualPumpKW);
+            Assert.Equal(0, pump.HeatGain());
+        }
+
         [Theory]
         [InlineData(PlantTypes.GENERIC_CW)]
         [InlineData(PlantTypes.COOL_STORAGE)]

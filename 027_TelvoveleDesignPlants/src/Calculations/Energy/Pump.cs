@@ -219,6 +219,15 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                     ActualHead = DesignCtrlHead;
                 }
 
+                // With no flow the pump does no work, so there is no power and no heat to add.
+                if (ActualFlow == 0d)
+                {
+                    ActualPumpKW = 0d;
+                    ActualMechEff = DesignMechEff;
+                    ActualElecEff = 0d;
+                    return;
+                }
+
                 // The pump-curve head is set equal to the system parabola through the operating
                 // point, giving c*Q^2 + b*Q + a = 0. The positive root is the flow where the
                 // full-speed pump meets that parabola.
