@@ -54,6 +54,29 @@ namespace Telvovel.eDesign.Plants.Tests
             Assert.Equal(1.5, results.GetResult(H1, Outflags.PlantPartLoadRatioCooling), 6);
         }
 
+        [Fact]
+        public void AChillerMapWithoutItsLowestLoadColumnsIsFilledFromTheNearestColumn()
+        {
+            var plant = NewPlant(PlantTypes.CHILLER);
+            // A user-sized map whose 30 % and 20 % load columns are left empty.
+            plant.CoolingEqpt[1].ID = AddChiller(11, ChillerTypes.WATER_COOLED_CENTRIFUGAL, c =>
+            {
+                c.AutoSize = false;
+                for (int row = 1; row <= 8; row++)
+                {
+                    c.CoolingMode.PerfMap.SetCapacity(row, 9, 0);
+                    c.CoolingMode.PerfMap.SetCapacity(row, 10, 0);
+                }
+            });
+            plant.CoolingEqpt[1].ClgTowerID = AddTower(21);
+            plant.CondenserWaterLoop.Used = true;
+            var design = Design(plant, Hours(1, (oc, h) => oc.CoolingLoad = 250));
+
+            var results = Energy(plant, Hours(1, (oc, h) => { oc.CoolingLoad = 3000; oc.DB = 95; oc.WB = 78; }), design);
+
+            Assert.Equal(3000, results.GetResult(H1, Outflags.ChillerTotalCoolingOutput), 3);
+        }
+
         [Theory]
         [InlineData(PlantTypes.REMOTE_SOURCE_CW, Outflags.PlantRemoteChilledWaterLoad, 1050)]
         [InlineData(PlantTypes.REMOTE_SOURCE_HW, Outflags.PlantRemoteHotWaterLoad, 950)]
@@ -127,6 +150,32 @@ namespace Telvovel.eDesign.Plants.Tests
             Assert.Equal(500, results.GetResult(H2, Outflags.ReversibleChillerHeatingOutput), 3);
             Assert.True(results.GetResult(H2, Outflags.ReversibleChillerInputElectricHeating) > 0);
             Assert.Equal(0, results.GetResultOrDefault(H2, Outflags.ReversibleChillerCoolingOutput));
+        }
+
+        [Fact]
+        public void EmptyCellsOfACOPHeatingMapAreFilledFromTheirNeighbours()
+        {
+            var plant = NewPlant(PlantTypes.CHANGEOVER);
+            // The heating map (COP) has no values at 86 F and 59 F outdoor, the rows around this 75 F hour.
+            var chiller = AddChiller(11, ChillerTypes.AIR_COOLED_PACKAGED_SCROLL, c =>
+            {
+                c.FunctionType = ChillerFunctionTypes.Reversible;
+                for (int column = 1; column <= 11; column++)
+                {
+                    c.HeatingMode.PerfMap.SetPower(2, column, 0);
+                    c.HeatingMode.PerfMap.SetPower(3, column, 0);
+                }
+            });
+            plant.CoolingEqpt[1].ID = chiller;
+            plant.HeatingEqpt[1].ID = chiller;
+            plant.HeatingEqpt[1].Category = PlantEquipmentCategory.ChillerOrHeatPump;
+            var opconds = Hours(1, (oc, h) => oc.HeatingLoad = 500);
+
+            var results = Energy(plant, opconds, Design(plant, Hours(1, (oc, h) => oc.CoolingLoad = 100)));
+
+            Assert.Equal(500, results.GetResult(H1, Outflags.ReversibleChillerHeatingOutput), 3);
+            // The filled cells give a finite input (the full map gives about 18 kW).
+            Assert.InRange(results.GetResult(H1, Outflags.ReversibleChillerInputElectricHeating), 1, 100);
         }
 
         [Fact]

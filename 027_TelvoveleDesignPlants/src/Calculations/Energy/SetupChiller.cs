@@ -69,10 +69,11 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                                 if (opmode.FLPower.UnitsOfMeasure == UnitConversionIDs.COP)
                                 {
                                     // is COP
-                                    opmode.PerfMap.SetPower(i, j,
-                                        1f / opmode.PerfMap.GetPower(i, j) *
-                                        opmode.PerfMap.GetCapacity(i, j) /
-                                        3.412121f);
+                                    if (opmode.PerfMap.GetPower(i, j) != 0f)
+                                        opmode.PerfMap.SetPower(i, j,
+                                            1f / opmode.PerfMap.GetPower(i, j) *
+                                            opmode.PerfMap.GetCapacity(i, j) /
+                                            3.412121f);
                                 }
                                 else
                                     opmode.PerfMap.SetPower(i, j, opmode.PerfMap.GetPower(i, j) * opmode.PerfMap.GetCapacity(i, j));
@@ -361,8 +362,18 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                                     }
                                 }
                             }
-                            // If no filled column was found, usePt3 or usePt4 stays 0, and
-                            // indexing column 0 is left to PerfMap.
+                            // With a filled column found on one side only, that column is
+                            // copied.
+                            if (usePt3 == 0)
+                            {
+                                usePt3 = usePt4;
+                            }
+
+                            if (usePt4 == 0)
+                            {
+                                usePt4 = usePt3;
+                            }
+
                             for (int i3 = 1; i3 <= opmode.NumRows; i3++)
                             {
                                 float setValX = opmode.PerfMap.GetCapacity(i3, j2);
