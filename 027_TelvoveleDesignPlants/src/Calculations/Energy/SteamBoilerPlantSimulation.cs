@@ -295,8 +295,8 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                     break;                    
 
                 case Outflags.SpaceHtgBoilerInputElectric:
-                    // Power is reported as electric input whatever the boiler's energy source is.
-                    outValue = boiler.Power;
+                    // Power is reported as electric input only for an electric boiler.
+                    outValue = boiler.EnergySource == EnergySources.Electric ? boiler.Power : 0.0;
                     break;
 
                 case Outflags.SpaceHtgBoilerMiscElectric:
