@@ -42,6 +42,16 @@ namespace Telvovel.eDesign.Plants.Tests
         }
 
         [Fact]
+        public void ChangingAChillersTypeKeepsTheUsersName()
+        {
+            var chiller = (Chiller)Project.Chillers[AddChiller(11, ChillerTypes.WATER_COOLED_CENTRIFUGAL, c => c.Name = "CH-1")]();
+
+            Defaults.SetChillerToDefaults(chiller, ChillerTypes.AIR_COOLED_PACKAGED_SCREW);
+
+            Assert.Equal("CH-1", chiller.Name);
+        }
+
+        [Fact]
         public void PlantDefaultsFollowThePlantType()
         {
             var chiller = NewPlant(PlantTypes.CHILLER);

@@ -24,7 +24,11 @@ namespace Telvovel.eDesign.Plants.Configuration.Chillers
         {
             // Resets the shared fields first so that a type routine that leaves a field alone
             // still gets a known value rather than one left over from a previous chiller type.
+            // The name is captured before SetDefaultCommonData and the type routine overwrite it;
+            // a chiller without a name takes the common default name.
+            string name = chiller.Name; // Store name before switch call
             SetDefaultCommonData(chiller);
+            if (string.IsNullOrEmpty(name)) { name = chiller.Name; }
 
             // Set every operating mode to have default values.
             SetDefaultOperatingMode(chiller.CoolingMode);
@@ -37,9 +41,6 @@ namespace Telvovel.eDesign.Plants.Configuration.Chillers
             // routine were to skip it.
             chiller.ChillerType = chillerType;
 
-            // The name is captured after SetDefaultCommonData and before the type routine writes
-            // its descriptive name.
-            string name = chiller.Name; // Store name before switch call
             switch (chillerType)
             {
                 case ChillerTypes.AIR_COOLED_PACKAGED_RECIPROCATING: ChillerType11(chiller); break;
@@ -1716,9 +1717,8 @@ namespace Telvovel.eDesign.Plants.Configuration.Chillers
             clgRecip.FLLeavingWaterTemp = 44.0f;
             clgRecip.FLEnteringTemp = 100.0f;
             clgRecip.FLCapacity = new Power_Tons(100.0f);
-            // FLPower here is in kW per MBH, unlike the kW per ton used in the other heat-recovery
-            // modes.
-            clgRecip.FLPower = new Power_kWPerMBH(0.749f);
+            // FLPower here is in kW per ton, as in the other heat-recovery modes.
+            clgRecip.FLPower = new Power_kWPerTon(0.749f);
             clgRecip.EvapFlow = new Flow_GPMPerTon(2.4f);
             clgRecip.CondFlow = new Flow_GPMPerTon(3.0f);
             // Heat recovery reuses the water-cooled rotary screw table, scaled by the 100 ton
