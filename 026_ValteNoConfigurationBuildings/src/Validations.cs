@@ -568,6 +568,7 @@ namespace ValteNo.Configuration.Buildings
         public void ValidateWallGroup(WallGroup group)
         {
             ClearAllFor(group);
+            SetObjectBeingValidated(group, "Wall Group", group.Name);
             // Only user-specified groups get name checks. Uniqueness is tested across all wall
             // groups, not only user-specified ones.
             if (group is UserSpecifiedWallGroup)
