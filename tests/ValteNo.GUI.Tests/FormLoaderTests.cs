@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
 using ValteNo.Configuration;
 using ValteNo.Project;
 using Xunit;
@@ -20,6 +21,7 @@ namespace ValteNo.GUI.Tests
         private readonly string folder = Path.Combine(Path.GetTempPath(), "ValteNoGUITests_" + Guid.NewGuid().ToString("N"));
         private readonly CSharpFormLoader loader;
         private readonly List<string> shown = new List<string>();
+        private Action<Form> onShown;
 
         public FormLoaderTests()
         {
@@ -41,6 +43,9 @@ namespace ValteNo.GUI.Tests
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 shown.Add(form.GetType().Name);
+                var act = onShown;
+                onShown = null;
+                act?.Invoke(form);
                 form.DialogResult = DialogResult.Cancel;
             }
         }
@@ -52,6 +57,26 @@ namespace ValteNo.GUI.Tests
 
             Assert.Equal(DialogResult.Cancel, result);
             Assert.Contains("SpaceTypeProperties", shown);
+        }
+
+        [Fact]
+        public void SpaceTypesForm_DuplicatesARowAfterSortingOnADropdownColumn()
+        {
+            loader.ProjectConfigurator.StoreSpaceType(loader.ProjectConfigurator.CreateDefaultSpaceType());
+            int rowsBefore = 0, rowsAfter = 0;
+            onShown = form =>
+            {
+                var grid = (C1FlexGrid)form.Controls.Find("c1FlexGrid1", true).Single();
+                grid.Sort(SortFlags.Ascending, grid.Cols.Cast<Column>().First(c => c.UserData is Dictionary<int, string>).Index);
+                grid.Select(grid.Rows.Fixed, 1);
+                rowsBefore = grid.Rows.Count;
+                ((Button)form.Controls.Find("btnDuplicate", true).Single()).PerformClick();
+                rowsAfter = grid.Rows.Count;
+            };
+
+            loader.ShowSpaceTypesForm(0);
+
+            Assert.Equal(rowsBefore + 1, rowsAfter);
         }
     }
 }

@@ -2498,7 +2498,8 @@ namespace ValteNo.GUI.SpaceTypes
 
         /// <summary>
         /// Dropdown columns are sorted here by their display text, through ColumnValueComparer with
-        /// the DataMap, not by the stored code. Rebinding to a new sorted list drops the active
+        /// the DataMap, not by the stored code. The bound list is reordered in place, so the view
+        /// model and the grid keep sharing one list. Rebinding it drops the active
         /// filters, so they are applied again. The scroll position is saved and restored so that
         /// the view does not jump.
         /// </summary>
@@ -2512,7 +2513,13 @@ namespace ValteNo.GUI.SpaceTypes
                 c1FlexGrid1.ShowSortAt(e.Order, e.Col);
 
                 // C1flexgrid's sort does not appear to use the Data Map to sort friendly values, so sort on our side
-                SortableBindingList<SpaceTypeLineItem> sortedDataSrc = new SortableBindingList<SpaceTypeLineItem>((c1FlexGrid1.DataSource as SortableBindingList<SpaceTypeLineItem>).OrderBy(x => x, new ColumnValueComparer(colMapData, e.Order, colName)).ToList());
+                SortableBindingList<SpaceTypeLineItem> sortedDataSrc = c1FlexGrid1.DataSource as SortableBindingList<SpaceTypeLineItem>;
+                List<SpaceTypeLineItem> sortedItems = sortedDataSrc.OrderBy(x => x, new ColumnValueComparer(colMapData, e.Order, colName)).ToList();
+                sortedDataSrc.RaiseListChangedEvents = false;
+                sortedDataSrc.Clear();
+                foreach (SpaceTypeLineItem item in sortedItems)
+                    sortedDataSrc.Add(item);
+                sortedDataSrc.RaiseListChangedEvents = true;
                 c1FlexGrid1.SetDataBinding(sortedDataSrc, string.Empty, true);
                 c1FlexGrid1.ApplyFilters();
 
