@@ -96,10 +96,11 @@ namespace ValteNo.GUI.Building.ViewModel
 		private readonly ICommand editProperties;
 		private readonly ICommand toggleShownItems;
 		/// <summary>
-		/// Maps each editor input to its command so UpdateAllowedCommands can reach every command
-		/// by input. It holds one entry per input.
+		/// Pairs each command with its editor input so UpdateAllowedCommands can reach every command
+		/// by input. It holds one entry per command, so inputs shared by several commands (the
+		/// floor plan file imports) reach each of them.
 		/// </summary>
-		private readonly Dictionary<StateMachine.Inputs, ExternallyExecutableDelegatedCommand> inputCommands;
+		private readonly List<(StateMachine.Inputs input, ExternallyExecutableDelegatedCommand command)> inputCommands;
 
 		public event PropertyChangedEventHandler PropertyChanged;
 
@@ -107,7 +108,7 @@ namespace ValteNo.GUI.Building.ViewModel
 		{
 			// This must be created before the first CreateCommand call below, because each call
 			// writes into this map through commandInputMap.
-			inputCommands = new Dictionary<StateMachine.Inputs, ExternallyExecutableDelegatedCommand>();
+			inputCommands = new List<(StateMachine.Inputs input, ExternallyExecutableDelegatedCommand command)>();
 
 			// The view model is stored before any command runs. The command lambdas read it only
 			// when executed, not when they are created.
@@ -429,7 +430,7 @@ namespace ValteNo.GUI.Building.ViewModel
 
 		#endregion
 
-		private Dictionary<StateMachine.Inputs, ExternallyExecutableDelegatedCommand> commandInputMap => this.inputCommands;
+		private List<(StateMachine.Inputs input, ExternallyExecutableDelegatedCommand command)> commandInputMap => this.inputCommands;
 
 		/// <summary>
 		/// Creates a command that sends the input with no parameter. Whatever parameter the binding
@@ -439,9 +440,7 @@ namespace ValteNo.GUI.Building.ViewModel
 		{
 			// The label is the enum name, for example "Levels_Add".
 			var command = new ExternallyExecutableDelegatedCommand(p => this.BuildingViewModel.HandleInput(input), input.ToString());
-			// The indexer assignment replaces any earlier entry for the same input instead of
-			// throwing, so the last command created for an input is the one kept in the map.
-			this.commandInputMap[input] = command;
+			this.commandInputMap.Add((input, command));
 			return command;
 		}
 
@@ -454,7 +453,7 @@ namespace ValteNo.GUI.Building.ViewModel
 			// The label joins the input and the value, for example "FloorPlanImages_ImportFiles -
 			// PDF".
 			var command = new ExternallyExecutableDelegatedCommand(p => this.BuildingViewModel.HandleInput(input, fixedParam), $@"{input} - {fixedParam}");
-			this.commandInputMap[input] = command;
+			this.commandInputMap.Add((input, command));
 
 			return command;
 		}
@@ -469,19 +468,12 @@ namespace ValteNo.GUI.Building.ViewModel
 			// same set. An empty set disables every mapped command.
 			List<StateMachine.Inputs> allowedCommands = this.BuildingViewModel.CurrentAllowedInputs.ToList();
 
-			foreach (KeyValuePair<StateMachine.Inputs, ExternallyExecutableDelegatedCommand> c in this.commandInputMap)
+			foreach ((StateMachine.Inputs input, ExternallyExecutableDelegatedCommand command) in this.commandInputMap)
 			{
-				StateMachine.Inputs input = c.Key;
 				// This sets the state on the command object itself, so a combined command built
 				// from these objects sees the same enabled state.
-				c.Value.SetCanExecute(allowedCommands.Contains(input));
+				command.SetCanExecute(allowedCommands.Contains(input));
 			}
-
-			// The PDF and graphics imports share their input with the all-compatible import, which
-			// holds the map entry, so they take the same state here.
-			bool importFilesAllowed = allowedCommands.Contains(StateMachine.Inputs.FloorPlanImages_ImportFiles);
-			((ExternallyExecutableDelegatedCommand)this.floorplanImagesImportPdf).SetCanExecute(importFilesAllowed);
-			((ExternallyExecutableDelegatedCommand)this.floorplanImagesImportGraphics).SetCanExecute(importFilesAllowed);
 		}
 	}
 }
