@@ -28,11 +28,11 @@ namespace ValteNo.GUI.Building.View.Openings
 
         private void OnDataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
-            if (!heightCaptured) { heightWhenVisible = Height; heightCaptured = true; }
+            heightWhenVisible ??= Height;
             // SetCurrentValue keeps any Height binding in place.
             this.SetCurrentValue(HeightProperty,
                                  DataContext?.GetType() == VisibleViewModel ?
-                                 heightWhenVisible :
+                                 heightWhenVisible.Value :
                                  new GridLength(0));
         }
 
@@ -40,11 +40,10 @@ namespace ValteNo.GUI.Building.View.Openings
         /// Set from the XAML height at load time, or at the first DataContext change if that
         /// comes before Loaded.
         /// </summary>
-        GridLength heightWhenVisible;
-        bool heightCaptured;
+        GridLength? heightWhenVisible;
         void OnLoaded(object o, RoutedEventArgs e)
         {
-            if (!heightCaptured) { heightWhenVisible = Height; heightCaptured = true; }
+            heightWhenVisible ??= Height;
         }
 
 
