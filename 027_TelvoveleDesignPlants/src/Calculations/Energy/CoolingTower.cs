@@ -183,7 +183,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
 
             if (heatRejInputs.FanPower.UnitsOfMeasure == UnitConversionIDs.HP_TO_KW)
             {
-                objCT.DesignFanKW = heatRejInputs.FanPower.Quantity * 0.745699872D;
+                objCT.DesignFanKW = heatRejInputs.FanPower.EnglishToMetric();
             }
             else
             {

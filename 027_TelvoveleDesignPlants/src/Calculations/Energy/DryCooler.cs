@@ -156,7 +156,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
 
             if (heatRejInputs.FanPower.UnitsOfMeasure == UnitConversionIDs.HP_TO_KW)
             {
-                objDC.DesignFanKW = heatRejInputs.FanPower.Quantity * 0.745699872D;
+                objDC.DesignFanKW = heatRejInputs.FanPower.EnglishToMetric();
             }
             else
             {
