@@ -72,8 +72,7 @@ namespace Telvovel.eDesign
 		{
 			get
 			{
-				UnitConversionIDs result = this.m_Units;
-				return result;
+				return this.m_Units;
 			}
 		}
 
@@ -81,9 +80,7 @@ namespace Telvovel.eDesign
 		{
 			get
 			{
-				Label label = this.Label1;
-				Label result = label;
-				return result;
+				return this.Label1;
 			}
 		}
 
@@ -208,8 +205,7 @@ namespace Telvovel.eDesign
 		{
 			get
 			{
-				Label result = this._Label1;
-				return result;
+				return this._Label1;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -222,8 +218,7 @@ namespace Telvovel.eDesign
 		{
 			get
 			{
-				csUnitDrop result = this._AxcsUnitDrop1;
-				return result;
+				return this._AxcsUnitDrop1;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set

@@ -158,8 +158,7 @@ namespace Telvovel.eDesign.UnitControls
             int indexReverse = s.IndexOf(searchFor);
             if (indexReverse < 0)
                 return 0;
-            int r = (checked(source.Length - indexReverse - 1));
-            return r;
+            return checked(source.Length - indexReverse - 1);
         }
 
         // Like InStrRev_Reverse, but skips a sign that follows another operator or an exponent "E"/"e".

@@ -130,10 +130,9 @@ namespace Telvovel.eDesign.UnitsOfMeasure
             // The quantity is in English units. In English mode a feet-inches unit ignores
             // numericFormat and uses feet-and-inches text. Otherwise the value is converted and
             // formatted, e.g. "F2" builds "{0:F2}".
-            var result = InEnglish && unitID.IsFeetInchesIP()
+            return InEnglish && unitID.IsFeetInchesIP()
                 ? FeetInches.FormatAsFeetAndInches(quantity)
                 : string.Format("{0:" + numericFormat + "}", ConvertEnglishToCurrent(quantity, unitID));
-            return result;
         }
 
         public static string FormatQuantity(string numericFormat, DimensionedQuantity dq)
