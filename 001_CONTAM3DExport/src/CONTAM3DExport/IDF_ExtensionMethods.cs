@@ -72,8 +72,7 @@ namespace CONTAM3DExport
             if (temp.is_initialized())
             {
                 // As with the named version, the returned object is not added to the file.
-                IdfObject new_idfObject = new IdfObject(temp.get());
-                return new_idfObject;
+                return new IdfObject(temp.get());
             }
             else
             {
