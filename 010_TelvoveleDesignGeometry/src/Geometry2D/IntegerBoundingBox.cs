@@ -72,8 +72,8 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
          if (!(obj is IntegerBoundingBox))
             return false;
 
-         var blah = (IntegerBoundingBox)obj;
-         return IsEqual(this, blah);
+         var other = (IntegerBoundingBox)obj;
+         return IsEqual(this, other);
       }
 
       public static bool operator ==(IntegerBoundingBox left, IntegerBoundingBox right)
