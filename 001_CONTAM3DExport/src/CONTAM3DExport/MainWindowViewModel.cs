@@ -15,8 +15,8 @@ namespace CONTAM3DExport
     {
         public ContamBase.clsProject ctm_project;
 
-        private const int AhsReturnIcon = 128;
-        private const int AhsSupplyIcon = 129;
+        private const int AhsSupplyIcon = 128;
+        private const int AhsReturnIcon = 129;
 
         public enum ThreeDExportMode
         {
@@ -686,20 +686,20 @@ namespace CONTAM3DExport
             {
                 ContamBase.nsIcons.Path path = ctm_project.PathList[path_nr];
 
-                if (path.icon == AhsSupplyIcon)
+                if (path.icon == AhsReturnIcon)
                 {
 
                     //ignore the exhause and recivery
                     if (path.ahs.Name.Contains("exh") || path.ahs.Name.Contains("hrv"))
                         continue;
 
-                    // A supply path is checked against its zn zone, and a return path against its
+                    // A return path is checked against its zn zone, and a supply path against its
                     // zm zone. Each zone is listed at most once, however many of its paths lack a
                     // partner.
                     if (!FindAHSPath(false, path.zn.nr, path_nr) && !missing_pair.Contains(path.zn.nr))
                         missing_pair.Add(path.zn.nr);
                 }
-                if (path.icon == AhsReturnIcon)
+                if (path.icon == AhsSupplyIcon)
                 {
                     //ignore the exhause and recivery
                     if (path.ahs.Name.Contains("exh") || path.ahs.Name.Contains("hrv"))
@@ -727,7 +727,7 @@ namespace CONTAM3DExport
             {
                 ContamBase.nsIcons.Path path = ctm_project.PathList[path_nr];
 
-                if (path.icon == AhsSupplyIcon )
+                if (path.icon == AhsReturnIcon )
                 {
 
                     //ignore non recivery
@@ -738,7 +738,7 @@ namespace CONTAM3DExport
                         missing_pair.Add(path.zn.nr);
                 }
 
-                if (path.icon == AhsReturnIcon)
+                if (path.icon == AhsSupplyIcon)
                 {
                     //ignore non-recivery
                     if (!path.ahs.Name.Contains("hrv"))
@@ -773,7 +773,7 @@ namespace CONTAM3DExport
             {
                 ContamBase.nsIcons.Path path = ctm_project.PathList[path_nr];
 
-                if (path.icon == AhsSupplyIcon)
+                if (path.icon == AhsReturnIcon)
                 {
                     //ignore the exhaust and recivery
                     if (path.ahs.Name.Contains("exh") || path.ahs.Name.Contains("hrv"))
@@ -794,13 +794,13 @@ namespace CONTAM3DExport
 
                     }
                 }
-                if (path.icon == AhsReturnIcon)
+                if (path.icon == AhsSupplyIcon)
                 {
                     //ignore the exhaust and recivery
                     if (path.ahs.Name.Contains("exh") || path.ahs.Name.Contains("hrv"))
                         continue;
 
-                    // A return path counts toward its zm zone, so supply and return paths of one
+                    // A supply path counts toward its zm zone, so supply and return paths of one
                     // system into the same zone do not flag that zone.
                     if (ahs_with_zn[path.zm.nr] > 0 && ahs_with_zn[path.zm.nr] != path.ahs.nr)
                     {
@@ -832,9 +832,9 @@ namespace CONTAM3DExport
                 ContamBase.nsIcons.Path path = ctm_project.PathList[path_nr];
 
 
-                // Only return-icon paths are tested even though the name mentions supply paths.
+                // Only supply-icon paths are tested.
                 // This list holds path numbers, not zone numbers.
-                if (path.icon == AhsReturnIcon)
+                if (path.icon == AhsSupplyIcon)
                 {
                     if (path.ahs.Name.Contains("exh") && !list_of_exhaust.Contains(path.nr))
                         list_of_exhaust.Add(path.nr);
@@ -862,11 +862,11 @@ namespace CONTAM3DExport
 
                 if (i != path_nr)
                 {
-                    if (FindReturn && path.icon == AhsSupplyIcon && path.zn.nr == Zone_nr)
+                    if (FindReturn && path.icon == AhsReturnIcon && path.zn.nr == Zone_nr)
                         count += 1;
 
 
-                    if (!FindReturn && path.icon == AhsReturnIcon && path.zm.nr == Zone_nr)
+                    if (!FindReturn && path.icon == AhsSupplyIcon && path.zm.nr == Zone_nr)
                         count += 1;
                 }
             }
