@@ -10,12 +10,12 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
     {
         public static com.epl.geometry.Point ToESRIPoint(this IntegerPoint p)
         {
-            return new com.epl.geometry.Point((double)p.X, (double)p.Y);
+            return new com.epl.geometry.Point(p.X, p.Y);
         }
 
         public static com.epl.geometry.Point2D ToESRIPoint2D(this IntegerPoint p)
         {
-            return new com.epl.geometry.Point2D((double)p.X, (double)p.Y);
+            return new com.epl.geometry.Point2D(p.X, p.Y);
         }
 
         /// <summary>

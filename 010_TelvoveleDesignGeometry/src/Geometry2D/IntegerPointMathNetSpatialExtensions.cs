@@ -11,7 +11,7 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
     {
         public static Point2D ToPoint2D(this IntegerPoint p)
         {
-            return new Point2D((double)p.X, (double)p.Y);
+            return new Point2D(p.X, p.Y);
         }
 
         /// <summary>
