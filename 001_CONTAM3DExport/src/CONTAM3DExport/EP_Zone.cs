@@ -69,7 +69,7 @@ namespace CONTAM3DExport
 
             // The sequence number is the new position, 1-based, and is used for both cooling and
             // heating order. For example, a third item gets 3 and 3.
-            int cooling_seq_number = (int) EquipmentList.extensibleGroups().Count + 1;
+            int cooling_seq_number = EquipmentList.extensibleGroups().Count + 1;
 
             EquipmentList.AddExtensibleMixedField(new List<object> { equipTypeName, equipName, cooling_seq_number, cooling_seq_number });
 
