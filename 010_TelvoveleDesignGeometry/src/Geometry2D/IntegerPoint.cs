@@ -60,8 +60,8 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
         {
             // The result is rounded to a whole number, e.g. (0,0) to (1,1) gives 1, not 1.414.
             return Math.Abs(Math.Round(Math.Sqrt(
-                Math.Pow((double)(X - p2.X), 2.0D) +
-                Math.Pow((double)(Y - p2.Y), 2.0D))));
+                Math.Pow(X - p2.X, 2.0D) +
+                Math.Pow(Y - p2.Y, 2.0D))));
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
         {
             // Integer division truncates toward zero, so (0,0) and (3,3) give (1,1), and (0,0) and
             // (-3,-3) give (-1,-1).
-            return new IntegerPoint((int)(checked(X + (p2.X - X) / 2)), (int)(checked(Y + (p2.Y - Y) / 2)));
+            return new IntegerPoint(checked(X + (p2.X - X) / 2), checked(Y + (p2.Y - Y) / 2));
         }
 
         /// <summary>

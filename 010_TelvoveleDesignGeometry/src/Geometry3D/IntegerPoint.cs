@@ -93,7 +93,7 @@ public struct IntegerPoint : IEquatable<IntegerPoint>, IProvidesBoundingBox, ISe
 	/// </summary>
 	public double EuclidianDistance(IntegerPoint p2)
 	{
-		return Math.Abs(Math.Round(Math.Sqrt(checked(Math.Pow((double)(X - p2.X), 2.0) + Math.Pow((double)(Y - p2.Y), 2.0) + Math.Pow((double)(Z - p2.Z), 2.0)))));
+		return Math.Abs(Math.Round(Math.Sqrt(checked(Math.Pow(X - p2.X, 2.0) + Math.Pow(Y - p2.Y, 2.0) + Math.Pow(Z - p2.Z, 2.0)))));
 	}
 	/// <summary>
 	/// Equality compares X, Y and Z only. The cached bounding box plays no part in it.
@@ -124,8 +124,8 @@ public struct IntegerPoint : IEquatable<IntegerPoint>, IProvidesBoundingBox, ISe
 		double cosTheta = Math.Cos(theta);
 		double sinTheta = Math.Sin(theta);
 		return new IntegerPoint(
-			checked((int)((double)(cosTheta * (this.X - centerPoint.X) - sinTheta * (this.Y - centerPoint.Y) + centerPoint.X))),
-			checked((int)((double)(sinTheta * (this.X - centerPoint.X) + cosTheta * (this.Y - centerPoint.Y) + centerPoint.Y))),
+			checked((int)(cosTheta * (this.X - centerPoint.X) - sinTheta * (this.Y - centerPoint.Y) + centerPoint.X)),
+			checked((int)(sinTheta * (this.X - centerPoint.X) + cosTheta * (this.Y - centerPoint.Y) + centerPoint.Y)),
 			this.Z
 		);
 	}
