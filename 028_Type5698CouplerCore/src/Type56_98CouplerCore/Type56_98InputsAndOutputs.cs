@@ -763,7 +763,7 @@ namespace Type56_98CouplerCore
 
             // sys_num is always one past the last label used. With two separate networks it ends
             // at 3, so this returns 2.
-            return (int)(sys_num - 1);
+            return sys_num - 1;
         }
         
         /// <summary>
