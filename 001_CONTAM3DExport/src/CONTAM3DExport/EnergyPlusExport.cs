@@ -491,7 +491,7 @@ namespace CONTAM3DExport
             // time_list is the step in seconds. For example, 300 gives 3600/300 = 12 steps per
             // hour. A step that does not divide 3600 evenly is truncated by the int cast, and a
             // step of zero makes the division fail.
-            simtiming.Set_IDF_IntegerField("Number of Timesteps per Hour", (int)(3600 / project.RunControlData.time_list));
+            simtiming.Set_IDF_IntegerField("Number of Timesteps per Hour", 3600 / project.RunControlData.time_list);
             idf_file.addObject(simtiming);
 
             IdfObject globalgeomrules = idf_file.Create_UnamedIDF_Object("GlobalGeometryRules");
