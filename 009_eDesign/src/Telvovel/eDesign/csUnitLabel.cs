@@ -128,7 +128,7 @@ namespace Telvovel.eDesign
 			this.m_Units = (UnitConversionIDs)Conversions.ToInteger(NewLateBinding.LateGet(PropBag, null, "ReadProperty", new object[]
 			{
 				"Units",
-				(UnitConversionIDs)0
+				UnitConversionIDs.NO_CONV
 			}, null, null, null));
 		}
 
@@ -138,7 +138,7 @@ namespace Telvovel.eDesign
 			{
 				"Units",
 				this.Units,
-				(UnitConversionIDs)0
+				UnitConversionIDs.NO_CONV
 			};
 			object[] instance = obj;
 			// Only the second argument, Units, is marked as one that may be copied back.
@@ -192,7 +192,7 @@ namespace Telvovel.eDesign
 			this.AxcsUnitDrop1.Size = new Size(105, 22);
 			this.AxcsUnitDrop1.TabIndex = 1;
 			this.AxcsUnitDrop1.TextBoxWidth = 1575;
-			this.AxcsUnitDrop1.Units = (UnitConversionIDs)0;
+			this.AxcsUnitDrop1.Units = UnitConversionIDs.NO_CONV;
 			this.AxcsUnitDrop1.Value = 0.0;
 			base.Controls.Add(this.AxcsUnitDrop1);
 			base.Controls.Add(this.Label1);
