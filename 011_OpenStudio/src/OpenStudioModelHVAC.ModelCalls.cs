@@ -1,4 +1,4 @@
-// The statics of OpenStudioModelHVAC that Model.2.cs calls and no file of 011 defines, in the form of
+// The statics of OpenStudioModelHVAC that Model.HVACGetters.cs calls and no file of 011 defines, in the form of
 // their neighbours in OpenStudioModelHVAC*.cs.
 namespace OpenStudio {
 
