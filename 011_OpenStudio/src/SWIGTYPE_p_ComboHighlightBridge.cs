@@ -3,8 +3,8 @@ namespace OpenStudio {
   using System.Runtime.InteropServices;
 
 /// <summary>
-/// Wraps a native pointer without owning it, and nothing in this class frees it. The other handle
-/// types in this file follow the same pattern.
+/// Wraps a native pointer without owning it, and nothing in this class frees it. The other
+/// SWIGTYPE_p_ handle types follow the same pattern.
 /// </summary>
 public class SWIGTYPE_p_ComboHighlightBridge {
   private HandleRef swigCPtr;
@@ -23,86 +23,6 @@ public class SWIGTYPE_p_ComboHighlightBridge {
   internal static HandleRef getCPtr(SWIGTYPE_p_ComboHighlightBridge obj) {
     // A null wrapper is passed to native code as a zero pointer, so callers may pass null without
     // a check.
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-}
-
-public class SWIGTYPE_p_QCloseEvent {
-  private HandleRef swigCPtr;
-
-  internal SWIGTYPE_p_QCloseEvent(IntPtr cPtr, bool futureUse) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  protected SWIGTYPE_p_QCloseEvent() {
-    swigCPtr = new HandleRef(null, IntPtr.Zero);
-  }
-
-  internal static HandleRef getCPtr(SWIGTYPE_p_QCloseEvent obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-}
-
-public class SWIGTYPE_p_QShowEvent {
-  private HandleRef swigCPtr;
-
-  internal SWIGTYPE_p_QShowEvent(IntPtr cPtr, bool futureUse) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  protected SWIGTYPE_p_QShowEvent() {
-    swigCPtr = new HandleRef(null, IntPtr.Zero);
-  }
-
-  internal static HandleRef getCPtr(SWIGTYPE_p_QShowEvent obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-}
-
-public class SWIGTYPE_p_QSize {
-  private HandleRef swigCPtr;
-
-  internal SWIGTYPE_p_QSize(IntPtr cPtr, bool futureUse) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  protected SWIGTYPE_p_QSize() {
-    swigCPtr = new HandleRef(null, IntPtr.Zero);
-  }
-
-  internal static HandleRef getCPtr(SWIGTYPE_p_QSize obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-}
-
-public class SWIGTYPE_p_std__shared_ptrT_ModelObjectSelectorDialog_t {
-  private HandleRef swigCPtr;
-
-  internal SWIGTYPE_p_std__shared_ptrT_ModelObjectSelectorDialog_t(IntPtr cPtr, bool futureUse) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  protected SWIGTYPE_p_std__shared_ptrT_ModelObjectSelectorDialog_t() {
-    swigCPtr = new HandleRef(null, IntPtr.Zero);
-  }
-
-  internal static HandleRef getCPtr(SWIGTYPE_p_std__shared_ptrT_ModelObjectSelectorDialog_t obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-}
-
-public class SWIGTYPE_p_openstudio__model__ThermalZone {
-  private HandleRef swigCPtr;
-
-  internal SWIGTYPE_p_openstudio__model__ThermalZone(IntPtr cPtr, bool futureUse) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  protected SWIGTYPE_p_openstudio__model__ThermalZone() {
-    swigCPtr = new HandleRef(null, IntPtr.Zero);
-  }
-
-  internal static HandleRef getCPtr(SWIGTYPE_p_openstudio__model__ThermalZone obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 }

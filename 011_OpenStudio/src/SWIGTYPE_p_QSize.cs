@@ -1,0 +1,21 @@
+namespace OpenStudio {
+  using System;
+  using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_QSize {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_QSize(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_QSize() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_QSize obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,22 @@
+namespace OpenStudio {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_boost__optionalT_openstudio__model__WeatherFile_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_boost__optionalT_openstudio__model__WeatherFile_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_boost__optionalT_openstudio__model__WeatherFile_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_boost__optionalT_openstudio__model__WeatherFile_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
