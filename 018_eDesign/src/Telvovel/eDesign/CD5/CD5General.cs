@@ -417,8 +417,6 @@ namespace Telvovel.eDesign.CD5
         /// </summary>
         internal void StoreAllFields(BinaryPairFile bpf)
         {
-            BinaryPairFile binaryPairFile = bpf;
-            short num = 100;
             string name = Name;
             // A null Name or Notes is stored as an empty string, so a round trip turns null into
             // "".
@@ -426,35 +424,33 @@ namespace Telvovel.eDesign.CD5
             {
                 name = "";
             }
-            binaryPairFile.Store((short)num, name);
-            bpf.Store(200, (object)CoolingUsed);
-            bpf.Store(205, (object)Cooling_HRecMode);
-            bpf.Store(300, (object)HeatingUsed);
-            bpf.Store(400, (object)ChillerType);
-            BinaryPairFile binaryPairFile2 = bpf;
-            short num2 = 500;
+            bpf.Store(100, name);
+            bpf.Store(200, CoolingUsed);
+            bpf.Store(205, Cooling_HRecMode);
+            bpf.Store(300, HeatingUsed);
+            bpf.Store(400, ChillerType);
             string notes = Notes;
             if (notes == null)
             {
                 notes = "";
             }
-            binaryPairFile2.Store((short)num2, notes);
-            bpf.Store(600, (object)FuelType);
-            bpf.Store(700, (object)EngineEff);
-            bpf.Store(800, (object)AvgOperatingLoss);
-            bpf.Store(900, (object)UnitElectric);
-            bpf.Store(1000, (object)MinUnloading);
-            bpf.Store(1100, (object)HotGasBypassUsed);
-            bpf.Store(1200, (object)PumpPower);
-            bpf.Store(1310, (object)FreeCooling);
+            bpf.Store(500, notes);
+            bpf.Store(600, FuelType);
+            bpf.Store(700, EngineEff);
+            bpf.Store(800, AvgOperatingLoss);
+            bpf.Store(900, UnitElectric);
+            bpf.Store(1000, MinUnloading);
+            bpf.Store(1100, HotGasBypassUsed);
+            bpf.Store(1200, PumpPower);
+            bpf.Store(1310, FreeCooling);
             // The whole arrays are stored, including all 8 slots, not only the used entries.
             bpf.Store(1410, m_FCDeltaT);
             bpf.Store(1510, m_FCCapacity);
             bpf.Store(1610, m_fFCPower);
-            bpf.Store(1700, (object)IPLV);
-            bpf.Store(1710, (object)EvaporativeCoolingUsed);
-            bpf.Store(1720, (object)CoolerFluidDensity);
-            bpf.Store(1730, (object)CoolerFluidSpecHeat);
+            bpf.Store(1700, IPLV);
+            bpf.Store(1710, EvaporativeCoolingUsed);
+            bpf.Store(1720, CoolerFluidDensity);
+            bpf.Store(1730, CoolerFluidSpecHeat);
         }
 
         internal void RetrieveAllFields(BinaryPairFile bpf, CD5Data.CD5_FILE_VERSIONS version)
