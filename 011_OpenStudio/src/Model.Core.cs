@@ -1,4 +1,4 @@
-// Model's core half, which 011's Model*.cs and Standards.Model.cs call (Standards.Model.cs holds its handle
+// Model's core half, which 011's Model*.cs call (Model.AirflowNetworkAndAvailabilityManagerGetters.cs holds its handle
 // field): the wrapping constructor, getCPtr, Dispose and the public constructor, in the form of 011's other proxies.
 namespace OpenStudio {
 
