@@ -1,0 +1,152 @@
+namespace OpenStudio {
+  using System;
+  using System.Runtime.InteropServices;
+  
+/// <summary>
+/// This class follows the same ownership and error rules as OS_Curve_QuarticFields; each native
+/// function it calls carries the RectangularHyperbola2 prefix.
+/// </summary>
+public class OS_Curve_RectangularHyperbola2Fields : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public string valueName() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.OS_Curve_RectangularHyperbola2Fields_valueName(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int value() {
+    int ret = OpenStudioUtilitiesIddPINVOKE.OS_Curve_RectangularHyperbola2Fields_value(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public string valueDescription() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.OS_Curve_RectangularHyperbola2Fields_valueDescription(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool EqualEqual(OS_Curve_RectangularHyperbola2Fields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.OS_Curve_RectangularHyperbola2Fields_EqualEqual(swigCPtr, OS_Curve_RectangularHyperbola2Fields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool NotEqual(OS_Curve_RectangularHyperbola2Fields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.OS_Curve_RectangularHyperbola2Fields_NotEqual(swigCPtr, OS_Curve_RectangularHyperbola2Fields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool GreaterThan(OS_Curve_RectangularHyperbola2Fields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.OS_Curve_RectangularHyperbola2Fields_GreaterThan(swigCPtr, OS_Curve_RectangularHyperbola2Fields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool GreaterThanEqual(OS_Curve_RectangularHyperbola2Fields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.OS_Curve_RectangularHyperbola2Fields_GreaterThanEqual(swigCPtr, OS_Curve_RectangularHyperbola2Fields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool LessThan(OS_Curve_RectangularHyperbola2Fields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.OS_Curve_RectangularHyperbola2Fields_LessThan(swigCPtr, OS_Curve_RectangularHyperbola2Fields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool LessThanEqual(OS_Curve_RectangularHyperbola2Fields other) {
+    bool ret = OpenStudioUtilitiesIddPINVOKE.OS_Curve_RectangularHyperbola2Fields_LessThanEqual(swigCPtr, OS_Curve_RectangularHyperbola2Fields.getCPtr(other));
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static string enumName() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.OS_Curve_RectangularHyperbola2Fields_enumName();
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static IntSet getValues() {
+    // The returned IntSet owns its native set and frees it on its own.
+    IntSet ret = new IntSet(OpenStudioUtilitiesIddPINVOKE.OS_Curve_RectangularHyperbola2Fields_getValues(), true);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public string __str__() {
+    string ret = OpenStudioUtilitiesIddPINVOKE.OS_Curve_RectangularHyperbola2Fields___str__(swigCPtr);
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+
+  internal OS_Curve_RectangularHyperbola2Fields(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(OS_Curve_RectangularHyperbola2Fields obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+
+  /// <summary>
+  /// Throws when the memory is not owned, and clears the flag before Dispose so the pointer it
+  /// returns stays valid.
+  /// </summary>
+  internal static HandleRef swigRelease(OS_Curve_RectangularHyperbola2Fields obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  ~OS_Curve_RectangularHyperbola2Fields() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  /// <summary>
+  /// The delete happens at most once for each owned pointer; after the first call the handle is
+  /// zero.
+  /// </summary>
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          OpenStudioUtilitiesIddPINVOKE.delete_OS_Curve_RectangularHyperbola2Fields(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public OS_Curve_RectangularHyperbola2Fields() : this(OpenStudioUtilitiesIddPINVOKE.new_OS_Curve_RectangularHyperbola2Fields__SWIG_0(), true) {
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public OS_Curve_RectangularHyperbola2Fields(int v) : this(OpenStudioUtilitiesIddPINVOKE.new_OS_Curve_RectangularHyperbola2Fields__SWIG_1(v), true) {
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public OS_Curve_RectangularHyperbola2Fields(string n) : this(OpenStudioUtilitiesIddPINVOKE.new_OS_Curve_RectangularHyperbola2Fields__SWIG_2(n), true) {
+    if (OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesIddPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+}
+
+}
