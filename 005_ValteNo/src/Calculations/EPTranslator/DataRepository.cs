@@ -223,8 +223,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             var spKey = new KeyValuePair<int, int>(zoneId, spaceId);
             var tz = thermalZoneMap[spKey];
-            string thermalZoneName = tz.name().get();
-            return thermalZoneName; 
+            return tz.name().get();
         }
         public string GetTaskLightName(int zoneId, int spaceId)
         {

@@ -299,8 +299,7 @@ namespace ValteNo.Calculations.PlantDesign
         /// </summary>
         double RhoCT(double dFTemp)
         {
-            double dBtuPerGalPerF = WaterProperties.GetDensity((Single)dFTemp) * WaterProperties.AverageSpecificHeatCapacity * dFTemp * 0.001f;
-            return dBtuPerGalPerF;
+            return WaterProperties.GetDensity((Single)dFTemp) * WaterProperties.AverageSpecificHeatCapacity * dFTemp * 0.001f;
         }
 
         double GetCurScheduleFractionalValue(SCH_Schedule obSchd)
