@@ -105,14 +105,14 @@ namespace ValteNo.Calculations.CalculationControl
             // Only air systems that have results in the current alternative's status for the
             // subject building's space model are loaded. An ID missing from SpaceModelStatuses
             // throws from the dictionary indexer.
-            var hsaas = Parameters.CurrentAlternative
+            var airSystemIDs = Parameters.CurrentAlternative
                                   .SpaceModelStatuses[
                                       Parameters.SubjectBuilding_SpaceModel.ID]
                                   .AirSystemResults.Keys;
             // The list is cleared every time this method is called, 
             // since the air systems may have been altered.
             subjectBuildingAirSystems.Clear();
-            foreach (var id in hsaas)
+            foreach (var id in airSystemIDs)
             {
                 var asys = Parameters.ProjectConfigurator.RetrieveAirSystem(
                     id, 

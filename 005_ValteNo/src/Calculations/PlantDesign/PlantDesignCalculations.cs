@@ -336,12 +336,12 @@ namespace ValteNo.Calculations.PlantDesign
             Telvovel.eDesign.Plants.Calculations.PlantOperatingConditions opconds,
             PlantDesignResults results)
         {
-            IProjectServiceProvider2 projest = new PlantsProjectServiceProvider(Parameters.ProjectConfigurator);
+            IProjectServiceProvider2 projectServices = new PlantsProjectServiceProvider(Parameters.ProjectConfigurator);
             // The sizing engine reports progress through the same counter as the steps in this
             // class.
             PlantCalcNotificationListener notlsnr = new PlantCalcNotificationListener(Parameters.Progress.Increment);
             
-            Telvovel.eDesign.Plants.Calculations.Design.PlantDesignCalculations.Calculate(projest, plant, opconds, notlsnr, results);
+            Telvovel.eDesign.Plants.Calculations.Design.PlantDesignCalculations.Calculate(projectServices, plant, opconds, notlsnr, results);
         }
 
         private void CompileResults(Plant plant,
