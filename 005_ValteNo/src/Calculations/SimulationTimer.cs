@@ -65,7 +65,7 @@ namespace ValteNo.Calculations
             get
             {
                 CheckReady();
-                return (short)m_nCurDayOfYear;
+                return m_nCurDayOfYear;
             }
         }
 
@@ -127,7 +127,7 @@ namespace ValteNo.Calculations
             get
             {
                 CheckReady();
-                return (short)m_nCurHourOfSim;
+                return m_nCurHourOfSim;
             }
         }
 

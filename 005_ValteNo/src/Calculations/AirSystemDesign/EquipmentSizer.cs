@@ -2590,11 +2590,11 @@ namespace ValteNo.Calculations.AirSystemDesign
                 // Shorter axes use linear interpolation.
                 if(XData.Length >= 5)
                 {
-                    intermYData[i0] = (double)CubicSpline.InterpolateAkimaSorted(XData, intermZData).Interpolate(X0);
+                    intermYData[i0] = CubicSpline.InterpolateAkimaSorted(XData, intermZData).Interpolate(X0);
                 }
                 else
                 {
-                    intermYData[i0] = (double)LinearSpline.Interpolate(XData, intermZData).Interpolate(X0);
+                    intermYData[i0] = LinearSpline.Interpolate(XData, intermZData).Interpolate(X0);
                 }
             }
 

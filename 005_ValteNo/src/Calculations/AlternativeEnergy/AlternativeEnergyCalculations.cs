@@ -226,7 +226,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                             lDOWSimOC = (int)SCH_Days.Holiday;
                         }
                         else {
-                            lDOWSimOC = (int)liDOW;
+                            lDOWSimOC = liDOW;
                         }
                         
                         liSchProf = oSchedule.Assignments[liMonth][(SCH_Days)lDOWSimOC];

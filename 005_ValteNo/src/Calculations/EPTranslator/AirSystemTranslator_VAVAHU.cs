@@ -351,7 +351,7 @@ namespace ValteNo.Calculations.EPTranslator
 
 		private void SetPreheatCoilCapacity()
 		{
-			float mAirflow = (float)airSystemDesign.Summary.Central.SupplyFan.Airflow;
+			float mAirflow = airSystemDesign.Summary.Central.SupplyFan.Airflow;
 			float mOaDBT = (float)Parameters.DesignWeather.WinterDB;
 			float mSetpoint = (float)airSystem.PreheatCoil.Setpoint;
 			// Preheat capacity is airflow times RhoCpK times the rise from the winter design dry

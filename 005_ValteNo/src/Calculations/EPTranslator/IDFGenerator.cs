@@ -457,11 +457,11 @@ namespace ValteNo.Calculations.EPTranslator
 
                     workspace.addObject(daylighting_referencePoint);
                     //DETAILS PER ref pt: ref pt name;fraction controlled;illumination setpoint
-                    daylighting_control.setString((uint)(12 + index * 3 + 1), daylighting_referencePoint.nameString());
+                    daylighting_control.setString(12 + index * 3 + 1, daylighting_referencePoint.nameString());
                     // The controlled fraction is the point's area over the space floor area,
                     // capped at 1. An area of 30 over 20 gives 1, and 10 over 40 gives 0.25.
-                    daylighting_control.setDouble((uint)(12 + index * 3 + 2), Math.Min(1, refPt.area / Parameters.SubjectBuilding_SpaceModel.Spaces[hapSpaceID].FloorArea));
-                    daylighting_control.setDouble((uint)(12 + index * 3 + 3), daylightInfo.IlluminanceSetpoint);
+                    daylighting_control.setDouble(12 + index * 3 + 2, Math.Min(1, refPt.area / Parameters.SubjectBuilding_SpaceModel.Spaces[hapSpaceID].FloorArea));
+                    daylighting_control.setDouble(12 + index * 3 + 3, daylightInfo.IlluminanceSetpoint);
                     index++;
                 }
                 workspace.addObject(daylighting_control);

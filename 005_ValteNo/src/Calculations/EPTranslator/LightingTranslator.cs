@@ -302,7 +302,7 @@ namespace ValteNo.Calculations.EPTranslator
             def.setDesignLevelCalculationMethod("EquipmentLevel", 0.0, 0.0);
             // The plenum gain is the part of the lighting power not kept in the space, split by
             // area fraction. Example: 1000 W × 0.5 × (1 − 0.72) = 140 W.
-            def.setDesignLevel(spaceTotalOHLightPower * ceilingSpaceAreaFraction * (1 - (double)spaceFraction) * (translatorStep == TranslatorStep.SystemSizing ? diversityFactor : 1));
+            def.setDesignLevel(spaceTotalOHLightPower * ceilingSpaceAreaFraction * (1 - spaceFraction) * (translatorStep == TranslatorStep.SystemSizing ? diversityFactor : 1));
             // The plenum gain is all sensible and convective.
             def.setFractionLatent(0.0);
             def.setFractionRadiant(0.0);

@@ -93,7 +93,7 @@ namespace ValteNo.Calculations.PlantDesign
                         || sys.SystemType == AS_SystemTypes.VRF_TwoPipeHR))
                         || ( sys.SystemType == AS_SystemTypes.SZ_FurnaceAndPackagedCooling
                         && sys.CoolSys.Source== AS_HeatCoolSourceTypes.ST_CHILLED_WATER))
-                        cl += (float)cd.ZoneAggregate.TerminalCoolingTotalConditioning;
+                        cl += cd.ZoneAggregate.TerminalCoolingTotalConditioning;
 
                     // LoadHourARC.HStlNetCl+LoadHourARC.Cool*3.412
                     if (sys.SystemType == AS_SystemTypes.DOAS_100OutdoorAir)

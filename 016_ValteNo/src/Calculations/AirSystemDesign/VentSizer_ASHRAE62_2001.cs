@@ -155,7 +155,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     {
                         // Example: 150 cfm ventilation over 500 cfm airflow gives Z = 0.3. This
                         // reads VentAirflow before PerformSizing overwrites it.
-                        fSpcZFrac[zoneID][spaceID] = (float)Parameters.DesignResults.Summary.Zone[zoneID].Space[spaceID].VentAirflow / fSpcCFM[zoneID][spaceID];
+                        fSpcZFrac[zoneID][spaceID] = Parameters.DesignResults.Summary.Zone[zoneID].Space[spaceID].VentAirflow / fSpcCFM[zoneID][spaceID];
                     }
                     else
                     {
