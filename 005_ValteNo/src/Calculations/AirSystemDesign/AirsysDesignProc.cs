@@ -158,7 +158,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 				Parameters.ProjectConfigurator.StoreAirSysDesignResults(designResults);
 				// The stored results' ID is recorded so the alternative can find these results
 				// later.
-				airSysResultsIDs[id].DesignResultsID = ((MultiCategoryItem)designResults).ID;
+				airSysResultsIDs[id].DesignResultsID = designResults.ID;
 
 				// Release the memory
 				RuntimeData.AirSystemInfo[id].DesignResults = null ;

@@ -664,8 +664,8 @@ namespace ValteNo.Calculations.AirSystemDesign
                 case AS_SupplyTerminalTypes.ReheatBox:
                     if (Parameters.AirSystem.OutdoorVent.DOASType == AS_DOASType.DOASusesPTACSys)
                     {
-                        if (((AS_PreCoil)Parameters.AirSystem.PreheatCoil).Used)
-                            zoneSuppTemp = ((AS_PreCoil)Parameters.AirSystem.PreheatCoil).Setpoint - zoneDefinition.Thermostat.OccHeatSetpt;
+                        if (Parameters.AirSystem.PreheatCoil.Used)
+                            zoneSuppTemp = Parameters.AirSystem.PreheatCoil.Setpoint - zoneDefinition.Thermostat.OccHeatSetpt;
                     }
                     else if (Parameters.AirSystem.HeatSys.Used)
                         zoneSuppTemp = Parameters.AirSystem.HeatSys.SupAirVal - zoneDefinition.Thermostat.OccHeatSetpt;

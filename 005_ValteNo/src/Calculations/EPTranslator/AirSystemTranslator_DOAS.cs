@@ -644,7 +644,7 @@ namespace ValteNo.Calculations.EPTranslator
         {
             // The preheat schedule is cloned so that actuating the auxiliary schedule never alters
             // the preheat coil's availability.
-            osAuxiliaryHeatingCoilSchedule = ((OpenStudio.ModelObject)osPreheatCoilSchedule.clone(osmodel)).to_ScheduleCompact().__ref__();
+            osAuxiliaryHeatingCoilSchedule = osPreheatCoilSchedule.clone(osmodel).to_ScheduleCompact().__ref__();
 
             osAuxiliaryHeatingCoilSchedule.CreateNameWithID(airSystem.Name, "AuxHeatCoilSch");
 

@@ -112,10 +112,10 @@ namespace ValteNo.Calculations.EPTranslator
                 // The humidifier target is a relative humidity, so it needs a dry-bulb
                 // temperature: the preheat setpoint, else the precool setpoint, else 70 (English
                 // units, like the other setpoints here).
-                if (((AS_PreCoil)airSystem.PreheatCoil).Used)
-                    heatsetpoint = ((AS_PreCoil)airSystem.PreheatCoil).Setpoint;
-                else if (((AS_PreCoil)airSystem.PrecoolCoil).Used)
-                    heatsetpoint = ((AS_PreCoil)airSystem.PrecoolCoil).Setpoint;
+                if (airSystem.PreheatCoil.Used)
+                    heatsetpoint = airSystem.PreheatCoil.Setpoint;
+                else if (airSystem.PrecoolCoil.Used)
+                    heatsetpoint = airSystem.PrecoolCoil.Setpoint;
                 else
                     heatsetpoint = 70;
 
@@ -128,7 +128,7 @@ namespace ValteNo.Calculations.EPTranslator
                 humidifiersetpointmanager.addToNode(humidifierOutletNode);
             }
             //Set Setpoints for coils 
-            if (((AS_PreCoil)airSystem.PrecoolCoil).Used)
+            if (airSystem.PrecoolCoil.Used)
             {
                 // Setpoint managers left on the coil outlets by the base class are removed before
                 // the DOAS-specific ones are added, so that no node ends up with two managers in
@@ -137,7 +137,7 @@ namespace ValteNo.Calculations.EPTranslator
                     existingManager.remove();
                 AddCentralCoolingSetpointManager();
             }
-            if (((AS_PreCoil)airSystem.PreheatCoil).Used)
+            if (airSystem.PreheatCoil.Used)
             {
                 foreach (var existingManager in preheatCoilOutletNode.setpointManagers())
                     existingManager.remove();
@@ -181,14 +181,14 @@ namespace ValteNo.Calculations.EPTranslator
 
             // The preheat setpoint is used for the design heating supply temperature even when the
             // preheat coil is not in use.
-            sizingSystem.setCentralHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(((AS_PreCoil)airSystem.PreheatCoil).Setpoint, UnitConversionIDs.F_TO_C));
+            sizingSystem.setCentralHeatingDesignSupplyAirTemperature(Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.F_TO_C));
 
             if (airSystem.Dehumidifier.Used)
             {
                 // The dehumidification target is expressed as the dewpoint of air at the precool
                 // setpoint and the dehumidifier setpoint, used as the design cooling supply
                 // temperature.
-                var dewPointTemp = Psychrometrics.DewPointFromDBRH(((AS_PreCoil)airSystem.PrecoolCoil).Setpoint, airSystem.Dehumidifier.Setpoint);
+                var dewPointTemp = Psychrometrics.DewPointFromDBRH(airSystem.PrecoolCoil.Setpoint, airSystem.Dehumidifier.Setpoint);
                 if (airSystem.IsCWUsedPrecooling)
                 {
                     // With chilled water precooling the design supply temperature is kept at least
@@ -203,7 +203,7 @@ namespace ValteNo.Calculations.EPTranslator
             }
             else
             {
-                sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(((AS_PreCoil)airSystem.PrecoolCoil).Setpoint, UnitConversionIDs.F_TO_C));
+                sizingSystem.setCentralCoolingDesignSupplyAirTemperature(Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.F_TO_C));
             }
             sizingSystem.setCentralHeatingMaximumSystemAirFlowRatio(1.0d);
             // The system supplies only outdoor air, in both cooling and heating sizing.
@@ -222,21 +222,21 @@ namespace ValteNo.Calculations.EPTranslator
         private void AddCentralCoolingSetpointManager()
         {
             SetpointManager setpointManager;
-            var supplySetpoint = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(((AS_PreCoil)airSystem.PrecoolCoil).Setpoint, UnitConversionIDs.F_TO_C));
-            setpointManager = new SetpointManagerScheduled(osmodel, supplySetpoint) as SetpointManager;
+            var supplySetpoint = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(airSystem.PrecoolCoil.Setpoint, UnitConversionIDs.F_TO_C));
+            setpointManager = new SetpointManagerScheduled(osmodel, supplySetpoint);
             setpointManager.CreateNameWithID(airSystem.Name, "CoolingSetpoint");
             setpointManager.addToNode(osAirLoop.supplyOutletNode());
 
             if (airSystem.Dehumidifier.Used)
             {
-                var humidSp = Psychrometrics.SpecHumFromDBRH(desBaromPress, ((AS_PreCoil)airSystem.PrecoolCoil).Setpoint, airSystem.Dehumidifier.Setpoint);
+                var humidSp = Psychrometrics.SpecHumFromDBRH(desBaromPress, airSystem.PrecoolCoil.Setpoint, airSystem.Dehumidifier.Setpoint);
 
                 Schedule humidSpSch;
 
                 //There's a chance that the humidity of the dehumidifier setpoint is still too high.  Ensure that it will result in a dewpoint 
                 //temperature that is lower than the chilled water temperature.  A second humidity level is calculated based on the iteratvely
                 //calculated setpoint so far to verify that the final value of the dehumidifier is ok.
-                if (((AS_PreCoil)airSystem.PrecoolCoil).Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
+                if (airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
                 {
                     // Humidity ratio of saturated air at the chilled water supply temperature plus
                     // 0.3 degrees; the dehumidification setpoint is raised to at least this, so
@@ -261,11 +261,11 @@ namespace ValteNo.Calculations.EPTranslator
                 SetReheatCoilAvailability();
 
                 //Set the setpoint on the cooling coil based on the dehumidifier setpoint, but not the control mechanism.
-                if (((AS_PreCoil)airSystem.PrecoolCoil).Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
+                if (airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
                 {
                     ((CoilCoolingWater)osPreCoolCoil).controllerWaterCoil().get().setControlVariable("TemperatureAndHumidityRatio");
                 }
-                else if (((AS_PreCoil)airSystem.PrecoolCoil).Source == AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
+                else if (airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX)
                 {
                     // A DX coil has no water controller; its name is recorded so dehumidification
                     // for it can be handled elsewhere.
@@ -275,7 +275,7 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     // Only chiller plant and DX precool sources can dehumidify here; any other
                     // source stops the translation.
-                    throw new Exception("Unexpected DOAS Cooling Coil Type " + ((AS_PreCoil)airSystem.PrecoolCoil).Source.ToString());
+                    throw new Exception("Unexpected DOAS Cooling Coil Type " + airSystem.PrecoolCoil.Source.ToString());
                 }
             }
         } //AddCentralCoolingSetpointManager
@@ -286,13 +286,13 @@ namespace ValteNo.Calculations.EPTranslator
         private void AddCentralHeatingSetpointManager()
         {
             SetpointManager setpointManager;
-            var supplySetpoint = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(((AS_PreCoil)airSystem.PreheatCoil).Setpoint, UnitConversionIDs.F_TO_C));
-            setpointManager = new SetpointManagerScheduled(osmodel, supplySetpoint) as SetpointManager;
+            var supplySetpoint = scheduleTranslator.TranslateConstantSchedule(Units.EnglishToMetric(airSystem.PreheatCoil.Setpoint, UnitConversionIDs.F_TO_C));
+            setpointManager = new SetpointManagerScheduled(osmodel, supplySetpoint);
             setpointManager.CreateNameWithID(airSystem.Name, "HeatingSetpoint");
             // With precooling but no humidity control, heating is controlled at the demand inlet,
             // and a mixed-air manager carries that setpoint back to the preheat coil outlet,
             // allowing for fan heat between the two.
-            if (((AS_PreCoil)airSystem.PrecoolCoil).Used && !airSystem.Dehumidifier.Used && !airSystem.Humidifier.Used)
+            if (airSystem.PrecoolCoil.Used && !airSystem.Dehumidifier.Used && !airSystem.Humidifier.Used)
             {
                 // When the supply outlet is the fan outlet itself, a duct is added after the fan
                 // so the supply outlet is a separate node downstream of it.
@@ -304,8 +304,8 @@ namespace ValteNo.Calculations.EPTranslator
                 setpointManager.addToNode(osAirLoop.demandInletNode());
                 //Add a Mixed Air Setpoint Manager
                 var preheatsetpointmanagermixedair = new SetpointManagerMixedAir(osmodel);
-                preheatsetpointmanagermixedair.addToNode(preheatCoilOutletNode as Node);
-                preheatsetpointmanagermixedair.setReferenceSetpointNode(osAirLoop.demandInletNode() as Node);
+                preheatsetpointmanagermixedair.addToNode(preheatCoilOutletNode);
+                preheatsetpointmanagermixedair.setReferenceSetpointNode(osAirLoop.demandInletNode());
                 preheatsetpointmanagermixedair.setFanInletNode(supplyFanInletNode);
                 preheatsetpointmanagermixedair.setFanOutletNode(supplyFanOutletNode);
                 //Name it

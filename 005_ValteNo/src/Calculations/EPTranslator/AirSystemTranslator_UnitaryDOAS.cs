@@ -298,8 +298,8 @@ namespace ValteNo.Calculations.EPTranslator
 			// Only the outer inlet and outlet nodes exist as model objects. The inner node names
 			// are composed as text below, so they must match the naming of the model the unitary
 			// system creates.
-			string inletNodeName = osmodel.getNode(((ZoneHVACComponent)unitarySystem).airInletModelObject().get().handle()).get().name().get();
-			string outletNodeName = osmodel.getNode(((ZoneHVACComponent)unitarySystem).airOutletModelObject().get().handle()).get().name().get();
+			string inletNodeName = osmodel.getNode(unitarySystem.airInletModelObject().get().handle()).get().name().get();
+			string outletNodeName = osmodel.getNode(unitarySystem.airOutletModelObject().get().handle()).get().name().get();
 			string unitarySystemName = unitarySystem.name().get();
 			// Draw-through with a coil overwrites this below. Blow-through keeps the unitary
 			// inlet, because there the fan is first in the air path.

@@ -936,7 +936,7 @@ namespace ValteNo.Calculations.EPTranslator
                                         // This indexes element 0, so at least one Kiva foundation
                                         // object must already exist before an underfloor plenum
                                         // with foundation surfaces is processed.
-                                        OpenStudio.FoundationKiva foundationKiva = ((OpenStudio.IdfObject)dataRepository.OSFoundationKivaObjs[0].clone()).to_FoundationKiva().get();
+                                        OpenStudio.FoundationKiva foundationKiva = dataRepository.OSFoundationKivaObjs[0].clone().to_FoundationKiva().get();
                                         dataRepository.OSFoundationKivaObjs.Add(foundationKiva);
                                     }
                                     surface.setAdjacentFoundation(dataRepository.OSFoundationKivaObjs[underfloorCount - 1]);

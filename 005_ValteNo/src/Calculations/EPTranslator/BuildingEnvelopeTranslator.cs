@@ -72,7 +72,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // entries in spaceMap or spaceNameMap1.
                 if (hapSpace.Surfaces.Count > 0)
                 {
-                    string spaceName = IDFTools.FormatName(new string[] {((MultiCategoryItem)RuntimeData.SubjectBuilding).Name, hapSpace.Name});
+                    string spaceName = IDFTools.FormatName(new string[] {RuntimeData.SubjectBuilding.Name, hapSpace.Name});
                     TranslateSpaceGeometry(hapSpace, spaceName);
                 }
             }
@@ -87,7 +87,7 @@ namespace ValteNo.Calculations.EPTranslator
                     // The counter is appended because every site shading surface shares the
                     // building name and the "ShadingSurface" label; without it the names would
                     // collide.
-                    string shadingSurfaceName = IDFTools.FormatName(new string[] {((MultiCategoryItem)RuntimeData.SubjectBuilding).Name, "ShadingSurface", surfCounter.ToString()});
+                    string shadingSurfaceName = IDFTools.FormatName(new string[] {RuntimeData.SubjectBuilding.Name, "ShadingSurface", surfCounter.ToString()});
                     TranslateShadingSurface(hapShadingSurface.ExteriorCW, shadingSurfaceName, shadeGroup);
                     surfCounter += 1;
                 }
@@ -678,7 +678,7 @@ namespace ValteNo.Calculations.EPTranslator
             int surfCounter = 0;
             foreach (ExtrudedShadingSurface hapShadingSurface in shadingStructure.ShadingSurfaces)
             {
-                string shadingSurfaceName = IDFTools.FormatName(new string[] {((MultiCategoryItem)shadingStructure).Name, "ShadingSurface", surfCounter.ToString()});
+                string shadingSurfaceName = IDFTools.FormatName(new string[] {shadingStructure.Name, "ShadingSurface", surfCounter.ToString()});
                 TranslateShadingSurface(hapShadingSurface.ExteriorCW, shadingSurfaceName, shadeGroup);
 
                 surfCounter += 1;

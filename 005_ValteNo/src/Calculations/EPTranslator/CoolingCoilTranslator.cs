@@ -840,8 +840,8 @@ namespace ValteNo.Calculations.EPTranslator
                 // either the precooling coil's leaving state or the design outdoor air after any
                 // ventilation reclaim.
                 if(airSystem.OutdoorVent.DOASType == AS_DOASType.FCU_NoCutoffProcessFlow || airSystem.OutdoorVent.DOASType == AS_DOASType.DedicatedFCUDOAS_MinCFM_Compatible) {
-                    if(((AS_PreCoil)airSystem.PrecoolCoil).Used) {
-                        Tdb_OA = ((AS_PreCoil)airSystem.PrecoolCoil).Setpoint;
+                    if(airSystem.PrecoolCoil.Used) {
+                        Tdb_OA = airSystem.PrecoolCoil.Setpoint;
                         if (airSystem.Dehumidifier.Used) {
                             Twb_OA = Psychrometrics.WetBulbFromDBRH(Parameters.ProjectConfigurator.RetrieveDesignWeather(false).BaromPress, Tdb_OA, airSystem.Dehumidifier.Setpoint);
                         } else {
@@ -896,8 +896,8 @@ namespace ValteNo.Calculations.EPTranslator
             // A downstream precooling coil caps the mixed air at its setpoint and at saturation
             // for that temperature. An upstream precooler is handled on the outdoor air in
             // CalcOACondition instead, so only one of the two ever applies.
-            if(coilPosition == CoolingCoilPosition.CentralCoolingCoil && ((AS_PreCoil)airSystem.PrecoolCoil).Used && ((AS_PreCoil)airSystem.PrecoolCoil).DownStream) {
-                Tdb_OA = Math.Min(Tdb_OA, ((AS_PreCoil)airSystem.PrecoolCoil).Setpoint);
+            if(coilPosition == CoolingCoilPosition.CentralCoolingCoil && airSystem.PrecoolCoil.Used && airSystem.PrecoolCoil.DownStream) {
+                Tdb_OA = Math.Min(Tdb_OA, airSystem.PrecoolCoil.Setpoint);
                 double SH_OA_PC_SAT = Psychrometrics.SpecHumFromDBRH(baromPress, Tdb_OA, 1.0);
                 SH_MA = Math.Min(SH_MA, SH_OA_PC_SAT);
             }
@@ -916,7 +916,7 @@ namespace ValteNo.Calculations.EPTranslator
                     }
                     break;
                 case CoolingCoilPosition.PreCoolingCoil:
-                    Tdb_SA = ((AS_PreCoil)airSystem.PrecoolCoil).Setpoint;      // Use precooling coil setpoint as sizing criteria on pre-cooling coils
+                    Tdb_SA = airSystem.PrecoolCoil.Setpoint;      // Use precooling coil setpoint as sizing criteria on pre-cooling coils
                     if (airSystem.Dehumidifier.Used) {
                         Twb_SA = Psychrometrics.WetBulbFromDBRH(Parameters.ProjectConfigurator.RetrieveDesignWeather(false).BaromPress, Tdb_SA, airSystem.Dehumidifier.Setpoint);
                     }
@@ -1041,8 +1041,8 @@ namespace ValteNo.Calculations.EPTranslator
             }
             // An upstream precooling coil caps the outdoor air at its setpoint and at saturation.
             // The downstream case is handled after mixing instead.
-            if(coilPosition == CoolingCoilPosition.CentralCoolingCoil && ((AS_PreCoil)airSystem.PrecoolCoil).Used && !((AS_PreCoil)airSystem.PrecoolCoil).DownStream) {
-                Tdb_OA = Math.Min(Tdb_OA, ((AS_PreCoil)airSystem.PrecoolCoil).Setpoint);
+            if(coilPosition == CoolingCoilPosition.CentralCoolingCoil && airSystem.PrecoolCoil.Used && !airSystem.PrecoolCoil.DownStream) {
+                Tdb_OA = Math.Min(Tdb_OA, airSystem.PrecoolCoil.Setpoint);
                 double SH_OA_PC_SAT = Psychrometrics.SpecHumFromDBRH(baromPress, Tdb_OA, 1.0);
                 SH_OA = Math.Min(SH_OA, SH_OA_PC_SAT);
                 Twb_OA = Psychrometrics.WetBulbFromDBSH(baromPress, Tdb_OA, SH_OA);
@@ -1079,15 +1079,15 @@ namespace ValteNo.Calculations.EPTranslator
                     double outletDP = airSystem.Dehumidifier.Setpoint;
                     // With a dehumidifier, the outlet is the dew point at the precooling setpoint
                     // and the dehumidifier setpoint, taken as saturated.
-                    OutletAirTdb = Psychrometrics.DewPointFromDBRH(((AS_PreCoil)airSystem.PrecoolCoil).Setpoint, outletDP);
+                    OutletAirTdb = Psychrometrics.DewPointFromDBRH(airSystem.PrecoolCoil.Setpoint, outletDP);
                     OutletAirSH = Psychrometrics.SpecHumFromVP(Parameters.ProjectConfigurator.RetrieveDesignWeather(false).BaromPress, Psychrometrics.SatVaporPresFromDB(OutletAirTdb));
                 } else {
                     // Without a dehumidifier, the outlet is set one fan rise below the precooling
                     // setpoint, so the air after the fan reaches the setpoint.
-                    OutletAirTdb = ((AS_PreCoil)airSystem.PrecoolCoil).Setpoint - defaultCoilTDBRISE;
+                    OutletAirTdb = airSystem.PrecoolCoil.Setpoint - defaultCoilTDBRISE;
                 }
             } else if (precool) {
-                OutletAirTdb = ((AS_PreCoil)airSystem.PrecoolCoil).Setpoint;
+                OutletAirTdb = airSystem.PrecoolCoil.Setpoint;
             } else if (airSystem.Dehumidifier.Used) {
                 OutletAirTdb = airSystem.AirflowSizing.CWSupplyTemp+2.0;
                 OutletAirSH = Psychrometrics.SpecHumFromVP(Parameters.ProjectConfigurator.RetrieveDesignWeather(false).BaromPress, Psychrometrics.SatVaporPresFromDB(OutletAirTdb));

@@ -231,17 +231,17 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 case DoorTypes.GlassDoor:
                     var construction3 = doorConstructionTranslator.TranslateGlassDoorConstruction();
-                    hapIDTracker.surfaceConstructionSet.constructionList.Add(ValteNo.Project.ItemID.Create(-assemblyID.Value), (ConstructionBase)construction3);
+                    hapIDTracker.surfaceConstructionSet.constructionList.Add(ValteNo.Project.ItemID.Create(-assemblyID.Value), construction3);
                     break;
                 case DoorTypes.OpaqueDoor:
                     var construction2 = doorConstructionTranslator.TranslateOpaqueDoorConstruction();
-                    hapIDTracker.surfaceConstructionSet.constructionList.Add(assemblyID, (ConstructionBase)construction2);
+                    hapIDTracker.surfaceConstructionSet.constructionList.Add(assemblyID, construction2);
                     break;
                 case DoorTypes.OpaqueDoorWithLites:
                     var construction5 = doorConstructionTranslator.TranslateGlassDoorConstruction();
                     var construction6 = doorConstructionTranslator.TranslateOpaqueDoorConstruction();
-                    hapIDTracker.surfaceConstructionSet.constructionList.Add(ValteNo.Project.ItemID.Create(-assemblyID.Value), (ConstructionBase)construction5);
-                    hapIDTracker.surfaceConstructionSet.constructionList.Add(assemblyID, (ConstructionBase)construction6);
+                    hapIDTracker.surfaceConstructionSet.constructionList.Add(ValteNo.Project.ItemID.Create(-assemblyID.Value), construction5);
+                    hapIDTracker.surfaceConstructionSet.constructionList.Add(assemblyID, construction6);
                     break;
             }
         }

@@ -212,7 +212,7 @@ namespace ValteNo.Calculations.EPTranslator
                 // COP is the design compressor capacity, converted to watts, divided by the design
                 // compressor power.
                 cop = capacity / airSysDesignResults.Summary.Central.PreheatCoil.CompressorPower;
-                cutOffOAT = Units.EnglishToMetric(((AS_PreCoil)airSystem.PreheatCoil).CutoffOAT2, UnitConversionIDs.F_TO_C);
+                cutOffOAT = Units.EnglishToMetric(airSystem.PreheatCoil.CutoffOAT2, UnitConversionIDs.F_TO_C);
                 systemAirflow = Units.EnglishToMetric(airSysDesignResults.Summary.Central.PreheatCoil.Airflow, UnitConversionIDs.CFM_TO_M3S);
             }
             else
@@ -384,7 +384,7 @@ namespace ValteNo.Calculations.EPTranslator
                         // coil is built.
                         if (step == TranslatorStep.WholeYearSimulation && airSysDesignResults.Summary.Central.PreheatCoil.CompressorCapacity > 0)
                         {
-                            clgDXConfig = ((AS_PreCoil)airSystem.PreheatCoil).DXConfig;
+                            clgDXConfig = airSystem.PreheatCoil.DXConfig;
                         }
                         supplyAirFlow = airSysDesignResults.Summary.Central.SupplyFan.Airflow;
                         coolCapacity = airSysDesignResults.Summary.Central.PreheatCoil.CompressorCapacity;

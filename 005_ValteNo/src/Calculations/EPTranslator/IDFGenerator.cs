@@ -287,7 +287,7 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 foreach (var terminal in terminals)
                 {
-                    IdfObject idf = (IdfObject)terminal;
+                    IdfObject idf = terminal;
                     string oaInletNode = idf.nameString();
                     string nodeName = idf.getString(4).__str__();
 
@@ -329,7 +329,7 @@ namespace ValteNo.Calculations.EPTranslator
                 WorkspaceObjectVector idfObjs = workspace.getObjectsByName(parameters.MultiSpeedObjName);
                 if (idfObjs.Count == 1)
                 {
-                    IdfObject obj = (IdfObject)idfObjs[0];
+                    IdfObject obj = idfObjs[0];
                     obj.setInt(2, parameters.NCoolingStages);
                     obj.setDouble(4, parameters.NoLoadFlowratio);
                 }
@@ -369,7 +369,7 @@ namespace ValteNo.Calculations.EPTranslator
             foreach (WorkspaceObject obj in workspace.getObjectsByType("Schedule_Constant"))
             {
                 // Constant schedules whose type field (field 1) is empty are removed.
-                if (((IdfObject)obj).getString(1).__ref__() == String.Empty)
+                if (obj.getString(1).__ref__() == String.Empty)
                 {
                     obj.remove();
                 }
@@ -513,13 +513,13 @@ namespace ValteNo.Calculations.EPTranslator
                         {
                             if (((IdfObject)eqpListObj).nameString() == eqpListName)
                             {
-                                airTerminalName = ((IdfObject)eqpListObj).getString(3).get();
+                                airTerminalName = eqpListObj.getString(3).get();
                                 //update ideal air sys
                                 foreach (WorkspaceObject idealAirSysObj in idealAirSysObjs)
                                 {
-                                    if (((IdfObject)idealAirSysObj).getString(0).get() == airTerminalName)
+                                    if (idealAirSysObj.getString(0).get() == airTerminalName)
                                     {
-                                        ((IdfObject)idealAirSysObj).setString(3, oaNodeName);
+                                        idealAirSysObj.setString(3, oaNodeName);
                                     }
                                 }
                                 break;
@@ -548,8 +548,8 @@ namespace ValteNo.Calculations.EPTranslator
 
                 var tempCoilHeatingObj = workspace.getObjectsByName(vvtASHPCoilInfo.tempHeatingCoilName, true)[0];
 
-                var availabilitySchedName = ((IdfObject)tempCoilHeatingObj).getString(4).__ref__();
-                var coilHeatingObjInlet = ((IdfObject)tempCoilHeatingObj).getString(5).__ref__();
+                var availabilitySchedName = tempCoilHeatingObj.getString(4).__ref__();
+                var coilHeatingObjInlet = tempCoilHeatingObj.getString(5).__ref__();
 
                 // The schedule and inlet are read first because this remove deletes the object
                 // they come from.
@@ -595,7 +595,7 @@ namespace ValteNo.Calculations.EPTranslator
                 //it should remove sizing system object empty ones
                 foreach (WorkspaceObject sizingObj in workspace.getObjectsByType("Sizing_System"))
                 {
-                    if (((IdfObject)sizingObj).getString(0).__ref__() == String.Empty)
+                    if (sizingObj.getString(0).__ref__() == String.Empty)
                     {
                         sizingObj.remove();
                     }
@@ -615,18 +615,18 @@ namespace ValteNo.Calculations.EPTranslator
             WorkspaceObjectVector branchs = workspace.getObjectsByType("Branch");
             foreach (WorkspaceObject branchItem in branchs)
             {
-                if (((IdfObject)branchItem).getString(2).__str__() == "CoolingTower:VariableSpeed")
+                if (branchItem.getString(2).__str__() == "CoolingTower:VariableSpeed")
                 {
-                    ((IdfObject)branchItem).setString(2, "CoolingTower:VariableSpeed:Merkel");
+                    branchItem.setString(2, "CoolingTower:VariableSpeed:Merkel");
                 }
             }
             //update CondenserEquipmentList's component object type to new type
             WorkspaceObjectVector CondenserEquipmentLists = workspace.getObjectsByType("PlantEquipmentList");
             foreach (WorkspaceObject CondenserEquipmentItem in CondenserEquipmentLists)
             {
-                if (((IdfObject)CondenserEquipmentItem).getString(1).__str__() == "CoolingTower:VariableSpeed")
+                if (CondenserEquipmentItem.getString(1).__str__() == "CoolingTower:VariableSpeed")
                 {
-                    ((IdfObject)CondenserEquipmentItem).setString(1, "CoolingTower:VariableSpeed:Merkel");
+                    CondenserEquipmentItem.setString(1, "CoolingTower:VariableSpeed:Merkel");
                 }
             }
             foreach (var item in dataRepository.VFD_CoolingTowerList)
@@ -638,12 +638,12 @@ namespace ValteNo.Calculations.EPTranslator
                 // The nodes are read before the old tower is removed and recreated with the same
                 // name.
                 WorkspaceObject towerObj = workspace.getObjectsByName(towerName)[0];
-                string inletNodeName = ((IdfObject)towerObj).getString(1).__str__();
-                string outletNodeName = ((IdfObject)towerObj).getString(2).__str__();
+                string inletNodeName = towerObj.getString(1).__str__();
+                string outletNodeName = towerObj.getString(2).__str__();
 
                 foreach (WorkspaceObject branchItem in branchs)
                 {
-                    if (((IdfObject)branchItem).getString(3).__str__() == towerName)
+                    if (branchItem.getString(3).__str__() == towerName)
                     {
                         branchObj = branchItem;
                     }
@@ -651,7 +651,7 @@ namespace ValteNo.Calculations.EPTranslator
 
                 foreach (WorkspaceObject CondenserEquipmentItem in CondenserEquipmentLists)
                 {
-                    if (((IdfObject)CondenserEquipmentItem).getString(2).__str__() == towerName)
+                    if (CondenserEquipmentItem.getString(2).__str__() == towerName)
                     {
                         cwlistObj = CondenserEquipmentItem;
                     }
@@ -674,8 +674,8 @@ namespace ValteNo.Calculations.EPTranslator
 
                 //update branch and Equipment list
 
-                ((IdfObject)branchObj).setString(3, towerName);
-                ((IdfObject)cwlistObj).setString(2, towerName);
+                branchObj.setString(3, towerName);
+                cwlistObj.setString(2, towerName);
             }
         }
 
@@ -688,8 +688,8 @@ namespace ValteNo.Calculations.EPTranslator
             {
                 if (dataRepository.ThermalZoneAreaVolume.Keys.Contains(((IdfObject)obj).nameString()))
                 {
-                    ((IdfObject)obj).setDouble(8, dataRepository.ThermalZoneAreaVolume[((IdfObject)obj).nameString()].internalVolume);
-                    ((IdfObject)obj).setDouble(9, dataRepository.ThermalZoneAreaVolume[((IdfObject)obj).nameString()].floorArea);
+                    obj.setDouble(8, dataRepository.ThermalZoneAreaVolume[((IdfObject)obj).nameString()].internalVolume);
+                    obj.setDouble(9, dataRepository.ThermalZoneAreaVolume[((IdfObject)obj).nameString()].floorArea);
                 }
             }
         }
@@ -703,7 +703,7 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     // Removes a setpoint manager whose field 5 node is listed; one mapped to a
                     // null entry is removed too.
-                    if (dataRepository.nodeToRemoveSPMs.Contains(((IdfObject)spmObj).getString(5).__str__()))
+                    if (dataRepository.nodeToRemoveSPMs.Contains(spmObj.getString(5).__str__()))
                     {
                         spmObj.remove();
                         continue;
@@ -717,9 +717,9 @@ namespace ValteNo.Calculations.EPTranslator
                             continue;
                         }
 
-                        ((IdfObject)spmObj).setString(2, spmInfo.referenceNodeName);
-                        ((IdfObject)spmObj).setString(3, spmInfo.fanInletNodeName);
-                        ((IdfObject)spmObj).setString(4, spmInfo.fanOutletNodeName);
+                        spmObj.setString(2, spmInfo.referenceNodeName);
+                        spmObj.setString(3, spmInfo.fanInletNodeName);
+                        spmObj.setString(4, spmInfo.fanOutletNodeName);
                     }
                 }
             }
@@ -735,9 +735,9 @@ namespace ValteNo.Calculations.EPTranslator
                 {
                     // An empty field 8 marks a system without multispeed performance, so its
                     // performance object is removed and fields 47 and 48 are cleared.
-                    if (((IdfObject)unitaryObj).getString(8).__str__() == string.Empty)
+                    if (unitaryObj.getString(8).__str__() == string.Empty)
                     {
-                        string perfObjectName = ((IdfObject)unitaryObj).getString(48).__str__();
+                        string perfObjectName = unitaryObj.getString(48).__str__();
                         if (perfObjectName != string.Empty)
                         {
                             WorkspaceObjectVector perfObj = workspace.getObjectsByName(perfObjectName);
@@ -746,8 +746,8 @@ namespace ValteNo.Calculations.EPTranslator
                                 perfObj[0].remove();
                             }
                         }
-                        ((IdfObject)unitaryObj).setString(47, string.Empty);
-                        ((IdfObject)unitaryObj).setString(48, string.Empty);
+                        unitaryObj.setString(47, string.Empty);
+                        unitaryObj.setString(48, string.Empty);
                     }
                 }
             }
@@ -771,11 +771,11 @@ namespace ValteNo.Calculations.EPTranslator
                                 // and this is decided again for each field.
                                 if (double.TryParse(field.fieldValue, out tempDbl))
                                 {
-                                    ((IdfObject)obj).setDouble(field.fieldIndex, tempDbl);
+                                    obj.setDouble(field.fieldIndex, tempDbl);
                                 }
                                 else
                                 {
-                                    ((IdfObject)obj).setString(field.fieldIndex, field.fieldValue);
+                                    obj.setString(field.fieldIndex, field.fieldValue);
                                 }
                             }
                         }
@@ -793,7 +793,7 @@ namespace ValteNo.Calculations.EPTranslator
             WorkspaceObjectVector allSimuControl = workspace.getObjectsByType("SimulationControl");
             if (allSimuControl.Count == 1)
             {
-                IdfObject simCtrl = (IdfObject)allSimuControl[0];
+                IdfObject simCtrl = allSimuControl[0];
                 simCtrl.setString(0, "No");//Do zone sizing;
                 simCtrl.setString(1, "No");//Do system sizing;
                 simCtrl.setString(2, "No");//Do plant sizing;
@@ -808,10 +808,10 @@ namespace ValteNo.Calculations.EPTranslator
 
             foreach (WorkspaceObject component in workspace.getObjectsByType("AirLoopHVAC_UnitarySystem"))
             {
-                if (((IdfObject)component).getString(fan_Received_field_index).__ref__() == string.Empty)
+                if (component.getString(fan_Received_field_index).__ref__() == string.Empty)
                 {
-                    ((IdfObject)component).setString(supplyfanFieldIndex, "None");
-                    ((IdfObject)component).setString(suppleFanIndex, "None");
+                    component.setString(supplyfanFieldIndex, "None");
+                    component.setString(suppleFanIndex, "None");
                 }
             }
         }

@@ -254,7 +254,7 @@ namespace ValteNo.Calculations.EPTranslator
 
                 // The floor and wall losses share one schedule, which must already exist before
                 // this runs.
-                equipment.setSchedule((OpenStudio.Schedule)scheduleTranslator.floorAndWallHeatLossSchedule);
+                equipment.setSchedule(scheduleTranslator.floorAndWallHeatLossSchedule);
                 equipment.setSpace(osSpace);
             }
         }
@@ -274,7 +274,7 @@ namespace ValteNo.Calculations.EPTranslator
                 OpenStudio.OtherEquipment equipment = new OpenStudio.OtherEquipment(eqpt_def);
                 IDFTools.CreateNameWithID(equipment, belowGradeWallHeatLossEqptName);
 
-                equipment.setSchedule((OpenStudio.Schedule)scheduleTranslator.floorAndWallHeatLossSchedule);
+                equipment.setSchedule(scheduleTranslator.floorAndWallHeatLossSchedule);
                 equipment.setSpace(osSpace);
             }
         }

@@ -299,7 +299,7 @@ namespace ValteNo.Calculations.EPTranslator
             double sum = 0.0;
             // These two hour lookups discard their results. Only the day-number range below
             // determines which hours are averaged.
-            ValteNo.Project.SimulationTime.HourFromDate((ValteNo.Project.Schedules.Months)month, 1, ValteNo.Project.SimulationTime.HourResultType.HRT_FIRST);
+            ValteNo.Project.SimulationTime.HourFromDate(month, 1, ValteNo.Project.SimulationTime.HourResultType.HRT_FIRST);
             ValteNo.Project.SimulationTime.HourFromDate(month, ValteNo.Project.SimulationTime.DaysInMonth(month), ValteNo.Project.SimulationTime.HourResultType.HRT_LAST);
             int firstDay = ValteNo.Project.SimulationTime.DayNoFromDate(month, 1);
             int lastDay = ValteNo.Project.SimulationTime.DayNoFromDate(month, ValteNo.Project.SimulationTime.DaysInMonth(month));

@@ -255,7 +255,7 @@ namespace ValteNo.Calculations.EPTranslator
             if (hapSpace.DaylightSensors.Any())
             {
                 // sensorsArea is the total area the room's sensors claim to control.
-                double sensorsArea = hapSpace.DaylightSensors.Sum(item => ((DimensionedQuantity)item.ControlledArea).Quantity);
+                double sensorsArea = hapSpace.DaylightSensors.Sum(item => item.ControlledArea.Quantity);
                 //  We need to split the Gross floor area of the zone by the area of each window instead of using the 
                 // area of the window. This is required as HAP sometimes does not have the correct square footage of  windows
                 // assigned to the daylight sensor. It just assigns it area as the zone/area/number of sensors. If we use area of 
@@ -268,7 +268,7 @@ namespace ValteNo.Calculations.EPTranslator
                     RefPoint.x = s.Location.X;
                     RefPoint.y = s.Location.Y;
                     RefPoint.z = s.Location.Z;
-                    RefPoint.area = ((DimensionedQuantity)s.ControlledArea).Quantity * coeff;
+                    RefPoint.area = s.ControlledArea.Quantity * coeff;
                     daylightSpaceInfo.ReferencePoints.Add(RefPoint);
                 }
 

@@ -114,11 +114,11 @@ namespace ValteNo.Calculations.EPTranslator
 			lookupTableLoader.LoadDXHeatingCoilLookupTables(AS_DXConfigTypes.Single);
 
 			// Only the first speed of the single-stage, single-circuit performance set is used.
-			coil.setTotalHeatingCapacityFunctionofTemperatureCurve(this.dataRepository.DXHeatingCoilPerformance_1Stg1Circuit.ACDXHeatingCoilSpeedList[0].CAPFT_OSObj as Curve);
-			coil.setTotalHeatingCapacityFunctionofFlowFractionCurve(this.dataRepository.DXHeatingCoilPerformance_1Stg1Circuit.ACDXHeatingCoilSpeedList[0].CAPFF_OSObj as Curve);
-			coil.setEnergyInputRatioFunctionofTemperatureCurve(this.dataRepository.DXHeatingCoilPerformance_1Stg1Circuit.ACDXHeatingCoilSpeedList[0].EIRFT_OSObj as Curve);
-			coil.setEnergyInputRatioFunctionofFlowFractionCurve(this.dataRepository.DXHeatingCoilPerformance_1Stg1Circuit.ACDXHeatingCoilSpeedList[0].EIRFF_OSObj as Curve);
-			coil.setDefrostEnergyInputRatioFunctionofTemperatureCurve(this.dataRepository.DXHeatingCoilPerformance_1Stg1Circuit.ACDXHeatingCoilSpeedList[0].EIRFT_Defrost_OSObj as Curve);
+			coil.setTotalHeatingCapacityFunctionofTemperatureCurve(this.dataRepository.DXHeatingCoilPerformance_1Stg1Circuit.ACDXHeatingCoilSpeedList[0].CAPFT_OSObj);
+			coil.setTotalHeatingCapacityFunctionofFlowFractionCurve(this.dataRepository.DXHeatingCoilPerformance_1Stg1Circuit.ACDXHeatingCoilSpeedList[0].CAPFF_OSObj);
+			coil.setEnergyInputRatioFunctionofTemperatureCurve(this.dataRepository.DXHeatingCoilPerformance_1Stg1Circuit.ACDXHeatingCoilSpeedList[0].EIRFT_OSObj);
+			coil.setEnergyInputRatioFunctionofFlowFractionCurve(this.dataRepository.DXHeatingCoilPerformance_1Stg1Circuit.ACDXHeatingCoilSpeedList[0].EIRFF_OSObj);
+			coil.setDefrostEnergyInputRatioFunctionofTemperatureCurve(this.dataRepository.DXHeatingCoilPerformance_1Stg1Circuit.ACDXHeatingCoilSpeedList[0].EIRFT_Defrost_OSObj);
 			coil.setDefrostStrategy("ReverseCycle");
 			coil.setDefrostControl("OnDemand");
 			// Reverse-cycle defrost runs on demand, at outdoor dry-bulb temperatures up to 4 °C.

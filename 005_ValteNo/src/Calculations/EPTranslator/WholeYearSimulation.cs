@@ -217,12 +217,12 @@ namespace ValteNo.Calculations.EPTranslator
                 vrfPerformanceData = this.dataRepository.VRFPerformanceData_Rotary;
             else
                 vrfPerformanceData = this.dataRepository.VRFPerformanceData_Scroll;
-            this.VRFOutdoorUnit.setCoolingCapacityRatioModifierFunctionofLowTemperatureCurve((Curve)vrfPerformanceData.VRFCoolingData.CAPfT_OSObj);
-            this.VRFOutdoorUnit.setCoolingEnergyInputRatioModifierFunctionofLowTemperatureCurve((Curve)vrfPerformanceData.VRFCoolingData.EIRfT_OSObj);
-            this.VRFOutdoorUnit.setCoolingEnergyInputRatioModifierFunctionofLowPartLoadRatioCurve((Curve)vrfPerformanceData.VRFCoolingData.EIRfPLR_low_OSObj);
-            this.VRFOutdoorUnit.setCoolingEnergyInputRatioModifierFunctionofHighPartLoadRatioCurve((Curve)vrfPerformanceData.VRFCoolingData.EIRfPLR_high_OSObj);
-            this.VRFOutdoorUnit.setCoolingCombinationRatioCorrectionFactorCurve((Curve)vrfPerformanceData.VRFCoolingData.CAPfCR_OSObj);
-            this.VRFOutdoorUnit.setPipingCorrectionFactorforLengthinCoolingModeCurve((Curve)vrfPerformanceData.VRFCoolingData.PipingCorrection_OSObj);
+            this.VRFOutdoorUnit.setCoolingCapacityRatioModifierFunctionofLowTemperatureCurve(vrfPerformanceData.VRFCoolingData.CAPfT_OSObj);
+            this.VRFOutdoorUnit.setCoolingEnergyInputRatioModifierFunctionofLowTemperatureCurve(vrfPerformanceData.VRFCoolingData.EIRfT_OSObj);
+            this.VRFOutdoorUnit.setCoolingEnergyInputRatioModifierFunctionofLowPartLoadRatioCurve(vrfPerformanceData.VRFCoolingData.EIRfPLR_low_OSObj);
+            this.VRFOutdoorUnit.setCoolingEnergyInputRatioModifierFunctionofHighPartLoadRatioCurve(vrfPerformanceData.VRFCoolingData.EIRfPLR_high_OSObj);
+            this.VRFOutdoorUnit.setCoolingCombinationRatioCorrectionFactorCurve(vrfPerformanceData.VRFCoolingData.CAPfCR_OSObj);
+            this.VRFOutdoorUnit.setPipingCorrectionFactorforLengthinCoolingModeCurve(vrfPerformanceData.VRFCoolingData.PipingCorrection_OSObj);
             // Only the low-temperature and part-load curves are assigned. The boundary and
             // high-temperature curves are cleared, so the low-temperature curves govern the whole
             // outdoor temperature range.
@@ -230,12 +230,12 @@ namespace ValteNo.Calculations.EPTranslator
             this.VRFOutdoorUnit.resetCoolingCapacityRatioModifierFunctionofHighTemperatureCurve();
             this.VRFOutdoorUnit.resetCoolingEnergyInputRatioBoundaryCurve();
             this.VRFOutdoorUnit.resetCoolingEnergyInputRatioModifierFunctionofHighTemperatureCurve();
-            this.VRFOutdoorUnit.setHeatingCapacityRatioModifierFunctionofLowTemperatureCurve((Curve)vrfPerformanceData.VRFHeatingData.CAPfT_OSObj);
-            this.VRFOutdoorUnit.setHeatingEnergyInputRatioModifierFunctionofLowTemperatureCurve((Curve)vrfPerformanceData.VRFHeatingData.EIRfT_OSObj);
-            this.VRFOutdoorUnit.setHeatingEnergyInputRatioModifierFunctionofLowPartLoadRatioCurve((Curve)vrfPerformanceData.VRFHeatingData.EIRfPLR_low_OSObj);
-            this.VRFOutdoorUnit.setHeatingEnergyInputRatioModifierFunctionofHighPartLoadRatioCurve((Curve)vrfPerformanceData.VRFHeatingData.EIRfPLR_high_OSObj);
-            this.VRFOutdoorUnit.setHeatingCombinationRatioCorrectionFactorCurve((Curve)vrfPerformanceData.VRFHeatingData.CAPfCR_OSObj);
-            this.VRFOutdoorUnit.setPipingCorrectionFactorforLengthinHeatingModeCurve((Curve)vrfPerformanceData.VRFHeatingData.PipingCorrection_OSObj);
+            this.VRFOutdoorUnit.setHeatingCapacityRatioModifierFunctionofLowTemperatureCurve(vrfPerformanceData.VRFHeatingData.CAPfT_OSObj);
+            this.VRFOutdoorUnit.setHeatingEnergyInputRatioModifierFunctionofLowTemperatureCurve(vrfPerformanceData.VRFHeatingData.EIRfT_OSObj);
+            this.VRFOutdoorUnit.setHeatingEnergyInputRatioModifierFunctionofLowPartLoadRatioCurve(vrfPerformanceData.VRFHeatingData.EIRfPLR_low_OSObj);
+            this.VRFOutdoorUnit.setHeatingEnergyInputRatioModifierFunctionofHighPartLoadRatioCurve(vrfPerformanceData.VRFHeatingData.EIRfPLR_high_OSObj);
+            this.VRFOutdoorUnit.setHeatingCombinationRatioCorrectionFactorCurve(vrfPerformanceData.VRFHeatingData.CAPfCR_OSObj);
+            this.VRFOutdoorUnit.setPipingCorrectionFactorforLengthinHeatingModeCurve(vrfPerformanceData.VRFHeatingData.PipingCorrection_OSObj);
             // The heating side follows the same rule as cooling: boundary and high-temperature
             // curves are cleared so the low-temperature curves apply throughout.
             this.VRFOutdoorUnit.resetHeatingCapacityRatioBoundaryCurve();

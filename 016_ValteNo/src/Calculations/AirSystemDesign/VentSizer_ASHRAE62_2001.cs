@@ -166,7 +166,7 @@ namespace ValteNo.Calculations.AirSystemDesign
                     if (fSpcZFrac[zoneID][spaceID] > Results.ZFraction[ventDesignCondition])
                     {
                         Results.ZFraction[ventDesignCondition] = fSpcZFrac[zoneID][spaceID];
-                        Results.CriticalSpace[ventDesignCondition] = RuntimeData.AirSystemInfo[((Project.MultiCategoryItem)Parameters.AirSystem).ID].SpaceInfo[zoneID][spaceID].Name;
+                        Results.CriticalSpace[ventDesignCondition] = RuntimeData.AirSystemInfo[Parameters.AirSystem.ID].SpaceInfo[zoneID][spaceID].Name;
                     }
                 }
             }
