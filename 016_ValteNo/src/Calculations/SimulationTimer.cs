@@ -13,11 +13,11 @@ namespace ValteNo.Calculations
         private static System.Diagnostics.Stopwatch stopwatch = new System.Diagnostics.Stopwatch();
         private static string actionName;
         private static string outputFilespec;
-        private static bool bju = false;
+        private static bool isActive = false;
         public static bool IsActive
         {
-            get { return bju; }
-            set { bju = value;}
+            get { return isActive; }
+            set { isActive = value;}
         }
         public static void ResetLogfile()
         {

@@ -54,8 +54,8 @@ namespace ValteNo.Calculations.AirSystemDesign
 
         public AirSysCalcParameters Parameters;
 
-        private RuntimeData dih;
-        public RuntimeData RuntimeData { get { return dih; } set { dih = value; } }
+        private RuntimeData runtimeData;
+        public RuntimeData RuntimeData { get { return runtimeData; } set { runtimeData = value; } }
 
 
         public static VentSizer Create(AS_VentSizingMethods ventSizingMethod)

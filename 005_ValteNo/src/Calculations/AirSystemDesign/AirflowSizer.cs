@@ -80,11 +80,11 @@ namespace ValteNo.Calculations.AirSystemDesign
          { }
       }
 
-      private readonly AirflowSizerResults dgs;
+      private readonly AirflowSizerResults results;
       protected float totalMaxCoolingLoad;
       protected VentSizer VentSizer;
-      private AirSysCalcParameters dgt;
-      private RuntimeData dgu;
+      private AirSysCalcParameters parameters;
+      private RuntimeData runtimeData;
 
       public static AirflowSizer Create( AS_AirSystem system )
       {
@@ -1414,7 +1414,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
       protected AirflowSizer()
       {
-         dgs = new AirflowSizerResults();
+         results = new AirflowSizerResults();
       }
 
       protected CalculationControl.AirSystemInfo SysInfo
@@ -1429,7 +1429,7 @@ namespace ValteNo.Calculations.AirSystemDesign
       {
          get
          {
-            return dgs;
+            return results;
          }
       }
 
@@ -1437,11 +1437,11 @@ namespace ValteNo.Calculations.AirSystemDesign
       {
          protected get
          {
-            return dgt;
+            return parameters;
          }
          set
          {
-            dgt = value;
+            parameters = value;
          }
       }
 
@@ -1449,11 +1449,11 @@ namespace ValteNo.Calculations.AirSystemDesign
       {
          protected get
          {
-            return dgu;
+            return runtimeData;
          }
          set
          {
-            dgu = value;
+            runtimeData = value;
          }
       }
 

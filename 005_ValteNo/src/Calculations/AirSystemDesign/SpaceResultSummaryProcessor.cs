@@ -25,7 +25,7 @@ namespace ValteNo.Calculations.AirSystemDesign
     {
         public SpaceResultSummaryProcessor()
         {
-            dig = "Tabulating space results";
+            description = "Tabulating space results";
             DST = new DSTHandling();
         }
 
@@ -33,7 +33,7 @@ namespace ValteNo.Calculations.AirSystemDesign
         {
             get
             {
-                return this.dig;
+                return this.description;
             }
         }
 
@@ -658,7 +658,7 @@ namespace ValteNo.Calculations.AirSystemDesign
         #endregion "private instance - functions that finish up a zone"
 
         #region "private instance - variables"
-        private readonly string dig; // Digest
+        private readonly string description; // Digest
         private readonly DSTHandling DST;
         #endregion "private instance - variables"
     }

@@ -37,13 +37,13 @@ namespace ValteNo.Calculations.AlternativeEnergy {
         private string ms_CurrencyLabel;
 
         private AlternativeEnergyResults m_results;
-        private Dictionary<ALT_SystemComponents, Dictionary<ALT_Meters, AnnualEnergy8760D>> dem;
+        private Dictionary<ALT_SystemComponents, Dictionary<ALT_Meters, AnnualEnergy8760D>> m_leedEnergyProfiles;
 
         private EnergyCosts oCost;
         private URT_UtilityRate oRate;
         private SCH_Schedule oSchedule;
         private WTA_SimWeather oWthr;
-        private CalcParameters den;
+        private CalcParameters m_parameters;
 
         #endregion
 
@@ -51,12 +51,12 @@ namespace ValteNo.Calculations.AlternativeEnergy {
         #region Properties
 
         Dictionary<ALT_SystemComponents, Dictionary<ALT_Meters, AnnualEnergy8760D>> LEEDEnergyProfiles {
-            get { return dem; }
-            set { dem = value; }
+            get { return m_leedEnergyProfiles; }
+            set { m_leedEnergyProfiles = value; }
         }
         internal CalcParameters Parameters {
-            get { return den; }
-            set { den = value; }
+            get { return m_parameters; }
+            set { m_parameters = value; }
         }
 
         #endregion

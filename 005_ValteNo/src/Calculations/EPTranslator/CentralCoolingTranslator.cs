@@ -10,14 +10,14 @@ namespace ValteNo.Calculations.EPTranslator
     class CentralCoolingTranslator : CoolingCoilTranslator
     {
         #region variables
-        private AS_CoolSys bqm;
-        private AS_FanConfigTypes bqn;
-        private float bqo;
-        private float bqp;
-        private bool bqq;
-        private float bqr;
-        private AS_FanControlTypes bqs;
-        private HVACComponent bqt;
+        private AS_CoolSys centralCooling_;
+        private AS_FanConfigTypes supplyFanConfiguration_;
+        private float cwDeltaT_;
+        private float maxCentralClg_;
+        private bool dehumidificationUsed_;
+        private float supplyFan1CFM_;
+        private AS_FanControlTypes fanControl_;
+        private HVACComponent centralCoolingCoil_;
 
         #endregion
 
@@ -27,11 +27,11 @@ namespace ValteNo.Calculations.EPTranslator
         {
             get
             {
-                return bqm;
+                return centralCooling_;
             }
             set
             {
-                bqm = value;
+                centralCooling_ = value;
             }
 
         }
@@ -40,11 +40,11 @@ namespace ValteNo.Calculations.EPTranslator
         {
             get
             {
-                return bqn;
+                return supplyFanConfiguration_;
             }
             set
             {
-                bqn = value;
+                supplyFanConfiguration_ = value;
             }
         }
 
@@ -52,55 +52,55 @@ namespace ValteNo.Calculations.EPTranslator
         {
             get
             {
-                return bqo;
+                return cwDeltaT_;
             }
             set
             {
-                bqo = value;
+                cwDeltaT_ = value;
             }
         }
         public float MaxCentralClg
         {
             get
             {
-                return bqp;
+                return maxCentralClg_;
             }
             set
             {
-                bqp = value;
+                maxCentralClg_ = value;
             }
         }
         public bool DehumidificationUsed
         {
             get
             {
-                return bqq;
+                return dehumidificationUsed_;
             }
             set
             {
-                bqq = value;
+                dehumidificationUsed_ = value;
             }
         }
         public float supplyFan1CFM
         {
             get
             {
-                return bqr;
+                return supplyFan1CFM_;
             }
             set
             {
-                bqr = value;
+                supplyFan1CFM_ = value;
             }
         }
         public AS_FanControlTypes fanControl
         {
             get
             {
-                return bqs;
+                return fanControl_;
             }
             set
             {
-                bqs = value;
+                fanControl_ = value;
             }
         }
 
@@ -111,11 +111,11 @@ namespace ValteNo.Calculations.EPTranslator
         {
             get
             {
-                return bqt;
+                return centralCoolingCoil_;
             }
             set
             {
-                bqt = value;
+                centralCoolingCoil_ = value;
             }
         }
 

@@ -10,17 +10,17 @@ namespace ValteNo.Calculations.EPTranslator
     /// </summary>
     class CentralHeatingTranslator : HeatingCoilTranslator
     {
-        private AS_HeatSys bqu;
+        private AS_HeatSys hapHeatingCoilInputInfo_;
 
         public AS_HeatSys HAPHeatingCoilInputInfo
         {
             get
             {
-                return bqu;
+                return hapHeatingCoilInputInfo_;
             }
             set
             {
-                bqu = value;
+                hapHeatingCoilInputInfo_ = value;
             }
         }
 

@@ -11,46 +11,46 @@ namespace ValteNo.Calculations.EPTranslator
     class ChilledWaterPlant
     {
         #region Private vars
-        private OpenStudio.Model bqv;
-        private ScheduleTranslator bqw;
-        private PlantLoop bqx;
-        private double bqy;
-        private double bqz;
+        private OpenStudio.Model model_;
+        private ScheduleTranslator scheduleTranslator_;
+        private PlantLoop chilledWaterLoop_;
+        private double supplyTemperature_;
+        private double temperatureDiff_;
 
         #region Public Properties
         public Model model
         {
-            get { return bqv; }
-            set { bqv = value; }
+            get { return model_; }
+            set { model_ = value; }
         }
 
 
         public ScheduleTranslator scheduleTranslator
         {
-            get { return bqw; }
-            set { bqw = value; }
+            get { return scheduleTranslator_; }
+            set { scheduleTranslator_ = value; }
         }
 
         public PlantLoop chilledWaterLoop
         {
-            get { return bqx; }
-            set { bqx = value; }
+            get { return chilledWaterLoop_; }
+            set { chilledWaterLoop_ = value; }
         }
         public double SupplyTemperature
         {
-            get { return bqy; }
-            set { bqy = value; }
+            get { return supplyTemperature_; }
+            set { supplyTemperature_ = value; }
         }
 
         public double TemperatureDiff
         {
             get
             {
-                return bqz;
+                return temperatureDiff_;
             }
             set
             {
-                bqz = value;
+                temperatureDiff_ = value;
             }
         }
         #endregion

@@ -11,18 +11,18 @@ namespace ValteNo.Calculations.EPTranslator
     class ConstructionTranslator_Door
     {
         #region private vars
-        private Model bra;
-        private DOR_Door brb;
-        private float brc;
-        private float brd;
+        private Model model_;
+        private DOR_Door door_;
+        private float insideSurfaceResistance_;
+        private float outsideSurfaceResistance_;
 
         #endregion
         #region Public Properties
 
         public Model model
         {
-            get { return bra; }
-            set { bra = value; }
+            get { return model_; }
+            set { model_ = value; }
         }
 
 
@@ -30,11 +30,11 @@ namespace ValteNo.Calculations.EPTranslator
         {
             get
             {
-                return brb;
+                return door_;
             }
             set
             {
-                brb = value;
+                door_ = value;
             }
         }
 
@@ -42,11 +42,11 @@ namespace ValteNo.Calculations.EPTranslator
         {
             get
             {
-                return brc;
+                return insideSurfaceResistance_;
             }
             set
             {
-                brc = value;
+                insideSurfaceResistance_ = value;
             }
         }
 
@@ -54,11 +54,11 @@ namespace ValteNo.Calculations.EPTranslator
         {
             get
             {
-                return brd;
+                return outsideSurfaceResistance_;
             }
             set
             {
-                brd = value;
+                outsideSurfaceResistance_ = value;
             }
         }
 

@@ -14,15 +14,15 @@ namespace ValteNo.Calculations.EPTranslator
     class ConstructionTranslator_Surface
     {
         #region private vars
-        private Model bre;
-        private ConstructionAssembly brf;
-        private HAPIDTracker brg;
+        private Model model_;
+        private ConstructionAssembly hapConstructionAssembly_;
+        private HAPIDTracker hapIDTracker_;
         #endregion
         #region Public Properties
         public Model model
         {
-            get { return bre; }
-            set { bre = value; }
+            get { return model_; }
+            set { model_ = value; }
         }
         /// <summary>
         /// The HAP construction assembly that is being translated.
@@ -31,11 +31,11 @@ namespace ValteNo.Calculations.EPTranslator
         {
             get
             {
-                return brf;
+                return hapConstructionAssembly_;
             }
             set
             {
-                brf = value;
+                hapConstructionAssembly_ = value;
             }
         }
 
@@ -43,11 +43,11 @@ namespace ValteNo.Calculations.EPTranslator
         {
             get
             {
-                return brg;
+                return hapIDTracker_;
             }
             set
             {
-                brg = value;
+                hapIDTracker_ = value;
             }
         }
         #endregion

@@ -30,10 +30,10 @@ namespace ValteNo.Calculations.PlantDesign
 
         internal CalcParameters Parameters
         {
-            get { return bls; }
-            set { bls = value; }
+            get { return calcParameters; }
+            set { calcParameters = value; }
         }
-        private CalcParameters bls;
+        private CalcParameters calcParameters;
 
         private Dictionary<ItemID, Dictionary<DesignTime, float>> systemCoolingLoads;
         private Dictionary<ItemID, Dictionary<DesignTime, float>> systemHeatingLoads;

@@ -14,12 +14,12 @@ namespace ValteNo.Calculations.AirSystemEnergy
     /// </summary>
     class SimResultsFinalizer : AirSysCalculationProcessor
     {
-        private readonly string dil;
+        private readonly string _description;
         public override string Description
         {
             get
             {
-                return this.dil;
+                return this._description;
             }
         }
         public override bool ReportsProgress
@@ -50,7 +50,7 @@ namespace ValteNo.Calculations.AirSystemEnergy
         }
         public SimResultsFinalizer()
         {
-            dil = "Storing energy simulation results";
+            _description = "Storing energy simulation results";
         }
     }
 
@@ -60,13 +60,13 @@ namespace ValteNo.Calculations.AirSystemEnergy
     /// </summary>
     class SimResultsInitializer : AirSysCalculationProcessor
     {
-        private readonly string dim;
+        private readonly string _description;
 
         public override string Description
         {
             get
             {
-                return this.dim;
+                return this._description;
             }
         }
 
@@ -97,7 +97,7 @@ namespace ValteNo.Calculations.AirSystemEnergy
 
         public SimResultsInitializer()
         {
-            this.dim = "Initializing energy simulation results";
+            this._description = "Initializing energy simulation results";
         }
     }
 }

@@ -19,13 +19,13 @@ namespace ValteNo.Calculations.AirSystemEnergy
     /// </summary>
     class TemperatureStatsProcessor : AirSysCalculationProcessor
     {
-        private readonly string din;
+        private readonly string description;
 
         public override string Description
         {
             get
             {
-                return this.din;
+                return this.description;
             }
         }
 
@@ -388,7 +388,7 @@ namespace ValteNo.Calculations.AirSystemEnergy
 
         public TemperatureStatsProcessor()
         {
-            this.din = "Temperature statistics";
+            this.description = "Temperature statistics";
             // Values are cumulative hours at each month's end in a 365-day year, e.g. Feb ends at
             // 744 + 672 = 1416.
             monthlyHours = new Dictionary<Schedules.Months, Int32>()

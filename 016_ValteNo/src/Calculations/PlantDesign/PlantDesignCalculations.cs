@@ -26,7 +26,7 @@ namespace ValteNo.Calculations.PlantDesign {
 	public class PlantDesignCalculations {
 		#region Fields
 
-		private CalcParameters bmt; // Reference to the Calculation parameters object
+		private CalcParameters calcParameters; // Reference to the Calculation parameters object
 
 		private PlantDesignResults results; // Results of the plant currently being calculated
 
@@ -34,7 +34,7 @@ namespace ValteNo.Calculations.PlantDesign {
 
 		#region Properties
 
-		internal CalcParameters Parameters { get { return bmt; } set { bmt = value; } }
+		internal CalcParameters Parameters { get { return calcParameters; } set { calcParameters = value; } }
 
 		#endregion Properties
 
