@@ -147,12 +147,12 @@ namespace ValteNo.Calculations.EPTranslator
                 this.VRFOutdoorUnit.setMinimumOutdoorTemperatureinHeatingMode(Units.EnglishToMetric(-60.0, UnitConversionIDs.F_TO_C));
                 // The cooling sum uses each zone's cooling-peak coil load. Zones peak at different
                 // times, so this is the sum of the individual peaks, not a coincident peak.
-                float num1 = airSystemDesignResults.Summary.Zone.Sum<KeyValuePair<int, AirSysDesignResults.SummaryData.ZoneData>>(item => item.Value.CoolingPeak.CoolingCoilTotalLoad);
-                float num2 = airSystemDesignResults.Summary.Zone.Sum<KeyValuePair<int, AirSysDesignResults.SummaryData.ZoneData>>(item => item.Value.HeatingPeak.HeatingCoilTotalLoad);
-                if ((double)num1 > 0.0)
-                    this.VRFOutdoorUnit.setRatedTotalCoolingCapacity(Units.EnglishToMetric((double)num1, UnitConversionIDs.BTUHR_TO_W));
-                if ((double)num2 > 0.0)
-                    this.VRFOutdoorUnit.setRatedTotalHeatingCapacity(Units.EnglishToMetric((double)num2, UnitConversionIDs.BTUHR_TO_W));
+                float coolingCoilLoadSum = airSystemDesignResults.Summary.Zone.Sum<KeyValuePair<int, AirSysDesignResults.SummaryData.ZoneData>>(item => item.Value.CoolingPeak.CoolingCoilTotalLoad);
+                float heatingCoilLoadSum = airSystemDesignResults.Summary.Zone.Sum<KeyValuePair<int, AirSysDesignResults.SummaryData.ZoneData>>(item => item.Value.HeatingPeak.HeatingCoilTotalLoad);
+                if ((double)coolingCoilLoadSum > 0.0)
+                    this.VRFOutdoorUnit.setRatedTotalCoolingCapacity(Units.EnglishToMetric((double)coolingCoilLoadSum, UnitConversionIDs.BTUHR_TO_W));
+                if ((double)heatingCoilLoadSum > 0.0)
+                    this.VRFOutdoorUnit.setRatedTotalHeatingCapacity(Units.EnglishToMetric((double)heatingCoilLoadSum, UnitConversionIDs.BTUHR_TO_W));
             }
             else
             {
