@@ -88,7 +88,7 @@ namespace ValteNo.Calculations.AirSystemDesign
 
       public static AirflowSizer Create( AS_AirSystem system )
       {
-         AirflowSizer importedAirflowSizer;
+         AirflowSizer airflowSizer;
 
          switch( system.AirflowSizing.SizingMethod )
          {
@@ -96,13 +96,13 @@ namespace ValteNo.Calculations.AirSystemDesign
             case AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_ZONE_AIRFLOW:
             case AS_SizingMethodTypes.SZM_PEAK_ZONE_LOAD_SPACES_BY_COINCIDENT_SPACE_LOADS:
             {
-               importedAirflowSizer = AirflowSizer_PeakZoneLoads.Create( system.SystemType );
+               airflowSizer = AirflowSizer_PeakZoneLoads.Create( system.SystemType );
                break;
             }
 
             case AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS:
             {
-               importedAirflowSizer = AirflowSizer_SumOfSpaces.Create( system.SystemType );
+               airflowSizer = AirflowSizer_SumOfSpaces.Create( system.SystemType );
                break;
             }
 
@@ -112,9 +112,9 @@ namespace ValteNo.Calculations.AirSystemDesign
             }
          }
 
-         importedAirflowSizer.VentSizer = VentSizer.Create( system.OutdoorVent.SizingMethod );
+         airflowSizer.VentSizer = VentSizer.Create( system.OutdoorVent.SizingMethod );
 
-         return importedAirflowSizer;
+         return airflowSizer;
       }
 
       public void PerformSizing()
