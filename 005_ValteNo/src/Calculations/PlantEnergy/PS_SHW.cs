@@ -192,11 +192,10 @@ namespace ValteNo.Calculations.PlantEnergy
         /// </summary>
         private double DetermineMaxScheduledHoursPerDay()
         {
-            var maxScheduledHoursPerDay = this.m_obSchdUsage.GetUsedProfiles(false)
+            return this.m_obSchdUsage.GetUsedProfiles(false)
                 .Select(p => this.m_obSchdUsage.Profiles[p].HourlyValues.Values.Sum() / 100.0f)
                 .DefaultIfEmpty(0)
                 .Max();
-            return maxScheduledHoursPerDay;
         }
 
         private void DetermineMaxHourlyUsage(out double fMaxHourlyUsagekBTU, out double fMaxHourlyUsageGal)
