@@ -95,13 +95,11 @@ namespace ValteNo.GUI.Building.View.FloorPlans
 			// It's important because we MUST update imageFilterIndex
 			// BEFORE any invocation of the following line
 			imageFilterIndex = ++filterIndex;
-			var allFilter = $"All Image Files|{filters}";
-			yield return allFilter;
+			yield return $"All Image Files|{filters}";
 
 			var allCompatFilters = $"*.pdf;{filters}";
 			allCompatFilterIndex = ++filterIndex;
-			var allCompatFilent = $"All Compatible Files|{allCompatFilters}";
-			yield return allCompatFilent;
+			yield return $"All Compatible Files|{allCompatFilters}";
 
 			yield return "All Files|*.*";
 		}
