@@ -44,11 +44,11 @@ namespace ValteNo.GUI.Reports
                 foreach (ValteNo.Project.ItemID altid in ReportOptions.AirSysDesign.AlternativeSystemLists.Keys)
                 {
                     ValteNo.Project.Alternatives.ALT_Alternative oAlt = ProjectConfigurator.RetrieveAlternative(altid);
-                    foreach (ItemID syttid in ReportOptions.AirSysDesign.AlternativeSystemLists[altid])
+                    foreach (ItemID sysid in ReportOptions.AirSysDesign.AlternativeSystemLists[altid])
                     {
-                        AS_AirSystem oSys = ProjectConfigurator.RetrieveAirSystem(syttid, true);
+                        AS_AirSystem oSys = ProjectConfigurator.RetrieveAirSystem(sysid, true);
                         AirSysDesignResults results = ProjectConfigurator.RetrieveAirSysDesignResults(
-                            oAlt.GetAirSystemResults(syttid).DesignResultsID);
+                            oAlt.GetAirSystemResults(sysid).DesignResultsID);
 
                         // User-defined systems are the only ones that can go on the DOAS sheet,
                         // and only when they have a non-zero DOAS type. A user-defined system with

@@ -43,7 +43,7 @@ namespace ValteNo.GUI.SVGImages
 
         public static ImageSource OpeningsTabDoorSchematic => Cache[ImageFiles.OpeningsTabDoorSchematic];
         public static ImageSource OpeningsTabSingleWindowSchematic => Cache[ImageFiles.OpeningsTabSingleWindowSchematic];
-        public static ImageSource OpeningsTabStackedindowSchematic => Cache[ImageFiles.OpeningsTabStackedWindowSchematic];
+        public static ImageSource OpeningsTabStackedWindowSchematic => Cache[ImageFiles.OpeningsTabStackedWindowSchematic];
         public static ImageSource OpeningsTabSkylightSchematic => Cache[ImageFiles.OpeningsTabSkylightSchematic];
 
         public static ImageSource EditOpeningTemplates => Cache[ImageFiles.EditOpeningTemplates];
@@ -408,9 +408,6 @@ namespace ValteNo.GUI.SVGImages
             // OpeningsTabSingleWindowSchematic is read by the property of the same name, and its
             // file name has no "single" in it.
             OpeningsTabSingleWindowSchematic = ResPack.SVGImage("openings_window_schematic.svg");
-            // The property in ImageSources that returns this picture is named
-            // OpeningsTabStackedindowSchematic. A search for the field name alone will not find
-            // that property.
             OpeningsTabStackedWindowSchematic = ResPack.SVGImage("openings_stacked_window_schematic.svg");
             OpeningsTabSkylightSchematic = ResPack.SVGImage("openings_skylight_schematic.svg");
 

@@ -1089,6 +1089,6 @@ namespace ValteNo.GUI.SpaceModel
             ShowHelp(btnHelp);
         }
 
-        #endregion end hallinks event
+        #endregion
     }
 }

@@ -288,14 +288,14 @@ namespace ValteNo.GUI.SpaceModel
                     ViewController.VB6Bridge.ShowScheduleFormCreateNew(SCH_ScheduleTypes.ST_FRACTIONAL, mCBHandle);
                     break;
                 case CellValueChangeActionCodes.EDIT_SPACE_TYPES:
-                    SpaceTypes.SpaceTypeController spaceTypeDilaogController = new()
+                    SpaceTypes.SpaceTypeController spaceTypeDialogController = new()
                                                                                    {
                                                                                        ProjectConfigurator = ViewController.ProjectConfigurator,
                                                                                        VB6Bridge = ViewController.VB6Bridge,
                                                                                        AppHelpFile = ViewController.AppHelpFile
                                                                                    };
                     // The dialog may change space types, so the grid is redrawn afterwards.
-                    spaceTypeDilaogController.ShowDialog(this, m_nSpaceTypeIDBeforeEdit, false);
+                    spaceTypeDialogController.ShowDialog(this, m_nSpaceTypeIDBeforeEdit, false);
 
                     c1FlexGrid1.Refresh();
                     break;

@@ -254,7 +254,7 @@ namespace ValteNo.GUI.SpaceModel
             var envelopesInfoList = new SortableBindingList<EnvelopesInfo>();
 
             foreach (SPM_Envelope env in _Configurator.SpaceModel.Envelopes)
-                envelopesInfoList.Add( GetEnvelopelInfo( env ) );
+                envelopesInfoList.Add( GetEnvelopeInfo( env ) );
 
             return envelopesInfoList;
         }
@@ -292,7 +292,7 @@ namespace ValteNo.GUI.SpaceModel
             return spacesInfoList;
         }
 
-        EnvelopesInfo GetEnvelopelInfo( SPM_Envelope env )
+        EnvelopesInfo GetEnvelopeInfo( SPM_Envelope env )
         {
             return new EnvelopesInfo
             {

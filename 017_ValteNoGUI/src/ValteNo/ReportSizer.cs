@@ -95,7 +95,7 @@ namespace ValteNo
 			
 			//--- GET REPORT OPTIONS
 			RPT_AltSimOptions altsimopts = ReportOptions.AltSim;
-			RPT_AirSysSimOptions aydsimopts = ReportOptions.AirSysSim;
+			RPT_AirSysSimOptions airsyssimopts = ReportOptions.AirSysSim;
 			
 			foreach( ItemID alternativeID in altsimopts.SelectedAlternatives )
 			{
@@ -138,7 +138,7 @@ namespace ValteNo
 				}
 
 				//--- CONDITIONED SPACE COMPLIANCE DETAILS AND TEMP DEVIATION REPORT
-				var airsys = aydsimopts.Options[ SYSTEM_SIM_REPORT_TYPES.ConditionedSpaceComplianceDetails ];
+				var airsys = airsyssimopts.Options[ SYSTEM_SIM_REPORT_TYPES.ConditionedSpaceComplianceDetails ];
 				if( airsys.TextReportSelected )
 				{
 	                ALT_Alternative alternative = pdm.RetrieveAlternative( alternativeID );

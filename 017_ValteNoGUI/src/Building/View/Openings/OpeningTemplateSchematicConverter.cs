@@ -37,7 +37,7 @@ namespace ValteNo.GUI.Building.View.Openings
                 }
                 if (templateViewModel is StackedOpeningTemplateViewModel _)
                 {
-                    return ImageSources.OpeningsTabStackedindowSchematic;
+                    return ImageSources.OpeningsTabStackedWindowSchematic;
                 }
             }
             return DependencyProperty.UnsetValue;

@@ -25,9 +25,9 @@ namespace ValteNo.GUI.Building.View.Roofs
             else
             {
                 RoofShapes shape = (RoofShapes)values[0];
-                RoofShapes testShap = (RoofShapes)values[1];
+                RoofShapes testShape = (RoofShapes)values[1];
 
-                return shape == testShap;
+                return shape == testShape;
             }
         }
     }

@@ -128,7 +128,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
             }
             else if (sketchBoundaryItem.Mode == SketchBoundaryItem.Modes.MovingAll)
             {
-                DoDualHandleMovemement(mousePos);
+                DoDualHandleMovement(mousePos);
             }
             else
             {
@@ -183,7 +183,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
             activeHandle.SnapTo = position;
             activeHandle.Status = status;
         }
-        private void DoDualHandleMovemement(SceneCoordinate mousePos)
+        private void DoDualHandleMovement(SceneCoordinate mousePos)
         {
             // The offset is measured from the press point against the handles' committed
             // positions, so it is not cumulative. For example, a press at (100,100), the mouse at
