@@ -700,34 +700,34 @@ namespace ValteNo.GUI
 
       if (this.reportMode == Project.ReportOptions.ReportOptionsMode.Design)
       {
-        this.helpProvider1.SetHelpKeyword(this.btnHelp, "80000");
-        this.helpProvider1.SetHelpKeyword(this.tabControl1, "80000");
-        this.helpProvider1.SetHelpKeyword(this, "80000");
+        this.helpProvider1.SetHelpKeyword(this.btnHelp, HelpTopicIDs.ReportOptions_Des_Form);
+        this.helpProvider1.SetHelpKeyword(this.tabControl1, HelpTopicIDs.ReportOptions_Des_Form);
+        this.helpProvider1.SetHelpKeyword(this, HelpTopicIDs.ReportOptions_Des_Form);
       }
       else
       {
-        this.helpProvider1.SetHelpKeyword(this.btnHelp, "95000");
-        this.helpProvider1.SetHelpKeyword(this.tabControl1, "95000");
-        this.helpProvider1.SetHelpKeyword(this, "95000");
+        this.helpProvider1.SetHelpKeyword(this.btnHelp, HelpTopicIDs.ReportOptions_Sim_Form);
+        this.helpProvider1.SetHelpKeyword(this.tabControl1, HelpTopicIDs.ReportOptions_Sim_Form);
+        this.helpProvider1.SetHelpKeyword(this, HelpTopicIDs.ReportOptions_Sim_Form);
       }
 
-      this.helpProvider1.SetHelpKeyword(tabAlternativeSim, "98000");
+      this.helpProvider1.SetHelpKeyword(tabAlternativeSim, HelpTopicIDs.ReportOptions_AltSim);
       this.helpProvider1.SetShowHelp(tabAlternativeSim, true);
       this.helpProvider1.SetHelpNavigator(tabAlternativeSim, HelpNavigator.TopicId);
 
-      this.helpProvider1.SetHelpKeyword(tabPlantSim, "97000");
+      this.helpProvider1.SetHelpKeyword(tabPlantSim, HelpTopicIDs.ReportOptions_PltSim);
       this.helpProvider1.SetShowHelp(tabPlantSim, true);
       this.helpProvider1.SetHelpNavigator(tabPlantSim, HelpNavigator.TopicId);
 
-      this.helpProvider1.SetHelpKeyword(tabSysSim, "96000");
+      this.helpProvider1.SetHelpKeyword(tabSysSim, HelpTopicIDs.ReportOptions_SysSim);
       this.helpProvider1.SetShowHelp(tabSysSim, true);
       this.helpProvider1.SetHelpNavigator(tabSysSim, HelpNavigator.TopicId);
 
-      this.helpProvider1.SetHelpKeyword(tabSysDesign, "80100");
+      this.helpProvider1.SetHelpKeyword(tabSysDesign, HelpTopicIDs.ReportOptions_SysDes);
       this.helpProvider1.SetShowHelp(tabSysDesign, true);
       this.helpProvider1.SetHelpNavigator(tabSysDesign, HelpNavigator.TopicId);
 
-      this.helpProvider1.SetHelpKeyword(tabPlantDesign, "90000");
+      this.helpProvider1.SetHelpKeyword(tabPlantDesign, HelpTopicIDs.ReportOptions_PltDes);
       this.helpProvider1.SetShowHelp(tabPlantDesign, true);
       this.helpProvider1.SetHelpNavigator(tabPlantDesign, HelpNavigator.TopicId);
 

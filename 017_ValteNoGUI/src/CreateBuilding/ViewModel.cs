@@ -152,7 +152,7 @@ namespace ValteNo.GUI.CreateBuilding
             switch (CurrentStep)
             {
                 case Steps.S1_ModelingMethod:
-                    HelpTopicID = "50020";
+                    HelpTopicID = HelpTopicIDs.CreateBuilding_Step1;
                     break;
 
                 case Steps.S2_Structure:

@@ -71,7 +71,7 @@ namespace ValteNo.GUI.SpaceModel
                         case "SpaceTypeID":
                             {
                                 // "space types on building types"
-                                ShowHelp("56220");
+                                ShowHelp(HelpTopicIDs.SpaceModel_Spaces_SpaceType);
                                 break;
                             }
 
@@ -83,7 +83,7 @@ namespace ValteNo.GUI.SpaceModel
                         case "ExhaustAir":
                         case "ExhaustAirUnits":
                             {
-                                ShowHelp("56230");
+                                ShowHelp(HelpTopicIDs.SpaceModel_Spaces_Ventilation);
                                 break;
                             }
 
@@ -95,7 +95,7 @@ namespace ValteNo.GUI.SpaceModel
                         case "OverheadType":
                         case "FixtureMultiplier": // "sensible heat gain per lighting fixture"
                             {
-                                ShowHelp("56240");
+                                ShowHelp(HelpTopicIDs.SpaceModel_Spaces_Overhead);
                                 break;
                             }
 
@@ -103,7 +103,7 @@ namespace ValteNo.GUI.SpaceModel
                         case "DaylightingSetpoint":
                         case "DaylightingSetpointUnits":
                             {
-                                ShowHelp("56245"); //This is a guess. There is no help text for daylighting
+                                ShowHelp(HelpTopicIDs.SpaceModel_Spaces_Daylighting); //This is a guess. There is no help text for daylighting
                                 break;
                             }
 
@@ -111,7 +111,7 @@ namespace ValteNo.GUI.SpaceModel
                         case "TaskUnits":
                         case "TaskSchedule":
                             {
-                                ShowHelp("56250");
+                                ShowHelp(HelpTopicIDs.SpaceModel_Spaces_Task);
                                 break;
                             }
 
@@ -119,7 +119,7 @@ namespace ValteNo.GUI.SpaceModel
                         case "ElecUnits":
                         case "ElecSchedule":
                             {
-                                ShowHelp("56260");
+                                ShowHelp(HelpTopicIDs.SpaceModel_Spaces_Electric);
                                 break;
                             }
 
@@ -130,7 +130,7 @@ namespace ValteNo.GUI.SpaceModel
                         case "ActivityLevel":         // "total heat gain calculations for occupants" VS "Select the total activity level of the occupants."
                         case "PeopleLatent":          // "latent heat gain calculations for occupants" VS "Enter Latent Heat Gain per person."
                             {
-                                ShowHelp("56270");
+                                ShowHelp(HelpTopicIDs.SpaceModel_Spaces_Occupancy);
                                 break;
                             }
 
@@ -139,7 +139,7 @@ namespace ValteNo.GUI.SpaceModel
                         case "MiscSensibleSchedule":
                         case "MiscLatentSchedule":
                             {
-                                ShowHelp("56280");
+                                ShowHelp(HelpTopicIDs.SpaceModel_Spaces_Misc);
                                 break;
                             }
 
@@ -152,7 +152,7 @@ namespace ValteNo.GUI.SpaceModel
                         case "InfilEnergySimAirflow":
                         case "InfilEnergySimAirflowUnits":
                             {
-                                ShowHelp("56290");
+                                ShowHelp(HelpTopicIDs.SpaceModel_Spaces_Infil);
                                 break;
                             }
                     }
@@ -318,64 +318,64 @@ namespace ValteNo.GUI.SpaceModel
         private void SetupControlHelpIDs()
         {
             // HelpProvider Index: In order of their value
-            helpProvider1.SetHelpKeyword(this, "56000");
+            helpProvider1.SetHelpKeyword(this, HelpTopicIDs.SpaceModel_Form);
             helpProvider1.SetHelpNavigator(this, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(this, true);
-            helpProvider1.SetHelpKeyword(tabControl1, "56000");
+            helpProvider1.SetHelpKeyword(tabControl1, HelpTopicIDs.SpaceModel_TabControl);
             helpProvider1.SetHelpNavigator(tabControl1, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(tabControl1, true);
-            helpProvider1.SetHelpKeyword(btnHelp, "56000");
+            helpProvider1.SetHelpKeyword(btnHelp, HelpTopicIDs.SpaceModel_HelpBtn);
             helpProvider1.SetHelpNavigator(btnHelp, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(btnHelp, true);
-            helpProvider1.SetHelpKeyword(tabGeneral, "56100");
+            helpProvider1.SetHelpKeyword(tabGeneral, HelpTopicIDs.SpaceModel_GeneralTab);
             helpProvider1.SetHelpNavigator(tabGeneral, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(tabGeneral, true);
-            helpProvider1.SetHelpKeyword(txtName, "56110");
+            helpProvider1.SetHelpKeyword(txtName, HelpTopicIDs.SpaceModel_General_SpaceName);
             helpProvider1.SetHelpNavigator(txtName, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(txtName, true);
-            helpProvider1.SetHelpKeyword(cmbBuilding, "56120");
+            helpProvider1.SetHelpKeyword(cmbBuilding, HelpTopicIDs.SpaceModel_General_BuildingName);
             helpProvider1.SetHelpNavigator(cmbBuilding, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(cmbBuilding, true);
-            helpProvider1.SetHelpKeyword(txtNotes, "56130");
+            helpProvider1.SetHelpKeyword(txtNotes, HelpTopicIDs.SpaceModel_General_Notes);
             helpProvider1.SetHelpNavigator(txtNotes, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(txtNotes, true);
-            helpProvider1.SetHelpKeyword(tabSpace, "56200");
+            helpProvider1.SetHelpKeyword(tabSpace, HelpTopicIDs.SpaceModel_SpacesTab);
             helpProvider1.SetHelpNavigator(tabSpace, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(tabSpace, true);
-            helpProvider1.SetHelpKeyword(c1FlexGrid1, "56200");
+            helpProvider1.SetHelpKeyword(c1FlexGrid1, HelpTopicIDs.SpaceModel_Spaces_Grid);
             helpProvider1.SetHelpNavigator(c1FlexGrid1, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(c1FlexGrid1, true);
-            helpProvider1.SetHelpKeyword(chkVentilation, "56230");
+            helpProvider1.SetHelpKeyword(chkVentilation, HelpTopicIDs.SpaceModel_Spaces_Ventilation);
             helpProvider1.SetHelpNavigator(chkVentilation, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(chkVentilation, true);
-            helpProvider1.SetHelpKeyword(chkOverhead, "56240");
+            helpProvider1.SetHelpKeyword(chkOverhead, HelpTopicIDs.SpaceModel_Spaces_Overhead);
             helpProvider1.SetHelpNavigator(chkOverhead, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(chkOverhead, true);
-            helpProvider1.SetHelpKeyword(chkDaylighting, "56245"); // This is a guess. There is no help text for daylighting
+            helpProvider1.SetHelpKeyword(chkDaylighting, HelpTopicIDs.SpaceModel_Spaces_Daylighting); // This is a guess. There is no help text for daylighting
             helpProvider1.SetHelpNavigator(chkDaylighting, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(chkDaylighting, true);
-            helpProvider1.SetHelpKeyword(chkTask, "56250");
+            helpProvider1.SetHelpKeyword(chkTask, HelpTopicIDs.SpaceModel_Spaces_Task);
             helpProvider1.SetHelpNavigator(chkTask, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(chkTask, true);
-            helpProvider1.SetHelpKeyword(chkElecEquip, "56260");
+            helpProvider1.SetHelpKeyword(chkElecEquip, HelpTopicIDs.SpaceModel_Spaces_Electric);
             helpProvider1.SetHelpNavigator(chkElecEquip, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(chkElecEquip, true);
-            helpProvider1.SetHelpKeyword(chkOccupants, "56270");
+            helpProvider1.SetHelpKeyword(chkOccupants, HelpTopicIDs.SpaceModel_Spaces_Occupancy);
             helpProvider1.SetHelpNavigator(chkOccupants, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(chkOccupants, true);
-            helpProvider1.SetHelpKeyword(chkMisc, "56280");
+            helpProvider1.SetHelpKeyword(chkMisc, HelpTopicIDs.SpaceModel_Spaces_Misc);
             helpProvider1.SetHelpNavigator(chkMisc, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(chkMisc, true);
-            helpProvider1.SetHelpKeyword(chkInfiltration, "56290");
+            helpProvider1.SetHelpKeyword(chkInfiltration, HelpTopicIDs.SpaceModel_Spaces_Infil);
             helpProvider1.SetHelpNavigator(chkInfiltration, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(chkInfiltration, true);
-            helpProvider1.SetHelpKeyword(tabZoning, "56300");
+            helpProvider1.SetHelpKeyword(tabZoning, HelpTopicIDs.SpaceModel_ZoningTab);
             helpProvider1.SetHelpNavigator(tabZoning, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(tabZoning, true);
-            helpProvider1.SetHelpKeyword(tabEnvelope, "56400");
+            helpProvider1.SetHelpKeyword(tabEnvelope, HelpTopicIDs.SpaceModel_AssembliesTab);
             helpProvider1.SetHelpNavigator(tabEnvelope, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(tabEnvelope, true);
-            helpProvider1.SetHelpKeyword(tabFenestration, "56500");
+            helpProvider1.SetHelpKeyword(tabFenestration, HelpTopicIDs.SpaceModel_WindowsDoorsTab);
             helpProvider1.SetHelpNavigator(tabFenestration, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(tabFenestration, true);
         }
@@ -397,12 +397,12 @@ namespace ValteNo.GUI.SpaceModel
             {
                 if (FormType == "FilterEditorForm" && BaseType == "C1.Win.C1FlexGrid.FilterEditorForm")
                 {
-                    helpId = "56200";
+                    helpId = HelpTopicIDs.SpaceModel_Spaces_Grid;
                     break;
                 }
                 else if (FormType == "VBInputBox" && BaseType == "Microsoft.VisualBasic.CompilerServices.VBInputBox" && FormName == "Rename")
                 {
-                    helpId = "56300";
+                    helpId = HelpTopicIDs.SpaceModel_ZoningTab;
                     break;
                 }
             }
@@ -410,7 +410,7 @@ namespace ValteNo.GUI.SpaceModel
             // An open warning message box overrides any dialog match found above.
             if (warningMessageboxOpen)
             {
-                helpId = "56300";
+                helpId = HelpTopicIDs.SpaceModel_ZoningTab;
             }
 
             // With no match, Handled stays false and the per-control HelpProvider keyword applies.

@@ -459,7 +459,7 @@ namespace ValteNo.GUI.SpaceModel
             // form's help.
             suppressWM_HELP = true;//prevent f1 message box from appearing
             Dialog.MultiLineInputBox.Show("Create Multiple Zones", "Enter zone names, one per line:", ref zoneNames,
-                "56320", this.Handle);
+                HelpTopicIDs.SpaceModel_CreateMultipleZones, this.Handle);
             suppressWM_HELP = false;
 
             return zoneNames;

@@ -158,10 +158,10 @@ namespace ValteNo.GUI.SpaceModel
 			this.InitializeComponent();
             // InitializeComponent left the help keyword empty and help switched off, so both are
             // set here with topic-id navigation.
-            this.helpProvider1.SetHelpKeyword(this, "56310");
+            this.helpProvider1.SetHelpKeyword(this, HelpTopicIDs.SpaceModel_ZoningWizard);
 			this.helpProvider1.SetHelpNavigator(this, HelpNavigator.TopicId);
             this.helpProvider1.SetShowHelp(this, true);
-            this.helpProvider1.SetHelpKeyword(this.btnHelp, "56310");
+            this.helpProvider1.SetHelpKeyword(this.btnHelp, HelpTopicIDs.SpaceModel_ZoningWizard);
 			this.helpProvider1.SetHelpNavigator(this.btnHelp, HelpNavigator.TopicId);
             this.helpProvider1.SetShowHelp(this.btnHelp, true);
 			this.ViewController = controller;

@@ -2061,7 +2061,7 @@ namespace ValteNo.GUI.SpaceTypes
                 switch (g.Cols[g.ColSel].Name)
                 {
                     case "SpaceTypeID":
-                        ShowHelp("101100");
+                        ShowHelp(HelpTopicIDs.SpaceTypes_Spaces_SpaceType);
                         break;
                     case "VentSpaceUsage":
                     case "Req1":
@@ -2070,7 +2070,7 @@ namespace ValteNo.GUI.SpaceTypes
                     case "Req2Units":
                     case "ExhaustAir":
                     case "ExhaustAirUnits":
-                        ShowHelp("101110");
+                        ShowHelp(HelpTopicIDs.SpaceTypes_Spaces_Ventilation);
                         break;
                     case "EnergyReqMethod":
                     case "EnergySpaceUsage":
@@ -2079,22 +2079,22 @@ namespace ValteNo.GUI.SpaceTypes
                     case "OverheadUnits":
                     case "OverheadType":
                     case "FixtureMultiplier":
-                        ShowHelp("101120");
+                        ShowHelp(HelpTopicIDs.SpaceTypes_Spaces_Overhead);
                         break;
                     case "DaylightingControlType":
                     case "DaylightingSetpoint":
                     case "DaylightingSetpointUnits":
-                        ShowHelp("101130");
+                        ShowHelp(HelpTopicIDs.SpaceTypes_Spaces_Daylighting);
                         break;
                     case "TaskWattage":
                     case "TaskUnits":
                     case "TaskSchedule":
-                        ShowHelp("101140");
+                        ShowHelp(HelpTopicIDs.SpaceTypes_Spaces_Task);
                         break;
                     case "ElecWattage":
                     case "ElecUnits":
                     case "ElecSchedule":
-                        ShowHelp("101150");
+                        ShowHelp(HelpTopicIDs.SpaceTypes_Spaces_Electric);
                         break;
                     case "OccupancyUnits":
                     case "PeopleSchedule":
@@ -2102,13 +2102,13 @@ namespace ValteNo.GUI.SpaceTypes
                     case "Occupancy":
                     case "ActivityLevel":
                     case "PeopleLatent":
-                        ShowHelp("101160");
+                        ShowHelp(HelpTopicIDs.SpaceTypes_Spaces_Occupancy);
                         break;
                     case "MiscLatent":
                     case "MiscSensible":
                     case "MiscSensibleSchedule":
                     case "MiscLatentSchedule":
-                        ShowHelp("101170");
+                        ShowHelp(HelpTopicIDs.SpaceTypes_Spaces_Misc);
                         break;
                     case "InfilOccurs":
                     case "InfilCoolAirflow":
@@ -2117,7 +2117,7 @@ namespace ValteNo.GUI.SpaceTypes
                     case "InfilHeatAirflowUnits":
                     case "InfilEnergySimAirflow":
                     case "InfilEnergySimAirflowUnits":
-                        ShowHelp("101180");
+                        ShowHelp(HelpTopicIDs.SpaceTypes_Spaces_Infil);
                         break;
                     default:
                         break;
@@ -2253,47 +2253,47 @@ namespace ValteNo.GUI.SpaceTypes
         private void SetupControlHelpIDs()
         {
             // 101000 series is Space Types
-            helpProvider1.SetHelpKeyword(this, "101000");
+            helpProvider1.SetHelpKeyword(this, HelpTopicIDs.SpaceTypes_Form);
             helpProvider1.SetHelpNavigator(this, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(this, true);
 
-            helpProvider1.SetHelpKeyword(this.btnHelp, "101000");
+            helpProvider1.SetHelpKeyword(this.btnHelp, HelpTopicIDs.SpaceTypes_HelpBtn);
             helpProvider1.SetHelpNavigator(this.btnHelp, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(this.btnHelp, true);
 
-            helpProvider1.SetHelpKeyword(this.c1FlexGrid1, "101000");
+            helpProvider1.SetHelpKeyword(this.c1FlexGrid1, HelpTopicIDs.SpaceTypes_Spaces_Grid);
             helpProvider1.SetHelpNavigator(this.c1FlexGrid1, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(this.c1FlexGrid1, true);
 
-            helpProvider1.SetHelpKeyword(this.chkVentilation, "101110");
+            helpProvider1.SetHelpKeyword(this.chkVentilation, HelpTopicIDs.SpaceTypes_Spaces_Ventilation);
             helpProvider1.SetHelpNavigator(this.chkVentilation, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(this.chkVentilation, true);
 
-            helpProvider1.SetHelpKeyword(this.chkOverhead, "101120");
+            helpProvider1.SetHelpKeyword(this.chkOverhead, HelpTopicIDs.SpaceTypes_Spaces_Overhead);
             helpProvider1.SetHelpNavigator(this.chkOverhead, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(this.chkOverhead, true);
 
-            helpProvider1.SetHelpKeyword(this.chkDaylighting, "101130");
+            helpProvider1.SetHelpKeyword(this.chkDaylighting, HelpTopicIDs.SpaceTypes_Spaces_Daylighting);
             helpProvider1.SetHelpNavigator(this.chkDaylighting, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(this.chkDaylighting, true);
 
-            helpProvider1.SetHelpKeyword(this.chkTask, "101140");
+            helpProvider1.SetHelpKeyword(this.chkTask, HelpTopicIDs.SpaceTypes_Spaces_Task);
             helpProvider1.SetHelpNavigator(this.chkTask, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(this.chkTask, true);
 
-            helpProvider1.SetHelpKeyword(this.chkElecEquip, "101150");
+            helpProvider1.SetHelpKeyword(this.chkElecEquip, HelpTopicIDs.SpaceTypes_Spaces_Electric);
             helpProvider1.SetHelpNavigator(this.chkElecEquip, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(this.chkElecEquip, true);
 
-            helpProvider1.SetHelpKeyword(this.chkOccupants, "101160");
+            helpProvider1.SetHelpKeyword(this.chkOccupants, HelpTopicIDs.SpaceTypes_Spaces_Occupancy);
             helpProvider1.SetHelpNavigator(this.chkOccupants, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(this.chkOccupants, true);
 
-            helpProvider1.SetHelpKeyword(this.chkMisc, "101170");
+            helpProvider1.SetHelpKeyword(this.chkMisc, HelpTopicIDs.SpaceTypes_Spaces_Misc);
             helpProvider1.SetHelpNavigator(this.chkMisc, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(this.chkMisc, true);
 
-            helpProvider1.SetHelpKeyword(this.chkInfiltration, "101180");
+            helpProvider1.SetHelpKeyword(this.chkInfiltration, HelpTopicIDs.SpaceTypes_Spaces_Infil);
             helpProvider1.SetHelpNavigator(this.chkInfiltration, HelpNavigator.TopicId);
             helpProvider1.SetShowHelp(this.chkInfiltration, true);
         }
