@@ -16,8 +16,7 @@ namespace ValteNo.GUI.Building3DViewer
             var theta = Degrees * Math.PI / 180;
             var dx = Math.Cos(theta);
             var dy = Math.Sin(theta);
-            var vec = new Vector3D(dx, dy, 0);
-            return vec;
+            return new Vector3D(dx, dy, 0);
         }
     }
 
@@ -28,8 +27,7 @@ namespace ValteNo.GUI.Building3DViewer
         public override object ProvideValue(IServiceProvider serviceProvider)
         {
             // Equal R, G and B values give a gray. 0 is black and 255 is white.
-            var col = Color.FromRgb(Value, Value, Value);
-            return col;
+            return Color.FromRgb(Value, Value, Value);
         }
     }
 }

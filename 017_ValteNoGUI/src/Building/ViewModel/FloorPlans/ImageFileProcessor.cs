@@ -68,8 +68,7 @@ namespace ValteNo.GUI.Building.ViewModel.FloorPlans
       // GetTempFileName creates an empty file; it is deleted so only the renamed path is used,
       // leaving no stray empty file behind.
       File.Delete(temp);
-      string filename = Path.ChangeExtension(temp, extension);
-      return filename;
+      return Path.ChangeExtension(temp, extension);
     }
 
     protected void ProcessFrames(string filespec, List<string> frameFiles)
