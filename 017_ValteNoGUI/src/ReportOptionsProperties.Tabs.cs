@@ -781,7 +781,7 @@ namespace ValteNo.GUI
 				nMonth = 12;
 			}
 
-			dateEditor.Value = new DateTime(this.CalendarYear, (int)nMonth, (int)nDay, 0, 0, 0, 0);
+			dateEditor.Value = new DateTime(this.CalendarYear, nMonth, nDay, 0, 0, 0, 0);
 		}
 
 		private void SetDatePickerValue(WPFCommon.YearlessDatePicker dateEditor, short nMonth, short nDay)

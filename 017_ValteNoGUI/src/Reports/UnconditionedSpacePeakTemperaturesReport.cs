@@ -41,7 +41,7 @@ namespace ValteNo.GUI.Reports
       // Keep only space models whose air-system results share at least one ID with the requested
       // systems, and pair each with its energy-results ID. A space model matching several
       // requested systems still appears once, so its tables are printed once, not once per system.
-      foreach ((ItemID, ItemID) tuple in alternative.SpaceModelStatuses.Where<KeyValuePair<ItemID, ALT_Alternative.SpaceModelStatus>>((Func<KeyValuePair<ItemID, ALT_Alternative.SpaceModelStatus>, bool>) (s => s.Value.AirSystemResults.Keys.Intersect<ItemID>((IEnumerable<ItemID>) airSystemIDs).Any<ItemID>())).Select<KeyValuePair<ItemID, ALT_Alternative.SpaceModelStatus>, (ItemID, ItemID)>((Func<KeyValuePair<ItemID, ALT_Alternative.SpaceModelStatus>, (ItemID, ItemID)>) (kv => (kv.Key, kv.Value.SpaceModelEnergyResultsID))))
+      foreach ((ItemID, ItemID) tuple in alternative.SpaceModelStatuses.Where<KeyValuePair<ItemID, ALT_Alternative.SpaceModelStatus>>(s => s.Value.AirSystemResults.Keys.Intersect<ItemID>(airSystemIDs).Any<ItemID>()).Select<KeyValuePair<ItemID, ALT_Alternative.SpaceModelStatus>, (ItemID, ItemID)>(kv => (kv.Key, kv.Value.SpaceModelEnergyResultsID)))
       {
         ItemID spaceModelID = tuple.Item1;
         ItemID modelEnergyResultsId = tuple.Item2;
@@ -74,13 +74,13 @@ namespace ValteNo.GUI.Reports
       List<UnconditionedSpaceResults> atticSpaces = results.UnconditionedAtticSpaces;
       this.Document.TypeParagraph(1);
       this.Document.SetPaginationBookmark(false);
-      this.Document.TypeText("1. Return Air Plenums", "Arial", (object) 8, (object) (uint) ColorTranslator.ToWin32(Color.Blue), TextStyles.TS_BOLD, (object) TextStyles.TS_USEDEFAULT, TextAlignStyles.TA_LEFT, TextBorderStyles.TB_NONE, false);
+      this.Document.TypeText("1. Return Air Plenums", "Arial", 8, (uint) ColorTranslator.ToWin32(Color.Blue), TextStyles.TS_BOLD, TextStyles.TS_USEDEFAULT, TextAlignStyles.TA_LEFT, TextBorderStyles.TB_NONE, false);
       // An empty category still prints its heading, followed by an indented "None" between blank
       // lines. This keeps all five numbered sections present in every report.
       if (returnAirPlenums.Count == 0)
       {
         this.Document.TypeText("", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, Type.Missing, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
-        this.Document.TypeText("None", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, (object) 3.5, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
+        this.Document.TypeText("None", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, 3.5, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
         this.Document.TypeText("", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, Type.Missing, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
       }
       else
@@ -89,11 +89,11 @@ namespace ValteNo.GUI.Reports
         this.CreateReturnAirPlenumTemperatureReport(building, returnAirPlenums);
         this.Document.TypeText("", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, Type.Missing, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
       }
-      this.Document.TypeText("2. Unconditioned Spaces", "Arial", (object) 8, (object) (uint) ColorTranslator.ToWin32(Color.Blue), TextStyles.TS_BOLD, (object) TextStyles.TS_USEDEFAULT, TextAlignStyles.TA_LEFT, TextBorderStyles.TB_NONE, false);
+      this.Document.TypeText("2. Unconditioned Spaces", "Arial", 8, (uint) ColorTranslator.ToWin32(Color.Blue), TextStyles.TS_BOLD, TextStyles.TS_USEDEFAULT, TextAlignStyles.TA_LEFT, TextBorderStyles.TB_NONE, false);
       if (occupiableSpaces.Count == 0)
       {
         this.Document.TypeText("", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, Type.Missing, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
-        this.Document.TypeText("None", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, (object) 3.5, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
+        this.Document.TypeText("None", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, 3.5, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
         this.Document.TypeText("", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, Type.Missing, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
       }
       else
@@ -101,11 +101,11 @@ namespace ValteNo.GUI.Reports
         this.CreateUnconditionedSpaceTemperatureReport_NoRH("Space Name", building, occupiableSpaces);
         this.Document.TypeText("", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, Type.Missing, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
       }
-      this.Document.TypeText("3. Non-Circulating Ceiling Spaces", "Arial", (object) 8, (object) (uint) ColorTranslator.ToWin32(Color.Blue), TextStyles.TS_BOLD, (object) TextStyles.TS_USEDEFAULT, TextAlignStyles.TA_LEFT, TextBorderStyles.TB_NONE, false);
+      this.Document.TypeText("3. Non-Circulating Ceiling Spaces", "Arial", 8, (uint) ColorTranslator.ToWin32(Color.Blue), TextStyles.TS_BOLD, TextStyles.TS_USEDEFAULT, TextAlignStyles.TA_LEFT, TextBorderStyles.TB_NONE, false);
       if (conditionedSpaces.Count == 0)
       {
         this.Document.TypeText("", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, Type.Missing, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
-        this.Document.TypeText("None", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, (object) 3.5, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
+        this.Document.TypeText("None", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, 3.5, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
         this.Document.TypeText("", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, Type.Missing, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
       }
       else
@@ -113,11 +113,11 @@ namespace ValteNo.GUI.Reports
         this.CreateUnconditionedSpaceTemperatureReport_NoRH("Ceiling Space", building, conditionedSpaces);
         this.Document.TypeText("", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, Type.Missing, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
       }
-      this.Document.TypeText("4. Non-Circulating Raised Floor Spaces", "Arial", (object) 8, (object) (uint) ColorTranslator.ToWin32(Color.Blue), TextStyles.TS_BOLD, (object) TextStyles.TS_USEDEFAULT, TextAlignStyles.TA_LEFT, TextBorderStyles.TB_NONE, false);
+      this.Document.TypeText("4. Non-Circulating Raised Floor Spaces", "Arial", 8, (uint) ColorTranslator.ToWin32(Color.Blue), TextStyles.TS_BOLD, TextStyles.TS_USEDEFAULT, TextAlignStyles.TA_LEFT, TextBorderStyles.TB_NONE, false);
       if (underfloorSpaces.Count == 0)
       {
         this.Document.TypeText("", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, Type.Missing, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
-        this.Document.TypeText("None", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, (object) 3.5, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
+        this.Document.TypeText("None", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, 3.5, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
         this.Document.TypeText("", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, Type.Missing, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
       }
       else
@@ -125,11 +125,11 @@ namespace ValteNo.GUI.Reports
         this.CreateUnconditionedSpaceTemperatureReport_NoRH("Raised Floor Space", building, underfloorSpaces);
         this.Document.TypeText("", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, Type.Missing, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
       }
-      this.Document.TypeText("5. Ventilated Attic Spaces", "Arial", (object) 8, (object) (uint) ColorTranslator.ToWin32(Color.Blue), TextStyles.TS_BOLD, (object) TextStyles.TS_USEDEFAULT, TextAlignStyles.TA_LEFT, TextBorderStyles.TB_NONE, false);
+      this.Document.TypeText("5. Ventilated Attic Spaces", "Arial", 8, (uint) ColorTranslator.ToWin32(Color.Blue), TextStyles.TS_BOLD, TextStyles.TS_USEDEFAULT, TextAlignStyles.TA_LEFT, TextBorderStyles.TB_NONE, false);
       if (atticSpaces.Count == 0)
       {
         this.Document.TypeText("", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, Type.Missing, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
-        this.Document.TypeText("None", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, (object) 3.5, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
+        this.Document.TypeText("None", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, 3.5, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
         this.Document.TypeText("", Type.Missing, Type.Missing, Type.Missing, TextStyles.TS_USEDEFAULT, Type.Missing, TextAlignStyles.TA_NONE, TextBorderStyles.TB_NONE, true);
       }
       else
@@ -206,10 +206,10 @@ namespace ValteNo.GUI.Reports
             double num2 = CurrentUnits.ConvertEnglishToCurrent(result.MinSpaceTemperature, UnitConversionIDs.F_TO_C, new double?());
             // The air system's display name comes from the project by ID for each row. Plenum
             // results can belong to different systems, so the name is looked up per result.
-            string name = ((MultiCategoryItem) ProjectConfigurator.RetrieveAirSystem(result.AirSystemID, true)).Name;
+            string name = ProjectConfigurator.RetrieveAirSystem(result.AirSystemID, true).Name;
             // The nine values line up with the nine columns declared above. Coincident RH goes in
             // unconverted and is printed with the "f0" format.
-            dataTable.Rows.Add((object) name, (object) result.ReportingSpaceName, (object) constLocation, (object) num1, (object) str1, (object) result.RHMaxSpaceTemperature, (object) num2, (object) str2, (object) result.RHMinSpaceTemperature);
+            dataTable.Rows.Add(name, result.ReportingSpaceName, constLocation, num1, str1, result.RHMaxSpaceTemperature, num2, str2, result.RHMinSpaceTemperature);
           }
           this.CreateTable(tableHeader, dataTable, this.Document.PageWidth, 0.0f, true, true);
         }
@@ -265,7 +265,7 @@ namespace ValteNo.GUI.Reports
             string str2 = SimulationTime.DateTimeStringFromHourOfYear(hourOfYear2);
             double num1 = CurrentUnits.ConvertEnglishToCurrent(result.MaxSpaceTemperature, UnitConversionIDs.F_TO_C, new double?());
             double num2 = CurrentUnits.ConvertEnglishToCurrent(result.MinSpaceTemperature, UnitConversionIDs.F_TO_C, new double?());
-            dataTable.Rows.Add((object) result.ReportingSpaceName, (object) constLocation, (object) num1, (object) str1, (object) result.RHMaxSpaceTemperature, (object) num2, (object) str2, (object) result.RHMinSpaceTemperature);
+            dataTable.Rows.Add(result.ReportingSpaceName, constLocation, num1, str1, result.RHMaxSpaceTemperature, num2, str2, result.RHMinSpaceTemperature);
           }
           this.CreateTable(tableHeader, dataTable, this.Document.PageWidth, 0.0f, true, true);
         }
@@ -322,7 +322,7 @@ namespace ValteNo.GUI.Reports
             double num2 = CurrentUnits.ConvertEnglishToCurrent(result.MinSpaceTemperature, UnitConversionIDs.F_TO_C, new double?());
             // The six values must match the six columns declared above. RH is left out here, so it
             // must not be added to the row without adding a column as well.
-            dataTable.Rows.Add((object) result.ReportingSpaceName, (object) constLocation, (object) num1, (object) str1, (object) num2, (object) str2);
+            dataTable.Rows.Add(result.ReportingSpaceName, constLocation, num1, str1, num2, str2);
           }
           this.CreateTable(tableHeader, dataTable, this.Document.PageWidth, 0.0f, true, true);
         }
@@ -336,7 +336,7 @@ namespace ValteNo.GUI.Reports
       // The first ID in SpaceLevelIDList names the level. First() throws if that list is empty or
       // if no level in the building has that ID, so every result must reference at least one
       // existing level.
-      string name = buildingModel.Levels.Where<Level>((Func<Level, bool>) (l => l.ID == result.SpaceLevelIDList.First<int>())).First<Level>().Name;
+      string name = buildingModel.Levels.Where<Level>(l => l.ID == result.SpaceLevelIDList.First<int>()).First<Level>().Name;
       // A single-level space returns just the first level's name, with no separator.
       if (result.SpaceLevelIDList.Count > 1)
       {
@@ -347,7 +347,7 @@ namespace ValteNo.GUI.Reports
           // skipped and other IDs are appended in list order. With IDs [3, 5, 3] the result is
           // "L3, L5". With [3, 5, 5] it is "L3, L5, L5".
           if (result.SpaceLevelIDList.IndexOf(id) > 0)
-            name = name + ", " + buildingModel.Levels.Where<Level>((Func<Level, bool>) (l => l.ID == id)).First<Level>().Name;
+            name = name + ", " + buildingModel.Levels.Where<Level>(l => l.ID == id).First<Level>().Name;
         }
       }
       return name;

@@ -28,7 +28,7 @@ namespace ValteNo.GUI.Scene
 
         public static Rect GetExtents(IEnumerable<IntegerPoint> points)
         {
-            return Extents.GetExtents(points.Select((IntegerPoint p) => new Point((double)p.X, (double)p.Y)));
+            return Extents.GetExtents(points.Select((IntegerPoint p) => new Point(p.X, p.Y)));
         }
 
         public static Rect GetExtents(params Point[] points)

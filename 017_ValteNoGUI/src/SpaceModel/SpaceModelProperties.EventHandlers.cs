@@ -300,31 +300,31 @@ namespace ValteNo.GUI.SpaceModel
                 switch (strSurfaceType)
                 {
                     case "Ceiling":
-                        cellstyle.DataMap = (System.Collections.IDictionary)m_ceilingColumnData;
+                        cellstyle.DataMap = m_ceilingColumnData;
                         break;
                     case "Exterior Above Grade Wall":
-                        cellstyle.DataMap = (System.Collections.IDictionary)m_extWallAboveGradeColumnData;
+                        cellstyle.DataMap = m_extWallAboveGradeColumnData;
                         break;
                     case "Exterior Below Grade Wall":
-                        cellstyle.DataMap = (System.Collections.IDictionary)m_extWallBelowGradeColumnData;
+                        cellstyle.DataMap = m_extWallBelowGradeColumnData;
                         break;
                     case "Floor Above Ambient":
-                        cellstyle.DataMap = (System.Collections.IDictionary)m_floorAboveAmbientColumnData;
+                        cellstyle.DataMap = m_floorAboveAmbientColumnData;
                         break;
                     case "Floor Above Space":
-                        cellstyle.DataMap = (System.Collections.IDictionary)m_floorAboveSpaceColumnData;
+                        cellstyle.DataMap = m_floorAboveSpaceColumnData;
                         break;
                     case "Interior Wall":
-                        cellstyle.DataMap = (System.Collections.IDictionary)m_intWallColumnData;
+                        cellstyle.DataMap = m_intWallColumnData;
                         break;
                     case "Roof":
-                        cellstyle.DataMap = (System.Collections.IDictionary)m_roofColumnData;
+                        cellstyle.DataMap = m_roofColumnData;
                         break;
                     case "Slab Floor Below Grade":
-                        cellstyle.DataMap = (System.Collections.IDictionary)m_slabFloorBelowGradeColumnData;
+                        cellstyle.DataMap = m_slabFloorBelowGradeColumnData;
                         break;
                     case "Slab Floor On Grade":
-                        cellstyle.DataMap = (System.Collections.IDictionary)m_slabFloorOnGradeColumnData;
+                        cellstyle.DataMap = m_slabFloorOnGradeColumnData;
                         break;
                     default:
                         break;
@@ -349,13 +349,13 @@ namespace ValteNo.GUI.SpaceModel
                 switch (strSurfaceType)
                 {
                     case "Window":
-                        cellstyle.DataMap = (System.Collections.IDictionary)m_windowColumnData;
+                        cellstyle.DataMap = m_windowColumnData;
                         break;
                     case "Skylight":
-                        cellstyle.DataMap = (System.Collections.IDictionary)m_windowColumnData;
+                        cellstyle.DataMap = m_windowColumnData;
                         break;
                     case "Door":
-                        cellstyle.DataMap = (System.Collections.IDictionary)m_doorColumnData;
+                        cellstyle.DataMap = m_doorColumnData;
                         break;
                     default:
                         break;
@@ -816,7 +816,7 @@ namespace ValteNo.GUI.SpaceModel
                 {
                     // Every model space is expected to exist in the building, because
                     // synchronisation has already run. A missing space would make this line throw.
-                    Space bldSpace = (Space)bldg.GetSpaceByID(space.SpaceID);
+                    Space bldSpace = bldg.GetSpaceByID(space.SpaceID);
                     SpaceNotes[space.SpaceID] = bldSpace.Notes;
                 }
             }

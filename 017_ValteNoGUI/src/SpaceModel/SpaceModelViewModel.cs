@@ -676,7 +676,7 @@ namespace ValteNo.GUI.SpaceModel
             // is shown at a time and it lands in slot 0.
             string sTmpMsg = "";
 
-            ((DimensionedFieldInfoBase)_Configurator.InfilRefPressDiffInfo).Validate( _Configurator.SpaceModel.InfilRefPressDiff );
+            _Configurator.InfilRefPressDiffInfo.Validate( _Configurator.SpaceModel.InfilRefPressDiff );
 
             // Name must not be null here, or the Length check throws.
             if (_Configurator.SpaceModel.Name.Length == 0)

@@ -129,7 +129,7 @@ namespace ValteNo
 								// One page per 16 days, rounded down. Example: 31 days gives 1
 								// page and 365 days gives 22 pages, but a range shorter than 16
 								// days adds nothing.
-								numberOfPages += SimulationTime.DaysInDateRange( altsimopts.FirstMonth, (int)altsimopts.FirstDay, altsimopts.LastMonth, (int)altsimopts.LastDay ) / 16;
+								numberOfPages += SimulationTime.DaysInDateRange( altsimopts.FirstMonth, altsimopts.FirstDay, altsimopts.LastMonth, altsimopts.LastDay ) / 16;
 								break;
 							default:
 								break;
@@ -296,9 +296,9 @@ namespace ValteNo
 									// 21 pages.
 									numberOfPages += SimulationTime.DaysInDateRange(
 										pltopt.Options[PLANT_SIM_REPORT_TYPES.ConsumptionAndTemperaturesVsTime].FirstMonth,
-										(int)pltopt.Options[PLANT_SIM_REPORT_TYPES.ConsumptionAndTemperaturesVsTime].FirstDay,
+										pltopt.Options[PLANT_SIM_REPORT_TYPES.ConsumptionAndTemperaturesVsTime].FirstDay,
 										pltopt.Options[PLANT_SIM_REPORT_TYPES.ConsumptionAndTemperaturesVsTime].LastMonth,
-										(int)pltopt.Options[PLANT_SIM_REPORT_TYPES.ConsumptionAndTemperaturesVsTime].LastDay );
+										pltopt.Options[PLANT_SIM_REPORT_TYPES.ConsumptionAndTemperaturesVsTime].LastDay );
 
 									break;
 								case PLANT_SIM_REPORT_TYPES.OutdoorConditionsSummary:
@@ -389,9 +389,9 @@ namespace ValteNo
 									// every alternative list.
 									numberOfPages += SimulationTime.DaysInDateRange(
 										imt.Options[SYSTEM_SIM_REPORT_TYPES.OutdoorConditionsDetails].FirstMonth,
-										(int)imt.Options[SYSTEM_SIM_REPORT_TYPES.OutdoorConditionsDetails].FirstDay,
+										imt.Options[SYSTEM_SIM_REPORT_TYPES.OutdoorConditionsDetails].FirstDay,
 										imt.Options[SYSTEM_SIM_REPORT_TYPES.OutdoorConditionsDetails].LastMonth,
-										(int)imt.Options[SYSTEM_SIM_REPORT_TYPES.OutdoorConditionsDetails].LastDay );
+										imt.Options[SYSTEM_SIM_REPORT_TYPES.OutdoorConditionsDetails].LastDay );
 
 									break;
 								default:

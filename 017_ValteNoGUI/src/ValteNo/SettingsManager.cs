@@ -49,8 +49,8 @@ namespace ValteNo
         /// </summary>
         internal static void AddDefaultVersion(ApplicationVersion v)
         {
-            ((ApplicationSettings)LocalUserSettings).PriorVersionsToUseAsDefault.Add(v);
-            ((ApplicationSettings)RoamingUserSettings).PriorVersionsToUseAsDefault.Add(v);
+            LocalUserSettings.PriorVersionsToUseAsDefault.Add(v);
+            RoamingUserSettings.PriorVersionsToUseAsDefault.Add(v);
         }
 
 		#region Public static properties

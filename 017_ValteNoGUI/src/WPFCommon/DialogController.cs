@@ -54,7 +54,7 @@ namespace ValteNo.GUI.WPFCommon
             dialog.WindowStartupLocation = WindowStartupLocation.CenterOwner;
             // ShowDialog is queued rather than called inline, so the IsOpen change handler
             // finishes before the modal loop starts.
-            dialog.Dispatcher.BeginInvoke((Action)(() => completion.SetResult(dialog.ShowDialog())));
+            dialog.Dispatcher.BeginInvoke(() => completion.SetResult(dialog.ShowDialog()));
             return completion.Task;
         }
         /// <summary>

@@ -139,7 +139,7 @@ namespace ValteNo.GUI.WPFCommon
 
 		private static Int32 CurrentStyle(IntPtr hwnd)
 		{
-			return (Int32)User32.GetWindowLong(hwnd, User32.WindowLongFlags.GWL_STYLE);
+			return User32.GetWindowLong(hwnd, User32.WindowLongFlags.GWL_STYLE);
 		}
 
 		private static HwndSource GetHwndSource(Window window)

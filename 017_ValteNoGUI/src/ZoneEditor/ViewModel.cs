@@ -460,7 +460,7 @@ namespace ValteNo.GUI.ZoneEditor
       private void ToggleMode()
       {
          OperatingMode = OperatingMode is SpaceSelectionMode ?
-            new PanningMode(SceneManager) as SceneOperatingMode :
+            new PanningMode(SceneManager) :
             new SpaceSelectionMode(SceneManager);
       }
 

@@ -164,7 +164,7 @@ namespace ValteNo.GUI.Building.View
       var dlg = new WallGroupsProperties()
       {
         DataContext = this.ViewModel.LevelEditor.WallGroupsViewModel,
-        Owner =(Window) this,
+        Owner = this,
       };
 
       dlg.ShowDialog();

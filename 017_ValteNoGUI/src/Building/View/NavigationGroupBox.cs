@@ -45,43 +45,43 @@ namespace ValteNo.GUI.Building.View
     public System.Windows.Input.ICommand Select
     {
       get => (System.Windows.Input.ICommand) this.GetValue(NavigationGroupBox.SelectProperty);
-      set => this.SetValue(NavigationGroupBox.SelectProperty, (object) value);
+      set => this.SetValue(NavigationGroupBox.SelectProperty, value);
     }
 
     public System.Windows.Input.ICommand ZoomIn
     {
       get => (System.Windows.Input.ICommand) this.GetValue(NavigationGroupBox.ZoomInProperty);
-      set => this.SetValue(NavigationGroupBox.ZoomInProperty, (object) value);
+      set => this.SetValue(NavigationGroupBox.ZoomInProperty, value);
     }
 
     public System.Windows.Input.ICommand ZoomOut
     {
       get => (System.Windows.Input.ICommand) this.GetValue(NavigationGroupBox.ZoomOutProperty);
-      set => this.SetValue(NavigationGroupBox.ZoomOutProperty, (object) value);
+      set => this.SetValue(NavigationGroupBox.ZoomOutProperty, value);
     }
 
     public System.Windows.Input.ICommand ZoomAll
     {
       get => (System.Windows.Input.ICommand) this.GetValue(NavigationGroupBox.ZoomAllProperty);
-      set => this.SetValue(NavigationGroupBox.ZoomAllProperty, (object) value);
+      set => this.SetValue(NavigationGroupBox.ZoomAllProperty, value);
     }
 
     public System.Windows.Input.ICommand RotateBy
     {
       get => (System.Windows.Input.ICommand) this.GetValue(NavigationGroupBox.RotateByProperty);
-      set => this.SetValue(NavigationGroupBox.RotateByProperty, (object) value);
+      set => this.SetValue(NavigationGroupBox.RotateByProperty, value);
     }
 
     public System.Windows.Input.ICommand RotateTo
     {
       get => (System.Windows.Input.ICommand) this.GetValue(NavigationGroupBox.RotateToProperty);
-      set => this.SetValue(NavigationGroupBox.RotateToProperty, (object) value);
+      set => this.SetValue(NavigationGroupBox.RotateToProperty, value);
     }
 
     public System.Windows.Input.ICommand RotateToDefault
     {
       get => (System.Windows.Input.ICommand) this.GetValue(NavigationGroupBox.RotateToDefaultProperty);
-      set => this.SetValue(NavigationGroupBox.RotateToDefaultProperty, (object) value);
+      set => this.SetValue(NavigationGroupBox.RotateToDefaultProperty, value);
     }
 
     public System.Windows.Input.ICommand RotateSelectedToVertical
@@ -90,7 +90,7 @@ namespace ValteNo.GUI.Building.View
       {
         return (System.Windows.Input.ICommand) this.GetValue(NavigationGroupBox.RotateToSelectedToVerticalProperty);
       }
-      set => this.SetValue(NavigationGroupBox.RotateToSelectedToVerticalProperty, (object) value);
+      set => this.SetValue(NavigationGroupBox.RotateToSelectedToVerticalProperty, value);
     }
 
     public System.Windows.Input.ICommand RotateSelectedToHorizontal
@@ -101,32 +101,32 @@ namespace ValteNo.GUI.Building.View
       }
       set
       {
-        this.SetValue(NavigationGroupBox.RotateToSelectedToHorizontalProperty, (object) value);
+        this.SetValue(NavigationGroupBox.RotateToSelectedToHorizontalProperty, value);
       }
     }
 
     public bool IsSelectActive
     {
       get => (bool) this.GetValue(NavigationGroupBox.IsSelectActiveProperty);
-      set => this.SetValue(NavigationGroupBox.IsSelectActiveProperty, (object) value);
+      set => this.SetValue(NavigationGroupBox.IsSelectActiveProperty, value);
     }
 
     public bool IsPanActive
     {
       get => (bool) this.GetValue(NavigationGroupBox.IsPanActiveProperty);
-      set => this.SetValue(NavigationGroupBox.IsPanActiveProperty, (object) value);
+      set => this.SetValue(NavigationGroupBox.IsPanActiveProperty, value);
     }
 
     public bool IsRotate3DActive
     {
       get => (bool) this.GetValue(NavigationGroupBox.IsRotate3DActiveProperty);
-      set => this.SetValue(NavigationGroupBox.IsRotate3DActiveProperty, (object) value);
+      set => this.SetValue(NavigationGroupBox.IsRotate3DActiveProperty, value);
     }
 
     public NavigationGroupBoxModes Mode
     {
       get => (NavigationGroupBoxModes) this.GetValue(NavigationGroupBox.ModeProperty);
-      set => this.SetValue(NavigationGroupBox.ModeProperty, (object) value);
+      set => this.SetValue(NavigationGroupBox.ModeProperty, value);
     }
 
     /// <summary>

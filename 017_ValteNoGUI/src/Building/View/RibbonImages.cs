@@ -15,7 +15,7 @@ namespace ValteNo.GUI.Building.View
 
     public static DrawingImage GetSource(Control c) => (DrawingImage) c.GetValue(RibbonImages.SourceProperty);
 
-    public static void SetSource(Control c, DrawingImage value) => c.SetValue(RibbonImages.SourceProperty, (object) value);
+    public static void SetSource(Control c, DrawingImage value) => c.SetValue(RibbonImages.SourceProperty, value);
 
     private static void OnSourceChanged(DependencyObject c, DependencyPropertyChangedEventArgs args)
     {

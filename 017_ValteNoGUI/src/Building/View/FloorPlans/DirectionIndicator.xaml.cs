@@ -19,7 +19,7 @@ namespace ValteNo.GUI.Building.View.FloorPlans
       this.InitializeComponent();
       // Bindings in the layout address this control's own properties, not the inherited data
       // context.
-      this.LayoutRoot.DataContext = (object) this;
+      this.LayoutRoot.DataContext = this;
     }
 
     private static void AngleOfNorthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
@@ -31,19 +31,19 @@ namespace ValteNo.GUI.Building.View.FloorPlans
     {
       // SetCurrentValue keeps any binding on InverseAngle in place. Example: a north angle of 30
       // gives -30, turning the drawing back the other way.
-      this.SetCurrentValue(DirectionIndicator.InverseAngleProperty, (object) -this.AngleOfNorth);
+      this.SetCurrentValue(DirectionIndicator.InverseAngleProperty, -this.AngleOfNorth);
     }
 
     public float AngleOfNorth
     {
       get => (float) this.GetValue(DirectionIndicator.AngleOfNorthProperty);
-      set => this.SetValue(DirectionIndicator.AngleOfNorthProperty, (object) value);
+      set => this.SetValue(DirectionIndicator.AngleOfNorthProperty, value);
     }
 
     public float InverseAngle
     {
       get => (float) this.GetValue(DirectionIndicator.InverseAngleProperty);
-      set => this.SetValue(DirectionIndicator.InverseAngleProperty, (object) value);
+      set => this.SetValue(DirectionIndicator.InverseAngleProperty, value);
     }
   }
 }

@@ -32,12 +32,12 @@ namespace ValteNo.GUI.Building.View.FloorPlans
       SelectionChangedEventArgs e)
     {
       // Commands may be null, so each is invoked conditionally.
-      this.CurrentViewModel.Commands.RefreshAllowedInputs?.Execute((object) null);
+      this.CurrentViewModel.Commands.RefreshAllowedInputs?.Execute(null);
     }
 
     private void FloorPlanImagesListbox_MouseDoubleClick(object sender, MouseButtonEventArgs e)
     {
-      this.CurrentViewModel.Commands.FloorplanImagesTab_Calibrate?.Execute((object) null);
+      this.CurrentViewModel.Commands.FloorplanImagesTab_Calibrate?.Execute(null);
     }
 
     private void FloorPlanImagesListbox_MouseDown(object sender, MouseButtonEventArgs e)
@@ -45,7 +45,7 @@ namespace ValteNo.GUI.Building.View.FloorPlans
       ListBox listBox = sender as ListBox;
       // Only a hit whose visual is exactly a ListBoxItem keeps the selection; a hit on anything
       // else, including an item's inner content, clears it.
-      if (VisualTreeHelper.HitTest((Visual) this, e.GetPosition((IInputElement) this)).VisualHit.GetType() != typeof (ListBoxItem))
+      if (VisualTreeHelper.HitTest(this, e.GetPosition(this)).VisualHit.GetType() != typeof (ListBoxItem))
         listBox.UnselectAll();
     }
   }

@@ -26,8 +26,8 @@ namespace ValteNo.GUI.Building.View.FloorPlans
       this.WindowStartupLocation = WindowStartupLocation.CenterOwner;
       // The input bindings resource must exist at application level, since the result is added
       // without a null check.
-      InputBindingCollection bindingCollection = (InputBindingCollection) Application.Current.TryFindResource((object) "ImageCalibrationScreenInputBindingsKey");
-      this.InputBindings.AddRange((System.Collections.ICollection) bindingCollection);
+      InputBindingCollection bindingCollection = (InputBindingCollection) Application.Current.TryFindResource("ImageCalibrationScreenInputBindingsKey");
+      this.InputBindings.AddRange(bindingCollection);
       // The close button runs the cancel command instead of closing directly; the hook is removed
       // in OnClosing.
       this.SetupXButtonHook(new System.Func<Window, bool>(WindowExtensions.Hook_ExecuteCancelButtonCommand));
@@ -35,7 +35,7 @@ namespace ValteNo.GUI.Building.View.FloorPlans
 
       // Deferred to Loaded priority so Owner and ActualWidth are set before the window is sized
       // and centred.
-      this.Dispatcher.BeginInvoke(DispatcherPriority.Loaded, (System.Delegate) new System.Action(OnLoaded));
+      this.Dispatcher.BeginInvoke(DispatcherPriority.Loaded, new System.Action(OnLoaded));
     }
 
     public override void OnApplyTemplate()

@@ -31,7 +31,7 @@ namespace ValteNo.GUI.Building.View.General
         return;
       // Deferred to ContextIdle so the template and layout are ready before focusing; a direct
       // call on becoming visible can fail to take focus.
-      this.Dispatcher.BeginInvoke(DispatcherPriority.ContextIdle, (System.Delegate)new System.Action(() => 
+      this.Dispatcher.BeginInvoke(DispatcherPriority.ContextIdle, new System.Action(() => 
       {
         PART_BuildingNameInput.Focus();
       }));

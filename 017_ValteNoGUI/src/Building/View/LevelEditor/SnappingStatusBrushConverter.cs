@@ -19,11 +19,11 @@ namespace ValteNo.GUI.Building.View.LevelEditor
         switch ((SnappingStatus) value)
         {
           case SnappingStatus.CannotClickOrSnap:
-            return (object) Brushes.Red;
+            return Brushes.Red;
           case SnappingStatus.CanClickWontSnap:
-            return (object) Brushes.Yellow;
+            return Brushes.Yellow;
           case SnappingStatus.WillSnapIfClicked:
-            return (object) Brushes.LightGreen;
+            return Brushes.LightGreen;
         }
       }
       // Any other status or a non-status value yields UnsetValue, so the binding falls back to its

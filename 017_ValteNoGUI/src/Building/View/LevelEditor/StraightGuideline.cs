@@ -15,7 +15,7 @@ namespace ValteNo.GUI.Building.View.LevelEditor
     public StraightGuideline()
     {
       // The dragger reads and writes only Position1; SetPosition carries Position2 along with it.
-      this.dragger = (Dragger) new SceneItemDragger(this, new System.Func<Point>(this.GetPosition), new System.Action<Point>(this.SetPosition));
+      this.dragger = new SceneItemDragger(this, new System.Func<Point>(this.GetPosition), new System.Action<Point>(this.SetPosition));
       this.MouseMove += new MouseEventHandler(this.dragger.OnMouseMove);
       this.MouseLeftButtonUp += new MouseButtonEventHandler(this.dragger.OnMouseLeftButtonUp);
     }

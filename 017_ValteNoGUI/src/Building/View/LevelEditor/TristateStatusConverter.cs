@@ -15,7 +15,7 @@ namespace ValteNo.GUI.Building.View.LevelEditor
     public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
     {
       if (value is TristateStatuses && parameter is TristateStatuses)
-        return (object) ((TristateStatuses) value == (TristateStatuses) parameter);
+        return (TristateStatuses) value == (TristateStatuses) parameter;
       return DependencyProperty.UnsetValue;
     }
 

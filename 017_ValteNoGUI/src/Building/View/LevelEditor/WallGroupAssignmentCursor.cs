@@ -13,12 +13,12 @@ namespace ValteNo.GUI.Building.View.LevelEditor
     /// <summary>
     /// This is System.Drawing.Color, not the WPF colour type, so any binding must supply that type.
     /// </summary>
-    public static readonly DependencyProperty ColorProperty = DependencyProperty.Register(nameof (Color), typeof (Color), typeof (WallGroupAssignmentCursor), new PropertyMetadata((object) Color.Aqua));
+    public static readonly DependencyProperty ColorProperty = DependencyProperty.Register(nameof (Color), typeof (Color), typeof (WallGroupAssignmentCursor), new PropertyMetadata(Color.Aqua));
 
     public Color Color
     {
       get => (Color) this.GetValue(WallGroupAssignmentCursor.ColorProperty);
-      set => this.SetValue(WallGroupAssignmentCursor.ColorProperty, (object) value);
+      set => this.SetValue(WallGroupAssignmentCursor.ColorProperty, value);
     }
   }
 }

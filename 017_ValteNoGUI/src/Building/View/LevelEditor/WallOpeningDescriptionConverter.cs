@@ -26,11 +26,11 @@ namespace ValteNo.GUI.Building.View.LevelEditor
       if (wallOpeningItem.OpeningTemplateViewModel.Data is SingleSectionOpeningTemplate data)
       {
         if (data.Type == OpeningTypes.Window)
-          return (object) "Window Opening";
+          return "Window Opening";
         if (data.Type == OpeningTypes.Door)
-          return (object) "Door Opening";
+          return "Door Opening";
       }
-      return wallOpeningItem.OpeningTemplateViewModel.Data is StackedOpeningTemplate ? (object) "Stacked Window Opening" : DependencyProperty.UnsetValue;
+      return wallOpeningItem.OpeningTemplateViewModel.Data is StackedOpeningTemplate ? "Stacked Window Opening" : DependencyProperty.UnsetValue;
     }
   }
 }

@@ -29,7 +29,7 @@ namespace ValteNo.GUI.Building.View.LevelEditor
       ImageSource imageSource1 = openingTemplateViewModel.Type == OpeningTypes.Window ? ImageSources.WindowWithFins : ImageSources.DoorWithFins;
       ImageSource imageSource2 = openingTemplateViewModel.Type == OpeningTypes.Window ? ImageSources.Window : ImageSources.Door;
       // Stacked openings always get the plain icon, even when HasShade is set.
-      return !(openingTemplateViewModel is SingleSectionOpeningTemplateViewModel) || !openingTemplateViewModel.HasShade ? imageSource2 : (ImageSource) imageSource1;
+      return !(openingTemplateViewModel is SingleSectionOpeningTemplateViewModel) || !openingTemplateViewModel.HasShade ? imageSource2 : imageSource1;
     }
   }
 }

@@ -61,7 +61,7 @@ namespace ValteNo.GUI.Building.ViewModel.FloorPlans
                      string tempFilename = GetTempFilename("tiff");
 
                      // Set color depth to 4 bits per pixel
-                     myEncoderParameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.ColorDepth, (long)4L);
+                     myEncoderParameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.ColorDepth, 4L);
 
                      // One TIFF per page, in page order; the caller gets paths only, and the files
                      // remain in the temp location.

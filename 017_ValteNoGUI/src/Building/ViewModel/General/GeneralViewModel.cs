@@ -32,7 +32,7 @@ namespace ValteNo.GUI.Building.ViewModel.General
             // that field errors are looked up on.
             NotifyDataErrorInfoHelper = new NotifyDataErrorInfoHelper(
                 BuildingViewModel.GetErrorsFor,
-                () => (object)BuildingViewModel.Building);
+                () => BuildingViewModel.Building);
 
             // These mappings link the view-model property names to the names the validation
             // reports on the default level heights, so errors reach the right bound fields.
@@ -129,7 +129,7 @@ namespace ValteNo.GUI.Building.ViewModel.General
             {
                 // Name lives on the MultiCategoryItem base, so the building is cast to it for this
                 // property.
-                return ((MultiCategoryItem)BuildingViewModel.Building).Name;
+                return BuildingViewModel.Building.Name;
             }
             set
             {
@@ -138,7 +138,7 @@ namespace ValteNo.GUI.Building.ViewModel.General
                     return;
                 }
 
-                ((MultiCategoryItem)BuildingViewModel.Building).Name = value;
+                BuildingViewModel.Building.Name = value;
                 OnPropertyChanged("Name");
             }
         }

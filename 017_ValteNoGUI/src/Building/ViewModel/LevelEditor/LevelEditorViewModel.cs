@@ -1430,7 +1430,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
             double max = Math.Max(extents.Height, extents.Width);
 
             var region = CurrentLevel.Data.Geometry.Regions[
-                ((LevelSection)levelSectionSceneItem.Data).RegionID];
+                levelSectionSceneItem.Data.RegionID];
 
             // Zoom to the max extent around the space's midpoint
             SceneManager.ZoomToFitWorld(max, region.PoleOfInaccessibility);

@@ -126,12 +126,12 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
     {
       // The subscription is never removed, so the level keeps this item alive as long as it lives.
       if (e.PropertyName == "Name")
-        this.PropertyChanged?.Invoke((object) this, new PropertyChangedEventArgs("Name"));
+        this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Name"));
     }
 
     protected void OnPropertyChanged(string propertyName)
     {
-      this.PropertyChanged?.Invoke((object) this, new PropertyChangedEventArgs(propertyName));
+      this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
     }
   }
 }

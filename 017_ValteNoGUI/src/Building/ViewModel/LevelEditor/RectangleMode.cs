@@ -27,7 +27,7 @@ internal class RectangleMode : SketchingMode
     // The cursor is hidden while this mode is active, and the arrow is restored in Terminate.
     this.MouseCursor = Cursors.None;
     this.rectangleToolItem = new RectangleToolItem(this.BuildingViewModel, this.SceneManager);
-    this.BuildingViewModel.LevelEditor.SceneManager.AddItem((SceneItem) this.rectangleToolItem);
+    this.BuildingViewModel.LevelEditor.SceneManager.AddItem(this.rectangleToolItem);
     // Reset runs after the tool item exists because it clears the item's corners.
     this.Reset();
   }
@@ -35,14 +35,14 @@ internal class RectangleMode : SketchingMode
   private void Reset()
   {
     this.singleClickCapture = false;
-    this.anchorPt = (SceneCoordinate) null;
-    this.rectangleToolItem.Corner1 = (SceneCoordinate) null;
-    this.rectangleToolItem.Corner2 = (SceneCoordinate) null;
+    this.anchorPt = null;
+    this.rectangleToolItem.Corner1 = null;
+    this.rectangleToolItem.Corner2 = null;
   }
 
   public override void Terminate()
   {
-    this.BuildingViewModel.LevelEditor.SceneManager.RemoveItem((SceneItem) this.rectangleToolItem);
+    this.BuildingViewModel.LevelEditor.SceneManager.RemoveItem(this.rectangleToolItem);
     this.MouseCursor = Cursors.Arrow;
     base.Terminate();
   }
@@ -78,7 +78,7 @@ internal class RectangleMode : SketchingMode
     SceneCoordinate sceneCoordinate = this.snaps.SnapTo(position, true);
     // Null from SnapTo means no snap, and the raw mouse position is used; only a snapped point is
     // tested against openings.
-    return sceneCoordinate != (SceneQuantity<IntegerPoint, ScreenPoint>) null ? (this.CollidesWithAnyOpening(sceneCoordinate) ? (sceneCoordinate, SnappingStatus.CannotClickOrSnap) : (sceneCoordinate, SnappingStatus.WillSnapIfClicked)) : (position, SnappingStatus.CanClickWontSnap);
+    return sceneCoordinate != null ? (this.CollidesWithAnyOpening(sceneCoordinate) ? (sceneCoordinate, SnappingStatus.CannotClickOrSnap) : (sceneCoordinate, SnappingStatus.WillSnapIfClicked)) : (position, SnappingStatus.CanClickWontSnap);
   }
 
   public override void MouseLeftButtonUpHandler(object sender, SceneCoordinate mousePos)
@@ -140,7 +140,7 @@ internal class RectangleMode : SketchingMode
   /// </summary>
   internal void ProcessRectangleIntoLevelGeometry()
   {
-    LevelGeometryProcessor geometryProcessor = ((Configuration.Buildings.LevelConfigurator) this.BuildingViewModel.BuildingConfigurator.CurrentLevel).GeometryProcessor;
+    LevelGeometryProcessor geometryProcessor = this.BuildingViewModel.BuildingConfigurator.CurrentLevel.GeometryProcessor;
     double x1 = this.rectangleToolItem.Corner1.Screen.X;
     double y = this.rectangleToolItem.Corner1.Screen.Y;
     double x2 = this.rectangleToolItem.Corner2.Screen.X;
@@ -165,7 +165,7 @@ internal class RectangleMode : SketchingMode
       new MathNet.Spatial.Euclidean.Line2D(point2D3, point2D4),
       new MathNet.Spatial.Euclidean.Line2D(point2D4, point2D1)
     };
-    geometryProcessor.AddGeometry((IEnumerable<MathNet.Spatial.Euclidean.Line2D>) lines);
+    geometryProcessor.AddGeometry(lines);
   }
 }
 }

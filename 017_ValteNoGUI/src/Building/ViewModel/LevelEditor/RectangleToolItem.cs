@@ -70,7 +70,7 @@ internal class RectangleToolItem : BuildingSceneItem
   private void GeneralUpdate()
   {
     // Nothing is drawn or measured until both corners exist.
-    this.IsRectangleVisible = (SceneQuantity<IntegerPoint, ScreenPoint>) this.Corner1 != (SceneQuantity<IntegerPoint, ScreenPoint>) null && (SceneQuantity<IntegerPoint, ScreenPoint>) this.Corner2 != (SceneQuantity<IntegerPoint, ScreenPoint>) null;
+    this.IsRectangleVisible = this.Corner1 != null && this.Corner2 != null;
     if (!this.IsRectangleVisible)
       return;
     ScreenPoint screen1 = this.Corner1?.Screen ?? ScreenPoint.Zero;
@@ -94,11 +94,11 @@ internal class RectangleToolItem : BuildingSceneItem
     // "Width" is the first-to-second edge, which is vertical on screen, e.g. corners (0,0) and
     // (40,30) give 30 screen units before the conversion to world units.
     int metricWorldDistance = this.SceneManager.ScreenToWorld(first1.EuclidianDistance(second1));
-    this.WorldWidth = Units.MetricToEnglishDQ((double) metricWorldDistance, WorldLengthConversion);
+    this.WorldWidth = Units.MetricToEnglishDQ(metricWorldDistance, WorldLengthConversion);
     // Dimension labels sit at the midpoint of their edge.
     this.WidthTextScreenPosition = new ScreenPoint((first1.X + second1.X) / 2.0, (first1.Y + second1.Y) / 2.0);
     int metricWorldDistance1 = this.SceneManager.ScreenToWorld(second1.EuclidianDistance(second2));
-    this.WorldHeight = Units.MetricToEnglishDQ((double) metricWorldDistance1, WorldLengthConversion);
+    this.WorldHeight = Units.MetricToEnglishDQ(metricWorldDistance1, WorldLengthConversion);
     this.HeightTextScreenPosition = new ScreenPoint((second1.X + second2.X) / 2.0, (second1.Y + second2.Y) / 2.0);
   }
 
@@ -112,7 +112,7 @@ internal class RectangleToolItem : BuildingSceneItem
     get => this.mouseCoordinate;
     set
     {
-      if (object.Equals((object) this.mouseCoordinate, (object) value))
+      if (object.Equals(this.mouseCoordinate, value))
         return;
       this.mouseCoordinate = value;
       this.OnPropertyChanged();
@@ -124,7 +124,7 @@ internal class RectangleToolItem : BuildingSceneItem
     get => this.corner1;
     set
     {
-      if (object.Equals((object) this.corner1, (object) value))
+      if (object.Equals(this.corner1, value))
         return;
       this.corner1 = value;
       this.OnPropertyChanged();
@@ -136,7 +136,7 @@ internal class RectangleToolItem : BuildingSceneItem
     get => this.corner2;
     set
     {
-      if (object.Equals((object) this.corner2, (object) value))
+      if (object.Equals(this.corner2, value))
         return;
       this.corner2 = value;
       this.OnPropertyChanged();
@@ -160,7 +160,7 @@ internal class RectangleToolItem : BuildingSceneItem
     get => this.screenPoints;
     private set
     {
-      if (object.Equals((object) this.screenPoints, (object) value))
+      if (object.Equals(this.screenPoints, value))
         return;
       this.screenPoints = value;
       this.OnPropertyChanged();
@@ -172,7 +172,7 @@ internal class RectangleToolItem : BuildingSceneItem
     get => this.startScreenPoint;
     private set
     {
-      if (object.Equals((object) this.startScreenPoint, (object) value))
+      if (object.Equals(this.startScreenPoint, value))
         return;
       this.startScreenPoint = value;
       this.OnPropertyChanged();
@@ -232,7 +232,7 @@ internal class RectangleToolItem : BuildingSceneItem
     get => this.heightTextScreenPosition;
     private set
     {
-      if (object.Equals((object) this.heightTextScreenPosition, (object) value))
+      if (object.Equals(this.heightTextScreenPosition, value))
         return;
       this.heightTextScreenPosition = value;
       this.OnPropertyChanged();
@@ -244,7 +244,7 @@ internal class RectangleToolItem : BuildingSceneItem
     get => this.widthTextScreenPosition;
     private set
     {
-      if (object.Equals((object) this.widthTextScreenPosition, (object) value))
+      if (object.Equals(this.widthTextScreenPosition, value))
         return;
       this.widthTextScreenPosition = value;
       this.OnPropertyChanged();

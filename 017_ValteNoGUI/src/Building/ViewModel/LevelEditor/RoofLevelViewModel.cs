@@ -20,15 +20,15 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
       this.roofLevel = level;
       // The backup is a fresh RoofLevel with the same ID, and AutoMapper copies between the view
       // model and the data.
-      this.txnManager = new TxnManager<LevelViewModel, RoofLevel>((LevelViewModel) this, (RoofLevel) this.RoofLevelData, new RoofLevel(((Level) level).ID), (IModelViewModelCopier<LevelViewModel, RoofLevel>) new AutoMappedModelViewModelCopier<LevelViewModel, RoofLevel>());
+      this.txnManager = new TxnManager<LevelViewModel, RoofLevel>(this, this.RoofLevelData, new RoofLevel(level.ID), new AutoMappedModelViewModelCopier<LevelViewModel, RoofLevel>());
       this.ReloadFromDataHandler();
       // Reloading runs before the height is computed so that Data reflects the loaded state.
-      this.EffectiveHeightAboveGrade = VerticalExtentRules.GetEffectiveLevelHeights(this.BuildingViewModel.Building, (Level) this.Data).HeightAboveGrade;
+      this.EffectiveHeightAboveGrade = VerticalExtentRules.GetEffectiveLevelHeights(this.BuildingViewModel.Building, this.Data).HeightAboveGrade;
     }
 
     public RoofLevel RoofLevelData => this.roofLevel;
 
-    public override Level Data => (Level)RoofLevelData;
+    public override Level Data => RoofLevelData;
 
     public override void ReloadFromDataHandler() => this.txnManager.Initialize();
 

@@ -26,7 +26,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
     /// Only an Anchor change moves the opening, so only that property forces the outline to be
     /// recomputed.
     /// </summary>
-    private static readonly IEnumerable<string> affectOutputProperties = (IEnumerable<string>) new string[1]
+    private static readonly IEnumerable<string> affectOutputProperties = new string[1]
     {
       "Anchor"
     };
@@ -42,7 +42,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
       // manager.
       this.extents = Rect.Empty;
       this.UpdateOutputs();
-      this.txnManager = new TxnManager<RoofOpeningItem, Opening>((RoofOpeningItem) this, this.Data, new Opening(), (IModelViewModelCopier<RoofOpeningItem, Opening>) new AutoMappedModelViewModelCopier<RoofOpeningItem, Opening>());
+      this.txnManager = new TxnManager<RoofOpeningItem, Opening>(this, this.Data, new Opening(), new AutoMappedModelViewModelCopier<RoofOpeningItem, Opening>());
       this.txnManager.Initialize();
     }
 
@@ -64,7 +64,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
       get => this.openingBoundaryGeometry;
       private set
       {
-        if (object.Equals((object) this.openingBoundaryGeometry, (object) value))
+        if (object.Equals(this.openingBoundaryGeometry, value))
           return;
         this.openingBoundaryGeometry = value;
         this.OnPropertyChanged();
@@ -76,7 +76,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
       get => this.openingCenter;
       private set
       {
-        if (object.Equals((object) this.openingCenter, (object) value))
+        if (object.Equals(this.openingCenter, value))
           return;
         this.openingCenter = value;
         this.OnPropertyChanged();
@@ -97,12 +97,12 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
     private void UpdateOutputs()
     {
       RoofLevelConfigurator currentRoofLevel = this.BuildingViewModel.BuildingConfigurator.CurrentRoofLevel;
-      Region region = ((LevelConfigurator) currentRoofLevel).GeometryProcessor.FindRegionContainingPoint(this.Anchor);
+      Region region = currentRoofLevel.GeometryProcessor.FindRegionContainingPoint(this.Anchor);
       // With no region under the anchor, the previous outline and extents stay unchanged; only the
       // centre follows the anchor.
       if (region != null)
       {
-        IEnumerable<IEnumerable<Point3D>> source = RoofSurfaceGenerator.PitchedRoofSurfaces(new RoofParameters((RoofSection) ((Level) currentRoofLevel.LevelData).GetLevelSectionUsingRegion(region.ID), region));
+        IEnumerable<IEnumerable<Point3D>> source = RoofSurfaceGenerator.PitchedRoofSurfaces(new RoofParameters((RoofSection) currentRoofLevel.LevelData.GetLevelSectionUsingRegion(region.ID), region));
         // The boundary is built on the 3D roof slope and then projected to plan by dropping Z.
         IEnumerable<IntegerPoint> openingBoundary = RoofLevelConfigurator.GetRoofOpeningBoundary(RoofLevelConfigurator.FindRoofSlopeContainingPoint(this.Anchor, source), this.Anchor, this.RoofOpeningTemplateViewModel.SingleSectionOpeningTemplate).Select(p => p.FlattenXY());
         IEnumerable<SceneCoordinate> sceneCoordinates = openingBoundary.Select<IntegerPoint, SceneCoordinate>(new Func<IntegerPoint, SceneCoordinate>(p => SceneManager.CreateFromWorld(p)));
