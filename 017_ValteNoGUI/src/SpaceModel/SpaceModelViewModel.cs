@@ -587,11 +587,11 @@ namespace ValteNo.GUI.SpaceModel
         [ComVisible( false )]
         public Dictionary<int, string> LoadProjectEnvelopeAssemblies( int nType = -1, int nSubType = 0 )
         {
-            Dictionary<int, string> envelopeAssmblies = new Dictionary<int, string>();
-            envelopeAssmblies.Clear();
+            Dictionary<int, string> envelopeAssemblies = new Dictionary<int, string>();
+            envelopeAssemblies.Clear();
 
-            envelopeAssmblies.Add( ItemID.Empty.Value, "(None)" );
-            envelopeAssmblies.Add( -1, "<Create New Assembly>" );
+            envelopeAssemblies.Add( ItemID.Empty.Value, "(None)" );
+            envelopeAssemblies.Add( -1, "<Create New Assembly>" );
 
             foreach (ConstructionAssemblyIndexItem envelopeIndexItem in ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex.Items)
             {
@@ -601,20 +601,20 @@ namespace ValteNo.GUI.SpaceModel
                    ((envelopeIndexItem.AssemblyType != ConstructionAssemblyTypes.Wall)
                    && (envelopeIndexItem.AssemblyType != ConstructionAssemblyTypes.Floor)))))
                 {
-                    envelopeAssmblies.Add( envelopeIndexItem.ID.Value, envelopeIndexItem.Name );
+                    envelopeAssemblies.Add( envelopeIndexItem.ID.Value, envelopeIndexItem.Name );
                 }
             }
-            return envelopeAssmblies;
+            return envelopeAssemblies;
         }
 
         [ComVisible( false )]
         public Dictionary<int, string> LoadProjectFenestrationAssemblies( int nType = -1 )
         {
-            Dictionary<int, string> fenestrationAssmblies = new Dictionary<int, string>();
-            fenestrationAssmblies.Clear();
+            Dictionary<int, string> fenestrationAssemblies = new Dictionary<int, string>();
+            fenestrationAssemblies.Clear();
 
-            fenestrationAssmblies.Add( ItemID.Empty.Value, "(None)" );
-            fenestrationAssmblies.Add( -1, "<Create New Assembly>" );
+            fenestrationAssemblies.Add( ItemID.Empty.Value, "(None)" );
+            fenestrationAssemblies.Add( -1, "<Create New Assembly>" );
 
             foreach (WindowIndexItem windowIndexItem in ProjectConfigurator.ProjectIndex.WindowIndex.Items)
             {
@@ -639,7 +639,7 @@ namespace ValteNo.GUI.SpaceModel
 
                 if ((nType == -1) || (nType == (int)OpeningTypes.Window) || (nType == (int)OpeningTypes.Skylight))
                 {
-                    fenestrationAssmblies.Add( windowIndexItem.ID.Value, strSizeInfo );
+                    fenestrationAssemblies.Add( windowIndexItem.ID.Value, strSizeInfo );
                 }
             }
 
@@ -647,10 +647,10 @@ namespace ValteNo.GUI.SpaceModel
             {
                 if ((nType == -1) || (nType == (int)OpeningTypes.Door))
                 {
-                    fenestrationAssmblies.Add( doorIndexItem.ID.Value, doorIndexItem.Name );
+                    fenestrationAssemblies.Add( doorIndexItem.ID.Value, doorIndexItem.Name );
                 }
             }
-            return fenestrationAssmblies;
+            return fenestrationAssemblies;
         }
 
         public bool ValidateSpacesInputData()
