@@ -300,9 +300,8 @@ namespace ValteNo.GUI.Reports
                     .6,
                     "");
 
-                // Despite the name, this is the area label in parentheses for the Floor Area
-                // header.
-                var flowLabel = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.SQFT_TO_SQM) + ")";
+                // The area label in parentheses for the Floor Area header.
+                var areaLabel = "(" + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.SQFT_TO_SQM) + ")";
 
                 t.AddHeaderRowData(1, "", 1, true, false, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
                 t.AddHeaderRowData(1, "", 2, true, false, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
@@ -326,7 +325,7 @@ namespace ValteNo.GUI.Reports
                 t.AddHeaderRowData(3, "", 1, false, true, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
                 t.AddHeaderRowData(3, "", 2, false, true, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
                 t.AddHeaderRowData(3, "", 3, false, true, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
-                t.AddHeaderRowData(3, flowLabel, 4, false, true, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
+                t.AddHeaderRowData(3, areaLabel, 4, false, true, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
                 t.AddHeaderRowData(3, "", 5, false, true, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);
                 t.AddHeaderRowData(3, "Space Usage", 6, false, true, TextAlignStyles.TA_TOP, TextAlignStyles.TA_MIDDLE);
                 t.AddHeaderRowData(3, "Airflow", 7, true, true, TextAlignStyles.TA_MIDDLE, TextAlignStyles.TA_MIDDLE);

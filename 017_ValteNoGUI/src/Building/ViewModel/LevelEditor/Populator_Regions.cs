@@ -133,19 +133,19 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
             var regionBoundaryPositions = items.Select(s => s.Geometry);
             var itemsToImport = itemsToImportIDs.SelectMany(e => new RegionPointSequence(LevelGeometry.Regions[e]).Segments).Distinct();
             SketchRegionBoundaryItem selected = this.LevelEditorViewModel.SceneManager.SelectedItem as SketchRegionBoundaryItem;
-            // Despite its name, this set holds the level segments that have no scene item yet, and
-            // it is what gets added below.
-            var boundarySegsToRemove = itemsToImport.Except(regionBoundaryPositions);
+            // This set holds the level segments that have no scene item yet, and it is what gets
+            // added below.
+            var boundarySegsToAdd = itemsToImport.Except(regionBoundaryPositions);
             // This set holds scene segments that no longer exist in the level geometry, and the
             // join below removes their items.
-            var boundarySegsToAdd = regionBoundaryPositions.Except(itemsToImport);
+            var boundarySegsToRemove = regionBoundaryPositions.Except(itemsToImport);
             var boundaryItemsToRemove = items.Join(
-                boundarySegsToAdd,
+                boundarySegsToRemove,
                 s => s.Geometry,
                 seg => seg,
                 (s, a) => s);
             SceneManager.RemoveItems(boundaryItemsToRemove);
-            AddRegionBoundariesToScene(boundarySegsToRemove);
+            AddRegionBoundariesToScene(boundarySegsToAdd);
 
             // If the exact segment is gone, for example because it was split or merged, the
             // selection falls back to the nearest boundary to the old centre.
@@ -165,7 +165,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 
             // Both sets are lazy and are re-evaluated here against the scene as it is after the
             // update.
-            if (boundarySegsToRemove.Any() || boundarySegsToAdd.Any())
+            if (boundarySegsToAdd.Any() || boundarySegsToRemove.Any())
             {
                 BuildingViewModel.ViewIn3D.StaleData = true;
             }
