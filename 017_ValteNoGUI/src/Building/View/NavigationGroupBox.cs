@@ -19,12 +19,8 @@ namespace ValteNo.GUI.Building.View
     public static readonly DependencyProperty RotateByProperty = NavigationGroupBox.RegisterDP1<System.Windows.Input.ICommand>("RotateBy");
     public static readonly DependencyProperty RotateToProperty = NavigationGroupBox.RegisterDP1<System.Windows.Input.ICommand>("RotateTo");
     public static readonly DependencyProperty RotateToDefaultProperty = NavigationGroupBox.RegisterDP1<System.Windows.Input.ICommand>("RotateToDefault");
-    /// <summary>
-    /// The registered name "RotateSelectedToVertical" differs from the field name but matches the
-    /// CLR property, which is what bindings resolve.
-    /// </summary>
-    public static readonly DependencyProperty RotateToSelectedToVerticalProperty = NavigationGroupBox.RegisterDP1<System.Windows.Input.ICommand>("RotateSelectedToVertical");
-    public static readonly DependencyProperty RotateToSelectedToHorizontalProperty = NavigationGroupBox.RegisterDP1<System.Windows.Input.ICommand>("RotateSelectedToHorizontal");
+    public static readonly DependencyProperty RotateSelectedToVerticalProperty = NavigationGroupBox.RegisterDP1<System.Windows.Input.ICommand>("RotateSelectedToVertical");
+    public static readonly DependencyProperty RotateSelectedToHorizontalProperty = NavigationGroupBox.RegisterDP1<System.Windows.Input.ICommand>("RotateSelectedToHorizontal");
     public static readonly DependencyProperty IsSelectActiveProperty = NavigationGroupBox.RegisterDP1<bool>("IsSelectActive");
     public static readonly DependencyProperty IsPanActiveProperty = NavigationGroupBox.RegisterDP1<bool>("IsPanActive");
     public static readonly DependencyProperty IsRotate3DActiveProperty = NavigationGroupBox.RegisterDP1<bool>("IsRotate3DActive");
@@ -88,20 +84,20 @@ namespace ValteNo.GUI.Building.View
     {
       get
       {
-        return (System.Windows.Input.ICommand) this.GetValue(NavigationGroupBox.RotateToSelectedToVerticalProperty);
+        return (System.Windows.Input.ICommand) this.GetValue(NavigationGroupBox.RotateSelectedToVerticalProperty);
       }
-      set => this.SetValue(NavigationGroupBox.RotateToSelectedToVerticalProperty, value);
+      set => this.SetValue(NavigationGroupBox.RotateSelectedToVerticalProperty, value);
     }
 
     public System.Windows.Input.ICommand RotateSelectedToHorizontal
     {
       get
       {
-        return (System.Windows.Input.ICommand) this.GetValue(NavigationGroupBox.RotateToSelectedToHorizontalProperty);
+        return (System.Windows.Input.ICommand) this.GetValue(NavigationGroupBox.RotateSelectedToHorizontalProperty);
       }
       set
       {
-        this.SetValue(NavigationGroupBox.RotateToSelectedToHorizontalProperty, value);
+        this.SetValue(NavigationGroupBox.RotateSelectedToHorizontalProperty, value);
       }
     }
 
