@@ -529,13 +529,12 @@ namespace ValteNo.GUI.Building3DViewer
 
         private GeometryModel3D AddSurface(Surface surface, MeshGeometry3D mesh)
         {
-            var g = new GeometryModel3D
+            return new GeometryModel3D
             {
                 Material = surface.SurfaceMaterial,
                 BackMaterial = surface.SurfaceMaterial,
                 Geometry = mesh
             };
-            return g;
         }
 
         protected override void OnPreviewMouseWheel(MouseWheelEventArgs e)

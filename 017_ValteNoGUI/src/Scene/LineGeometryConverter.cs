@@ -13,7 +13,7 @@ namespace ValteNo.GUI.Scene
             // Same crosshair as LineConverter, but returns only the geometry and leaves the
             // styling to the binding target.
             Point point = (Point)value;
-            GeometryGroup result = new GeometryGroup
+            return new GeometryGroup
             {
                 Children = 
                     {
@@ -21,7 +21,6 @@ namespace ValteNo.GUI.Scene
                         new LineGeometry(new Point(0.0, point.Y), new Point(10000.0, point.Y))
                     }
             };
-            return result;
         }
     }
 }

@@ -336,7 +336,7 @@ namespace ValteNo.GUI.SpaceModel
 
         ObservableZoneInfo GetZoneInfo( SPM_Space space)
         {
-            var zoneInfo = new ObservableZoneInfo()
+            return new ObservableZoneInfo()
             {
                 SpaceID = space.SpaceID,
                 LevelName = space.LevelName,
@@ -347,7 +347,6 @@ namespace ValteNo.GUI.SpaceModel
 
 
             };
-            return zoneInfo;
 
         }
 
@@ -356,7 +355,7 @@ namespace ValteNo.GUI.SpaceModel
             // Values are stored in English units and converted to the current unit system for
             // display. Unit enums are stored as ints alongside them, so the grid can show and edit
             // them.
-            var spaceInfo = new ObservableSpaceInfo()
+            return new ObservableSpaceInfo()
             {
                 SpaceID = space.SpaceID,
                 ZoneID = space.ZoneID,
@@ -415,7 +414,6 @@ namespace ValteNo.GUI.SpaceModel
 
                 RowErrorStatus = new string( '0', 50 ),
             };
-            return spaceInfo;
         }
 
         /// <summary>

@@ -41,12 +41,11 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
             IEnumerable<LevelSectionSceneItem> items,
             IEnumerable<Region> regions)
         {
-            var matches = items.Join(
+            return items.Join(
                 regions,
                 o => o.RegionData.ID,
                 i => i.ID,
                 (i, o) => i);
-            return matches;
         }
 
         /// <summary>
@@ -175,12 +174,11 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
             IEnumerable<SketchStubWallItem> items,
             IEnumerable<Project.Buildings.Stub> regions)
         {
-            var matches = items.Join(
+            return items.Join(
                 regions,
                 o => o.ID,
                 i => i.ID,
                 (i, o) => i);
-            return matches;
         }
 
         /// <summary>
