@@ -975,7 +975,7 @@ namespace ValteNo.GUI.SpaceModel
 
         private void pasteOpeningItem_Click(object sender, EventArgs e)
         {
-            PasteDataIntoFenestrationOrEnvelopTable((C1FlexGrid)contextMenuStrip3.SourceControl);
+            PasteDataIntoFenestrationOrEnvelopeTable((C1FlexGrid)contextMenuStrip3.SourceControl);
         }
 
         /// <summary>
@@ -983,7 +983,7 @@ namespace ValteNo.GUI.SpaceModel
         /// grid from the selection's top-left cell, with the same checks as the Spaces grid.
         /// Always returns true, so the grid's own paste never runs.
         /// </summary>
-        private bool PasteDataIntoFenestrationOrEnvelopTable(C1FlexGrid grid)
+        private bool PasteDataIntoFenestrationOrEnvelopeTable(C1FlexGrid grid)
         {
             CellRange range = grid.Selection;
             if (range.c1 < 0 || range.r1 < grid.Rows.Fixed)

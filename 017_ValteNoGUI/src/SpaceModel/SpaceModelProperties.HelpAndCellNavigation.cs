@@ -504,7 +504,7 @@ namespace ValteNo.GUI.SpaceModel
             {
                 // Handled only reflects what the paste routine returns. If it returns false, the
                 // grid's default paste still runs.
-                e.Handled = PasteDataIntoFenestrationOrEnvelopTable(grid);
+                e.Handled = PasteDataIntoFenestrationOrEnvelopeTable(grid);
             }
         }
     }

@@ -16,7 +16,7 @@ namespace ValteNo.GUI.SpaceModel
         /// again does not add the columns twice. Only the assembly column is editable, and its
         /// dropdown draws from ViewModel.EnvelopeAssemblies as it stands when this runs.
         /// </summary>
-        private void DesignEnvelopsTableHeader()
+        private void DesignEnvelopesTableHeader()
         {
             EnvelopesColumns.Clear();
             TableColumnInfo col = new TableColumnInfo("Surface ID", TableColumnTypes.TEXTBOX, CellTextAlignment.LEFT, false, true);

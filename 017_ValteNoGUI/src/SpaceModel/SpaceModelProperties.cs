@@ -298,7 +298,7 @@ namespace ValteNo.GUI.SpaceModel
 
             // Draw the headers
             DesignSpacesTableHeader();
-            DesignEnvelopsTableHeader();
+            DesignEnvelopesTableHeader();
             DesignFenestrationsTableHeader();
 
             // Setup the combo boxes

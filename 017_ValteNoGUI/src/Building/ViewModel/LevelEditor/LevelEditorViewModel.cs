@@ -939,7 +939,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
             {
                 case SketchRegionBoundaryItem boundary: NudgeRegionBoundary(boundary, dx, dy); break;
                 case SketchStubWallItem stub: NudgeStub(stub, dx, dy); break;
-                case StraightGuidelineItem gl: NudgeStraightGuidelineitem(gl, dx, dy); break;
+                case StraightGuidelineItem gl: NudgeStraightGuidelineItem(gl, dx, dy); break;
             }
             BuildingViewModel.HandleDone();
         }
@@ -968,7 +968,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
             return (handleA_scene, handleB_scene);
         }
 
-        private void NudgeStraightGuidelineitem(StraightGuidelineItem gl, double dx, double dy)
+        private void NudgeStraightGuidelineItem(StraightGuidelineItem gl, double dx, double dy)
         {
             gl.Position1 = SceneManager.CreateFromScreen(NudgePoint(gl.Position1.Screen, dx, dy));
             gl.Position2 = SceneManager.CreateFromScreen(NudgePoint(gl.Position2.Screen, dx, dy));

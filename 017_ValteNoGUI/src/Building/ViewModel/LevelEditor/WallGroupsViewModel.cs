@@ -330,7 +330,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
 
         #endregion
 
-        #region OnPropertChanged
+        #region OnPropertyChanged
 
         public event PropertyChangedEventHandler PropertyChanged;
 
