@@ -130,13 +130,13 @@ namespace ValteNo.GUI.Reports
             var rOpts = ProjectConfigurator.RetrieveReportOptions(false);
 
             var propRsltsData = GetFloorAreas(rOpts.AltSim.PerfRatingProposedAlternativeID);
-            var proposedConditonedArea = propRsltsData.ConditionedArea;
-            var proposedUnconditonedArea = propRsltsData.UnconditionedArea;
+            var proposedConditionedArea = propRsltsData.ConditionedArea;
+            var proposedUnconditionedArea = propRsltsData.UnconditionedArea;
             var proposedTotalArea = propRsltsData.TotalArea;
 
             var basRsltsData = GetFloorAreas(rOpts.AltSim.PerfRatingBaselineAlternativeID);
-            var conditonedArea = basRsltsData.ConditionedArea;
-            var unconditonedArea = basRsltsData.UnconditionedArea;
+            var conditionedArea = basRsltsData.ConditionedArea;
+            var unconditionedArea = basRsltsData.UnconditionedArea;
             var totalArea = basRsltsData.TotalArea;
 
             using (var th = new TableHeader())
@@ -157,8 +157,8 @@ namespace ValteNo.GUI.Reports
                         dTable.Columns.Add(new DataColumn());
                     // Floor areas are formatted with no decimals, while envelope areas use one
                     // decimal place.
-                    dTable.Rows.Add("Conditioned Floor Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, proposedConditonedArea, "#0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, conditonedArea, "#0"));
-                    dTable.Rows.Add("Unconditioned Floor Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, proposedUnconditonedArea, "#0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, unconditonedArea, "#0"));
+                    dTable.Rows.Add("Conditioned Floor Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, proposedConditionedArea, "#0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, conditionedArea, "#0"));
+                    dTable.Rows.Add("Unconditioned Floor Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, proposedUnconditionedArea, "#0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, unconditionedArea, "#0"));
                     dTable.Rows.Add("Total Floor Area", UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, proposedTotalArea, "#0"), UnitsOfMeasure.CurrentUnits.FormatQuantity(UnitConversionIDs.SQFT_TO_SQM, totalArea, "#0"));
 
                     CreateTable(th, dTable, 0.7f * Document.PageWidth);
