@@ -30,8 +30,8 @@ namespace ValteNo.GUI.Building.ViewModel
 		{
 			// Zero in both states keeps the image beneath other building items even while
 			// selected.
-			ZIndex = 0;		
-			ZIndexWhenSelected = 0;
+			ZIndex = LevelEditor.SceneLayers.Background;		
+			ZIndexWhenSelected = LevelEditor.SceneLayers.Background;
 		}
 
 		public override void NotifyScreenQuantitiesChanged()

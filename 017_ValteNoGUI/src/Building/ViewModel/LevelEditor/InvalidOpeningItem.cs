@@ -12,7 +12,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         /// <summary>
         /// The ZIndex value sets this item's draw order relative to other scene items.
         /// </summary>
-        public InvalidOpeningItem(BuildingViewModel bvm, SceneManager s) : base(bvm, s) { ZIndex = 30; }
+        public InvalidOpeningItem(BuildingViewModel bvm, SceneManager s) : base(bvm, s) { ZIndex = SceneLayers.Openings; }
         /// <summary>
         /// The Show flags are derived from Type, so each one is re-raised whenever Type actually
         /// changes.

@@ -22,7 +22,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
         {
             _walls = new ObservableCollection<LevelGuidelineWallItem>();
             // This sets where guidelines fall in the drawing order among other scene items.
-            ZIndex = 15;
+            ZIndex = SceneLayers.Guidelines;
         }
 
         public int ID

@@ -22,7 +22,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
       this.OpeningTemplateViewModel = openingTemplate;
       this.Data = opening;
       // Z-order 30 draws openings above scene items that have a lower ZIndex.
-      this.ZIndex = 30;
+      this.ZIndex = SceneLayers.Openings;
     }
 
     public OpeningTemplateViewModel OpeningTemplateViewModel

@@ -23,7 +23,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
             _coordinates = new ObservableCollection<SceneCoordinate>();
 
             // Drawn above ordinary building items so the in-progress outline stays visible.
-            ZIndex = 50;
+            ZIndex = SceneLayers.Tools;
             
             // Any add, remove or replace of a coordinate recomputes the leader and follower at
             // once.

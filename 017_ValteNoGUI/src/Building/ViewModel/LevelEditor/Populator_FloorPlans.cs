@@ -34,7 +34,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
                         floorPlan.ImageID),
                     PixelsPerMM = floorPlan.PixelsPerMM,
                     AngleOfNorth = floorPlan.AngleOfNorth,
-                    ZIndex = 0,
+                    ZIndex = SceneLayers.Background,
                     Position = SceneManager.CreateFromWorld(CurrentLevel.BackgroundImagePosition)
                 };
                 SceneManager.AddItem(img);

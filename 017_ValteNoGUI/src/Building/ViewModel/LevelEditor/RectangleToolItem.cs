@@ -33,7 +33,7 @@ internal class RectangleToolItem : BuildingSceneItem
   /// <summary>
   /// Drawn above most scene items so the preview stays visible.
   /// </summary>
-  public RectangleToolItem(BuildingViewModel bvm, SceneManager s) : base(bvm, s) => this.ZIndex = 50;
+  public RectangleToolItem(BuildingViewModel bvm, SceneManager s) : base(bvm, s) => this.ZIndex = SceneLayers.Tools;
 
   public override void NotifyScreenQuantitiesChanged()
   {

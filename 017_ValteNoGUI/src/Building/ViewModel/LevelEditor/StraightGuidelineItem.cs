@@ -19,7 +19,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
     public StraightGuidelineItem(BuildingViewModel bvm, SceneManager s, StraightGuideline data) : base(bvm, s)
     {
       // Z order 15 puts guidelines below wall groups (17) and the wall group cursor (50).
-      this.ZIndex = 15;
+      this.ZIndex = SceneLayers.Guidelines;
       this.Data = data;
       // Panning or rotating the view changes the screen positions, so those scene manager changes
       // trigger a refresh.

@@ -18,7 +18,7 @@ namespace ValteNo.GUI.Building.ViewModel.LevelEditor
     public WallGroupCursorSceneItem(SceneManager sm) : base(sm)
     {
       // Z order 50 keeps the cursor above the guidelines and wall groups.
-      this.ZIndex = 50;
+      this.ZIndex = SceneLayers.Tools;
     }
     #endregion ctors
 
