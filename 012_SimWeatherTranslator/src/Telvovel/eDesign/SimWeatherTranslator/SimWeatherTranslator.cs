@@ -2208,8 +2208,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                     case 1:
                         {
                             //HAP value
-                            var argConversionNumber = UnitConversionIDs.F_TO_C;
-                            result = (float)Units.MetricToEnglishF(sngValue, argConversionNumber);
+                            result = Units.MetricToEnglishF(sngValue, UnitConversionIDs.F_TO_C);
                             break;
                         }
                     // F
@@ -2223,8 +2222,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                     case 3:
                         {
                             //HAP value
-                            var argConversionNumber1 = UnitConversionIDs.K2F;
-                            result = (float)Units.MetricToEnglishF(sngValue, argConversionNumber1);
+                            result = Units.MetricToEnglishF(sngValue, UnitConversionIDs.K2F);
                             break;
                         }
                     // Rankine
@@ -2926,9 +2924,8 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             {
                 // The message shows the file name after the last backslash, plus the format
                 // description.
-                string tempVar3 = "The weather file you selected cannot be imported." + "\r\n" + "\r\n" + "File Name: " + Microsoft.VisualBasic.Strings.Mid(m_InputParams.SourceFile, Microsoft.VisualBasic.Strings.InStrRev(m_InputParams.SourceFile, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, Microsoft.VisualBasic.Strings.Len(m_InputParams.SourceFile)) + "\r\nFile Type: " + sf.SourceFileFormat + "\r\n" + "\r\n";
-                string tempVar4 = tempVar3 + "There was a problem reading site descriptive data at the start of the file (latitude, longitude, elevation, time zone) and data for the first hour of the year.  ";
-                AddErrorMessage(tempVar4);
+                string message = "The weather file you selected cannot be imported." + "\r\n" + "\r\n" + "File Name: " + Microsoft.VisualBasic.Strings.Mid(m_InputParams.SourceFile, Microsoft.VisualBasic.Strings.InStrRev(m_InputParams.SourceFile, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, Microsoft.VisualBasic.Strings.Len(m_InputParams.SourceFile)) + "\r\nFile Type: " + sf.SourceFileFormat + "\r\n" + "\r\n";
+                AddErrorMessage(message + "There was a problem reading site descriptive data at the start of the file (latitude, longitude, elevation, time zone) and data for the first hour of the year.  ");
             }
             return result;
 
@@ -3562,9 +3559,8 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             //FORMAT: replace normal decimal with a regionalized decimal
             if ((strDecimal != "."))
             {
-                int tempVar = Microsoft.VisualBasic.Information.LBound(arr, 1);
                 intLimit = Microsoft.VisualBasic.Information.UBound(arr, 1);
-                for (intIndex = tempVar; intIndex <= intLimit; intIndex++)
+                for (intIndex = Microsoft.VisualBasic.Information.LBound(arr, 1); intIndex <= intLimit; intIndex++)
                 {
                     arr[intIndex] = Microsoft.VisualBasic.Strings.Replace(arr[intIndex], ".", strDecimal, 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
                 }
