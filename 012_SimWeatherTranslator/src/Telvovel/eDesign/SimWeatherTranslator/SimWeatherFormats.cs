@@ -53,11 +53,11 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                 SimWeatherFormat format;
                 // Uses VarType so a COM client can index either by position or by description
                 // through one Variant parameter.
-                var argIndex1_type = Microsoft.VisualBasic.Information.VarType(vIndex);
+                var indexType = Microsoft.VisualBasic.Information.VarType(vIndex);
                 // Only Short and Integer count as positions. A Long, Byte or Double index falls
                 // through to the string lookup, where it will not match any description and
                 // returns null.
-                if (argIndex1_type == Microsoft.VisualBasic.VariantType.Short || argIndex1_type == Microsoft.VisualBasic.VariantType.Integer)
+                if (indexType == Microsoft.VisualBasic.VariantType.Short || indexType == Microsoft.VisualBasic.VariantType.Integer)
                 {
                     // Zero-based. An index outside 0 to 4 throws ArgumentOutOfRangeException
                     // rather than returning null.

@@ -159,7 +159,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
         {
             try
             {
-                bool bysucess = false;
+                bool bSuccess = false;
                 SimWeatherFormat sf;
                 // Reset on every call, because the readers only ever clear the success flag and set
                 // the bad-data flag.
@@ -187,10 +187,10 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                 {
                     case FormatSpecifications.Fixed:
 
-                        bysucess = ConvertFF();
+                        bSuccess = ConvertFF();
                         break;
                     case FormatSpecifications.CSV:
-                        bysucess = ConvertCSV();
+                        bSuccess = ConvertCSV();
                         break;
                     default:
                         {
@@ -199,7 +199,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                 }
                 // A reader's false result wins over the success flag. The flag can only make a
                 // reader's true result fail.
-                if (bysucess == false)
+                if (bSuccess == false)
                 {
                     return false;
                 }
@@ -220,7 +220,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
         /// </summary>
         private bool ConvertFF()
         {
-            bool bysucess = true;
+            bool bSuccess = true;
             int nReadValue = 0;
             int nLineCount = 0;
             string sInputLine = "";
@@ -267,8 +267,8 @@ namespace Telvovel.eDesign.SimWeatherTranslator
             SimWeatherFormat sf = m_Formats.ItemBySourceFormat(m_InputParams.SourceFormat);
             // Checks the site header and the first hour before anything is read. On failure that
             // method has already added its message.
-            bysucess = ValidateSourceFile();
-            if (bysucess == true)
+            bSuccess = ValidateSourceFile();
+            if (bSuccess == true)
             {
                 try
                 {
@@ -1167,7 +1167,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                 if (m_FoundBadData == true)
                 {
                     CreateErrorFile();
-                    bysucess = false;
+                    bSuccess = false;
                 }
                 }
                 finally
@@ -1177,7 +1177,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                 }
             }
 
-            return bysucess;
+            return bSuccess;
 
         }
 
@@ -1189,7 +1189,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
         private bool ConvertCSV()
         {
 
-            bool bysucess = false;
+            bool bSuccess = false;
             string[] a = null;
             int nDataYearIndex = 0;
             int nFillDay = 0;
@@ -2158,11 +2158,11 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                 }
                 else
                 {
-                    bysucess = true;
+                    bSuccess = true;
                 }
             }
 
-            return bysucess;
+            return bSuccess;
 
         }
 
@@ -2301,15 +2301,15 @@ namespace Telvovel.eDesign.SimWeatherTranslator
         /// </summary>
         private void DetermineSpecificHumidityBounds(float sngBaromPress, float sngDryBulb, out float sngSH_From_RH_Min, out float sngSH_From_RH_Max)
         {
-            sngSH_From_RH_Min = DeterimineSpecificHumidity(3, 6, sngBaromPress, sngDryBulb, (float).999);
-            sngSH_From_RH_Max = DeterimineSpecificHumidity(3, 6, sngBaromPress, sngDryBulb, (float)100) * (1 + .001f);
+            sngSH_From_RH_Min = DetermineSpecificHumidity(3, 6, sngBaromPress, sngDryBulb, (float).999);
+            sngSH_From_RH_Max = DetermineSpecificHumidity(3, 6, sngBaromPress, sngDryBulb, (float)100) * (1 + .001f);
         }
         /// <summary>
         /// Returns specific humidity for specification 1 (already specific humidity, unit code 5),
         /// 2 or 4 (dew point, converted to F first) and 3 (RH, unit code 6). Other specifications
         /// add a message and return 0.
         /// </summary>
-        private float DeterimineSpecificHumidity(int intSpecification, int intUnits, float sngBarPress, float sngDryBulb, float sngValue)
+        private float DetermineSpecificHumidity(int intSpecification, int intUnits, float sngBarPress, float sngDryBulb, float sngValue)
         {
             double result = 0;
             double dtSaturatedVaporPressure = 0;
