@@ -1994,11 +1994,9 @@ namespace ValteNo.Project.AirSystems
             Recordset rdoPlant = null;
             int nIndex = 0;
             string szSql = null;
-            string tempVar = null;
 
             szSql = "";
-            tempVar = szSql;
-            szSql = tempVar + "SELECT * FROM AirSystemIndex ";
+            szSql = szSql + "SELECT * FROM AirSystemIndex ";
             szSql = szSql + "ORDER BY nIndex ASC";
 
             rdoPlant = m_Database.OpenRecordset(szSql);

@@ -15,16 +15,15 @@ namespace ValteNo.Project.AirSystems
 			AirSystem.SystemType = AS_SystemTypes.ST_GSHP;
 			// This alias refers to the same object as AirSystem, so the settings made through it
 			// land on the system being populated.
-			AS_General argAirSystem = AirSystem;
-			argAirSystem.SetNumZones(1);
-			argAirSystem.Sized = false;
-			argAirSystem.Simulated = false;
-			argAirSystem.CWCoilsExists = false;
-			argAirSystem.HWCoilsExists = false;
-			argAirSystem.STMCoilsExists = false;
+			AirSystem.SetNumZones(1);
+			AirSystem.Sized = false;
+			AirSystem.Simulated = false;
+			AirSystem.CWCoilsExists = false;
+			AirSystem.HWCoilsExists = false;
+			AirSystem.STMCoilsExists = false;
 			// Sized and Simulated start false, so a new system begins with no sizing or simulation
 			// results marked as done.
-			argAirSystem.SetNumOutputs(11);
+			AirSystem.SetNumOutputs(11);
 		}
 		public override void PopulateCoolSys(AS_CoolSys CoolSys)
 		{
@@ -37,30 +36,29 @@ namespace ValteNo.Project.AirSystems
 			CoolSys.OAMinTemp = 95F;
 			CoolSys.OAMaxTemp = 30F;
 			CoolSys.Source = AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX;
-			AS_CoolSys argCoolSys = CoolSys;
 			// Fields assigned after this call override anything the schedule initializer sets on
 			// the same object. Moving those assignments above it could let the initializer replace
 			// them.
 			AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
-			argCoolSys.CoilBypass = 0.1F;
-			argCoolSys.UnoccCool = true;
-			argCoolSys.BypassFlowRate = 0;
-			argCoolSys.ChangeoverTime = 0;
-			argCoolSys.AutoSize = true;
-			argCoolSys.SizingFactor = 0;
-			argCoolSys.DesignET = 95F;
+			CoolSys.CoilBypass = 0.1F;
+			CoolSys.UnoccCool = true;
+			CoolSys.BypassFlowRate = 0;
+			CoolSys.ChangeoverTime = 0;
+			CoolSys.AutoSize = true;
+			CoolSys.SizingFactor = 0;
+			CoolSys.DesignET = 95F;
 			// The design power is read in the units given by DesignPowerUnits. Here 11 is an EER
 			// for cooling, while heating below uses 3.3 as a COP. Change a value and its unit
 			// together, or the rating changes meaning.
-			argCoolSys.DesignCapacity = 1F;
-			argCoolSys.DesignPower = 11F;
-			argCoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			argCoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			argCoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			argCoolSys.CutoffOAT1 = 55F;
-			argCoolSys.LowTempControlUsed = false;
-			argCoolSys.CutoffOAT2 = 15F;
-			argCoolSys.PerfModelType = AS_PerformanceModelTypes.PMT_COMPUTER_GENERATED;
+			CoolSys.DesignCapacity = 1F;
+			CoolSys.DesignPower = 11F;
+			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+			CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			CoolSys.CutoffOAT1 = 55F;
+			CoolSys.LowTempControlUsed = false;
+			CoolSys.CutoffOAT2 = 15F;
+			CoolSys.PerfModelType = AS_PerformanceModelTypes.PMT_COMPUTER_GENERATED;
 			// The coefficient initializer runs after the rating and performance-model fields are
 			// set. If it reads them, it sees these defaults, so keep it after them.
 			AS_Defaulter.Initialize_ACDX_Coefficients_CoolSys(CoolSys);
@@ -76,29 +74,28 @@ namespace ValteNo.Project.AirSystems
 			HeatSys.OAMinTemp = 50F;
 			HeatSys.OAMaxTemp = 10F;
 			HeatSys.Source = AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX;
-			AS_HeatSys argHeatSys = HeatSys;
 			AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
-			argHeatSys.AutoSize = true;
-			argHeatSys.SizingFactor = 0;
-			argHeatSys.DesignET = 47F;
-			argHeatSys.DesignCapacity = 1F;
-			argHeatSys.DesignPower = 3.3F;
-			argHeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			argHeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			argHeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			argHeatSys.CutoffOAT = -15F;
-			argHeatSys.PerfModelType = AS_PerformanceModelTypes.PMT_COMPUTER_GENERATED;
+			HeatSys.AutoSize = true;
+			HeatSys.SizingFactor = 0;
+			HeatSys.DesignET = 47F;
+			HeatSys.DesignCapacity = 1F;
+			HeatSys.DesignPower = 3.3F;
+			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			HeatSys.CutoffOAT = -15F;
+			HeatSys.PerfModelType = AS_PerformanceModelTypes.PMT_COMPUTER_GENERATED;
 			// Runs after the heating rating fields, for the same reason as the cooling
 			// coefficients. The direct-heat fields set after it keep their values over anything it
 			// sets.
 			AS_Defaulter.Initialize_ACDX_Coefficients_HeatSys(HeatSys);
-			argHeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
-			argHeatSys.DirectHeatCapacity = 1F;
-			argHeatSys.DirectHeatEff = 0.85F;
-			argHeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-			argHeatSys.DirectHeatMiscElec = 0F;
+			HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
+			HeatSys.DirectHeatCapacity = 1F;
+			HeatSys.DirectHeatEff = 0.85F;
+			HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+			HeatSys.DirectHeatMiscElec = 0F;
 			// The auxiliary heat cutoff (40) sits above the compressor cutoff OAT (-15).
-			argHeatSys.AuxHeatUpperCutoff = 40F;
+			HeatSys.AuxHeatUpperCutoff = 40F;
 		}
 		public override void PopulateOutVent(AS_OutdoorVent OutVent)
 		{
@@ -141,21 +138,20 @@ namespace ValteNo.Project.AirSystems
 			// KWValue is filled from index 1 to 11; index 0 is not assigned here. The values rise
 			// steadily and reach 1.0 at index 11. For example, index 6 is 0.54, which equals the
 			// efficiency set above.
-			AS_Fan argSupplyFan = SupplyFan;
-			argSupplyFan.KWValue[1] = 0.21F;
-			argSupplyFan.KWValue[2] = 0.27F;
-			argSupplyFan.KWValue[3] = 0.33F;
-			argSupplyFan.KWValue[4] = 0.4F;
-			argSupplyFan.KWValue[5] = 0.46F;
-			argSupplyFan.KWValue[6] = 0.54F;
-			argSupplyFan.KWValue[7] = 0.61F;
-			argSupplyFan.KWValue[8] = 0.72F;
-			argSupplyFan.KWValue[9] = 0.81F;
-			argSupplyFan.KWValue[10] = 0.91F;
-			argSupplyFan.KWValue[11] = 1F;
-			argSupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-			argSupplyFan.LowSpeedFlow = 100;
-			argSupplyFan.MidSpeedFlow = 0;
+			SupplyFan.KWValue[1] = 0.21F;
+			SupplyFan.KWValue[2] = 0.27F;
+			SupplyFan.KWValue[3] = 0.33F;
+			SupplyFan.KWValue[4] = 0.4F;
+			SupplyFan.KWValue[5] = 0.46F;
+			SupplyFan.KWValue[6] = 0.54F;
+			SupplyFan.KWValue[7] = 0.61F;
+			SupplyFan.KWValue[8] = 0.72F;
+			SupplyFan.KWValue[9] = 0.81F;
+			SupplyFan.KWValue[10] = 0.91F;
+			SupplyFan.KWValue[11] = 1F;
+			SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			SupplyFan.LowSpeedFlow = 100;
+			SupplyFan.MidSpeedFlow = 0;
 			// A-factor defaults are applied last, after the fan type, control and flow fields are
 			// in place.
 			AS_Defaulter.SetAFactorDefaults(SupplyFan);
@@ -168,21 +164,20 @@ namespace ValteNo.Project.AirSystems
 			ReturnFan.Value = 0F;
 			ReturnFan.Efficiency = 0.54F;
 			ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
-			AS_Fan argReturnFan = ReturnFan;
-			argReturnFan.KWValue[1] = 0.21F;
-			argReturnFan.KWValue[2] = 0.27F;
-			argReturnFan.KWValue[3] = 0.33F;
-			argReturnFan.KWValue[4] = 0.4F;
-			argReturnFan.KWValue[5] = 0.46F;
-			argReturnFan.KWValue[6] = 0.54F;
-			argReturnFan.KWValue[7] = 0.61F;
-			argReturnFan.KWValue[8] = 0.72F;
-			argReturnFan.KWValue[9] = 0.81F;
-			argReturnFan.KWValue[10] = 0.91F;
-			argReturnFan.KWValue[11] = 1F;
-			argReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-			argReturnFan.LowSpeedFlow = 100;
-			argReturnFan.MidSpeedFlow = 0;
+			ReturnFan.KWValue[1] = 0.21F;
+			ReturnFan.KWValue[2] = 0.27F;
+			ReturnFan.KWValue[3] = 0.33F;
+			ReturnFan.KWValue[4] = 0.4F;
+			ReturnFan.KWValue[5] = 0.46F;
+			ReturnFan.KWValue[6] = 0.54F;
+			ReturnFan.KWValue[7] = 0.61F;
+			ReturnFan.KWValue[8] = 0.72F;
+			ReturnFan.KWValue[9] = 0.81F;
+			ReturnFan.KWValue[10] = 0.91F;
+			ReturnFan.KWValue[11] = 1F;
+			ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			ReturnFan.LowSpeedFlow = 100;
+			ReturnFan.MidSpeedFlow = 0;
 			// Same curve and call order as the supply fan.
 			AS_Defaulter.SetAFactorDefaults(ReturnFan);
 		}
@@ -194,22 +189,21 @@ namespace ValteNo.Project.AirSystems
 			SupplyFan2.Value = 0F;
 			SupplyFan2.Efficiency = 0.54F;
 			SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
-			AS_Fan argSupplyFan = SupplyFan2;
-			argSupplyFan.KWValue[1] = 0.21F;
-			argSupplyFan.KWValue[2] = 0.27F;
-			argSupplyFan.KWValue[3] = 0.33F;
-			argSupplyFan.KWValue[4] = 0.4F;
-			argSupplyFan.KWValue[5] = 0.46F;
-			argSupplyFan.KWValue[6] = 0.54F;
-			argSupplyFan.KWValue[7] = 0.61F;
-			argSupplyFan.KWValue[8] = 0.72F;
-			argSupplyFan.KWValue[9] = 0.81F;
-			argSupplyFan.KWValue[10] = 0.91F;
-			argSupplyFan.KWValue[11] = 1F;
-			argSupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-			argSupplyFan.LowSpeedFlow = 100;
-			argSupplyFan.MidSpeedFlow = 0;
-			// The argument is SupplyFan2, but the local alias reuses the name argSupplyFan. It
+			SupplyFan2.KWValue[1] = 0.21F;
+			SupplyFan2.KWValue[2] = 0.27F;
+			SupplyFan2.KWValue[3] = 0.33F;
+			SupplyFan2.KWValue[4] = 0.4F;
+			SupplyFan2.KWValue[5] = 0.46F;
+			SupplyFan2.KWValue[6] = 0.54F;
+			SupplyFan2.KWValue[7] = 0.61F;
+			SupplyFan2.KWValue[8] = 0.72F;
+			SupplyFan2.KWValue[9] = 0.81F;
+			SupplyFan2.KWValue[10] = 0.91F;
+			SupplyFan2.KWValue[11] = 1F;
+			SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			SupplyFan2.LowSpeedFlow = 100;
+			SupplyFan2.MidSpeedFlow = 0;
+			// The argument is SupplyFan2, but the local alias reuses the name SupplyFan2. It
 			// still refers to the second fan object.
 			AS_Defaulter.SetAFactorDefaults(SupplyFan2);
 		}
@@ -228,31 +222,30 @@ namespace ValteNo.Project.AirSystems
 			PreHeat.Setpoint = 70F;
 			PreHeat.DownStream = true;
 			PreHeat.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
-			AS_CentralCoil argPreHeat = PreHeat;
 			// As with the cooling system, fields set after the schedule initializer take
 			// precedence over it.
 			AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
-			argPreHeat.CoilBypass = 0F;
-			argPreHeat.AutoSize = true;
-			argPreHeat.SizingFactor = 0;
-			argPreHeat.DesignET = 32F;
-			argPreHeat.DesignCapacity = 1F;
-			argPreHeat.DesignPower = 3.1F;
-			argPreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			argPreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			argPreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			argPreHeat.CutoffOAT1 = 0F;
-			argPreHeat.LowTempControlUsed = false;
-			argPreHeat.CutoffOAT2 = 0F;
-			argPreHeat.PerfModelType = AS_PerformanceModelTypes.PMT_COMPUTER_GENERATED;
+			PreHeat.CoilBypass = 0F;
+			PreHeat.AutoSize = true;
+			PreHeat.SizingFactor = 0;
+			PreHeat.DesignET = 32F;
+			PreHeat.DesignCapacity = 1F;
+			PreHeat.DesignPower = 3.1F;
+			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			PreHeat.CutoffOAT1 = 0F;
+			PreHeat.LowTempControlUsed = false;
+			PreHeat.CutoffOAT2 = 0F;
+			PreHeat.PerfModelType = AS_PerformanceModelTypes.PMT_COMPUTER_GENERATED;
 			// The preheat coil zeroes its DX coefficients, while the precool coil below
 			// initializes them. Swapping the calls would change which coil gets a fitted curve.
 			AS_Defaulter.Zero_Out_CoilData_ACDX_Coefficients(PreHeat);
-			argPreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
-			argPreHeat.DirectHeatCapacity = 1F;
-			argPreHeat.DirectHeatEff = 0.85F;
-			argPreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-			argPreHeat.DirectHeatMiscElec = 0F;
+			PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
+			PreHeat.DirectHeatCapacity = 1F;
+			PreHeat.DirectHeatEff = 0.85F;
+			PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+			PreHeat.DirectHeatMiscElec = 0F;
 		}
 		public override void PopulatePreCool(AS_CentralCoil PreCool)
 		{
@@ -260,29 +253,28 @@ namespace ValteNo.Project.AirSystems
 			PreCool.Setpoint = 75F;
 			PreCool.DownStream = true;
 			PreCool.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
-			AS_CentralCoil argPreCool = PreCool;
 			AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
-			argPreCool.CoilBypass = 0.1F;
-			argPreCool.AutoSize = true;
-			argPreCool.SizingFactor = 0;
-			argPreCool.DesignET = 95F;
-			argPreCool.DesignCapacity = 1F;
-			argPreCool.DesignPower = 11F;
-			argPreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			argPreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			argPreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			argPreCool.CutoffOAT1 = 55F;
-			argPreCool.LowTempControlUsed = true;
-			argPreCool.CutoffOAT2 = 0F;
-			argPreCool.PerfModelType = AS_PerformanceModelTypes.PMT_COMPUTER_GENERATED;
+			PreCool.CoilBypass = 0.1F;
+			PreCool.AutoSize = true;
+			PreCool.SizingFactor = 0;
+			PreCool.DesignET = 95F;
+			PreCool.DesignCapacity = 1F;
+			PreCool.DesignPower = 11F;
+			PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+			PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			PreCool.CutoffOAT1 = 55F;
+			PreCool.LowTempControlUsed = true;
+			PreCool.CutoffOAT2 = 0F;
+			PreCool.PerfModelType = AS_PerformanceModelTypes.PMT_COMPUTER_GENERATED;
 			AS_Defaulter.Initialize_ACDX_Coefficients_PreCool(PreCool);
 			// The precool coil gets no direct heat, so its type, capacity and efficiency are all
 			// zero. The preheat coil instead gets electric resistance at 0.85.
-			argPreCool.DirectHeatType = 0;
-			argPreCool.DirectHeatCapacity = 0F;
-			argPreCool.DirectHeatEff = 0F;
-			argPreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-			argPreCool.DirectHeatMiscElec = 0F;
+			PreCool.DirectHeatType = 0;
+			PreCool.DirectHeatCapacity = 0F;
+			PreCool.DirectHeatEff = 0F;
+			PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+			PreCool.DirectHeatMiscElec = 0F;
 		}
 		public override void PopulateHumidity(AS_Humidifier Humidity)
 		{
@@ -315,46 +307,45 @@ namespace ValteNo.Project.AirSystems
 		public override void PopulateZoneSched(AS_ZoneSettings ZoneSched)
 		{
 			ZoneSched.ReheatSource = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
-			AS_ZoneSettings argZoneSched = ZoneSched;
-			argZoneSched.ReheatCoil[Months.January] = true;
-			argZoneSched.ReheatCoil[Months.February] = true;
-			argZoneSched.ReheatCoil[Months.March] = true;
-			argZoneSched.ReheatCoil[Months.April] = true;
-			argZoneSched.ReheatCoil[Months.May] = true;
-			argZoneSched.ReheatCoil[Months.June] = true;
-			argZoneSched.ReheatCoil[Months.July] = true;
-			argZoneSched.ReheatCoil[Months.August] = true;
-			argZoneSched.ReheatCoil[Months.September] = true;
-			argZoneSched.ReheatCoil[Months.October] = true;
-			argZoneSched.ReheatCoil[Months.November] = true;
-			argZoneSched.ReheatCoil[Months.December] = true;
-			argZoneSched.HeatingSource = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
-			argZoneSched.HeatingUnit[Months.January] = true;
-			argZoneSched.HeatingUnit[Months.February] = true;
-			argZoneSched.HeatingUnit[Months.March] = true;
-			argZoneSched.HeatingUnit[Months.April] = true;
-			argZoneSched.HeatingUnit[Months.May] = true;
-			argZoneSched.HeatingUnit[Months.June] = true;
-			argZoneSched.HeatingUnit[Months.July] = true;
-			argZoneSched.HeatingUnit[Months.August] = true;
-			argZoneSched.HeatingUnit[Months.September] = true;
-			argZoneSched.HeatingUnit[Months.October] = true;
-			argZoneSched.HeatingUnit[Months.November] = true;
-			argZoneSched.HeatingUnit[Months.December] = true;
-			argZoneSched.TermClgSource = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
-			argZoneSched.TermClgSchedule[Months.January] = true;
-			argZoneSched.TermClgSchedule[Months.February] = true;
-			argZoneSched.TermClgSchedule[Months.March] = true;
-			argZoneSched.TermClgSchedule[Months.April] = true;
-			argZoneSched.TermClgSchedule[Months.May] = true;
-			argZoneSched.TermClgSchedule[Months.June] = true;
-			argZoneSched.TermClgSchedule[Months.July] = true;
-			argZoneSched.TermClgSchedule[Months.August] = true;
-			argZoneSched.TermClgSchedule[Months.September] = true;
-			argZoneSched.TermClgSchedule[Months.October] = true;
-			argZoneSched.TermClgSchedule[Months.November] = true;
-			argZoneSched.TermClgSchedule[Months.December] = true;
-			argZoneSched.TstatSchedule = 0;
+			ZoneSched.ReheatCoil[Months.January] = true;
+			ZoneSched.ReheatCoil[Months.February] = true;
+			ZoneSched.ReheatCoil[Months.March] = true;
+			ZoneSched.ReheatCoil[Months.April] = true;
+			ZoneSched.ReheatCoil[Months.May] = true;
+			ZoneSched.ReheatCoil[Months.June] = true;
+			ZoneSched.ReheatCoil[Months.July] = true;
+			ZoneSched.ReheatCoil[Months.August] = true;
+			ZoneSched.ReheatCoil[Months.September] = true;
+			ZoneSched.ReheatCoil[Months.October] = true;
+			ZoneSched.ReheatCoil[Months.November] = true;
+			ZoneSched.ReheatCoil[Months.December] = true;
+			ZoneSched.HeatingSource = AS_HeatCoolSourceTypes.ST_IRRELEVANT;
+			ZoneSched.HeatingUnit[Months.January] = true;
+			ZoneSched.HeatingUnit[Months.February] = true;
+			ZoneSched.HeatingUnit[Months.March] = true;
+			ZoneSched.HeatingUnit[Months.April] = true;
+			ZoneSched.HeatingUnit[Months.May] = true;
+			ZoneSched.HeatingUnit[Months.June] = true;
+			ZoneSched.HeatingUnit[Months.July] = true;
+			ZoneSched.HeatingUnit[Months.August] = true;
+			ZoneSched.HeatingUnit[Months.September] = true;
+			ZoneSched.HeatingUnit[Months.October] = true;
+			ZoneSched.HeatingUnit[Months.November] = true;
+			ZoneSched.HeatingUnit[Months.December] = true;
+			ZoneSched.TermClgSource = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
+			ZoneSched.TermClgSchedule[Months.January] = true;
+			ZoneSched.TermClgSchedule[Months.February] = true;
+			ZoneSched.TermClgSchedule[Months.March] = true;
+			ZoneSched.TermClgSchedule[Months.April] = true;
+			ZoneSched.TermClgSchedule[Months.May] = true;
+			ZoneSched.TermClgSchedule[Months.June] = true;
+			ZoneSched.TermClgSchedule[Months.July] = true;
+			ZoneSched.TermClgSchedule[Months.August] = true;
+			ZoneSched.TermClgSchedule[Months.September] = true;
+			ZoneSched.TermClgSchedule[Months.October] = true;
+			ZoneSched.TermClgSchedule[Months.November] = true;
+			ZoneSched.TermClgSchedule[Months.December] = true;
+			ZoneSched.TstatSchedule = 0;
 		}
 		public override void PopulateWCSystemData(AS_WCVPACSystem WCSystem)
 		{
@@ -403,70 +394,69 @@ namespace ValteNo.Project.AirSystems
 		public override void PopulateZoneData(AS_ZoneDefinition ZoneData)
 		{
 			ZoneData.Name = "Zone 1";
-			AS_ZoneDefinition argZoneData = ZoneData;
 			AS_Defaulter.InitializeZoneSpaces(ZoneData);
-			argZoneData.TotalSpacesInZone = 0;
-			argZoneData.AllZoneTstatSame = true;
+			ZoneData.TotalSpacesInZone = 0;
+			ZoneData.AllZoneTstatSame = true;
 			// The occupied setpoints leave a 5-degree gap between heating (70) and cooling (75).
 			// The unoccupied setpoints widen this to 15 degrees (65 to 80).
-			argZoneData.OccCoolSetpt = 75F;
-			argZoneData.UnoccCoolSetpt = 80F;
-			argZoneData.OccHeatSetpt = 70F;
-			argZoneData.UnoccHeatSetpt = 65F;
+			ZoneData.OccCoolSetpt = 75F;
+			ZoneData.UnoccCoolSetpt = 80F;
+			ZoneData.OccHeatSetpt = 70F;
+			ZoneData.UnoccHeatSetpt = 65F;
 			// The thermostat range of 1.5 is used together with the setpoints above.
-			argZoneData.TstatRange = 1.5F;
-			argZoneData.DiversityFactor = 1F;
-			argZoneData.AirRateSpec = AS_AirflowSpec.VU_CFM;
-			argZoneData.ExhaustAirRate = 0F;
-			argZoneData.ExhaustFanKW = 0F;
-			argZoneData.AllZoneHtgUnitsSame = true;
-			argZoneData.HeatUnitType = AS_SupplementalHeatUnitTypes.HU_NOT_USED;
-			argZoneData.HeatUnitTripTemp = 30F;
-			argZoneData.HeatUnitSupTemp = 110F;
-			argZoneData.HeatUnitFanSpec = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
-			argZoneData.HeatUnitFanVal = 0F;
-			argZoneData.HeatUnitFanEff = 0.5F;
-			argZoneData.AllZoneTermsSame = true;
-			argZoneData.TermType = AS_SupplyTerminalTypes.STT_FAN_COIL;
+			ZoneData.TstatRange = 1.5F;
+			ZoneData.DiversityFactor = 1F;
+			ZoneData.AirRateSpec = AS_AirflowSpec.VU_CFM;
+			ZoneData.ExhaustAirRate = 0F;
+			ZoneData.ExhaustFanKW = 0F;
+			ZoneData.AllZoneHtgUnitsSame = true;
+			ZoneData.HeatUnitType = AS_SupplementalHeatUnitTypes.HU_NOT_USED;
+			ZoneData.HeatUnitTripTemp = 30F;
+			ZoneData.HeatUnitSupTemp = 110F;
+			ZoneData.HeatUnitFanSpec = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
+			ZoneData.HeatUnitFanVal = 0F;
+			ZoneData.HeatUnitFanEff = 0.5F;
+			ZoneData.AllZoneTermsSame = true;
+			ZoneData.TermType = AS_SupplyTerminalTypes.STT_FAN_COIL;
 			// Air distribution effectiveness defaults are applied once the terminal type is set to
 			// fan coil.
 			AS_Defaulter.SetAirDistEffectivenessDefaults(ZoneData);
-			argZoneData.MinAirSpec = AS_AirflowSpec.VU_CFMPERSON;
-			argZoneData.MinAirValue = 0F;
+			ZoneData.MinAirSpec = AS_AirflowSpec.VU_CFMPERSON;
+			ZoneData.MinAirValue = 0F;
 			// A minimum damper position of 100 pairs with the zero minimum airflow value above.
 			// Both values are kept even though the zone has no reheat coil.
-			argZoneData.MinDamperPos = 100;
-			argZoneData.ReheatCoil = false;
-			argZoneData.TermFanSpec = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
-			argZoneData.TermFanVal = 0F;
-			argZoneData.TermFanEff = 0.5F;
-			argZoneData.TermSupTemp = 95F;
-			argZoneData.AllZoneTermClgSame = true;
-			argZoneData.ClgAutoSize = true;
-			argZoneData.ClgDesignSizingFactor = 0;
-			argZoneData.ClgDesignET = 77F;
-			argZoneData.ClgDesignCapacity = 1F;
+			ZoneData.MinDamperPos = 100;
+			ZoneData.ReheatCoil = false;
+			ZoneData.TermFanSpec = AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
+			ZoneData.TermFanVal = 0F;
+			ZoneData.TermFanEff = 0.5F;
+			ZoneData.TermSupTemp = 95F;
+			ZoneData.AllZoneTermClgSame = true;
+			ZoneData.ClgAutoSize = true;
+			ZoneData.ClgDesignSizingFactor = 0;
+			ZoneData.ClgDesignET = 77F;
+			ZoneData.ClgDesignCapacity = 1F;
 			// The zone terminal cooling rating (13.4 EER at 77) differs from the central cooling
 			// system rating (11 EER at 95). The two are set independently.
-			argZoneData.ClgDesignPower = 13.4F;
-			argZoneData.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			argZoneData.ClgDesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			argZoneData.ClgCutoffOAT = 0F;
-			argZoneData.AllZoneTermHtgSame = true;
-			argZoneData.HtgAutoSize = true;
-			argZoneData.HtgDesignSizingFactor = 0;
-			argZoneData.HtgDesignET = 32F;
-			argZoneData.HtgDesignCapacity = 1F;
+			ZoneData.ClgDesignPower = 13.4F;
+			ZoneData.ClgDesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+			ZoneData.ClgDesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			ZoneData.ClgCutoffOAT = 0F;
+			ZoneData.AllZoneTermHtgSame = true;
+			ZoneData.HtgAutoSize = true;
+			ZoneData.HtgDesignSizingFactor = 0;
+			ZoneData.HtgDesignET = 32F;
+			ZoneData.HtgDesignCapacity = 1F;
 			// The zone terminal heating rating (3.1 COP at 32) matches the preheat coil's rating
 			// values.
-			argZoneData.HtgDesignPower = 3.1F;
-			argZoneData.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			argZoneData.HtgDesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			argZoneData.HtgCutoffOAT = 0F;
-			argZoneData.DirectHeatCapacity = 1F;
-			argZoneData.DirectHeatEff = 0.85F;
-			argZoneData.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-			argZoneData.DirectHeatMiscElec = 0F;
+			ZoneData.HtgDesignPower = 3.1F;
+			ZoneData.HtgDesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			ZoneData.HtgDesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			ZoneData.HtgCutoffOAT = 0F;
+			ZoneData.DirectHeatCapacity = 1F;
+			ZoneData.DirectHeatEff = 0.85F;
+			ZoneData.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+			ZoneData.DirectHeatMiscElec = 0F;
 		}
 		public override void PopulateASD(AS_AirflowSizing ASD)
 		{

@@ -1175,17 +1175,16 @@ namespace ValteNo.Project.Plants
             short nQty = 0;
 
             nQty = Eqpt.Quantity;
-            var argEqpt = Eqpt;
             for (Index = 1; Index <= nQty; Index = checked((short)(Index + 1)))
             {
-                if (GetPlantLinkCount("Plant_Equipment_Links", "Equipment_ID", argEqpt.Index[Index], argEqpt.LibraryID[Index]) == 0)
+                if (GetPlantLinkCount("Plant_Equipment_Links", "Equipment_ID", Eqpt.Index[Index], Eqpt.LibraryID[Index]) == 0)
                 {
-                    argEqpt.Index[Index] = 0;
+                    Eqpt.Index[Index] = 0;
                 }
 
-                if (GetPlantLinkCount("Plant_Tower_Links", "Tower_ID", argEqpt.ClgTowerIndex[Index]) == 0)
+                if (GetPlantLinkCount("Plant_Tower_Links", "Tower_ID", Eqpt.ClgTowerIndex[Index]) == 0)
                 {
-                    argEqpt.ClgTowerIndex[Index] = 0;
+                    Eqpt.ClgTowerIndex[Index] = 0;
                 }
             }
         }
@@ -1202,20 +1201,19 @@ namespace ValteNo.Project.Plants
             string sql = null;
 
             nQty = Eqpt.Quantity;
-            var argEqpt = Eqpt;
             for (Index = 1; Index <= nQty; Index = checked((short)(Index + 1)))
             {
-                if (argEqpt.LibraryID[Index] > 0 && argEqpt.Index[Index] > 0)
+                if (Eqpt.LibraryID[Index] > 0 && Eqpt.Index[Index] > 0)
                 {
                     sql = "INSERT INTO Plant_Equipment_Links ";
-                    sql = sql + "VALUES (" + m_nIndex.ToString() + "," + ((int)argEqpt.LibraryID[Index]).ToString() + "," + argEqpt.Index[Index].ToString() + ")";
+                    sql = sql + "VALUES (" + m_nIndex.ToString() + "," + ((int)Eqpt.LibraryID[Index]).ToString() + "," + Eqpt.Index[Index].ToString() + ")";
                     m_Database.Execute(sql);
                 }
 
-                if (argEqpt.ClgTowerIndex[Index] > 0)
+                if (Eqpt.ClgTowerIndex[Index] > 0)
                 {
                     sql = "INSERT INTO Plant_Tower_Links ";
-                    sql = sql + "VALUES (" + m_nIndex.ToString() + "," + argEqpt.ClgTowerIndex[Index].ToString() + ")";
+                    sql = sql + "VALUES (" + m_nIndex.ToString() + "," + Eqpt.ClgTowerIndex[Index].ToString() + ")";
                     m_Database.Execute(sql);
                 }
             }
