@@ -722,7 +722,7 @@ namespace ValteNo.Project.Plants
 
             pDetails = pPlant.Details;
 
-            if ((int)pDetails.ClgTowerConfig == 0)
+            if (pDetails.ClgTowerConfig == PLT_TowerConfigTypes.CTC_ONE_TOWER_PER_CW_CHILLER)
             {
                 sSQL = "";
                 sSQL = sSQL + "SELECT COUNT(*) AS CNT FROM TowerIndex TWR, Plant_Tower_Links PTL ";
@@ -742,10 +742,10 @@ namespace ValteNo.Project.Plants
 
             if (sSQL != null)
             {
-                var withBlock = pPlant.GetDBHandle().OpenRecordset(sSQL, Type.Missing, Type.Missing, Type.Missing);
+                var rsTowers = pPlant.GetDBHandle().OpenRecordset(sSQL, Type.Missing, Type.Missing, Type.Missing);
                 // A non-zero count of towers with nECWTModel 2 or 4 adds flag 801.
-                bUsesModelWT2 = Convert.ToInt16(withBlock.Fields["CNT"].Value) > 0;
-                withBlock.Close();
+                bUsesModelWT2 = Convert.ToInt16(rsTowers.Fields["CNT"].Value) > 0;
+                rsTowers.Close();
             }
 
             switch (pPlant.General.PlantType)

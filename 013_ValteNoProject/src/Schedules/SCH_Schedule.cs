@@ -106,10 +106,10 @@ namespace ValteNo.Project.Schedules
         /// </summary>
         private void ProfileNameSetFunc(int nIndex, string value)
         {
-            object __modelValue = m_Struct;
+            object boxedStruct = m_Struct;
             // Padded to 20 characters so the fixed-length field keeps the record size constant.
-            typeof(SCH_Structs.SCHEDULE_STRUCT).GetField($"szProfileName{nIndex - 1}").SetValue(__modelValue, Utils.PadToFixedLength(value, 20));
-            m_Struct = (SCH_Structs.SCHEDULE_STRUCT)__modelValue;
+            typeof(SCH_Structs.SCHEDULE_STRUCT).GetField($"szProfileName{nIndex - 1}").SetValue(boxedStruct, Utils.PadToFixedLength(value, 20));
+            m_Struct = (SCH_Structs.SCHEDULE_STRUCT)boxedStruct;
         }
 
         // ***************************************
