@@ -376,25 +376,25 @@ namespace ValteNo.Project.AirSystems
 
 		public override void PopulateZoneSched(AS_ZoneSettings ZoneSched)
 		{
-			int tmp;
+			int nMonth;
 
 			ZoneSched.ReheatSource= AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 		//Run reheat all year
-			for (tmp = (int) Months.January; tmp <= (int) Months.December; tmp++)
+			for (nMonth = (int) Months.January; nMonth <= (int) Months.December; nMonth++)
 			{
-				ZoneSched.ReheatCoil[(Months) tmp] = true;
+				ZoneSched.ReheatCoil[(Months) nMonth] = true;
 			}
 			ZoneSched.HeatingSource= AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 		//Run supplemental heat at alltimes.
-			for (tmp = (int) Months.January; tmp <= (int) Months.December; tmp++)
+			for (nMonth = (int) Months.January; nMonth <= (int) Months.December; nMonth++)
 			{
-				ZoneSched.HeatingUnit[(Months) tmp] = true;
+				ZoneSched.HeatingUnit[(Months) nMonth] = true;
 			}
 			ZoneSched.TermClgSource= AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 		//Run terminal cooling at alltimes.
-			for (tmp = (int) Months.January; tmp <= (int) Months.December; tmp++)
+			for (nMonth = (int) Months.January; nMonth <= (int) Months.December; nMonth++)
 			{
-				ZoneSched.TermClgSchedule[(Months) tmp] = true;
+				ZoneSched.TermClgSchedule[(Months) nMonth] = true;
 			}
 			ZoneSched.TstatSchedule = 0;
 		}
