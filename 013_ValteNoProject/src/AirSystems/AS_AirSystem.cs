@@ -2101,111 +2101,93 @@ namespace ValteNo.Project.AirSystems
 
             if (obj.General != null)
             {
-                AS_General tempRefParam = obj.General;
-                tempRefParam.CopyConstruct(General);
-                tempRefParam.SetNumZones(General.NumZones);
+                obj.General.CopyConstruct(General);
+                obj.General.SetNumZones(General.NumZones);
             }
 
             if (obj.AirflowSizing != null)
             {
-                AS_AirflowSizing tempRefParam2 = obj.AirflowSizing;
-                tempRefParam2.CopyConstruct(AirflowSizing);
+                obj.AirflowSizing.CopyConstruct(AirflowSizing);
             }
 
             if (obj.CoolSys != null)
             {
-                AS_CoolSys tempRefParam3 = obj.CoolSys;
-                tempRefParam3.CopyConstruct(CoolSys);
+                obj.CoolSys.CopyConstruct(CoolSys);
             }
 
             if (obj.Dehumidifier != null)
             {
-                AS_Dehumidifier tempRefParam4 = obj.Dehumidifier;
-                tempRefParam4.CopyConstruct(Dehumidifier);
+                obj.Dehumidifier.CopyConstruct(Dehumidifier);
             }
 
             if (obj.Economizer != null)
             {
-                AS_Economizer tempRefParam5 = obj.Economizer;
-                tempRefParam5.CopyConstruct(Economizer);
+                obj.Economizer.CopyConstruct(Economizer);
             }
 
             if (obj.HeatSys != null)
             {
-                AS_HeatSys tempRefParam6 = obj.HeatSys;
-                tempRefParam6.CopyConstruct(HeatSys);
+                obj.HeatSys.CopyConstruct(HeatSys);
             }
 
             if (obj.HourlySimData != null)
             {
-                COM_HourlySimData tempRefParam7 = obj.HourlySimData;
-                tempRefParam7.CopyConstruct(HourlySimData);
+                obj.HourlySimData.CopyConstruct(HourlySimData);
             }
 
             if (obj.Humidifier != null)
             {
-                AS_Humidifier tempRefParam8 = obj.Humidifier;
-                tempRefParam8.CopyConstruct(Humidifier);
+                obj.Humidifier.CopyConstruct(Humidifier);
             }
 
             if (obj.OutdoorVent != null)
             {
-                AS_OutdoorVent tempRefParam9 = obj.OutdoorVent;
-                tempRefParam9.CopyConstruct(OutdoorVent);
+                obj.OutdoorVent.CopyConstruct(OutdoorVent);
             }
 
             if (obj.PrecoolCoil != null)
             {
-                AS_CentralCoil tempRefParam10 = obj.PrecoolCoil;
-                tempRefParam10.CopyConstruct(PrecoolCoil);
+                obj.PrecoolCoil.CopyConstruct(PrecoolCoil);
             }
 
             if (obj.PreheatCoil != null)
             {
-                AS_CentralCoil tempRefParam11 = obj.PreheatCoil;
-                tempRefParam11.CopyConstruct(PreheatCoil);
+                obj.PreheatCoil.CopyConstruct(PreheatCoil);
             }
 
             if (obj.ReturnPlenum != null)
             {
-                AS_ReturnPlenum tempRefParam12 = obj.ReturnPlenum;
-                tempRefParam12.CopyConstruct(ReturnPlenum);
+                obj.ReturnPlenum.CopyConstruct(ReturnPlenum);
             }
 
             if (obj.ReturnFan != null)
             {
-                AS_Fan tempRefParam13 = obj.ReturnFan;
-                tempRefParam13.CopyConstruct(ReturnFan);
+                obj.ReturnFan.CopyConstruct(ReturnFan);
             }
 
             if (obj.SafetyFactors != null)
             {
-                AS_SafetyFactors tempRefParam14 = obj.SafetyFactors;
-                tempRefParam14.CopyConstruct(SafetyFactors);
+                obj.SafetyFactors.CopyConstruct(SafetyFactors);
             }
 
             if (obj.SupplyDuct != null)
             {
-                AS_SupplyDuct tempRefParam15 = obj.SupplyDuct;
-                tempRefParam15.CopyConstruct(SupplyDuct);
+                obj.SupplyDuct.CopyConstruct(SupplyDuct);
             }
 
             if (obj.SupplyFan != null)
             {
-                AS_Fan tempRefParam16 = obj.SupplyFan;
-                tempRefParam16.CopyConstruct(SupplyFan);
+                obj.SupplyFan.CopyConstruct(SupplyFan);
             }
 
             if (obj.SupplyFan2 != null)
             {
-                AS_Fan tempRefParam17 = obj.SupplyFan2;
-                tempRefParam17.CopyConstruct(SupplyFan2);
+                obj.SupplyFan2.CopyConstruct(SupplyFan2);
             }
 
             if (obj.VentReclaim != null)
             {
-                AS_VentReclaim tempRefParam18 = obj.VentReclaim;
-                tempRefParam18.CopyConstruct(VentReclaim);
+                obj.VentReclaim.CopyConstruct(VentReclaim);
             }
 
             if (obj.General != null)
@@ -2214,16 +2196,14 @@ namespace ValteNo.Project.AirSystems
                 {
                     if (obj.ZoneDefinition[i] != null)
                     {
-                        AS_ZoneDefinition tempRefParam19 = obj.ZoneDefinition[i];
-                        tempRefParam19.CopyConstruct(ZoneDefinition[i]);
+                        obj.ZoneDefinition[i].CopyConstruct(ZoneDefinition[i]);
                     }
                 }
             }
 
             if (obj.ZoneSettings != null)
             {
-                AS_ZoneSettings tempRefParam20 = obj.ZoneSettings;
-                tempRefParam20.CopyConstruct(ZoneSettings);
+                obj.ZoneSettings.CopyConstruct(ZoneSettings);
             }
 
             if (obj.General != null)
@@ -2232,8 +2212,7 @@ namespace ValteNo.Project.AirSystems
                 {
                     if (obj.ZoneSizing[i] != null)
                     {
-                        AS_ZoneSizing tempRefParam21 = obj.ZoneSizing[i];
-                        tempRefParam21.CopyConstruct(ZoneSizing[i]);
+                        obj.ZoneSizing[i].CopyConstruct(ZoneSizing[i]);
                     }
                 }
             }
@@ -2244,34 +2223,29 @@ namespace ValteNo.Project.AirSystems
                 {
                     if (obj.ZoneTemperature[i] != null)
                     {
-                        AS_ZoneTemperature tempRefParam22 = obj.ZoneTemperature[i];
-                        tempRefParam22.CopyConstruct(ZoneTemperature[i]);
+                        obj.ZoneTemperature[i].CopyConstruct(ZoneTemperature[i]);
                     }
                 }
             }
 
             if (obj.UnmetLoads != null)
             {
-                AS_UnmetLoads tempRefParam23 = obj.UnmetLoads;
-                tempRefParam23.CopyConstruct(UnmetLoads);
+                obj.UnmetLoads.CopyConstruct(UnmetLoads);
             }
 
             if (obj.WCVPACSystem != null)
             {
-                AS_WCVPACSystem tempRefParam24 = obj.WCVPACSystem;
-                tempRefParam24.CopyConstruct(WCVPACSystem);
+                obj.WCVPACSystem.CopyConstruct(WCVPACSystem);
             }
 
             if (obj.SplitSystem != null)
             {
-                AS_SplitSystem tempRefParam25 = obj.SplitSystem;
-                tempRefParam25.CopyConstruct(SplitSystem);
+                obj.SplitSystem.CopyConstruct(SplitSystem);
             }
 
             if (obj.ChangeoverControl != null)
             {
-                AS_ChangeoverControl tempRefParam26 = obj.ChangeoverControl;
-                tempRefParam26.CopyConstruct(ChangeoverControl);
+                obj.ChangeoverControl.CopyConstruct(ChangeoverControl);
             }
         }
 
