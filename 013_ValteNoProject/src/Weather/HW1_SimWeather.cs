@@ -13,7 +13,7 @@ namespace ValteNo.Project.Weather
         /// order and the fixed string and array sizes set the on-disk layout, so reordering or
         /// resizing any field shifts every day record after it.
         /// </summary>
-        private struct BRILARIA_FILE_HEADER
+        private struct HW1_FILE_HEADER
         {
             [VBFixedString(20)]
             public string sSimCityName;
@@ -74,7 +74,7 @@ namespace ValteNo.Project.Weather
         private const string SERR_INVALID_HW1 = "HW1 file format not valid/recognizable.";
         private const int ERR_NO_SOLAR_HW1 = 3002;
         private const string SERR_NO_SOLAR_HW1 = "HW1 file contains no solar data.";
-        private HW1_SimWeather.BRILARIA_FILE_HEADER SSNH;
+        private HW1_SimWeather.HW1_FILE_HEADER SSNH;
         private string m_Filespec;
         /// <summary>
         /// Holds 366 slots but only the first 365 are ever created, loaded or saved; the last stays

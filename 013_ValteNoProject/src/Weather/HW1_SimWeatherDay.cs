@@ -10,7 +10,7 @@ namespace ValteNo.Project.Weather
         /// One day record of four hourly series; field order and sizes set the on-disk layout and
         /// must match Load and Save.
         /// </summary>
-        private struct BRILARIA_FILE_BODY
+        private struct HW1_FILE_BODY
         {
             /// <summary>
             /// VBFixedArray(23) means bounds 0 to 23, so 24 hourly values per series.
@@ -40,7 +40,7 @@ namespace ValteNo.Project.Weather
             }
         }
         private const string CLASS_NAME = "HW1_SimWeatherDay";
-        private BRILARIA_FILE_BODY SSNB;
+        private HW1_FILE_BODY SSNB;
         public HW1_SimWeatherDay()
         {
             SSNB.Initialize();
