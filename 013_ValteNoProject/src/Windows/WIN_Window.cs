@@ -906,7 +906,7 @@ namespace ValteNo.Project.Windows
                 query = query + "WHERE Window_ID = " + Conversion.Str(nRecNum);
                 linkSaveRecordset = m_Database.OpenRecordset(query);
 
-                ((Microsoft.Office.Interop.Access.Dao._DBEngine)UpgradeSupport.DAODBEngine_definst).Workspaces[0].BeginTrans();
+                UpgradeSupport.DAODBEngine_definst.Workspaces[0].BeginTrans();
                 inTransaction = true;
            
                 if (!saveRecordset.EOF) {
@@ -920,7 +920,7 @@ namespace ValteNo.Project.Windows
                     linkSaveRecordset.MoveNext();
                 }
 
-                ((Microsoft.Office.Interop.Access.Dao._DBEngine)UpgradeSupport.DAODBEngine_definst).Workspaces[0].CommitTrans(0);
+                UpgradeSupport.DAODBEngine_definst.Workspaces[0].CommitTrans(0);
                 inTransaction = false;
 
                 saveRecordset.Close();
@@ -931,7 +931,7 @@ namespace ValteNo.Project.Windows
             {
                 if (inTransaction)
                 {   
-                    ((Microsoft.Office.Interop.Access.Dao._DBEngine)UpgradeSupport.DAODBEngine_definst).Workspaces[0].Rollback();
+                    UpgradeSupport.DAODBEngine_definst.Workspaces[0].Rollback();
                     inTransaction = false;
                 }
             }
@@ -989,7 +989,7 @@ namespace ValteNo.Project.Windows
                 query += "ORDER BY nIndex ASC";
                 saveRecordset = m_Database.OpenRecordset(query);
 
-                ((Microsoft.Office.Interop.Access.Dao._DBEngine)UpgradeSupport.DAODBEngine_definst).Workspaces[0].BeginTrans();
+                UpgradeSupport.DAODBEngine_definst.Workspaces[0].BeginTrans();
                 inTransaction = true;
 
                 // An index of 0 means the window has never been saved, and a new index row is
@@ -1028,7 +1028,7 @@ namespace ValteNo.Project.Windows
                 UpdateDependencies();
                 // if i get hear it saved ok, write it
                 FileSystem.FilePut(iFileNum, m_Struct, (Convert.ToInt32(m_nIndex) * Strings.Len(m_Struct)) + 1);
-                ((Microsoft.Office.Interop.Access.Dao._DBEngine)UpgradeSupport.DAODBEngine_definst).Workspaces[0].CommitTrans(0);
+                UpgradeSupport.DAODBEngine_definst.Workspaces[0].CommitTrans(0);
                 inTransaction = false;
                 FileSystem.FileClose(iFileNum);
                 saveRecordset.Close();
@@ -1044,7 +1044,7 @@ namespace ValteNo.Project.Windows
                 }
                 if (inTransaction)
                 {
-                    ((Microsoft.Office.Interop.Access.Dao._DBEngine)UpgradeSupport.DAODBEngine_definst).Workspaces[0].Rollback();
+                    UpgradeSupport.DAODBEngine_definst.Workspaces[0].Rollback();
                     inTransaction = false;
                 }
             }
@@ -1131,7 +1131,7 @@ namespace ValteNo.Project.Windows
                     return;
                 }
 
-                ((Microsoft.Office.Interop.Access.Dao._DBEngine)UpgradeSupport.DAODBEngine_definst).Workspaces[0].BeginTrans();
+                UpgradeSupport.DAODBEngine_definst.Workspaces[0].BeginTrans();
                 inTransaction = true;
 
                 query = "";
@@ -1153,7 +1153,7 @@ namespace ValteNo.Project.Windows
                 // transaction is committed and the method returns early.
                 if (kIDs.Count == 0)
                 {
-                    ((Microsoft.Office.Interop.Access.Dao._DBEngine)UpgradeSupport.DAODBEngine_definst).Workspaces[0].CommitTrans(0);
+                    UpgradeSupport.DAODBEngine_definst.Workspaces[0].CommitTrans(0);
                     inTransaction = false;
                     return;
                 }
@@ -1188,7 +1188,7 @@ namespace ValteNo.Project.Windows
                 systemIndexRecordset.Close();
                 if (kIDs.Count == 0)
                 {
-                    ((Microsoft.Office.Interop.Access.Dao._DBEngine)UpgradeSupport.DAODBEngine_definst).Workspaces[0].CommitTrans(0);
+                    UpgradeSupport.DAODBEngine_definst.Workspaces[0].CommitTrans(0);
                     inTransaction = false;
                     return;
                 }
@@ -1285,14 +1285,14 @@ namespace ValteNo.Project.Windows
                 buildingLinkRecordset.Close();
                 buildingIndexRecordset.Close();
 
-                ((Microsoft.Office.Interop.Access.Dao._DBEngine)UpgradeSupport.DAODBEngine_definst).Workspaces[0].CommitTrans(0);
+                UpgradeSupport.DAODBEngine_definst.Workspaces[0].CommitTrans(0);
                 inTransaction = false;
             }
             catch
             {
                 if (inTransaction)
                 {
-                    ((Microsoft.Office.Interop.Access.Dao._DBEngine)UpgradeSupport.DAODBEngine_definst).Workspaces[0].Rollback();
+                    UpgradeSupport.DAODBEngine_definst.Workspaces[0].Rollback();
                     inTransaction = false;
                 }
             }
