@@ -374,7 +374,7 @@ namespace ValteNo.Project.ConstructionAssemblies
         {
             string query = null;
             Microsoft.Office.Interop.Access.Dao.Recordset rs = null;
-            Microsoft.Office.Interop.Access.Dao.Recordset SSwlrs = null;
+            Microsoft.Office.Interop.Access.Dao.Recordset rsSpaceWallLinks = null;
             bool UseTrans = false;
 
 
@@ -395,22 +395,22 @@ namespace ValteNo.Project.ConstructionAssemblies
                 query = "";
                 query = query + "SELECT * FROM Space_Wall_Links ";
                 query = query + "WHERE Wall_ID = " + Microsoft.VisualBasic.Conversion.Str(nRecNum);
-                SSwlrs = m_Database.OpenRecordset(query);
+                rsSpaceWallLinks = m_Database.OpenRecordset(query);
                 UpgradeSupport.DAODBEngine_definst.Workspaces[0].BeginTrans();
                 UseTrans = true;
                 // Delete the records
                 if (!rs.EOF)
                     rs.Delete();
-                while (!SSwlrs.EOF)
+                while (!rsSpaceWallLinks.EOF)
                 {
-                    SSwlrs.Delete();
-                    SSwlrs.MoveNext();
+                    rsSpaceWallLinks.Delete();
+                    rsSpaceWallLinks.MoveNext();
                 }
 
                 UpgradeSupport.DAODBEngine_definst.Workspaces[0].CommitTrans();
                 UseTrans = false;
                 rs.Close();
-                SSwlrs.Close();
+                rsSpaceWallLinks.Close();
                 this.Reset();
             }
             catch
