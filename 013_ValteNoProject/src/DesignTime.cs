@@ -178,7 +178,7 @@ namespace ValteNo.Project
         {
             if (a is null)
                 return b is null;
-            return a.Equals((object)b);
+            return a.Equals(b);
         }
 
         public static bool operator !=(DesignTime a, DesignTime b)

@@ -1254,9 +1254,9 @@ namespace ValteNo.Project.AirSystems
 
             functionReturnValue = false;
 
-            for (nZone = 1; (int)nZone <= m_General.NumZones; nZone++)
+            for (nZone = 1; nZone <= m_General.NumZones; nZone++)
             {
-                if (m_ZoneData[(int)nZone - 1].ReheatCoil && m_ZoneSettings.ReheatSource == AS_HeatCoolSourceTypes.ST_HOT_WATER)
+                if (m_ZoneData[nZone - 1].ReheatCoil && m_ZoneSettings.ReheatSource == AS_HeatCoolSourceTypes.ST_HOT_WATER)
                 {
                     functionReturnValue = true;
                     break;
@@ -1276,9 +1276,9 @@ namespace ValteNo.Project.AirSystems
 
             functionReturnValue = false;
 
-            for (nZone = 1; (int)nZone <= m_General.NumZones; nZone++)
+            for (nZone = 1; nZone <= m_General.NumZones; nZone++)
             {
-                if (m_ZoneData[(int)nZone - 1].HeatUnitType != 0 && m_ZoneSettings.HeatingSource == AS_HeatCoolSourceTypes.ST_HOT_WATER)
+                if (m_ZoneData[nZone - 1].HeatUnitType != 0 && m_ZoneSettings.HeatingSource == AS_HeatCoolSourceTypes.ST_HOT_WATER)
                 {
                     functionReturnValue = true;
                     break;
@@ -1443,9 +1443,9 @@ namespace ValteNo.Project.AirSystems
             else
             {
 
-                for (nZone = 1; (int)nZone <= m_General.NumZones; nZone++)
+                for (nZone = 1; nZone <= m_General.NumZones; nZone++)
                 {
-                    zdZone = m_ZoneData[(int)nZone - 1];
+                    zdZone = m_ZoneData[nZone - 1];
                     if (zdZone.ReheatCoil && m_ZoneSettings.ReheatSource == AS_HeatCoolSourceTypes.ST_STEAM)
                     {
                         functionReturnValue = true;

@@ -143,7 +143,7 @@ namespace ValteNo.Project.AirSystems
 		{
 
 			// Boxing to ValueType makes FilePut write the struct as a record at nCurPos.
-			FileSystem.FilePut(nFileHandle, (ValueType) m_Struct, nCurPos);
+			FileSystem.FilePut(nFileHandle, m_Struct, nCurPos);
 		}
 
 

@@ -393,7 +393,7 @@ namespace ValteNo.Project.AirSystems
 			i = 0;
 			while (i <= PLRMax)
 			{
-				target.PLR1Coeff[i] = (double)0;
+				target.PLR1Coeff[i] = 0;
 				i++;
 			}
 
@@ -405,8 +405,8 @@ namespace ValteNo.Project.AirSystems
 				j = 0;
 				while (j <= CapColMax)
 				{
-					target.Cap1Coeff[i, j] = (double)0;
-					target.Pow1Coeff[i, j] = (double)0;
+					target.Cap1Coeff[i, j] = 0;
+					target.Pow1Coeff[i, j] = 0;
 					j++;
 				}
 				i++;
@@ -420,8 +420,8 @@ namespace ValteNo.Project.AirSystems
 				j = 0;
 				while (j <= CFMColMax)
 				{
-					target.CapCFM1Coeff[i, j] = (double)0;
-					target.PowCFM1Coeff[i, j] = (double)0;
+					target.CapCFM1Coeff[i, j] = 0;
+					target.PowCFM1Coeff[i, j] = 0;
 					j++;
 				}
 				i++;
@@ -429,8 +429,8 @@ namespace ValteNo.Project.AirSystems
 			const int LowTempMax = 7;
 			for (j = 0; j <= LowTempMax; j++)
 			{
-				target.LowTempCapMult[j] = (double)0;
-				target.LowTempPowMult[j] = (double)0;
+				target.LowTempCapMult[j] = 0;
+				target.LowTempPowMult[j] = 0;
 			}
 		}
 		/// <summary>
@@ -442,21 +442,21 @@ namespace ValteNo.Project.AirSystems
 			AS_HeatSys target = HeatSys;
 			for (i = 0; i <= 2; i++)
 			{
-				target.PLR1Coeff[i] = (double)0;
+				target.PLR1Coeff[i] = 0;
 			}
 			for (i = 0; i <= 5; i++)
 			{
-				target.Cap1Coeff[i] = (double)0;
-				target.Pow1Coeff[i] = (double)0;
-				target.Cap2Coeff[i] = (double)0;
-				target.Pow2Coeff[i] = (double)0;
+				target.Cap1Coeff[i] = 0;
+				target.Pow1Coeff[i] = 0;
+				target.Cap2Coeff[i] = 0;
+				target.Pow2Coeff[i] = 0;
 			}
 			for (i = 0; i <= 1; i++)
 			{
-				target.CapCFM1Coeff[i] = (double)0;
-				target.PowCFM1Coeff[i] = (double)0;
-				target.CapCFM2Coeff[i] = (double)0;
-				target.PowCFM2Coeff[i] = (double)0;
+				target.CapCFM1Coeff[i] = 0;
+				target.PowCFM1Coeff[i] = 0;
+				target.CapCFM2Coeff[i] = 0;
+				target.PowCFM2Coeff[i] = 0;
 			}
 		}
 		public static void Zero_Out_CoilData_ACDX_Coefficients(AS_CentralCoil CoilData)
@@ -468,7 +468,7 @@ namespace ValteNo.Project.AirSystems
 			i = 0;
 			while (i <= PLRMax)
 			{
-				target.PLR1Coeff[i] = (double)0;
+				target.PLR1Coeff[i] = 0;
 				i++;
 			}
 
@@ -480,8 +480,8 @@ namespace ValteNo.Project.AirSystems
 				j = 0;
 				while (j <= CapColMax)
 				{
-					target.Cap1Coeff[i, j] = (double)0;
-					target.Pow1Coeff[i, j] = (double)0;
+					target.Cap1Coeff[i, j] = 0;
+					target.Pow1Coeff[i, j] = 0;
 					j++;
 				}
 				i++;
@@ -495,8 +495,8 @@ namespace ValteNo.Project.AirSystems
 				j = 0;
 				while (j <= CFMColMax)
 				{
-					target.CapCFM1Coeff[i, j] = (double)0;
-					target.PowCFM1Coeff[i, j] = (double)0;
+					target.CapCFM1Coeff[i, j] = 0;
+					target.PowCFM1Coeff[i, j] = 0;
 					j++;
 				}
 				i++;
@@ -504,8 +504,8 @@ namespace ValteNo.Project.AirSystems
 			const int LowTempMax = 7;
 			for (j = 0; j <= LowTempMax; j++)
 			{
-				target.LowTempCapMult[j] = (double)0;
-				target.LowTempPowMult[j] = (double)0;
+				target.LowTempCapMult[j] = 0;
+				target.LowTempPowMult[j] = 0;
 			}
 		}
 		/// <summary>

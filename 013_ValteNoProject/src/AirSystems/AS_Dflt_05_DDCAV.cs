@@ -292,7 +292,7 @@ namespace ValteNo.Project.AirSystems
             PreCool.CutoffOAT2 = 0.0f;
             PreCool.PerfModelType = AS_PerformanceModelTypes.PMT_COMPUTER_GENERATED;
             AS_Defaulter.Initialize_ACDX_Coefficients_PreCool(PreCool);
-            PreCool.DirectHeatType = (AS_DirectHeatTypes)0;
+            PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_NONE;
             PreCool.DirectHeatCapacity = 0.0f;
             PreCool.DirectHeatEff = 0.0f;
             PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;

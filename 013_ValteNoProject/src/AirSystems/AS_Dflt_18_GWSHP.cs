@@ -298,7 +298,7 @@ namespace ValteNo.Project.AirSystems
             PreCool.PerfModelType = AS_PerformanceModelTypes.PMT_COMPUTER_GENERATED;
             AS_Defaulter.Initialize_ACDX_Coefficients_PreCool(PreCool);
             // A direct heat type of 0 is cast directly, because a cooling coil has no direct heat.
-            PreCool.DirectHeatType = (AS_DirectHeatTypes)0;
+            PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_NONE;
             PreCool.DirectHeatCapacity = 0f;
             PreCool.DirectHeatEff = 0f;
             PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;

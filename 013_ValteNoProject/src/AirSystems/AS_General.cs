@@ -186,19 +186,19 @@ namespace ValteNo.Project.AirSystems
 
             // Every component read below comes from ControllerClass.
             OnGetParent?.Invoke(ref ControllerClass); // ctrl class may not be set yet!
-            CoolSys = (AS_CoolSys)ControllerClass.CoolSys;
-            HeatSys = (AS_HeatSys)ControllerClass.HeatSys;
-            OutdoorVent = (AS_OutdoorVent)ControllerClass.OutdoorVent;
-            SplyFan = (AS_Fan)ControllerClass.SupplyFan;
-            RetFan = (AS_Fan)ControllerClass.ReturnFan;
+            CoolSys = ControllerClass.CoolSys;
+            HeatSys = ControllerClass.HeatSys;
+            OutdoorVent = ControllerClass.OutdoorVent;
+            SplyFan = ControllerClass.SupplyFan;
+            RetFan = ControllerClass.ReturnFan;
             // The relief fan is taken from the controller's SupplyFan2 slot.
-            ReliefFan = (AS_Fan)ControllerClass.SupplyFan2;
-            PreheatCoil = (AS_CentralCoil)ControllerClass.PreheatCoil;
-            PrecoolCoil = (AS_CentralCoil)ControllerClass.PrecoolCoil;
-            Dehumidifier = (AS_Dehumidifier)ControllerClass.Dehumidifier;
-            Humidifier = (AS_Humidifier)ControllerClass.Humidifier;
-            VentReclaim = (AS_VentReclaim)ControllerClass.VentReclaim;
-            ZoneSettings = (AS_ZoneSettings)ControllerClass.ZoneSettings;
+            ReliefFan = ControllerClass.SupplyFan2;
+            PreheatCoil = ControllerClass.PreheatCoil;
+            PrecoolCoil = ControllerClass.PrecoolCoil;
+            Dehumidifier = ControllerClass.Dehumidifier;
+            Humidifier = ControllerClass.Humidifier;
+            VentReclaim = ControllerClass.VentReclaim;
+            ZoneSettings = ControllerClass.ZoneSettings;
             // The loop configuration read here decides the water-loop flags further down.
             WcVpacSys = ControllerClass.WCVPACSystem;
 
@@ -267,7 +267,7 @@ namespace ValteNo.Project.AirSystems
                 if (EquipClass != AS_EquipmentTypes.ET_FANCOILS || ((EquipClass == AS_EquipmentTypes.ET_FANCOILS) && OutdoorVent.CommonSys))
                 {
                     // Sources not listed here add no flags.
-                    switch ((AS_HeatCoolSourceTypes)PrecoolCoil.Source)
+                    switch (PrecoolCoil.Source)
                     {
                         case AS_HeatCoolSourceTypes.ST_IRRELEVANT:
                             {
@@ -308,7 +308,7 @@ namespace ValteNo.Project.AirSystems
                 // Entered when a preheat coil is used. For makeup-air DOAS or fan-coil systems, a
                 // dehumidifier without a preheat coil also counts. Fan coils still need a common
                 // outdoor ventilation system.
-                switch ((AS_HeatCoolSourceTypes)PreheatCoil.Source)
+                switch (PreheatCoil.Source)
                 {
                     case AS_HeatCoolSourceTypes.ST_IRRELEVANT:
                         {
@@ -362,7 +362,7 @@ namespace ValteNo.Project.AirSystems
 
                 // Non-fan-coil central cooling. Fan-coil cooling is handled in its own block
                 // further down, with different codes.
-                switch ((AS_HeatCoolSourceTypes)CoolSys.Source)
+                switch (CoolSys.Source)
                 {
                     case AS_HeatCoolSourceTypes.ST_IRRELEVANT:
                         {
@@ -397,7 +397,7 @@ namespace ValteNo.Project.AirSystems
                 ((!(HeatSys.Used)) && (Dehumidifier.Used) && (EquipClass != AS_EquipmentTypes.ET_FANCOILS) && (SystemType != AS_SystemTypes.ST_MAKEUP_AIR_DOAS)))
             {
 
-                switch ((AS_HeatCoolSourceTypes)HeatSys.Source)
+                switch (HeatSys.Source)
                 {
                     case AS_HeatCoolSourceTypes.ST_IRRELEVANT:
                         {
@@ -414,7 +414,7 @@ namespace ValteNo.Project.AirSystems
                             nFlagIdx = nFlagIdx + 1;
                             m_Struct.nOutputFlags[nFlagIdx] = 81; // Htg cont Fuel
                             // Direct heat types not listed add no extra flags after 221 and 81.
-                            switch ((AS_DirectHeatTypes)HeatSys.DirectHeatType)
+                            switch (HeatSys.DirectHeatType)
                             {
                                 case AS_DirectHeatTypes.HT_UNITARY_EQUIPMENT:
                                     {
@@ -484,7 +484,7 @@ namespace ValteNo.Project.AirSystems
 
                 // Fan-coil cooling uses the 2x, 11x and 20x codes rather than the central-coil
                 // ones.
-                switch ((AS_HeatCoolSourceTypes)CoolSys.Source)
+                switch (CoolSys.Source)
                 {
                     case AS_HeatCoolSourceTypes.ST_IRRELEVANT:
                         {
@@ -527,7 +527,7 @@ namespace ValteNo.Project.AirSystems
             if ((HeatSys.Used) && (EquipClass == AS_EquipmentTypes.ET_FANCOILS))
             {
 
-                switch ((AS_HeatCoolSourceTypes)HeatSys.Source)
+                switch (HeatSys.Source)
                 {
                     case AS_HeatCoolSourceTypes.ST_IRRELEVANT:
                         {
@@ -543,7 +543,7 @@ namespace ValteNo.Project.AirSystems
                             m_Struct.nOutputFlags[nFlagIdx] = 231;
                             nFlagIdx = nFlagIdx + 1;
                             m_Struct.nOutputFlags[nFlagIdx] = 91; // Htg cont Fuel
-                            switch ((AS_DirectHeatTypes)HeatSys.DirectHeatType)
+                            switch (HeatSys.DirectHeatType)
                             {
                                 case AS_DirectHeatTypes.HT_UNITARY_EQUIPMENT:
                                     {
@@ -641,7 +641,7 @@ namespace ValteNo.Project.AirSystems
 
                     // ZoneDefinition is indexed from 1 to NumZones. With zero zones, the loop does
                     // not run.
-                    ZoneDef = (AS_ZoneDefinition)ControllerClass.ZoneDefinition[zi];
+                    ZoneDef = ControllerClass.ZoneDefinition[zi];
 
                     // Each zone-based flag is set if any zone qualifies. A flag is never cleared
                     // once a zone has set it.
@@ -709,7 +709,7 @@ namespace ValteNo.Project.AirSystems
             {
                 // Fires once per system, not once per zone, and uses the system-wide reheat
                 // source.
-                switch ((AS_HeatCoolSourceTypes)ZoneSettings.ReheatSource)
+                switch (ZoneSettings.ReheatSource)
                 {
                     case AS_HeatCoolSourceTypes.ST_IRRELEVANT:
                         {
@@ -746,7 +746,7 @@ namespace ValteNo.Project.AirSystems
             if (bZoneEleElem)
             {
                 // Uses the system-wide zone heating source. Sources not listed add no flags.
-                switch ((AS_HeatCoolSourceTypes)ZoneSettings.HeatingSource)
+                switch (ZoneSettings.HeatingSource)
                 {
                     case AS_HeatCoolSourceTypes.ST_IRRELEVANT:
                         {
@@ -906,7 +906,7 @@ namespace ValteNo.Project.AirSystems
             {
                 // A closed loop adds 801, 721, 312 and then a boiler fuel flag. Any other loop
                 // configuration adds only 721.
-                if ((int)WcVpacSys.LoopConfig == (int)AS_LoopConfigTypes.LC_CLOSED_IWSHP)
+                if (WcVpacSys.LoopConfig == (int)AS_LoopConfigTypes.LC_CLOSED_IWSHP)
                 {
                     nFlagIdx = nFlagIdx + 1;
                     m_Struct.nOutputFlags[nFlagIdx] = 801;

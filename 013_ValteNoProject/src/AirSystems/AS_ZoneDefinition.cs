@@ -24,7 +24,7 @@ namespace ValteNo.Project.AirSystems
 
 		public string Name
 		{
-			get { return ((string) m_Struct.szZoneName.Trim()); }
+			get { return m_Struct.szZoneName.Trim(); }
 			// The name is padded or cut to 24 characters to fit the fixed-length record field; the
 			// getter trims the padding, so trailing spaces in a name are not kept.
 			set { m_Struct.szZoneName = Utils.PadToFixedLength(value, 24); }

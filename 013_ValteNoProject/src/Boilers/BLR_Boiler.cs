@@ -120,7 +120,7 @@ namespace ValteNo.Project.Boilers
                 // on those enum members bounding the valid range numerically.
                 if (((int)value < (int)BLR_FuelTypes.BFT_ELECTRIC_RESISTANCE) || ((int)value > (int)BLR_FuelTypes.BFT_REMOTE_SOURCE_STEAM))
                 {
-                    throw new Exception("Invalid value for FuelType: " + Convert.ToString((BLR_FuelTypes)value));
+                    throw new Exception("Invalid value for FuelType: " + Convert.ToString(value));
                 }
 
                 m_Struct.nFuelType = (short)value;
@@ -151,7 +151,7 @@ namespace ValteNo.Project.Boilers
                 // of the enum.
                 if (((int)value < (int)BLR_ModelingMethods.MM_CONSTANT_EFFICIENCY) || ((int)value > (int)BLR_ModelingMethods.MM_NON_CONDENSING_BOILER))
                 {
-                    throw new Exception("Invalid value for PartLoadModel: " + Convert.ToString((BLR_ModelingMethods)value));
+                    throw new Exception("Invalid value for PartLoadModel: " + Convert.ToString(value));
                 }
 
                 m_Struct.nPartLoadModel = (short)value;

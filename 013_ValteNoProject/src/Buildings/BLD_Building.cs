@@ -115,16 +115,16 @@ namespace ValteNo.Project.Buildings
 
             fnum = Microsoft.VisualBasic.FileSystem.FreeFile();
 
-            Microsoft.VisualBasic.FileSystem.FileOpen((int)fnum, m_szWorkPath + m_szDefFileName, Microsoft.VisualBasic.OpenMode.Binary, Microsoft.VisualBasic.OpenAccess.Default, Microsoft.VisualBasic.OpenShare.Default, -1);
+            Microsoft.VisualBasic.FileSystem.FileOpen(fnum, m_szWorkPath + m_szDefFileName, Microsoft.VisualBasic.OpenMode.Binary, Microsoft.VisualBasic.OpenAccess.Default, Microsoft.VisualBasic.OpenShare.Default, -1);
 
-            nOffset = Microsoft.VisualBasic.FileSystem.Seek((int)fnum);
-            GetBuildingGeneral().Load(fnum, (long)nOffset);
+            nOffset = Microsoft.VisualBasic.FileSystem.Seek(fnum);
+            GetBuildingGeneral().Load(fnum, nOffset);
 
             // size our profile data
             SizeProfileData();
 
-            nOffset = (long)Microsoft.VisualBasic.FileSystem.Seek((int)fnum);
-            GetBuildingInputs().Load(fnum, (long)nOffset);
+            nOffset = Microsoft.VisualBasic.FileSystem.Seek(fnum);
+            GetBuildingInputs().Load(fnum, nOffset);
 
             m_nIndex = 0;
             m_bHasChanged = false;
@@ -222,7 +222,7 @@ namespace ValteNo.Project.Buildings
                 bTrans = false;
 
                 // get rid of data file
-                szFilename = m_szWorkPath + MakeBldgFileName((int)RecordNumber);
+                szFilename = m_szWorkPath + MakeBldgFileName(RecordNumber);
                 if (File.Exists(szFilename))
                 {
                     Microsoft.VisualBasic.FileSystem.Kill(szFilename);
@@ -442,8 +442,8 @@ namespace ValteNo.Project.Buildings
                 if ((Section & (BLD_ConstituentMasks.FS_ENVELOPE | BLD_ConstituentMasks.FS_INTERNALLOAD)) != 0)
                 {
                     // get general data
-                    nOffset = Microsoft.VisualBasic.FileSystem.Seek((int)fNum);
-                    GetBuildingInputs().Load(fNum, (long)nOffset);
+                    nOffset = Microsoft.VisualBasic.FileSystem.Seek(fNum);
+                    GetBuildingInputs().Load(fNum, nOffset);
 
                     // get relevant schedules
                     szSQL = "";
@@ -584,16 +584,16 @@ namespace ValteNo.Project.Buildings
                         // get general data
                         nOffset = 1 + GetBuildingGeneral().GetDataLen() + GetBuildingInputs().GetDataLen();
                         SizeProfileData();
-                        for (int i = 1; i <= (int)GetBuildingGeneral().NumProfiles; i++)
+                        for (int i = 1; i <= GetBuildingGeneral().NumProfiles; i++)
                         {
                             GetBuildingProfile(i).Load(fNum, nOffset);
-                            nOffset = (long)Microsoft.VisualBasic.FileSystem.Seek(fNum);
+                            nOffset = Microsoft.VisualBasic.FileSystem.Seek(fNum);
                         }
                     }
 
                     if ((Section & BLD_ConstituentMasks.FS_SIMRESULTS) != 0)
                     {
-                        nOffset = 1 + GetBuildingGeneral().GetDataLen() + GetBuildingInputs().GetDataLen() + new BLD_Profile().GetDataLen() * (int)GetBuildingGeneral().NumProfiles;
+                        nOffset = 1 + GetBuildingGeneral().GetDataLen() + GetBuildingInputs().GetDataLen() + new BLD_Profile().GetDataLen() * GetBuildingGeneral().NumProfiles;
                         GetBuildingResults().Load(fNum, nOffset);
                     }
                 }
@@ -884,7 +884,7 @@ namespace ValteNo.Project.Buildings
                     if ((Section & BLD_ConstituentMasks.FS_POWERPROFILE) != 0)
                     {
                         nOffset = 1 + GetBuildingGeneral().GetDataLen() + GetBuildingInputs().GetDataLen();
-                        for (int i = 1; i <= (int)GetBuildingGeneral().NumProfiles; i++)
+                        for (int i = 1; i <= GetBuildingGeneral().NumProfiles; i++)
                         {
                             GetBuildingProfile(i).Save(fnum, nOffset);
                             nOffset = Microsoft.VisualBasic.FileSystem.Seek(fnum);
@@ -896,7 +896,7 @@ namespace ValteNo.Project.Buildings
                     {
                         try
                         {
-                            nOffset = 1 + GetBuildingGeneral().GetDataLen() + GetBuildingInputs().GetDataLen() + new BLD_Profile().GetDataLen() * (int)GetBuildingGeneral().NumProfiles;
+                            nOffset = 1 + GetBuildingGeneral().GetDataLen() + GetBuildingInputs().GetDataLen() + new BLD_Profile().GetDataLen() * GetBuildingGeneral().NumProfiles;
                         }
                         catch
                         {
@@ -935,7 +935,7 @@ namespace ValteNo.Project.Buildings
 
         private void SizeProfileData()
         {
-            m_obBuildingProfileStruct = new BLD_Profile[(int)GetBuildingGeneral().NumProfiles];
+            m_obBuildingProfileStruct = new BLD_Profile[GetBuildingGeneral().NumProfiles];
             for (int i = 0; i < GetBuildingGeneral().NumProfiles; i++)
             {
                 m_obBuildingProfileStruct[i] = new BLD_Profile();

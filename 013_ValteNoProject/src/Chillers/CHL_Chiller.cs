@@ -484,14 +484,14 @@ namespace ValteNo.Project.Chillers
                 {
                     // Works only because rows are read in ascending order. Convert.ToInt16 throws
                     // once an index exceeds 32767.
-                    if ((int)I < Convert.ToInt16(rdo.Fields["nIndex"].Value))
+                    if (I < Convert.ToInt16(rdo.Fields["nIndex"].Value))
                     {
                         break;
                     }
                     I = I + 1;
                     rdo.MoveNext();
                 }
-                result = (int)I;
+                result = I;
             }
             finally
             {
@@ -842,7 +842,7 @@ namespace ValteNo.Project.Chillers
                 {
                     // FindFirst on the ordered PlantIndex recordset; link rows whose plant is
                     // missing are skipped.
-                    PlantRdo.FindFirst("nIndex = " + ((object)PlantChiller.Fields["Plant_ID"].Value)?.ToString());
+                    PlantRdo.FindFirst("nIndex = " + PlantChiller.Fields["Plant_ID"].Value?.ToString());
                     if ((PlantRdo.NoMatch == false))
                     {
                         PlantRdo.Edit();
@@ -876,7 +876,7 @@ namespace ValteNo.Project.Chillers
 
                     while (!BldgPlantRdo.EOF)
                     {
-                        BuildingRdo.FindFirst("nIndex = " + ((object)BldgPlantRdo.Fields["Building_ID"].Value)?.ToString());
+                        BuildingRdo.FindFirst("nIndex = " + BldgPlantRdo.Fields["Building_ID"].Value?.ToString());
                         if ((BuildingRdo.NoMatch == false))
                         {
                             BuildingRdo.Edit();

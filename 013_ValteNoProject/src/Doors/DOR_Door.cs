@@ -134,7 +134,7 @@ namespace ValteNo.Project.Doors
 			szSQL = szSQL + "WHERE Door_ID = " + Conversion.Str( nRecNum );
 			rsLinks = m_Database.OpenRecordset(szSQL, Type.Missing, Type.Missing, Type.Missing);
 
-			( (DBEngine) dbEngine ).Workspaces[0].BeginTrans();
+			dbEngine.Workspaces[0].BeginTrans();
             if (!rsDoorIndex.EOF)
             {
                 rsDoorIndex.Delete();
@@ -144,7 +144,7 @@ namespace ValteNo.Project.Doors
                 rsLinks.Delete();
                 rsLinks.MoveNext();
             }
-			( (DBEngine) dbEngine ).Workspaces[0].CommitTrans( 0 );
+			dbEngine.Workspaces[0].CommitTrans( 0 );
 
 			rsDoorIndex.Close();
 			rsLinks.Close();
@@ -313,7 +313,7 @@ namespace ValteNo.Project.Doors
                 // because VB file positions are 1-based. With a struct length of 300, record 2
                 // starts at byte 601. Record 0 starts at byte 1, which CreateDefault reads as the
                 // default door.
-                FileSystem.Seek(fileHandle, (long)(recordNumber * Strings.Len(m_Struct) + 1));
+                FileSystem.Seek(fileHandle, recordNumber * Strings.Len(m_Struct) + 1);
 
                 Utils.FileGet<DOR_Structs.DOOR_STRUCT>(fileHandle, ref m_Struct);
 
@@ -348,7 +348,7 @@ namespace ValteNo.Project.Doors
                 rsDoorIndex = m_Database.OpenRecordset(szSQL, Type.Missing, Type.Missing, Type.Missing);
 
                 // Start a transaction.
-                ( (DBEngine) dbEngine ).Workspaces[0].BeginTrans();
+                dbEngine.Workspaces[0].BeginTrans();
                 runTrans = true;
 
                 // Index 0 marks a door that has not been saved yet, so it gets the lowest free
@@ -390,7 +390,7 @@ namespace ValteNo.Project.Doors
                 // updated, and the transaction commits only after this line.
                 FileSystem.FilePut(fileHandle, m_Struct, Convert.ToInt32(m_nIndex) * Strings.Len(m_Struct) + 1);
 
-                ( (DBEngine) dbEngine ).Workspaces[0].CommitTrans( 0 );
+                dbEngine.Workspaces[0].CommitTrans( 0 );
                 runTrans = false;
 
                 rsDoorIndex.Close();
@@ -407,7 +407,7 @@ namespace ValteNo.Project.Doors
 
 				if ( runTrans )
 				{
-					( (DBEngine) dbEngine ).Workspaces[0].Rollback();
+					dbEngine.Workspaces[0].Rollback();
 					runTrans = false;
 				}
 				throw;
@@ -490,7 +490,7 @@ namespace ValteNo.Project.Doors
 			try
 			{
 
-				( (DBEngine) UpgradeSupport.DAODBEngine_definst ).Workspaces[0].BeginTrans();
+				UpgradeSupport.DAODBEngine_definst.Workspaces[0].BeginTrans();
 				runTrans = true;
 
 				// Get the spaces that are linked to this door.
@@ -511,7 +511,7 @@ namespace ValteNo.Project.Doors
 				// If there aren't any spaces, exit sub
 				if ( alSpace.Count == 0 )
 				{
-					( (DBEngine) UpgradeSupport.DAODBEngine_definst ).Workspaces[0].CommitTrans( 0 );
+					UpgradeSupport.DAODBEngine_definst.Workspaces[0].CommitTrans( 0 );
 					runTrans = false;
 					return;
 				}
@@ -557,7 +557,7 @@ namespace ValteNo.Project.Doors
                 // If there aren't any systems, exit Sub
                 if ( alSpace.Count == 0 )
 				{
-					( (DBEngine) UpgradeSupport.DAODBEngine_definst ).Workspaces[0].CommitTrans( 0 );
+					UpgradeSupport.DAODBEngine_definst.Workspaces[0].CommitTrans( 0 );
 					runTrans = false;
 					return;
 				}
@@ -657,7 +657,7 @@ namespace ValteNo.Project.Doors
 				rsBldSys = null;
 				rsBldIndex = null;
 
-				( (DBEngine) UpgradeSupport.DAODBEngine_definst ).Workspaces[0].CommitTrans( 0 );
+				UpgradeSupport.DAODBEngine_definst.Workspaces[0].CommitTrans( 0 );
 				runTrans = false;
 				
 			}
@@ -668,7 +668,7 @@ namespace ValteNo.Project.Doors
 				
 				if ( runTrans )
 				{
-					( (DBEngine) UpgradeSupport.DAODBEngine_definst ).Workspaces[0].Rollback();
+					UpgradeSupport.DAODBEngine_definst.Workspaces[0].Rollback();
 					runTrans = false;
 				}
 			}

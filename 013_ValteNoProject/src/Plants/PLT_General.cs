@@ -851,7 +851,7 @@ namespace ValteNo.Project.Plants
             {
                 flags.Add(640);
                 // Units value 0 suppresses all supply, pump and storage flags; 640 alone remains.
-                if ((int)pServHW.MaxSupplyRateUnits != 0)
+                if (pServHW.MaxSupplyRateUnits != 0)
                 {
                     flags.Add(602);
                     if (pServHW.DistributionPumpUsed)

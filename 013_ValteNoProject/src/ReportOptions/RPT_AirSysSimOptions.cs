@@ -160,7 +160,7 @@ namespace ValteNo.Project.ReportOptions
         // Function Name:   TotalReports
         // Function Type:   int
         // Function Purpose:    Gets the total number of reports generated
-        public int TotalReports => Information.UBound((Array)m_SimSysReports.bReport, 1);
+        public int TotalReports => Information.UBound(m_SimSysReports.bReport, 1);
 
         // Function Name:   SimSystemReportsHashLookup
         // Function Type:   void
@@ -187,9 +187,9 @@ namespace ValteNo.Project.ReportOptions
             binCodes[7] = "000100010001000100010001";
 
             // Loops over all columns, including unused column 0.
-            for (int j = Information.LBound((Array)binCodes, 1); j <= Information.UBound((Array)binCodes, 1); j++)
+            for (int j = Information.LBound(binCodes, 1); j <= Information.UBound(binCodes, 1); j++)
             {
-                for (int i = Information.LBound((Array)ary, 1); i <= Information.UBound((Array)ary, 1); i++)
+                for (int i = Information.LBound(ary, 1); i <= Information.UBound(ary, 1); i++)
                 {
                     // Row i reads characters i*4+1 to i*4+4 (Mid is 1-based). For example, row 2
                     // reads characters 9 to 12.
@@ -199,7 +199,7 @@ namespace ValteNo.Project.ReportOptions
 
             // Only rows 0 to 5 are set here. Any struct elements past index 5 keep their current
             // values.
-            for (int i = Information.LBound((Array)ary, 1); i <= Information.UBound((Array)ary, 1); i++)
+            for (int i = Information.LBound(ary, 1); i <= Information.UBound(ary, 1); i++)
             {
                 m_SimSysReports.bReport[i] = Convert.ToBoolean(ary[i, 1]);
                 m_SimSysReports.bGraph[i] = Convert.ToBoolean(ary[i, 2]);
@@ -214,7 +214,7 @@ namespace ValteNo.Project.ReportOptions
 
             // Clears every graph mask across the full array bounds, which need not match the 6
             // rows above.
-            for (int i = Information.LBound((Array)m_SimSysReports.nGraphFlags, 1); i <= Information.UBound((Array)m_SimSysReports.nGraphFlags, 1); i++)
+            for (int i = Information.LBound(m_SimSysReports.nGraphFlags, 1); i <= Information.UBound(m_SimSysReports.nGraphFlags, 1); i++)
             {
                 m_SimSysReports.nGraphFlags[i] = 0;
             }

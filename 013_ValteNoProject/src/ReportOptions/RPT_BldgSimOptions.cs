@@ -132,7 +132,7 @@ namespace ValteNo.Project.ReportOptions
             {
                 // The field is cast to short. The casts here and in the other getters suggest the
                 // stored type may differ from the property type.
-                return (short)m_SimBldgReports.nFirstDay;
+                return m_SimBldgReports.nFirstDay;
             }
 
             set
@@ -148,7 +148,7 @@ namespace ValteNo.Project.ReportOptions
         {
             get
             {
-                return (short)m_SimBldgReports.nLastMonth;
+                return m_SimBldgReports.nLastMonth;
             }
 
             set
@@ -177,7 +177,7 @@ namespace ValteNo.Project.ReportOptions
         // Function Type:   int
 
         // Function Purpose: Gets the total number of reports generated
-        public int TotalReports => Information.UBound((Array)m_SimBldgReports.bReport, 1);
+        public int TotalReports => Information.UBound(m_SimBldgReports.bReport, 1);
 
         public short LEEDBldgIdProposed
         {
@@ -195,7 +195,7 @@ namespace ValteNo.Project.ReportOptions
         {
             get
             {
-                return (short)m_SimBldgReports.nLEEDBldgIdBaseLine0;
+                return m_SimBldgReports.nLEEDBldgIdBaseLine0;
             }
 
             set
@@ -207,7 +207,7 @@ namespace ValteNo.Project.ReportOptions
         {
             get
             {
-                return (short)m_SimBldgReports.nLEEDBldgIdBaseLine90;
+                return m_SimBldgReports.nLEEDBldgIdBaseLine90;
             }
 
             set
@@ -219,7 +219,7 @@ namespace ValteNo.Project.ReportOptions
         {
             get
             {
-                return (short)m_SimBldgReports.nLEEDBldgIdBaseLine180;
+                return m_SimBldgReports.nLEEDBldgIdBaseLine180;
             }
 
             set
@@ -231,7 +231,7 @@ namespace ValteNo.Project.ReportOptions
         {
             get
             {
-                return (short)m_SimBldgReports.nLEEDBldgIdBaseLine270;
+                return m_SimBldgReports.nLEEDBldgIdBaseLine270;
             }
 
             set
@@ -264,7 +264,7 @@ namespace ValteNo.Project.ReportOptions
             // By default only reports 0 and 1 are on, and the others are off, across the full
             // array bounds.
             int i;
-            for (i = Information.LBound((Array)m_SimBldgReports.bReport, 1); i <= Information.UBound((Array)m_SimBldgReports.bReport, 1); i++)
+            for (i = Information.LBound(m_SimBldgReports.bReport, 1); i <= Information.UBound(m_SimBldgReports.bReport, 1); i++)
             {
                 // This is a non-short-circuit OR on bools, and it gives the same result as ||.
                 if (i == 0 | i == 1)

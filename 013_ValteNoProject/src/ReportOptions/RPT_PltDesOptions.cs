@@ -122,7 +122,7 @@ namespace ValteNo.Project.ReportOptions
         // Function Name:   TotalReports
         // Function Type:   short
         // Function Purpose:    Gets the total number of reports generated
-        public short TotalReports => (short)Information.UBound((Array)m_DesPltReports.bReport, 1);
+        public short TotalReports => (short)Information.UBound(m_DesPltReports.bReport, 1);
 
         // Function Name:   PlantReportsHashLookup
         // Function Type:   void
@@ -142,9 +142,9 @@ namespace ValteNo.Project.ReportOptions
             binCodes[4] = "000100010111";
             binCodes[5] = "000100010111";
 
-            for (int j = Information.LBound((Array)binCodes, 1); j <= Information.UBound((Array)binCodes, 1); j++)
+            for (int j = Information.LBound(binCodes, 1); j <= Information.UBound(binCodes, 1); j++)
             {
-                for (int i = Information.LBound((Array)ary, 1); i <= Information.UBound((Array)ary, 1); i++)
+                for (int i = Information.LBound(ary, 1); i <= Information.UBound(ary, 1); i++)
                 {
                     // Row i takes characters i*4+1 to i*4+4. For example, row 1 takes characters 5
                     // to 8.
@@ -153,7 +153,7 @@ namespace ValteNo.Project.ReportOptions
             }
 
             // Reports past index 2 keep whatever values they already had.
-            for (int i = Information.LBound((Array)ary, 1); i <= Information.UBound((Array)ary, 1); i++)
+            for (int i = Information.LBound(ary, 1); i <= Information.UBound(ary, 1); i++)
             {
                 m_DesPltReports.bReport[i] = Convert.ToBoolean(ary[i, 1]);
                 m_DesPltReports.bGraph[i] = Convert.ToBoolean(ary[i, 2]);

@@ -156,7 +156,7 @@ namespace ValteNo.Project.ReportOptions
         // Function Name:   TotalReports
         // Function Type:   short
         // Function Purpose:    Gets the total number of reports generated
-        public short TotalReports => (short)Information.UBound((Array)m_SimPlantReports.bReport, 1);
+        public short TotalReports => (short)Information.UBound(m_SimPlantReports.bReport, 1);
 
         // Function Name:   SimPlantReportsHashLookup
         // Function Type:   void
@@ -178,9 +178,9 @@ namespace ValteNo.Project.ReportOptions
             binCodes[6] = "00010001000100010001";
             binCodes[7] = "00010001000100010001";
 
-            for (int j = Information.LBound((Array)binCodes, 1); j <= Information.UBound((Array)binCodes, 1); j++)
+            for (int j = Information.LBound(binCodes, 1); j <= Information.UBound(binCodes, 1); j++)
             {
-                for (int i = Information.LBound((Array)ary, 1); i <= Information.UBound((Array)ary, 1); i++)
+                for (int i = Information.LBound(ary, 1); i <= Information.UBound(ary, 1); i++)
                 {
                     // Row i takes characters i*4+1 to i*4+4. For example, row 4 takes characters
                     // 17 to 20.
@@ -189,7 +189,7 @@ namespace ValteNo.Project.ReportOptions
             }
 
             // Only rows 0 to 4 are written. Any higher indexes keep their previous values.
-            for (int i = Information.LBound((Array)ary, 1); i <= Information.UBound((Array)ary, 1); i++)
+            for (int i = Information.LBound(ary, 1); i <= Information.UBound(ary, 1); i++)
             {
                 m_SimPlantReports.bReport[i] = Convert.ToBoolean(ary[i, 1]);
                 m_SimPlantReports.bGraph[i] = Convert.ToBoolean(ary[i, 2]);
@@ -202,7 +202,7 @@ namespace ValteNo.Project.ReportOptions
             }
 
             // Clears the graph masks across the full array bounds.
-            for (int i = Information.LBound((Array)m_SimPlantReports.nGraphFlags, 1); i <= Information.UBound((Array)m_SimPlantReports.nGraphFlags, 1); i++)
+            for (int i = Information.LBound(m_SimPlantReports.nGraphFlags, 1); i <= Information.UBound(m_SimPlantReports.nGraphFlags, 1); i++)
             {
                 m_SimPlantReports.nGraphFlags[i] = 0;
             }

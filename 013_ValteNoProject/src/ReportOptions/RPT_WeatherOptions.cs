@@ -29,7 +29,7 @@ namespace ValteNo.Project.ReportOptions
         {
             // A record number of -1 makes FilePut write at the current file position, so the order
             // of Load and Save calls must match the file layout.
-            FileSystem.FilePut(nFileHandle, m_WeatherReports, checked((long)-1));
+            FileSystem.FilePut(nFileHandle, m_WeatherReports, checked(-1));
         }
 
         public IndexedProperty_int_bool WthrReportOption

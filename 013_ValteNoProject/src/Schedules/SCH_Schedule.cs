@@ -175,7 +175,7 @@ namespace ValteNo.Project.Schedules
             CloneRet = new SCH_Schedule();
             CloneRet.FileName = FileName;
             CloneRet.SetDBHandle(m_Database);
-            CloneRet.m_bCloning = (bool)true;
+            CloneRet.m_bCloning = true;
             if (nIndex != -1)
             {
                 CloneRet.Load(nIndex);
@@ -197,7 +197,7 @@ namespace ValteNo.Project.Schedules
         public SCH_Schedule CopyInstance()
         {
             SCH_Schedule CopyInstanceRet = Clone();
-            CopyInstanceRet.m_bCloning = (bool)false;
+            CopyInstanceRet.m_bCloning = false;
             CopyInstanceRet.Index = m_nIndex;
             CopyInstanceRet.Name = Name;
             return CopyInstanceRet;
@@ -423,7 +423,7 @@ namespace ValteNo.Project.Schedules
             {
                 // The free index must be taken before AddNew so the new row and the file slot
                 // share the same number.
-                m_nIndex = (int)GetFreeIndex();
+                m_nIndex = GetFreeIndex();
                 rstIndex.AddNew();
             }
             else
@@ -515,7 +515,7 @@ namespace ValteNo.Project.Schedules
             {
                 for (d = SCH_Days.Design_Day; d <= dLimit; d++)
                 {
-                    nUsedProfiles.Add((int)Applicable[m, d]);
+                    nUsedProfiles.Add(Applicable[m, d]);
                 }
             }
 
@@ -806,8 +806,8 @@ namespace ValteNo.Project.Schedules
                         while (!rs.EOF)
                         {
                             rs.Edit();
-                            rs.Fields["bSimHasChanged"].Value = (bool)true;
-                            rs.Fields["bDesHasChanged"].Value = (bool)true;
+                            rs.Fields["bSimHasChanged"].Value = true;
+                            rs.Fields["bDesHasChanged"].Value = true;
                             rs.Update((int)DAO.UpdateTypeEnum.dbUpdateRegular, false);
                             rs.MoveNext();
                         }
@@ -828,8 +828,8 @@ namespace ValteNo.Project.Schedules
                         while (!rs.EOF)
                         {
                             rs.Edit();
-                            rs.Fields["bDesHasChanged"].Value = (bool)true;
-                            rs.Fields["bSimHasChanged"].Value = (bool)true;
+                            rs.Fields["bDesHasChanged"].Value = true;
+                            rs.Fields["bSimHasChanged"].Value = true;
                             rs.Update((int)DAO.UpdateTypeEnum.dbUpdateRegular, false);
                             rs.MoveNext();
                         }
@@ -850,7 +850,7 @@ namespace ValteNo.Project.Schedules
                         while (!rs.EOF)
                         {
                             rs.Edit();
-                            rs.Fields["bHasChanged"].Value = (bool)true;
+                            rs.Fields["bHasChanged"].Value = true;
                             rs.Update((int)DAO.UpdateTypeEnum.dbUpdateRegular, false);
                             rs.MoveNext();
                         }

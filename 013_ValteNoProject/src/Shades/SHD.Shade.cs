@@ -384,8 +384,8 @@ namespace ValteNo.Project.Shades
                 // Records are fixed length and VB file positions start at 1, so slot n starts at n
                 // * record length + 1. With a 100-byte record, slot 3 starts at byte 301. Slot 0
                 // lies at byte 1 and is the record CreateDefault reads.
-                Microsoft.VisualBasic.FileSystem.Seek((int)file_num, (long)(Convert.ToInt32(recordNumber) * Microsoft.VisualBasic.Strings.Len(m_Struct) + 1));
-                Utils.FileGet((int)file_num, ref m_Struct);
+                Microsoft.VisualBasic.FileSystem.Seek(file_num, Convert.ToInt32(recordNumber) * Microsoft.VisualBasic.Strings.Len(m_Struct) + 1);
+                Utils.FileGet(file_num, ref m_Struct);
 
                 // Clones loaded from disk must stay unsaved so that saving them inserts a copy.
                 if (m_bCloning)
@@ -443,11 +443,11 @@ namespace ValteNo.Project.Shades
                     }
                 }
 
-                rst.Fields["nIndex"].Value = (object)m_nIndex;
+                rst.Fields["nIndex"].Value = m_nIndex;
                 // The name is normalised with the index known, so for a new record it is prepared
                 // after the slot is chosen.
                 Name = Utils.PrepNameForSave(Name, "Shade", m_nIndex);
-                rst.Fields["szName"].Value = (object)Name;
+                rst.Fields["szName"].Value = Name;
 
                 rst.Update();
 
@@ -458,7 +458,7 @@ namespace ValteNo.Project.Shades
                 // The geometry is written to the same slot offset that Load reads from. The binary
                 // file is not covered by the rollback, so a failure after this write leaves the
                 // file changed while the index row is rolled back.
-                FileSystem.FilePut(file_num, m_Struct, (long)(Convert.ToInt32(m_nIndex) * Microsoft.VisualBasic.Strings.Len(m_Struct) + 1));
+                FileSystem.FilePut(file_num, m_Struct, Convert.ToInt32(m_nIndex) * Microsoft.VisualBasic.Strings.Len(m_Struct) + 1);
 
                 // OK, All Done
                 UpgradeSupport.DAODBEngine_definst.Workspaces[0].CommitTrans();
@@ -595,8 +595,8 @@ namespace ValteNo.Project.Shades
                     if (!(rst2.NoMatch))
                     {
                         rst2.Edit();
-                        rst2.Fields["bSimHasChanged"].Value = (object)true;
-                        rst2.Fields["bDesHasChanged"].Value = (object)true;
+                        rst2.Fields["bSimHasChanged"].Value = true;
+                        rst2.Fields["bDesHasChanged"].Value = true;
 
                         rst2.Update();
                     }
@@ -648,8 +648,8 @@ namespace ValteNo.Project.Shades
                     if (!(rst2.NoMatch))
                     {
                         rst2.Edit();
-                        rst2.Fields["bSimHasChanged"].Value = (object)true;
-                        rst2.Fields["bDesHasChanged"].Value = (object)true;
+                        rst2.Fields["bSimHasChanged"].Value = true;
+                        rst2.Fields["bDesHasChanged"].Value = true;
                         rst2.Update();
                     }
 
@@ -682,7 +682,7 @@ namespace ValteNo.Project.Shades
                         if (!(rst2.NoMatch))
                         {
                             rst2.Edit();
-                            rst2.Fields["bHasChanged"].Value = (object)true;
+                            rst2.Fields["bHasChanged"].Value = true;
                             rst2.Update();
                         }
                         rst.MoveNext();
@@ -710,7 +710,7 @@ namespace ValteNo.Project.Shades
                     if (!(rst2.NoMatch))
                     {
                         rst2.Edit();
-                        rst2.Fields["bHasChanged"].Value = (object)true;
+                        rst2.Fields["bHasChanged"].Value = true;
                         rst2.Update();
                     }
                     rst.MoveNext();

@@ -509,7 +509,7 @@ namespace ValteNo.Project.Spaces
             text += "SELECT * FROM SpaceIndex ";
             text += "ORDER BY nIndex ASC";
             recordset = m_Database.OpenRecordset(text);
-            for (num = (short)1; !recordset.EOF; num = checked((short)(num + 1)))
+            for (num = 1; !recordset.EOF; num = checked((short)(num + 1)))
             {
                 if (num < Convert.ToInt16(recordset.Fields["nIndex"].Value))
                 {

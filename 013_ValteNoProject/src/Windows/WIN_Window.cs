@@ -869,7 +869,7 @@ namespace ValteNo.Project.Windows
                 freeIndex = (short)(freeIndex + 1);
                 recordset.MoveNext();
             }
-            short r = (short)(freeIndex);
+            short r = freeIndex;
 
             recordset.Close();
             return r;
@@ -1014,7 +1014,7 @@ namespace ValteNo.Project.Windows
                     }
                 }
                 // save the index
-                saveRecordset.Fields["nIndex"].Value = (int)m_nIndex;
+                saveRecordset.Fields["nIndex"].Value = m_nIndex;
                 // The name is prepared using the index just assigned, so a new window has its
                 // final index before the name is stored.
                 Name = Utils.PrepNameForSave(Name, "Window", m_nIndex);
@@ -1303,7 +1303,7 @@ namespace ValteNo.Project.Windows
             bool rslt = false;
             string query;
             rslt = false;
-            sName = Strings.Trim((string)sName);
+            sName = Strings.Trim(sName);
             if (Strings.Len(sName) == 0)
             {
                 sName = Strings.Trim(Name);
