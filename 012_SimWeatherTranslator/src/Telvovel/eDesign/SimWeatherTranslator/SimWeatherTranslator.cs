@@ -2302,7 +2302,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
         private void DetermineSpecificHumidityBounds(float sngBaromPress, float sngDryBulb, out float sngSH_From_RH_Min, out float sngSH_From_RH_Max)
         {
             sngSH_From_RH_Min = DetermineSpecificHumidity(3, 6, sngBaromPress, sngDryBulb, (float).999);
-            sngSH_From_RH_Max = DetermineSpecificHumidity(3, 6, sngBaromPress, sngDryBulb, (float)100) * (1 + .001f);
+            sngSH_From_RH_Max = DetermineSpecificHumidity(3, 6, sngBaromPress, sngDryBulb, 100) * (1 + .001f);
         }
         /// <summary>
         /// Returns specific humidity for specification 1 (already specific humidity, unit code 5),
@@ -2475,7 +2475,7 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                     int Hour_Plus1 = Hour + 1;
                     int Hour_Plus2 = Hour + 2;
                     int Hour_Plus3 = Hour + 3;
-                    float Value_A = (float)0, Value_B = (float)0, Value_C = (float)0, Value_D = (float)0, Value_E = (float)0;
+                    float Value_A = 0, Value_B = 0, Value_C = 0, Value_D = 0, Value_E = 0;
                     // Hours near the day's ends take part of the window from the previous or next
                     // day.
                     switch (Hour)
