@@ -47,9 +47,9 @@ namespace ValteNo.Project.Chillers
             {
                 CHL_SourceFluids result = default(CHL_SourceFluids);
                 CHL_ChillerTypes eType = (CHL_ChillerTypes)m_Struct.nChillerType;
-                // Chiller type codes 10, 11 and 12 are treated as air source; every other code,
+                // The air-cooled chiller types (codes 10, 11 and 12) are treated as air source; every other code,
                 // including unknown ones, reports water source.
-                if ((((int)eType == 10) | ((int)eType == 11) | ((int)eType == 12)))
+                if (((eType == CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCREW) | (eType == CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_RECIPROCATING) | (eType == CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCROLL)))
                 {
                     result = CHL_SourceFluids.AirSource;
                 }
