@@ -1278,7 +1278,7 @@ namespace ValteNo.Project.AirSystems
 
             for (nZone = 1; nZone <= m_General.NumZones; nZone++)
             {
-                if (m_ZoneData[nZone - 1].HeatUnitType != 0 && m_ZoneSettings.HeatingSource == AS_HeatCoolSourceTypes.ST_HOT_WATER)
+                if (m_ZoneData[nZone - 1].HeatUnitType != AS_SupplementalHeatUnitTypes.HU_NOT_USED && m_ZoneSettings.HeatingSource == AS_HeatCoolSourceTypes.ST_HOT_WATER)
                 {
                     functionReturnValue = true;
                     break;

@@ -464,7 +464,7 @@ namespace ValteNo.Project.ConstructionAssemblies
                 }
                 // Layer thickness is kept in feet on disk and in inches in memory. Every load
                 // converts to inches here.
-                this.ThicknessConvert(2);
+                this.ThicknessConvert(TO_INCHES);
                 if (m_bCloning)
                 {
                     m_nIndex = 0;
@@ -532,7 +532,7 @@ namespace ValteNo.Project.ConstructionAssemblies
                 // Layers are converted to feet only for the write below. Once converted, the
                 // finally block converts them back to inches whether or not the save succeeds, so
                 // the object keeps inch values.
-                this.ThicknessConvert(1);
+                this.ThicknessConvert(TO_FEET);
                 Converted = true;
                 rs.Update();
 
@@ -571,7 +571,7 @@ namespace ValteNo.Project.ConstructionAssemblies
                 Microsoft.VisualBasic.FileSystem.FileClose(fileNumber);
                 if (Converted)
                 {
-                    this.ThicknessConvert(2);
+                    this.ThicknessConvert(TO_INCHES);
                 }
             }
         }
@@ -589,7 +589,7 @@ namespace ValteNo.Project.ConstructionAssemblies
             {
                 layer.Load(fileNumber, Microsoft.VisualBasic.FileSystem.Seek(fileNumber));
             }
-            this.ThicknessConvert(2);
+            this.ThicknessConvert(TO_INCHES);
             m_nIndex = 0;
             Microsoft.VisualBasic.FileSystem.FileClose(fileNumber);
 
@@ -929,7 +929,7 @@ namespace ValteNo.Project.ConstructionAssemblies
         {
             // Mode 1 divides by 12 to turn inches into feet. Any other value multiplies by 12 to
             // turn feet into inches.
-            if (nConvMode == 1) // inches to feet
+            if (nConvMode == TO_FEET) // inches to feet
             {
                 foreach (WAL_Layer layer in m_Layers.Values)
                 {

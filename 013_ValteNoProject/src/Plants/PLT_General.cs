@@ -850,8 +850,8 @@ namespace ValteNo.Project.Plants
             if (pServHW.ServiceHWIsSupplied)
             {
                 flags.Add(640);
-                // Units value 0 suppresses all supply, pump and storage flags; 640 alone remains.
-                if (pServHW.MaxSupplyRateUnits != 0)
+                // Units USAGE_KBTU_PER_DAY (value 0) suppresses all supply, pump and storage flags; 640 alone remains.
+                if (pServHW.MaxSupplyRateUnits != PLT_SHW_USAGE_RATE_UNITS.USAGE_KBTU_PER_DAY)
                 {
                     flags.Add(602);
                     if (pServHW.DistributionPumpUsed)
