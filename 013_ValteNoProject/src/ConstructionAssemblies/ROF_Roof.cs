@@ -161,9 +161,9 @@ namespace ValteNo.Project.ConstructionAssemblies
             bool bResult = false;
             short I = 0;
 
-            float[] Coeffs = new float[13];
-            float[] mB = new float[13];
-            float[] mD = new float[13];
+            float[] Coeffs = new float[WAL_Structs.WALL_MAX_COEFFICIENTS + 1];
+            float[] mB = new float[WAL_Structs.WALL_MAX_COEFFICIENTS + 1];
+            float[] mD = new float[WAL_Structs.WALL_MAX_COEFFICIENTS + 1];
 
             I = 0;
             foreach (var varobj in m_Layers.Values)

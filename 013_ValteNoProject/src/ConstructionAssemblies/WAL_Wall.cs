@@ -246,9 +246,9 @@ namespace ValteNo.Project.ConstructionAssemblies
         {
             bool rtnValue = false;
             short count = 0;
-            float[] Gp = new float[12 + 1];
-            float[] bTrans = new float[12 + 1];
-            float[] dTrans = new float[12 + 1];
+            float[] Gp = new float[WAL_Structs.WALL_MAX_COEFFICIENTS + 1];
+            float[] bTrans = new float[WAL_Structs.WALL_MAX_COEFFICIENTS + 1];
+            float[] dTrans = new float[WAL_Structs.WALL_MAX_COEFFICIENTS + 1];
             int i = 0;
             count = 0;
             foreach (WAL_Layer layer in m_Layers.Values)
