@@ -1,5 +1,0 @@
-using ValteNo.Project.Doors;
-
-namespace ValteNo.Project.Alternatives
-{
-}
