@@ -1,8 +1,0 @@
-using Telvovel.eDesign.Enums;
-using Telvovel.eDesign.UnitsOfMeasure;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
-
-namespace ValteNo.Project.Boilers
-{
-}
