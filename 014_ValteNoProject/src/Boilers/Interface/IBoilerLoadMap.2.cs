@@ -1,5 +1,0 @@
-using Telvovel.eDesign.Enums;
-
-namespace ValteNo.Project.Boilers.Interface
-{
-}

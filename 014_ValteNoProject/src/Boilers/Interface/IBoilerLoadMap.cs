@@ -1,4 +1,0 @@
-
-namespace ValteNo.Project.Boilers.Interface
-{
-}

@@ -1,6 +1,0 @@
-using Telvovel.eDesign.UnitsOfMeasure;
-using Telvovel.eDesign.Enums;
-
-namespace ValteNo.Project.CalculationResults.AirSystemDesign
-{ 
-}

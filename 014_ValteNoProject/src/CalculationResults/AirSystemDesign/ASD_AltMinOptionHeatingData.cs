@@ -1,4 +1,0 @@
-
-namespace ValteNo.Project.CalculationResults.AirSystemDesign
-{
-}

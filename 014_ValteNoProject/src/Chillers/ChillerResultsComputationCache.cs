@@ -1,3 +1,0 @@
-namespace ValteNo.Project.Chillers
-{
-}

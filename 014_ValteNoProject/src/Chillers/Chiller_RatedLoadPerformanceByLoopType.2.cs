@@ -1,5 +1,0 @@
-using Telvovel.eDesign.UnitsOfMeasure;
-
-namespace ValteNo.Project.Chillers
-{
-}

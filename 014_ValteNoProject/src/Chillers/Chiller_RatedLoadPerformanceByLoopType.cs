@@ -1,5 +1,0 @@
- 
-
-namespace ValteNo.Project.Chillers
-{
-}

@@ -1,6 +1,0 @@
-using Telvovel.eDesign.Enums;
-using Telvovel.eDesign.UnitsOfMeasure;
-
-namespace ValteNo.Project.Doors
-{
-}
