@@ -18,7 +18,7 @@ namespace ValteNo.Project.Boilers {
 		private void UpdateIndexedData(BLR_Boiler boiler, BoilerIndex index) {
 			// BoilerOutput and HotWaterFlow must be non-null here, since their Quantity is read;
 			// flow units are stored separately because the flow quantity is not tied to one unit.
-			var iii = new BoilerIndexItem() {
+			var indexItem = new BoilerIndexItem() {
 				ID = boiler.ID,
 				Name = boiler.Name,
 				FuelType = boiler.FuelType,
@@ -29,7 +29,7 @@ namespace ValteNo.Project.Boilers {
 			};
 			// Called with the boiler's ID so the index can replace the existing entry for that
 			// boiler.
-			index.UpdateItem(iii);
+			index.UpdateItem(indexItem);
 		}
 
 		private void UpdateDependencies(BLR_Boiler boiler) {

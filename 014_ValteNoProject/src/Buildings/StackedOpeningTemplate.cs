@@ -20,8 +20,8 @@ namespace ValteNo.Project.Buildings {
 		DimensionedQuantity upperBottomSpacing;
 		public DimensionedQuantity UpperBottomSpacing { get { return upperBottomSpacing; } set { if (upperBottomSpacing == value) return; upperBottomSpacing = value; OnPropertyChanged("TotalHeight"); OnPropertyChanged("Sections"); OnPropertyChanged("UpperBottomSpacing"); } }
 
-		ItemID upperExteriorShadeIID;
-		public ItemID UpperExteriorShadeID { get { return upperExteriorShadeIID; } set { if (upperExteriorShadeIID == value) return; upperExteriorShadeIID = value; OnPropertyChanged("Sections"); OnPropertyChanged("UpperExteriorShadeID"); } }
+		ItemID upperExteriorShadeID;
+		public ItemID UpperExteriorShadeID { get { return upperExteriorShadeID; } set { if (upperExteriorShadeID == value) return; upperExteriorShadeID = value; OnPropertyChanged("Sections"); OnPropertyChanged("UpperExteriorShadeID"); } }
 
 		DimensionedQuantity lowerHeight;
 		public DimensionedQuantity LowerHeight { get { return lowerHeight; } set { if (lowerHeight == value) return; lowerHeight = value; OnPropertyChanged("TotalHeight"); OnPropertyChanged("Sections"); OnPropertyChanged("LowerHeight"); } }
