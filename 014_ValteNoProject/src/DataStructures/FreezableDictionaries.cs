@@ -89,7 +89,7 @@ namespace Telvovel.eDesign.DataStructures
         public EnumeratedDictionary() : this((Func<TKey, TValue>)null) { }
 
         public EnumeratedDictionary(Func<TValue> defaultValueGenerator)
-            : this(defaultValueGenerator == null ? (Func<TKey, TValue>)null : _ => defaultValueGenerator())
+            : this(defaultValueGenerator == null ? null : _ => defaultValueGenerator())
         {
         }
 

@@ -51,7 +51,7 @@ namespace ValteNo.Project.ReportOptions
 		[ObsoleteAttribute("For COM Interop")]
 		[Newtonsoft.Json.JsonIgnore()]
 		public IndexedProperty_int_short WthrStartDayOption => new IndexedProperty_int_short
-		(index => (short)this.Options[(WEATHER_REPORT_TYPES)index].StartDay
+		(index => this.Options[(WEATHER_REPORT_TYPES)index].StartDay
 		, (index, val) => this.Options[(WEATHER_REPORT_TYPES)index].StartDay = val);
 
 		[ObsoleteAttribute("For COM Interop")]
@@ -63,7 +63,7 @@ namespace ValteNo.Project.ReportOptions
 		[ObsoleteAttribute("For COM Interop")]
 		[Newtonsoft.Json.JsonIgnore()]
 		public IndexedProperty_int_short WthrEndDayOption => new IndexedProperty_int_short
-		(index => (short)this.Options[(WEATHER_REPORT_TYPES)index].EndDay
+		(index => this.Options[(WEATHER_REPORT_TYPES)index].EndDay
 		, (index, val) => this.Options[(WEATHER_REPORT_TYPES)index].EndDay = val);
 
 		/// <summary>
