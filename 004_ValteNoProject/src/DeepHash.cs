@@ -20,8 +20,7 @@ namespace ValteNo.Project
         public static int GetHashCode(Object o)
         {
 
-            var s = SerializeToString(o).GetHashCode();
-            return s;
+            return SerializeToString(o).GetHashCode();
         }
 
         private static string SerializeToString<ItemType>(ItemType item)

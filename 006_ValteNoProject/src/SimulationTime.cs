@@ -202,9 +202,7 @@ namespace ValteNo.Project
          // 365-day simulation calendar fits it.
          System.DateTime dtm = new DateTime(1, (int)valMo, valDa, valHR, valMn, 0);
          // The month abbreviation comes from the current culture's DateTime formatting.
-         string str = dtm.ToString("MMM dd, HH:00");
-
-         return str;
+         return dtm.ToString("MMM dd, HH:00");
       }
    }
 

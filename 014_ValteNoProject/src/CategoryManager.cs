@@ -43,9 +43,7 @@ namespace ValteNo.Project
         {
             string baseFilename = FilenameCreator.GenerateFilenameWithoutID(Category);
 
-            string filespec = Path.Combine(WorkPath, baseFilename);
-
-            return filespec;
+            return Path.Combine(WorkPath, baseFilename);
         }
 
         /// <summary>
@@ -62,9 +60,7 @@ namespace ValteNo.Project
 
             string baseFilename = FilenameCreator.GenerateFilenameWithID(Category, id);
 
-            string filespec = Path.Combine(WorkPath, baseFilename);
-
-            return filespec;
+            return Path.Combine(WorkPath, baseFilename);
         }
     }
 }

@@ -19,12 +19,11 @@ namespace ValteNo.Project
         {
             // An empty ID marks the item as not yet stored; StoreToFile gives it a real ID on
             // first save.
-            var item = new ItemType
+            return new ItemType
             {
                 ID = ItemID.Empty,
                 Project = Project
             };
-            return item;
         }
 
         public ItemType Retrieve(ItemID id)

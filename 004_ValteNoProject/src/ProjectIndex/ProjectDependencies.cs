@@ -159,9 +159,7 @@ namespace ValteNo.Project.ProjectIndex
 			IEnumerable<DependencyEntry> depdata = LoadDependencyData();
 
 			var deps = FilterDependencies(depdata, id.Value);
-			var depsOfType = deps.Where(x => x.Category == dependencyType).Select(d => ItemID.Create(d.ID));
-
-			return depsOfType;
+			return deps.Where(x => x.Category == dependencyType).Select(d => ItemID.Create(d.ID));
 
 		}
 

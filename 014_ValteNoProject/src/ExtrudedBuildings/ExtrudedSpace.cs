@@ -127,8 +127,7 @@ namespace ValteNo.Project.ExtrudedBuildings
             // Each ceiling or roof adds its horizontal area times its height above the floor, with
             // Z divided by 1000. Example: 20 area at AverageZ 3000 over a floor at 0 gives 20 × 3
             // = 60.
-            var sum = roofCeilingSurfaces.Sum(s => s.HorizontalArea * (s.AverageZ / 1000f - floorHeight));
-            return sum;
+            return roofCeilingSurfaces.Sum(s => s.HorizontalArea * (s.AverageZ / 1000f - floorHeight));
         }
 
         public List<DaylightSensor> DaylightSensors { get; } = new List<DaylightSensor>();

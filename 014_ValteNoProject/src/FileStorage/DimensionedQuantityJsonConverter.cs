@@ -52,8 +52,7 @@ namespace ValteNo.Project.FileStorage
             float quantity = jsonObject.TryGetValue<float>("Quantity");
 
             // Create and return a DimensionedQuantity from the information we read.
-            DimensionedQuantity dim = DimensionedQuantity.FromEnglish(quantity, units);
-            return dim;
+            return DimensionedQuantity.FromEnglish(quantity, units);
         }
 
         public override bool CanWrite

@@ -66,9 +66,7 @@ namespace ValteNo.Project.FileStorage
             double C = jsonObject.TryGetValue<double>("C");
             double D = jsonObject.TryGetValue<double>("D");
 
-            Plane plane = new Plane(A, B, C, D);
-            
-            return plane;
+            return new Plane(A, B, C, D);
         }
 
         public override bool CanWrite

@@ -33,9 +33,7 @@ namespace ValteNo.Project.SimulationWeather
 		/// <returns></returns>
 		public WTA_SimWeather Clone()
 		{
-			WTA_SimWeather retVal = (WTA_SimWeather)this.MemberwiseClone();
-
-			return retVal;
+			return (WTA_SimWeather)this.MemberwiseClone();
 		}
 
 
