@@ -709,7 +709,7 @@ namespace ValteNo.Project
         {
             // The (int)m cast compares against 12, so the range covers the enum values from DesHtg
             // through 12 and assumes those values are contiguous.
-            for (var m = Months.DesHtg; (int)m <= 12; m++)
+            for (var m = Months.DesHtg; m <= Months.December; m++)
             {
                 entries[m] = false;
             }

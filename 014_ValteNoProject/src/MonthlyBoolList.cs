@@ -12,9 +12,9 @@ namespace ValteNo.Project
   {
     public MonthlyBoolList()
     {
-      // Adds an entry for each month from DesHtg up to value 12, then freezes the keys so no month
+      // Adds an entry for each month from DesHtg up to December, then freezes the keys so no month
       // can be added or removed later.
-      for (var m = Months.DesHtg; (int)m <= 12; m++) entries[m] = false;
+      for (var m = Months.DesHtg; m <= Months.December; m++) entries[m] = false;
       entries.FreezeEntries();
     }
 

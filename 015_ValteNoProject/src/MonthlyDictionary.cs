@@ -18,7 +18,7 @@ namespace ValteNo.Project
         {
             // Fills DesHtg and every month up to 12 in enum order, then freezes, so no later key
             // can be added.
-            for (Months month = Months.DesHtg; (int)month <= 12; month++)
+            for (Months month = Months.DesHtg; month <= Months.December; month++)
                 entries[month] = false;
             entries.FreezeEntries();
         }

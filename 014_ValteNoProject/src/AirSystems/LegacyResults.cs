@@ -117,7 +117,7 @@ namespace ValteNo.Project.AirSystems
                 // have an element at every index from (int)Months.DesHtg through 12, or an
                 // IndexOutOfRangeException is thrown part-way through, leaving the earlier months
                 // already written.
-                for (Months nMonth = Months.DesHtg; (int)nMonth <= 12; nMonth++)
+                for (Months nMonth = Months.DesHtg; nMonth <= Months.December; nMonth++)
                 {
                     ReheatCoilFlags[nMonth] = value[(int)nMonth];
                 }
@@ -136,7 +136,7 @@ namespace ValteNo.Project.AirSystems
             {
                 // The array must cover indices (int)Months.DesHtg through 12, just as for
                 // ReheatCoils. A short array throws after the earlier months have been stored.
-                for (Months nMonth = Months.DesHtg; (int)nMonth <= 12; nMonth++)
+                for (Months nMonth = Months.DesHtg; nMonth <= Months.December; nMonth++)
                 {
                     HeatingUnitFlags[nMonth] = value[(int)nMonth];
                 }
@@ -155,7 +155,7 @@ namespace ValteNo.Project.AirSystems
             {
                 // The array must cover indices (int)Months.DesHtg through 12, just as for
                 // ReheatCoils. A short array throws after the earlier months have been stored.
-                for (Months nMonth = Months.DesHtg; (int)nMonth <= 12; nMonth++)
+                for (Months nMonth = Months.DesHtg; nMonth <= Months.December; nMonth++)
                 {
                     TermClgScheduleFlags[nMonth] = value[(int)nMonth];
                 }

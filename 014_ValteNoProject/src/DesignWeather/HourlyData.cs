@@ -95,9 +95,9 @@ namespace ValteNo.Project.DesignWeather
 
         internal MonthlyData() 
         { 
-            // Creates one entry for each direction value from Dir_NotUsed through 17, then freezes
-            // the key set.
-            for (var exp = ExposureDirection.Dir_NotUsed; (int)exp <= 17; exp++)
+            // Creates one entry for each direction value from Dir_NotUsed through Dir_Horizontal,
+            // then freezes the key set.
+            for (var exp = ExposureDirection.Dir_NotUsed; exp <= ExposureDirection.Dir_Horizontal; exp++)
             {
                 MaxSol[exp] = 0;
             }

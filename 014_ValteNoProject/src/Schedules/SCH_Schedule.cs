@@ -151,7 +151,7 @@ namespace ValteNo.Project.Schedules
 			for (Months i = Months.DesHtg; i <= Months.December; i++)
 			{
 				Assignments[i] = new FrozenEntryDictionary<SCH_Days, ProfileEntry>();
-				for (SCH_Days j = SCH_Days.Design_Day; (int)j <= 8; j++)
+				for (SCH_Days j = SCH_Days.Design_Day; j <= SCH_Days.Holiday; j++)
 					Assignments[i][j] = ProfileEntry.Profile_1;
 				Assignments[i].FreezeEntries();
 			}

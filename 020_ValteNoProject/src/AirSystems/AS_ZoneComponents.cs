@@ -79,7 +79,7 @@ namespace ValteNo.Project.AirSystems
 				// Copies only indexes from DesHtg through 12, and reads the incoming array at the
 				// same positions, so the array must be long enough to hold index 12. A shorter
 				// array throws.
-				for (Months nMonth = Months.DesHtg; (int)nMonth <= 12; nMonth++)
+				for (Months nMonth = Months.DesHtg; nMonth <= Months.December; nMonth++)
 					ReheatCoilFlags[nMonth] = value[(int)nMonth];
 			}
 		}
@@ -90,7 +90,7 @@ namespace ValteNo.Project.AirSystems
 			get { return HeatingUnitFlags.BoolArray; }
 			set
 			{
-				for (Months nMonth = Months.DesHtg; (int)nMonth <= 12; nMonth++)
+				for (Months nMonth = Months.DesHtg; nMonth <= Months.December; nMonth++)
 					HeatingUnitFlags[nMonth] = value[(int)nMonth];
 			}
 		}
@@ -101,7 +101,7 @@ namespace ValteNo.Project.AirSystems
 			get { return TermClgScheduleFlags.BoolArray; }
 			set
 			{
-				for (Months nMonth = Months.DesHtg; (int)nMonth <= 12; nMonth++)
+				for (Months nMonth = Months.DesHtg; nMonth <= Months.December; nMonth++)
 					TermClgScheduleFlags[nMonth] = value[(int)nMonth];
 			}
 		}

@@ -56,7 +56,7 @@ namespace ValteNo.Project.CalculationResults.PlantEnergy
 		{
 			// Starts at DesHtg and counts up to month 12, clearing DesHtg and every value between
 			// it and 12; entries for other Months values are left as they are.
-			for( Months m = Months.DesHtg; (int)m <= 12; m = (Months)( (int)m + 1 ) )	// DesHtg is not a calendar month.
+			for( Months m = Months.DesHtg; m <= Months.December; m = (Months)( (int)m + 1 ) )	// DesHtg is not a calendar month.
 			{
 				this.Entries[m].CapSufficient = 0.0f;
 				this.Entries[m].CapDeficientBy5 = 0.0f;

@@ -39,7 +39,7 @@ namespace ValteNo.Project.CalculationResults.PlantEnergy
          // Starts at DesHtg rather than a calendar month, so the design entries are cleared along
          // with the months up to 12. This depends on DesHtg sorting before the months in the
          // Months enum.
-         for (var i = Months.DesHtg; (int)i <= 12; i++)
+         for (var i = Months.DesHtg; i <= Months.December; i++)
          {
             Entries[i].CapSufficient = 0.0f;
             Entries[i].CapDeficientBy5 = 0.0f;
