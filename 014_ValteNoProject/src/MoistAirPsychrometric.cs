@@ -72,9 +72,9 @@ namespace ValteNo.Project
 
       // Saturation vapour pressure at WB gives the saturated specific humidity at WB, which
       // SpecHumFromDBWB then takes together with the wet bulb.
-      float temp1 = Convert.ToSingle(Psychrometrics.SatVaporPresFromDB(wb));
-      double temp2 = Psychrometrics.SpecHumFromVP(atmPressure, temp1);
-      _sh = (float)Psychrometrics.SpecHumFromDBWB(atmPressure, _db.Value, temp2, wb);
+      float satVaporPresAtWB = Convert.ToSingle(Psychrometrics.SatVaporPresFromDB(wb));
+      double satSpecHumAtWB = Psychrometrics.SpecHumFromVP(atmPressure, satVaporPresAtWB);
+      _sh = (float)Psychrometrics.SpecHumFromDBWB(atmPressure, _db.Value, satSpecHumAtWB, wb);
     }
 
     ///<summary>
@@ -87,9 +87,9 @@ namespace ValteNo.Project
       // As with the wet bulb path, only DB has to be set.
       CheckDBSet();
 
-      float temp1 = Convert.ToSingle(Psychrometrics.SatVaporPresFromDB(_db.Value));
-      double temp2 = Psychrometrics.VaporPresFromRH(atmPressure, rh, temp1);
-      _sh = (float)Psychrometrics.SpecHumFromVP(atmPressure, temp2);
+      float satVaporPres = Convert.ToSingle(Psychrometrics.SatVaporPresFromDB(_db.Value));
+      double vaporPres = Psychrometrics.VaporPresFromRH(atmPressure, rh, satVaporPres);
+      _sh = (float)Psychrometrics.SpecHumFromVP(atmPressure, vaporPres);
     }
 
     ///<summary>
