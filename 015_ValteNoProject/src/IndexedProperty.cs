@@ -38,7 +38,7 @@ namespace ValteNo.Project
 	}
 
 	#endregion
-	#region COM Connatible Indexed Properties
+	#region COM Compatible Indexed Properties
 	//These classes are COM compatible versions of IndexedProperty.
 	//Developers are free to add more acordingly to their needs
 	//VB6 can use the DefaultMember attribute to present the class as an indexed property
