@@ -13,27 +13,27 @@ namespace ValteNo.Configuration.Buildings
 	public static class FieldInfo
 	{
 		// -----------------------------------------------------------------------------------------
-		private static readonly EnumeratedFieldInfo<BuildingTypes, string> bebuildingTypes;
+		private static readonly EnumeratedFieldInfo<BuildingTypes, string> allBuildingTypes;
 
 		public static EnumeratedFieldInfo<BuildingTypes, string> AllBuildingTypes
 		{
-			get { return bebuildingTypes; }
+			get { return allBuildingTypes; }
 		}
 
 		// -----------------------------------------------------------------------------------------
-		private static readonly DimensionedFieldInfo bebabuildingLength;
-		private static readonly DimensionedFieldInfo bebubuildingArea;
-		private static readonly DimensionedFieldInfo bebuclToCHeight;
-		private static readonly DimensionedFieldInfo bebucfToCHeight;
-		private static readonly DimensionedFieldInfo bebuunderslopeCeilingOpeningElevation;
-		private static readonly DimensionedFieldInfo bebuclgFloorHeight;
-		private static readonly DimensionedFieldInfo bebuOpeningHeight;
-		private static readonly DimensionedFieldInfo bebuOpeningWidth;
-		private static readonly DimensionedFieldInfo bebuHeightAboveGrade;
+		private static readonly DimensionedFieldInfo lengths;
+		private static readonly DimensionedFieldInfo areas;
+		private static readonly DimensionedFieldInfo levelToLevelHeight;
+		private static readonly DimensionedFieldInfo floorToCeilingHeight;
+		private static readonly DimensionedFieldInfo windowOpeningElevation;
+		private static readonly DimensionedFieldInfo raisedFloorHeight;
+		private static readonly DimensionedFieldInfo openingHeight;
+		private static readonly DimensionedFieldInfo openingWidth;
+		private static readonly DimensionedFieldInfo heightAboveGrade;
 
-		private static readonly DimensionedFieldInfo bebuRoofPitchDegrees;
-		private static readonly DimensionedFieldInfo bebuRoofPitchPercent;
-		private static readonly DimensionedFieldInfo bebuRoofPitchRiseRun;
+		private static readonly DimensionedFieldInfo roofPitchDegrees;
+		private static readonly DimensionedFieldInfo roofPitchPercent;
+		private static readonly DimensionedFieldInfo roofPitchRiseRun;
 
 		/// <summary>
 		/// Lengths must be assigned before the height fields below, because they are built from
@@ -41,63 +41,63 @@ namespace ValteNo.Configuration.Buildings
 		/// </summary>
 		static FieldInfo()
 		{
-			bebuildingTypes = new EnumeratedFieldInfo<BuildingTypes, string>();
+			allBuildingTypes = new EnumeratedFieldInfo<BuildingTypes, string>();
 
-			bebabuildingLength = new DimensionedFieldInfo()
+			lengths = new DimensionedFieldInfo()
 			{
 				Applicable = true, ReadOnly = false,
 				Min = new Length_Foot_MM(0f), Max = new Length_Foot_MM(10000f),
 				NumericFormat_IP = "0.00", NumericFormat_SI = "0"
 			};
 
-			bebubuildingArea = new DimensionedFieldInfo()
+			areas = new DimensionedFieldInfo()
 			{
 				Applicable = true, ReadOnly = false, 
 				Min = new Area(0f), Max = new Area(25000000f),
 				NumericFormat = "0.0"
 			};
 
-			bebuclToCHeight = new DimensionedFieldInfo(Lengths)
+			levelToLevelHeight = new DimensionedFieldInfo(Lengths)
 			{
 				Description = "Level-to-Level Height",
 				Min = new Length_Foot_MM(0.083333336f), 
 			};
-			bebucfToCHeight = new DimensionedFieldInfo(Lengths)
+			floorToCeilingHeight = new DimensionedFieldInfo(Lengths)
 			{
 				Description = "Floor-to-Ceiling Height",
 				Min = new Length_Foot_MM(0.083333336f), 
 			};
-			bebuunderslopeCeilingOpeningElevation = 
+			windowOpeningElevation = 
 				new DimensionedFieldInfo(Lengths)
 					{Description = "Opening Elevation"};
-			bebuclgFloorHeight = new DimensionedFieldInfo(Lengths)
+			raisedFloorHeight = new DimensionedFieldInfo(Lengths)
 			{
 				Description = "Raised Floor Height", 
 				Min = new Length_Foot_MM(0.083333336f), 
 			};
-			bebuOpeningHeight = new DimensionedFieldInfo(Lengths){Description = "Height"};
-			bebuOpeningWidth = new DimensionedFieldInfo(Lengths) { Description = "Width"  };
+			openingHeight = new DimensionedFieldInfo(Lengths){Description = "Height"};
+			openingWidth = new DimensionedFieldInfo(Lengths) { Description = "Width"  };
 			// The only length field with a negative minimum, so a level can be placed below grade.
-			bebuHeightAboveGrade = new DimensionedFieldInfo(Lengths)
+			heightAboveGrade = new DimensionedFieldInfo(Lengths)
 				{
 					Description = "Height above (below) grade", Min = new Length_Foot_MM(-10000f)
 				};
 			// The range stops short of 0 and 90 degrees, so a roof is never flat or vertical.
-			bebuRoofPitchDegrees = new DimensionedFieldInfo
+			roofPitchDegrees = new DimensionedFieldInfo
 				{
 					Applicable = true, ReadOnly = false,
 					Min = new AngleDegrees(0.1f), Max = new AngleDegrees(89.9f),
 					NumericFormat = "0.0"
 				};
 
-			bebuRoofPitchPercent = new DimensionedFieldInfo
+			roofPitchPercent = new DimensionedFieldInfo
 			{
 				Applicable = true, ReadOnly = false,
 				Min = new Percentage(0.1f), Max = new Percentage(99.9f),
 				NumericFormat = "0.0"
 			};
 
-			bebuRoofPitchRiseRun = new DimensionedFieldInfo
+			roofPitchRiseRun = new DimensionedFieldInfo
 			{
 				Applicable = true, ReadOnly = false,
 				Min = new Nondimensional(1f), Max = new Nondimensional(1000f), 
@@ -127,56 +127,56 @@ namespace ValteNo.Configuration.Buildings
 
 		public static DimensionedFieldInfo Lengths
 		{
-			get { return bebabuildingLength; }
+			get { return lengths; }
 		}
 
 		public static DimensionedFieldInfo Areas
 		{
-			get { return bebubuildingArea; }
+			get { return areas; }
 		}
 
 		public static DimensionedFieldInfo LevelToLevelHeight
 		{
-			get { return bebuclToCHeight; }
+			get { return levelToLevelHeight; }
 		}
 
 		public static DimensionedFieldInfo FloorToCeilingHeight
 		{
-			get { return bebucfToCHeight; }
+			get { return floorToCeilingHeight; }
 		}
 
 		public static DimensionedFieldInfo WindowOpeningElevation
 		{
-			get { return bebuunderslopeCeilingOpeningElevation; }
+			get { return windowOpeningElevation; }
 		}
 
 		public static DimensionedFieldInfo RaisedFloorHeight
 		{
-			get { return bebuclgFloorHeight; }
+			get { return raisedFloorHeight; }
 		}
 		public static DimensionedFieldInfo OpeningHeight
 		{
-			get { return bebuOpeningHeight; }
+			get { return openingHeight; }
 		}
 		public static DimensionedFieldInfo OpeningWidth
 		{
-			get { return bebuOpeningWidth; }
+			get { return openingWidth; }
 		}
 		public static DimensionedFieldInfo HeightAboveGrade
 		{
-			get { return bebuHeightAboveGrade; }
+			get { return heightAboveGrade; }
 		}
 		public static DimensionedFieldInfo RoofPitchDegrees
 		{
-			get { return bebuRoofPitchDegrees; }
+			get { return roofPitchDegrees; }
 		}
 		public static DimensionedFieldInfo RoofPitchPercent
 		{
-			get { return bebuRoofPitchPercent; }
+			get { return roofPitchPercent; }
 		}
 		public static DimensionedFieldInfo RoofPitchRiseRun
 		{
-			get { return bebuRoofPitchRiseRun; }
+			get { return roofPitchRiseRun; }
 		}
 	}
 
