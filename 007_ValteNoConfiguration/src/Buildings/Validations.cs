@@ -908,10 +908,10 @@ namespace ValteNo.Configuration.Buildings
         private void ValidateWallOpening(OccupiableLevel level, Opening opening, OpeningTemplate openingTemplate)
         {   
             //Get the level heights.
-            double heightAbovelegrade = Units.EnglishToMetric(Building.GetEffectiveHeightAboveGrade(level));
+            double heightAboveGrade = Units.EnglishToMetric(Building.GetEffectiveHeightAboveGrade(level));
             // The bottom spacing is relative to the level, so adding the level's height above
             // grade gives the absolute elevation; below zero means the opening is underground.
-            if ((Units.EnglishToMetric(openingTemplate.BottomSpacing) + heightAbovelegrade) < 0)
+            if ((Units.EnglishToMetric(openingTemplate.BottomSpacing) + heightAboveGrade) < 0)
             {
                 AddError("BottomSpacing", "Opening is below grade");
             }

@@ -27,7 +27,7 @@ namespace ValteNo.Configuration.SpaceModels
         {
             var sources = new SortableBindingList<EnvelopesInfo>();
             foreach (var envelope in _Configurator.SpaceModel.Envelopes)
-                sources.Add(GetEnvelopelInfo(envelope));
+                sources.Add(GetEnvelopeInfo(envelope));
             return sources;
         }
 
@@ -65,7 +65,7 @@ namespace ValteNo.Configuration.SpaceModels
         /// AssemblyID.Value is read without a check, so an envelope whose assembly ID has no value
         /// cannot be listed.
         /// </summary>
-        private EnvelopesInfo GetEnvelopelInfo(SPM_Envelope env)
+        private EnvelopesInfo GetEnvelopeInfo(SPM_Envelope env)
         {
             return new EnvelopesInfo()
             {

@@ -103,7 +103,7 @@ namespace ValteNo.Configuration.SpaceTypes
         [ComVisible(false)]
         public EnumeratedFieldInfo<STM_Lighting.DaylightingControlTypes, string> DaylightingControlTypes { get => m_LightingDaylightingControlTypes; }
         [ComVisible(false)]
-        public EnumeratedFieldInfo<STM_Lighting.OverheadLightingTypes, string> LingtingTypes { get => m_LightingLightingTypes; }
+        public EnumeratedFieldInfo<STM_Lighting.OverheadLightingTypes, string> LightingTypes { get => m_LightingLightingTypes; }
 
         public DimensionedFieldInfo MiscHeatGainInfo { get => m_MiscHeatGainInfo; }
 
@@ -339,7 +339,7 @@ namespace ValteNo.Configuration.SpaceTypes
         {
             foreach (var type in STM_Lighting.AllOverheadLightingTypes)
             {
-                LingtingTypes.List.Add(new EnumeratedFieldInfo<STM_Lighting.OverheadLightingTypes, string>.ListItem
+                LightingTypes.List.Add(new EnumeratedFieldInfo<STM_Lighting.OverheadLightingTypes, string>.ListItem
                 {
                     ID = type,
                     Item = type.GetDescription(),

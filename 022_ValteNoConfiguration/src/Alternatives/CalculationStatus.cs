@@ -211,11 +211,11 @@ namespace ValteNo.Configuration.Alternatives
         /// <summary>
         /// An item that already needs all calcs is not looked up again.
         /// </summary>
-        private void CheckDependency(ALT_Alternative.ItemStatus itemStatus, CategoryType itemCat, ItemID itemtemId,
+        private void CheckDependency(ALT_Alternative.ItemStatus itemStatus, CategoryType itemCat, ItemID itemId,
             CategoryType depcat, ItemID depid)
         {
             if (!itemStatus.AllCalcsNeeded() &&
-                ProjectConfigurator.ProjectIndex.ProjectDependencies.HasDependency(itemCat, itemtemId, depcat, depid))
+                ProjectConfigurator.ProjectIndex.ProjectDependencies.HasDependency(itemCat, itemId, depcat, depid))
                 itemStatus.ResetAll();
         }
 

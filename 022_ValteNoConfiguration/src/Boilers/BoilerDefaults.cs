@@ -30,8 +30,8 @@ namespace ValteNo.Configuration.Boilers
 			boiler.Accessories = new Power_kW(0);
 			// The keys are copied first because writing to the dictionary while enumerating its
 			// live key collection would throw.
-			foreach (int accesoryKey in boiler.Efficiency.Keys.ToList())
-				boiler.Efficiency[accesoryKey] = new Percentage(80);
+			foreach (int partLoadPoint in boiler.Efficiency.Keys.ToList())
+				boiler.Efficiency[partLoadPoint] = new Percentage(80);
 		}
 	}
 

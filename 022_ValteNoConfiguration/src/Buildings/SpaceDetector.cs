@@ -105,7 +105,7 @@ internal class SpaceDetector
             region.SetPoints(boundary);
             // ToList runs the query before any stub is removed, so the source collection does not
             // change while it is read.
-            foreach (int i in FindUsedStandloneWalls(region.ID).ToList())
+            foreach (int i in FindUsedStandaloneWalls(region.ID).ToList())
             {
                 LevelGeometry.RemoveStub(i);
             }
@@ -131,7 +131,7 @@ internal class SpaceDetector
         };
     }
 
-    private IEnumerable<int> FindUsedStandloneWalls(int newRegionID)
+    private IEnumerable<int> FindUsedStandaloneWalls(int newRegionID)
     {
         var newBoundary = LevelGeometry.Regions[newRegionID].ToSequence();
         return from s in LevelGeometryProcessor.StubPointSequences

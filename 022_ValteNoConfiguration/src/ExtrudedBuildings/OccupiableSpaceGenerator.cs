@@ -306,12 +306,12 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 			// A projection of zero or less means no overhang is added.
 			if (projection > 0)
 			{
-				var l2rExteriorInears = new Vector3D(l2rExterior.X, l2rExterior.Y, 0).Normalize();
+				var l2rDirection = new Vector3D(l2rExterior.X, l2rExterior.Y, 0).Normalize();
 
 				// The overhang sits at the section top plus heightAbove. Its two ends are moved
 				// inward or outward along the wall by the two edge distances.
-				var p1 = new Point3D(openingInteriorRight.X, openingInteriorRight.Y, bottom + height + InToMM(heightAbove)) - InToMM(distFromEdgeL) * l2rExteriorInears;
-				var p2 = new Point3D(openingInteriorLeft.X, openingInteriorLeft.Y, bottom + height + InToMM(heightAbove)) + InToMM(distFromEdgeR) * l2rExteriorInears;
+				var p1 = new Point3D(openingInteriorRight.X, openingInteriorRight.Y, bottom + height + InToMM(heightAbove)) - InToMM(distFromEdgeL) * l2rDirection;
+				var p2 = new Point3D(openingInteriorLeft.X, openingInteriorLeft.Y, bottom + height + InToMM(heightAbove)) + InToMM(distFromEdgeR) * l2rDirection;
 				
 				var normal = InToMM(projection) * xo.Plane.Normal;
 				var p4 = p1 + normal;
@@ -418,10 +418,10 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 
 			foreach (var child in children)
 			{
-				Polygon subractable = child.Points.ToESRIPolygon();
+				Polygon subtractable = child.Points.ToESRIPolygon();
 				// Children are subtracted one after another, so overlapping children are removed
 				// only once. An empty children list returns the outline unchanged.
-				polyToReturn = polyToReturn.Difference(subractable);
+				polyToReturn = polyToReturn.Difference(subtractable);
 			}
 
 			return polyToReturn;

@@ -163,8 +163,8 @@ internal class OccupiableLevelProcessor : LevelProcessor
             {
                 continue;
             }
-            IntegerPoint spaceCentrod = (sp.Centroid.Value.ToPoint2D() + dV).ToIntegerPoint();
-            spaceCentroids[sp] = spaceCentrod;
+            IntegerPoint spaceCentroid = (sp.Centroid.Value.ToPoint2D() + dV).ToIntegerPoint();
+            spaceCentroids[sp] = spaceCentroid;
         }
     }
 

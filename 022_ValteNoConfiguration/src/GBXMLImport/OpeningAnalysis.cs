@@ -29,7 +29,7 @@ internal static class OpeningAnalysis
         }
 
         IEnumerable<IntegerPoint> transformedPolygon = GeometryOperations.TransformTo2D(openingPolygon, surfacePlane);
-        IEnumerable<IntegerPoint> transformedSurfacePolyogn = GeometryOperations.TransformTo2D(surfacePolygon, surfacePlane);
+        IEnumerable<IntegerPoint> transformedSurfacePolygon = GeometryOperations.TransformTo2D(surfacePolygon, surfacePlane);
  
         // The 2D test checks for right angles in the surface plane. The 3D loop then also requires
         // one level edge, which GetHeightWidth depends on.

@@ -261,7 +261,7 @@ namespace ValteNo.Configuration.SpaceModels
 		/// <param name="newStdCode"> the new standard {PRF_VentilationStandards}</param>
 		public void ResetStdVentilationRequirementData(PRF_VentilationStandards newStdCode)
 		{
-			SpaceTypeDataRepository spaceReposetory = new SpaceTypeDataRepository();
+			SpaceTypeDataRepository spaceRepository = new SpaceTypeDataRepository();
 			foreach (SPM_Space space in SpaceModel.Spaces.Values)
 			{
 				// With no ventilation standard the usage ID is reset to 0 but the OA requirements
@@ -274,7 +274,7 @@ namespace ValteNo.Configuration.SpaceModels
 					// The new usage is looked up from the old usage ID, so this must run before
 					// SpaceUsageID is changed; running it twice maps from the already converted
 					// ID.
-					ISpaceUsageType ventilationStdData = spaceReposetory.GetVentStdDataByOldUsageID(space.Ventilation.SpaceUsageID, newStdCode, CurrentUnits.CurrentUnitOfMeasureSystem);
+					ISpaceUsageType ventilationStdData = spaceRepository.GetVentStdDataByOldUsageID(space.Ventilation.SpaceUsageID, newStdCode, CurrentUnits.CurrentUnitOfMeasureSystem);
 
 					if (ventilationStdData != null)
 					{

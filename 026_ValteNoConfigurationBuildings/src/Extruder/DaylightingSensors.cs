@@ -137,9 +137,9 @@ namespace ValteNo.Configuration.Buildings.Extruder
 			Vector2D inwardDir = exopening.Plane.Normal.FlattenXY() * -ceilingHeight;
 			// Reaches twice the ceiling height into the room, against one ceiling height for the
 			// shallower zone.
-			Vector2D halflnwardDir = exopening.Plane.Normal.FlattenXY() * -ceilingHeight * 2;
+			Vector2D fullInwardDir = exopening.Plane.Normal.FlattenXY() * -ceilingHeight * 2;
 			ESRIPolygon halfDaylight = DaylitWindowShape(centerPoint, leftward, inwardDir, floorShape);
-			ESRIPolygon fullDaylight = DaylitWindowShape(centerPoint, leftward, halflnwardDir, floorShape);
+			ESRIPolygon fullDaylight = DaylitWindowShape(centerPoint, leftward, fullInwardDir, floorShape);
 			// The tuple returns the one-height zone as full and the two-height zone as half, so
 			// the shallower zone becomes primary.
 			return (halfDaylight, fullDaylight);

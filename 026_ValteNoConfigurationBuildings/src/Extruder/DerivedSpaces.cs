@@ -73,7 +73,7 @@ namespace ValteNo.Configuration.Buildings.Extruder
 				DerivedLevelGeometry.AddRegion(plenum);
 				SetMergedGeometry(plenum);
 				
-				var plenumSapce = new Space
+				var plenumSpace = new Space
 				{
 					Name = namePrefix + " for " + LevelData.Name,
 					ID = ProjectDataHandler.CreateUniqueIDValue(),
@@ -81,7 +81,7 @@ namespace ValteNo.Configuration.Buildings.Extruder
 					IsUnmodeled = false,
 					RegionID = plenum.ID
 				};
-				DerivedSpaceList.Add(plenumSapce);
+				DerivedSpaceList.Add(plenumSpace);
 			}
 		}
 
@@ -95,7 +95,7 @@ namespace ValteNo.Configuration.Buildings.Extruder
 				Region adjacent = LevelData.Geometry.Regions[space.RegionID];
 				plenum.SetPoints(adjacent.Points);
 				DerivedLevelGeometry.AddRegion(plenum);
-				var plenumSapce = new Space
+				var plenumSpace = new Space
 				{
 					Name = namePrefix + " for " + space.Name,
 					ID = ProjectDataHandler.CreateUniqueIDValue(),
@@ -104,7 +104,7 @@ namespace ValteNo.Configuration.Buildings.Extruder
 					CorrespondingSpaceID = space.ID,
 					RegionID = plenum.ID
 				};
-				DerivedSpaceList.Add(plenumSapce);
+				DerivedSpaceList.Add(plenumSpace);
 			}
 		}
 

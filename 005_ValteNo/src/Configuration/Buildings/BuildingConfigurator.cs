@@ -112,10 +112,10 @@ namespace ValteNo.Configuration.Buildings
 		{
 			foreach (Level level in BuildingData.Levels)
 			{
-				List<ShellGuideline> ShelllGuidelines = level.Guidelines.ShellGuidelines;
-				if ( ShelllGuidelines == null )
+				List<ShellGuideline> shellGuidelines = level.Guidelines.ShellGuidelines;
+				if ( shellGuidelines == null )
 					continue;
-                ShelllGuidelines
+                shellGuidelines
                     .Where(l => l.LevelID == levelData.ID)
                     .ForEach(ls => ls.RegionIDs.RemoveAll(spaceID => spaceID == s.RegionID));
 			}
