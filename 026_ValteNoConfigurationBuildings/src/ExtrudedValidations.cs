@@ -195,7 +195,7 @@ namespace ValteNo.Configuration.Buildings
             var p1 = projector.MapTo2D(c1.InteriorCW_Unreduced.ToMNPoint3D()).Points2D.ToESRIPolygon();
             // The later overlap tests need consistent orientation, so a polygon with negative
             // signed area has its paths reversed before use.
-            if (p1.CalculateArea2D() < 0) // note area calculation was producing the wrong sign (#60157)
+            if (p1.CalculateArea2D() < 0)
             {
                 p1.ReverseAllPaths();
             }

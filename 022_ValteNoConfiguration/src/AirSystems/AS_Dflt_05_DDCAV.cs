@@ -126,7 +126,7 @@ namespace ValteNo.Configuration.AirSystems
 
             // Auxiliary heat is allowed only below 40 F. The split-system defaults use the same
             // cutoff, so change the two together.
-            HeatSys.AuxHeatUpperCutoff = 40; // cutoff 40F (#5093)
+            HeatSys.AuxHeatUpperCutoff = 40; // cutoff 40F
         }
 
         public override void PopulateOutVent(AS_OutdoorVent OutVent)
@@ -278,7 +278,7 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat.DesignCapacity = 1.0f;
             // The design power here is a COP, not an EER. Keep DesignPowerUnits in step with this
             // value.
-            PreHeat.DesignPower = 4.2f;  // #6312
+            PreHeat.DesignPower = 4.2f;
             PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
             PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
 
@@ -424,7 +424,7 @@ namespace ValteNo.Configuration.AirSystems
 
             // This matches the 40 F auxiliary heat cutoff in PopulateHeatSys. Keep the two values
             // in step.
-            SplitSystem.AuxHeatUpperCutoff = 40; // cutoff 40F (#5093)
+            SplitSystem.AuxHeatUpperCutoff = 40; // cutoff 40F
         }
 
         public override void PopulateChangeover(AS_ChangeoverControl ChangeoverControl)

@@ -370,7 +370,7 @@ namespace ValteNo.Configuration.AirSystems
             // first populate the base values
             base.PopulateZoneTerminalUnit(terminalUnit);
         
-            terminalUnit.TermType = AS_SupplyTerminalTypes.STT_FAN_COIL;      // per #4166
+            terminalUnit.TermType = AS_SupplyTerminalTypes.STT_FAN_COIL;
         }
 
         public override void PopulateASD(AS_AirflowSizing ASD)
@@ -383,7 +383,6 @@ namespace ValteNo.Configuration.AirSystems
             ASD.SupplyFan2CFM = 0.0F;
             ASD.VentCFM = 0.0F;
 
-            // per #3895
             ASD.SizingMethod = AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS;
 
             // Water temperature differences of 10 F for chilled water and 20 F for hot water, with
