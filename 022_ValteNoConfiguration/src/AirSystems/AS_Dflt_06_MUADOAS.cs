@@ -8,10 +8,9 @@ namespace ValteNo.Configuration.AirSystems
 	{
 		public override void PopulateAirSystem(ValteNo.Project.AirSystems.AS_AirSystem AirSystem)
 		{
-			// The class and type are cast from raw numbers. The other Populate defaults here are
-			// chosen to match this pairing.
-			AirSystem.EquipClass = (ValteNo.Project.AirSystems.AS_EquipmentTypes)2;
-			AirSystem.SystemType = (ValteNo.Project.AirSystems.AS_SystemTypes)6;
+			// The other Populate defaults here are chosen to match this class and type.
+			AirSystem.EquipClass = ValteNo.Project.AirSystems.AS_EquipmentTypes.ET_PKG_RTU;
+			AirSystem.SystemType = ValteNo.Project.AirSystems.AS_SystemTypes.ST_MAKEUP_AIR_DOAS;
 		}
 
 		public override void PopulateCoolSys(ValteNo.Project.AirSystems.AS_CoolSys CoolSys)
@@ -20,15 +19,15 @@ namespace ValteNo.Configuration.AirSystems
 			// Cooling starts unused, but every field below is still filled, so turning it on
 			// starts from these values instead of zeros.
 			CoolSys.Used = false;
-			CoolSys.SupAirSpec = (ValteNo.Project.AirSystems.AS_SupplyAirSizingTypes)0;
+			CoolSys.SupAirSpec = ValteNo.Project.AirSystems.AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			// The cooling supply air value is 55, against 95 for heating.
 			CoolSys.SupAirVal = 55f;
-			CoolSys.SupAirReset = (ValteNo.Project.AirSystems.AS_SupplyAirTempTypes)3;
+			CoolSys.SupAirReset = ValteNo.Project.AirSystems.AS_SupplyAirTempTypes.SAT_TEMP_RESET_BASED_ON_GREATEST_ZONE_DEMAND;
 			CoolSys.FanCycled = false;
 			CoolSys.ResetTemp = 65f;
 			CoolSys.OAMinTemp = 95f;
 			CoolSys.OAMaxTemp = 30f;
-			CoolSys.Source = (ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes)0;
+			CoolSys.Source = ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 			cs = CoolSys;
 			// This runs between the supply-air and source fields and the sizing fields. Moving it
 			// changes which values it can read and which later assignments could overwrite what it
@@ -44,9 +43,9 @@ namespace ValteNo.Configuration.AirSystems
 			// power units are set on the next lines.
 			cs.DesignCapacity = 1f;
 			cs.DesignPower = 11f;
-			cs.DesignPowerUnits = (ValteNo.Project.AirSystems.AS_DesignPowerUOM)2;
-			cs.DesignPowerOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)1;
-			cs.DXConfig = (ValteNo.Project.AirSystems.AS_DXConfigTypes)0;
+			cs.DesignPowerUnits = ValteNo.Project.AirSystems.AS_DesignPowerUOM.DP_EER;
+			cs.DesignPowerOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptARI_PERF;
+			cs.DXConfig = ValteNo.Project.AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			cs.CutoffOAT2 = 0f;
 		}
 
@@ -56,14 +55,14 @@ namespace ValteNo.Configuration.AirSystems
 			// Heating also starts unused with all fields filled, so enabling it later starts from
 			// these values.
 			HeatSys.Used = false;
-			HeatSys.SupAirSpec = (ValteNo.Project.AirSystems.AS_SupplyAirSizingTypes)0;
+			HeatSys.SupAirSpec = ValteNo.Project.AirSystems.AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
 			HeatSys.SupAirVal = 95f;
-			HeatSys.SupAirReset = (ValteNo.Project.AirSystems.AS_SupplyAirTempTypes)3;
+			HeatSys.SupAirReset = ValteNo.Project.AirSystems.AS_SupplyAirTempTypes.SAT_TEMP_RESET_BASED_ON_GREATEST_ZONE_DEMAND;
 			HeatSys.FanCycled = false;
 			HeatSys.ResetTemp = 90f;
 			HeatSys.OAMinTemp = 50f;
 			HeatSys.OAMaxTemp = 10f;
-			HeatSys.Source = (ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes)0;
+			HeatSys.Source = ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes.ST_IRRELEVANT;
 			hs = HeatSys;
 			// This keeps the same place as the cooling schedule call. It runs after Source and
 			// before the sizing fields.
@@ -76,27 +75,27 @@ namespace ValteNo.Configuration.AirSystems
 			// This is 3.3 per unit capacity in its own power units, which are set differently from
 			// cooling's.
 			hs.DesignPower = 3.3f;
-			hs.DesignPowerUnits = (ValteNo.Project.AirSystems.AS_DesignPowerUOM)0;
-			hs.DesignPowerOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)1;
-			hs.DXConfig = (ValteNo.Project.AirSystems.AS_DXConfigTypes)0;
+			hs.DesignPowerUnits = ValteNo.Project.AirSystems.AS_DesignPowerUOM.DP_COP;
+			hs.DesignPowerOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptARI_PERF;
+			hs.DXConfig = ValteNo.Project.AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			// The heating cutoff is -15, while the auxiliary heat upper cutoff below is 40.
 			hs.CutoffOAT = -15f;
-			hs.DirectHeatType = (ValteNo.Project.AirSystems.AS_DirectHeatTypes)3;
+			hs.DirectHeatType = ValteNo.Project.AirSystems.AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			hs.DirectHeatCapacity = 1f;
 			hs.DirectHeatEff = 0.85f;
-			hs.DirectHeatOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)0;
+			hs.DirectHeatOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptAVG_HEAT_EFF;
 			hs.DirectHeatMiscElec = 0f;
 			hs.AuxHeatUpperCutoff = 40f;
 		}
 
 		public override void PopulateOutVent(ValteNo.Project.AirSystems.AS_OutdoorVent OutVent)
 		{
-			OutVent.VentType = (ValteNo.Project.AirSystems.AS_VentilationControlTypes)2;
-			OutVent.DOASType = (ValteNo.Project.AirSystems.AS_DOASType)1;
+			OutVent.VentType = ValteNo.Project.AirSystems.AS_VentilationControlTypes.VC_ConstantVentilationAirflow;
+			OutVent.DOASType = ValteNo.Project.AirSystems.AS_DOASType.DOAS_AirToTerminalInlet;
 			// With MinCO2 100 and MaxCO2 700 the range is 600 wide.
 			OutVent.MinCO2 = 100;
 			OutVent.MaxCO2 = 700;
-			OutVent.SizingMethod = (ValteNo.Project.AirSystems.AS_VentSizingMethods)0;
+			OutVent.SizingMethod = ValteNo.Project.AirSystems.AS_VentSizingMethods.VSM_SUM_OF_SPACE_REQS;
 			// The minimum ventilation rate is zero and no schedule is assigned by default.
 			OutVent.MinVentRate = 0f;
 			OutVent.Schedule = ValteNo.Project.ItemID.Empty;
@@ -120,11 +119,11 @@ namespace ValteNo.Configuration.AirSystems
 			// Only the primary supply fan starts enabled. The return fan and the second supply fan
 			// are filled in but stay off.
 			SupplyFan.Used = true;
-			SupplyFan.FanType = (ValteNo.Project.AirSystems.AS_FanTypes)1;
-			SupplyFan.PerfUnits = (ValteNo.Project.AirSystems.AS_FanPerfUOM)1;
+			SupplyFan.FanType = ValteNo.Project.AirSystems.AS_FanTypes.FT_ForwardCurved;
+			SupplyFan.PerfUnits = ValteNo.Project.AirSystems.AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan.Value = 2f;
 			SupplyFan.Efficiency = 0.54f;
-			SupplyFan.Configuration = (ValteNo.Project.AirSystems.AS_FanConfigTypes)1;
+			SupplyFan.Configuration = ValteNo.Project.AirSystems.AS_FanConfigTypes.FC_DrawThru;
 			sf = SupplyFan;
 			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[1] = 0.21f;
 			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[2] = 0.27f;
@@ -137,7 +136,7 @@ namespace ValteNo.Configuration.AirSystems
 			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[9] = 0.81f;
 			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[10] = 0.91f;
 			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[11] = 1f;
-			sf.FanControl = (ValteNo.Project.AirSystems.AS_FanControlTypes)0;
+			sf.FanControl = ValteNo.Project.AirSystems.AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			// LowSpeedFlow is 100 and MidSpeedFlow is 0, the same on every fan here.
 			sf.LowSpeedFlow = 100;
 			sf.MidSpeedFlow = 0;
@@ -150,11 +149,11 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			ValteNo.Project.AirSystems.AS_Fan rf;
 			ReturnFan.Used = false;
-			ReturnFan.FanType = (ValteNo.Project.AirSystems.AS_FanTypes)0;
-			ReturnFan.PerfUnits = (ValteNo.Project.AirSystems.AS_FanPerfUOM)1;
+			ReturnFan.FanType = ValteNo.Project.AirSystems.AS_FanTypes.FT_Notused;
+			ReturnFan.PerfUnits = ValteNo.Project.AirSystems.AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			ReturnFan.Value = 0f;
 			ReturnFan.Efficiency = 0.54f;
-			ReturnFan.Configuration = (ValteNo.Project.AirSystems.AS_FanConfigTypes)0;
+			ReturnFan.Configuration = ValteNo.Project.AirSystems.AS_FanConfigTypes.FC_BlowThru;
 			rf = ReturnFan;
 			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[1] = 0.21f;
 			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[2] = 0.27f;
@@ -167,7 +166,7 @@ namespace ValteNo.Configuration.AirSystems
 			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[9] = 0.81f;
 			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[10] = 0.91f;
 			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[11] = 1f;
-			rf.FanControl = (ValteNo.Project.AirSystems.AS_FanControlTypes)0;
+			rf.FanControl = ValteNo.Project.AirSystems.AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			rf.LowSpeedFlow = 100;
 			rf.MidSpeedFlow = 0;
 			ValteNo.Configuration.AirSystems.AS_Defaulter.SetAFactorDefaults(ReturnFan);
@@ -177,11 +176,11 @@ namespace ValteNo.Configuration.AirSystems
 		{
 			ValteNo.Project.AirSystems.AS_Fan sf;
 			SupplyFan2.Used = false;
-			SupplyFan2.FanType = (ValteNo.Project.AirSystems.AS_FanTypes)0;
-			SupplyFan2.PerfUnits = (ValteNo.Project.AirSystems.AS_FanPerfUOM)1;
+			SupplyFan2.FanType = ValteNo.Project.AirSystems.AS_FanTypes.FT_Notused;
+			SupplyFan2.PerfUnits = ValteNo.Project.AirSystems.AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan2.Value = 0f;
 			SupplyFan2.Efficiency = 0.54f;
-			SupplyFan2.Configuration = (ValteNo.Project.AirSystems.AS_FanConfigTypes)0;
+			SupplyFan2.Configuration = ValteNo.Project.AirSystems.AS_FanConfigTypes.FC_BlowThru;
 			sf = SupplyFan2;
 			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[1] = 0.21f;
 			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[2] = 0.27f;
@@ -194,7 +193,7 @@ namespace ValteNo.Configuration.AirSystems
 			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[9] = 0.81f;
 			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[10] = 0.91f;
 			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[11] = 1f;
-			sf.FanControl = (ValteNo.Project.AirSystems.AS_FanControlTypes)0;
+			sf.FanControl = ValteNo.Project.AirSystems.AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			sf.LowSpeedFlow = 100;
 			sf.MidSpeedFlow = 0;
 			ValteNo.Configuration.AirSystems.AS_Defaulter.SetAFactorDefaults(SupplyFan2);
@@ -203,7 +202,7 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateEconomizer(ValteNo.Project.AirSystems.AS_Economizer Economizer)
 		{
 			Economizer.Used = false;
-			Economizer.EconomizerType = (ValteNo.Project.AirSystems.AS_EconomizerControlTypes)0;
+			Economizer.EconomizerType = ValteNo.Project.AirSystems.AS_EconomizerControlTypes.ECT_None;
 			// The economizer starts unused. Its cutoffs of 73 and -60 only apply once it is
 			// enabled.
 			Economizer.UpCutoff = 73f;
@@ -216,7 +215,7 @@ namespace ValteNo.Configuration.AirSystems
 			((ValteNo.Project.AirSystems.AS_PreCoil)PreHeat).Used = true;
 			((ValteNo.Project.AirSystems.AS_PreCoil)PreHeat).Setpoint = 70f;
 			((ValteNo.Project.AirSystems.AS_PreCoil)PreHeat).DownStream = true;
-			((ValteNo.Project.AirSystems.AS_PreCoil)PreHeat).Source = (ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes)3;
+			((ValteNo.Project.AirSystems.AS_PreCoil)PreHeat).Source = ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes.ST_ELEC_RESIST;
 			pc = PreHeat;
 			// This is called after Used, Setpoint, DownStream and Source are set, and before the
 			// sizing fields.
@@ -230,14 +229,14 @@ namespace ValteNo.Configuration.AirSystems
 			pc.DesignEDB = 70f;
 			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignCapacity = 1f;
 			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPower = 4.2f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerUnits = (ValteNo.Project.AirSystems.AS_DesignPowerUOM)0;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)1;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DXConfig = (ValteNo.Project.AirSystems.AS_DXConfigTypes)0;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerUnits = ValteNo.Project.AirSystems.AS_DesignPowerUOM.DP_COP;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptARI_PERF;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DXConfig = ValteNo.Project.AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			((ValteNo.Project.AirSystems.AS_PreCoil)pc).CutoffOAT2 = 0f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatType = (ValteNo.Project.AirSystems.AS_DirectHeatTypes)3;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatType = ValteNo.Project.AirSystems.AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatCapacity = 1f;
 			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatEff = 0.85f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)0;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptAVG_HEAT_EFF;
 			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatMiscElec = 0f;
 		}
 
@@ -247,7 +246,7 @@ namespace ValteNo.Configuration.AirSystems
 			((ValteNo.Project.AirSystems.AS_PreCoil)PreCool).Used = true;
 			((ValteNo.Project.AirSystems.AS_PreCoil)PreCool).Setpoint = 75f;
 			((ValteNo.Project.AirSystems.AS_PreCoil)PreCool).DownStream = true;
-			((ValteNo.Project.AirSystems.AS_PreCoil)PreCool).Source = (ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes)1;
+			((ValteNo.Project.AirSystems.AS_PreCoil)PreCool).Source = ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
 			pc = PreCool;
 			ValteNo.Configuration.AirSystems.AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
 			((ValteNo.Project.AirSystems.AS_PreCoil)pc).CoilBypass = 0.1f;
@@ -259,14 +258,14 @@ namespace ValteNo.Configuration.AirSystems
 			pc.DesignEWB = 67f;
 			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignCapacity = 1f;
 			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPower = 11f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerUnits = (ValteNo.Project.AirSystems.AS_DesignPowerUOM)2;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)1;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DXConfig = (ValteNo.Project.AirSystems.AS_DXConfigTypes)0;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerUnits = ValteNo.Project.AirSystems.AS_DesignPowerUOM.DP_EER;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptARI_PERF;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DXConfig = ValteNo.Project.AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			((ValteNo.Project.AirSystems.AS_PreCoil)pc).CutoffOAT2 = 0f;
 			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatType = (ValteNo.Project.AirSystems.AS_DirectHeatTypes)0;
 			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatCapacity = 0f;
 			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatEff = 0f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)0;
+			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptAVG_HEAT_EFF;
 			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatMiscElec = 0f;
 		}
 
@@ -276,8 +275,8 @@ namespace ValteNo.Configuration.AirSystems
 			// The humidify setpoint of 0.3 sits below the dehumidify setpoint of 0.6, which leaves
 			// a 0.3 band where neither device acts.
 			Humidity.Setpoint = 0.3f;
-			Humidity.DeviceType = (ValteNo.Project.AirSystems.AS_HumidificationDeviceTypes)0;
-			Humidity.HeatSource = (ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes)3;
+			Humidity.DeviceType = ValteNo.Project.AirSystems.AS_HumidificationDeviceTypes.HT_SelfContainedSteam_Electric;
+			Humidity.HeatSource = ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes.ST_ELEC_RESIST;
 			Humidity.DevicePower = 0.327f;
 		}
 
@@ -290,7 +289,7 @@ namespace ValteNo.Configuration.AirSystems
 		public override void PopulateVentRec(ValteNo.Project.AirSystems.AS_VentReclaim VentRec)
 		{
 			// Vent reclaim defaults come from the shared helper, passing reclaim type 0.
-			ValteNo.Configuration.AirSystems.AS_Defaulter.PopulateVentRec_Common(VentRec, (ValteNo.Project.AirSystems.AS_VentilationReclaimTypes)0);
+			ValteNo.Configuration.AirSystems.AS_Defaulter.PopulateVentRec_Common(VentRec, ValteNo.Project.AirSystems.AS_VentilationReclaimTypes.VentRecUnused);
 		}
 
 		public override void PopulateSafetyFac(ValteNo.Project.AirSystems.AS_SafetyFactors SafetyFac)
@@ -307,7 +306,7 @@ namespace ValteNo.Configuration.AirSystems
 			WCSystem.BoilerID = ValteNo.Project.ItemID.Empty;
 			// Tower and boiler start unassigned, so this loop refers to no plant item until one is
 			// chosen.
-			WCSystem.LoopType = (ValteNo.Project.AirSystems.AS_WaterLoopType)1;
+			WCSystem.LoopType = ValteNo.Project.AirSystems.AS_WaterLoopType.VarFlow_VarSpeed_2PosValves;
 			WCSystem.MinimumFlow = 30;
 			WCSystem.ControlHead = 0f;
 			// The loop setpoints span 68 to 86, an 18-degree band. Keep LoopMinSetpt below
@@ -315,7 +314,7 @@ namespace ValteNo.Configuration.AirSystems
 			WCSystem.LoopMaxSetpt = 86f;
 			WCSystem.LoopMinSetpt = 68f;
 			WCSystem.FreeCoolingUsed = false;
-			WCSystem.FreeCoolingType = (ValteNo.Project.AirSystems.AS_CoolingTypes)0;
+			WCSystem.FreeCoolingType = ValteNo.Project.AirSystems.AS_CoolingTypes.CT_DIRECT;
 			WCSystem.HXApproach = 3f;
 			// Pump performance is 19 in the units chosen by CondPumpUnits. The efficiencies are
 			// given as percentages (70 and 94), not fractions.
@@ -330,27 +329,27 @@ namespace ValteNo.Configuration.AirSystems
 			SplitSystem.AutoSize = true;
 			SplitSystem.ClgSizingFactor = 0;
 			SplitSystem.HtgSizingFactor = 0;
-			SplitSystem.CompressorType = (ValteNo.Project.AirSystems.AS_SplitSystemCompressorTypes)0;
+			SplitSystem.CompressorType = ValteNo.Project.AirSystems.AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
 			SplitSystem.HeatRecoveryUsed = false;
 			SplitSystem.MinimumLoad = 10;
 			SplitSystem.PipeLength = 0f;
 			SplitSystem.PipeHeight = 0f;
-			SplitSystem.DesignPowerOption = (ValteNo.Project.AirSystems.AS_PerformanceTypes)1;
+			SplitSystem.DesignPowerOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptARI_PERF;
 			SplitSystem.ClgDesignOADB = 95f;
 			SplitSystem.ClgDesignEWB = 67f;
 			SplitSystem.ClgDesignCapacity = 1f;
-			SplitSystem.ClgDesignPowerUnits = (ValteNo.Project.AirSystems.AS_DesignPowerUOM)2;
+			SplitSystem.ClgDesignPowerUnits = ValteNo.Project.AirSystems.AS_DesignPowerUOM.DP_EER;
 			// Split cooling power is 10.8 per unit capacity, close to the coil's 11. Heating
 			// repeats the coil's 3.3 at 47 and 70.
 			SplitSystem.ClgDesignPower = 10.8f;
 			SplitSystem.HtgDesignOADB = 47f;
 			SplitSystem.HtgDesignEDB = 70f;
 			SplitSystem.HtgDesignCapacity = 1f;
-			SplitSystem.HtgDesignPowerUnits = (ValteNo.Project.AirSystems.AS_DesignPowerUOM)0;
+			SplitSystem.HtgDesignPowerUnits = ValteNo.Project.AirSystems.AS_DesignPowerUOM.DP_COP;
 			SplitSystem.HtgDesignPower = 3.3f;
 			// The split heating cutoff is -4, while the heating system above uses -15.
 			SplitSystem.HtgCutoffOADB = -4f;
-			SplitSystem.DirectHeatType = (ValteNo.Project.AirSystems.AS_DirectHeatTypes)3;
+			SplitSystem.DirectHeatType = ValteNo.Project.AirSystems.AS_DirectHeatTypes.DHT_ELEC_RESIST;
 			SplitSystem.AuxHeatUpperCutoff = 40f;
 		}
 
@@ -365,7 +364,7 @@ namespace ValteNo.Configuration.AirSystems
 			// The base defaults run first and AirDistribution is replaced afterwards. Calling base
 			// last would let it overwrite the value set here.
 			base.PopulateZoneTerminalUnit(terminalUnit);
-			terminalUnit.AirDistribution = (ValteNo.Project.AirSystems.AS_ZoneAirDistribution)8;
+			terminalUnit.AirDistribution = ValteNo.Project.AirSystems.AS_ZoneAirDistribution.SUPPLY_OPPOSITE_EXHAUST_RETURN;
 		}
 
 		public override void PopulateASD(ValteNo.Project.AirSystems.AS_AirflowSizing ASD)
@@ -377,7 +376,7 @@ namespace ValteNo.Configuration.AirSystems
 			ASD.SupplyFan1CFM = 0f;
 			ASD.SupplyFan2CFM = 0f;
 			ASD.VentCFM = 0f;
-			ASD.SizingMethod = (ValteNo.Project.AirSystems.AS_SizingMethodTypes)4;
+			ASD.SizingMethod = ValteNo.Project.AirSystems.AS_SizingMethodTypes.SZM_SUM_OF_SPACE_AIRFLOWS;
 			// Chilled water at 44 with a delta of 10 returns at 54. Hot water at 140 with a delta
 			// of 20 returns at 120.
 			ASD.CWDeltaT = 10f;
