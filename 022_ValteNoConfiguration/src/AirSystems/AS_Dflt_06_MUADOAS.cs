@@ -15,7 +15,6 @@ namespace ValteNo.Configuration.AirSystems
 
 		public override void PopulateCoolSys(ValteNo.Project.AirSystems.AS_CoolSys CoolSys)
 		{
-			ValteNo.Project.AirSystems.AS_CoolSys cs;
 			// Cooling starts unused, but every field below is still filled, so turning it on
 			// starts from these values instead of zeros.
 			CoolSys.Used = false;
@@ -28,30 +27,28 @@ namespace ValteNo.Configuration.AirSystems
 			CoolSys.OAMinTemp = 95f;
 			CoolSys.OAMaxTemp = 30f;
 			CoolSys.Source = ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes.ST_IRRELEVANT;
-			cs = CoolSys;
 			// This runs between the supply-air and source fields and the sizing fields. Moving it
 			// changes which values it can read and which later assignments could overwrite what it
 			// writes.
 			ValteNo.Configuration.AirSystems.AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
-			cs.CoilBypass = 0.1f;
-			cs.UnoccCool = true;
-			cs.AutoSize = true;
-			cs.SizingFactor = 0;
-			cs.DesignET = 95f;
-			cs.DesignEWB = 67f;
+			CoolSys.CoilBypass = 0.1f;
+			CoolSys.UnoccCool = true;
+			CoolSys.AutoSize = true;
+			CoolSys.SizingFactor = 0;
+			CoolSys.DesignET = 95f;
+			CoolSys.DesignEWB = 67f;
 			// DesignCapacity 1 with DesignPower 11 states performance per unit of capacity. The
 			// power units are set on the next lines.
-			cs.DesignCapacity = 1f;
-			cs.DesignPower = 11f;
-			cs.DesignPowerUnits = ValteNo.Project.AirSystems.AS_DesignPowerUOM.DP_EER;
-			cs.DesignPowerOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptARI_PERF;
-			cs.DXConfig = ValteNo.Project.AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			cs.CutoffOAT2 = 0f;
+			CoolSys.DesignCapacity = 1f;
+			CoolSys.DesignPower = 11f;
+			CoolSys.DesignPowerUnits = ValteNo.Project.AirSystems.AS_DesignPowerUOM.DP_EER;
+			CoolSys.DesignPowerOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptARI_PERF;
+			CoolSys.DXConfig = ValteNo.Project.AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			CoolSys.CutoffOAT2 = 0f;
 		}
 
 		public override void PopulateHeatSys(ValteNo.Project.AirSystems.AS_HeatSys HeatSys)
 		{
-			ValteNo.Project.AirSystems.AS_HeatSys hs;
 			// Heating also starts unused with all fields filled, so enabling it later starts from
 			// these values.
 			HeatSys.Used = false;
@@ -63,29 +60,28 @@ namespace ValteNo.Configuration.AirSystems
 			HeatSys.OAMinTemp = 50f;
 			HeatSys.OAMaxTemp = 10f;
 			HeatSys.Source = ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes.ST_IRRELEVANT;
-			hs = HeatSys;
 			// This keeps the same place as the cooling schedule call. It runs after Source and
 			// before the sizing fields.
 			ValteNo.Configuration.AirSystems.AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
-			hs.AutoSize = true;
-			hs.SizingFactor = 0;
-			hs.DesignET = 47f;
-			hs.DesignEDB = 70f;
-			hs.DesignCapacity = 1f;
+			HeatSys.AutoSize = true;
+			HeatSys.SizingFactor = 0;
+			HeatSys.DesignET = 47f;
+			HeatSys.DesignEDB = 70f;
+			HeatSys.DesignCapacity = 1f;
 			// This is 3.3 per unit capacity in its own power units, which are set differently from
 			// cooling's.
-			hs.DesignPower = 3.3f;
-			hs.DesignPowerUnits = ValteNo.Project.AirSystems.AS_DesignPowerUOM.DP_COP;
-			hs.DesignPowerOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptARI_PERF;
-			hs.DXConfig = ValteNo.Project.AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			HeatSys.DesignPower = 3.3f;
+			HeatSys.DesignPowerUnits = ValteNo.Project.AirSystems.AS_DesignPowerUOM.DP_COP;
+			HeatSys.DesignPowerOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptARI_PERF;
+			HeatSys.DXConfig = ValteNo.Project.AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit;
 			// The heating cutoff is -15, while the auxiliary heat upper cutoff below is 40.
-			hs.CutoffOAT = -15f;
-			hs.DirectHeatType = ValteNo.Project.AirSystems.AS_DirectHeatTypes.DHT_ELEC_RESIST;
-			hs.DirectHeatCapacity = 1f;
-			hs.DirectHeatEff = 0.85f;
-			hs.DirectHeatOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptAVG_HEAT_EFF;
-			hs.DirectHeatMiscElec = 0f;
-			hs.AuxHeatUpperCutoff = 40f;
+			HeatSys.CutoffOAT = -15f;
+			HeatSys.DirectHeatType = ValteNo.Project.AirSystems.AS_DirectHeatTypes.DHT_ELEC_RESIST;
+			HeatSys.DirectHeatCapacity = 1f;
+			HeatSys.DirectHeatEff = 0.85f;
+			HeatSys.DirectHeatOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptAVG_HEAT_EFF;
+			HeatSys.DirectHeatMiscElec = 0f;
+			HeatSys.AuxHeatUpperCutoff = 40f;
 		}
 
 		public override void PopulateOutVent(ValteNo.Project.AirSystems.AS_OutdoorVent OutVent)
@@ -115,7 +111,6 @@ namespace ValteNo.Configuration.AirSystems
 
 		public override void PopulateSupplyFan(ValteNo.Project.AirSystems.AS_Fan SupplyFan)
 		{
-			ValteNo.Project.AirSystems.AS_Fan sf;
 			// Only the primary supply fan starts enabled. The return fan and the second supply fan
 			// are filled in but stay off.
 			SupplyFan.Used = true;
@@ -124,22 +119,21 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan.Value = 2f;
 			SupplyFan.Efficiency = 0.54f;
 			SupplyFan.Configuration = ValteNo.Project.AirSystems.AS_FanConfigTypes.FC_DrawThru;
-			sf = SupplyFan;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[1] = 0.21f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[2] = 0.27f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[3] = 0.33f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[4] = 0.4f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[5] = 0.46f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[6] = 0.54f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[7] = 0.61f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[8] = 0.72f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[9] = 0.81f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[10] = 0.91f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[11] = 1f;
-			sf.FanControl = ValteNo.Project.AirSystems.AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[1] = 0.21f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[2] = 0.27f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[3] = 0.33f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[4] = 0.4f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[5] = 0.46f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[6] = 0.54f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[7] = 0.61f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[8] = 0.72f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[9] = 0.81f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[10] = 0.91f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[11] = 1f;
+			SupplyFan.FanControl = ValteNo.Project.AirSystems.AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
 			// LowSpeedFlow is 100 and MidSpeedFlow is 0, the same on every fan here.
-			sf.LowSpeedFlow = 100;
-			sf.MidSpeedFlow = 0;
+			SupplyFan.LowSpeedFlow = 100;
+			SupplyFan.MidSpeedFlow = 0;
 			// This runs after every other fan field is set, so it sees the finished fan. Setting a
 			// field after this call would leave that field out of what it sees.
 			ValteNo.Configuration.AirSystems.AS_Defaulter.SetAFactorDefaults(SupplyFan);
@@ -147,55 +141,51 @@ namespace ValteNo.Configuration.AirSystems
 
 		public override void PopulateReturnFan(ValteNo.Project.AirSystems.AS_Fan ReturnFan)
 		{
-			ValteNo.Project.AirSystems.AS_Fan rf;
 			ReturnFan.Used = false;
 			ReturnFan.FanType = ValteNo.Project.AirSystems.AS_FanTypes.FT_Notused;
 			ReturnFan.PerfUnits = ValteNo.Project.AirSystems.AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			ReturnFan.Value = 0f;
 			ReturnFan.Efficiency = 0.54f;
 			ReturnFan.Configuration = ValteNo.Project.AirSystems.AS_FanConfigTypes.FC_BlowThru;
-			rf = ReturnFan;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[1] = 0.21f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[2] = 0.27f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[3] = 0.33f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[4] = 0.4f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[5] = 0.46f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[6] = 0.54f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[7] = 0.61f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[8] = 0.72f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[9] = 0.81f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[10] = 0.91f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)rf.KWvalues)[11] = 1f;
-			rf.FanControl = ValteNo.Project.AirSystems.AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-			rf.LowSpeedFlow = 100;
-			rf.MidSpeedFlow = 0;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[1] = 0.21f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[2] = 0.27f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[3] = 0.33f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[4] = 0.4f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[5] = 0.46f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[6] = 0.54f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[7] = 0.61f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[8] = 0.72f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[9] = 0.81f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[10] = 0.91f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[11] = 1f;
+			ReturnFan.FanControl = ValteNo.Project.AirSystems.AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			ReturnFan.LowSpeedFlow = 100;
+			ReturnFan.MidSpeedFlow = 0;
 			ValteNo.Configuration.AirSystems.AS_Defaulter.SetAFactorDefaults(ReturnFan);
 		}
 
 		public override void PopulateSupplyFan2(ValteNo.Project.AirSystems.AS_Fan SupplyFan2)
 		{
-			ValteNo.Project.AirSystems.AS_Fan sf;
 			SupplyFan2.Used = false;
 			SupplyFan2.FanType = ValteNo.Project.AirSystems.AS_FanTypes.FT_Notused;
 			SupplyFan2.PerfUnits = ValteNo.Project.AirSystems.AS_FanPerfUOM.FP_TotalStaticPressureAcrossFan;
 			SupplyFan2.Value = 0f;
 			SupplyFan2.Efficiency = 0.54f;
 			SupplyFan2.Configuration = ValteNo.Project.AirSystems.AS_FanConfigTypes.FC_BlowThru;
-			sf = SupplyFan2;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[1] = 0.21f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[2] = 0.27f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[3] = 0.33f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[4] = 0.4f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[5] = 0.46f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[6] = 0.54f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[7] = 0.61f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[8] = 0.72f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[9] = 0.81f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[10] = 0.91f;
-			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)sf.KWvalues)[11] = 1f;
-			sf.FanControl = ValteNo.Project.AirSystems.AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-			sf.LowSpeedFlow = 100;
-			sf.MidSpeedFlow = 0;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[1] = 0.21f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[2] = 0.27f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[3] = 0.33f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[4] = 0.4f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[5] = 0.46f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[6] = 0.54f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[7] = 0.61f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[8] = 0.72f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[9] = 0.81f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[10] = 0.91f;
+			((Telvovel.eDesign.DataStructures.FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[11] = 1f;
+			SupplyFan2.FanControl = ValteNo.Project.AirSystems.AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			SupplyFan2.LowSpeedFlow = 100;
+			SupplyFan2.MidSpeedFlow = 0;
 			ValteNo.Configuration.AirSystems.AS_Defaulter.SetAFactorDefaults(SupplyFan2);
 		}
 
@@ -211,62 +201,54 @@ namespace ValteNo.Configuration.AirSystems
 
 		public override void PopulatePreHeat(ValteNo.Project.AirSystems.AS_PreHeatCoil PreHeat)
 		{
-			ValteNo.Project.AirSystems.AS_PreHeatCoil pc;
-			((ValteNo.Project.AirSystems.AS_PreCoil)PreHeat).Used = true;
-			((ValteNo.Project.AirSystems.AS_PreCoil)PreHeat).Setpoint = 70f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)PreHeat).DownStream = true;
-			((ValteNo.Project.AirSystems.AS_PreCoil)PreHeat).Source = ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes.ST_ELEC_RESIST;
-			pc = PreHeat;
+			PreHeat.Used = true;
+			PreHeat.Setpoint = 70f;
+			PreHeat.DownStream = true;
+			PreHeat.Source = ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes.ST_ELEC_RESIST;
 			// This is called after Used, Setpoint, DownStream and Source are set, and before the
 			// sizing fields.
 			ValteNo.Configuration.AirSystems.AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).CoilBypass = 0f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).AutoSize = true;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).SizingFactor = 0;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignET = 68f;
-			// DesignEDB is assigned without the AS_PreCoil cast, unlike the fields around it. It
-			// is set through the AS_PreHeatCoil type itself.
-			pc.DesignEDB = 70f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignCapacity = 1f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPower = 4.2f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerUnits = ValteNo.Project.AirSystems.AS_DesignPowerUOM.DP_COP;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptARI_PERF;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DXConfig = ValteNo.Project.AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).CutoffOAT2 = 0f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatType = ValteNo.Project.AirSystems.AS_DirectHeatTypes.DHT_ELEC_RESIST;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatCapacity = 1f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatEff = 0.85f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptAVG_HEAT_EFF;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatMiscElec = 0f;
+			PreHeat.CoilBypass = 0f;
+			PreHeat.AutoSize = true;
+			PreHeat.SizingFactor = 0;
+			PreHeat.DesignET = 68f;
+			PreHeat.DesignEDB = 70f;
+			PreHeat.DesignCapacity = 1f;
+			PreHeat.DesignPower = 4.2f;
+			PreHeat.DesignPowerUnits = ValteNo.Project.AirSystems.AS_DesignPowerUOM.DP_COP;
+			PreHeat.DesignPowerOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptARI_PERF;
+			PreHeat.DXConfig = ValteNo.Project.AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			PreHeat.CutoffOAT2 = 0f;
+			PreHeat.DirectHeatType = ValteNo.Project.AirSystems.AS_DirectHeatTypes.DHT_ELEC_RESIST;
+			PreHeat.DirectHeatCapacity = 1f;
+			PreHeat.DirectHeatEff = 0.85f;
+			PreHeat.DirectHeatOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptAVG_HEAT_EFF;
+			PreHeat.DirectHeatMiscElec = 0f;
 		}
 
 		public override void PopulatePreCool(ValteNo.Project.AirSystems.AS_PreCoolCoil PreCool)
 		{
-			ValteNo.Project.AirSystems.AS_PreCoolCoil pc;
-			((ValteNo.Project.AirSystems.AS_PreCoil)PreCool).Used = true;
-			((ValteNo.Project.AirSystems.AS_PreCoil)PreCool).Setpoint = 75f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)PreCool).DownStream = true;
-			((ValteNo.Project.AirSystems.AS_PreCoil)PreCool).Source = ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
-			pc = PreCool;
+			PreCool.Used = true;
+			PreCool.Setpoint = 75f;
+			PreCool.DownStream = true;
+			PreCool.Source = ValteNo.Project.AirSystems.AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
 			ValteNo.Configuration.AirSystems.AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).CoilBypass = 0.1f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).AutoSize = true;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).SizingFactor = 0;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignET = 95f;
-			// DesignEWB is likewise set through AS_PreCoolCoil, not through the AS_PreCoil cast
-			// used for the shared fields.
-			pc.DesignEWB = 67f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignCapacity = 1f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPower = 11f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerUnits = ValteNo.Project.AirSystems.AS_DesignPowerUOM.DP_EER;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DesignPowerOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptARI_PERF;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DXConfig = ValteNo.Project.AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).CutoffOAT2 = 0f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatType = (ValteNo.Project.AirSystems.AS_DirectHeatTypes)0;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatCapacity = 0f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatEff = 0f;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptAVG_HEAT_EFF;
-			((ValteNo.Project.AirSystems.AS_PreCoil)pc).DirectHeatMiscElec = 0f;
+			PreCool.CoilBypass = 0.1f;
+			PreCool.AutoSize = true;
+			PreCool.SizingFactor = 0;
+			PreCool.DesignET = 95f;
+			PreCool.DesignEWB = 67f;
+			PreCool.DesignCapacity = 1f;
+			PreCool.DesignPower = 11f;
+			PreCool.DesignPowerUnits = ValteNo.Project.AirSystems.AS_DesignPowerUOM.DP_EER;
+			PreCool.DesignPowerOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptARI_PERF;
+			PreCool.DXConfig = ValteNo.Project.AirSystems.AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			PreCool.CutoffOAT2 = 0f;
+			PreCool.DirectHeatType = (ValteNo.Project.AirSystems.AS_DirectHeatTypes)0;
+			PreCool.DirectHeatCapacity = 0f;
+			PreCool.DirectHeatEff = 0f;
+			PreCool.DirectHeatOption = ValteNo.Project.AirSystems.AS_PerformanceTypes.ptAVG_HEAT_EFF;
+			PreCool.DirectHeatMiscElec = 0f;
 		}
 
 		public override void PopulateHumidity(ValteNo.Project.AirSystems.AS_Humidifier Humidity)

@@ -202,60 +202,53 @@ namespace ValteNo.Configuration.AirSystems
 
 		public override void PopulatePreHeat(AS_PreHeatCoil PreHeat)
 		{
-			((AS_PreCoil)PreHeat).Used = false;
-			((AS_PreCoil)PreHeat).Setpoint = 70f;
-			((AS_PreCoil)PreHeat).DownStream = true;
-			((AS_PreCoil)PreHeat).Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
-			// PreHeat converts implicitly to AS_PreCoil here, so preCoil and PreHeat are the same
-			// coil; DesignEDB is set through PreHeat because it is declared on the heating coil
-			// type rather than on the shared base.
-			AS_PreCoil preCoil = PreHeat;
+			PreHeat.Used = false;
+			PreHeat.Setpoint = 70f;
+			PreHeat.DownStream = true;
+			PreHeat.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 			AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
-			preCoil.CoilBypass = 0f;
-			preCoil.AutoSize = true;
-			preCoil.SizingFactor = 0;
-			preCoil.DesignET = 68f;
+			PreHeat.CoilBypass = 0f;
+			PreHeat.AutoSize = true;
+			PreHeat.SizingFactor = 0;
+			PreHeat.DesignET = 68f;
 			PreHeat.DesignEDB = 70f;
-			preCoil.DesignCapacity = 1f;
-			preCoil.DesignPower = 4.2f;
-			preCoil.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			preCoil.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			preCoil.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			preCoil.CutoffOAT2 = 0f;
-			preCoil.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
-			preCoil.DirectHeatCapacity = 1f;
-			preCoil.DirectHeatEff = 0.85f;
-			preCoil.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-			preCoil.DirectHeatMiscElec = 0f;
+			PreHeat.DesignCapacity = 1f;
+			PreHeat.DesignPower = 4.2f;
+			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			PreHeat.CutoffOAT2 = 0f;
+			PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
+			PreHeat.DirectHeatCapacity = 1f;
+			PreHeat.DirectHeatEff = 0.85f;
+			PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+			PreHeat.DirectHeatMiscElec = 0f;
 		}
 
 		public override void PopulatePreCool(AS_PreCoolCoil PreCool)
 		{
-			((AS_PreCoil)PreCool).Used = false;
-			((AS_PreCoil)PreCool).Setpoint = 75f;
-			((AS_PreCoil)PreCool).DownStream = true;
-			((AS_PreCoil)PreCool).Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
-			// PreCool and preCoil are the same coil; DesignEWB is set through PreCool because it
-			// is declared on the cooling coil type. Direct heat is cleared to None with zero
-			// capacity and efficiency, since a precooling coil has no burner.
-			AS_PreCoil preCoil = PreCool;
+			PreCool.Used = false;
+			PreCool.Setpoint = 75f;
+			PreCool.DownStream = true;
+			PreCool.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
+			// Direct heat has zero capacity and efficiency, since a precooling coil has no burner.
 			AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
-			preCoil.CoilBypass = 0.1f;
-			preCoil.AutoSize = true;
-			preCoil.SizingFactor = 0;
-			preCoil.DesignET = 95f;
+			PreCool.CoilBypass = 0.1f;
+			PreCool.AutoSize = true;
+			PreCool.SizingFactor = 0;
+			PreCool.DesignET = 95f;
 			PreCool.DesignEWB = 67f;
-			preCoil.DesignCapacity = 1f;
-			preCoil.DesignPower = 11f;
-			preCoil.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			preCoil.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			preCoil.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			preCoil.CutoffOAT2 = 0f;
-			preCoil.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
-			preCoil.DirectHeatCapacity = 0f;
-			preCoil.DirectHeatEff = 0f;
-			preCoil.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-			preCoil.DirectHeatMiscElec = 0f;
+			PreCool.DesignCapacity = 1f;
+			PreCool.DesignPower = 11f;
+			PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+			PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			PreCool.CutoffOAT2 = 0f;
+			PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
+			PreCool.DirectHeatCapacity = 0f;
+			PreCool.DirectHeatEff = 0f;
+			PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+			PreCool.DirectHeatMiscElec = 0f;
 		}
 
 		public override void PopulateHumidity(AS_Humidifier Humidity)
