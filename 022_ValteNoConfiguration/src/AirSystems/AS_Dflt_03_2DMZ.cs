@@ -31,28 +31,25 @@ namespace ValteNo.Configuration.AirSystems
             CoolSys.OAMaxTemp = 30.0f;
             CoolSys.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 
-            // cooler is the same object as CoolSys, so settings through either name land on one
-            // instance.
-            AS_CoolSys cooler = CoolSys;
             // The schedule initializer runs after Source and the reset values are set and before
             // the coil design values, so any defaults it writes to CoilBypass, AutoSize or design
             // fields are replaced by the values that follow.
             AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
 
-            cooler.CoilBypass = 0.1f;
-            cooler.UnoccCool = true;
-            cooler.AutoSize = true;
-            cooler.SizingFactor = 0;
-            cooler.DesignET = 95.0f;
-            cooler.DesignEWB = 67.0f;
+            CoolSys.CoilBypass = 0.1f;
+            CoolSys.UnoccCool = true;
+            CoolSys.AutoSize = true;
+            CoolSys.SizingFactor = 0;
+            CoolSys.DesignET = 95.0f;
+            CoolSys.DesignEWB = 67.0f;
             // DesignCapacity of 1.0 with AutoSize on acts as a per-unit rating point; the EER of
             // 11 is rated against it at 95 F outdoor and 67 F entering wet bulb.
-            cooler.DesignCapacity = 1.0f;
-            cooler.DesignPower = 11.0f;
-            cooler.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-            cooler.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-            cooler.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-            cooler.CutoffOAT2 = 0.0f;
+            CoolSys.DesignCapacity = 1.0f;
+            CoolSys.DesignPower = 11.0f;
+            CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+            CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+            CoolSys.CutoffOAT2 = 0.0f;
         }
 
         public override void PopulateHeatSys(AS_HeatSys HeatSys)
@@ -69,28 +66,27 @@ namespace ValteNo.Configuration.AirSystems
             HeatSys.OAMaxTemp = 10.0f;
             HeatSys.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 
-            AS_HeatSys heater = HeatSys;
             // The heating schedule is initialized before the design values so those assignments
             // decide the final defaults.
             AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
 
-            heater.AutoSize = true;
-            heater.SizingFactor = 0;
-            heater.DesignET = 47.0f;
-            heater.DesignEDB = 70.0f;
-            heater.DesignCapacity = 1.0f;
-            heater.DesignPower = 3.3f;
-            heater.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            heater.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-            heater.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+            HeatSys.AutoSize = true;
+            HeatSys.SizingFactor = 0;
+            HeatSys.DesignET = 47.0f;
+            HeatSys.DesignEDB = 70.0f;
+            HeatSys.DesignCapacity = 1.0f;
+            HeatSys.DesignPower = 3.3f;
+            HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+            HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
             // Heating cutoff is -15 F here, while the split-system default further down uses -4 F.
-            heater.CutoffOAT = -15.0f;
-            heater.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
-            heater.DirectHeatCapacity = 1.0f;
-            heater.DirectHeatEff = 0.85f;
-            heater.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-            heater.DirectHeatMiscElec = 0.0f;
-            heater.AuxHeatUpperCutoff = 40.0f;
+            HeatSys.CutoffOAT = -15.0f;
+            HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
+            HeatSys.DirectHeatCapacity = 1.0f;
+            HeatSys.DirectHeatEff = 0.85f;
+            HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+            HeatSys.DirectHeatMiscElec = 0.0f;
+            HeatSys.AuxHeatUpperCutoff = 40.0f;
         }
 
         public override void PopulateOutVent(AS_OutdoorVent OutVent)
@@ -128,26 +124,25 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan.Efficiency = 0.54f;
             SupplyFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
 
-            AS_Fan fan = SupplyFan;
             // KWvalues is filled from index 1 through 11, with a value of 1.0 at index 11; index 0
             // is never written by this method.
-            fan.KWvalues[1] = 0.21f;
-            fan.KWvalues[2] = 0.27f;
-            fan.KWvalues[3] = 0.33f;
-            fan.KWvalues[4] = 0.40f;
-            fan.KWvalues[5] = 0.46f;
-            fan.KWvalues[6] = 0.54f;
-            fan.KWvalues[7] = 0.61f;
-            fan.KWvalues[8] = 0.72f;
-            fan.KWvalues[9] = 0.81f;
-            fan.KWvalues[10] = 0.91f;
-            fan.KWvalues[11] = 1.0f;
+            SupplyFan.KWvalues[1] = 0.21f;
+            SupplyFan.KWvalues[2] = 0.27f;
+            SupplyFan.KWvalues[3] = 0.33f;
+            SupplyFan.KWvalues[4] = 0.40f;
+            SupplyFan.KWvalues[5] = 0.46f;
+            SupplyFan.KWvalues[6] = 0.54f;
+            SupplyFan.KWvalues[7] = 0.61f;
+            SupplyFan.KWvalues[8] = 0.72f;
+            SupplyFan.KWvalues[9] = 0.81f;
+            SupplyFan.KWvalues[10] = 0.91f;
+            SupplyFan.KWvalues[11] = 1.0f;
 
             // With constant fan control, LowSpeedFlow 100 and MidSpeedFlow 0 are stored but only
             // matter if the control type is changed to a staged one.
-            fan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-            fan.LowSpeedFlow = 100;
-            fan.MidSpeedFlow = 0;
+            SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+            SupplyFan.LowSpeedFlow = 100;
+            SupplyFan.MidSpeedFlow = 0;
 
             // AFactor defaults are applied last so they see the fan type, units, configuration and
             // control already set above.
@@ -166,22 +161,21 @@ namespace ValteNo.Configuration.AirSystems
             ReturnFan.Efficiency = 0.54f;
             ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
 
-            AS_Fan fan = ReturnFan;
-            fan.KWvalues[1] = 0.21f;
-            fan.KWvalues[2] = 0.27f;
-            fan.KWvalues[3] = 0.33f;
-            fan.KWvalues[4] = 0.40f;
-            fan.KWvalues[5] = 0.46f;
-            fan.KWvalues[6] = 0.54f;
-            fan.KWvalues[7] = 0.61f;
-            fan.KWvalues[8] = 0.72f;
-            fan.KWvalues[9] = 0.81f;
-            fan.KWvalues[10] = 0.91f;
-            fan.KWvalues[11] = 1.0f;
+            ReturnFan.KWvalues[1] = 0.21f;
+            ReturnFan.KWvalues[2] = 0.27f;
+            ReturnFan.KWvalues[3] = 0.33f;
+            ReturnFan.KWvalues[4] = 0.40f;
+            ReturnFan.KWvalues[5] = 0.46f;
+            ReturnFan.KWvalues[6] = 0.54f;
+            ReturnFan.KWvalues[7] = 0.61f;
+            ReturnFan.KWvalues[8] = 0.72f;
+            ReturnFan.KWvalues[9] = 0.81f;
+            ReturnFan.KWvalues[10] = 0.91f;
+            ReturnFan.KWvalues[11] = 1.0f;
 
-            fan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-            fan.LowSpeedFlow = 100;
-            fan.MidSpeedFlow = 0;
+            ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+            ReturnFan.LowSpeedFlow = 100;
+            ReturnFan.MidSpeedFlow = 0;
 
             AS_Defaulter.SetAFactorDefaults(ReturnFan);
         }
@@ -197,22 +191,21 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan2.Efficiency = 0.54f;
             SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
 
-            AS_Fan fan = SupplyFan2;
-            fan.KWvalues[1] = 0.21f;
-            fan.KWvalues[2] = 0.27f;
-            fan.KWvalues[3] = 0.33f;
-            fan.KWvalues[4] = 0.40f;
-            fan.KWvalues[5] = 0.46f;
-            fan.KWvalues[6] = 0.54f;
-            fan.KWvalues[7] = 0.61f;
-            fan.KWvalues[8] = 0.72f;
-            fan.KWvalues[9] = 0.81f;
-            fan.KWvalues[10] = 0.91f;
-            fan.KWvalues[11] = 1.0f;
+            SupplyFan2.KWvalues[1] = 0.21f;
+            SupplyFan2.KWvalues[2] = 0.27f;
+            SupplyFan2.KWvalues[3] = 0.33f;
+            SupplyFan2.KWvalues[4] = 0.40f;
+            SupplyFan2.KWvalues[5] = 0.46f;
+            SupplyFan2.KWvalues[6] = 0.54f;
+            SupplyFan2.KWvalues[7] = 0.61f;
+            SupplyFan2.KWvalues[8] = 0.72f;
+            SupplyFan2.KWvalues[9] = 0.81f;
+            SupplyFan2.KWvalues[10] = 0.91f;
+            SupplyFan2.KWvalues[11] = 1.0f;
 
-            fan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-            fan.LowSpeedFlow = 100;
-            fan.MidSpeedFlow = 0;
+            SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+            SupplyFan2.LowSpeedFlow = 100;
+            SupplyFan2.MidSpeedFlow = 0;
 
             AS_Defaulter.SetAFactorDefaults(SupplyFan2);
         }
@@ -234,27 +227,26 @@ namespace ValteNo.Configuration.AirSystems
             PreHeat.DownStream = true;
             PreHeat.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
 
-            AS_PreHeatCoil preheat = PreHeat;
             // PreHeat is passed to the coil schedule initializer before its design values so the
             // assignments below set the final state.
             AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
 
-            preheat.CoilBypass = 0.0f;
-            preheat.AutoSize = true;
-            preheat.SizingFactor = 0;
-            preheat.DesignET = 68.0f;
-            preheat.DesignEDB = 70.0f;
-            preheat.DesignCapacity = 1.0f;
-            preheat.DesignPower = 4.2f;
-            preheat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-            preheat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-            preheat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-            preheat.CutoffOAT2 = 0.0F;
-            preheat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST; 
-            preheat.DirectHeatCapacity = 1.0f;
-            preheat.DirectHeatEff = 0.85f;
-            preheat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-            preheat.DirectHeatMiscElec = 0.0f;
+            PreHeat.CoilBypass = 0.0f;
+            PreHeat.AutoSize = true;
+            PreHeat.SizingFactor = 0;
+            PreHeat.DesignET = 68.0f;
+            PreHeat.DesignEDB = 70.0f;
+            PreHeat.DesignCapacity = 1.0f;
+            PreHeat.DesignPower = 4.2f;
+            PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+            PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+            PreHeat.CutoffOAT2 = 0.0F;
+            PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST; 
+            PreHeat.DirectHeatCapacity = 1.0f;
+            PreHeat.DirectHeatEff = 0.85f;
+            PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+            PreHeat.DirectHeatMiscElec = 0.0f;
         }
 
         public override void PopulatePreCool(AS_PreCoolCoil PreCool)
@@ -264,28 +256,27 @@ namespace ValteNo.Configuration.AirSystems
             PreCool.DownStream = true;
             PreCool.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 
-            AS_PreCoolCoil precool = PreCool;
             // Same order as the preheat coil: schedule first, design values after.
             AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
 
-            precool.CoilBypass = 0.1f;
-            precool.AutoSize = true;
-            precool.SizingFactor = 0;
-            precool.DesignET = 95.0f;
-            precool.DesignEWB = 67.0f;
-            precool.DesignCapacity = 1.0f;
-            precool.DesignPower = 11.0f;
-            precool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-            precool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-            precool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-            precool.CutoffOAT2 = 0.0F;
+            PreCool.CoilBypass = 0.1f;
+            PreCool.AutoSize = true;
+            PreCool.SizingFactor = 0;
+            PreCool.DesignET = 95.0f;
+            PreCool.DesignEWB = 67.0f;
+            PreCool.DesignCapacity = 1.0f;
+            PreCool.DesignPower = 11.0f;
+            PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+            PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+            PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+            PreCool.CutoffOAT2 = 0.0F;
             // Direct heat is disabled on the precool coil, so its capacity and efficiency are left
             // at zero.
-            precool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST; 
-            precool.DirectHeatCapacity = 0.0f;
-            precool.DirectHeatEff = 0.0f;
-            precool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-            precool.DirectHeatMiscElec = 0.0f;
+            PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST; 
+            PreCool.DirectHeatCapacity = 0.0f;
+            PreCool.DirectHeatEff = 0.0f;
+            PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+            PreCool.DirectHeatMiscElec = 0.0f;
         }
 
         public override void PopulateHumidity(AS_Humidifier Humidity)

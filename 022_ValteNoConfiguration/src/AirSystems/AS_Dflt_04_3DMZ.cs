@@ -30,23 +30,22 @@ namespace ValteNo.Configuration.AirSystems
 			CoolSys.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
 			// The local alias points to the same object as CoolSys, so the lines after the
 			// schedule call still change the passed-in coil.
-			AS_CoolSys aS_CoolSys = CoolSys;
 			// The schedule is set up after the control fields above and before the coil and
 			// design-performance fields below; keep new fields in their group if the helper reads
 			// or resets any of them.
 			AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
-			aS_CoolSys.CoilBypass = 0.1f;
-			aS_CoolSys.UnoccCool = true;
-			aS_CoolSys.AutoSize = true;
-			aS_CoolSys.SizingFactor = 0;
-			aS_CoolSys.DesignET = 95f;
-			aS_CoolSys.DesignEWB = 67f;
-			aS_CoolSys.DesignCapacity = 1f;
-			aS_CoolSys.DesignPower = 11f;
-			aS_CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			aS_CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			aS_CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			aS_CoolSys.CutoffOAT2 = 0f;
+			CoolSys.CoilBypass = 0.1f;
+			CoolSys.UnoccCool = true;
+			CoolSys.AutoSize = true;
+			CoolSys.SizingFactor = 0;
+			CoolSys.DesignET = 95f;
+			CoolSys.DesignEWB = 67f;
+			CoolSys.DesignCapacity = 1f;
+			CoolSys.DesignPower = 11f;
+			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+			CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			CoolSys.CutoffOAT2 = 0f;
 		}
 
 		public override void PopulateHeatSys(AS_HeatSys HeatSys)
@@ -61,26 +60,25 @@ namespace ValteNo.Configuration.AirSystems
 			// As in cooling, OAMinTemp (50) is above OAMaxTemp (10); keep the pair as given.
 			HeatSys.OAMaxTemp = 10f;
 			HeatSys.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
-			AS_HeatSys aS_HeatSys = HeatSys;
 			// Same order as cooling: schedule set up between the control fields and the coil
 			// fields.
 			AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
-			aS_HeatSys.AutoSize = true;
-			aS_HeatSys.SizingFactor = 0;
-			aS_HeatSys.DesignET = 47f;
-			aS_HeatSys.DesignEDB = 70f;
-			aS_HeatSys.DesignCapacity = 1f;
-			aS_HeatSys.DesignPower = 3.3f;
-			aS_HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			aS_HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			aS_HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			aS_HeatSys.CutoffOAT = -15f;
-			aS_HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
-			aS_HeatSys.DirectHeatCapacity = 1f;
-			aS_HeatSys.DirectHeatEff = 0.85f;
-			aS_HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-			aS_HeatSys.DirectHeatMiscElec = 0f;
-			aS_HeatSys.AuxHeatUpperCutoff = 40f;
+			HeatSys.AutoSize = true;
+			HeatSys.SizingFactor = 0;
+			HeatSys.DesignET = 47f;
+			HeatSys.DesignEDB = 70f;
+			HeatSys.DesignCapacity = 1f;
+			HeatSys.DesignPower = 3.3f;
+			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			HeatSys.CutoffOAT = -15f;
+			HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
+			HeatSys.DirectHeatCapacity = 1f;
+			HeatSys.DirectHeatEff = 0.85f;
+			HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+			HeatSys.DirectHeatMiscElec = 0f;
+			HeatSys.AuxHeatUpperCutoff = 40f;
 		}
 
 		public override void PopulateOutVent(AS_OutdoorVent OutVent)
@@ -116,24 +114,23 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan.Value = 0f;
 			SupplyFan.Efficiency = 0.54f;
 			SupplyFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
-			AS_Fan aS_Fan = SupplyFan;
 			// KWvalues is filled from index 1 to 11, and index 0 is never written here. The values
 			// rise to 1.0 at index 11, so each entry reads as a fraction of full load. Example:
 			// index 6 gives 0.54.
-			aS_Fan.KWvalues[1] = 0.21f;
-			aS_Fan.KWvalues[2] = 0.27f;
-			aS_Fan.KWvalues[3] = 0.33f;
-			aS_Fan.KWvalues[4] = 0.4f;
-			aS_Fan.KWvalues[5] = 0.46f;
-			aS_Fan.KWvalues[6] = 0.54f;
-			aS_Fan.KWvalues[7] = 0.61f;
-			aS_Fan.KWvalues[8] = 0.72f;
-			aS_Fan.KWvalues[9] = 0.81f;
-			aS_Fan.KWvalues[10] = 0.91f;
-			aS_Fan.KWvalues[11] = 1f;
-			aS_Fan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-			aS_Fan.LowSpeedFlow = 100;
-			aS_Fan.MidSpeedFlow = 0;
+			SupplyFan.KWvalues[1] = 0.21f;
+			SupplyFan.KWvalues[2] = 0.27f;
+			SupplyFan.KWvalues[3] = 0.33f;
+			SupplyFan.KWvalues[4] = 0.4f;
+			SupplyFan.KWvalues[5] = 0.46f;
+			SupplyFan.KWvalues[6] = 0.54f;
+			SupplyFan.KWvalues[7] = 0.61f;
+			SupplyFan.KWvalues[8] = 0.72f;
+			SupplyFan.KWvalues[9] = 0.81f;
+			SupplyFan.KWvalues[10] = 0.91f;
+			SupplyFan.KWvalues[11] = 1f;
+			SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			SupplyFan.LowSpeedFlow = 100;
+			SupplyFan.MidSpeedFlow = 0;
 			// Called last so the A-factor helper sees the fan type, units and curve set above.
 			AS_Defaulter.SetAFactorDefaults(SupplyFan);
 		}
@@ -151,21 +148,20 @@ namespace ValteNo.Configuration.AirSystems
 			ReturnFan.Value = 0f;
 			ReturnFan.Efficiency = 0.54f;
 			ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
-			AS_Fan aS_Fan = ReturnFan;
-			aS_Fan.KWvalues[1] = 0.21f;
-			aS_Fan.KWvalues[2] = 0.27f;
-			aS_Fan.KWvalues[3] = 0.33f;
-			aS_Fan.KWvalues[4] = 0.4f;
-			aS_Fan.KWvalues[5] = 0.46f;
-			aS_Fan.KWvalues[6] = 0.54f;
-			aS_Fan.KWvalues[7] = 0.61f;
-			aS_Fan.KWvalues[8] = 0.72f;
-			aS_Fan.KWvalues[9] = 0.81f;
-			aS_Fan.KWvalues[10] = 0.91f;
-			aS_Fan.KWvalues[11] = 1f;
-			aS_Fan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-			aS_Fan.LowSpeedFlow = 100;
-			aS_Fan.MidSpeedFlow = 0;
+			ReturnFan.KWvalues[1] = 0.21f;
+			ReturnFan.KWvalues[2] = 0.27f;
+			ReturnFan.KWvalues[3] = 0.33f;
+			ReturnFan.KWvalues[4] = 0.4f;
+			ReturnFan.KWvalues[5] = 0.46f;
+			ReturnFan.KWvalues[6] = 0.54f;
+			ReturnFan.KWvalues[7] = 0.61f;
+			ReturnFan.KWvalues[8] = 0.72f;
+			ReturnFan.KWvalues[9] = 0.81f;
+			ReturnFan.KWvalues[10] = 0.91f;
+			ReturnFan.KWvalues[11] = 1f;
+			ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			ReturnFan.LowSpeedFlow = 100;
+			ReturnFan.MidSpeedFlow = 0;
 			// Like the supply fan, the A-factor defaults are applied after all other fields.
 			AS_Defaulter.SetAFactorDefaults(ReturnFan);
 		}
@@ -182,21 +178,20 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan2.Value = 0f;
 			SupplyFan2.Efficiency = 0.54f;
 			SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
-			AS_Fan aS_Fan = SupplyFan2;
-			aS_Fan.KWvalues[1] = 0.21f;
-			aS_Fan.KWvalues[2] = 0.27f;
-			aS_Fan.KWvalues[3] = 0.33f;
-			aS_Fan.KWvalues[4] = 0.4f;
-			aS_Fan.KWvalues[5] = 0.46f;
-			aS_Fan.KWvalues[6] = 0.54f;
-			aS_Fan.KWvalues[7] = 0.61f;
-			aS_Fan.KWvalues[8] = 0.72f;
-			aS_Fan.KWvalues[9] = 0.81f;
-			aS_Fan.KWvalues[10] = 0.91f;
-			aS_Fan.KWvalues[11] = 1f;
-			aS_Fan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-			aS_Fan.LowSpeedFlow = 100;
-			aS_Fan.MidSpeedFlow = 0;
+			SupplyFan2.KWvalues[1] = 0.21f;
+			SupplyFan2.KWvalues[2] = 0.27f;
+			SupplyFan2.KWvalues[3] = 0.33f;
+			SupplyFan2.KWvalues[4] = 0.4f;
+			SupplyFan2.KWvalues[5] = 0.46f;
+			SupplyFan2.KWvalues[6] = 0.54f;
+			SupplyFan2.KWvalues[7] = 0.61f;
+			SupplyFan2.KWvalues[8] = 0.72f;
+			SupplyFan2.KWvalues[9] = 0.81f;
+			SupplyFan2.KWvalues[10] = 0.91f;
+			SupplyFan2.KWvalues[11] = 1f;
+			SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			SupplyFan2.LowSpeedFlow = 100;
+			SupplyFan2.MidSpeedFlow = 0;
 			// As above, the A-factor defaults come after all other fields.
 			AS_Defaulter.SetAFactorDefaults(SupplyFan2);
 		}
@@ -221,26 +216,25 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.Setpoint = 50f;
 			PreHeat.DownStream = true;
 			PreHeat.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
-			AS_PreHeatCoil aS_PreHeatCoil = PreHeat;
 			// Both pre-coils set up their schedule with the shared coil-data helper before setting
 			// the coil values below.
 			AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
-			aS_PreHeatCoil.CoilBypass = 0f;
-			aS_PreHeatCoil.AutoSize = true;
-			aS_PreHeatCoil.SizingFactor = 0;
-			aS_PreHeatCoil.DesignET = 68f;
-			aS_PreHeatCoil.DesignEDB = 70f;
-			aS_PreHeatCoil.DesignCapacity = 1f;
-			aS_PreHeatCoil.DesignPower = 4.2f;
-			aS_PreHeatCoil.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			aS_PreHeatCoil.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			aS_PreHeatCoil.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			aS_PreHeatCoil.CutoffOAT2 = 0f;
-			aS_PreHeatCoil.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
-			aS_PreHeatCoil.DirectHeatCapacity = 1f;
-			aS_PreHeatCoil.DirectHeatEff = 0.85f;
-			aS_PreHeatCoil.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-			aS_PreHeatCoil.DirectHeatMiscElec = 0f;
+			PreHeat.CoilBypass = 0f;
+			PreHeat.AutoSize = true;
+			PreHeat.SizingFactor = 0;
+			PreHeat.DesignET = 68f;
+			PreHeat.DesignEDB = 70f;
+			PreHeat.DesignCapacity = 1f;
+			PreHeat.DesignPower = 4.2f;
+			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			PreHeat.CutoffOAT2 = 0f;
+			PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
+			PreHeat.DirectHeatCapacity = 1f;
+			PreHeat.DirectHeatEff = 0.85f;
+			PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+			PreHeat.DirectHeatMiscElec = 0f;
 		}
 
 		/// <summary>
@@ -253,24 +247,23 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.Setpoint = 60f;
 			PreCool.DownStream = true;
 			PreCool.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
-			AS_PreCoolCoil aS_PreCoolCoil = PreCool;
 			AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
-			aS_PreCoolCoil.CoilBypass = 0.1f;
-			aS_PreCoolCoil.AutoSize = true;
-			aS_PreCoolCoil.SizingFactor = 0;
-			aS_PreCoolCoil.DesignET = 95f;
-			aS_PreCoolCoil.DesignEWB = 67f;
-			aS_PreCoolCoil.DesignCapacity = 1f;
-			aS_PreCoolCoil.DesignPower = 11f;
-			aS_PreCoolCoil.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			aS_PreCoolCoil.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			aS_PreCoolCoil.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			aS_PreCoolCoil.CutoffOAT2 = 0f;
-			aS_PreCoolCoil.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
-			aS_PreCoolCoil.DirectHeatCapacity = 0f;
-			aS_PreCoolCoil.DirectHeatEff = 0f;
-			aS_PreCoolCoil.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-			aS_PreCoolCoil.DirectHeatMiscElec = 0f;
+			PreCool.CoilBypass = 0.1f;
+			PreCool.AutoSize = true;
+			PreCool.SizingFactor = 0;
+			PreCool.DesignET = 95f;
+			PreCool.DesignEWB = 67f;
+			PreCool.DesignCapacity = 1f;
+			PreCool.DesignPower = 11f;
+			PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+			PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			PreCool.CutoffOAT2 = 0f;
+			PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
+			PreCool.DirectHeatCapacity = 0f;
+			PreCool.DirectHeatEff = 0f;
+			PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+			PreCool.DirectHeatMiscElec = 0f;
 		}
 
 		public override void PopulateHumidity(AS_Humidifier Humidity)

@@ -31,24 +31,23 @@ namespace ValteNo.Configuration.AirSystems
 			// Cooling draws from the water loop. Its loop parameters come from
 			// PopulateWCSystemData.
 			CoolSys.Source = AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX;
-			AS_CoolSys coolSys = CoolSys;
-			// CoolSys and coolSys refer to the same object. The schedule is initialized after the
+			// The schedule is initialized after the
 			// header fields are set, so those values are already in place when the helper runs.
 			// Any field the helper also sets is overwritten by the assignments that follow, so
 			// moving this call would change which value survives.
 			AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
-			coolSys.CoilBypass = 0.1f;
-			coolSys.UnoccCool = true;
-			coolSys.AutoSize = true;
-			coolSys.SizingFactor = 0;
-			coolSys.DesignET = 95f;
-			coolSys.DesignEWB = 67f;
-			coolSys.DesignCapacity = 1f;
-			coolSys.DesignPower = 11f;
-			coolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_KW;
-			coolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			coolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			coolSys.CutoffOAT2 = 15f;
+			CoolSys.CoilBypass = 0.1f;
+			CoolSys.UnoccCool = true;
+			CoolSys.AutoSize = true;
+			CoolSys.SizingFactor = 0;
+			CoolSys.DesignET = 95f;
+			CoolSys.DesignEWB = 67f;
+			CoolSys.DesignCapacity = 1f;
+			CoolSys.DesignPower = 11f;
+			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_KW;
+			CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			CoolSys.CutoffOAT2 = 15f;
 		}
 
 		public override void PopulateHeatSys(AS_HeatSys HeatSys)
@@ -63,27 +62,26 @@ namespace ValteNo.Configuration.AirSystems
 			HeatSys.OAMaxTemp = 10f;
 			// Heating uses the same water loop as cooling.
 			HeatSys.Source = AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX;
-			AS_HeatSys heatSys = HeatSys;
 			// Same ordering as the cooling section: the schedule is initialized after the header
 			// fields, and the design values below take precedence over anything the helper assigns
 			// to the same fields.
 			AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
-			heatSys.AutoSize = true;
-			heatSys.SizingFactor = 0;
-			heatSys.DesignET = 47f;
-			heatSys.DesignEDB = 70f;
-			heatSys.DesignCapacity = 1f;
-			heatSys.DesignPower = 3.3f;
-			heatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			heatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			heatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			heatSys.CutoffOAT = -15f;
-			heatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
-			heatSys.DirectHeatCapacity = 1f;
-			heatSys.DirectHeatEff = 0.85f;
-			heatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-			heatSys.DirectHeatMiscElec = 0f;
-			heatSys.AuxHeatUpperCutoff = 40f;
+			HeatSys.AutoSize = true;
+			HeatSys.SizingFactor = 0;
+			HeatSys.DesignET = 47f;
+			HeatSys.DesignEDB = 70f;
+			HeatSys.DesignCapacity = 1f;
+			HeatSys.DesignPower = 3.3f;
+			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			HeatSys.CutoffOAT = -15f;
+			HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
+			HeatSys.DirectHeatCapacity = 1f;
+			HeatSys.DirectHeatEff = 0.85f;
+			HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+			HeatSys.DirectHeatMiscElec = 0f;
+			HeatSys.AuxHeatUpperCutoff = 40f;
 		}
 
 		public override void PopulateOutVent(AS_OutdoorVent OutVent)
@@ -123,21 +121,20 @@ namespace ValteNo.Configuration.AirSystems
 			// The kW table uses keys 1 to 11, with values rising to 1 at key 11. Each key is
 			// written exactly once, so running this again produces the same table. The same table
 			// is repeated for every fan below.
-			AS_Fan supplyFan = SupplyFan;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[1] = 0.21f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[2] = 0.27f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[3] = 0.33f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[4] = 0.4f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[5] = 0.46f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[6] = 0.54f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[7] = 0.61f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[8] = 0.72f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[9] = 0.81f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[10] = 0.91f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[11] = 1f;
-			supplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-			supplyFan.LowSpeedFlow = 100;
-			supplyFan.MidSpeedFlow = 0;
+			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[1] = 0.21f;
+			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[2] = 0.27f;
+			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[3] = 0.33f;
+			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[4] = 0.4f;
+			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[5] = 0.46f;
+			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[6] = 0.54f;
+			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[7] = 0.61f;
+			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[8] = 0.72f;
+			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[9] = 0.81f;
+			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[10] = 0.91f;
+			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[11] = 1f;
+			SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			SupplyFan.LowSpeedFlow = 100;
+			SupplyFan.MidSpeedFlow = 0;
 			// This runs after every fan field is assigned, so it sees the final type, control and
 			// kW table. If it were called earlier, the assignments above could overwrite whatever
 			// it sets.
@@ -152,21 +149,20 @@ namespace ValteNo.Configuration.AirSystems
 			ReturnFan.Value = 0f;
 			ReturnFan.Efficiency = 0.54f;
 			ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
-			AS_Fan returnFan = ReturnFan;
-			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[1] = 0.21f;
-			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[2] = 0.27f;
-			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[3] = 0.33f;
-			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[4] = 0.4f;
-			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[5] = 0.46f;
-			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[6] = 0.54f;
-			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[7] = 0.61f;
-			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[8] = 0.72f;
-			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[9] = 0.81f;
-			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[10] = 0.91f;
-			((FreezableDictionaryBase<int, float>)returnFan.KWvalues)[11] = 1f;
-			returnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-			returnFan.LowSpeedFlow = 100;
-			returnFan.MidSpeedFlow = 0;
+			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[1] = 0.21f;
+			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[2] = 0.27f;
+			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[3] = 0.33f;
+			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[4] = 0.4f;
+			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[5] = 0.46f;
+			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[6] = 0.54f;
+			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[7] = 0.61f;
+			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[8] = 0.72f;
+			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[9] = 0.81f;
+			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[10] = 0.91f;
+			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[11] = 1f;
+			ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			ReturnFan.LowSpeedFlow = 100;
+			ReturnFan.MidSpeedFlow = 0;
 			// Same ordering as the supply fan: the A-factor defaults are applied after all return
 			// fan fields are set.
 			AS_Defaulter.SetAFactorDefaults(ReturnFan);
@@ -180,21 +176,20 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan2.Value = 0f;
 			SupplyFan2.Efficiency = 0.54f;
 			SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
-			AS_Fan supplyFan = SupplyFan2;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[1] = 0.21f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[2] = 0.27f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[3] = 0.33f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[4] = 0.4f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[5] = 0.46f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[6] = 0.54f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[7] = 0.61f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[8] = 0.72f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[9] = 0.81f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[10] = 0.91f;
-			((FreezableDictionaryBase<int, float>)supplyFan.KWvalues)[11] = 1f;
-			supplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-			supplyFan.LowSpeedFlow = 100;
-			supplyFan.MidSpeedFlow = 0;
+			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[1] = 0.21f;
+			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[2] = 0.27f;
+			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[3] = 0.33f;
+			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[4] = 0.4f;
+			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[5] = 0.46f;
+			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[6] = 0.54f;
+			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[7] = 0.61f;
+			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[8] = 0.72f;
+			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[9] = 0.81f;
+			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[10] = 0.91f;
+			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[11] = 1f;
+			SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			SupplyFan2.LowSpeedFlow = 100;
+			SupplyFan2.MidSpeedFlow = 0;
 			// Same ordering as the supply fan: the A-factor defaults are applied after all second
 			// supply fan fields are set.
 			AS_Defaulter.SetAFactorDefaults(SupplyFan2);
@@ -216,26 +211,25 @@ namespace ValteNo.Configuration.AirSystems
 			PreHeat.Setpoint = 70f;
 			PreHeat.DownStream = true;
 			PreHeat.Source = AS_HeatCoolSourceTypes.ST_HOT_WATER;
-			AS_PreHeatCoil preHeat = PreHeat;
 			// The coil schedule is initialized before the remaining coil fields, so those
 			// assignments take precedence over anything the helper sets.
 			AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
-			preHeat.CoilBypass = 0f;
-			preHeat.AutoSize = true;
-			preHeat.SizingFactor = 0;
-			preHeat.DesignET = 68f;
-			preHeat.DesignEDB = 70f;
-			preHeat.DesignCapacity = 1f;
-			preHeat.DesignPower = 4.2f;
-			preHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			preHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			preHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			preHeat.CutoffOAT2 = 0f;
-			preHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
-			preHeat.DirectHeatCapacity = 1f;
-			preHeat.DirectHeatEff = 0.85f;
-			preHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-			preHeat.DirectHeatMiscElec = 0f;
+			PreHeat.CoilBypass = 0f;
+			PreHeat.AutoSize = true;
+			PreHeat.SizingFactor = 0;
+			PreHeat.DesignET = 68f;
+			PreHeat.DesignEDB = 70f;
+			PreHeat.DesignCapacity = 1f;
+			PreHeat.DesignPower = 4.2f;
+			PreHeat.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			PreHeat.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreHeat.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			PreHeat.CutoffOAT2 = 0f;
+			PreHeat.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
+			PreHeat.DirectHeatCapacity = 1f;
+			PreHeat.DirectHeatEff = 0.85f;
+			PreHeat.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+			PreHeat.DirectHeatMiscElec = 0f;
 		}
 
 		public override void PopulatePreCool(AS_PreCoolCoil PreCool)
@@ -244,26 +238,25 @@ namespace ValteNo.Configuration.AirSystems
 			PreCool.Setpoint = 75f;
 			PreCool.DownStream = true;
 			PreCool.Source = AS_HeatCoolSourceTypes.ST_CHILLED_WATER;
-			AS_PreCoolCoil preCool = PreCool;
 			// Same ordering as the preheat coil: the remaining fields override anything the
 			// schedule helper assigns.
 			AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
-			preCool.CoilBypass = 0.1f;
-			preCool.AutoSize = true;
-			preCool.SizingFactor = 0;
-			preCool.DesignET = 95f;
-			preCool.DesignEWB = 67f;
-			preCool.DesignCapacity = 1f;
-			preCool.DesignPower = 11f;
-			preCool.DesignPowerUnits = AS_DesignPowerUOM.DP_KW;
-			preCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			preCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			preCool.CutoffOAT2 = 0f;
-			preCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
-			preCool.DirectHeatCapacity = 0f;
-			preCool.DirectHeatEff = 0f;
-			preCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-			preCool.DirectHeatMiscElec = 0f;
+			PreCool.CoilBypass = 0.1f;
+			PreCool.AutoSize = true;
+			PreCool.SizingFactor = 0;
+			PreCool.DesignET = 95f;
+			PreCool.DesignEWB = 67f;
+			PreCool.DesignCapacity = 1f;
+			PreCool.DesignPower = 11f;
+			PreCool.DesignPowerUnits = AS_DesignPowerUOM.DP_KW;
+			PreCool.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			PreCool.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			PreCool.CutoffOAT2 = 0f;
+			PreCool.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
+			PreCool.DirectHeatCapacity = 0f;
+			PreCool.DirectHeatEff = 0f;
+			PreCool.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+			PreCool.DirectHeatMiscElec = 0f;
 		}
 
 		public override void PopulateHumidity(AS_Humidifier Humidity)

@@ -28,27 +28,25 @@ namespace ValteNo.Configuration.AirSystems
 			// changed with it.
 			CoolSys.OAMaxTemp = 30f;
 			CoolSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
-			// coolSys is the same object as CoolSys, so the settings below still land on the
-			// caller's instance; the shared schedule initializer runs between the two groups, so
-			// any field it also sets keeps the value written after it.
-			AS_CoolSys coolSys = CoolSys;
+			// The shared schedule initializer runs between the two groups, so any field it also
+			// sets keeps the value written after it.
 			AS_Defaulter.Initialize_CoolSys_Schedule(CoolSys);
-			coolSys.CoilBypass = 0.1f;
-			coolSys.UnoccCool = true;
-			coolSys.AutoSize = true;
+			CoolSys.CoilBypass = 0.1f;
+			CoolSys.UnoccCool = true;
+			CoolSys.AutoSize = true;
 			// A SizingFactor of 0 with AutoSize on adds no oversizing on top of the calculated
 			// load.
-			coolSys.SizingFactor = 0;
-			coolSys.DesignET = 95f;
-			coolSys.DesignEWB = 67f;
+			CoolSys.SizingFactor = 0;
+			CoolSys.DesignET = 95f;
+			CoolSys.DesignEWB = 67f;
 			// DesignCapacity 1 with DesignPower 11 as a Power value gives a rated input of 11 per
 			// unit of capacity; heating below states its 3.3 as a COP instead.
-			coolSys.DesignCapacity = 1f;
-			coolSys.DesignPower = 11f;
-			coolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
-			coolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			coolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			coolSys.CutoffOAT2 = 15f;
+			CoolSys.DesignCapacity = 1f;
+			CoolSys.DesignPower = 11f;
+			CoolSys.DesignPowerUnits = AS_DesignPowerUOM.DP_EER;
+			CoolSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			CoolSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			CoolSys.CutoffOAT2 = 15f;
 		}
 
 		public override void PopulateHeatSys(AS_HeatSys HeatSys)
@@ -62,27 +60,26 @@ namespace ValteNo.Configuration.AirSystems
 			HeatSys.OAMinTemp = 50f;
 			HeatSys.OAMaxTemp = 10f;
 			HeatSys.Source = AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX;
-			// heatSys is the same object as HeatSys. The schedule initializer runs after the
+			// The schedule initializer runs after the
 			// supply air settings and before the sizing and direct-heat settings, so values
 			// written below win over anything it also sets.
-			AS_HeatSys heatSys = HeatSys;
 			AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
-			heatSys.AutoSize = true;
-			heatSys.SizingFactor = 0;
-			heatSys.DesignET = 47f;
-			heatSys.DesignEDB = 70f;
-			heatSys.DesignCapacity = 1f;
-			heatSys.DesignPower = 3.3f;
-			heatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
-			heatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
-			heatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
-			heatSys.CutoffOAT = -15f;
-			heatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
-			heatSys.DirectHeatCapacity = 1f;
-			heatSys.DirectHeatEff = 0.85f;
-			heatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
-			heatSys.DirectHeatMiscElec = 0f;
-			heatSys.AuxHeatUpperCutoff = 40f;
+			HeatSys.AutoSize = true;
+			HeatSys.SizingFactor = 0;
+			HeatSys.DesignET = 47f;
+			HeatSys.DesignEDB = 70f;
+			HeatSys.DesignCapacity = 1f;
+			HeatSys.DesignPower = 3.3f;
+			HeatSys.DesignPowerUnits = AS_DesignPowerUOM.DP_COP;
+			HeatSys.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;
+			HeatSys.DXConfig = AS_DXConfigTypes.DX_1stage_compression_single_circuit;
+			HeatSys.CutoffOAT = -15f;
+			HeatSys.DirectHeatType = AS_DirectHeatTypes.DHT_ELEC_RESIST;
+			HeatSys.DirectHeatCapacity = 1f;
+			HeatSys.DirectHeatEff = 0.85f;
+			HeatSys.DirectHeatOption = AS_PerformanceTypes.ptCOMP_KW;
+			HeatSys.DirectHeatMiscElec = 0f;
+			HeatSys.AuxHeatUpperCutoff = 40f;
 		}
 
 		public override void PopulateOutVent(AS_OutdoorVent OutVent)
@@ -118,9 +115,6 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan.Value = 2f;
 			SupplyFan.Efficiency = 0.54f;
 			SupplyFan.Configuration = AS_FanConfigTypes.FC_DrawThru;
-			// supplyFan is only another name for SupplyFan; the KWvalues table below is written
-			// through the original parameter.
-			AS_Fan supplyFan = SupplyFan;
 			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[1] = 0.21f;
 			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[2] = 0.27f;
 			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[3] = 0.33f;
@@ -132,9 +126,9 @@ namespace ValteNo.Configuration.AirSystems
 			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[9] = 0.81f;
 			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[10] = 0.91f;
 			((FreezableDictionaryBase<int, float>)SupplyFan.KWvalues)[11] = 1f;
-			supplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-			supplyFan.LowSpeedFlow = 100;
-			supplyFan.MidSpeedFlow = 0;
+			SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			SupplyFan.LowSpeedFlow = 100;
+			SupplyFan.MidSpeedFlow = 0;
 			// SetAFactorDefaults runs last, after type, efficiency, KW table and control are set,
 			// so it sees the finished fan settings.
 			AS_Defaulter.SetAFactorDefaults(SupplyFan);
@@ -148,7 +142,6 @@ namespace ValteNo.Configuration.AirSystems
 			ReturnFan.Value = 0f;
 			ReturnFan.Efficiency = 0.54f;
 			ReturnFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
-			AS_Fan returnFan = ReturnFan;
 			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[1] = 0.21f;
 			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[2] = 0.27f;
 			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[3] = 0.33f;
@@ -160,9 +153,9 @@ namespace ValteNo.Configuration.AirSystems
 			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[9] = 0.81f;
 			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[10] = 0.91f;
 			((FreezableDictionaryBase<int, float>)ReturnFan.KWvalues)[11] = 1f;
-			returnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-			returnFan.LowSpeedFlow = 100;
-			returnFan.MidSpeedFlow = 0;
+			ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			ReturnFan.LowSpeedFlow = 100;
+			ReturnFan.MidSpeedFlow = 0;
 			AS_Defaulter.SetAFactorDefaults(ReturnFan);
 		}
 
@@ -174,7 +167,6 @@ namespace ValteNo.Configuration.AirSystems
 			SupplyFan2.Value = 0f;
 			SupplyFan2.Efficiency = 0.54f;
 			SupplyFan2.Configuration = AS_FanConfigTypes.FC_BlowThru;
-			AS_Fan supplyFan = SupplyFan2;
 			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[1] = 0.21f;
 			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[2] = 0.27f;
 			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[3] = 0.33f;
@@ -186,9 +178,9 @@ namespace ValteNo.Configuration.AirSystems
 			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[9] = 0.81f;
 			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[10] = 0.91f;
 			((FreezableDictionaryBase<int, float>)SupplyFan2.KWvalues)[11] = 1f;
-			supplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-			supplyFan.LowSpeedFlow = 100;
-			supplyFan.MidSpeedFlow = 0;
+			SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
+			SupplyFan2.LowSpeedFlow = 100;
+			SupplyFan2.MidSpeedFlow = 0;
 			AS_Defaulter.SetAFactorDefaults(SupplyFan2);
 		}
 
