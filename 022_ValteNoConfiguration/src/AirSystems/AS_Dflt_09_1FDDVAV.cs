@@ -134,8 +134,8 @@ namespace ValteNo.Configuration.AirSystems
             SupplyFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
             // LowSpeedFlow is 100 and MidSpeedFlow is 0, with Constant fan control. The same pair
             // is used for all three fans.
-            SupplyFan.LowSpeedFlow = (short)100;
-            SupplyFan.MidSpeedFlow = (short)0;
+            SupplyFan.LowSpeedFlow = 100;
+            SupplyFan.MidSpeedFlow = 0;
             AS_Defaulter.SetAFactorDefaults(SupplyFan);
         }
         public override void PopulateReturnFan(AS_Fan ReturnFan)
@@ -160,8 +160,8 @@ namespace ValteNo.Configuration.AirSystems
             (ReturnFan.KWvalues as FreezableDictionaryBase<int, float>)[10] = (0.91F);
             (ReturnFan.KWvalues as FreezableDictionaryBase<int, float>)[11] = (1F);
             ReturnFan.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-            ReturnFan.LowSpeedFlow = (short)100;
-            ReturnFan.MidSpeedFlow = (short)0;
+            ReturnFan.LowSpeedFlow = 100;
+            ReturnFan.MidSpeedFlow = 0;
             AS_Defaulter.SetAFactorDefaults(ReturnFan);
         }
         public override void PopulateSupplyFan2(AS_Fan SupplyFan2)
@@ -186,8 +186,8 @@ namespace ValteNo.Configuration.AirSystems
             (SupplyFan2.KWvalues as FreezableDictionaryBase<int, float>)[10] = (0.91F);
             (SupplyFan2.KWvalues as FreezableDictionaryBase<int, float>)[11] = (1F);
             SupplyFan2.FanControl = AS_FanControlTypes.CoolingSpeeds1_HeatingSpeeds1;
-            SupplyFan2.LowSpeedFlow = (short)100;
-            SupplyFan2.MidSpeedFlow = (short)0;
+            SupplyFan2.LowSpeedFlow = 100;
+            SupplyFan2.MidSpeedFlow = 0;
             AS_Defaulter.SetAFactorDefaults(SupplyFan2);
         }
 

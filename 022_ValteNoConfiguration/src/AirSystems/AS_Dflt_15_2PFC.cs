@@ -42,7 +42,7 @@ namespace ValteNo.Configuration.AirSystems
 
             CoolSys.AutoSize = true;
             // A sizing factor of zero leaves the auto-sized capacity unscaled.
-            CoolSys.SizingFactor = (short)0;
+            CoolSys.SizingFactor = 0;
             CoolSys.DesignET = 95.0F;
             CoolSys.DesignEWB = 67.0F;
 
@@ -79,7 +79,7 @@ namespace ValteNo.Configuration.AirSystems
             AS_Defaulter.Initialize_HeatSys_Schedule(HeatSys);
 
             HeatSys.AutoSize = true;
-            HeatSys.SizingFactor = (short)0;
+            HeatSys.SizingFactor = 0;
             HeatSys.DesignET = 47.0F;
             HeatSys.DesignEDB = 70.0F;
 
@@ -117,7 +117,7 @@ namespace ValteNo.Configuration.AirSystems
             OutVent.MinVentRate = 0.0F;
             OutVent.Schedule = ItemID.Empty;
             OutVent.DampersOn = false;
-            OutVent.LeakRate = (short)0;
+            OutVent.LeakRate = 0;
         }
 
         public override void PopulateSupplyDuct(AS_SupplyDuct SupplyDuct)
@@ -217,7 +217,7 @@ namespace ValteNo.Configuration.AirSystems
             AS_Defaulter.Initialize_CoilData_Schedule(PreHeat);
             PreHeat.CoilBypass = 0.0F;
             PreHeat.AutoSize = true;
-            PreHeat.SizingFactor = (short)0;
+            PreHeat.SizingFactor = 0;
             PreHeat.DesignET = 68.0F;
             PreHeat.DesignEDB = 70.0F;
 
@@ -248,7 +248,7 @@ namespace ValteNo.Configuration.AirSystems
             AS_Defaulter.Initialize_CoilData_Schedule(PreCool);
             PreCool.CoilBypass = 0.1F;
             PreCool.AutoSize = true;
-            PreCool.SizingFactor = (short)0;
+            PreCool.SizingFactor = 0;
             PreCool.DesignET = 95.0F;
             PreCool.DesignEWB = 67.0F;
 
@@ -327,11 +327,11 @@ namespace ValteNo.Configuration.AirSystems
         public override void PopulateSplitSystem(AS_SplitSystem SplitSystem)
         {
             SplitSystem.AutoSize = true;
-            SplitSystem.ClgSizingFactor = (short)0;
-            SplitSystem.HtgSizingFactor = (short)0;
+            SplitSystem.ClgSizingFactor = 0;
+            SplitSystem.HtgSizingFactor = 0;
             SplitSystem.CompressorType = AS_SplitSystemCompressorTypes.VRF_Variable_Speed_Scroll;
             SplitSystem.HeatRecoveryUsed = false;
-            SplitSystem.MinimumLoad = (short)10;
+            SplitSystem.MinimumLoad = 10;
             SplitSystem.PipeLength = 0.0F;
             SplitSystem.PipeHeight = 0.0F;
             SplitSystem.DesignPowerOption = AS_PerformanceTypes.ptARI_PERF;

@@ -161,7 +161,7 @@ namespace ValteNo.Configuration.Buildings
                                 // The opening is cast to ExtrudedOpening so the opening overload
                                 // of AddOverlapError is picked and the error is filed against the
                                 // opening, not the wall.
-                                this.AddOverlapError((ExtrudedOpening)current2, current3);
+                                this.AddOverlapError(current2, current3);
                             }
                         }
                     }

@@ -208,7 +208,7 @@ namespace ValteNo.Configuration.Buildings
             // orientation, so index 0 becomes the low starting corner. For example, with steps 1,
             // corners a,b,c,d become b,c,d,a.
             var rectanglePoints = RotateLeft(OrderRectanglePointsFromTopLeft(parameters.Points2D.RemoveColinearPoints()
-                .ToPoint2Ds().ToList(), ((DimensionedQuantity)parameters.OrientationAngle).Quantity), orientation).ToList();
+                .ToPoint2Ds().ToList(), parameters.OrientationAngle.Quantity), orientation).ToList();
 
             // The rise comes from the side from corner 1 to corner 2 and is passed to Math.Tan,
             // which takes radians. For example, a side 10 long at 0.5236 rad gives 10 × 0.577 ≈

@@ -649,7 +649,7 @@ namespace ValteNo.Configuration.Buildings
                 foreach (Opening otherOpening in lc.GeometryProcessor.GetOpeningsOnWall(wall)) {
                     // The comparison is by reference so the opening skips only itself, regardless
                     // of any Equals override.
-                    if ((object)otherOpening != (object)opening) {
+                    if (otherOpening != opening) {
                         var (hasOtherPts, otherStartPt, otherEndPt) = lc.GeometryProcessor.GetWallOpeningPoints(otherOpening);
                         if (hasOtherPts && otherStartPt != otherEndPt) {
                             var otherOT = Building.GetOpeningTemplateById(otherOpening.OpeningTemplateID);
@@ -699,7 +699,7 @@ namespace ValteNo.Configuration.Buildings
                     }
                     // Only openings anchored in the same region are compared, and that region is
                     // matched by reference.
-                    var otherOpenings = level.Geometry.Openings.Where(other => ((object)other != (object)opening) && ((object)lc.GeometryProcessor.FindRegionContainingPoint(other.Anchor) == (object)region));
+                    var otherOpenings = level.Geometry.Openings.Where(other => (other != opening) && (lc.GeometryProcessor.FindRegionContainingPoint(other.Anchor) == region));
                     if (otherOpenings.Any()) {
                         var relevantPoly = newOpeningBoundary.ToESRIPolygon();
                         foreach (var other in otherOpenings) {

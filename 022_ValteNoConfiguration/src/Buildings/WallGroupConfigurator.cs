@@ -238,9 +238,9 @@ namespace ValteNo.Configuration.Buildings
 										.Union()
 										.Simplify();
 
-			// Falls back to an empty polyline when the union is not a polyline, for example when
-			// there are no sections.
-			return wallGroup as EPLGeo.Polyline ?? new EPLGeo.Polyline();
+			// Falls back to an empty polyline when the union gives none, for example when there
+			// are no sections.
+			return wallGroup ?? new EPLGeo.Polyline();
 		}
 	}
 }

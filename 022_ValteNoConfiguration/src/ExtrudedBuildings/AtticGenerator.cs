@@ -95,7 +95,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
             // them, and the parts of a roof above them become overhangs.
             return from c in ExtrudedBuilding.Ceilings
                    where ExtrudedBuilding.GetOwningSpace(c).IsUnmodeled == false
-                   where (int)Utility.Round(c.AverageZ) == baseZ
+                   where Utility.Round(c.AverageZ) == baseZ
                    select c;
         }
 

@@ -808,13 +808,13 @@ namespace ValteNo.Configuration.ExtrudedBuildings
                         {
                             //both surfaces are modeled
                             var otherSurfaceBoundary1 = (surface1.WallAssemblyGroupID == Building.AirWallGroup.ID
-                                ? (ModeledOtherSide) new InteriorAirPartition()
+                                ? new InteriorAirPartition()
                                 : new ModeledOtherSide());
                             otherSurfaceBoundary1.OtherSurfaceID = surface2.ID;
                             surface1.BoundaryCondition = otherSurfaceBoundary1;
 
                             var otherSurfaceBoundary2 = (surface2.WallAssemblyGroupID == Building.AirWallGroup.ID
-                                ? (ModeledOtherSide) new InteriorAirPartition()
+                                ? new InteriorAirPartition()
                                 : new ModeledOtherSide());
                             otherSurfaceBoundary2.OtherSurfaceID = surface1.ID;
                             surface2.BoundaryCondition = otherSurfaceBoundary2;

@@ -261,9 +261,9 @@ namespace ValteNo.Configuration.GBXMLImport
                         }
                         // Opening dimensions are passed in as integers with millimetres given as
                         // their unit.
-                        ost.Height = (DimensionalQuantity)UnitNormalizer.NormalizeUnit(opp.Height, LengthUnits.Millimeters);
-                        ost.Width = (DimensionalQuantity)UnitNormalizer.NormalizeUnit(opp.Width, LengthUnits.Millimeters);
-                        ost.BottomHeight = (DimensionalQuantity)UnitNormalizer.NormalizeUnit(opp.BottomSpace, LengthUnits.Millimeters);
+                        ost.Height = UnitNormalizer.NormalizeUnit(opp.Height, LengthUnits.Millimeters);
+                        ost.Width = UnitNormalizer.NormalizeUnit(opp.Width, LengthUnits.Millimeters);
+                        ost.BottomHeight = UnitNormalizer.NormalizeUnit(opp.BottomSpace, LengthUnits.Millimeters);
                         ost.ExteriorShadeID = ItemID.Empty;
 
                         this.HAPBuilding.OpeningTemplates.Add(ost);

@@ -58,9 +58,9 @@ internal class OccupiableLevelProcessor : LevelProcessor
         LevelHAP.OverrideGeneralDefaults = true;
         // The level-to-level height is the full span from the lowest to the highest space. For
         // example, spaces spanning 0 to 3 and 3 to 4.5 give 4.5, not 3.
-        LevelHAP.LevelHeights.LevelToLevelHeight = (DimensionedQuantity)UnitNormalizer.NormalizeUnit((float)LevelToLevelHeight, LengthUnits.Millimeters);
+        LevelHAP.LevelHeights.LevelToLevelHeight = UnitNormalizer.NormalizeUnit((float)LevelToLevelHeight, LengthUnits.Millimeters);
         levelHAP.LevelHeights.IsCeilingSpaceUsed = false;
-        LevelHAP.LevelHeights.WindowBottomHeight = (DimensionedQuantity)UnitNormalizer.ZeroMM();
+        LevelHAP.LevelHeights.WindowBottomHeight = UnitNormalizer.ZeroMM();
         LC = bc.ConfiguratorForLevel(levelHAP);
         SpaceProcessors = spaceProcessors;
 

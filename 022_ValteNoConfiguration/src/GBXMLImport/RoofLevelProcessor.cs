@@ -20,7 +20,7 @@ namespace ValteNo.Configuration.GBXMLImport
 			(double minHeight, double maxHeight) = GetLevelHeight(roofProcessors);
 			MinHeight = minHeight;
 			MaxHeight = maxHeight;
-			LevelHAP.RoofPeakHeight = (DimensionedQuantity)UnitNormalizer.NormalizeUnit((float)MaxHeight, LengthUnits.Millimeters);
+			LevelHAP.RoofPeakHeight = UnitNormalizer.NormalizeUnit((float)MaxHeight, LengthUnits.Millimeters);
 
 			// create a union of all the polygons represented by all the roof processors on the level
 			roofLevelOutline = roofProcessors.Select(r => r.RoofOutline).Union();
@@ -156,8 +156,8 @@ namespace ValteNo.Configuration.GBXMLImport
 							{
 								roofSectionHAP.Shape = roofSection.HAPRoofShape;
 								roofSectionHAP.ShapeOrientation = roofSection.HAPRoofOrientation;
-								roofSectionHAP.PitchA = (DimensionedQuantity)roofSection.PitchA();
-								roofSectionHAP.PitchB = (DimensionedQuantity)roofSection.PitchB();
+								roofSectionHAP.PitchA = roofSection.PitchA();
+								roofSectionHAP.PitchB = roofSection.PitchB();
 							}
 						}
 					}

@@ -121,7 +121,7 @@ namespace ValteNo.Configuration.Weather
                 weather.LastDayDST = data.TimeZone.DSTEndsDay;
                 weather.LastMonthDST = (Months)data.TimeZone.DSTEndsMonth;
             }
-            weather.TimeZoneOffset = (float)data.TimeZone.StandardOffset;
+            weather.TimeZoneOffset = data.TimeZone.StandardOffset;
         }
 
 

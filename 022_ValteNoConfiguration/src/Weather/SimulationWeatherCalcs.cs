@@ -95,7 +95,7 @@ namespace ValteNo.Configuration.Weather
                     if (statistics[month].MaxDB < valDB)
                     {
                         statistics[month].MaxDB = valDB;
-                        statistics[month].MaxDBDay = (float)solarHrtmp;
+                        statistics[month].MaxDBDay = solarHrtmp;
                         statistics[month].MaxDBHour = valHour;
                     }
 
@@ -103,14 +103,14 @@ namespace ValteNo.Configuration.Weather
                     if (statistics[month].MinDB > valMinDB)
                     {
                         statistics[month].MinDB = valMinDB;
-                        statistics[month].MinDBDay = (float)solarHrtmp;
+                        statistics[month].MinDBDay = solarHrtmp;
                         statistics[month].MinDBHour = valMinHour;
                     }
 
                     if (statistics[month].MaxItot < valItot)
                     {
                         statistics[month].MaxItot = valItot;
-                        statistics[month].MaxItotDay = (float)solarHrtmp;
+                        statistics[month].MaxItotDay = solarHrtmp;
                         if (solarHo > 0f)
                         {
                             // MaxKt and MinKt use the solarHo of the day that set the extreme, and
@@ -127,7 +127,7 @@ namespace ValteNo.Configuration.Weather
                     if (statistics[month].MinItot > valItot)
                     {
                         statistics[month].MinItot = valItot;
-                        statistics[month].MinItotDay = (float)solarHrtmp;
+                        statistics[month].MinItotDay = solarHrtmp;
                         if (solarHo > 0f)
                         {
                             statistics[month].MinKt = statistics[month].MinItot / solarHo;
@@ -189,13 +189,13 @@ namespace ValteNo.Configuration.Weather
                     weather.Daily[julianDay].Hourly[h].IDN = station.Hours[j - 1].IDN;
                     weather.Daily[julianDay].Hourly[h].IDIFF = station.Hours[j - 1].IDiff;
                     weather.Daily[julianDay].Hourly[h].WindSpeed = station.Hours[j - 1].WS;
-                    weather.Daily[julianDay].Hourly[h].WindDirection = (float)station.Hours[j - 1].WD;
+                    weather.Daily[julianDay].Hourly[h].WindDirection = station.Hours[j - 1].WD;
                     weather.Daily[julianDay].Hourly[h].DP = station.Hours[j - 1].DP;
                     weather.Daily[julianDay].Hourly[h].RH = station.Hours[j - 1].RH;
                     weather.Daily[julianDay].Hourly[h].AP = station.Hours[j - 1].AP;
                     weather.Daily[julianDay].Hourly[h].HIR = station.Hours[j - 1].HIR;
-                    weather.Daily[julianDay].Hourly[h].TotalSkyCover = (float)station.Hours[j - 1].TSC;
-                    weather.Daily[julianDay].Hourly[h].OpaqueSkyCover = (float)station.Hours[j - 1].OSC;
+                    weather.Daily[julianDay].Hourly[h].TotalSkyCover = station.Hours[j - 1].TSC;
+                    weather.Daily[julianDay].Hourly[h].OpaqueSkyCover = station.Hours[j - 1].OSC;
                 }
             }
 
@@ -226,14 +226,14 @@ namespace ValteNo.Configuration.Weather
                     weather.Daily[julianDay].Hourly[h].DB = importedHour.DB;
                     weather.Daily[julianDay].Hourly[h].IDN = importedHour.IDN;
                     weather.Daily[julianDay].Hourly[h].IDIFF = importedHour.IDIFF;
-                    weather.Daily[julianDay].Hourly[h].WindDirection = (float)importedHour.WINDDIR;
+                    weather.Daily[julianDay].Hourly[h].WindDirection = importedHour.WINDDIR;
                     weather.Daily[julianDay].Hourly[h].WindSpeed = importedHour.WINDSPEED;
                     weather.Daily[julianDay].Hourly[h].DP = importedHour.DP;
                     weather.Daily[julianDay].Hourly[h].AP = importedHour.AP;
                     weather.Daily[julianDay].Hourly[h].RH = importedHour.RH;
                     weather.Daily[julianDay].Hourly[h].HIR = importedHour.HIR;
-                    weather.Daily[julianDay].Hourly[h].TotalSkyCover = (float)importedHour.TSC;
-                    weather.Daily[julianDay].Hourly[h].OpaqueSkyCover = (float)importedHour.OSC;
+                    weather.Daily[julianDay].Hourly[h].TotalSkyCover = importedHour.TSC;
+                    weather.Daily[julianDay].Hourly[h].OpaqueSkyCover = importedHour.OSC;
                 }
             }
 

@@ -327,7 +327,7 @@ namespace ValteNo.Configuration.Windows
             
             // Positions without a pane act as fully transmitting, with no reflection or
             // absorption, so the three-pane formula also works for one or two panes.
-            g_indx = (int)(win.NumberOfGlazings + 1);
+            g_indx = win.NumberOfGlazings + 1;
             for (; g_indx <= 3; g_indx++)
             {
                 g1_intmd[g_indx] = 1;
@@ -376,7 +376,7 @@ namespace ValteNo.Configuration.Windows
 
 
 
-            lprod = (float)0;
+            lprod = 0;
             lsoth1 = lprod;
             lsoth2 = lprod;
             lonet = lprod;
