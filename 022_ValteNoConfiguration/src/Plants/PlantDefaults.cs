@@ -174,8 +174,8 @@ namespace ValteNo.Configuration.Plants
 			details.ChilledWaterPrimaryLoop.NumPumps = 1;
 			details.ChilledWaterPrimaryLoop.PumpControl = PLT_PumpControls.CHW_FOLLOWS_EQPT;
 			details.ChilledWaterPrimaryLoop.StaticHead = 0;
-			details.ChilledWaterPrimaryLoop.MinimumPumpFlow = (float)100;
-			details.ChilledWaterPrimaryLoop.MinimumEqptFlow = (float)100;
+			details.ChilledWaterPrimaryLoop.MinimumPumpFlow = 100;
+			details.ChilledWaterPrimaryLoop.MinimumEqptFlow = 100;
 			details.ChilledWaterPrimaryLoop.DesCoilDeltaT = 10;
 			details.ChilledWaterPrimaryLoop.DesCoilDeltaT2 = 0;
 			details.ChilledWaterPrimaryLoop.PipeHeatGainFactor = (float)0.0;
@@ -187,8 +187,8 @@ namespace ValteNo.Configuration.Plants
 			details.ChilledWaterSecondaryLoop.NumPumps = 1;
 			details.ChilledWaterSecondaryLoop.PumpControl = PLT_PumpControls.CHW_FOLLOWS_EQPT;
 			details.ChilledWaterSecondaryLoop.StaticHead = 0;
-			details.ChilledWaterSecondaryLoop.MinimumPumpFlow = (float)100;
-			details.ChilledWaterSecondaryLoop.MinimumEqptFlow = (float)100;
+			details.ChilledWaterSecondaryLoop.MinimumPumpFlow = 100;
+			details.ChilledWaterSecondaryLoop.MinimumEqptFlow = 100;
 			details.ChilledWaterSecondaryLoop.DesCoilDeltaT = 0;
 			details.ChilledWaterSecondaryLoop.DesCoilDeltaT2 = 0;
 			details.ChilledWaterSecondaryLoop.PipeHeatGainFactor = (float)0.0;
@@ -203,8 +203,8 @@ namespace ValteNo.Configuration.Plants
 			// The hot water and changeover loops also use the CHW_FOLLOWS_EQPT pump control value.
 			details.HotWaterPrimaryLoop.PumpControl = PLT_PumpControls.CHW_FOLLOWS_EQPT;
 			details.HotWaterPrimaryLoop.StaticHead = 0;
-			details.HotWaterPrimaryLoop.MinimumPumpFlow = (float)100;
-			details.HotWaterPrimaryLoop.MinimumEqptFlow = (float)100;
+			details.HotWaterPrimaryLoop.MinimumPumpFlow = 100;
+			details.HotWaterPrimaryLoop.MinimumEqptFlow = 100;
 			details.HotWaterPrimaryLoop.DesCoilDeltaT = 20;
 			details.HotWaterPrimaryLoop.DesCoilDeltaT2 = 0;
 			details.HotWaterPrimaryLoop.PipeHeatGainFactor = (float)0.0;
@@ -216,8 +216,8 @@ namespace ValteNo.Configuration.Plants
 			details.HotWaterSecondaryLoop.NumPumps = 1;
 			details.HotWaterSecondaryLoop.PumpControl = PLT_PumpControls.CHW_FOLLOWS_EQPT;
 			details.HotWaterSecondaryLoop.StaticHead = 0;
-			details.HotWaterSecondaryLoop.MinimumPumpFlow = (float)100;
-			details.HotWaterSecondaryLoop.MinimumEqptFlow = (float)100;
+			details.HotWaterSecondaryLoop.MinimumPumpFlow = 100;
+			details.HotWaterSecondaryLoop.MinimumEqptFlow = 100;
 			details.HotWaterSecondaryLoop.DesCoilDeltaT = 0;
 			details.HotWaterSecondaryLoop.DesCoilDeltaT2 = 0;
 			details.HotWaterSecondaryLoop.PipeHeatGainFactor = (float)0.0;
@@ -259,11 +259,11 @@ namespace ValteNo.Configuration.Plants
 
 			// One fluid is used for both cooling and heating, so ID 1 and its name are repeated
 			// for each.
-			details.FluidID	= (short)1;
+			details.FluidID	= 1;
 			details.FluidName = "Fresh Water";
-			details.FluidIDClg = (short)1;
+			details.FluidIDClg = 1;
 			details.FluidNameClg = "Fresh Water";
-			details.FluidIDHtg = (short)1;
+			details.FluidIDHtg = 1;
 			details.FluidNameHtg = "Fresh Water";
 
 			details.FluidDensityClg = 62.4F;
