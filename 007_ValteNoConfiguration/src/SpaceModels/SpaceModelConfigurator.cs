@@ -1807,7 +1807,7 @@ namespace ValteNo.Configuration.SpaceModels
 					else
 					{
 						SpaceModelDefaults.SetSpaceDefaults(newSpace);
-						newSpace.ZoneID = 0;
+						newSpace.ZoneID = SPM_Space.UnassignedID;
 					}
 					// The space is keyed by the id that UpdateSpaceFromBuilding just set from the
 					// building space.

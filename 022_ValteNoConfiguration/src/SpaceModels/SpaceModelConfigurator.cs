@@ -416,8 +416,8 @@ namespace ValteNo.Configuration.SpaceModels
 						// not found, so set the space to default values.
 						SpaceModelDefaults.SetSpaceDefaults(newSpmSpace);
 
-						// default the zone to invalid zone
-						newSpmSpace.ZoneID = 0;
+						// default the zone to unassigned
+						newSpmSpace.ZoneID = SPM_Space.UnassignedID;
 					}
 
 					SpaceModel.Spaces[newSpmSpace.SpaceID] = newSpmSpace;
