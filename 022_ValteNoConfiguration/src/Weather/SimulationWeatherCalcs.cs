@@ -272,8 +272,8 @@ namespace ValteNo.Configuration.Weather
              double TA = 0.0;
              // Sine and cosine of latitude are computed once since latitude is constant for the
              // whole year; the factor converts degrees to radians.
-             var temp = Math.Sin(weather.Latitude * 0.017453292519943295);
-             AC = Math.Cos(weather.Latitude * 0.017453292519943295);
+             var sinLat = Math.Sin(weather.Latitude * WeatherCalculationConstants.DEG_RAD);
+             AC = Math.Cos(weather.Latitude * WeatherCalculationConstants.DEG_RAD);
              int julHourSum = 0;
              for (int julianDay = 1; julianDay <= 365; julianDay++)
              {
@@ -295,9 +295,9 @@ namespace ValteNo.Configuration.Weather
                      localSolarTime = weatherCalcs.CalcSolarTime(julianDay, solarRad, weather.TimeZoneOffset * 15f,
                                                       weather.Longitude);
                      weatherCalcs.CalcSolarHourAngle(localSolarTime, ref TA, ref TAU);
-                     weatherCalcs.CalcSolarAltitudeAngle(AC, temp, eps, X1, TAU, ref altAngle, 
+                     weatherCalcs.CalcSolarAltitudeAngle(AC, sinLat, eps, X1, TAU, ref altAngle, 
                          ref solarAltitude, ref ASLat);
-                     weatherCalcs.CalcSolarAzimuthAngle(weather.Latitude, AC, temp, altAngle, solarAltitude, TAU, X1, eps, TA, ref solarAzimuth);
+                     weatherCalcs.CalcSolarAzimuthAngle(weather.Latitude, AC, sinLat, altAngle, solarAltitude, TAU, X1, eps, TA, ref solarAzimuth);
 
                      // The surface is always a horizontal roof, so the ITOT produced below is
                      // radiation on a horizontal plane; tilt and azimuth are the same every hour.
