@@ -200,7 +200,7 @@ namespace ValteNo.Configuration.Buildings
         /// Returns (exterior, interior). An opening whose containing region boundary isn't found
         /// goes into neither list.
         /// </summary>
-        public (IEnumerable<Opening> exterior, IEnumerable<Opening> interior) ClassifyOpeningsTeriority()
+        public (IEnumerable<Opening> exterior, IEnumerable<Opening> interior) ClassifyOpeningsExteriorInterior()
         {
             var exteriorRegions = GeometryProcessor.GetExteriorRegionBoundaries();
 

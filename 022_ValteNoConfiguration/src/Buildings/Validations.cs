@@ -486,7 +486,7 @@ namespace ValteNo.Configuration.Buildings
                     // levelInteriorOpenings is replaced for each occupiable level before that
                     // level's openings are validated. CheckForInteriorOpening depends on this
                     // order.
-                    var (exterior, interior) = lc.ClassifyOpeningsTeriority();
+                    var (exterior, interior) = lc.ClassifyOpeningsExteriorInterior();
                     //Note that we ignore openings classified as exterior
                     levelInteriorOpenings = interior;
                 }

@@ -292,7 +292,7 @@ namespace ValteNo.Configuration.GBXMLImport
             foreach (OccupiableLevelProcessor olp in this.occupiableLevelProcessors)
             {
                 OccupiableLevel levelHAP = olp.GetOccupiableLevelHAP();  //HAP Level object
-                var (_, interiorOpenings) = BC.ConfiguratorForLevel(levelHAP).ClassifyOpeningsTeriority();
+                var (_, interiorOpenings) = BC.ConfiguratorForLevel(levelHAP).ClassifyOpeningsExteriorInterior();
                 foreach (var o in interiorOpenings)   // skip air walls.
                 {
                     levelHAP.Geometry.Openings.Remove(o); //delete from HAP model.
