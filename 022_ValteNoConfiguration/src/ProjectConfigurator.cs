@@ -490,26 +490,22 @@ namespace ValteNo.Configuration
         }
         public SCH_Schedule RetrieveSchedule(ItemID id)
         {
-            SCH_Schedule item = projectDataHandler.ScheduleCategory.Retrieve(id);
-            return item;
+            return projectDataHandler.ScheduleCategory.Retrieve(id);
         }
 
         public DOR_Door RetrieveDoor(ItemID id)
         {
-            DOR_Door item = projectDataHandler.DoorCategory.Retrieve(id);
-            return item;
+            return projectDataHandler.DoorCategory.Retrieve(id);
         }
 
         public SHD_Shade RetrieveShade(ItemID id)
         {
-            SHD_Shade item = projectDataHandler.ShadeCategory.Retrieve(id);
-            return item;
+            return projectDataHandler.ShadeCategory.Retrieve(id);
         }
 
         public Boiler RetrieveBoiler(ItemID id)
         {
-            Boiler item = projectDataHandler.BoilerCategory.Retrieve(id);
-            return item;
+            return projectDataHandler.BoilerCategory.Retrieve(id);
         }
 
         public SPM_SpaceModel RetrieveSpaceModel(ItemID id, bool shouldSyncWithBuilding = true)
@@ -542,32 +538,27 @@ namespace ValteNo.Configuration
 
         public WTD_DesWeather RetrieveDesignWeather(bool forEditing = false)
         {
-            WTD_DesWeather item = projectDataHandler.DesWeatherCategory.Retrieve();
-            return item;
+            return projectDataHandler.DesWeatherCategory.Retrieve();
         }
 
         public WTA_SimWeather RetrieveSimWeather(bool forEditing = false)
         {
-            WTA_SimWeather item = projectDataHandler.SimWeatherCategory.Retrieve();
-            return item;
+            return projectDataHandler.SimWeatherCategory.Retrieve();
         }
 
         public HeatRejection RetrieveHeatRejection(ItemID id)
         {
-            HeatRejection item = projectDataHandler.HeatRejectionCategory.Retrieve(id);
-            return item;
+            return projectDataHandler.HeatRejectionCategory.Retrieve(id);
         }
 
         public WIN_Window RetrieveWindow(ItemID id)
         {
-            WIN_Window item = projectDataHandler.WindowCategory.Retrieve(id);
-            return item;
+            return projectDataHandler.WindowCategory.Retrieve(id);
         }
 
         public ConstructionAssembly RetrieveConstructionAssembly(ItemID id)
         {
-            ConstructionAssembly item = projectDataHandler.ConstructionAssemblyCategory.Retrieve(id);
-            return item;
+            return projectDataHandler.ConstructionAssemblyCategory.Retrieve(id);
         }
 
         public ERT_ElectricRate RetrieveElectricRate(ItemID id)
@@ -589,20 +580,17 @@ namespace ValteNo.Configuration
 
         public Chiller RetrieveChiller(ItemID id)
         {
-            Chiller item = projectDataHandler.ChillerCategory.Retrieve(id);
-            return item;
+            return projectDataHandler.ChillerCategory.Retrieve(id);
         }
 
         public PRF_ProjectPrefs RetrievePreferences(bool forEditing = false)
         {
-            PRF_ProjectPrefs item = projectDataHandler.PreferencesCategory.Retrieve();
-            return item;
+            return projectDataHandler.PreferencesCategory.Retrieve();
         }
 
         public RPT_ReportOptions RetrieveReportOptions(bool forEditing = false)
         {
-            RPT_ReportOptions item = projectDataHandler.ReportOptionsCategory.Retrieve();
-            return item;
+            return projectDataHandler.ReportOptionsCategory.Retrieve();
         }
 
         public ALT_Alternative RetrieveAlternative(ItemID id)
@@ -626,8 +614,7 @@ namespace ValteNo.Configuration
 
         public ExtrudedBuilding RetrieveExtrudedBuilding(ItemID id)
         {
-            ExtrudedBuilding item = projectDataHandler.ExtrudedBuildingCategory.Retrieve(id);
-            return item;
+            return projectDataHandler.ExtrudedBuildingCategory.Retrieve(id);
         }
 
         public string GetImagePathAndFilename(ItemID id)
@@ -637,38 +624,32 @@ namespace ValteNo.Configuration
 
         public AirSysDesignResults RetrieveAirSysDesignResults(ItemID id)
         {
-            AirSysDesignResults item = projectDataHandler.AirSysDesignResultsCategory.Retrieve(id);
-            return item;
+            return projectDataHandler.AirSysDesignResultsCategory.Retrieve(id);
         }
 
         public AirSysEnergyResults RetrieveAirSysEnergyResults(ItemID id)
         {
-            AirSysEnergyResults item = projectDataHandler.AirSysEnergyResultsCategory.Retrieve(id);
-            return item;
+            return projectDataHandler.AirSysEnergyResultsCategory.Retrieve(id);
         }
 
         public SpaceModelEnergyResults RetrieveSpaceModelEnergyResults(ItemID id)
         {
-            SpaceModelEnergyResults item = projectDataHandler.SpaceModelEnergyResultsCategory.Retrieve(id);
-            return item;
+            return projectDataHandler.SpaceModelEnergyResultsCategory.Retrieve(id);
         }
 
         public PlantDesignResults RetrievePlantDesignResults(ItemID id)
         {
-            PlantDesignResults item = projectDataHandler.PlantDesignResultsCategory.Retrieve(id);
-            return item;
+            return projectDataHandler.PlantDesignResultsCategory.Retrieve(id);
         }
 
         public PlantEnergyResults RetrievePlantEnergyResults(ItemID id)
         {
-            PlantEnergyResults item = projectDataHandler.PlantEnergyResultsCategory.Retrieve(id);
-            return item;
+            return projectDataHandler.PlantEnergyResultsCategory.Retrieve(id);
         }
 
         public AlternativeEnergyResults RetrieveAlternativeEnergyResults(ItemID id)
         {
-            AlternativeEnergyResults item = projectDataHandler.AlternativeEnergyResultsCategory.Retrieve(id);
-            return item;
+            return projectDataHandler.AlternativeEnergyResultsCategory.Retrieve(id);
         }
         #endregion
 

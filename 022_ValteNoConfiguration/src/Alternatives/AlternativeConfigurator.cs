@@ -231,8 +231,7 @@ namespace ValteNo.Configuration.Alternatives
             // lookup for every system in the index.
             var linkedIDs = this.AllLinkedSystemIDs();
             var index = this._ProjectConfigurator.ProjectIndex.AirSystemIndex;
-            var NonLinked = new List<ItemID>(index.Items.Where(s => !linkedIDs.Contains(s.ID)).Select(s => s.ID));
-            return NonLinked;
+            return new List<ItemID>(index.Items.Where(s => !linkedIDs.Contains(s.ID)).Select(s => s.ID));
         }
 
         public void SetAirSysDesignStatusToCompleted(ItemID spaceModelID)

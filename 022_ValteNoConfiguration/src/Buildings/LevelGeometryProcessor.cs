@@ -463,8 +463,7 @@ namespace ValteNo.Configuration.Buildings
         {
             var union = FindRegionsWhoseBoundaryContainsPoint(seg.Start)
                 .Union(FindRegionsWhoseBoundaryContainsPoint(seg.End));
-            var inters = union.Where(space => space.ToSequence().Segments.Contains(seg));
-            return inters;
+            return union.Where(space => space.ToSequence().Segments.Contains(seg));
         }
         #endregion
 

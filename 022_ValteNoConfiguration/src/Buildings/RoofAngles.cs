@@ -12,8 +12,7 @@ namespace ValteNo.Configuration.Buildings
     {
         public static double GetAngleA(RoofParameters parameters)
         {
-            var angle = PitchToAngle(parameters.PitchUnits, parameters.PitchA, parameters.PitchRiseA, parameters.PitchRunA);
-            return angle;
+            return PitchToAngle(parameters.PitchUnits, parameters.PitchA, parameters.PitchRiseA, parameters.PitchRunA);
         }
 
         public static (double angleA, double angleB) GetAnglesAB(RoofParameters parameters)

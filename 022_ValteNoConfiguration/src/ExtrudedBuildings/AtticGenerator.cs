@@ -171,8 +171,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
             var intersect = roofXY.Intersect(mergedCeiling);
             var intersectSimple = intersect.Simplify();
             var intersectOuter = intersectSimple.GetAllOuterRings();
-            var roofCeilingIntersections = intersectOuter.SelectMany(r => r.GetAllPaths());
-            return roofCeilingIntersections;
+            return intersectOuter.SelectMany(r => r.GetAllPaths());
         }
 
 

@@ -438,8 +438,7 @@ namespace ValteNo.Configuration.GBXMLImport
             }
 
             string storeyID = storeySpaceGrouping.First().Key;
-            string storeyName = this.gbxmlBuilding.BuildingStoreys.FirstOrDefault(s => s.ID == storeyID)?.Name ?? "Level";
-            return storeyName;
+            return this.gbxmlBuilding.BuildingStoreys.FirstOrDefault(s => s.ID == storeyID)?.Name ?? "Level";
         }
 
         /// <summary>

@@ -41,8 +41,7 @@ namespace ValteNo.Configuration.GBXMLImport
 
 		public bool InteriorsOverlap(SpaceProcessor spaceProcessor)
 		{
-			var result = RoofLevelOutline.InteriorsOverlap(spaceProcessor.SpaceOutline);
-			return result;
+			return RoofLevelOutline.InteriorsOverlap(spaceProcessor.SpaceOutline);
 		}
 
 		public override Project.Buildings.Level GetLevelHAP() {

@@ -302,8 +302,7 @@ namespace ValteNo.Configuration.Buildings.Extruder
 
       IEnumerable<IntegerPoint> HorizontalSurfacePointsCW(OccupiableLayer layer, IEnumerable<RegionSegment> walls)
       {
-         var points = walls.Select(wall => wall.Start);
-         return points;
+         return walls.Select(wall => wall.Start);
       }
 
       void CreateSpaceHorizontalSurfaces(OccupiableLayer layer, ExtrudedSpace space, IEnumerable<RegionSegment> walls)

@@ -240,8 +240,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
                 .FindExtrudedBuildingForBuilding(buildingID).Item2;
             ExtrudedBuilding extrudedBuilding = projectConfigurator.RetrieveExtrudedBuilding(extrudedBuildingID);
 
-            var result = ShellSummarizer.Run(projectConfigurator, spaceModel, extrudedBuilding);
-            return result;
+            return ShellSummarizer.Run(projectConfigurator, spaceModel, extrudedBuilding);
         }
     }
 
