@@ -5,8 +5,6 @@ using MathNet.Spatial.Euclidean;
 
 namespace ValteNo.Configuration.Chillers
 {
-    using CHL_ChillerType = ValteNo.Project.Chillers.CHL_ChillerTypes;
-
     internal static partial class ChillerDefaults
     {
         #region Air Cooled Chillers - Pkg
@@ -20,7 +18,7 @@ namespace ValteNo.Configuration.Chillers
         {
             chiller.Name = "A/C Packaged Scroll";
             chiller.FunctionType = CHL_FunctionTypes.FT_CoolingOnly;
-            chiller.ChillerType = CHL_ChillerType.CT_AIR_COOLED_PACKAGED_SCROLL;
+            chiller.ChillerType = CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCROLL;
             chiller.Notes = "";
             chiller.DesInputSource = CHL_DataSourceTypes.IS_USER_DEFINED;
             chiller.PerfMapSource = CHL_DataSourceTypes.IS_USER_DEFINED;
