@@ -1851,24 +1851,24 @@ namespace ValteNo.Configuration.SpaceModels
 		{
 			if (extrudedBuilding == null)
 				return;
-			var fēnestrations = new List<SPM_Fenestration>();
+			var fenestrations = new List<SPM_Fenestration>();
 			foreach (OpeningGroup openingGroup in extrudedBuilding.OpeningGroups)
 			{
 				// Openings are matched on group id and type, keeping their assemblies. Size and
 				// elevation are always refreshed from the building's opening template section.
-				SPM_Fenestration newFēnestration = SpaceModel.Fenestrations.SingleOrDefault(x => x.OpeningGroupID == openingGroup.ID && x.OpeningType == openingGroup.Type);
-				if (newFēnestration == null)
-					newFēnestration = new SPM_Fenestration { OpeningGroupID = openingGroup.ID, OpeningType = openingGroup.Type };
-				newFēnestration.Name = openingGroup.Name;
+				SPM_Fenestration newFenestration = SpaceModel.Fenestrations.SingleOrDefault(x => x.OpeningGroupID == openingGroup.ID && x.OpeningType == openingGroup.Type);
+				if (newFenestration == null)
+					newFenestration = new SPM_Fenestration { OpeningGroupID = openingGroup.ID, OpeningType = openingGroup.Type };
+				newFenestration.Name = openingGroup.Name;
 				OpeningTemplate openingTemplate = bldg.GetOpeningTemplateById(openingGroup.OpeningTemplateID);
 				IOpeningTemplateSection openingTemplateSection = openingTemplate.GetSectionById(openingGroup.OpeningTemplateSectionID);
-				newFēnestration.Width = openingTemplateSection.Width;
-				newFēnestration.Height = openingTemplateSection.Height;
+				newFenestration.Width = openingTemplateSection.Width;
+				newFenestration.Height = openingTemplateSection.Height;
 				// Elevation is the bottom of the section within its template.
-				newFēnestration.Elevation = openingTemplate.GetBottom(openingTemplateSection);
-				fēnestrations.Add(newFēnestration);
+				newFenestration.Elevation = openingTemplate.GetBottom(openingTemplateSection);
+				fenestrations.Add(newFenestration);
 			}
-			SpaceModel.Fenestrations = fēnestrations;
+			SpaceModel.Fenestrations = fenestrations;
 			SpaceModel.Fenestrations = SpaceModel.Fenestrations.OrderBy(x => x.OpeningType.GetSortOrder()).ThenBy(x => x.Name).ToList();
 		}
 
