@@ -9,7 +9,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using MoreLinq;
 using Telvovel.eDesign.UnitsOfMeasure;
-using DimensionalQuantity = Telvovel.eDesign.UnitsOfMeasure.DimensionedQuantity;
 using gbXMLLevel = Telvovel.eDesign.GBXML.Elements.BuildingStorey;
 using IOPath = System.IO.Path;
 using Opening = ValteNo.Project.Buildings.Opening;

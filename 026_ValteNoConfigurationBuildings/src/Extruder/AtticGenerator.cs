@@ -5,7 +5,7 @@ using Telvovel.eDesign.Geometry.Geometry2D;
 using Telvovel.eDesign.Geometry.Geometry3D;
 using MathNet.Spatial.Euclidean;
 using Point3D = MathNet.Spatial.Euclidean.Point3D;
-using OutdoorMeasure = Telvovel.eDesign.UnitsOfMeasure.Units;
+using Units = Telvovel.eDesign.UnitsOfMeasure.Units;
 
 namespace ValteNo.Configuration.Buildings.Extruder
 {
@@ -35,7 +35,7 @@ namespace ValteNo.Configuration.Buildings.Extruder
             // Base height in rounded metric units; ceilings are matched against it by exact
             // equality after rounding, so a ceiling whose rounded average Z differs by one unit is
             // left out of the merged ceiling.
-            alb = Utility.Round(OutdoorMeasure.EnglishToMetric(bldg.GetEffectiveHeightAboveGrade(this.ala.Level)));
+            alb = Utility.Round(Units.EnglishToMetric(bldg.GetEffectiveHeightAboveGrade(this.ala.Level)));
         }
         
         private Project.Buildings.Building
