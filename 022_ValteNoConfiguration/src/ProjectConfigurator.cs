@@ -668,7 +668,7 @@ namespace ValteNo.Configuration
         public void StoreAirSystem(AS_AirSystem item)
         {
             StoreAirSystemWithoutDependencyUpdates(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
         public void StoreAirSystemWithoutDependencyUpdates(AS_AirSystem item)
         {
@@ -679,7 +679,7 @@ namespace ValteNo.Configuration
         public void StorePlant(Plant item)
         {
             StorePlantWithoutDependencyUpdates(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
         public void StorePlantWithoutDependencyUpdates(Plant item)
         {
@@ -691,7 +691,7 @@ namespace ValteNo.Configuration
         {
             PrepItemForSave(item);
             projectDataHandler.ScheduleCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreDesWeather(WTD_DesWeather item)
@@ -699,7 +699,7 @@ namespace ValteNo.Configuration
             // The weather categories hold a single item and pass a null ID, so their dependency
             // update applies to the whole category.
             projectDataHandler.DesWeatherCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, null);
+            UpdateDependenciesOf(item.Category, null);
         }
 
         /// <summary>
@@ -715,35 +715,35 @@ namespace ValteNo.Configuration
         public void StoreSimWeather(WTA_SimWeather item)
         {
             projectDataHandler.SimWeatherCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, null);
+            UpdateDependenciesOf(item.Category, null);
         }
 
         public void StoreDoor(DOR_Door item)
         {
             PrepItemForSave(item);
             projectDataHandler.DoorCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreShade(SHD_Shade item)
         {
             PrepItemForSave(item);
             projectDataHandler.ShadeCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreBoiler(Boiler item)
         {
             PrepItemForSave(item);
             projectDataHandler.BoilerCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreSpaceModel(SPM_SpaceModel item)
         {
             PrepItemForSave(item);
             projectDataHandler.SpaceModelCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
             // The cache is set after the direct store, so the item is written twice. With caching
             // off, Set still writes it again.
             spaceModelCache.Set(item);
@@ -753,48 +753,48 @@ namespace ValteNo.Configuration
         {
             PrepItemForSave(item);
             projectDataHandler.HeatRejectionCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreWindow(WIN_Window item)
         {
             PrepItemForSave(item);
             projectDataHandler.WindowCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreConstructionAssembly(ConstructionAssembly item)
         {
             PrepItemForSave(item);
             projectDataHandler.ConstructionAssemblyCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreElectricRate(ERT_ElectricRate item)
         {
             PrepItemForSave(item);
             projectDataHandler.ElectricRateCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreFuelRate(FRT_FuelRate item)
         {
             PrepItemForSave(item);
             projectDataHandler.FuelRateCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreChiller(Chiller item)
         {
             PrepItemForSave(item);
             projectDataHandler.ChillerCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StorePreferences(PRF_ProjectPrefs item)
         {
             projectDataHandler.PreferencesCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, null);
+            UpdateDependenciesOf(item.Category, null);
         }
 
         /// <summary>
@@ -841,7 +841,7 @@ namespace ValteNo.Configuration
             configurator.UpdateDerivations();
             PrepItemForSave(item);
             projectDataHandler.BuildingCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreExtrudedBuilding(ExtrudedBuilding item)
@@ -1304,80 +1304,80 @@ namespace ValteNo.Configuration
         {
             // Dependencies are updated while the item still exists, so dependants are handled
             // before the category deletes it.
-            UpdateDepencenciesOf(CategoryType.AirSystem, id);
+            UpdateDependenciesOf(CategoryType.AirSystem, id);
             projectDataHandler.AirSystemCategory.Delete(id);
         }
         public void DeletePlant(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Plant, id);
+            UpdateDependenciesOf(CategoryType.Plant, id);
             projectDataHandler.PlantCategory.Delete(id);
         }
         public void DeleteSchedule(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Schedule, id);
+            UpdateDependenciesOf(CategoryType.Schedule, id);
             projectDataHandler.ScheduleCategory.Delete(id);
         }
         public void DeleteDoor(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Door, id);
+            UpdateDependenciesOf(CategoryType.Door, id);
             projectDataHandler.DoorCategory.Delete(id);
         }
         public void DeleteShade(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Shade, id);
+            UpdateDependenciesOf(CategoryType.Shade, id);
             projectDataHandler.ShadeCategory.Delete(id);
         }
         public void DeleteBoiler(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Boiler, id);
+            UpdateDependenciesOf(CategoryType.Boiler, id);
             projectDataHandler.BoilerCategory.Delete(id);
         }
 
         public void DeleteHeatRejection(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.HeatRejection, id);
+            UpdateDependenciesOf(CategoryType.HeatRejection, id);
             projectDataHandler.HeatRejectionCategory.Delete(id);
         }
 
         public void DeleteWindow(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Window, id);
+            UpdateDependenciesOf(CategoryType.Window, id);
             projectDataHandler.WindowCategory.Delete(id);
         }
 
         public void DeleteConstructionAssembly(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.ConstructionAssembly, id);
+            UpdateDependenciesOf(CategoryType.ConstructionAssembly, id);
             projectDataHandler.ConstructionAssemblyCategory.Delete(id);
         }
 
         public void DeleteElectricRate(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.ElectricRate, id);
+            UpdateDependenciesOf(CategoryType.ElectricRate, id);
             projectDataHandler.ElectricRateCategory.Delete(id);
         }
 
         public void DeleteFuelRate(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.FuelRate, id);
+            UpdateDependenciesOf(CategoryType.FuelRate, id);
             projectDataHandler.FuelRateCategory.Delete(id);
         }
 
         public void DeleteChiller(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Chiller, id);
+            UpdateDependenciesOf(CategoryType.Chiller, id);
             projectDataHandler.ChillerCategory.Delete(id);
         }
 
         public void DeleteSpaceModel(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.SpaceModel, id);
+            UpdateDependenciesOf(CategoryType.SpaceModel, id);
             projectDataHandler.SpaceModelCategory.Delete(id);
         }
 
         public void DeleteSpaceType(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.SpaceType, id);
+            UpdateDependenciesOf(CategoryType.SpaceType, id);
             projectDataHandler.SpaceTypeCategory.Delete(id);
         }
 
@@ -1395,19 +1395,19 @@ namespace ValteNo.Configuration
             {
                 DeleteExtrudedBuilding(existingExtrusionID);
             }
-            UpdateDepencenciesOf(CategoryType.Building, id);
+            UpdateDependenciesOf(CategoryType.Building, id);
             projectDataHandler.BuildingCategory.Delete(id);
         }
 
         public void DeleteExtrudedBuilding(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.ExtrudedBuilding, id);
+            UpdateDependenciesOf(CategoryType.ExtrudedBuilding, id);
             projectDataHandler.ExtrudedBuildingCategory.Delete(id);
         }
 
         public void DeleteImage(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Image, id);
+            UpdateDependenciesOf(CategoryType.Image, id);
             projectDataHandler.ImageCategory.Delete(id);
         }
 
@@ -1565,7 +1565,7 @@ namespace ValteNo.Configuration
         /// </summary>
         /// <param name="dependantItemCategory"></param>
         /// <param name="dependantItemID"></param>
-        private void UpdateDepencenciesOf(CategoryType dependantItemCategory, ItemID dependantItemID)
+        private void UpdateDependenciesOf(CategoryType dependantItemCategory, ItemID dependantItemID)
         {
             // Status updates run before the extrusion cleanup. Both steps work from the project
             // index, so they see the item as stored or, on delete, not yet removed.

@@ -796,7 +796,7 @@ namespace ValteNo.Configuration
             // remote systems indicators... if we don't do this recursion occurs.  Not ideal design to
             // say the least, but fine for now.
             StoreAirSystemWithoutDependencyUpdates(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreAirSystemWithoutDependencyUpdates(AS_AirSystem item) {
@@ -810,7 +810,7 @@ namespace ValteNo.Configuration
             // things about their assigned plant. May not be needed, but keeping
             // with what we have to start off.
             StorePlantWithoutDependencyUpdates(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StorePlantWithoutDependencyUpdates(Plant item)
@@ -823,7 +823,7 @@ namespace ValteNo.Configuration
         {
             PrepItemForSave(item);
             projectDataHandler.ScheduleCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         /// <summary>
@@ -833,7 +833,7 @@ namespace ValteNo.Configuration
         public void StoreDesWeather(WTD_DesWeather item)
         {
             projectDataHandler.DesWeatherCategory.Store(item);
-            UpdateDepencenciesOf(item.Category);
+            UpdateDependenciesOf(item.Category);
         }
 
         /// <summary>
@@ -848,35 +848,35 @@ namespace ValteNo.Configuration
         public void StoreSimWeather(WTA_SimWeather item)
         {
             projectDataHandler.SimWeatherCategory.Store(item);
-            UpdateDepencenciesOf(item.Category);
+            UpdateDependenciesOf(item.Category);
         }
 
         public void StoreDoor(DOR_Door item)
         {
             PrepItemForSave(item);
             projectDataHandler.DoorCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreShade(SHD_Shade item)
         {
             PrepItemForSave(item);
             projectDataHandler.ShadeCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreBoiler(Boiler item)
         {
             PrepItemForSave(item);
             projectDataHandler.BoilerCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreSpaceModel(SPM_SpaceModel item)
         {
             PrepItemForSave(item);
             projectDataHandler.SpaceModelCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
             // The cache entry is set after the dependency update, and this writes the space model
             // through to the data handler again.
             spaceModelCache.Set(item);
@@ -886,48 +886,48 @@ namespace ValteNo.Configuration
         {
             PrepItemForSave(item);
             projectDataHandler.HeatRejectionCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreWindow(WIN_Window item)
         {
             PrepItemForSave(item);
             projectDataHandler.WindowCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreConstructionAssembly(ConstructionAssembly item)
         {
             PrepItemForSave(item);
             projectDataHandler.ConstructionAssemblyCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreElectricRate(ERT_ElectricRate item)
         {
             PrepItemForSave(item);
             projectDataHandler.ElectricRateCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreFuelRate(FRT_FuelRate item)
         {
             PrepItemForSave(item);
             projectDataHandler.FuelRateCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreChiller(Chiller item)
         {
             PrepItemForSave(item);
             projectDataHandler.ChillerCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StorePreferences(PRF_ProjectPrefs item)
         {
             projectDataHandler.PreferencesCategory.Store(item);
-            UpdateDepencenciesOf(item.Category);
+            UpdateDependenciesOf(item.Category);
         }
 
         public void StoreReportOptions(RPT_ReportOptions item)
@@ -979,7 +979,7 @@ namespace ValteNo.Configuration
             
             PrepItemForSave(item);
             projectDataHandler.BuildingCategory.Store(item);
-            UpdateDepencenciesOf(item.Category, item.ID);
+            UpdateDependenciesOf(item.Category, item.ID);
         }
 
         public void StoreExtrudedBuilding(ExtrudedBuilding item)
@@ -1442,85 +1442,85 @@ namespace ValteNo.Configuration
         {
             // Dependants are updated first, while the item is still in the project, and only then
             // is the item deleted. The same order is used in every Delete method below.
-            UpdateDepencenciesOf(CategoryType.AirSystem, id);
+            UpdateDependenciesOf(CategoryType.AirSystem, id);
             projectDataHandler.AirSystemCategory.Delete(id);            
         }
 
         public void DeletePlant(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Plant, id);
+            UpdateDependenciesOf(CategoryType.Plant, id);
             projectDataHandler.PlantCategory.Delete(id);
         }
 
         public void DeleteSchedule(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Schedule, id);
+            UpdateDependenciesOf(CategoryType.Schedule, id);
             projectDataHandler.ScheduleCategory.Delete(id);
         }
 
         public void DeleteDoor(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Door, id);
+            UpdateDependenciesOf(CategoryType.Door, id);
             projectDataHandler.DoorCategory.Delete(id);
         }
 
         public void DeleteShade(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Shade, id);
+            UpdateDependenciesOf(CategoryType.Shade, id);
             projectDataHandler.ShadeCategory.Delete(id);
         }
 
         public void DeleteBoiler(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Boiler, id);
+            UpdateDependenciesOf(CategoryType.Boiler, id);
             projectDataHandler.BoilerCategory.Delete(id);
         }
 
         public void DeleteHeatRejection(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.HeatRejection, id);
+            UpdateDependenciesOf(CategoryType.HeatRejection, id);
             projectDataHandler.HeatRejectionCategory.Delete(id);
         }
 
         public void DeleteWindow(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Window, id);
+            UpdateDependenciesOf(CategoryType.Window, id);
             projectDataHandler.WindowCategory.Delete(id);
         }
 
         public void DeleteConstructionAssembly(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.ConstructionAssembly, id);
+            UpdateDependenciesOf(CategoryType.ConstructionAssembly, id);
             projectDataHandler.ConstructionAssemblyCategory.Delete(id);
         }
 
         public void DeleteElectricRate(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.ElectricRate, id);
+            UpdateDependenciesOf(CategoryType.ElectricRate, id);
             this.projectDataHandler.ElectricRateCategory.Delete(id);
         }
 
         public void DeleteFuelRate(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.FuelRate, id);
+            UpdateDependenciesOf(CategoryType.FuelRate, id);
             this.projectDataHandler.FuelRateCategory.Delete(id);
         }
 
         public void DeleteChiller(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Chiller, id);
+            UpdateDependenciesOf(CategoryType.Chiller, id);
             this.projectDataHandler.ChillerCategory.Delete(id);
         }
 
         public void DeleteSpaceModel(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.SpaceModel, id);
+            UpdateDependenciesOf(CategoryType.SpaceModel, id);
             projectDataHandler.SpaceModelCategory.Delete(id);
         }
 
         public void DeleteSpaceType(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.SpaceType, id);
+            UpdateDependenciesOf(CategoryType.SpaceType, id);
             projectDataHandler.SpaceTypeCategory.Delete(id);
         }
 
@@ -1539,19 +1539,19 @@ namespace ValteNo.Configuration
             if (buildingExtrusionExists)
                 DeleteExtrudedBuilding(bldgExtrusionID);
 
-            UpdateDepencenciesOf(CategoryType.Building, id);
+            UpdateDependenciesOf(CategoryType.Building, id);
             projectDataHandler.BuildingCategory.Delete(id);
         }
 
         public void DeleteExtrudedBuilding(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.ExtrudedBuilding, id);
+            UpdateDependenciesOf(CategoryType.ExtrudedBuilding, id);
             projectDataHandler.ExtrudedBuildingCategory.Delete(id);
         }
 
         public void DeleteImage(ItemID id)
         {
-            UpdateDepencenciesOf(CategoryType.Image, id);
+            UpdateDependenciesOf(CategoryType.Image, id);
             projectDataHandler.ImageCategory.Delete(id);
         }
 
@@ -1672,7 +1672,7 @@ namespace ValteNo.Configuration
         /// dependantItemID is null for categories that hold a single item, such as weather or
         /// preferences. The whole category is then treated as changed.
         /// </summary>
-        private void UpdateDepencenciesOf(CategoryType dependantItemCategory,
+        private void UpdateDependenciesOf(CategoryType dependantItemCategory,
                                           ItemID dependantItemID = null)
         {
             calcStatus.UpdateCalculationStatusesForDependency(dependantItemCategory, dependantItemID);

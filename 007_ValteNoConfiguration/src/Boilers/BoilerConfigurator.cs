@@ -227,7 +227,7 @@ namespace ValteNo.Configuration.Boilers
         public void Reconfigure()
         {
             ReconfigureModelingMethod();
-            ReconfigureGrossOuput();
+            ReconfigureGrossOutput();
             ReconfigureEfficiency();
             Validate();
             StorePreviousValues();
@@ -291,7 +291,7 @@ namespace ValteNo.Configuration.Boilers
             }
         }
 
-        private void ReconfigureGrossOuput()
+        private void ReconfigureGrossOutput()
         {
             // When the boiler auto-sizes, its gross output is not user-entered, so the field is
             // marked not applicable.

@@ -140,7 +140,7 @@ namespace ValteNo.Configuration.Boilers
 		public void Reconfigure()
 		{
 			ReconfigureModelingMethod();
-			ReconfigureGrossOuput();
+			ReconfigureGrossOutput();
 			ReconfigureEfficiency();
 
 			Validate();
@@ -190,7 +190,7 @@ namespace ValteNo.Configuration.Boilers
 			}
 		}
 
-		private void ReconfigureGrossOuput()
+		private void ReconfigureGrossOutput()
 		{
 			// Gross output is entered by hand only when auto-sizing is off.
 			GrossOutputInfo.Applicable = !Boiler.AutoSize;

@@ -168,39 +168,39 @@ namespace ValteNo.Configuration.ExtrudedBuildings
             // Bin centres step by 22 degrees from 176 down to -176, each covering (centre-11,
             // centre+11]. Together they span (-187, 187] with no gaps, so order only matters at
             // shared edges.
-            if (WithinDegress(atan2degrees, 176))
+            if (WithinDegrees(atan2degrees, 176))
                 dir = ExposureDirection.W;
-            else if (WithinDegress(atan2degrees, 176 - 1 * 22))
+            else if (WithinDegrees(atan2degrees, 176 - 1 * 22))
                 dir = ExposureDirection.WNW;
-            else if (WithinDegress(atan2degrees, 176 - 2 * 22))
+            else if (WithinDegrees(atan2degrees, 176 - 2 * 22))
                 dir = ExposureDirection.NW;
-            else if (WithinDegress(atan2degrees, 176 - 3 * 22))
+            else if (WithinDegrees(atan2degrees, 176 - 3 * 22))
                 dir = ExposureDirection.NNW;
-            else if (WithinDegress(atan2degrees, 176 - 4 * 22))
+            else if (WithinDegrees(atan2degrees, 176 - 4 * 22))
                 dir = ExposureDirection.N;
-            else if (WithinDegress(atan2degrees, 176 - 5 * 22))
+            else if (WithinDegrees(atan2degrees, 176 - 5 * 22))
                 dir = ExposureDirection.NNE;
-            else if (WithinDegress(atan2degrees, 176 - 6 * 22))
+            else if (WithinDegrees(atan2degrees, 176 - 6 * 22))
                 dir = ExposureDirection.NE;
-            else if (WithinDegress(atan2degrees, 176 - 7 * 22))
+            else if (WithinDegrees(atan2degrees, 176 - 7 * 22))
                 dir = ExposureDirection.ENE;
-            else if (WithinDegress(atan2degrees, 0))
+            else if (WithinDegrees(atan2degrees, 0))
                 dir = ExposureDirection.E;
-            else if (WithinDegress(atan2degrees, - 1 * 22))
+            else if (WithinDegrees(atan2degrees, - 1 * 22))
                 dir = ExposureDirection.ESE;
-            else if (WithinDegress(atan2degrees, - 2 * 22))
+            else if (WithinDegrees(atan2degrees, - 2 * 22))
                 dir = ExposureDirection.SE;
-            else if (WithinDegress(atan2degrees, - 3 * 22))
+            else if (WithinDegrees(atan2degrees, - 3 * 22))
                 dir = ExposureDirection.SSE;
-            else if (WithinDegress(atan2degrees, - 4 * 22))
+            else if (WithinDegrees(atan2degrees, - 4 * 22))
                 dir = ExposureDirection.S;
-            else if (WithinDegress(atan2degrees, - 5 * 22))
+            else if (WithinDegrees(atan2degrees, - 5 * 22))
                 dir = ExposureDirection.SSW;
-            else if (WithinDegress(atan2degrees, - 6 * 22))
+            else if (WithinDegrees(atan2degrees, - 6 * 22))
                 dir = ExposureDirection.SW;
-            else if (WithinDegress(atan2degrees, - 7 * 22))
+            else if (WithinDegrees(atan2degrees, - 7 * 22))
                 dir = ExposureDirection.WSW;
-            else if (WithinDegress(atan2degrees, -176))
+            else if (WithinDegrees(atan2degrees, -176))
                 dir = ExposureDirection.W;
 
             // Reached only if atan2degrees is outside every bin, for example NaN.
@@ -214,7 +214,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
         /// The lower edge is exclusive and the upper edge inclusive, so a boundary angle such as 11
         /// belongs to the lower-centred bin (0, E).
         /// </summary>
-        internal static bool WithinDegress(double actual, double expected) => 
+        internal static bool WithinDegrees(double actual, double expected) => 
             actual > expected - 11 && actual <= expected + 11;
     }
 
