@@ -235,11 +235,11 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 				double s_height = sect.Height.EnglishToMetric();
 
 				var left = opening_bottom_left_current + openingTemplate.GetLeft(sect).EnglishToMetric() * openingDir;
-				var rite = left + sect.Width.EnglishToMetric() * openingDir;
+				var right = left + sect.Width.EnglishToMetric() * openingDir;
 
 				var p1 = left.InflateXY(s_bottom);
 				var p2 = p1.dZ(s_height);
-				var p3 = rite.InflateXY(s_bottom);
+				var p3 = right.InflateXY(s_bottom);
 				var p4 = p3.dZ(s_height);
 
 				IEnumerable<Point3D> points = new[] {p4,p3,p1,p2};
@@ -267,9 +267,9 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 
 				if(shade != null)
 				{
-					AddFin(wallOpening, rite, s_bottom, s_height, openingDir, shade.LHFinExt, shade.LHFinHeight, shade.LHFinSep);
+					AddFin(wallOpening, right, s_bottom, s_height, openingDir, shade.LHFinExt, shade.LHFinHeight, shade.LHFinSep);
 					AddFin(wallOpening, left, s_bottom, s_height, -openingDir, shade.RHFinExt, shade.RHFinHeight, shade.RHFinSep);
-					AddOverhang(wallOpening, left, rite, s_bottom, s_height, -openingDir, shade.OvhgExt, shade.OvhgHeight, shade.OvhgLHExt, shade.OvhgRHExt);
+					AddOverhang(wallOpening, left, right, s_bottom, s_height, -openingDir, shade.OvhgExt, shade.OvhgHeight, shade.OvhgLHExt, shade.OvhgRHExt);
 				}
 
 				yield return wallOpening;
