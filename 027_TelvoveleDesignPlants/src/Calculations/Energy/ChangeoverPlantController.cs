@@ -54,7 +54,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 else
                 {
                     SwLoop.HasSharedWaterSource = true;
-                    nPumpers = (short)1;
+                    nPumpers = 1;
                 }
                 SwLoop.BuildCollection(nPumpers);
                 SwLoop.Pumps.BuildCollection(nPumpers);
@@ -62,7 +62,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
 
                 // The design leaving water temperature of the loop is the lowest entering
                 // condenser temperature of the cooling units.
-                SwDesignLWT = ((UnitsOfMeasure.DimensionedQuantity)CwEqptUnits.MinimumECWT()).Quantity;
+                SwDesignLWT = CwEqptUnits.MinimumECWT().Quantity;
                 SwDesignECWT = 0;
 
 

@@ -538,7 +538,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 // -  brackets around the current entering source-side temperature
                 MapInterp.Bracket(
                     this.RowTemp,
-                    (int)this.NumRows,
+                    this.NumRows,
                     this.EnteringSrcTemp.Quantity,
                     out nRowLower,
                     out nRowUpper);
@@ -595,7 +595,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             double ENT_SRC_TEMP = this.EnteringSrcTemp.Quantity;
             // Reading RowTemp at index NumRows throws once NumRows reaches 9, the length of
             // RowTemp. The value read here is never used afterwards.
-            double hiTemp = this.RowTemp[(int)this.NumRows];
+            double hiTemp = this.RowTemp[this.NumRows];
             double dCapTempFactor;
             double dPwrTempFactor;
             this.DetermineTempCorrFactors(out dCapTempFactor, out dPwrTempFactor);
@@ -728,7 +728,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             // find rows bracketting the chiller entering temperature of interest
             MapInterp.Bracket(
                 this.RowTemp,
-                (int)this.NumRows,
+                this.NumRows,
                 this.EnteringSrcTemp.Quantity,
                 out nRowLower,
                 out nRowUpper);
@@ -772,7 +772,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             int cHighTempBracket;
             // All map lookups use EnteringSrcTemp, which does not include pump head, so the caller
             // decides which temperature drives the map.
-            MapInterp.Bracket(this.RowTemp, (int)this.NumRows, this.EnteringSrcTemp.Quantity, out cLowTempBracket, out cHighTempBracket);
+            MapInterp.Bracket(this.RowTemp, this.NumRows, this.EnteringSrcTemp.Quantity, out cLowTempBracket, out cHighTempBracket);
 
             // Bracket Entering Water Temp (EWT)
             double[] capDataTemp = new double[this.NumColumns + 1];
@@ -785,7 +785,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             int ncHighLowLoadBracket;
             MapInterp.Bracket(
                 capDataTemp,
-                (int)this.NumColumns,
+                this.NumColumns,
                 dWorkingLoad,
                 out ncLowLoadBracket,
                 out ncHighLowLoadBracket);
@@ -801,7 +801,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             int ncHighHighLoadBracket;
             MapInterp.Bracket(
                 capDataTemp,
-                (int)this.NumColumns,
+                this.NumColumns,
                 dWorkingLoad,
                 out ncHighLoadBracket,
                 out ncHighHighLoadBracket);
@@ -850,7 +850,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             // given the current entering condenser water temperature
             MapInterp.Bracket(
                 this.RowTemp,
-                (int)this.NumRows,
+                this.NumRows,
                 this.EnteringSrcTemp.Quantity,
                 out nRowLower,
                 out nRowUpper); // ie, source-side temp bracketing

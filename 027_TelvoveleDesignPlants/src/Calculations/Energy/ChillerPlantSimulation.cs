@@ -1893,7 +1893,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                     break;
                 // Heat Recovery Chiller Absorber Heat Recovery (MBH)
                 case Outflags.HeatRecoveredFromCoolingOperations:
-                    outValue = (chiller as Chiller)?.RecoveredHeat ?? 0.0;
+                    outValue = chiller?.RecoveredHeat ?? 0.0;
                     break;
 
                 default:

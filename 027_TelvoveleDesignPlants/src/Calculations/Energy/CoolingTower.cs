@@ -177,9 +177,9 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
 
             objCT = new CoolingTower();
 
-            objCT.DesignWetBulb = ((DimensionedQuantity)heatRejInputs.DesignWetBulb).Quantity;
-            objCT.DesignRange = ((DimensionedQuantity)heatRejInputs.DesignRange).Quantity;
-            objCT.DesignApproach = ((DimensionedQuantity)heatRejInputs.DesignApproach).Quantity;
+            objCT.DesignWetBulb = heatRejInputs.DesignWetBulb.Quantity;
+            objCT.DesignRange = heatRejInputs.DesignRange.Quantity;
+            objCT.DesignApproach = heatRejInputs.DesignApproach.Quantity;
 
             if (heatRejInputs.FanPower.UnitsOfMeasure == UnitConversionIDs.HP_TO_KW)
             {
@@ -192,8 +192,8 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
 
             // Efficiency and low-speed airflow are entered as percentages and stored as fractions,
             // so 85 becomes 0.85.
-            objCT.DesignFanElecEff = ((DimensionedQuantity)heatRejInputs.FanElecEff).Quantity * 0.01d;
-            objCT.LowSpdAirflow = ((DimensionedQuantity)heatRejInputs.LowSpdAirflow).Quantity * 0.01d;
+            objCT.DesignFanElecEff = heatRejInputs.FanElecEff.Quantity * 0.01d;
+            objCT.LowSpdAirflow = heatRejInputs.LowSpdAirflow.Quantity * 0.01d;
             objCT.CapacityCtrl = heatRejInputs.TowerControl;
 
             objCT.MinRetWaterTemp = dMinRetWaterTemp;

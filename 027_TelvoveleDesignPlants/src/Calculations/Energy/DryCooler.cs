@@ -140,9 +140,9 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
 
             objDC = new DryCooler();
 
-            objDC.DesignDryBulb = ((DimensionedQuantity)heatRejInputs.DesignDryBulb).Quantity;
-            objDC.DesignRange = ((DimensionedQuantity)heatRejInputs.DesignRange).Quantity;
-            objDC.DesignApproach = ((DimensionedQuantity)heatRejInputs.DesignApproach).Quantity;
+            objDC.DesignDryBulb = heatRejInputs.DesignDryBulb.Quantity;
+            objDC.DesignRange = heatRejInputs.DesignRange.Quantity;
+            objDC.DesignApproach = heatRejInputs.DesignApproach.Quantity;
             objDC.DesignWaterFlow = dDesignFlow;
 
             if (heatRejInputs.AirFlow.UnitsOfMeasure == UnitConversionIDs.CFM_TO_LPS)

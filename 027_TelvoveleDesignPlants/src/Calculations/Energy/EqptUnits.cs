@@ -161,7 +161,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             foreach (EqptUnit item in this.Items)
             {
                 objChiller = item as Chiller;
-                if ((objChiller != null) && (DimensionedQuantity)objChiller.Performance.MinEnteringSrcTemp > (DimensionedQuantity)dTemp && objChiller.SourceFluidType == Plants.Inputs.Chillers.ChillerSourceFluids.WaterSource)
+                if ((objChiller != null) && objChiller.Performance.MinEnteringSrcTemp > dTemp && objChiller.SourceFluidType == Plants.Inputs.Chillers.ChillerSourceFluids.WaterSource)
                 {
                     dTemp = objChiller.Performance.MinEnteringSrcTemp;
                 }

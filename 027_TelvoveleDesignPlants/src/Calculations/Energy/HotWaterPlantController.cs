@@ -43,14 +43,14 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             oBlrUnit.DesignCapacity = dBoilerCapacity;
             oBlrUnit.DesignFlow = CalculateFlowInGPM(oUnit.HotWaterFlow, -1, oBlrUnit.DesignCapacity, dSupplyRhoCpK);
             oBlrUnit.DesignMinFlow = CalcPumpMinSupplyFlow(plantInputs.HotWaterPrimaryLoop, plantInputs.HotWaterSecondaryLoop, plantInputs.ConfigHeating.ControlSequence, oBlrUnit.DesignFlow);
-            oBlrUnit.DesignHWST = ((DimensionedQuantity)oUnit.DesignHWST).Quantity;
-            oBlrUnit.DesignMiscKW = ((DimensionedQuantity)oUnit.Accessories).Quantity;
+            oBlrUnit.DesignHWST = oUnit.DesignHWST.Quantity;
+            oBlrUnit.DesignMiscKW = oUnit.Accessories.Quantity;
             oBlrUnit.EnergySource = oUnit.EnergySource;
             // Efficiency entries are read at indices 1 through 11 and stored as fractions. An
             // input of 85 becomes 0.85.
             for (lPmIx = 1; lPmIx <= 11; lPmIx++)
             {
-                oBlrUnit.Efficiency[lPmIx] = ((DimensionedQuantity)oUnit.GetEfficiency(lPmIx)).Quantity * 0.01;
+                oBlrUnit.Efficiency[lPmIx] = oUnit.GetEfficiency(lPmIx).Quantity * 0.01;
             }
             oBlrUnit.PartLoadModel = oUnit.PartLoadModel;
 
@@ -66,10 +66,10 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             oOpMode = chiller.HeatingMode;
 
             // Operating loss is entered as a percentage, so 5 becomes 0.05.
-            HeatPump.AvgOpLoss = ((DimensionedQuantity)chiller.AvgOperatingLoss).Quantity / 100f;
+            HeatPump.AvgOpLoss = chiller.AvgOperatingLoss.Quantity / 100f;
             HeatPump.HotGasBypass = chiller.HotGasBypass;
             HeatPump.Performance.DesignLeavingSupplyTemp = oOpMode.FLLeavingWaterTemp;
-            HeatPump.UnitElectric = ((DimensionedQuantity)chiller.UnitElectric).Quantity;
+            HeatPump.UnitElectric = chiller.UnitElectric.Quantity;
 
             HeatPump.SourceRhoCpK = 0.500448;
             HeatPump.Performance.DesignCapacity = dDesignCapacity;
@@ -88,7 +88,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             // 20 % unloading gives 200,000.
             if (oOpMode.ColumnDataType == ChillerMapDataTypes.LOAD_LEVELS_PERCENT)
             {
-                HeatPump.Performance.MinLoad = HeatPump.Performance.DesignCapacity * ((DimensionedQuantity)chiller.MinUnloading).Quantity * 0.01;
+                HeatPump.Performance.MinLoad = HeatPump.Performance.DesignCapacity * chiller.MinUnloading.Quantity * 0.01;
             }
             else
             {
@@ -277,7 +277,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
         }
         private void SetupSourceWaterLoop_HW(SourceWaterLoop SwLoop, EqptUnits EqptUnits)
         {
-            SwLoop.SourcePumpControl = (PlantPumpControls)(m_plant.SourceWaterLoop.PumpControl);
+            SwLoop.SourcePumpControl = m_plant.SourceWaterLoop.PumpControl;
             // Single-speed source pumps never turn down, so the ratio is 1. Otherwise the
             // percentage input is used, so 30 becomes 0.3.
             if (SwLoop.SourcePumpControl == PlantPumpControls.ConstantSpeed)

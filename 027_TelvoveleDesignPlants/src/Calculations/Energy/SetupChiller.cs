@@ -128,7 +128,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                         int num5 = opmode.NumColumns;
                         for (int j = 1; j <= num5; j++)
                         {
-                            opmode.PerfMap.SetPower(i, j, opmode.PerfMap.GetPower(i, j) * ((DimensionedQuantity)ChlrData.SteamHeatContent).Quantity * 0.001f);
+                            opmode.PerfMap.SetPower(i, j, opmode.PerfMap.GetPower(i, j) * ChlrData.SteamHeatContent.Quantity * 0.001f);
                         }
                     }
                 }

@@ -2155,9 +2155,9 @@ namespace Telvovel.eDesign.Plants.Configuration.Chillers
         {
             // Enumerable.Range throws if NumRows is negative; a count of zero leaves the map
             // untouched.
-            foreach (int row in Enumerable.Range(1, (int)opmode.NumRows))
+            foreach (int row in Enumerable.Range(1, opmode.NumRows))
             {
-                foreach (int col in Enumerable.Range(1, (int)opmode.NumColumns))
+                foreach (int col in Enumerable.Range(1, opmode.NumColumns))
                 {
                     // Each cell is read, converted and written back, so the map holds COP from
                     // here on. Example: 0.03932 becomes about 7.45.
