@@ -376,8 +376,8 @@ namespace ValteNo.Wizards.BuildingWizard
                 WallAssemblyTypes.ExteriorAboveGradeWall, FloorAssemblyTypes.SlabFloorOnGrade, -1))
             {
                 item = sWallType.Count + 1;
-                index = ((ConstructionAssemblyRecord)recWall).ID;
-                name = ((ConstructionAssemblyRecord)recWall).Name;
+                index = recWall.ID;
+                name = recWall.Name;
                 // The item number is cast to short, so a list of more than 32767 entries would
                 // wrap to negative item numbers.
                 sWallType.Add((short)item, name, 0, 0, index);
@@ -389,8 +389,8 @@ namespace ValteNo.Wizards.BuildingWizard
                 WallAssemblyTypes.None, FloorAssemblyTypes.SlabFloorOnGrade, -1))
             {
                 item = sRoofType.Count + 1;
-                index = ((ConstructionAssemblyRecord)recRoof).ID;
-                name = ((ConstructionAssemblyRecord)recRoof).Name;
+                index = recRoof.ID;
+                name = recRoof.Name;
                 sRoofType.Add((short)item, name, 0, 0, index);
             }
             sWindowType.Clear();

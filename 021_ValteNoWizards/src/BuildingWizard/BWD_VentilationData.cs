@@ -144,7 +144,7 @@ public class BWD_VentilationDataCol
 		bWD_VentilationData.OAVentReq2Units = OAVentReq2Units;
 		// No key is passed, so entries can only be looked up by position, in the order they were
 		// added.
-		m_VentilationData.Add(bWD_VentilationData, (string)null, (object)null, (object)null);
+		m_VentilationData.Add(bWD_VentilationData, null, null, null);
 		return bWD_VentilationData;
 	}
 

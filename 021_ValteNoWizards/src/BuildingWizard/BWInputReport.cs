@@ -36,7 +36,7 @@ namespace ValteNo.Wizards.BuildingWizard
             }
 
             Document.FontName = FontName;
-            Document.FontSize = (float)BodyFontSize;
+            Document.FontSize = BodyFontSize;
 
             Document.SetMargins(0.5f, 0.25f, 0.5f, 0.25f, 0.5f, 0.5f);
 

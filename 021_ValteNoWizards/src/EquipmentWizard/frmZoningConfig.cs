@@ -294,7 +294,7 @@ namespace ValteNo.Wizards.EquipmentWizard
             System.Windows.Forms.Keys strKeyPressed = e.KeyCode;
             // Compares the key name rather than the enum value; F1 opens the same help topic as
             // the Help button.
-            if (strKeyPressed.ToString() == "F1") btnHelp_Click(sender, (System.EventArgs)e);
+            if (strKeyPressed.ToString() == "F1") btnHelp_Click(sender, e);
         }
 
         private void btnHelp_Click(object sender, System.EventArgs e)

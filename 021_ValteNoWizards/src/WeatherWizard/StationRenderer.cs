@@ -157,7 +157,7 @@ namespace ValteNo.Wizards.WeatherWizard
                         graphics.TextRenderingHint = TextRenderingHint.AntiAlias;
                         // Centres the text vertically in the box. A 30 px box with 18 px text puts
                         // it at y = 6.
-                        graphics.DrawString(station.Name, markerFont, Brushes.Black, new PointF(num3, (float)(height2 / 2 - height / 2)));
+                        graphics.DrawString(station.Name, markerFont, Brushes.Black, new PointF(num3, height2 / 2 - height / 2));
                     }
                     bitmap2 = new Bitmap(Resources.marker.Width + bitmap.Width, Resources.marker.Height);
                     using (Graphics graphics2 = Graphics.FromImage(bitmap2))
@@ -210,7 +210,7 @@ namespace ValteNo.Wizards.WeatherWizard
                         graphics.TextRenderingHint = TextRenderingHint.AntiAlias;
                         // Here the text is centred on y = 20 instead of the box's middle. With 18
                         // px text that puts it at y = 11.
-                        graphics.DrawString(station.Name, markerFont, Brushes.Black, new PointF(num3, (float)(20 - height / 2)));
+                        graphics.DrawString(station.Name, markerFont, Brushes.Black, new PointF(num3, 20 - height / 2));
                     }
                     bitmap2 = new Bitmap(Resources.marker_selected.Width + bitmap.Width, Resources.marker_selected.Height);
                     using (Graphics graphics2 = Graphics.FromImage(bitmap2))

@@ -304,7 +304,7 @@ namespace ValteNo.Wizards.WeatherWizard
             {
                 // Assumes the selected ID is present in DesignStationList; GetByID's result is
                 // used without a null check.
-                WeatherWizardViewState.StationInfo stationInfo = (WeatherWizardViewState.StationInfo) this.ViewData.DesignStationList.GetByID (Convert.ToInt32 (this.ViewData.SelectedDesignStationID)).ConvertToCurrentUnits();
+                WeatherWizardViewState.StationInfo stationInfo = this.ViewData.DesignStationList.GetByID (Convert.ToInt32 (this.ViewData.SelectedDesignStationID)).ConvertToCurrentUnits();
                 string tempLabel1 = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.F_TO_C);
                 string tempLabel2 = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.LATITUDE);
                 string tempLabel3 = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.LONGITUDE);

@@ -706,7 +706,7 @@ namespace ValteNo.Wizards.WeatherWizard
 
       // HitTest returns no item when the double-click lands on empty space; then the step does not
       // change.
-      ListViewItem itemAtPoint = this.listViewLocation.HitTest(e.X, e.Y).Item as ListViewItem;
+      ListViewItem itemAtPoint = this.listViewLocation.HitTest(e.X, e.Y).Item;
 
       if (itemAtPoint != null)
       {
@@ -720,7 +720,7 @@ namespace ValteNo.Wizards.WeatherWizard
       if (eventsAreDisabled)
         return;
 
-      ListViewItem itemAtPoint = this.StationListView.HitTest(e.X, e.Y).Item as ListViewItem;
+      ListViewItem itemAtPoint = this.StationListView.HitTest(e.X, e.Y).Item;
 
       if (itemAtPoint != null)
       {

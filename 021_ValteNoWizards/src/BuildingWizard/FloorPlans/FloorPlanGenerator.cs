@@ -159,7 +159,7 @@ public abstract class FloorPlanGenerator
 		double item2 = maximumExtents.height;
 		// Zero-width or zero-height walls give an infinite ratio, and margins wider than half the
 		// canvas give a negative scale.
-		ImageScalingFactor = Math.Min((double)(CanvasSize.Height - 2 * MarginY) / item2, (double)(CanvasSize.Width - 2 * MarginX) / item);
+		ImageScalingFactor = Math.Min((CanvasSize.Height - 2 * MarginY) / item2, (CanvasSize.Width - 2 * MarginX) / item);
 	}
 
 	/// <summary>
@@ -215,7 +215,7 @@ public abstract class FloorPlanGenerator
 		});
 		// If every X or every Y input is zero or less, the ratio is infinite and the offset
 		// becomes zero.
-		double num = Math.Min((double)CanvasSize.Width / dX, (double)CanvasSize.Height / dY);
+		double num = Math.Min(CanvasSize.Width / dX, CanvasSize.Height / dY);
 		DLx = 25.0 / num;
 		DLy = 25.0 / num;
 	}

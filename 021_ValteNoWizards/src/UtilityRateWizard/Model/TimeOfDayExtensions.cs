@@ -20,7 +20,7 @@ namespace ValteNo.Wizards.UtilityRateWizard.Model
             if (timeOfDay == TimeOfDay.None)
                 return TimeOfDay.All;
 
-            if ((int)timeOfDay == 0)
+            if (timeOfDay == 0)
                 return TimeOfDay.None;
 
             if (timeOfDay == TimeOfDay.TwelveAm)
@@ -35,7 +35,7 @@ namespace ValteNo.Wizards.UtilityRateWizard.Model
             if (timeOfDay == TimeOfDay.None)
                 return TimeOfDay.All;
 
-            if ((int)timeOfDay == 0)
+            if (timeOfDay == 0)
                 return TimeOfDay.None;
 
             if (timeOfDay == TimeOfDay.ElevenPm)
