@@ -1,3 +1,4 @@
+using Telvovel.eDesign.Plants.Configuration.Plants;
 using Telvovel.eDesign.Plants.Inputs.Plants;
 using System;
 namespace Telvovel.eDesign.Plants.Calculations.Energy;
@@ -196,7 +197,7 @@ internal class PlantControls
          {
             this.m_nControlStage++;
 
-            for (int unitIx = 1; unitIx <= 30; unitIx++)
+            for (int unitIx = 1; unitIx <= (int)PlantConstants.MAX_EQUIPMENT_COUNT; unitIx++)
             {
                if (this.IsRunning(unitIx))
                {
@@ -257,7 +258,7 @@ internal class PlantControls
    {
       this.m_nControlStage = 0;
 
-      for (int i = 1; i <= 30; i++)
+      for (int i = 1; i <= (int)PlantConstants.MAX_EQUIPMENT_COUNT; i++)
       {
          this.m_bUnitEnabled[i] = true;
       }
