@@ -73,7 +73,6 @@ namespace ValteNo.Wizards
 		{
 			int nValue = 0;
 			int nLargest = 0;
-            nLargest = 0;
             // The prefix match ignores case, so with Prefix "AH" the entries "ah3" and "AH12" give
             // a largest value of 12 and a result of "AH13".
             foreach (string sTemp in m_IdentifierList)

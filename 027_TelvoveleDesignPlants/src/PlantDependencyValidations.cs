@@ -941,8 +941,7 @@ namespace Telvovel.eDesign.Plants
 
             // This is the inverse of the flow formula: ΔT = MBH / (0.500448 × GPM). For example,
             // 500 MBH / (0.500448 × 100) ≈ 9.99 °F.
-            double dT = heatXferMBH / (0.500448 * flowGPM);
-            return dT;
+            return heatXferMBH / (0.500448 * flowGPM);
         }
 
         /// <summary>

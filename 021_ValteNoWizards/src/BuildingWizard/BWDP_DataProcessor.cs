@@ -398,8 +398,7 @@ public class BWDP_DataProcessor
     private double CalculateWindowHeight(BWD_InputData inputData)
     {
         // 1 - compute window height
-        double windowHeight = inputData.fUnitWinArea * inputData.fUnitFlrToFlr / 100.0;
-        return windowHeight;
+        return inputData.fUnitWinArea * inputData.fUnitFlrToFlr / 100.0;
     }
 
     private double CalculateSillHeight(BWD_InputData inputData)

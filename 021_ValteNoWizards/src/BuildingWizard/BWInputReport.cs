@@ -77,7 +77,6 @@ namespace ValteNo.Wizards.BuildingWizard
         private string GetBldgType()
         {
             string bldgtype = "";
-            bldgtype = "";
             foreach (BWD_BldgType item in ControlData.sBuildingType)
             {
                 if (item.BldgTypeIndex == InputData.nBldgType)
@@ -94,7 +93,6 @@ namespace ValteNo.Wizards.BuildingWizard
         private string GetBldgSubType()
         {
             string bldgsubtype = "";
-            bldgsubtype = "";
             BWD_SubcategoryCol subCol = null;
             int subcol;
             foreach (BWD_BldgType item in ControlData.sBuildingType)

@@ -161,10 +161,8 @@ namespace ValteNo.Wizards.WeatherWizard
             /// </summary>
             public StationInfo ConvertToCurrentUnits()
             {
-                // The new instance is replaced at once by the memberwise clone, which copies every
-                // field, strings, Coord and the map point included.
-                StationInfo si = new StationInfo();
-                si = (StationInfo)this.MemberwiseClone();
+                // The memberwise clone copies every field, strings, Coord and the map point included.
+                StationInfo si = (StationInfo)this.MemberwiseClone();
 
                 //Init the new dimensioned field objects
                 //Note that we initialize them with the e-Units (in the current unit system) values
