@@ -42,7 +42,7 @@ namespace ValteNo.Wizards.BuildingWizard
         private float m_OAReq2Val;
         private UnitConversionIDs m_OAReq2Units;
         private int m_SpaceUsage;
-        private int mc;
+        private int m_BldgSubCatgIndex;
 
         public string BldgSubCatg
         {
@@ -62,12 +62,12 @@ namespace ValteNo.Wizards.BuildingWizard
 
             get
             {
-                return mc;
+                return m_BldgSubCatgIndex;
             }
 
             set
             {
-                mc = value;
+                m_BldgSubCatgIndex = value;
             }
         }
 

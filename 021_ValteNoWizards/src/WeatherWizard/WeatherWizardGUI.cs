@@ -21,20 +21,20 @@ namespace ValteNo.Wizards.WeatherWizard
 
     private Dictionary<string, int> locationNamesToIDs;
 
-    private WeatherWizardController bz;
+    private WeatherWizardController weatherWizardController;
 
     public WeatherWizardController controller
     {
-      get { return this.bz; }
-      set { this.bz = value; }
+      get { return this.weatherWizardController; }
+      set { this.weatherWizardController = value; }
     }
 
-    private string ca;
+    private string selectedStation;
 
     public string SelectedStation
     {
-      get { return this.ca; }
-      set { this.ca = value; }
+      get { return this.selectedStation; }
+      set { this.selectedStation = value; }
     }
 
     /// <summary>
