@@ -17,8 +17,8 @@ namespace ValteNo.Wizards.WeatherWizard
         /// </summary>
         public static void Render(int? selectedStationID, EnumeratedFieldInfo<int, WeatherWizardViewState.StationInfo> stations, Graphics graphics)
         {
-            WeatherWizardViewState.StationInfo stationInfo = null;
-            WeatherWizardViewState.StationInfo stationInfo2 = null;
+            WeatherWizardViewState.StationInfo hoveredStation = null;
+            WeatherWizardViewState.StationInfo selectedStation = null;
             checked
             {
                 // Every pin is shifted left by half the plain pin's width, so the plain pin is
@@ -31,16 +31,16 @@ namespace ValteNo.Wizards.WeatherWizard
                     while (enumerator.MoveNext())
                     {
                         EnumeratedFieldInfo<int, WeatherWizardViewState.StationInfo>.ListItem current = enumerator.Current;
-                        bool flag = false;
+                        bool isSelected = false;
                         if (selectedStationID.HasValue)
                         {
-                            flag = (selectedStationID.Value == current.ID);
+                            isSelected = (selectedStationID.Value == current.ID);
                         }
-                        if (flag)
+                        if (isSelected)
                         {
                             // The selected station takes the selected pin even when its status is
                             // not the default.
-                            stationInfo2 = current.Item;
+                            selectedStation = current.Item;
                         }
                         else if (current.Item.Status == default(WeatherWizardViewState.StationInfo.DisplayStatus))
                         {
@@ -50,7 +50,7 @@ namespace ValteNo.Wizards.WeatherWizard
                         {
                             // Only one hovered station is kept; if several qualify, the last one
                             // in the list wins.
-                            stationInfo = current.Item;
+                            hoveredStation = current.Item;
                         }
                     }
                 }
@@ -61,18 +61,18 @@ namespace ValteNo.Wizards.WeatherWizard
                         enumerator.Dispose();
                     }
                 }
-                if (stationInfo2 != null)
+                if (selectedStation != null)
                 {
-                    using (Image selectedMarker = StationRenderer.GetMarkerForSelected(stationInfo2))
+                    using (Image selectedMarker = StationRenderer.GetMarkerForSelected(selectedStation))
                     {
-                        StationRenderer.RenderStation(stationInfo2, selectedMarker, graphics, nOffset);
+                        StationRenderer.RenderStation(selectedStation, selectedMarker, graphics, nOffset);
                     }
                 }
-                if (stationInfo != null)
+                if (hoveredStation != null)
                 {
-                    using (Image hoverMarker = StationRenderer.GetMarkerForHover(stationInfo))
+                    using (Image hoverMarker = StationRenderer.GetMarkerForHover(hoveredStation))
                     {
-                        StationRenderer.RenderStation(stationInfo, hoverMarker, graphics, nOffset);
+                        StationRenderer.RenderStation(hoveredStation, hoverMarker, graphics, nOffset);
                     }
                 }
             }
@@ -93,9 +93,9 @@ namespace ValteNo.Wizards.WeatherWizard
             }
         }
 
-        private static Image GetMarker(WeatherWizardViewState.StationInfo station, bool selectedD)
+        private static Image GetMarker(WeatherWizardViewState.StationInfo station, bool selected)
         {
-            if (selectedD)
+            if (selected)
             {
                 return StationRenderer.GetMarkerForSelected(station);
             }
@@ -129,46 +129,46 @@ namespace ValteNo.Wizards.WeatherWizard
                 // The width is truncated to whole pixels. The box is a 9 px left cap, then a
                 // middle as wide as the name, then a 9 px right cap. A name 80 px wide gives a box
                 // 98 px wide.
-                int num = (int)sizeF.Width;
+                int textWidth = (int)sizeF.Width;
                 int height = (int)sizeF.Height;
-                int num2 = 0;
-                int num3 = num2 + 9;
-                int num4 = num3 + num;
-                int num5 = num4 + 9;
-                int height2 = Resources.hoverbox.Height;
-                Rectangle srcRect = new Rectangle(num2, 0, 9, height2);
-                Rectangle srcRect2 = new Rectangle(num3, 0, num, height2);
-                Rectangle srcRect3 = new Rectangle(num4, 0, 9, height2);
+                int leftCapX = 0;
+                int textX = leftCapX + 9;
+                int rightCapX = textX + textWidth;
+                int boxWidth = rightCapX + 9;
+                int boxHeight = Resources.hoverbox.Height;
+                Rectangle destLeftCap = new Rectangle(leftCapX, 0, 9, boxHeight);
+                Rectangle destMiddle = new Rectangle(textX, 0, textWidth, boxHeight);
+                Rectangle destRightCap = new Rectangle(rightCapX, 0, 9, boxHeight);
                 // These are the source slices: the left cap, a single 1 px column that is
                 // stretched across the name width, and the right cap taken from the image's right
                 // edge.
-                Rectangle srcRect4 = new Rectangle(0, 0, 9, height2);
-                Rectangle srcRect5 = new Rectangle(9, 0, 1, height2);
-                Rectangle srcRect6 = new Rectangle(Resources.hoverbox.Width - 9, 0, 9, height2);
-                Bitmap bitmap2;
-                using (Bitmap bitmap = new Bitmap(num5, height2))
+                Rectangle srcLeftCap = new Rectangle(0, 0, 9, boxHeight);
+                Rectangle srcMiddle = new Rectangle(9, 0, 1, boxHeight);
+                Rectangle srcRightCap = new Rectangle(Resources.hoverbox.Width - 9, 0, 9, boxHeight);
+                Bitmap markerImage;
+                using (Bitmap boxImage = new Bitmap(boxWidth, boxHeight))
                 {
-                    using (Graphics graphics = Graphics.FromImage(bitmap))
+                    using (Graphics graphics = Graphics.FromImage(boxImage))
                     {
-                        graphics.DrawImage(Resources.hoverbox, srcRect, srcRect4, GraphicsUnit.Pixel);
-                        graphics.DrawImage(Resources.hoverbox, srcRect2, srcRect5, GraphicsUnit.Pixel);
-                        graphics.DrawImage(Resources.hoverbox, srcRect3, srcRect6, GraphicsUnit.Pixel);
+                        graphics.DrawImage(Resources.hoverbox, destLeftCap, srcLeftCap, GraphicsUnit.Pixel);
+                        graphics.DrawImage(Resources.hoverbox, destMiddle, srcMiddle, GraphicsUnit.Pixel);
+                        graphics.DrawImage(Resources.hoverbox, destRightCap, srcRightCap, GraphicsUnit.Pixel);
                         graphics.SmoothingMode = SmoothingMode.HighQuality;
                         graphics.TextRenderingHint = TextRenderingHint.AntiAlias;
                         // Centres the text vertically in the box. A 30 px box with 18 px text puts
                         // it at y = 6.
-                        graphics.DrawString(station.Name, markerFont, Brushes.Black, new PointF(num3, height2 / 2 - height / 2));
+                        graphics.DrawString(station.Name, markerFont, Brushes.Black, new PointF(textX, boxHeight / 2 - height / 2));
                     }
-                    bitmap2 = new Bitmap(Resources.marker.Width + bitmap.Width, Resources.marker.Height);
-                    using (Graphics graphics2 = Graphics.FromImage(bitmap2))
+                    markerImage = new Bitmap(Resources.marker.Width + boxImage.Width, Resources.marker.Height);
+                    using (Graphics graphics2 = Graphics.FromImage(markerImage))
                     {
                         graphics2.DrawImage(Resources.marker, 0, 0);
                         // The box is drawn at x = 32, beside the pin, and the result has the pin's
                         // height.
-                        graphics2.DrawImage(bitmap, 32, 0);
+                        graphics2.DrawImage(boxImage, 32, 0);
                     }
                 }
-                return bitmap2;
+                return markerImage;
             }
         }
 
@@ -185,41 +185,41 @@ namespace ValteNo.Wizards.WeatherWizard
                 {
                     sizeF = measureGraphics.MeasureString(station.Name, markerFont);
                 }
-                int num = (int)sizeF.Width;
+                int textWidth = (int)sizeF.Width;
                 int height = (int)sizeF.Height;
-                int num2 = 0;
-                int num3 = num2 + 9;
-                int num4 = num3 + num;
-                int num5 = num4 + 22;
-                int height2 = Resources.selbox.Height;
-                Rectangle srcRect = new Rectangle(num2, 0, 9, height2);
-                Rectangle srcRect2 = new Rectangle(num3, 0, num, height2);
-                Rectangle srcRect3 = new Rectangle(num4, 0, 22, height2);
-                Rectangle srcRect4 = new Rectangle(0, 0, 9, height2);
-                Rectangle srcRect5 = new Rectangle(9, 0, 1, height2);
-                Rectangle srcRect6 = new Rectangle(Resources.selbox.Width - 22, 0, 22, height2);
-                Bitmap bitmap2;
-                using (Bitmap bitmap = new Bitmap(num5, height2))
+                int leftCapX = 0;
+                int textX = leftCapX + 9;
+                int rightCapX = textX + textWidth;
+                int boxWidth = rightCapX + 22;
+                int boxHeight = Resources.selbox.Height;
+                Rectangle destLeftCap = new Rectangle(leftCapX, 0, 9, boxHeight);
+                Rectangle destMiddle = new Rectangle(textX, 0, textWidth, boxHeight);
+                Rectangle destRightCap = new Rectangle(rightCapX, 0, 22, boxHeight);
+                Rectangle srcLeftCap = new Rectangle(0, 0, 9, boxHeight);
+                Rectangle srcMiddle = new Rectangle(9, 0, 1, boxHeight);
+                Rectangle srcRightCap = new Rectangle(Resources.selbox.Width - 22, 0, 22, boxHeight);
+                Bitmap markerImage;
+                using (Bitmap boxImage = new Bitmap(boxWidth, boxHeight))
                 {
-                    using (Graphics graphics = Graphics.FromImage(bitmap))
+                    using (Graphics graphics = Graphics.FromImage(boxImage))
                     {
-                        graphics.DrawImage(Resources.selbox, srcRect, srcRect4, GraphicsUnit.Pixel);
-                        graphics.DrawImage(Resources.selbox, srcRect2, srcRect5, GraphicsUnit.Pixel);
-                        graphics.DrawImage(Resources.selbox, srcRect3, srcRect6, GraphicsUnit.Pixel);
+                        graphics.DrawImage(Resources.selbox, destLeftCap, srcLeftCap, GraphicsUnit.Pixel);
+                        graphics.DrawImage(Resources.selbox, destMiddle, srcMiddle, GraphicsUnit.Pixel);
+                        graphics.DrawImage(Resources.selbox, destRightCap, srcRightCap, GraphicsUnit.Pixel);
                         graphics.SmoothingMode = SmoothingMode.HighQuality;
                         graphics.TextRenderingHint = TextRenderingHint.AntiAlias;
                         // Here the text is centred on y = 20 instead of the box's middle. With 18
                         // px text that puts it at y = 11.
-                        graphics.DrawString(station.Name, markerFont, Brushes.Black, new PointF(num3, 20 - height / 2));
+                        graphics.DrawString(station.Name, markerFont, Brushes.Black, new PointF(textX, 20 - height / 2));
                     }
-                    bitmap2 = new Bitmap(Resources.marker_selected.Width + bitmap.Width, Resources.marker_selected.Height);
-                    using (Graphics graphics2 = Graphics.FromImage(bitmap2))
+                    markerImage = new Bitmap(Resources.marker_selected.Width + boxImage.Width, Resources.marker_selected.Height);
+                    using (Graphics graphics2 = Graphics.FromImage(markerImage))
                     {
                         graphics2.DrawImage(Resources.marker_selected, 0, 0);
-                        graphics2.DrawImage(bitmap, 32, 0);
+                        graphics2.DrawImage(boxImage, 32, 0);
                     }
                 }
-                return bitmap2;
+                return markerImage;
             }
         }
     }

@@ -155,11 +155,11 @@ public abstract class FloorPlanGenerator
 	private void CalculateScalingFactor()
 	{
 		(double width, double height) maximumExtents = GetMaximumExtents();
-		double item = maximumExtents.width;
-		double item2 = maximumExtents.height;
+		double width = maximumExtents.width;
+		double height = maximumExtents.height;
 		// Zero-width or zero-height walls give an infinite ratio, and margins wider than half the
 		// canvas give a negative scale.
-		ImageScalingFactor = Math.Min((CanvasSize.Height - 2 * MarginY) / item2, (CanvasSize.Width - 2 * MarginX) / item);
+		ImageScalingFactor = Math.Min((CanvasSize.Height - 2 * MarginY) / height, (CanvasSize.Width - 2 * MarginX) / width);
 	}
 
 	/// <summary>
@@ -168,23 +168,23 @@ public abstract class FloorPlanGenerator
 	/// </summary>
 	public (double width, double height) GetMaximumExtents()
 	{
-		double num = 0.0;
-		double num2 = 0.0;
-		double num3 = 0.0;
-		double num4 = 0.0;
+		double minX = 0.0;
+		double maxX = 0.0;
+		double minY = 0.0;
+		double maxY = 0.0;
 		foreach (WallCoordinates wall in Walls)
 		{
-			num = Math.Min(wall.Start.X, num);
-			num = Math.Min(wall.End.X, num);
-			num2 = Math.Max(wall.Start.X, num2);
-			num2 = Math.Max(wall.End.X, num2);
-			num3 = Math.Min(wall.Start.Y, num3);
-			num3 = Math.Min(wall.End.Y, num3);
-			num4 = Math.Max(wall.Start.Y, num4);
-			num4 = Math.Max(wall.End.Y, num4);
+			minX = Math.Min(wall.Start.X, minX);
+			minX = Math.Min(wall.End.X, minX);
+			maxX = Math.Max(wall.Start.X, maxX);
+			maxX = Math.Max(wall.End.X, maxX);
+			minY = Math.Min(wall.Start.Y, minY);
+			minY = Math.Min(wall.End.Y, minY);
+			maxY = Math.Max(wall.Start.Y, maxY);
+			maxY = Math.Max(wall.End.Y, maxY);
 		}
-		double width = num2 - num;
-		double height = num4 - num3;
+		double width = maxX - minX;
+		double height = maxY - minY;
 		return (width, height);
 	}
 
@@ -215,9 +215,9 @@ public abstract class FloorPlanGenerator
 		});
 		// If every X or every Y input is zero or less, the ratio is infinite and the offset
 		// becomes zero.
-		double num = Math.Min(CanvasSize.Width / dX, CanvasSize.Height / dY);
-		DLx = 25.0 / num;
-		DLy = 25.0 / num;
+		double pixelsPerUnit = Math.Min(CanvasSize.Width / dX, CanvasSize.Height / dY);
+		DLx = 25.0 / pixelsPerUnit;
+		DLy = 25.0 / pixelsPerUnit;
 	}
 
 	public static FloorPlanGenerator CreateGenerator(BW_Shape nBldgShape)
