@@ -31,9 +31,8 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                     {
                         w = opmode.PerfMap.GetColumnHeading(j) * 0.01f;
                     }
-                    int num = 1;
-                    int num2 = opmode.NumRows;
-                    for (int i = num; i <= num2; i++)
+                    int rowCount = opmode.NumRows;
+                    for (int i = 1; i <= rowCount; i++)
                     {
                         opmode.PerfMap.SetCapacity(i, j, (float)(dDesignCapacity * (double)w * dUnitConvFactor));
                     }
@@ -58,11 +57,11 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 case UnitConversionIDs.COP:
                     checked
                     {
-                        int num2 = opmode.NumRows;
-                        for (int i = 1; i <= num2; i++)
+                        int rowCount = opmode.NumRows;
+                        for (int i = 1; i <= rowCount; i++)
                         {
-                            int num3 = opmode.NumColumns;
-                            for (int j = 1; j <= num3; j++)
+                            int columnCount = opmode.NumColumns;
+                            for (int j = 1; j <= columnCount; j++)
                             {
                                 // The unit is the same for the whole map, so this check gives the
                                 // same answer for every cell.
@@ -122,11 +121,11 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             {
                 checked
                 {
-                    int num4 = opmode.NumRows;
-                    for (int i = 1; i <= num4; i++)
+                    int rowCount = opmode.NumRows;
+                    for (int i = 1; i <= rowCount; i++)
                     {
-                        int num5 = opmode.NumColumns;
-                        for (int j = 1; j <= num5; j++)
+                        int columnCount = opmode.NumColumns;
+                        for (int j = 1; j <= columnCount; j++)
                         {
                             opmode.PerfMap.SetPower(i, j, opmode.PerfMap.GetPower(i, j) * ChlrData.SteamHeatContent.Quantity * 0.001f);
                         }
@@ -135,11 +134,11 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             }
             checked
             {
-                int num6 = opmode.NumRows;
-                for (int i = 1; i <= num6; i++)
+                int rowCount = opmode.NumRows;
+                for (int i = 1; i <= rowCount; i++)
                 {
-                    int num7 = opmode.NumColumns;
-                    for (int j = 1; j <= num7; j++)
+                    int columnCount = opmode.NumColumns;
+                    for (int j = 1; j <= columnCount; j++)
                     {
                         // Every capacity is multiplied by 12, including user-entered ones when
                         // autosizing is off.
@@ -152,12 +151,12 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             FillMissingMapCells(opmode);
             checked
             {
-                int num8 = opmode.NumRows;
-                for (int i = 1; i <= num8; i++)
+                int rowCount = opmode.NumRows;
+                for (int i = 1; i <= rowCount; i++)
                 {
                     ChlrPerf.RowTemp[i] = opmode.PerfMap.GetRowHeading(i);
-                    int num9 = opmode.NumColumns;
-                    for (int j = 1; j <= num9; j++)
+                    int columnCount = opmode.NumColumns;
+                    for (int j = 1; j <= columnCount; j++)
                     {
                         ChlrPerf.MapCapacity[i, j] = opmode.PerfMap.GetCapacity(i, j);
                         ChlrPerf.MapPower[i, j] = opmode.PerfMap.GetPower(i, j);
