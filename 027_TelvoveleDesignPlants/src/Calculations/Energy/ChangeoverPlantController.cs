@@ -23,7 +23,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             double capacity = 0;
             double CwHeatXchg = 0;
             double HwHeatXchg = 0;
-            double SwDesignECWT = 0;
+            double SwDesignFlow = 0;
             double SwDesignLWT = 0;
             short nArray = 0;
 
@@ -63,7 +63,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                 // The design leaving water temperature of the loop is the lowest entering
                 // condenser temperature of the cooling units.
                 SwDesignLWT = CwEqptUnits.MinimumECWT().Quantity;
-                SwDesignECWT = 0;
+                SwDesignFlow = 0;
 
 
                 CwHeatXchg = 0;
@@ -123,9 +123,9 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
 
                     SetupSourcePump(SwLoop.Pumps[1], m_plant.SourceWaterLoop, 1, HtRecInputs, cwFlow, capacity);
 
-                    // Despite its name, SwDesignECWT holds the total design pump flow, which is
+                    // SwDesignFlow holds the total design pump flow, which is
                     // later used in the delta-T calculation.
-                    SwDesignECWT = SwLoop.Pumps[1].DesignFlow;
+                    SwDesignFlow = SwLoop.Pumps[1].DesignFlow;
                     SwLoop.SharedWaterSource = HeatRejection.Create(HtRecInputs, 0, 0, 0, operatingMode);
                 }
                 else
@@ -152,7 +152,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                             HwHeatXchg = HwHeatXchg + hwUnitHeatXchg;
                             SetupSourcePump(SwLoop.Pumps[nArray], m_plant.SourceWaterLoop, nArray, HtRecInputs, cwFlow, (double)(Math.Max(cwUnitHeatXchg, hwUnitHeatXchg)));
 
-                            SwDesignECWT = SwDesignECWT + SwLoop.Pumps[nArray].DesignFlow;
+                            SwDesignFlow = SwDesignFlow + SwLoop.Pumps[nArray].DesignFlow;
 
                             SwLoop.HeatRejectors[nArray] = HeatRejection.Create(HtRecInputs, 0, 0, 0, operatingMode);
 
@@ -161,12 +161,12 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                     }
                 }
 
-                if (SwDesignECWT > 0.001)
+                if (SwDesignFlow > 0.001)
                 {
                     // 0.500448 is the water heat-transfer constant in Btu/h per gpm per °F, taken
                     // per 1000, consistent with MBh. Example: 500 MBh over 100 gpm gives about 10
                     // °F.
-                    SwLoop.DesDeltaT = Math.Max(CwHeatXchg, HwHeatXchg) / (0.500448 * SwDesignECWT);
+                    SwLoop.DesDeltaT = Math.Max(CwHeatXchg, HwHeatXchg) / (0.500448 * SwDesignFlow);
                 }
                 else
                 {

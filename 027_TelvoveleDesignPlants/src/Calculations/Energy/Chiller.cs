@@ -523,7 +523,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
         /// </summary>
         private void CalcPerformance_HeatRecovery_ACWithWCCondenser()
         {
-            var dEnteringTemp = 0.0;
+            var dFullLoadHeatRejected = 0.0;
             var op = 0.0;
             var cr = 0.0;
             // The air-cooled result is computed first and kept in Performance. If the blend below
@@ -540,15 +540,15 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             // not limit the heat recovery condenser.
             this.WCHRPerformance.MaxCapacity = this.WCHRPerformance.DesignCapacity;
             this.WCHRPerformance.CalcClgPerformance();
-            // Despite the name, this holds heat rejected at full load: the working load plus
+            // The heat rejected at full load: the working load plus
             // compressor power converted from kW to heat units, less the operating loss share.
-            dEnteringTemp = this.WCHRPerformance.WorkingLoad + (this.WCHRPerformance.ActualInputPower) * (1.0 - this.AvgOpLoss) * 3.412121057510376;
-            if (dEnteringTemp * this.WCHRPerformance.CycleRatio > 0.0)
+            dFullLoadHeatRejected = this.WCHRPerformance.WorkingLoad + (this.WCHRPerformance.ActualInputPower) * (1.0 - this.AvgOpLoss) * 3.412121057510376;
+            if (dFullLoadHeatRejected * this.WCHRPerformance.CycleRatio > 0.0)
             {
                 // op is the fraction of time spent in heat recovery mode: the demand over the heat
                 // available per cycle, capped at 1. For example, 150 of demand against 300 gives
                 // 0.5.
-                op = Math.Min(this.HeatRecoveryLoad / (dEnteringTemp * this.WCHRPerformance.CycleRatio), 1.0);
+                op = Math.Min(this.HeatRecoveryLoad / (dFullLoadHeatRejected * this.WCHRPerformance.CycleRatio), 1.0);
                 //blend the results
                 var dTotPower = (this.WCHRPerformance.ActualInputPower) * op + this.Performance.ActualInputPower * (1.0 - op);
                 var dWL = this.WCHRPerformance.WorkingLoad * op + this.Performance.WorkingLoad * (1.0 - op);
@@ -556,7 +556,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
 
                 // The recovered heat passed on is unscaled, and PrepareOutputs multiplies it by
                 // the blended cycle ratio.
-                this.PrepareOutputs(dTotPower, dWL, 0.0, 0.0, cr, op * dEnteringTemp);
+                this.PrepareOutputs(dTotPower, dWL, 0.0, 0.0, cr, op * dFullLoadHeatRejected);
             }
         }
 
