@@ -67,15 +67,15 @@ namespace ValteNo.Wizards.WeatherWizard
 
             // Station values are held in English units and converted to the user's units here; for
             // example, with Celsius output 95.0 becomes 35.0.
-            var coldyear2 = CurrentUnits.ConvertEnglishToCurrent(designstation.CoolingDesignConditions.FirstOrDefault().DB, UnitConversionIDs.F_TO_C);
-            AddLabelValueTagLine("0.4% Summer Design Dry-Bulb", coldyear2.ToString("f1"), OATLabel);
+            var summerDesignDB = CurrentUnits.ConvertEnglishToCurrent(designstation.CoolingDesignConditions.FirstOrDefault().DB, UnitConversionIDs.F_TO_C);
+            AddLabelValueTagLine("0.4% Summer Design Dry-Bulb", summerDesignDB.ToString("f1"), OATLabel);
 
             // The wet-bulb uses the design-temperature conversion and label, the same as dry-bulb.
-            var coldyear4 = CurrentUnits.ConvertEnglishToCurrent(designstation.CoolingDesignConditions.FirstOrDefault().MCWB, UnitConversionIDs.F_TO_C);
-            AddLabelValueTagLine("Summer Mean Coincident Wet-Bulb", coldyear4.ToString("f1"), OATLabel);
+            var summerMCWB = CurrentUnits.ConvertEnglishToCurrent(designstation.CoolingDesignConditions.FirstOrDefault().MCWB, UnitConversionIDs.F_TO_C);
+            AddLabelValueTagLine("Summer Mean Coincident Wet-Bulb", summerMCWB.ToString("f1"), OATLabel);
 
-            var coldyear6 = CurrentUnits.ConvertEnglishToCurrent(designOAT, UnitConversionIDs.F_TO_C);
-            AddLabelValueTagLine("99.6% Winter Design Dry-Bulb", coldyear6.ToString("f1"), OATLabel);
+            var winterDesignDB = CurrentUnits.ConvertEnglishToCurrent(designOAT, UnitConversionIDs.F_TO_C);
+            AddLabelValueTagLine("99.6% Winter Design Dry-Bulb", winterDesignDB.ToString("f1"), OATLabel);
 
             AddLabelValueTagLine("Elevation", CurrentUnits.ConvertEnglishToCurrentF(designstation.Elevation, UnitConversionIDs.FT_TO_M).ToString("f1"), ElevLabel);
             AddLabelValueTagLine("Climate Zone", designstation.ClimateZone.FullDescription);

@@ -305,22 +305,22 @@ namespace ValteNo.Wizards.WeatherWizard
                 // Assumes the selected ID is present in DesignStationList; GetByID's result is
                 // used without a null check.
                 WeatherWizardViewState.StationInfo stationInfo = this.ViewData.DesignStationList.GetByID (Convert.ToInt32 (this.ViewData.SelectedDesignStationID)).ConvertToCurrentUnits();
-                string tempLabel1 = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.F_TO_C);
-                string tempLabel2 = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.LATITUDE);
-                string tempLabel3 = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.LONGITUDE);
-                string tempLabel4 = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.FT_TO_M);
+                string temperatureLabel = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.F_TO_C);
+                string latitudeLabel = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.LATITUDE);
+                string longitudeLabel = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.LONGITUDE);
+                string elevationLabel = " " + CurrentUnits.LabelInCurrentUnits(UnitConversionIDs.FT_TO_M);
 
                 targetText += stationInfo.Name + "\r\n\r\n";
                 targetText += stationInfo.FullNameAndLocation + "\r\n\r\n";
                 // The lines are separated by blank lines, and the order must match the labels laid
                 // out beside them on the confirmation step.
-                targetText += stationInfo.SummerDB.Quantity.ToString("f1") + tempLabel1 + "\r\n\r\n";
-                targetText += stationInfo.SummerWB.Quantity.ToString("f1") + tempLabel1 + "\r\n\r\n";
-                targetText += stationInfo.WinterDB.Quantity.ToString("f1") + tempLabel1 + "\r\n\r\n";
-                targetText += stationInfo.Elevation.Quantity.ToString("f1") + tempLabel4 + "\r\n\r\n";
+                targetText += stationInfo.SummerDB.Quantity.ToString("f1") + temperatureLabel + "\r\n\r\n";
+                targetText += stationInfo.SummerWB.Quantity.ToString("f1") + temperatureLabel + "\r\n\r\n";
+                targetText += stationInfo.WinterDB.Quantity.ToString("f1") + temperatureLabel + "\r\n\r\n";
+                targetText += stationInfo.Elevation.Quantity.ToString("f1") + elevationLabel + "\r\n\r\n";
                 targetText += stationInfo.ClimateZone + "\r\n\r\n";
-                targetText += stationInfo.Coord.Latitude.ToString("f2") + tempLabel2 + "\r\n\r\n";
-                targetText += stationInfo.Coord.Longitude.ToString("f2") + tempLabel3 + "\r\n";
+                targetText += stationInfo.Coord.Latitude.ToString("f2") + latitudeLabel + "\r\n\r\n";
+                targetText += stationInfo.Coord.Longitude.ToString("f2") + longitudeLabel + "\r\n";
             }
             return (targetText);
 
