@@ -917,7 +917,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                     }
                 }
 
-                double dRejEneryAtCond = 0;
+                double dRejEnergyAtCond = 0;
                 bool bCapacityStageChanged = false;
                 for (nCapStages = 1; nCapStages <= Equipment.Count; nCapStages++)
                 {
@@ -967,7 +967,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
 
                             if (heatPump.SourceFluidType == ChillerSourceFluids.WaterSource)
                             {
-                                dRejEneryAtCond = dRejEneryAtCond + heatPump.HeatRejectedAtCondenser;
+                                dRejEnergyAtCond = dRejEnergyAtCond + heatPump.HeatRejectedAtCondenser;
                             }
 
                             //*INSIGHTFUL: Adding to the auxiliary load when the heat pump output is less than its load
@@ -1071,7 +1071,7 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
                             // On variable-speed source pumping, flow is scaled so the condenser
                             // heat rejected matches the design source ΔT. It is never taken below
                             // the configured minimum flow ratio.
-                            dFlowRatio = dRejEneryAtCond / (0.500448d * SourceWaterLoop.DesDeltaT * dSourcePumpFlow);
+                            dFlowRatio = dRejEnergyAtCond / (0.500448d * SourceWaterLoop.DesDeltaT * dSourcePumpFlow);
                         }
                         else
                         {

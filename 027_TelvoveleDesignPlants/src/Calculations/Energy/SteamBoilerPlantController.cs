@@ -66,30 +66,30 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             // same 1-based index, so the three lists must stay in the same order.
             for (int i = 1; i <= sim.Boilers.Count; i++)
             {
-                Boiler booiler = (Boiler)sim.Boilers[i - 1];
+                Boiler boiler = (Boiler)sim.Boilers[i - 1];
                 IBoilerInputs boilerInputs = projectServiceProvider.GetBoiler(m_plant.HeatingEqpt.Entry(i).ID);
 
                 double equipmentCapacity = m_designResults.EquipmentEntry(i).HeatingEqptCapacity;
-                booiler.DesignCapacity = equipmentCapacity;
+                boiler.DesignCapacity = equipmentCapacity;
                 totalCapacity += equipmentCapacity;
-                booiler.DesignFlow = 0.0;
+                boiler.DesignFlow = 0.0;
                 // The hot water supply temperature is fixed at 180 °F here and again in the
                 // simulation.
-                booiler.DesignHWST = 180.0; //Assumes they always operate at 180 HW ST
-                booiler.DesignMiscKW = boilerInputs.Accessories.Quantity;
-                booiler.EnergySource = boilerInputs.EnergySource;
+                boiler.DesignHWST = 180.0; //Assumes they always operate at 180 HW ST
+                boiler.DesignMiscKW = boilerInputs.Accessories.Quantity;
+                boiler.EnergySource = boilerInputs.EnergySource;
                 // Efficiency slots 1 through 11 are filled from the inputs as fractions; an input
                 // of 85 becomes 0.85.
                 for (int j = 1; j <= 11; j++)
                 {
-                    booiler.Efficiency[j] = boilerInputs.GetEfficiency(j).Quantity * 0.01;
+                    boiler.Efficiency[j] = boilerInputs.GetEfficiency(j).Quantity * 0.01;
                 }
-                booiler.PartLoadModel = boilerInputs.PartLoadModel;
+                boiler.PartLoadModel = boilerInputs.PartLoadModel;
 
                 //Constant efficiency is used except for Modulating Electric boilers -new or old- of which the net effect is neglible
-                if (booiler.PartLoadModel.Is_fPLR_HWST())
+                if (boiler.PartLoadModel.Is_fPLR_HWST())
                 {
-                    booiler.PartLoadModel = BoilerModelingMethods.CONSTANT_EFFICIENCY;
+                    boiler.PartLoadModel = BoilerModelingMethods.CONSTANT_EFFICIENCY;
                 }
             }
 
