@@ -93,7 +93,7 @@ namespace Telvovel.eDesign.Plants.Configuration.Boilers
             // Order matters: the modelling method may be overwritten first, and efficiency
             // applicability and validation then see the corrected value.
             ReconfigureModelingMethod();
-            ReconfigureGrossOuput();
+            ReconfigureGrossOutput();
             ReconfigureEfficiency();
 
             Validate();
@@ -140,7 +140,7 @@ namespace Telvovel.eDesign.Plants.Configuration.Boilers
             }
         }
 
-        private void ReconfigureGrossOuput()
+        private void ReconfigureGrossOutput()
         {
             // Gross output is only user-entered when auto-sizing is off.
             GrossOutputInfo.Applicable = !Boiler.AutoSize;
