@@ -88,5 +88,29 @@ namespace ValteNo.Calculations.Tests
 
             Assert.Contains(calcs.CalculationControlResult.Errors, e => e.Description.Contains("TOD schedule for meter is not valid."));
         }
+
+        /// <summary>
+        /// A misc energy process on remote hot water, with no remote hot water rate, is reported as that rate missing.
+        /// </summary>
+        [Fact]
+        public void AlternativeEnergyRun_ARemoteHotWaterProcessWithoutItsRate_IsReported()
+        {
+            var project = Path.Combine(folder, "project");
+            Directory.CreateDirectory(project);
+            var pc = CalculationTests.NewProject(project, out var system, out var alternative);
+            alternative = pc.RetrieveAlternative(alternative.ID);
+            alternative.MiscEnergyProcesses[1].Type = ALT_PowerTypes.PT_REMOTE_HOT_WATER;
+            pc.StoreAlternative(alternative);
+            var options = pc.RetrieveReportOptions(false);
+            options.AltSim.SelectedAlternatives.Add(alternative.ID);
+            options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.ANNUAL_COST_SUMMARY] = true;
+            pc.StoreReportOptions(options);
+            var calcs = CalculationTests.Controller(pc, folder);
+
+            calcs.Run(false, true);
+
+            Assert.Contains(calcs.CalculationControlResult.Errors, e => e.Description == "Utility rate for remote hot water is missing.");
+            Assert.DoesNotContain(calcs.CalculationControlResult.Errors, e => e.Description == "Utility rate for remote steam is missing.");
+        }
     }
 }

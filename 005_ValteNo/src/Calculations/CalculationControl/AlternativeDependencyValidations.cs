@@ -277,7 +277,7 @@ namespace ValteNo.Calculations.CalculationControl
                         fuelSourceUsed[ALT_Meters.PP_REMOTE_SOURCE_STEAM_METER] = true;
                         break;
                     case ALT_PowerTypes.PT_REMOTE_HOT_WATER:
-                        fuelSourceUsed[ALT_Meters.PP_REMOTE_SOURCE_CW_METER] = true;
+                        fuelSourceUsed[ALT_Meters.PP_REMOTE_SOURCE_HW_METER] = true;
                         break;
                     default:
                         // Any power type not listed here stops validation with an exception
@@ -308,13 +308,13 @@ namespace ValteNo.Calculations.CalculationControl
                             ErrorManager.InsertError(ErrorType.Alternative012, alternative);
                             break;
                         case ALT_Meters.PP_REMOTE_SOURCE_STEAM_METER:
-                            ErrorManager.InsertError(ErrorType.Alternative013, alternative);
-                            break;
-                        case ALT_Meters.PP_REMOTE_SOURCE_CW_METER:
                             ErrorManager.InsertError(ErrorType.Alternative014, alternative);
                             break;
-                        case ALT_Meters.PP_REMOTE_SOURCE_HW_METER:
+                        case ALT_Meters.PP_REMOTE_SOURCE_CW_METER:
                             ErrorManager.InsertError(ErrorType.Alternative015, alternative);
+                            break;
+                        case ALT_Meters.PP_REMOTE_SOURCE_HW_METER:
+                            ErrorManager.InsertError(ErrorType.Alternative013, alternative);
                             break;
                     }
             }
