@@ -265,6 +265,10 @@ namespace ValteNo.Configuration.Alternatives
                 case TelvovelEngineOutflags.REHEAT_HEATING_WITH_SA_FAN_POWER:
                 case TelvovelEngineOutflags.POSTHEAT_HEATING_WITH_SA_FAN_POWER:
                 case TelvovelEngineOutflags.ELECTRIC_HEAT_RECIRC_INJUNCTION_WITH_SA_FAN_POWER:
+                    Meter = HAPMeters.PP_ELEC_METER1;
+                    EnergyType = HAPEnergyCategories.ELECTRICITY;
+                    SysComp = HAPSystemComponents.HEATING;
+                    break;
                 case TelvovelEngineOutflags.ChillerTotalInputElectric:
                     Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
