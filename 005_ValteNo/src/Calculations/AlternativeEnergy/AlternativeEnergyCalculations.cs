@@ -123,7 +123,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
             Parameters.Progress.Increment();
             
             // The results are stored before the alternative's default ID is set to them. A later
-            // run then reuses this same results record through SetupResults.
+            // run then reuses this same results ID through SetupResults.
             Parameters.ProjectConfigurator.StoreAlternativeEnergyResults(m_results);
             Parameters.CurrentAlternative.DefaultEnergyResultsID = m_results.ID;
             Parameters.Progress.Increment();
@@ -132,13 +132,14 @@ namespace ValteNo.Calculations.AlternativeEnergy {
         }
 
         /// <summary>
-        /// Reuses the results record the alternative already points to, or creates a default one on
-        /// the first run. Totals below are added with +=, so they build on whatever values that
-        /// record holds.
+        /// Reuses the ID of the results record the alternative already points to, or creates a
+        /// default one on the first run. Totals below are added with +=, so each run starts from a
+        /// fresh default record, which the store then writes over the old one.
         /// </summary>
         void SetupResults() {
             if(Parameters.CurrentAlternative.DefaultEnergyResultsID != ItemID.Empty) {
-                m_results = Parameters.ProjectConfigurator.RetrieveAlternativeEnergyResults(Parameters.CurrentAlternative.DefaultEnergyResultsID);
+                m_results = Parameters.ProjectConfigurator.CreateDefaultAlternativeEnergyResults(Parameters.CurrentAlternative);
+                m_results.ID = Parameters.CurrentAlternative.DefaultEnergyResultsID;
             }
             else {
                 m_results = Parameters.ProjectConfigurator.CreateDefaultAlternativeEnergyResults(Parameters.CurrentAlternative);

@@ -101,19 +101,21 @@ namespace ValteNo.Calculations.AlternativeEnergy {
             // Save The Results
             this.Parameters.ProjectConfigurator.StoreAlternativeEnergyResults(this.m_results);
             // The results are stored first, then their ID is linked to the alternative. The next
-            // run's SetupResults then retrieves the same results object instead of creating one.
+            // run's SetupResults then gives that same ID to the fresh results object it creates.
             this.Parameters.CurrentAlternative.DefaultEnergyResultsID = this.m_results.ID;
             this.Parameters.Progress.Increment();
             return true;
         }
         
         /// <summary>
-        /// Reuses the results already linked to the alternative when there is an ID, and otherwise
-        /// creates defaults. The builders add into whatever values this object holds.
+        /// Reuses the ID of the results already linked to the alternative when there is one, and
+        /// otherwise creates defaults. The builders add into this object, so it always starts as
+        /// fresh defaults.
         /// </summary>
         private void SetupResults() {
             if ((this.Parameters.CurrentAlternative.DefaultEnergyResultsID != global::ValteNo.Project.ItemID.Empty)) {
-                this.m_results = this.Parameters.ProjectConfigurator.RetrieveAlternativeEnergyResults(this.Parameters.CurrentAlternative.DefaultEnergyResultsID);
+                this.m_results = this.Parameters.ProjectConfigurator.CreateDefaultAlternativeEnergyResults(this.Parameters.CurrentAlternative);
+                this.m_results.ID = this.Parameters.CurrentAlternative.DefaultEnergyResultsID;
             }
             else {
                 this.m_results = this.Parameters.ProjectConfigurator.CreateDefaultAlternativeEnergyResults(this.Parameters.CurrentAlternative);
