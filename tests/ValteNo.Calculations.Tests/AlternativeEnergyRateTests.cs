@@ -90,6 +90,43 @@ namespace ValteNo.Calculations.Tests
         }
 
         /// <summary>
+        /// A misc energy process on electricity, drawing 10 all year, is billed on the electric meter.
+        /// </summary>
+        [Fact]
+        public void AlternativeEnergyRun_AnElectricMiscProcess_IsBilledOnTheElectricMeter()
+        {
+            var project = Path.Combine(folder, "project");
+            Directory.CreateDirectory(project);
+            var pc = CalculationTests.NewProject(project, out var system, out var alternative);
+            pc.CurrentProjectFilespec = Path.Combine(folder, "Box.hap"); // a fractional schedule's translation looks beside it
+            var rate = pc.CreateDefaultElectricRate();
+            pc.StoreElectricRate(rate);
+            var schedule = pc.CreateDefaultSchedule();
+            foreach (var profile in schedule.Profiles.Values)
+                for (int hour = 0; hour < 24; hour++)
+                    profile.HourlyValues[hour] = 100;
+            pc.StoreSchedule(schedule);
+            alternative = pc.RetrieveAlternative(alternative.ID);
+            alternative.UtilityRateIDs[ALT_Meters.PP_ELEC_METER1] = rate.ID;
+            alternative.MiscEnergyProcesses[1].Type = ALT_PowerTypes.PT_ELECTRIC;
+            alternative.MiscEnergyProcesses[1].MaxPower = 10;
+            alternative.MiscEnergyProcesses[1].ScheduleID = schedule.ID;
+            pc.StoreAlternative(alternative);
+            var options = pc.RetrieveReportOptions(false);
+            options.AltSim.SelectedAlternatives.Add(alternative.ID);
+            options.AltSim.ReportSelections[ALT_SIM_REPORT_TYPES.ANNUAL_COST_SUMMARY] = true;
+            pc.StoreReportOptions(options);
+            var calcs = CalculationTests.Controller(pc, folder);
+
+            calcs.Run(false, true);
+
+            Assert.Empty(calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description));
+            var results = pc.RetrieveAlternativeEnergyResults(pc.RetrieveAlternative(alternative.ID).DefaultEnergyResultsID);
+            Assert.Equal(87600, results.AnnMiscEnergyUses[1], 0);
+            Assert.True(results.MonEnergyCxEs[ALT_SystemComponents.SC_MISC_ELEC_EQUIPMENT][ALT_Meters.PP_ELEC_METER1].Values.Sum() > 0);
+        }
+
+        /// <summary>
         /// A misc energy process on remote hot water, with no remote hot water rate, is reported as that rate missing.
         /// </summary>
         [Fact]

@@ -171,23 +171,23 @@ namespace ValteNo.Calculations.AlternativeEnergy {
             for(liPrc = 1; liPrc <= 10; liPrc++) {
                 if(Parameters.CurrentAlternative.MiscEnergyProcesses[liPrc].MaxPower > 0.0f) {
                     switch(Parameters.CurrentAlternative.MiscEnergyProcesses[liPrc].Type) {
-                        case ALT_PowerTypes.Standard: {
-                            liFlag = Outflags.AS_OutElecStdData;
+                        case ALT_PowerTypes.PT_ELECTRIC: {
+                            liFlag = Outflags.MiscElectricEquipment;
                             break; }
-                        case ALT_PowerTypes.Plug: {
-                            liFlag = Outflags.AS_OutElecPlugData;
+                        case ALT_PowerTypes.PT_NATURAL_GAS: {
+                            liFlag = Outflags.MiscGas;
                             break; }
-                        case ALT_PowerTypes.Refrigeration: {
-                            liFlag = Outflags.AS_OutElecRefrigData;
+                        case ALT_PowerTypes.PT_FUEL_OIL: {
+                            liFlag = Outflags.MiscOil;
                             break; }
-                        case ALT_PowerTypes.Kitchen: {
-                            liFlag = Outflags.AS_OutElecKitchenData;
+                        case ALT_PowerTypes.PT_PROPANE: {
+                            liFlag = Outflags.MiscPropane;
                             break; }
-                        case ALT_PowerTypes.Outdoor: {
-                            liFlag = Outflags.AS_OutElecOutdoorData;
+                        case ALT_PowerTypes.PT_REMOTE_HOT_WATER: {
+                            liFlag = Outflags.MiscRemoteHotWater;
                             break; }
-                        case ALT_PowerTypes.Telecom: {
-                            liFlag = Outflags.AS_OutElecTeleData;
+                        case ALT_PowerTypes.PT_REMOTE_STEAM: {
+                            liFlag = Outflags.MiscRemoteSteam;
                             break; }
                         // Other sets no flag, so liFlag keeps the value from the previous process,
                         // or 0 when this is the first one. That value is what gets classified.
