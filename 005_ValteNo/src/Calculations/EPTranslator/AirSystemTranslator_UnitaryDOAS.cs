@@ -240,7 +240,7 @@ namespace ValteNo.Calculations.EPTranslator
 			}
 			IDFTools.CreateNameWithID(setpointManager, airSystem.Name, "CoolingSetpoint");
 			((HVACComponent)setpointManager).addToNode(osAirLoop.supplyOutletNode());
-			if (airSystem.Dehumidifier.Used && airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.hDirectExpansion)
+			if (airSystem.Dehumidifier.Used && airSystem.PrecoolCoil.Source == AS_HeatCoolSourceTypes.ST_CHILLED_WATER)
 			{
 				((CoilCoolingWater)osPreCoolCoil).controllerWaterCoil().get().setControlVariable("TemperatureAndHumidityRatio");
 			}
