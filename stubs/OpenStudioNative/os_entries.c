@@ -4364,6 +4364,20 @@ OS_GENERATED void *CSharp_OpenStudio_FoundationKiva_SWIGUpcast(void * a0)
   return a0;
 }
 
+OS_GENERATED unsigned int CSharp_OpenStudio_FoundationKiva_setExteriorHorizontalInsulationMaterial(void * a0, void * a1)
+{
+  os_obj *self = a0;
+  os_set(self, "ExteriorHorizontalInsulationMaterial", os_vo(a1));
+  return 1;
+}
+
+OS_GENERATED unsigned int CSharp_OpenStudio_FoundationKiva_setExteriorHorizontalInsulationWidth(void * a0, double a1)
+{
+  os_obj *self = a0;
+  os_set(self, "ExteriorHorizontalInsulationWidth", os_vd(a1));
+  return 1;
+}
+
 OS_GENERATED unsigned int CSharp_OpenStudio_FoundationKiva_setExteriorVerticalInsulationDepth(void * a0, double a1)
 {
   os_obj *self = a0;

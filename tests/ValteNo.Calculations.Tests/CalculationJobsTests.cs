@@ -144,6 +144,36 @@ namespace ValteNo.Calculations.Tests
             Assert.Equal(ValteNo.Project.Schedules.SCH_Days.Monday, timer.GetType().GetProperty("CurDayOfWeek").GetValue(timer));
         }
 
+        /// <summary>
+        /// Design run of the box whose slab floor has horizontal exterior insulation: the slab's foundation holds it as
+        /// exterior horizontal insulation, outside the footing wall, not under the slab.
+        /// </summary>
+        [Fact]
+        public void SlabWithHorizontalExteriorInsulation_IsInsulatedOutsideTheFoundation()
+        {
+            var pc = CalculationTests.NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
+            var slab = pc.RetrieveSpaceModel(system.SpaceModelID).Envelopes.Select(e => pc.RetrieveConstructionAssembly(e.AssemblyID))
+                .First(a => a.FloorType == ValteNo.Project.ConstructionAssemblies.FloorAssemblyTypes.SlabFloorOnGrade);
+            slab.ExteriorInsulation.Used = true;
+            slab.ExteriorInsulation.Configuration = ValteNo.Project.ConstructionAssemblies.ExteriorInsulationConfigurationTypes.Horizontal;
+            slab.ExteriorInsulation.ExtendsHorizontally = 2;
+            slab.ExteriorInsulation.Layer.Thickness = 2;
+            slab.ExteriorInsulation.Layer.Conductivity = 0.02f;
+            slab.ExteriorInsulation.Layer.Density = 2;
+            slab.ExteriorInsulation.Layer.SpecificHeat = 0.3f;
+            pc.StoreConstructionAssembly(slab);
+            var calcs = CalculationTests.Controller(pc, folder);
+
+            calcs.Run(true, false);
+
+            var idf = string.Concat(Directory.GetFiles(folder, "Box - *.idf").Select(File.ReadAllText));
+            var kiva = System.Text.RegularExpressions.Regex.Match(idf, @"(?m)^\s*Foundation:Kiva,[^;]*;").Value;
+            string Field(string name) => System.Text.RegularExpressions.Regex.Match(kiva, @"(?m)^\s*([^,;\n]*)[,;]\s*!- " + name + "$").Groups[1].Value;
+            Assert.Equal("", Field("Interior Horizontal Insulation Material Name"));
+            Assert.NotEqual("", Field("Exterior Horizontal Insulation Material Name"));
+            Assert.Equal("0.6096", Field("Exterior Horizontal Insulation Width"));    // 2 ft
+        }
+
         /// <summary>The design and energy run of the SHW plant of ShwPlantRun_SizesAndSimulatesThePlant, set up further by <paramref name="setUp"/>; its sizing is checked, its energy results returned.</summary>
         private ValteNo.Project.CalculationResults.PlantEnergy.PlantEnergyResults RunShwPlant(Action<IPlantInputs> setUp)
         {

@@ -160,11 +160,11 @@ namespace ValteNo.Calculations.EPTranslator
                         // converted 0.84 becomes 840.
                         materialExt.setSpecificHeat(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.Layer.SpecificHeat, UnitConversionIDs.BTULBF_TO_KJKGK) * 1000.0);
 
-                        // Horizontal exterior insulation is set through the interior horizontal
+                        // Horizontal exterior insulation is set through the exterior horizontal
                         // insulation setters, with the horizontal extent as its width.
                         if (hapConstruction.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.Horizontal) {
-                            foundationKiva.setInteriorHorizontalInsulationMaterial(materialExt);
-                            foundationKiva.setInteriorHorizontalInsulationWidth(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.ExtendsHorizontally, UnitConversionIDs.FT_TO_M));
+                            foundationKiva.setExteriorHorizontalInsulationMaterial(materialExt);
+                            foundationKiva.setExteriorHorizontalInsulationWidth(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.ExtendsHorizontally, UnitConversionIDs.FT_TO_M));
                         }
 
                         if (hapConstruction.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.Vertical) {
@@ -175,8 +175,8 @@ namespace ValteNo.Calculations.EPTranslator
                         // Vertical and horizontal applies the same material both horizontally and vertically,
                         // each with its own extent.
                         if (hapConstruction.ExteriorInsulation.Configuration == ExteriorInsulationConfigurationTypes.VerticalAndHorizontal) { 
-                            foundationKiva.setInteriorHorizontalInsulationMaterial(materialExt);
-                            foundationKiva.setInteriorHorizontalInsulationWidth(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.ExtendsHorizontally, UnitConversionIDs.FT_TO_M));
+                            foundationKiva.setExteriorHorizontalInsulationMaterial(materialExt);
+                            foundationKiva.setExteriorHorizontalInsulationWidth(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.ExtendsHorizontally, UnitConversionIDs.FT_TO_M));
                             foundationKiva.setExteriorVerticalInsulationMaterial(materialExt);
                             foundationKiva.setExteriorVerticalInsulationDepth(Units.EnglishToMetric((double)hapConstruction.ExteriorInsulation.ExtendsVertically, UnitConversionIDs.FT_TO_M));
                         }
