@@ -35,6 +35,28 @@ namespace ValteNo.Calculations.Tests
         }
 
         /// <summary>
+        /// Job: a water-cooled DX rooftop with a water-source heat pump preheat coil that the design gives no
+        /// compressor capacity or power: its whole-year coil is written with a finite COP.
+        /// </summary>
+        [Fact]
+        public void WaterCooledRooftop_UnratedHeatPumpPreheatCoil_HasAFiniteCop()
+        {
+            using (var jobs = new PackagedEquipmentJobsTests())
+            {
+                var results = jobs.RunPackaged(AS_EquipmentTypes.ET_PKG_RTU, AS_HeatCoolSourceTypes.ST_COMBUST_NAT_GAS,
+                    AS_PerformanceTypes.ptARI_PERF, out var idf, AS_HeatCoolSourceTypes.ST_WATER_COOLED_DX, made =>
+                    {
+                        made.WCVPACSystem.LoopType = AS_WaterLoopType.VarFlow_VarSpeed_2PosValves;
+                        made.PreheatCoil.Used = true;
+                        made.PreheatCoil.Source = AS_HeatCoolSourceTypes.ST_WATERSOURCE_HEAT_PUMP;
+                    });
+
+                Assert.Equal(0, results.Summary.Central.PreheatCoil.CompressorPower);
+                Assert.DoesNotMatch(@"(?m)^\s*(-?Infinity|NaN)[,;]", idf);
+            }
+        }
+
+        /// <summary>
         /// The source-water loop's monthly temperature schedule (ScheduleTranslator, internal, reached by reflection) is
         /// written with a decimal point where the system's culture writes a decimal comma, which the compact schedule
         /// would read as a field separator.

@@ -645,7 +645,11 @@ namespace ValteNo.Calculations.EPTranslator
             else if (step == TranslatorStep.WholeYearSimulation)
             {
                 currentSpeedLevelRatedGrossCapacity = Units.EnglishToMetric(Math.Max(ratingCapacity, 0.100), UnitConversionIDs.BTUHR_TO_W);
-                currentSpeedLevelRatedGrossCOP = currentSpeedLevelRatedGrossCapacity / ratingPower;
+                // A coil the design gave no compressor power keeps the default COP of 3.
+                if (ratingPower > 0)
+                {
+                    currentSpeedLevelRatedGrossCOP = currentSpeedLevelRatedGrossCapacity / ratingPower;
+                }
             }
 
             currentSpeedLevelRatedAirFlow = Units.EnglishToMetric(twoSpeedHeatingCoil.WSHPHeatingCoilSpeedList[1].RatedEvapAirFlow * Units.MetricToEnglish(currentSpeedLevelRatedGrossCapacity, UnitConversionIDs.BTUHR_TO_W) / 1000.0, UnitConversionIDs.CFM_TO_M3S);
