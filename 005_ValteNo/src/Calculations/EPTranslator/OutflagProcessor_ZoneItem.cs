@@ -78,10 +78,8 @@ namespace ValteNo.Calculations.EPTranslator
                         break;
                     case Outflags.ZoneFanCoilSuppElectricPower:
                     case Outflags.ZonePTACElecHeatingPower:
-                        // The key is looked up before the system-type test, so for other systems
-                        // keyValue can be non-null while variableName stays null, and that item is
-                        // still added.
-                        keyValue = dataRepository.GetZoneTerminalUnitSupplementalHeatingCoilName(this.airSystem.ID, zoneIndex);
+                        // As in the supplemental heating capacity case, only four-pipe fan coils
+                        // and hot-water PTACs look up the key; for other systems keyValue stays null.
                         this.uom = UnitConversionIDs.BTUHR_TO_W;
                         // Same choice as the supplemental heating capacity case: baseboard
                         // variable for hot-water four-pipe fan coils, heating coil variable
@@ -89,6 +87,7 @@ namespace ValteNo.Calculations.EPTranslator
                         if (airSystem.SystemType == AS_SystemTypes.ST_4_PIPE_FAN_COIL ||
                             (airSystem.EquipClass == AS_EquipmentTypes.PTAC && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER))
                         {
+                            keyValue = dataRepository.GetZoneTerminalUnitSupplementalHeatingCoilName(this.airSystem.ID, zoneIndex);
                             if (airSystem.SystemType == AS_SystemTypes.ST_4_PIPE_FAN_COIL && airSystem.HeatSys.Used && airSystem.HeatSys.Source == AS_HeatCoolSourceTypes.ST_HOT_WATER)
                             {
                                 variableName = "Baseboard Electricity Rate";
