@@ -43,6 +43,9 @@ namespace Telvovel.eDesign.Tests
             Assert.Equal(UnitConversionIDs.SQFT_TO_SQM, area.UnitsOfMeasure);
             Assert.Equal(new Area(100f), area);
             Assert.NotEqual<DimensionedQuantity>(new Volume(100f), area);
+#pragma warning disable 618
+            Assert.Equal(UnitConversionIDs.LBTONHR_TO_KGKWH, new DimensionedQuantityCOMHelper().CreateEnergy_LbPerTonHr(17.9f).UnitsOfMeasure);
+#pragma warning restore 618
             var fromMetric = Units.MetricToEnglishDQ(100, UnitConversionIDs.F_TO_C);
             Assert.IsType<Temperature>(fromMetric);
             Assert.Equal(212f, fromMetric.Quantity, 3);

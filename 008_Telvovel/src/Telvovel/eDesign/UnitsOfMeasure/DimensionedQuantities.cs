@@ -312,11 +312,10 @@ namespace Telvovel.eDesign.UnitsOfMeasure {
         }
 
         /// <summary>
-        /// The method name refers to LbPerTonHr, but the method builds an Energy_BTUPerLb. Callers
-        /// receive that type.
+        /// The method name says Energy, but the method returns the Power_LbPerTonHr type.
         /// </summary>
-        public Energy_BTUPerLb CreateEnergy_LbPerTonHr( float value ) {
-            return new Energy_BTUPerLb( value );
+        public Power_LbPerTonHr CreateEnergy_LbPerTonHr( float value ) {
+            return new Power_LbPerTonHr( value );
         }
 
         /// <summary>
