@@ -105,6 +105,8 @@ namespace Telvovel.eDesign.Geometry.Tests
             Assert.True(new Line2D(new Point2D(0, 0), new Point2D(10, 0)).IncludesPointWithin(new Point2D(10.5, 1)));
             Assert.Null(new Line2D(new Point2D(0, 0), new Point2D(10, 0)).IntersectionWithinSegment(new Line2D(new Point2D(20, -5), new Point2D(20, 5))));
             Assert.Throws<ArgumentException>(() => new Line2D(new Point2D(0, 0), new Point2D(1, 0)).GetOtherEnd(new Point2D(5, 5)));
+            Assert.True(new Point2D(5, -1).IsRightOf(new Line2D(new Point2D(0, 0), new Point2D(10, 0))));
+            Assert.True(new Point2D(5, 1).IsLeftOf(new Line2D(new Point2D(0, 0), new Point2D(10, 0))));
         }
 
         [Fact]

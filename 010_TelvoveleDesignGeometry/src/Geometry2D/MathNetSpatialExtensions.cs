@@ -186,7 +186,7 @@ namespace Telvovel.eDesign.Geometry.Geometry2D
             var b = ab.EndPoint;
 
             // using the right-hand rule
-            return (b.X - a.X) * (c.Y - a.Y) - (b.Y - a.Y) * (c.X - a.X) > 0;
+            return (b.X - a.X) * (c.Y - a.Y) - (b.Y - a.Y) * (c.X - a.X) < 0;
         }
 
         public static bool IsLeftOf(this Point2D c, Line2D ab)
