@@ -429,32 +429,56 @@ partial class OpenStudioUtilitiesPlotPINVOKE {
   public static extern void ProgressBar_director_connect(HandleRef jarg1, ProgressBar.SwigDelegateProgressBar_0 jarg2, ProgressBar.SwigDelegateProgressBar_1 jarg3, ProgressBar.SwigDelegateProgressBar_2 jarg4, ProgressBar.SwigDelegateProgressBar_3 jarg5, ProgressBar.SwigDelegateProgressBar_4 jarg6, ProgressBar.SwigDelegateProgressBar_5 jarg7, ProgressBar.SwigDelegateProgressBar_6 jarg8, ProgressBar.SwigDelegateProgressBar_7 jarg9, ProgressBar.SwigDelegateProgressBar_8 jarg10, ProgressBar.SwigDelegateProgressBar_9 jarg11, ProgressBar.SwigDelegateProgressBar_10 jarg12, ProgressBar.SwigDelegateProgressBar_11 jarg13, ProgressBar.SwigDelegateProgressBar_12 jarg14);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_isVisible")]
   public static extern bool ProgressBar_isVisible(HandleRef jarg1);
+  [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_isVisibleSwigExplicitProgressBar")]
+  public static extern bool ProgressBar_isVisibleSwigExplicitProgressBar(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_maximum")]
   public static extern int ProgressBar_maximum(HandleRef jarg1);
+  [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_maximumSwigExplicitProgressBar")]
+  public static extern int ProgressBar_maximumSwigExplicitProgressBar(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_minimum")]
   public static extern int ProgressBar_minimum(HandleRef jarg1);
+  [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_minimumSwigExplicitProgressBar")]
+  public static extern int ProgressBar_minimumSwigExplicitProgressBar(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_onPercentageUpdated")]
   public static extern void ProgressBar_onPercentageUpdated(HandleRef jarg1, double jarg2);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_onPercentageUpdatedSwigExplicitProgressBar")]
   public static extern void ProgressBar_onPercentageUpdatedSwigExplicitProgressBar(HandleRef jarg1, double jarg2);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_setMaximum")]
   public static extern void ProgressBar_setMaximum(HandleRef jarg1, int jarg2);
+  [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_setMaximumSwigExplicitProgressBar")]
+  public static extern void ProgressBar_setMaximumSwigExplicitProgressBar(HandleRef jarg1, int jarg2);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_setMinimum")]
   public static extern void ProgressBar_setMinimum(HandleRef jarg1, int jarg2);
+  [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_setMinimumSwigExplicitProgressBar")]
+  public static extern void ProgressBar_setMinimumSwigExplicitProgressBar(HandleRef jarg1, int jarg2);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_setRange")]
   public static extern void ProgressBar_setRange(HandleRef jarg1, int jarg2, int jarg3);
+  [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_setRangeSwigExplicitProgressBar")]
+  public static extern void ProgressBar_setRangeSwigExplicitProgressBar(HandleRef jarg1, int jarg2, int jarg3);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_setValue")]
   public static extern void ProgressBar_setValue(HandleRef jarg1, int jarg2);
+  [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_setValueSwigExplicitProgressBar")]
+  public static extern void ProgressBar_setValueSwigExplicitProgressBar(HandleRef jarg1, int jarg2);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_setVisible")]
   public static extern void ProgressBar_setVisible(HandleRef jarg1, bool jarg2);
+  [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_setVisibleSwigExplicitProgressBar")]
+  public static extern void ProgressBar_setVisibleSwigExplicitProgressBar(HandleRef jarg1, bool jarg2);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_setWindowTitle")]
   public static extern void ProgressBar_setWindowTitle(HandleRef jarg1, string jarg2);
+  [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_setWindowTitleSwigExplicitProgressBar")]
+  public static extern void ProgressBar_setWindowTitleSwigExplicitProgressBar(HandleRef jarg1, string jarg2);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_text")]
   public static extern string ProgressBar_text(HandleRef jarg1);
+  [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_textSwigExplicitProgressBar")]
+  public static extern string ProgressBar_textSwigExplicitProgressBar(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_value")]
   public static extern int ProgressBar_value(HandleRef jarg1);
+  [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_valueSwigExplicitProgressBar")]
+  public static extern int ProgressBar_valueSwigExplicitProgressBar(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_windowTitle")]
   public static extern string ProgressBar_windowTitle(HandleRef jarg1);
+  [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_ProgressBar_windowTitleSwigExplicitProgressBar")]
+  public static extern string ProgressBar_windowTitleSwigExplicitProgressBar(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_QwtData_copy")]
   public static extern IntPtr QwtData_copy(HandleRef jarg1);
   [DllImport("openstudio_OpenStudioUtilitiesPlot_csharp", EntryPoint="CSharp_TimeSeriesLinePlotData_SWIGUpcast")]

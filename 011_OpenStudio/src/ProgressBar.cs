@@ -102,7 +102,7 @@ public class ProgressBar : IDisposable {
   }
 
   public virtual int minimum() {
-    int ret = OpenStudioUtilitiesPlotPINVOKE.ProgressBar_minimum(swigCPtr);
+    int ret = (SwigDerivedClassHasMethod("minimum", swigMethodTypes0) ? OpenStudioUtilitiesPlotPINVOKE.ProgressBar_minimumSwigExplicitProgressBar(swigCPtr) : OpenStudioUtilitiesPlotPINVOKE.ProgressBar_minimum(swigCPtr));
     // Native errors are stored during the call and rethrown here once control is back in managed
     // code.
     if (OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Retrieve();
@@ -110,52 +110,52 @@ public class ProgressBar : IDisposable {
   }
 
   public virtual void setMinimum(int min) {
-    OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setMinimum(swigCPtr, min);
+    if (SwigDerivedClassHasMethod("setMinimum", swigMethodTypes1)) OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setMinimumSwigExplicitProgressBar(swigCPtr, min); else OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setMinimum(swigCPtr, min);
     if (OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual int maximum() {
-    int ret = OpenStudioUtilitiesPlotPINVOKE.ProgressBar_maximum(swigCPtr);
+    int ret = (SwigDerivedClassHasMethod("maximum", swigMethodTypes2) ? OpenStudioUtilitiesPlotPINVOKE.ProgressBar_maximumSwigExplicitProgressBar(swigCPtr) : OpenStudioUtilitiesPlotPINVOKE.ProgressBar_maximum(swigCPtr));
     if (OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual void setMaximum(int max) {
-    OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setMaximum(swigCPtr, max);
+    if (SwigDerivedClassHasMethod("setMaximum", swigMethodTypes3)) OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setMaximumSwigExplicitProgressBar(swigCPtr, max); else OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setMaximum(swigCPtr, max);
     if (OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual int value() {
-    int ret = OpenStudioUtilitiesPlotPINVOKE.ProgressBar_value(swigCPtr);
+    int ret = (SwigDerivedClassHasMethod("value", swigMethodTypes4) ? OpenStudioUtilitiesPlotPINVOKE.ProgressBar_valueSwigExplicitProgressBar(swigCPtr) : OpenStudioUtilitiesPlotPINVOKE.ProgressBar_value(swigCPtr));
     if (OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual string windowTitle() {
-    string ret = OpenStudioUtilitiesPlotPINVOKE.ProgressBar_windowTitle(swigCPtr);
+    string ret = (SwigDerivedClassHasMethod("windowTitle", swigMethodTypes5) ? OpenStudioUtilitiesPlotPINVOKE.ProgressBar_windowTitleSwigExplicitProgressBar(swigCPtr) : OpenStudioUtilitiesPlotPINVOKE.ProgressBar_windowTitle(swigCPtr));
     if (OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual void setWindowTitle(string title) {
-    OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setWindowTitle(swigCPtr, title);
+    if (SwigDerivedClassHasMethod("setWindowTitle", swigMethodTypes6)) OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setWindowTitleSwigExplicitProgressBar(swigCPtr, title); else OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setWindowTitle(swigCPtr, title);
     if (OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual string text() {
-    string ret = OpenStudioUtilitiesPlotPINVOKE.ProgressBar_text(swigCPtr);
+    string ret = (SwigDerivedClassHasMethod("text", swigMethodTypes7) ? OpenStudioUtilitiesPlotPINVOKE.ProgressBar_textSwigExplicitProgressBar(swigCPtr) : OpenStudioUtilitiesPlotPINVOKE.ProgressBar_text(swigCPtr));
     if (OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual bool isVisible() {
-    bool ret = OpenStudioUtilitiesPlotPINVOKE.ProgressBar_isVisible(swigCPtr);
+    bool ret = (SwigDerivedClassHasMethod("isVisible", swigMethodTypes8) ? OpenStudioUtilitiesPlotPINVOKE.ProgressBar_isVisibleSwigExplicitProgressBar(swigCPtr) : OpenStudioUtilitiesPlotPINVOKE.ProgressBar_isVisible(swigCPtr));
     if (OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual void setVisible(bool visible) {
-    OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setVisible(swigCPtr, visible);
+    if (SwigDerivedClassHasMethod("setVisible", swigMethodTypes9)) OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setVisibleSwigExplicitProgressBar(swigCPtr, visible); else OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setVisible(swigCPtr, visible);
     if (OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -168,12 +168,12 @@ public class ProgressBar : IDisposable {
   }
 
   public virtual void setRange(int min, int max) {
-    OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setRange(swigCPtr, min, max);
+    if (SwigDerivedClassHasMethod("setRange", swigMethodTypes11)) OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setRangeSwigExplicitProgressBar(swigCPtr, min, max); else OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setRange(swigCPtr, min, max);
     if (OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void setValue(int value) {
-    OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setValue(swigCPtr, value);
+    if (SwigDerivedClassHasMethod("setValue", swigMethodTypes12)) OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setValueSwigExplicitProgressBar(swigCPtr, value); else OpenStudioUtilitiesPlotPINVOKE.ProgressBar_setValue(swigCPtr, value);
     if (OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Pending) throw OpenStudioUtilitiesPlotPINVOKE.SWIGPendingException.Retrieve();
   }
 
