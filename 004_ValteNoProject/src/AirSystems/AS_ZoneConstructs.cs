@@ -229,6 +229,7 @@ namespace ValteNo.Project.AirSystems
                 copy.UnoccHeatSetpt = UnoccHeatSetpt;
                 copy.TstatRange = TstatRange;
                 copy.DiversityFactor = DiversityFactor;
+                copy.ExhaustAirRate = ExhaustAirRate;
                 copy.ExhaustFanKW = ExhaustFanKW;
             }
 
