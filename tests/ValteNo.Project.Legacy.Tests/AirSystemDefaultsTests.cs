@@ -44,6 +44,17 @@ namespace ValteNo.Project.Legacy.Tests
         }
 
         [Fact]
+        public void SetFlagsCountsEveryFlagItWrites()
+        {
+            var system = new AS_AirSystem();
+            system.SetToDefaultsByType(AS_SystemTypes.ST_VAV);
+            int count = system.General.SetFlags();
+            Assert.Equal(Enumerable.Range(1, 35).Count(i => system.General.OutputFlags[i] != 0), count);
+            Assert.Equal(count, system.General.NumOutputs);
+            Assert.Equal(count, system.HourlySimData.Count);
+        }
+
+        [Fact]
         public void RetiredOrUnknownSystemTypeIsAnError()
         {
             var system = new AS_AirSystem();

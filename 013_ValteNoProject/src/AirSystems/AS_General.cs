@@ -135,7 +135,7 @@ namespace ValteNo.Project.AirSystems
 
         internal void SetNumOutputs(short nValue)
         {
-            // Stores the value as given. SetFlags passes its last written flag index.
+            // Stores the value as given. SetFlags passes the number of flags it wrote.
             m_Struct.nNumOutputs = nValue;
         }
 
@@ -955,11 +955,11 @@ namespace ValteNo.Project.AirSystems
                 m_Struct.nOutputFlags[nFlagIdx] = 1002; // log-reversed
             }
 
-            nRetVal = nFlagIdx;
+            nRetVal = nFlagIdx + 1;
 
-            // Stores the last flag index as NumOutputs. The HourlySimData rebuild below uses this
+            // Stores the flag count as NumOutputs. The HourlySimData rebuild below uses this
             // count.
-            SetNumOutputs((short)nFlagIdx); // section reset!
+            SetNumOutputs((short)nRetVal); // section reset!
 
             // match the hourly report
             int nSimDataCount = ControllerClass.HourlySimData.Count;
