@@ -1,11 +1,13 @@
 namespace ValteNo.Project.FileStorage
 {
+    using MathNet.Spatial.Euclidean;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Serialization;
     using SharpCompress.Compressors.LZMA;
     using System;
     using System.Diagnostics;
     using System.IO;
+    using System.Linq;
 
     public static class JSONReaderWriter
     {
@@ -44,6 +46,45 @@ namespace ValteNo.Project.FileStorage
             }
         }
 
+        /// <summary>
+        /// Loading rejects any type that is not project data.
+        /// </summary>
+        private class ProjectDataSerializationBinder : DefaultSerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = base.BindToType(assemblyName, typeName);
+                // Refuses types outside the allowed set, because TypeNameHandling.Auto lets a file
+                // name the type to create.
+                if (type == null || !IsProjectDataType(type))
+                {
+                    throw new JsonSerializationException(string.Format("Type '{0}' is not permitted in project data.", typeName));
+                }
+                return type;
+            }
+
+            // Project data is made of the project's own classes, geometry classes, simple values and generic collections of these.
+            private static bool IsProjectDataType(Type type)
+            {
+                if (type.IsArray)
+                {
+                    return IsProjectDataType(type.GetElementType());
+                }
+                if (type.IsGenericType && !type.IsGenericTypeDefinition)
+                {
+                    return IsProjectDataType(type.GetGenericTypeDefinition()) && type.GetGenericArguments().All(IsProjectDataType);
+                }
+                string ns = type.Namespace ?? string.Empty;
+                return type.IsPrimitive || type.IsEnum
+                    || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime)
+                    || type == typeof(Guid) || type == typeof(TimeSpan) || type == typeof(Nullable<>)
+                    || ns == "System.Collections.Generic" || ns == "System.Collections.ObjectModel"
+                    || ns == "Telvovel" || ns.StartsWith("Telvovel.", StringComparison.Ordinal)
+                    || ns == "ValteNo.Project" || ns.StartsWith("ValteNo.Project.", StringComparison.Ordinal)
+                    || type.Assembly == typeof(Plane).Assembly;
+            }
+        }
+
         private static JsonSerializerSettings Settings
         {
             get
@@ -53,6 +94,7 @@ namespace ValteNo.Project.FileStorage
                     Formatting = Formatting.Indented,
                     MissingMemberHandling = MissingMemberHandling.Ignore,
                     TypeNameHandling = TypeNameHandling.Auto,
+                    SerializationBinder = new ProjectDataSerializationBinder(),
                     Converters = { new DimensionedQuantityJsonConverter(), new MathNetPlaneJsonConverter() }
                 };
             }
