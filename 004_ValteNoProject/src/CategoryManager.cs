@@ -110,16 +110,16 @@ namespace ValteNo.Project
         }
 
         /// <summary>
-        /// A single-item category has one file per project; any existing file is removed first so
-        /// the new save replaces it whole.
+        /// A single-item category has one file per project; any existing file is removed once the
+        /// new save is written, so the new save replaces it whole.
         /// </summary>
         protected override void StoreToFile(ItemType item)
         {
             var filename = GetFilespec();
+            JSONReaderWriter.Save(item, filename);
+
             if (System.IO.File.Exists(filename))
                 System.IO.File.Delete(filename);
-
-            JSONReaderWriter.Save(item, filename);
         }
     }
 
@@ -164,9 +164,9 @@ namespace ValteNo.Project
                 item.ID = ItemID.Create();
 
             var filename = GetFilespec(item.ID);
+            JSONReaderWriter.Save(item, filename);
             if (System.IO.File.Exists(filename))
                 System.IO.File.Delete(filename);
-            JSONReaderWriter.Save(item, filename);
         }
 
         /// <summary>

@@ -50,13 +50,13 @@ namespace ValteNo.Project
             }
 
             // Because the filename is determined from the item and type, its possible that the preexisting
-            // file has a newer format ending. Delete it when we attempt to save because we don't support
+            // file has a newer format ending. Delete it once the save has written the new one because we don't support
             // multiple files for the same single item category.
             var filename = GetFilespec(item.ID);
+            JSONReaderWriter.Save(item, filename);
+
             if (File.Exists(filename))
                 File.Delete(filename);
-
-            JSONReaderWriter.Save(item, filename);
         }
 
         /// <summary>

@@ -38,11 +38,11 @@ namespace ValteNo.Project
             // file has a newer format ending. Delete it when we attempt to save because we don't support
             // multiple files for the same single item category.
             var filename = GetFilespec();
-            // The old file is removed first so at most one file exists for this category.
+            JSONReaderWriter.Save(item, filename);
+
+            // The old file is removed once the new one is written, so at most one file exists for this category.
             if (File.Exists(filename))
                 File.Delete(filename);
-
-            JSONReaderWriter.Save(item, filename);
         }
     }
 }

@@ -91,6 +91,24 @@ namespace ValteNo.Project.Tests
         }
 
         [Fact]
+        public void SingleItem_ASaveThatFails_KeepsTheStoredFile()
+        {
+            project.PreferencesCategory.Store(project.PreferencesCategory.Create());
+            // The item file in its plain form, beside no .lz.
+            string plain = Path.Combine(folder, FileStorage.FilenameCreator.GenerateFilenameWithoutID(CategoryType.Preferences));
+            string json;
+            using (var source = new FileStorage.LZFileStreamReaderSource())
+            {
+                json = source.GetStreamReader(plain).ReadToEnd();
+            }
+            File.Delete(FileStorage.FilenameCreator.CompressedName(plain));
+            File.WriteAllText(plain, json);
+
+            Assert.ThrowsAny<Exception>(() => project.PreferencesCategory.Store(null));
+            Assert.NotNull(project.PreferencesCategory.Retrieve());
+        }
+
+        [Fact]
         public void DesignResults_AReusedSpaceAggregate_StartsFromZero()
         {
             var space = new CalculationResults.AirSystemDesign.AirSysDesignResults.HourlyData.ZoneData.SpaceData();
