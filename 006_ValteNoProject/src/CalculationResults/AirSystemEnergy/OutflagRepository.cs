@@ -303,7 +303,7 @@ namespace ValteNo.Project.CalculationResults.AirSystemEnergy
 			                                   	{Description = "Central Heat Pump Aux Energy - Misc Elec", DisplayText = "Central Unit Aux. Htg. Misc. Electric", SortKey = 2950, IsZoneLevel = false}
             	},
 			{Outflags.TerminalHeatPumpAuxEnergyMiscElec, new OutflagInfoKW()
-			                                   	{Description = "Terminal Heat Pump Aux Energy - Misc Elec", DisplayText = "Terminal Unit Aux. Htg. Misc. Electric", SortKey = 2960, IsZoneLevel = false}
+			                                   	{Description = "Terminal Heat Pump Aux Energy - Misc Elec", DisplayText = "Terminal Unit Aux. Htg. Misc. Electric", SortKey = 2960, IsZoneLevel = true}
             	},
 			{Outflags.PreheatHeatPumpAuxEnergyMiscElec, new OutflagInfoKW()
 			                                   	{Description = "Preheat Heat Pump Aux Energy - Misc Elec", DisplayText = "Preheat Unit Aux. Htg. Misc. Electric", SortKey = 2970, IsZoneLevel = false}
