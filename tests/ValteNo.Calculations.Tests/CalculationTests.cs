@@ -237,6 +237,27 @@ namespace ValteNo.Calculations.Tests
         }
 
         /// <summary>
+        /// The pre-calculation checks compare a roof's assembly type but have no error of their own for a mismatch: a
+        /// roof given the walls' assembly is let through, and the run reports only what is missing.
+        /// </summary>
+        [Fact]
+        public void DesignRun_ARoofWithAWallAssembly_IsLetThroughByTheChecks()
+        {
+            var pc = NewProject(Path.Combine(folder, "project"), out var system, out var alternative);
+            var spaceModel = pc.RetrieveSpaceModel(system.SpaceModelID);
+            spaceModel.Envelopes.Single(e => e.SurfaceType == SurfaceTypes.ROOF).AssemblyID = spaceModel.Envelopes.Single(e => e.SurfaceType == SurfaceTypes.EXT_ABOVE_GRADE_WALL).AssemblyID;
+            pc.StoreSpaceModel(spaceModel);
+            system = pc.RetrieveAirSystem(system.ID);
+            system.ZoneComponents.TstatSchedule = ItemID.Empty;
+            pc.StoreAirSystem(system);
+            var calcs = Controller(pc, folder);
+
+            calcs.Run(true, false);
+
+            Assert.Equal(new[] { "Default System: Thermostat schedule is missing." }, calcs.CalculationControlResult.Errors.Select(e => e.ObjectName + ": " + e.Description));
+        }
+
+        /// <summary>
         /// Job 3: plant design through the controller, on the project's own plant item (the configurator's default
         /// chilled and hot water plant), sized by 027 through PlantsProjectServiceProvider; the results are stored.
         /// </summary>

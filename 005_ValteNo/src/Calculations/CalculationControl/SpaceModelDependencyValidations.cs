@@ -163,7 +163,7 @@ namespace ValteNo.Calculations.CalculationControl
 
 				// Each surface type is checked against its expected assembly type. Only walls pass
 				// a wall subtype and only floors pass a floor subtype. Ceilings and roofs pass a null
-				// mismatch code because only the assembly type is compared for them.
+				// mismatch code because there is no mismatch error for them, so none is reported.
 				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.EXT_ABOVE_GRADE_WALL, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorAboveGradeWall, null, ErrorType.SpaceModel316, ErrorType.SpaceModel331);
 				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.EXT_BELOW_GRADE_WALL, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.ExteriorBelowGradeWall, null, ErrorType.SpaceModel316, ErrorType.SpaceModel332);
 				CheckSpaceModelEnvelopeType(extrudedBuilding.SurfaceGroups, SurfaceTypes.INT_WALL, ConstructionAssemblyTypes.Wall, WallAssemblyTypes.InteriorWall, null, ErrorType.SpaceModel316, ErrorType.SpaceModel330);
@@ -184,8 +184,8 @@ namespace ValteNo.Calculations.CalculationControl
 
 		/// <summary>
 		/// Surface types absent from the extruded building are skipped. For an assigned assembly, a
-		/// type or subtype mismatch is reported under the assembly's name, and the assembly's
-		/// layers are still validated.
+		/// type or subtype mismatch is reported under the assembly's name when a mismatch error is
+		/// given, and the assembly's layers are still validated.
 		/// </summary>
 		private void CheckSpaceModelEnvelopeType(IEnumerable<SurfaceGroup> surfaceGroups, SurfaceTypes surfaceType, ConstructionAssemblyTypes constructionAssemblyType, WallAssemblyTypes? wallAssemblyType, FloorAssemblyTypes? floorAssemblyType, ErrorType errIfMissing, ErrorType errIfMismatch)
 		{
@@ -205,7 +205,7 @@ namespace ValteNo.Calculations.CalculationControl
 					ConstructionAssemblyIndexItem indexItem = ProjectConfigurator.ProjectIndex.ConstructionAssemblyIndex[envelope.AssemblyID];
 
 					// assigned construction assembly type is the wrong type
-					if (indexItem.AssemblyType != constructionAssemblyType || (wallAssemblyType.HasValue && indexItem.WallType != wallAssemblyType) || (floorAssemblyType.HasValue && indexItem.FloorType != floorAssemblyType))
+					if (errIfMismatch != null && (indexItem.AssemblyType != constructionAssemblyType || (wallAssemblyType.HasValue && indexItem.WallType != wallAssemblyType) || (floorAssemblyType.HasValue && indexItem.FloorType != floorAssemblyType)))
 						ErrorManager.InsertError(errIfMismatch, spaceModel, indexItem.Name);
 
 					// perform additional construction assembly validations
