@@ -189,10 +189,9 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                         case ALT_PowerTypes.PT_REMOTE_STEAM: {
                             liFlag = Outflags.MiscRemoteSteam;
                             break; }
-                        // Other sets no flag, so liFlag keeps the value from the previous process,
-                        // or 0 when this is the first one. That value is what gets classified.
-                        case ALT_PowerTypes.Other: {
-                            break; }
+                        // Other is no fuel and has no misc flag, so like any other type it stops
+                        // here rather than being booked under the previous process's flag.
+                        case ALT_PowerTypes.Other:
                         default: {
                             throw UnexpectedValueException.Create(Parameters.CurrentAlternative.MiscEnergyProcesses[liPrc].Type);
                         } 

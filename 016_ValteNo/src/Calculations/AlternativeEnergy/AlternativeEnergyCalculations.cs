@@ -168,6 +168,7 @@ namespace ValteNo.Calculations.AlternativeEnergy {
                             outf = global::ValteNo.Project.CalculationResults.OutflagRepository.Outflags.ep_Extra_Energy_2;
                             break;
                         case global::ValteNo.Project.Alternatives.ALT_PowerTypes.ExtraEnergy3:
+                            outf = global::ValteNo.Project.CalculationResults.OutflagRepository.Outflags.ep_Extra_Energy_3;
                             break;
                         default:
                             // Any power type not listed above stops the whole calculation with an
