@@ -50,5 +50,22 @@ namespace ValteNo.Calculations.Tests
             }
             Assert.True(reheat[0] > 0 && reheat[1] > reheat[0], reheat[0] + " " + reheat[1]);
         }
+
+        /// <summary>
+        /// Job: a CAV terminal reheat system on air-cooled DX with a blow-through fan and dehumidification on runs the
+        /// whole year: its reheat coil goes on the outlet of the unitary system that holds the DX coil.
+        /// </summary>
+        [Fact]
+        public void DehumidifyingBlowThroughDXTerminalReheat_RunsTheWholeYear()
+        {
+            var system = Run(AS_SystemTypes.ST_CAV_TERMINAL_REHEAT, "dehumidifying terminal reheat", made =>
+            {
+                made.SupplyFan.Configuration = AS_FanConfigTypes.FC_BlowThru;
+                made.Dehumidifier.Used = true;
+                made.Dehumidifier.Source = AS_HeatCoolSourceTypes.ST_ELEC_RESIST;
+            }, out var pc, out var alternative);
+
+            Assert.True(Annual(pc, alternative, system, Outflags.DehumidificationReheatCoilLoadDirect) > 0);
+        }
     }
 }

@@ -93,7 +93,8 @@ namespace ValteNo.Calculations.EPTranslator
 					}
 				}
 
-				// For blow-through the reheat coil follows the cooling coil outlet. For
+				// For blow-through the reheat coil follows the cooling coil outlet, or for DX the
+				// outlet of the unitary wrapper that holds the coil. For
 				// draw-through the coil already sits ahead of the fan, so the reheat goes on the
 				// fan outlet. Any other fan configuration adds no reheat coil.
 				if (airSystem.Dehumidifier.Used)
@@ -102,7 +103,8 @@ namespace ValteNo.Calculations.EPTranslator
 					{
 						case AS_FanConfigTypes.FC_BlowThru:
 							osDehumidificationReheatCoil.addToNode(
-								GetComponentInletOutletNode(osCentralCoolingCoil, InletOutlet.Outlet));
+								GetComponentInletOutletNode(airSystem.CoolSys.Source == AS_HeatCoolSourceTypes.ST_AIR_COOLED_DX
+									? osUnitary_CentralCool : osCentralCoolingCoil, InletOutlet.Outlet));
 							break;
 						case AS_FanConfigTypes.FC_DrawThru:
 							osDehumidificationReheatCoil.addToNode(
