@@ -157,8 +157,8 @@ namespace ValteNo.Calculations.EPTranslator
 				throw UnexpectedValueException.Create(airSystem.SupplyFan.FanControl);
 			}
 			// The unitary system takes its fan operating mode from the supply fan's availability
-			// schedule. This requires osSupplyFan to be a FanOnOff, or the cast throws.
-			unitarySystem.setSupplyAirFanOperatingModeSchedule(((FanOnOff)osSupplyFan).availabilitySchedule());
+			// schedule, whether the fan is on/off or variable volume.
+			unitarySystem.setSupplyAirFanOperatingModeSchedule(supplyFanTranslator.fanAvailabilitySchedule);
 		}
 
 		protected override void AssignAirLoopNodes()
