@@ -728,6 +728,7 @@ namespace ValteNo.Calculations.PlantEnergy
 				{
 					nSrcIter++;
 					dAuxLoad = dStageAuxLoad;
+					dSrcHeat = 0.0;
 					for (nUnit = 1; nUnit <= this.Equipment.Count; nUnit++)
 					{
 						EqptUnit unit = this.Equipment[nUnit - 1];
@@ -765,6 +766,10 @@ namespace ValteNo.Calculations.PlantEnergy
 								else
 								{
 									dCOP = 0.0;
+								}
+								if (heatPump.SourceFluidType == CHL_SourceFluids.WATER)
+								{
+									dSrcHeat += heatPump.HeatRejectedAtCondenser;
 								}
 								// Any heat pump output shortfall is passed to auxiliary heat, but
 								// only while auxiliary heat is active.
