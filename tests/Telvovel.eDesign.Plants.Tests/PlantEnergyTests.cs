@@ -221,6 +221,27 @@ namespace Telvovel.eDesign.Plants.Tests
         }
 
         [Fact]
+        public void AHeatRecoveryCondenserCyclesBelowItsMinimumUnloading()
+        {
+            var plant = NewPlant(PlantTypes.HEAT_RECOVERY);
+            // A 100 ton air-cooled screw chiller (20 % minimum unloading) with a water-cooled heat recovery condenser.
+            plant.CoolingEqpt[1].ID = AddChiller(11, ChillerTypes.AIR_COOLED_PACKAGED_SCREW, c => c.HeatRecoveryMethod = ChillerHeatRecMethods.HeatRecoveryCondenser);
+            plant.HeatRecType = PlantHeatRecoveryType.CHILLERS_WithHeatRecCond;
+            plant.HeatingEqpt[1].ID = AddBoiler(31);
+            // Low temperature hot water (80 F supply), which the heat recovery condenser can heat.
+            plant.ConfigHeating.DesignLWT = 80;
+            plant.ConfigHeating.LimitLWT = 80;
+            var design = Design(plant, Hours(1, (oc, h) => { oc.CoolingLoad = 100; oc.HeatingLoad = 1000; }));
+
+            var results = Energy(plant, Hours(1, (oc, h) => { oc.CoolingLoad = 120; oc.HeatingLoad = 500; }), design);
+
+            Assert.True(results.GetResult(H1, Outflags.PlantHeatingDoneByHeatRecoveredFromCoolingOperations) > 0);
+            // 120 MBH is half of the 240 MBH minimum, so the chiller runs at that minimum for half the hour and
+            // draws half of its minimum-load power (about 16.6 kW).
+            Assert.InRange(results.GetResult(H1, Outflags.ChillerTotalInputElectric), 8, 8.5);
+        }
+
+        [Fact]
         public void AStoppedVariableSpeedPumpAddsNoHeat()
         {
             // 100 gpm at 60 ft against a 20 ft control head.

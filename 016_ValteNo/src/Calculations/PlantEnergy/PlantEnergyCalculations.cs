@@ -321,8 +321,6 @@ namespace ValteNo.Calculations.PlantEnergy
 			if (ChlrData.HeatRecoveryMode.ColumnDataType == Project.Chillers.CHL_MapDataTypes.RelativeCapacity)
 			{
 				Chlr.WCHRPerformance.MinLoad = Chlr.WCHRPerformance.DesignCapacity * (double)ChlrData.MinUnloading * 0.01;
-				Project.Chillers.CHL_OperatingMode chl_OperatingMode = ChlrData.HeatRecoveryMode;
-				Chlr.WCHRPerformance.MinLoad = (double)chl_OperatingMode.PerfMap.MapColumnHeading[(int)chl_OperatingMode.NumColumns];
 			}
 			else
 			{

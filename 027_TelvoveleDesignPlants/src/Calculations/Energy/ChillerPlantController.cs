@@ -300,9 +300,6 @@ namespace Telvovel.eDesign.Plants.Calculations.Energy
             {
                 // first the actual min load
                 Chlr.WCHRPerformance.MinLoad = Chlr.WCHRPerformance.DesignCapacity * ChlrData.MinUnloading.Quantity * 0.01;
-
-                var refPerfMap = ChlrData.HeatRecoveryMode.PerfMap;
-                Chlr.WCHRPerformance.MinLoad = refPerfMap.GetColumnHeading(ChlrData.HeatRecoveryMode.NumColumns);
             }
             else
             {
