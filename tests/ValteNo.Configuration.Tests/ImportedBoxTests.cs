@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using ValteNo.Configuration.Buildings;
+using ValteNo.Configuration.ExtrudedBuildings;
 using ValteNo.Configuration.GBXMLImport;
 using ValteNo.Project.ConstructionAssemblies;
 using ValteNo.Project.ExtrudedBuildings;
@@ -39,6 +40,24 @@ namespace ValteNo.Configuration.Tests
             var walls = pc.RetrieveExtrudedBuilding(id).Surfaces.Where(s => s.Role == ExtrudedSurface.RoleWithinSpace.Wall);
             // Wall area (square meters) over the perimeter (meters) is the wall height.
             Assert.Equal(3.5, walls.Sum(w => w.Area) / (2 * (12.192 + 9.144)), 2);
+        }
+
+        [Fact]
+        public void TheShellSummaryOfTheBoxCountsItsFlatRoof()
+        {
+            var pc = ProjectConfiguratorTests.NewProject(folder);
+            var building = Assert.Single(GBXMLImporter.Import(pc, GBXMLImportTests.Read(GBXMLImportTests.BoxBuilding())));
+            new BuildingConfigurator(pc, building).UpdateDerivations();
+            pc.StoreBuilding(building);
+            var spaceModel = pc.CreateDefaultSpaceModel();
+            spaceModel.BuildingID = building.ID;
+            pc.StoreSpaceModel(spaceModel);
+            var (_, id) = pc.ProjectIndex.ExtrudedBuildingIndex.FindExtrudedBuildingForBuilding(building.ID);
+
+            var summary = ShellSummarizer.Run(pc, pc.RetrieveSpaceModel(spaceModel.ID), pc.RetrieveExtrudedBuilding(id));
+
+            // The box is 40 ft by 30 ft.
+            Assert.Equal(40 * 30, summary.TotalRoofArea.Quantity, 0);
         }
 
         [Fact]

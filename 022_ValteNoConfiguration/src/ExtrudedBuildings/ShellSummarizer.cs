@@ -65,9 +65,9 @@ public class ShellSummarizer
 
 		if (exposure == ExposureDirection.Dir_Horizontal)
 		{
-			// Only the Bottom role of a horizontal surface counts as roof; other horizontal
+			// Only the Roof role of a horizontal surface counts as roof; other horizontal
 			// exterior surfaces add nothing here.
-			if (surface.Role == ExtrudedSurface.RoleWithinSpace.Ceiling)
+			if (surface.Role == ExtrudedSurface.RoleWithinSpace.Roof)
 				summary.Exposures[exposure].RoofArea.Quantity += area;
 		}
 		else if (surface.BoundaryCondition.HasGradeContact)

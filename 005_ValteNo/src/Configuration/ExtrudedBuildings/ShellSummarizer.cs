@@ -54,7 +54,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
 
         /// <summary>
         /// Only exterior surfaces count. Upward-classed surfaces add to roof area only when they
-        /// are ceilings; other upward-classed surfaces add to nothing.
+        /// are roofs; other upward-classed surfaces add to nothing.
         /// </summary>
         private void TallySurface(ExtrudedSurface surface)
         {
@@ -65,7 +65,7 @@ namespace ValteNo.Configuration.ExtrudedBuildings
             float area_ft2 = Units.MetricToEnglishF(surface.Area, UnitConversionIDs.SQFT_TO_SQM);
             if (exposure == ExposureDirection.Up)
             {
-                if (surface.Role == ExtrudedSurface.RoleWithinSpace.Ceiling)
+                if (surface.Role == ExtrudedSurface.RoleWithinSpace.Roof)
                     summary.Exposures[exposure].RoofArea.Quantity += area_ft2;
             }
             else
