@@ -99,6 +99,20 @@ namespace ValteNo.Configuration.Tests
         }
 
         [Fact]
+        public void TwoRightTriangleRoofsSteppedAtTheirSharedEdge_EachBecomeARoofSection()
+        {
+            // The box's roof as two triangles over its diagonal: one rising northward, one eastward, 2 ft apart at the far corner.
+            string text = BoxBuilding().Replace(Surface("roof", "Roof", Loop((0, 0, 12), (40, 0, 12), (40, 30, 12), (0, 30, 12))),
+                Surface("roof1", "Roof", Loop((0, 0, 12), (40, 0, 12), (40, 30, 18))) + Surface("roof2", "Roof", Loop((0, 0, 12), (40, 30, 16), (0, 30, 12))));
+            var pc = ProjectConfiguratorTests.NewProject(folder);
+
+            var building = Assert.Single(GBXMLImporter.Import(pc, Read(text)));
+
+            // The roof level made for the two triangles follows the new building's own.
+            Assert.Equal(2, building.RoofLevels.Last().RoofSections.Count());
+        }
+
+        [Fact]
         public void StackedOpeningTemplate_IsCheckedByTheFullValidation()
         {
             var pc = ProjectConfiguratorTests.NewProject(folder);

@@ -218,11 +218,6 @@ namespace ValteNo.Configuration.GBXMLImport {
                             if (triangle1.RoofOutline.MeetsAtEdge(triangle2.RoofOutline)) {
                                 var outline = triangle1.RoofOutline.Union(triangle2.RoofOutline);
                                 if (Rectangle.IsPolygonRectangular(outline.OuterRing())) {
-                                    // Both slots are marked as used and their roofs set to null
-                                    // before the shared edge is measured. If the heights then
-                                    // differ, neither triangle gets a section of its own, because
-                                    // the final AddRange only takes unpaired entries.
-                                    triangles[j] = triangles[i] = (true, null);
                                     var points = triangle1.RoofOutlineInteger
                                                           .RemoveColinearPoints()
                                                           .Intersect(triangle2.RoofOutlineInteger.RemoveColinearPoints(), new PointEqualityComparer())
@@ -249,8 +244,10 @@ namespace ValteNo.Configuration.GBXMLImport {
                                     var z22 = GeometryOperations.GetPoint3D(p2, triangle2.Plane).Z;
                                     // The shared edge must lie at the same height in both roof
                                     // planes, within 1 unit, at each end. Otherwise the triangles
-                                    // touch only in plan and form no ridge.
+                                    // touch only in plan and form no ridge, and both stay unpaired
+                                    // for the final AddRange.
                                     if (Equal(z11, z12, 1) && Equal(z21, z22, 1)) {
+                                        triangles[j] = triangles[i] = (true, null);
                                         var line = new Line2D(p1.ToPoint2D(), p2.ToPoint2D());
                                         result.Add(new RoofSectionProcessor(triangle1, triangle2, outline.OuterRing(), line));
                                     }

@@ -268,9 +268,6 @@ namespace ValteNo.Configuration.GBXMLImport
                                 if(r.OuterRing().IsPolygonRectangular(1E-3))
                                 {
                                     // we already know they are right triangles
-                                    intermediateCandidates[i] = (true, null);
-                                    intermediateCandidates[j] = (true, null);
-
                                     // The shared edge is found from the vertices common to both
                                     // outlines after colinear points are removed; two common
                                     // points give the edge directly.
@@ -313,11 +310,12 @@ namespace ValteNo.Configuration.GBXMLImport
                                     var h3 = p2.GetPoint3D(c.Plane).Z;
                                     var h4 = p2.GetPoint3D(c1.Plane).Z;
 
-                                    // A pair that fails this height check is already marked used,
-                                    // so it appears in neither the sections nor the leftover
-                                    // singles.
+                                    // A pair that fails this height check stays unmarked, so both
+                                    // are returned among the leftover singles.
                                     if (Equal(h1, h2, 1.0) && Equal(h3, h4, 1.0))
                                     {
+                                        intermediateCandidates[i] = (true, null);
+                                        intermediateCandidates[j] = (true, null);
                                         var l = new Line2D(p1.ToPoint2D(), p2.ToPoint2D());
                                         result.Add(new RoofSectionProcessor(c, c1, r.OuterRing(), l));
                                     }
