@@ -25,10 +25,10 @@ namespace ValteNo.Configuration.Buildings.Extruder
 			DerivedSpaces d = new DerivedSpaces(level);
 			switch (function)
 			{
-				case SpaceArchitecturalFunctions.CeilingPlenum:
+				case SpaceArchitecturalFunctions.CeilingSpace:
 					d.GenerateCeilingPlenumSpaces();
 					break;
-				case SpaceArchitecturalFunctions.RaisedFloorPlenum:
+				case SpaceArchitecturalFunctions.RaisedFloor:
 					d.GenerateRaisedFloorSpaces();
 					break;
 				default:
