@@ -46,6 +46,19 @@ namespace ValteNo.Wizards.Tests
         }
 
         [Fact]
+        public void OpeningAFuelRateKeepsItsStoredConversionFactorAndEmissions()
+        {
+            var controlData = new FuelRateControlData("$");
+            var rate = new FuelRate { FuelRateType = FuelRateType.NaturalGas, RateName = "Gas", UnitOfMeasure = "MCF", ConversionFactor = 1030, CO2Emissions = 120 };
+
+            var page = new FuelRateViewModel(rate, controlData.NaturalGasControlData, controlData.ConversionFactorUnitsTemplate, controlData.PriceUnitsTemplate, controlData.CO2EmissionsUnitsTemplate);
+
+            Assert.Equal(1030, rate.ConversionFactor, 6);
+            Assert.Equal(120, rate.CO2Emissions, 6);
+            Assert.Equal(120, page.SelectedCO2Emissions, 6);
+        }
+
+        [Fact]
         public void FinishStoresTheSimpleElectricRateAndTheUsedFuelRatesInTheProject()
         {
             using (var project = new ProjectFolder())

@@ -66,10 +66,10 @@ namespace ValteNo.Wizards.UtilityRateWizard.ViewModel
             // Assigning the Selected properties runs the partial change handlers, which write the
             // same values back into FuelRate and may convert them again.
             SelectedRateName = fuelRate.RateName!;
-            // This triggers OnSelectedUnitOfMeasureChanged, which can replace the conversion
-            // factor with the one from UnitOfMeasures. The next two lines then overwrite it with
-            // the stored value.
-            SelectedUnitOfMeasure = fuelRate.UnitOfMeasure!;
+            // The field is set directly: OnSelectedUnitOfMeasureChanged would replace the stored
+            // conversion factor with the one from UnitOfMeasures and rescale the CO2 emissions
+            // before the next two lines read them.
+            _selectedUnitOfMeasure = fuelRate.UnitOfMeasure!;
             // FuelRate keeps CO2 emissions and conversion factor in English units, and the view
             // shows them in the current unit system. The handlers convert each edit back, so the
             // pair must use the same UnitConversionIDs.
