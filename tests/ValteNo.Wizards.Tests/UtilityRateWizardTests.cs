@@ -46,6 +46,20 @@ namespace ValteNo.Wizards.Tests
         }
 
         [Fact]
+        public void OpeningASeasonallyPricedRateOffersTheSeasonalSteps()
+        {
+            var controlData = new UtilityRateControlData("$");
+            var inputData = new UtilityRateInputData();
+            UserInputDefaulter.DefaultEnergyInput(inputData.EnergyInput, controlData.ElectricControlData);
+            inputData.EnergyInput.SeasonalPricing = true;
+
+            var electric = new ElectricViewModel(inputData.EnergyInput, controlData.ElectricControlData);
+            electric.EnergyChargeViewModel.SelectedChargeType = EnergyChargeType.KilowattHourBlock;
+
+            Assert.Equal("3 Steps per Season", electric.EnergyChargeViewModel.SelectedChargeStep.StepName);
+        }
+
+        [Fact]
         public void OpeningAFuelRateKeepsItsStoredConversionFactorAndEmissions()
         {
             var controlData = new FuelRateControlData("$");

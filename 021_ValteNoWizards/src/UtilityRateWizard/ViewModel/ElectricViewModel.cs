@@ -40,8 +40,10 @@
         TimeOfDayDropDownList = TimeOfDayExtensions.All().ToList();
 
         SelectedCustomerCharge = EnergyInput.CustomerCharge;
-        SelectedSeasonalPricingUsed = EnergyInput.SeasonalPricing;
-        SelectedTimeOfDayPricingUsed = EnergyInput.TimeOfDayPricing;
+        // The pricing flags are set on their fields: their change handlers rebuild the charge step
+        // lists of the charge view models below, which read the flags from EnergyInput themselves.
+        _selectedSeasonalPricingUsed = EnergyInput.SeasonalPricing;
+        _selectedTimeOfDayPricingUsed = EnergyInput.TimeOfDayPricing;
 
         _energyChargeViewModel = new EnergyChargeViewModel(EnergyInput, ControlData);
         _demandChargeViewModel = new DemandChargeViewModel(EnergyInput, ControlData);
