@@ -3,8 +3,8 @@ using Telvovel.eDesign.UnitsOfMeasure;
 namespace ValteNo.GUI.Reports
 {
     /// <summary>
-    /// Temperature column uses the change conversion from Celsius; both unit systems show one
-    /// decimal.
+    /// Temperature column converts the stored Fahrenheit temperatures to Celsius with the 32
+    /// degree offset; both unit systems show one decimal.
     /// </summary>
     public class ColumnDefinition_Temperature : ColumnDefinition
     {
