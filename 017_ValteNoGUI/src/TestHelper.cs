@@ -37,6 +37,10 @@ namespace ValteNo.GUI
         private List<string> md;
         private List<DesignDataFlags> me;
         private List<UnitConversionIDs> mf;
+        /// <summary>
+        /// The most zones of any system with design results; every zone block is this wide.
+        /// </summary>
+        private int maxZoneCount;
 
         public TestHelper()
         {
@@ -132,6 +136,7 @@ namespace ValteNo.GUI
         public void GatherSystemDesignDataFlags()
         {
             SysDesignDataFlags.Clear();
+            maxZoneCount = 0;
             // With no project the flag list stays empty, and only the "Design Results" spacer
             // column would be written.
             if (ProjectConfig == null)
@@ -154,6 +159,7 @@ namespace ValteNo.GUI
                             if (alt.GetAirSystemResults(id).DesignResultsID.IsSet)
                             {
                                 var results = ProjectConfig.RetrieveAirSysDesignResults(alt.GetAirSystemResults(id).DesignResultsID);
+                                maxZoneCount = Math.Max(maxZoneCount, sys.ZoneComponents.GetSortedZones().Count());
 
                                 if (results.Summary.Central.CoolingCoil.Used && !SysDesignDataFlags.Contains(DesignDataFlags.Central_CoolingCoil))
                                     SysDesignDataFlags.Add(DesignDataFlags.Central_CoolingCoil);
@@ -388,7 +394,7 @@ namespace ValteNo.GUI
                 // Header1 and Header2 must emit the same number of fields for each flag, and the
                 // data writer must match both. Coils take three fields, the humidifier one, fans
                 // two, outdoor ventilation one, the VRF unit two, and each zone block one field
-                // per zone.
+                // per zone of the system with the most zones.
                 WriteSystemKeyDesignResultsHeader2(csv, obSys);
                 csv.NextRecord();
             }
@@ -508,9 +514,9 @@ namespace ValteNo.GUI
             }
             string sfld;
 
-            // Zone columns come from this system's sorted zones. Later rows write one field per
-            // zone of their own system under this header.
-            var zones = obSys.ZoneComponents.GetSortedZones();
+            // Each zone block has one column per zone of the system with the most zones. Every
+            // row writes its own zones and fills the rest of the block with empty fields.
+            var zones = Enumerable.Range(0, maxZoneCount);
 
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_MaxAirflow))
             {
@@ -653,8 +659,8 @@ namespace ValteNo.GUI
                 csv.WriteField("Htg Peak Coincident Load" + sLdfld);
             }
 
-            // This uses the same zone ordering as Header1 and the data row, so each zone name sits
-            // above its own values.
+            // This uses the same zone ordering as the data row, so each zone name sits above its
+            // own values.
             var zones = obSys.ZoneComponents.GetSortedZones();
             
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_MaxAirflow))
@@ -663,6 +669,7 @@ namespace ValteNo.GUI
                 {
                     csv.WriteField(z.Name);
                 }
+                WriteEmptyZoneFields(csv, zones.Count());
             }
 
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_MinAirFlow))
@@ -671,6 +678,7 @@ namespace ValteNo.GUI
                 {
                     csv.WriteField(z.Name);
                 }
+                WriteEmptyZoneFields(csv, zones.Count());
             }
 
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_CoolingPeak_CoolingCoilTotalLoad))
@@ -679,6 +687,7 @@ namespace ValteNo.GUI
                 {
                     csv.WriteField(z.Name);
                 }
+                WriteEmptyZoneFields(csv, zones.Count());
             }
 
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_HeatingPeak_HeatingCoilTotalLoad))
@@ -687,6 +696,7 @@ namespace ValteNo.GUI
                 {
                     csv.WriteField(z.Name);
                 }
+                WriteEmptyZoneFields(csv, zones.Count());
             }
 
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_ReheatCapacity))
@@ -695,6 +705,7 @@ namespace ValteNo.GUI
                 {
                     csv.WriteField(z.Name);
                 }
+                WriteEmptyZoneFields(csv, zones.Count());
             }
 
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_SpaceHeatingCapacity))
@@ -703,6 +714,7 @@ namespace ValteNo.GUI
                 {
                     csv.WriteField(z.Name);
                 }
+                WriteEmptyZoneFields(csv, zones.Count());
             }
 
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_MaxCooling))
@@ -711,6 +723,7 @@ namespace ValteNo.GUI
                 {
                     csv.WriteField(z.Name);
                 }
+                WriteEmptyZoneFields(csv, zones.Count());
             }
 
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_MaxHeating))
@@ -719,6 +732,7 @@ namespace ValteNo.GUI
                 {
                     csv.WriteField(z.Name);
                 }
+                WriteEmptyZoneFields(csv, zones.Count());
             }
         }
 
@@ -918,6 +932,7 @@ namespace ValteNo.GUI
                     sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).MaxAirflow, UnitConversionIDs.CFM_TO_LPS).ToString("#######0");
                     csv.WriteField(sfld);
                 }
+                WriteEmptyZoneFields(csv, iZones.Count);
             }
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_MinAirFlow))
             {
@@ -926,6 +941,7 @@ namespace ValteNo.GUI
                     sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).MinAirflow, UnitConversionIDs.CFM_TO_LPS).ToString("#######0");
                     csv.WriteField(sfld);
                 }
+                WriteEmptyZoneFields(csv, iZones.Count);
             }
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_CoolingPeak_CoolingCoilTotalLoad))
             {
@@ -936,6 +952,7 @@ namespace ValteNo.GUI
                     sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).CoolingPeak.CoolingCoilTotalLoad / 1000f, UnitConversionIDs.KW_TO_KW).ToString("0.0"); 
                     csv.WriteField(sfld);
                 }
+                WriteEmptyZoneFields(csv, iZones.Count);
             }
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_HeatingPeak_HeatingCoilTotalLoad))
             {
@@ -944,6 +961,7 @@ namespace ValteNo.GUI
                     sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).HeatingPeak.HeatingCoilTotalLoad / 1000f, UnitConversionIDs.KW_TO_KW).ToString("0.0");
                     csv.WriteField(sfld);
                 }
+                WriteEmptyZoneFields(csv, iZones.Count);
             }
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_ReheatCapacity))
             {
@@ -952,6 +970,7 @@ namespace ValteNo.GUI
                     sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).ReheatCapacity / 1000f, UnitConversionIDs.KW_TO_KW).ToString("0.0");
                     csv.WriteField(sfld);
                 }
+                WriteEmptyZoneFields(csv, iZones.Count);
             }
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_SpaceHeatingCapacity))
             {
@@ -960,6 +979,7 @@ namespace ValteNo.GUI
                     sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).SpaceHeatingCapacity / 1000f, UnitConversionIDs.KW_TO_KW).ToString("0.0");
                     csv.WriteField(sfld);
                 }
+                WriteEmptyZoneFields(csv, iZones.Count);
             }
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_MaxCooling))
             {
@@ -968,6 +988,7 @@ namespace ValteNo.GUI
                     sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).MaxCooling / 1000f, UnitConversionIDs.KW_TO_KW).ToString("0.0");
                     csv.WriteField(sfld);
                 }
+                WriteEmptyZoneFields(csv, iZones.Count);
             }
             if (SysDesignDataFlags.Contains(DesignDataFlags.Zone_MaxHeating))
             {
@@ -976,7 +997,18 @@ namespace ValteNo.GUI
                     sfld = CurrentUnits.ConvertEnglishToCurrent(adr.Summary.Zone_(iz).MaxHeating / 1000f, UnitConversionIDs.KW_TO_KW).ToString("0.0");
                     csv.WriteField(sfld);
                 }
+                WriteEmptyZoneFields(csv, iZones.Count);
             }
+        }
+
+        /// <summary>
+        /// Fills a zone block written for zoneCount zones with empty fields up to the widest
+        /// system's zone count, so the blocks after it stay under their headers.
+        /// </summary>
+        private void WriteEmptyZoneFields(CsvWriter csv, int zoneCount)
+        {
+            for (int i = zoneCount; i < maxZoneCount; i++)
+                csv.WriteField("");
         }
 
         /// <summary>
