@@ -109,11 +109,21 @@ namespace ValteNo.Project.DesignWeather
             internal WTD_DesWeather Parent { get; set; }
 
             /// <summary>
-            /// No initialiser or constructor fills this, so it is null unless set by
-            /// deserialisation.
+            /// Filled in the constructor with one entry for each direction from Dir_N to
+            /// Dir_Horizontal, then frozen.
             /// </summary>
             [ComVisible(false)]
-            public FrozenEntryDictionary<ExposureDirection, ExposureData> Exposure { get; private set; }
+            public FrozenEntryDictionary<ExposureDirection, ExposureData> Exposure { get; private set; } = new FrozenEntryDictionary<ExposureDirection, ExposureData>();
+
+            public HourlyData()
+            {
+                for (ExposureDirection expDir = ExposureDirection.Dir_N; expDir <= ExposureDirection.Dir_Horizontal; expDir++)
+                {
+                    Exposure[expDir] = new ExposureData();
+                }
+
+                Exposure.FreezeEntries();
+            }
 
             public float DB { get; set; }
 
