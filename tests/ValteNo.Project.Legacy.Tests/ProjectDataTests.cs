@@ -191,6 +191,18 @@ namespace ValteNo.Project.Legacy.Tests
         }
 
         [Fact]
+        public void AWindowWhoseSaveFailedSaysSo()
+        {
+            using (var work = new WorkFolder())
+            {
+                WIN_Window window = work.Project().NewWindow();
+                window.Name = "Strip window";
+                window.FileName = Path.Combine(work.Path, "missing", "PROJWIN.DAT");
+                Assert.ThrowsAny<IOException>(() => window.Save());
+            }
+        }
+
+        [Fact]
         public void ACloneOfAPlantIsAnotherPlant()
         {
             using (var work = new WorkFolder())

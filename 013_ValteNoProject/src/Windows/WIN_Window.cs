@@ -1047,6 +1047,7 @@ namespace ValteNo.Project.Windows
                     UpgradeSupport.DAODBEngine_definst.Workspaces[0].Rollback();
                     inTransaction = false;
                 }
+                throw;
             }
         }
         
