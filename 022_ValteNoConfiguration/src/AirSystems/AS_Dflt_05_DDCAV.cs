@@ -36,8 +36,8 @@ namespace ValteNo.Configuration.AirSystems
             CoolSys.Used = true;
             CoolSys.SupAirSpec = AS_SupplyAirSizingTypes.AT_SUPPLY_TEMPERATURE;
             CoolSys.SupAirVal = 55;
-            // The cooling supply air resets from the hot deck temperature. The heating coil uses
-            // the same reset type, which ties the two decks of the dual-duct system together.
+            // The cold deck is held at a constant 55 F while the fan runs. The heating coil uses
+            // the same type for the hot deck.
             CoolSys.SupAirReset = AS_SupplyAirTempTypes.SAT_CONST_TEMP_FAN_ON;
 
             // Section 4 - check box
