@@ -137,7 +137,8 @@ namespace ValteNo.Configuration.Chillers
             chiller.FuelType = CHL_FuelTypes.CFT_REMOTE_SOURCE_STEAM;
             chiller.EngineEff = 100f;
             chiller.AvgOperatingLoss = 0f;
-            // SteamHeatContent and UnitElectric are set even though FuelType is FlueGasTemp.
+            // SteamHeatContent is the heat content of the remote source steam; UnitElectric runs the
+            // chiller's controls.
             chiller.UnitElectric = 8f;
             chiller.SteamHeatContent = 869.2f;
             chiller.MinECWT = 60f;
