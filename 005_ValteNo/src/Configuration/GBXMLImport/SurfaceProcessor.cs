@@ -75,7 +75,7 @@ namespace ValteNo.Configuration.GBXMLImport
             }
 
             var polygon3D = surface.PlanarGeometry.PolyLoop.ToNormalizedPolygon3D();
-            var (areNormalsConvertible, normal) = polygon3D.GetNormal();
+            var (areNormalsConvertible, normal) = GeometryOperations.GetNormal(polygon3D);
             return areNormalsConvertible ? new SurfaceProcessor(surface, normal, polygon3D) : null;
         }
 
@@ -88,7 +88,7 @@ namespace ValteNo.Configuration.GBXMLImport
             foreach (var surface in surfaces)
             {
                 // Pick all Surfaces with horizontal Normal make them walls as they are.
-                if (surface.Orientation == SurfaceOrientation.Wall)
+                if (surface.Orientation == SurfaceOrientation.Vertical)
                 {
                     surfaceProcessorToUse.Add(surface);
                     continue;
@@ -113,7 +113,7 @@ namespace ValteNo.Configuration.GBXMLImport
 
         private static bool CheckRoof(SurfaceProcessor source, IEnumerable<SurfaceProcessor> surfaces)
         {
-            if (source.Orientation == SurfaceOrientation.Wall || source.SurfaceType == SurfaceTypes.Roof)
+            if (source.Orientation == SurfaceOrientation.Vertical || source.SurfaceType == SurfaceTypes.Roof)
             {
                 return false;
             }
@@ -147,10 +147,10 @@ namespace ValteNo.Configuration.GBXMLImport
             // The plane is anchored at the first vertex, so the loop must have at least one point.
             Plane = new Plane(normal, polygon3D.First());
             
-            // Going by the GeometryOperations names, a horizontal normal marks a Wall and a
-            // vertical normal marks an EarthHorizontal surface. Anything else counts as a Slope.
-            Orientation = GeometryOperations.IsHorizontal(normal) ? SurfaceOrientation.Wall : 
-                (GeometryOperations.IsVertical(normal) ? SurfaceOrientation.EarthHorizontal : SurfaceOrientation.Slope);
+            // Going by the GeometryOperations names, a horizontal normal marks a Vertical surface
+            // and a vertical normal marks a Horizontal one. Anything else counts as Oblique.
+            Orientation = GeometryOperations.IsHorizontal(normal) ? SurfaceOrientation.Vertical : 
+                (GeometryOperations.IsVertical(normal) ? SurfaceOrientation.Horizontal : SurfaceOrientation.Oblique);
 
             // Openings that fail to convert come back null and are left out.
             OpeningProcessors = surface.Openings
