@@ -281,7 +281,7 @@ namespace ValteNo.Configuration.Alternatives
                 case TelvovelEngineOutflags.FAN_OUTDOOR_WITH_SA_FAN_POWER:
                     Meter = HAPMeters.PP_ELEC_METER1;
                     EnergyType = HAPEnergyCategories.ELECTRICITY;
-                    SysComp = HAPSystemComponents.HEATING;
+                    SysComp = HAPSystemComponents.EXHAUSTFAN;
                     break;
                 // All of these fan flags, including supply, condenser and cooling tower fans, are
                 // reported under the EXHAUSTFAN component. Only FAN_RELIEF goes to ROOMFAN.
