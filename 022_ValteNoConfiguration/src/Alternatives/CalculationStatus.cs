@@ -44,8 +44,7 @@ namespace ValteNo.Configuration.Alternatives
                 case CategoryType.DOASMaster:
                     UpdateForDirectDependency(dependantItemCategory, dependantItemID);
                     break;
-                // These items affect every alternative. GroundHeatTransferDefinition is routed
-                // here but matches no reset case below, so it only runs finalization.
+                // These items affect every alternative.
                 case CategoryType.SizingAlternative:
                 case CategoryType.GroundHeatTransferDefinition:
                 case CategoryType.EnvelopeDetailsDefinition:
@@ -135,6 +134,7 @@ namespace ValteNo.Configuration.Alternatives
                 switch (category)
                 {
                     case CategoryType.SizingAlternative:
+                    case CategoryType.GroundHeatTransferDefinition:
                         ResetAllAlternativeDesignResults(alt);
                         break;
                     case CategoryType.EnvelopeDetailsDefinition:
