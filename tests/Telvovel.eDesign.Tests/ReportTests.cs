@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using TERPT34;
 using Telvovel.eDesign.Reports;
 using Xunit;
@@ -31,6 +32,15 @@ namespace Telvovel.eDesign.Tests
             Assert.Contains("Design flow\t120 gpm", document.Text);
 
             Assert.Throws<ArgumentException>(() => new PumpReport().Write());
+        }
+
+        [Fact]
+        public void ToColor_reverts_the_color_packed_by_ToUint()
+        {
+            var report = new PumpReport();
+            var orange = Color.FromArgb(255, 200, 100, 50);
+
+            Assert.Equal(orange.ToArgb(), report.ToColor(report.ToUint(orange)).ToArgb());
         }
     }
 }

@@ -815,12 +815,12 @@ namespace Telvovel.eDesign.Reports
         /// <returns></returns>
         public Color ToColor(uint value)
         {
-            // The bytes are read back as A,R,G,B, the reverse of ToUint's B and R positions.
+            // The bytes are read back in ToUint's A,B,G,R order, red from the low byte.
             return Color.FromArgb(
                                     (byte)((value >> 24) & 0xff),
-                                    (byte)((value >> 16) & 0xff),
+                                    (byte)((value >> 0) & 0xff),
                                     (byte)((value >> 8) & 0xff),
-                                    (byte)((value >> 0) & 0xff)
+                                    (byte)((value >> 16) & 0xff)
                                 );
         }
 
