@@ -17,5 +17,13 @@ namespace ValteNo.Project.Tests
                 .Select(e => e.Key);
             Assert.Empty(systemLevel);
         }
+
+        [Fact]
+        public void DirectHumidifierLoad_HasTheUnitsOfTheOtherHumidifierLoads()
+        {
+            var direct = OutflagRepository.Entries[OutflagRepository.Outflags.HumidifierLoadDirect];
+            var hotWater = OutflagRepository.Entries[OutflagRepository.Outflags.HumidifierLoadHW];
+            Assert.Equal((hotWater.HourUnits, hotWater.MonthUnits), (direct.HourUnits, direct.MonthUnits));
+        }
     }
 }

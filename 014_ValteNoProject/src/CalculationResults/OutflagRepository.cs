@@ -520,7 +520,7 @@ namespace ValteNo.Project.CalculationResults
             [Outflags.ZoneHeatingCoilLoadDirect] = new OutflagInfoBTU { Description = "Zone Heating Coil Load - Direct", DisplayText = "Zone Heating Coil Load", SortKey = 610, IsZoneLevel = true },
             [Outflags.ZoneHeatingCoilLoadHW] = new OutflagInfoBTU { Description = "Zone Heating Coil Load - HW", DisplayText = "Zone Heating Coil Load", SortKey = 620, IsZoneLevel = true },
             [Outflags.ZoneHeatingCoilLoadSTEAM] = new OutflagInfoBTU { Description = "Zone Heating Coil Load - STEAM", DisplayText = "Zone Heating Coil Load", SortKey = 630, IsZoneLevel = true },
-            [Outflags.HumidifierLoadDirect] =  new OutflagInfo { Description = "Humidifier Load - Direct", DisplayText = "Humidifier Load", SortKey = 710, HourUnits = UnitConversionIDs.LBHR_KGHR, MonthUnits = UnitConversionIDs.LB_TO_KG, IsZoneLevel = false },
+            [Outflags.HumidifierLoadDirect] =  new OutflagInfoBTU { Description = "Humidifier Load - Direct", DisplayText = "Humidifier Load", SortKey = 710, IsZoneLevel = false },
             [Outflags.HumidifierLoadHW] = new OutflagInfoBTU { Description = "Humidifier Load - HW", DisplayText = "Humidifier Load", SortKey = 720, IsZoneLevel = false },
             [Outflags.HumidifierLoadSTEAM] = new OutflagInfoBTU { Description = "Humidifier Load - STEAM", DisplayText = "Humidifier Load", SortKey = 730, IsZoneLevel = false },
             [Outflags.CentralHeatPumpAuxHtgLoadDirect] = new OutflagInfoBTU { Description = "Central Heat Pump Aux. Htg. Load - Direct", DisplayText = "Central Unit Aux. Htg. Load", SortKey = 810, IsZoneLevel = false },
