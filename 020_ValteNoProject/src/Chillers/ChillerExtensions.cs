@@ -3,14 +3,14 @@ namespace ValteNo.Project.Chillers
 	public static class ChillerExtensions
 	{
 		/// <summary>
-		/// Reciprocating, centrifugal and screw return false; every other type, including new enum
-		/// values, returns true.
+		/// The three air-cooled types return false; every other type, including new enum values,
+		/// returns true.
 		/// </summary>
 		public static bool IsWaterSource(this CHL_ChillerTypes ct)
 		{
-			if ((ct == CHL_ChillerTypes.RECIPROCATING) ||
-					(ct == CHL_ChillerTypes.CENTRIFUGAL) ||
-					(ct == CHL_ChillerTypes.SCREW))	
+			if ((ct == CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_RECIPROCATING) ||
+					(ct == CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCROLL) ||
+					(ct == CHL_ChillerTypes.CT_AIR_COOLED_PACKAGED_SCREW))	
 				return false;
 
 			return true;
