@@ -786,7 +786,7 @@ namespace ValteNo.Project.Preferences
 		{
 			// An undefined ventilation standard means the user supplies their own values, so it is
 			// shown as user-defined and the ASHRAE 62.1 lookup is skipped.
-			if (ventStdCode == PRF_VentilationStandards.VENTSTD_NOT_DEFINED)
+			if (ventStdCode == PRF_VentilationStandards.USER_DEFINED)
 			{
 				return USER_DEFINED_TEXT;
 			}
