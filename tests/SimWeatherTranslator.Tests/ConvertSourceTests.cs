@@ -163,6 +163,22 @@ namespace SimWeatherTranslator.Tests
         }
 
         [Fact]
+        public void AShortFileEndingOnALeapDayFillsTheHumidityOfTheHoursItFills()
+        {
+            // January and February of a leap year, cut after the first hour of February 29.
+            string path = MakeEPW("LeapShort_TMYx.epw", 59);
+            var lines = File.ReadAllLines(path).ToList();
+            lines.Add(lines[lines.Count - 24].Replace("1999,2,28,1,", "1999,2,29,1,"));
+            File.WriteAllLines(path, lines);
+            var translator = Translator(path, "EnergyPlus EPW");
+
+            translator.ConvertSource();
+            var hour = translator.TranslationResults.DayOfYear[365].Hours[1];
+            Assert.Equal(-9999f, hour.DP);
+            Assert.Equal(-9999f, hour.RH);
+        }
+
+        [Fact]
         public void SqlScriptWritesCoordinatesWithAPointUnderACommaCulture()
         {
             var data = new SimWeatherData { ID = 999003, StationName = "Testville", Latitude = 40.5f, Longitude = -75.25f, Elevation = 100.5f, TimeZoneOffset = -5f };

@@ -2046,12 +2046,12 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                     TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].IDIFF = -999f;
                                     TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].WINDDIR = -9999;
                                     TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].WINDSPEED = -9999f;
-                                    TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].DP = -9999f;
-                                    TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].AP = -9999f;
-                                    TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].RH = -9999f;
-                                    TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].HIR = -999f;
-                                    TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].OSC = -999;
-                                    TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].TSC = -999;
+                                    TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].DP = -9999f;
+                                    TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].AP = -9999f;
+                                    TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].RH = -9999f;
+                                    TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].HIR = -999f;
+                                    TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].OSC = -999;
+                                    TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].TSC = -999;
                                     // Every filled hour adds one to each error count, so a short
                                     // file shows up in the report counts.
                                     TranslationResults.IncrementAllErrorCount();
@@ -2071,12 +2071,12 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                             TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].IDIFF = -999f;
                                             TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].WINDDIR = -9999;
                                             TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].WINDSPEED = -9999f;
-                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].DP = -9999f;
-                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].AP = -9999f;
-                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].RH = -9999f;
-                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].HIR = -999f;
-                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].OSC = -999;
-                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].TSC = -999;
+                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].DP = -9999f;
+                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].AP = -9999f;
+                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].RH = -9999f;
+                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].HIR = -999f;
+                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].OSC = -999;
+                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].TSC = -999;
                                             TranslationResults.IncrementAllErrorCount();
                                         }
                                     }
@@ -2131,12 +2131,12 @@ namespace Telvovel.eDesign.SimWeatherTranslator
                                             TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].IDIFF = -999f;
                                             TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].WINDDIR = -9999;
                                             TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].WINDSPEED = -9999f;
-                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].DP = -9999f;
-                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].AP = -9999f;
-                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].RH = -9999f;
-                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].HIR = -999f;
-                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].OSC = -999;
-                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nHour].TSC = -999;
+                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].DP = -9999f;
+                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].AP = -9999f;
+                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].RH = -9999f;
+                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].HIR = -999f;
+                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].OSC = -999;
+                                            TranslationResults.DayOfYear[nDayOfYear].Hours[nFillHour].TSC = -999;
                                             TranslationResults.IncrementAllErrorCount();
                                         }
                                     }
