@@ -166,6 +166,17 @@ namespace ValteNo.Project.Legacy.Tests
             }
         }
 
+        [Fact]
+        public void ACloneOfAnAirSystemInMemoryKeepsItsLEEDUnmetLoadHours()
+        {
+            var system = new AS_AirSystem();
+            system.SetToDefaultsByType(AS_SystemTypes.ST_VAV);
+            system.LEEDUnmetLoads.ClgStatus[4000] = true;
+
+            AS_AirSystem copy = system.Clone();
+            Assert.True(copy.LEEDUnmetLoads.ClgStatus[4000]);
+        }
+
         private static string[] IndexNames(COM_ProjectData project, string table)
         {
             Database index = new DBEngineClass().Workspaces[0].OpenDatabase(project.IndexDBName);

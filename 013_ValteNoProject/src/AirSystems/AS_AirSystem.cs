@@ -2217,6 +2217,11 @@ namespace ValteNo.Project.AirSystems
                 }
             }
 
+            if (obj.m_CoilSizing != null)
+            {
+                obj.m_CoilSizing.CopyConstruct(m_CoilSizing);
+            }
+
             if (obj.General != null)
             {
                 for (i = 1; i <= obj.General.NumZones; i++)
@@ -2231,6 +2236,15 @@ namespace ValteNo.Project.AirSystems
             if (obj.UnmetLoads != null)
             {
                 obj.UnmetLoads.CopyConstruct(UnmetLoads);
+            }
+
+            if (obj.LEEDUnmetLoads != null)
+            {
+                for (i = 1; i <= 8760; i++)
+                {
+                    obj.LEEDUnmetLoads.ClgStatus[i] = LEEDUnmetLoads.ClgStatus[i];
+                    obj.LEEDUnmetLoads.HtgStatus[i] = LEEDUnmetLoads.HtgStatus[i];
+                }
             }
 
             if (obj.WCVPACSystem != null)
