@@ -341,7 +341,7 @@ namespace ValteNo.GUI.SpaceModel
                 SpaceID = space.SpaceID,
                 LevelName = space.LevelName,
                 SpaceName = space.SpaceName,
-                FloorArea = space.FloorArea,
+                FloorArea = CurrentUnits.ConvertEnglishToCurrent( space.FloorArea, UnitConversionIDs.SQFT_TO_SQM ),
                 ZoneID = space.ZoneID,
                 SpaceTypeID = space.SpaceTypeID.Value,
 
