@@ -165,6 +165,7 @@ namespace ValteNo.GUI.Building.ViewModel
 			this.sketchingSelectionChanged = CreateCommand(StateMachine.Inputs.Sketching_SelectionChanged);
 			this.sketchingNudgeSelected = CreateCommand(StateMachine.Inputs.Sketching_NudgeSelected);
 			this.sketchingSelectedBoundariesDelete = CreateCommand(StateMachine.Inputs.Sketching_SelectedBoundary_Delete);
+			this.sketchingSelectedSectionMove = CreateCommand(StateMachine.Inputs.Sketching_SelectedBoundary_CompleteMovement);
 			this.sketchingStartPolyline = CreateCommand(StateMachine.Inputs.Sketching_StartPolyline);
 			this.sketchingStartOrtho = CreateCommand(StateMachine.Inputs.Sketching_StartOrthogonal);
 			this.sketchingStartRectangle = CreateCommand(StateMachine.Inputs.Sketching_StartRectangle);
