@@ -1820,7 +1820,7 @@ namespace ValteNo.Calculations.EPTranslator
             // The cutoff is converted from °F to °C and written with two decimals, because the EMS
             // language compares against SI values. For example, a cutoff of 40 °F gives the line
             // "IF (Sensor_OAT >= 4.44)".
-            heatingscheduleprogram.addLine("IF (" + OATSensor.nameString() + " >= " + Units.EnglishToMetric(upperCutOffTemp, UnitConversionIDs.F_TO_C).ToString ("0.00") +")");                               
+            heatingscheduleprogram.addLine("IF (" + OATSensor.nameString() + " >= " + Units.EnglishToMetric(upperCutOffTemp, UnitConversionIDs.F_TO_C).ToString ("0.00", CultureInfo.InvariantCulture) +")");                               
             heatingscheduleprogram.addLine("SET " + heatingcoiloverrideact.nameString() + " = 0");        //set schedule to zero
             heatingscheduleprogram.addLine("ELSE");                                                                 
             // Setting an EMS actuator to NULL gives control back to the underlying schedule. So
