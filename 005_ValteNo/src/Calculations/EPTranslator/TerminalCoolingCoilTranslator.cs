@@ -85,7 +85,7 @@ namespace ValteNo.Calculations.EPTranslator
 			// steps they keep the coil object's defaults.
 			if (this.step == TranslatorStep.WholeYearSimulation)
 			{
-				// The GPM-to-m3/s result is divided by a further 1000.
+				// gpm is converted to L/s, and the division by 1000 gives m3/s.
 				coil.setDesignWaterFlowRate(Units.EnglishToMetric(this.airSysDesignResults.Summary.Zone[zoneID].CoolingPeak.CoolingCoilWaterFlow, UnitConversionIDs.GPM_TO_LPS) / 1000);
 				coil.setDesignInletWaterTemperature(Units.EnglishToMetric(this.airSystem.AirflowSizing.CWSupplyTemp, UnitConversionIDs.F_TO_C));
 
