@@ -209,12 +209,14 @@ namespace ValteNo.Calculations.EPTranslator
 
 
             // For this equipment class the supply fan flow follows the outdoor air flow as well,
-            // so the fan is actuated to the same mass flow.
+            // so the fan is actuated to the same mass flow. The program first releases the fan
+            // (NULL), so it is held only while the DCV branch runs.
             if (airSystem.EquipClass == Project.AirSystems.AS_EquipmentTypes.systDOASWSAHU)
             {
                 OpenStudio.EnergyManagementSystemActuator AHUSupplyFan = new OpenStudio.EnergyManagementSystemActuator(osAirLoop, "Fan", "Fan Air Mass Flow Rate");
                 AHUSupplyFan.setActuatedComponent(osSupplyFan);
                 IDFTools.CreateName(AHUSupplyFan, new string[] { "AirLoopMassFlow", IDGenerator.NewID_NoBrackets });
+                DCVprogram.setBody("SET " + AHUSupplyFan.nameString() + " = NULL\n" + DCVprogram.body());
 
                 DCVprogram.addLine("SET " + AHUSupplyFan.nameString() + " = " + OAFlow.nameString() + " * (@RhoAirFnPbTdbW " + SitePresssure.nameString() + " 20 0)");
             }
