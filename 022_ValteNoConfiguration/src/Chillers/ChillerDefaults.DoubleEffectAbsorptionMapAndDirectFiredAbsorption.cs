@@ -148,9 +148,9 @@ namespace ValteNo.Configuration.Chillers
             mode.FLPower = (float)12.37;
             mode.FLPowerUnits = CHL_InputPower.InputPower_kW;
             mode.EvapFlow = (float)2.4;
-            mode.EvapFlowUnits = ValteNo.Project.Plants.COM_FlowUOM.igpm;
+            mode.EvapFlowUnits = ValteNo.Project.Plants.COM_FlowUOM.FLOW_GPM;
             mode.CondFlow = (float)4.5;
-            mode.CondFlowUnits = ValteNo.Project.Plants.COM_FlowUOM.igpm;
+            mode.CondFlowUnits = ValteNo.Project.Plants.COM_FlowUOM.FLOW_GPM;
             var modeHR = chiller.HeatRecoveryMode;
             // Heat-recovery condenser flow is a percentage of the cooling condenser flow: 4.5 * 20
             // / 100 = 0.9, in the same units. The flow must be set before this line or the result
