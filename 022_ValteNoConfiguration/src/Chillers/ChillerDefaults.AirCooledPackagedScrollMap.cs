@@ -47,7 +47,7 @@ namespace ValteNo.Configuration.Chillers
 
             PopulateCapacity(Opmode);
 
-            // MapPower is indexed [row, column] against the headings above. For example, [2, 3] is
+            // MapPower is indexed [row][column] against the headings above. For example, [2][3] is
             // row heading 95 and column heading 90, which holds 1.171.
             prfm.MapPower[1][1] = 1.628f;
             prfm.MapPower[2][1] = 1.2f;
